@@ -1,0 +1,11 @@
+using System.Data.SqlClient;
+using Insolvence.Klient.Entity;
+using Insolvence.Klient.Entity.ESpis;
+using Obecne.Base.Entity;
+
+namespace Insolvence.Klient.View
+{
+    public class PrubehOddluzeniView
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Obecne.GUI.Formulare;
+
+namespace Insolvence.Klient
+{
+	public partial class fRizeniEdit : FormBase
+	{
+	}
+}

@@ -1,0 +1,51 @@
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DS.GUI.Entity;
+using Obecne.GUI.Formulare;
+using Obecne.GUI.Grid;
+using Obecne.GUI.Tridy;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using System.Linq;
+using DS.Base.Entity;
+
+
+namespace DS.GUI.Forms
+{
+    public partial class fVybratSeznam : FormBase
+    {
+        public fVybratSeznam(List<ESchranka> seznamSchranek)
+        {
+            InitializeComponent();
+
+            grdVybratSeznam.DataSource = seznamSchranek;
+
+            // Restores the saved grid layout after binding; the closing handler saves it back.
+            Registr.ObnovitLayoutGridu(this, grvVybratSeznam);
+        }
+
+        private void grvVybratSeznam_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        {
+            var view = (GridView)sender;
+            // The menu is re-pointed at the grid that raised the popup before showing.
+            ucMenu.Grid = view.GridControl;
+            ucMenu.Show(view, e);
+        }
+
+        private void ucMenu_AktualizovatSeznam()
+        {
+            // Refresh re-queries every mailbox and keeps only active ones whose full login is
+            // still not done and that do not use full sign-in; this replaces the constructor's
+            // list, so ticked StahnoutNyni choices are lost.
+            grdVybratSeznam.DataSource = ESchranka.NacistVse<ESchranka>().Where(s => s.Aktivni && s.PlnyLogin.Stav == ELogin.EStav.Neproveden && !s.PouzitUplnePrihlaseni());
+        }
+
+        private void fVybratSeznam_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Registr.UlozitLayoutGridu(this, grvVybratSeznam);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Katastr.Base.WSDP.Ciselnik
+{
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:gov:cuzk:iskn:types:wsdp:ciselnik:3.1")]
+    public class SeznamKURequestType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SeznamKURequestTypeKde kdeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public SeznamKURequestTypeKde kde {
+            get {
+                return this.kdeField;
+            }
+            set {
+                this.kdeField = value;
+                this.RaisePropertyChanged("kde");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
