@@ -215,9 +215,8 @@ namespace BankIO
                 }
                 tr.Close();
 
-                // This overwrites the "Aborted" status set inside the loop, so an aborted read
-                // still ends with "Import OK".
-                Status = "Import OK";
+                // An aborted read keeps the "Aborted" status set inside the loop.
+                if (!AbortReading) Status = "Import OK";
             }
             catch (Exception ex)
             {
@@ -389,7 +388,7 @@ namespace BankIO
                         }
                         catch
                         {
-                            return 0;
+                            return 0m;
                         }
                     }
                 case EExtractTypKonverze.DATETIME:

@@ -36,9 +36,8 @@ namespace BankIO
 
             try
             {
-                // The split uses Environment.NewLine only, so a file with bare "\n" endings comes
-                // back as one long line.
-                string[] strLines = (tr.ReadToEnd()).Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+                // Both "\r\n" and bare "\n" endings split the file into lines.
+                string[] strLines = (tr.ReadToEnd()).Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
                 // The last element is skipped on the assumption that the file ends with a line
                 // break; without one, the final record is lost.

@@ -41,7 +41,7 @@ namespace BankIO
             {
                 int currpos = 0;
                 // Fixed-width header; every Extract call moves currpos on by its width. The field
-                // widths add up to 195 characters before the 0x04-separated part, so changing any
+                // widths add up to 175 characters before the 0x04-separated part, so changing any
                 // width shifts every later field.
                 string cislo_uctu = Extract(line, ref currpos, 35, true, false, EExtractTypKonverze.STRING).ToString();
                 string typ_uctu = Extract(line, ref currpos, 3, true, true, EExtractTypKonverze.STRING).ToString();
