@@ -12,7 +12,6 @@ using IRIS.Resources;
 using Obecne.GUI.Formulare;
 using DevExpress.XtraGrid;
 using ISIR_IS;
-using BankIO.SKRB3.Serializace;
 using ISIR.IRIS;
 
 namespace Insolvence.Klient

@@ -1,5 +1,3 @@
-using BankIO.Sber;
-using BankIO.Sber.Zpracovani;
 using Database;
 using Insolvence.Klient.CRM.Admin;
 using Insolvence.Klient.PdfExport.XmlVzory;
