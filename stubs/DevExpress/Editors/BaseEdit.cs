@@ -1,0 +1,257 @@
+// Stand-in for the DevExpress component suite: the base of all editors. A Windows Forms control that
+// hosts one plain control (text box, check box, combo box, …) and keeps EditValue, Text and Properties in sync.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    [DefaultBindingProperty("EditValue"), DefaultEvent("EditValueChanged")]
+    public class BaseEdit : Control
+    {
+        readonly RepositoryItem properties;
+        object editValue;
+        string errorText = "";
+        ErrorProvider errorProvider;
+        ToolTip toolTip;
+        string toolTipText = "";
+        SuperToolTip superTip;
+        ToolTipController toolTipController;
+        Control inner;
+        /// <summary>Set while the editor itself writes to its inner control.</summary>
+        protected bool Updating;
+
+        public BaseEdit()
+        {
+            properties = CreateRepositoryItem();
+            properties.SetOwnerEdit(this);
+            SetStyle(ControlStyles.ResizeRedraw, true);
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties => properties;
+        public virtual string EditorTypeName => Properties.EditorTypeName;
+
+        /// <summary>The plain control that shows and edits the value.</summary>
+        protected Control InnerControl => inner;
+
+        protected void SetInnerControl(Control control)
+        {
+            if (inner != null) { Controls.Remove(inner); inner.Dispose(); }
+            inner = control;
+            if (control == null) return;
+            control.Dock = DockStyle.Fill;
+            control.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) Properties.RaiseKeyDown(this, e); if (!e.Handled) ProcessEnterKey(e); };
+            control.KeyUp += (s, e) => { OnKeyUp(e); Properties.RaiseKeyUp(this, e); };
+            control.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled) Properties.RaiseKeyPress(this, e); };
+            control.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
+            control.Click += (s, e) => { OnClick(e); Properties.RaiseClick(this, e); };
+            control.DoubleClick += (s, e) => { OnDoubleClick(e); Properties.RaiseDoubleClick(this, e); };
+            control.MouseDown += (s, e) => OnMouseDown(e);
+            control.MouseUp += (s, e) => OnMouseUp(e);
+            control.MouseMove += (s, e) => OnMouseMove(e);
+            control.MouseEnter += (s, e) => OnMouseEnter(e);
+            control.MouseLeave += (s, e) => OnMouseLeave(e);
+            control.MouseWheel += (s, e) => OnMouseWheel(e);
+            control.GotFocus += (s, e) => base.OnGotFocus(e);
+            control.LostFocus += (s, e) => base.OnLostFocus(e);
+            control.DragEnter += (s, e) => OnDragEnter(e);
+            control.DragOver += (s, e) => OnDragOver(e);
+            control.DragDrop += (s, e) => OnDragDrop(e);
+            Controls.Add(control);
+            ApplyToolTip(control);
+            OnPropertiesChanged();
+        }
+
+        void ProcessEnterKey(KeyEventArgs e)
+        {
+            if (EnterMoveNextControl && e.KeyCode == Keys.Enter && e.Modifiers == Keys.None && !AcceptsReturn)
+            {
+                e.Handled = e.SuppressKeyPress = true;
+                Parent?.SelectNextControl(this, true, true, true, true);
+            }
+        }
+
+        protected virtual bool AcceptsReturn => false;
+
+        [Bindable(true), TypeConverter(typeof(StringConverter)), DefaultValue(null)]
+        public virtual object EditValue
+        {
+            get => editValue;
+            set => SetEditValue(value, true);
+        }
+
+        /// <summary>Changes the value: EditValueChanging may cancel or replace it, then the display follows and EditValueChanged fires.</summary>
+        protected bool SetEditValue(object value, bool updateDisplay)
+        {
+            if (Equals(value, editValue) && (value == null || value.GetType() == editValue.GetType())) { if (updateDisplay) UpdateDisplay(); return true; }
+            var args = new ChangingEventArgs(editValue, value);
+            Properties.RaiseEditValueChanging(this, args);
+            if (args.Cancel) { UpdateDisplay(); return false; }
+            OldEditValue = editValue;
+            editValue = args.NewValue;
+            IsModified = true;
+            if (updateDisplay || !Equals(args.NewValue, value)) UpdateDisplay();
+            OnEditValueChanged();
+            return true;
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            Properties.RaiseEditValueChanged(this, EventArgs.Empty);
+            base.OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>Shows EditValue in the inner control.</summary>
+        protected virtual void UpdateDisplay() { }
+
+        public object OldEditValue { get; private set; }
+        [Browsable(false)] public bool IsModified { get; set; }
+        public virtual string DisplayText => Properties.GetDisplayText(EditValue);
+
+        [Bindable(true)]
+        public override string Text
+        {
+            get => DisplayText;
+            set => EditValue = value;
+        }
+
+        [Browsable(false)]
+        public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
+        public BorderStyles BorderStyle { get => Properties.BorderStyle; set => Properties.BorderStyle = value; }
+        public bool EnterMoveNextControl { get; set; }
+        public BaseStyleController StyleController { get; set; }
+        public bool InplaceType { get; set; }
+        public virtual bool IsEditorActive => ContainsFocus;
+        public bool CausesValidationOnReadOnly { get; set; }
+
+        // tool tips
+        public string ToolTip { get => toolTipText; set { toolTipText = value ?? ""; ApplyToolTip(this); if (inner != null) ApplyToolTip(inner); } }
+        public string ToolTipTitle { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public ToolTipAnchor ToolTipAnchor { get; set; }
+        public SuperToolTip SuperTip { get => superTip; set { superTip = value; ApplyToolTip(this); if (inner != null) ApplyToolTip(inner); } }
+        public ToolTipController ToolTipController
+        {
+            get => toolTipController;
+            set { toolTipController = value; value?.AddClientControl(this); if (inner != null) value?.AddClientControl(inner); }
+        }
+
+        void ApplyToolTip(Control c)
+        {
+            string text = superTip != null && !superTip.IsEmpty ? superTip.ToString() : toolTipText;
+            if (string.IsNullOrEmpty(text) && toolTip == null) return;
+            if (toolTip == null) toolTip = new ToolTip();
+            toolTip.SetToolTip(c, text);
+        }
+
+        // errors
+        public virtual string ErrorText
+        {
+            get => errorText;
+            set
+            {
+                errorText = value ?? "";
+                if (errorText.Length > 0 && errorProvider == null) errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+                errorProvider?.SetError(this, errorText);
+            }
+        }
+        public ErrorType ErrorIconType { get; set; }
+        public Image ErrorIcon { get; set; }
+
+        // events shared with the settings (as in-place editors raise them too)
+        public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
+        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
+        public event ConvertEditValueEventHandler ParseEditValue { add => Properties.ParseEditValue += value; remove => Properties.ParseEditValue -= value; }
+        public event ConvertEditValueEventHandler FormatEditValue { add => Properties.FormatEditValue += value; remove => Properties.FormatEditValue -= value; }
+        public event CustomDisplayTextEventHandler CustomDisplayText { add => Properties.CustomDisplayText += value; remove => Properties.CustomDisplayText -= value; }
+        public event EventHandler Modified;
+
+        protected void RaiseModified() => Modified?.Invoke(this, EventArgs.Empty);
+
+        /// <summary>Settings changed: the inner control follows (read-only, font and colours, …).</summary>
+        protected internal virtual void OnPropertiesChanged()
+        {
+            if (inner == null) return;
+            Properties.Appearance.ApplyTo(inner);
+            ApplyReadOnly(Properties.ReadOnly);
+            UpdateDisplay();
+        }
+
+        protected virtual void ApplyReadOnly(bool readOnly) { }
+
+        /// <summary>Runs the Validating handlers; false when one of them cancels.</summary>
+        public virtual bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            if (!e.Cancel) OnValidated(EventArgs.Empty);
+            return !e.Cancel;
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            Properties.RaiseValidating(this, e);
+        }
+
+        protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(this, e); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this, e); }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            if (inner != null && inner.CanFocus) inner.Focus();
+            else base.OnGotFocus(e);
+        }
+
+        protected override void Select(bool directed, bool forward)
+        {
+            if (inner != null && inner.CanSelect) inner.Select();
+            else base.Select(directed, forward);
+        }
+
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); Invalidate(); }
+
+        public virtual void SelectAll() { }
+        public virtual void Reset() => EditValue = null;
+        public void SendKey(Message msg, KeyEventArgs e) => OnKeyDown(e);
+        public virtual Size CalcBestSize() => PreferredSize;
+        public virtual void ClosePopup() { }
+        public virtual void CancelPopup() { }
+        public virtual void ShowPopup() { }
+        public virtual bool IsPopupOpen => false;
+
+        protected override Size DefaultSize => new Size(100, 20);
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { errorProvider?.Dispose(); toolTip?.Dispose(); }
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>Shares look settings among several editors (kept only).</summary>
+    public class BaseStyleController : Component
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public BorderStyles BorderStyle { get; set; }
+    }
+
+    public class StyleController : BaseStyleController
+    {
+        public StyleController() { }
+        public StyleController(IContainer container) { container?.Add(this); }
+    }
+}
