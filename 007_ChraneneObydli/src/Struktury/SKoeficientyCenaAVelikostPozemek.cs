@@ -1,6 +1,5 @@
 using Chranene_Obydli.Entity;
 using Chranene_Obydli.Logika;
-using Obecne.Zpracovani;
 using System.Collections.Generic;
 
 namespace Chranene_Obydli.Struktury

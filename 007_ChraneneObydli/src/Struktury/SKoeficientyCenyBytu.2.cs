@@ -8,7 +8,7 @@ namespace Chranene_Obydli.Struktury;
 /// A value type with public fields; rows read from Koeficienty are copies, so assigning to a field
 /// of a fetched row does not change the table.
 /// </summary>
-public struct SKoeficientyCenyBytu {
+public partial struct SKoeficientyCenyBytu {
     public EOkres Okres;
     public EVelikostObce VelikostObce;
     public EPrumerRoky PrumerRoky;
@@ -23,7 +23,7 @@ public struct SKoeficientyCenyBytu {
     /// age bands gives 32 rows. Any duplicate key would be shadowed, because the lookup takes the
     /// first match in list order.
     /// </summary>
-    public static List<SKoeficientyCenyBytu> Koeficienty { get; } = new() {
+    private static List<SKoeficientyCenyBytu> GenerovatCiselnik() => new() {
         // Okres 2015-2019
         new(){ Okres=EOkres.o_2015_19, VelikostObce=EVelikostObce.VO_do_999, PrumerRoky=EPrumerRoky.do_15, Hodnota=1.19m },
         new(){ Okres=EOkres.o_2015_19, VelikostObce=EVelikostObce.VO_do_999, PrumerRoky=EPrumerRoky.do_30, Hodnota=1.08m },

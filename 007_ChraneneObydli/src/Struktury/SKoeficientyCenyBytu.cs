@@ -6,26 +6,6 @@ namespace Chranene_Obydli.Struktury
     public partial struct SKoeficientyCenyBytu
     {
         /// <summary>
-        /// Окрес
-        /// </summary>
-        public EOkres Okres;
-
-        /// <summary>
-        /// Размер города/села
-        /// </summary>
-        public EVelikostObce VelikostObce;
-
-        /// <summary>
-        /// Средние годы
-        /// </summary>
-        public EPrumerRoky PrumerRoky;
-
-        /// <summary>
-        /// Значение
-        /// </summary>
-        public decimal Hodnota;
-
-        /// <summary>
         /// Filled lazily by the Koeficienty getter, so the table is only built when something first
         /// reads it; later reads return the same list.
         /// </summary>

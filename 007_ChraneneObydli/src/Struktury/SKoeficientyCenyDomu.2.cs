@@ -6,22 +6,11 @@ namespace Chranene_Obydli.Struktury
 {
     public partial struct SKoeficientyCenyDomu
     {
-        public EOkres Okres;
-
-        public EVelikostObce VelikostObce;
-
-        public EPrumerRoky PrumerRoky;
-
-        public decimal Hodnota;
-
         /// <summary>
-        /// The getter builds a fresh list on every read, so each lookup allocates it anew and
-        /// changes made to the returned list never persist.
+        /// Builds a fresh list on every call; the Koeficienty getter keeps the first one.
         /// </summary>
-        public static List<SKoeficientyCenyDomu> Koeficienty
+        private static List<SKoeficientyCenyDomu> GenerovatCiselnik()
         {
-            get
-            {
                 return new List<SKoeficientyCenyDomu>
                 {
                     new SKoeficientyCenyDomu
@@ -53,7 +42,6 @@ namespace Chranene_Obydli.Struktury
                         Hodnota = 1.01M
                     }
                     };
-            }
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using Obecne.Base.Exceptions;
-using Obecne.Base.Extensions;
 
 namespace Chranene_Obydli.Tridy
 {
