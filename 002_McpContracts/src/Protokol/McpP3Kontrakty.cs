@@ -11,6 +11,8 @@ namespace Mcp.Contracts.Protokol
     {
         public const int MaximalniDelka = 32;
 
+        public static void Overit(string idAplikace) => Overit(idAplikace, nameof(idAplikace));
+
         public static void Overit(string idAplikace, string nazevParametru)
         {
             // Rules: 1 to 32 characters, only a-z, 0-9 and '-', no leading or trailing hyphen; for
