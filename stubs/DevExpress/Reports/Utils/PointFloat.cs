@@ -1,0 +1,15 @@
+// Stand-in for the component suite's PointFloat (DevExpress.Utils): a control's location in report units.
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y) { X = x; Y = y; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public static implicit operator PointF(PointFloat p) => new PointF(p.X, p.Y);
+        public static implicit operator PointFloat(PointF p) => new PointFloat(p.X, p.Y);
+        public override string ToString() => $"{X}, {Y}";
+    }
+}
