@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Mcp.Contracts.Faktura;
 using Mcp.Contracts.Protokol;
 using Mcp.Contracts.Schema;
 
