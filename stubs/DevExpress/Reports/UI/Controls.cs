@@ -1,7 +1,9 @@
 // Stand-in for the component suite's report controls (DevExpress.XtraReports.UI): labels, tables, lines,
 // panels, pictures, check boxes, rich text, subreports and page info, with the values their designers set.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
@@ -35,7 +37,7 @@ namespace DevExpress.XtraReports.UI
         public XRTable Table => Parent as XRTable;
     }
 
-    public class XRTable : XRControl
+    public class XRTable : XRControl, System.ComponentModel.ISupportInitialize
     {
         public XRTable() { Rows = new XRTableRowCollection(Controls); }
         public XRTableRowCollection Rows { get; }
@@ -64,9 +66,12 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Rich text; the document keeps its plain text.</summary>
-    public class XRRichText : XRControl
+    public class XRRichText : XRControl, System.ComponentModel.ISupportInitialize
     {
         string rtf;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public string Rtf
         {
@@ -76,10 +81,57 @@ namespace DevExpress.XtraReports.UI
 
         public string SerializableRtfString { get => Rtf; set => Rtf = value; }
 
+        /// <summary>The text of an RTF document: groups of fonts, colours, styles and other destinations are skipped,
+        /// \par and \line give new lines, \'hh and \uN give characters.</summary>
         static string PlainText(string rtf)
         {
             if (string.IsNullOrEmpty(rtf) || !rtf.TrimStart().StartsWith("{\\rtf")) return rtf;
-            using (var box = new RichTextBox()) { box.Rtf = rtf; return box.Text; }
+            var text = new StringBuilder();
+            var skip = new Stack<bool>();
+            bool skipping = false;
+            var encoding = Encoding.GetEncoding(1252);
+            int ucSkip = 0;
+            for (int i = 0; i < rtf.Length; i++)
+            {
+                char ch = rtf[i];
+                if (ch == '{') { skip.Push(skipping); continue; }
+                if (ch == '}') { skipping = skip.Count > 0 && skip.Pop(); continue; }
+                if (ch == '\\' && i + 1 < rtf.Length)
+                {
+                    char next = rtf[i + 1];
+                    if (next == '\\' || next == '{' || next == '}') { if (!skipping) text.Append(next); i++; continue; }
+                    if (next == '*') { skipping = true; i++; continue; }
+                    if (next == '\'' && i + 3 < rtf.Length)
+                    {
+                        if (ucSkip > 0) ucSkip--;
+                        else if (!skipping) text.Append(encoding.GetString(new[] { Convert.ToByte(rtf.Substring(i + 2, 2), 16) }));
+                        i += 3;
+                        continue;
+                    }
+                    int start = ++i;
+                    while (i < rtf.Length && char.IsLetter(rtf[i])) i++;
+                    string word = rtf.Substring(start, i - start);
+                    int numStart = i;
+                    if (i < rtf.Length && (rtf[i] == '-' || char.IsDigit(rtf[i]))) i++;
+                    while (i < rtf.Length && char.IsDigit(rtf[i])) i++;
+                    int.TryParse(rtf.Substring(numStart, i - numStart), out int number);
+                    if (i >= rtf.Length || rtf[i] != ' ') i--;
+                    switch (word)
+                    {
+                        case "fonttbl": case "colortbl": case "stylesheet": case "info": case "pict": case "header": case "footer":
+                            skipping = true; break;
+                        case "ansicpg": encoding = Encoding.GetEncoding(number); break;
+                        case "par": case "line": if (!skipping) text.Append(Environment.NewLine); break;
+                        case "tab": if (!skipping) text.Append('\t'); break;
+                        case "u": if (!skipping) text.Append((char)(number < 0 ? number + 65536 : number)); ucSkip = 1; break;
+                    }
+                    continue;
+                }
+                if (ch == '\r' || ch == '\n') continue;
+                if (ucSkip > 0) { ucSkip--; continue; }
+                if (!skipping) text.Append(ch);
+            }
+            return text.ToString().TrimEnd();
         }
     }
 

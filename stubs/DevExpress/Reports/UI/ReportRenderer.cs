@@ -28,7 +28,7 @@ namespace DevExpress.XtraReports.UI
         readonly List<GroupHeaderBand> repeatedHeaders = new List<GroupHeaderBand>();
         Page page;
         float y, left, contentTop, contentBottom, pageHeight;
-        bool pageHasBody, breakPending, inPageBand;
+        bool pageHasBody, breakPending, inPageBand, pageHeaderPending;
 
         public ReportRenderer(XtraReport report, bool embedded = false)
         {
@@ -82,6 +82,15 @@ namespace DevExpress.XtraReports.UI
             inPageBand = true;
             var top = RenderBand(report.Bands.OfType<TopMarginBand>().FirstOrDefault());
             if (top != null) AddBlock(top, 0f);
+            inPageBand = false;
+            pageHeaderPending = true;
+        }
+
+        /// <summary>Prints the page header (below the report header on the first page) and the groups repeated on every page.</summary>
+        void PrintPageHeader()
+        {
+            pageHeaderPending = false;
+            inPageBand = true;
             var header = RenderBand(report.Bands.OfType<PageHeaderBand>().FirstOrDefault());
             if (header != null) { AddBlock(header, y); y += header.Height; }
             inPageBand = false;
@@ -95,6 +104,7 @@ namespace DevExpress.XtraReports.UI
         void EndPage()
         {
             if (embedded) return;
+            if (pageHeaderPending) PrintPageHeader();
             inPageBand = true;
             var footer = RenderBand(report.Bands.OfType<PageFooterBand>().FirstOrDefault());
             if (footer != null) AddBlock(footer, Math.Max(y, contentBottom - footer.Height));
@@ -121,7 +131,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var inner in b.InnerBricks) Offset(inner, dx, dy);
         }
 
-        void Place(Block block)
+        void Place(Block block, Band band)
         {
             if (!embedded && (breakPending || (pageHasBody && y + block.Height > contentBottom - FooterReserve())))
             {
@@ -129,6 +139,7 @@ namespace DevExpress.XtraReports.UI
                 StartPage();
             }
             breakPending = false;
+            if (pageHeaderPending && !(band is ReportHeaderBand)) PrintPageHeader();
             AddBlock(block, y);
             y += block.Height;
             pageHasBody = true;
@@ -232,13 +243,13 @@ namespace DevExpress.XtraReports.UI
             if (block == null) return;
             if (band.PageBreak == PageBreak.BeforeBand || (band.PageBreak == PageBreak.BeforeBandExceptFirstEntry && printedBands.Contains(band)))
                 breakPending |= pageHasBody;
-            Place(block);
+            Place(block, band);
             printedBands.Add(band);
             if (band.HasSubBands)
                 foreach (var sub in band.SubBands)
                 {
                     var subBlock = RenderBand(sub);
-                    if (subBlock != null) Place(subBlock);
+                    if (subBlock != null) Place(subBlock, band);
                 }
             if (band.PageBreak == PageBreak.AfterBand || (band.PageBreak == PageBreak.AfterBandExceptLastEntry && !isLastEntry))
                 breakPending = true;

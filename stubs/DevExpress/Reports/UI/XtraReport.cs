@@ -60,7 +60,7 @@ namespace DevExpress.XtraReports.UI
         public int Level { get; set; }
     }
 
-    public class XtraReport : XtraReportBase, IDocumentSource
+    public class XtraReport : XtraReportBase, IDocumentSource, ISupportInitialize
     {
         PrintingSystem printingSystem;
         float? pageWidth, pageHeight;
@@ -73,6 +73,9 @@ namespace DevExpress.XtraReports.UI
         }
 
         public override BandKind BandKind => BandKind.DetailReport;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public ParameterCollection Parameters { get; } = new ParameterCollection();
         public CalculatedFieldCollection CalculatedFields { get; }
