@@ -283,7 +283,7 @@ namespace DevExpress.XtraReports.UI
         {
             if (c.HasDataBindings)
                 foreach (var b in c.DataBindings)
-                    SetProperty(c, b.PropertyName, b.Parameter != null ? b.Parameter.Value : context.GetField(b.DataMember), b.FormatString);
+                    SetProperty(c, b.PropertyName, context.GetBindingValue(b), b.FormatString);
             if (c.HasExpressionBindings)
                 foreach (var e in c.ExpressionBindings.Where(e => string.IsNullOrEmpty(e.EventName) || e.EventName == "BeforePrint"))
                     SetProperty(c, e.PropertyName, ReportExpression.Evaluate(e.Expression, context), null);
@@ -501,7 +501,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var row in rows)
             {
                 var context = new RowContext(report, dataReport, row, null);
-                var v = binding != null ? (binding.Parameter != null ? binding.Parameter.Value : context.GetField(binding.DataMember)) : ReportExpression.Evaluate(expression.Expression, context);
+                var v = binding != null ? context.GetBindingValue(binding) : ReportExpression.Evaluate(expression.Expression, context);
                 if (v == null && summary.IgnoreNullValues) continue;
                 values.Add(v);
             }
@@ -539,6 +539,21 @@ namespace DevExpress.XtraReports.UI
                     if (p != null) return p.Value;
                 }
                 return null;
+            }
+
+            /// <summary>A binding's value: its parameter, the current item of its own data source, or the field of the row.</summary>
+            public object GetBindingValue(XRBinding binding)
+            {
+                if (binding.Parameter != null) return binding.Parameter.Value;
+                var source = binding.DataSource;
+                bool own = source != null && !ReferenceEquals(source, root.DataSource);
+                for (var r = dataReport; own && r != null; r = Master(r)) own = !ReferenceEquals(source, r.DataSource);
+                if (!own) return GetField(binding.DataMember);
+                // A source left empty (e.g. the report's own binding source after the report got other rows) gives way to the row.
+                var list = ReportData.GetList(source, null);
+                if (list.Count == 0) return GetField(binding.DataMember);
+                object current = source is System.Windows.Forms.BindingSource bs ? bs.Current : list[0];
+                return ReportData.GetMember(current, binding.DataMember);
             }
 
             public object GetField(string path)
