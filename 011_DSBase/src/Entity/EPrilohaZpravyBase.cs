@@ -1,4 +1,3 @@
-using DS.Base.Connected_Services.ISDS;
 using DS.Base.Enum;
 using DS.Base.Tridy;
 

@@ -9,8 +9,6 @@ using DS.Base;
 using DS.Base.Tridy;
 using System.Data;
 using DS.Base.Entity;
-using DS.Base.Tridy.Controllery;
-using ISDSNew.ISDS;
 using Obecne.Base.Tridy;
 using DS.Base.ISDS;
 using System.Data.SqlClient;
@@ -22,7 +20,6 @@ using iTextSharp.text.pdf;
 using System.Text.RegularExpressions;
 using EnumHelper = Obecne.Base.EnumHelper;
 using System.ComponentModel;
-using iTextSharp.text.exceptions;
 using static Obecne.Base.Tridy.Sdilene;
 using Obecne.Base.SELRELIA;
 
@@ -640,12 +637,12 @@ namespace DS.Base.Entity
                 using (PdfReader reader = new PdfReader(pdf))
                 {
                     PdfDictionary catalog = reader.Catalog;
-                    PdfDictionary names = catalog.GetAsDict(PdfName.NAMES);
+                    PdfDictionary names = catalog.GetAsDict(PdfName.Names);
                     // A PDF without a Names dictionary, an EmbeddedFiles tree or that tree's Names
                     // array is not treated as a package and yields an empty list.
                     if (names == null)
                         return vysledek;
-                    PdfDictionary embeddedFiles = names.GetAsDict(PdfName.EMBEDDEDFILES);
+                    PdfDictionary embeddedFiles = names.GetAsDict(PdfName.Embeddedfiles);
                     if (embeddedFiles == null)
                         return vysledek;
 
@@ -656,7 +653,7 @@ namespace DS.Base.Entity
                     Match m = Regex.Match(nazev, @"(P\d+-1)_balicek_\d{1,6}_\d{4}");
                     if (m.Success)
                         prefix = m.Groups[1].Value;
-                    PdfArray filespecs = embeddedFiles.GetAsArray(PdfName.NAMES);
+                    PdfArray filespecs = embeddedFiles.GetAsArray(PdfName.Names);
                     if (filespecs == null)
                         return vysledek;
 
@@ -686,7 +683,7 @@ namespace DS.Base.Entity
                                 priloha.Nazev = prefix + ".xml.xml";
                             // The EF entry must resolve to a stream. Any other object throws, and
                             // the general catch then returns the attachments collected so far.
-                            PRStream stream = (PRStream)PdfReader.GetPdfObject(refs.GetAsIndirectObject(key));
+                            PrStream stream = (PrStream)PdfReader.GetPdfObject(refs.GetAsIndirectObject(key));
                             priloha.Obsah = PdfReader.GetStreamBytes(stream);
                             priloha.Velikost = priloha.Obsah.Length;
 

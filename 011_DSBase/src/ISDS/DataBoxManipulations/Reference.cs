@@ -1208,7 +1208,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class CreateDataBoxRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="CreateDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tCreateDBInput CreateDataBox;
         
@@ -1229,7 +1229,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class CreateDataBoxResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="CreateDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tCreateDBOutput CreateDataBoxResponse1;
         
@@ -1250,7 +1250,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class CreateDataBox2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="CreateDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tCreateDBInput2 CreateDataBox2;
         
@@ -1271,7 +1271,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class CreateDataBox2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="CreateDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tCreateDBOutput2 CreateDataBox2Response1;
         
@@ -1292,7 +1292,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBoxRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tDeleteDBInput DeleteDataBox;
         
@@ -1313,7 +1313,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBoxResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DeleteDataBoxResponse1;
         
@@ -1334,7 +1334,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBox2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tDeleteDBInput2 DeleteDataBox2;
         
@@ -1355,7 +1355,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBox2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DeleteDataBox2Response1;
         
@@ -1376,7 +1376,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxDescrRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxDescr", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxDescr", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tUpdateDBInput UpdateDataBoxDescr;
         
@@ -1397,7 +1397,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxDescrResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxDescrResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxDescrResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput UpdateDataBoxDescrResponse1;
         
@@ -1418,7 +1418,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxDescr2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxDescr2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxDescr2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tUpdateDBInput2 UpdateDataBoxDescr2;
         
@@ -1439,7 +1439,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxDescr2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxDescr2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxDescr2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput UpdateDataBoxDescr2Response1;
         
@@ -1460,7 +1460,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class AddDataBoxUserRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="AddDataBoxUser", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddDataBoxUser", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tAddDBUserInput AddDataBoxUser;
         
@@ -1481,7 +1481,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class AddDataBoxUserResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="AddDataBoxUserResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddDataBoxUserResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tAddDBUserOutput AddDataBoxUserResponse1;
         
@@ -1502,7 +1502,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class AddDataBoxUser2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="AddDataBoxUser2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddDataBoxUser2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tAddDBUserInput2 AddDataBoxUser2;
         
@@ -1523,7 +1523,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class AddDataBoxUser2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="AddDataBoxUser2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddDataBoxUser2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tAddDBUserOutput2 AddDataBoxUser2Response1;
         
@@ -1544,7 +1544,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBoxUserRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBoxUser", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBoxUser", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tDelDBUserInput DeleteDataBoxUser;
         
@@ -1565,7 +1565,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBoxUserResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBoxUserResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBoxUserResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DeleteDataBoxUserResponse1;
         
@@ -1586,7 +1586,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBoxUser2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBoxUser2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBoxUser2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tDelDBUserInput2 DeleteDataBoxUser2;
         
@@ -1607,7 +1607,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DeleteDataBoxUser2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DeleteDataBoxUser2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteDataBoxUser2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DeleteDataBoxUser2Response1;
         
@@ -1628,7 +1628,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxUserRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxUser", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxUser", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tUpdDBUserInput UpdateDataBoxUser;
         
@@ -1649,7 +1649,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxUserResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxUserResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxUserResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput UpdateDataBoxUserResponse1;
         
@@ -1670,7 +1670,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxUser2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxUser2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxUser2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tUpdDBUserInput2 UpdateDataBoxUser2;
         
@@ -1691,7 +1691,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class UpdateDataBoxUser2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="UpdateDataBoxUser2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDataBoxUser2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput UpdateDataBoxUser2Response1;
         
@@ -1712,7 +1712,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class NewAccessDataRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="NewAccessData", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewAccessData", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tNewAccDataInput NewAccessData;
         
@@ -1733,7 +1733,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class NewAccessDataResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="NewAccessDataResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewAccessDataResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tNewAccDataOutput NewAccessDataResponse1;
         
@@ -1754,7 +1754,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class NewAccessData2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="NewAccessData2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewAccessData2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tNewAccDataInput2 NewAccessData2;
         
@@ -1775,7 +1775,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class NewAccessData2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="NewAccessData2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewAccessData2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tNewAccDataOutput2 NewAccessData2Response1;
         
@@ -1796,7 +1796,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableDataBoxExternallyRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableDataBoxExternally", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableDataBoxExternally", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tDisableExternallyInput DisableDataBoxExternally;
         
@@ -1817,7 +1817,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableDataBoxExternallyResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableDataBoxExternallyResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableDataBoxExternallyResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DisableDataBoxExternallyResponse1;
         
@@ -1838,7 +1838,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableDataBoxExternally2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableDataBoxExternally2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableDataBoxExternally2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tDisableExternallyInput2 DisableDataBoxExternally2;
         
@@ -1859,7 +1859,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableDataBoxExternally2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableDataBoxExternally2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableDataBoxExternally2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DisableDataBoxExternally2Response1;
         
@@ -1880,7 +1880,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableOwnDataBoxRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableOwnDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableOwnDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tOwnerInfoInput DisableOwnDataBox;
         
@@ -1901,7 +1901,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableOwnDataBoxResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableOwnDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableOwnDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DisableOwnDataBoxResponse1;
         
@@ -1922,7 +1922,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableOwnDataBox2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableOwnDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableOwnDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tIdDBInputAttrs DisableOwnDataBox2;
         
@@ -1943,7 +1943,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class DisableOwnDataBox2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="DisableOwnDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DisableOwnDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput DisableOwnDataBox2Response1;
         
@@ -1964,7 +1964,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class EnableOwnDataBoxRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="EnableOwnDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EnableOwnDataBox", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tOwnerInfoInput EnableOwnDataBox;
         
@@ -1985,7 +1985,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class EnableOwnDataBoxResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="EnableOwnDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EnableOwnDataBoxResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput EnableOwnDataBoxResponse1;
         
@@ -2006,7 +2006,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class EnableOwnDataBox2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="EnableOwnDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EnableOwnDataBox2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tIdDBInputAttrs EnableOwnDataBox2;
         
@@ -2027,7 +2027,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class EnableOwnDataBox2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="EnableOwnDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EnableOwnDataBox2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput EnableOwnDataBox2Response1;
         
@@ -2048,7 +2048,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class SetOpenAddressingRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="SetOpenAddressing", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetOpenAddressing", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tIdDBInputAttrs SetOpenAddressing;
         
@@ -2069,7 +2069,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class SetOpenAddressingResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="SetOpenAddressingResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetOpenAddressingResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput SetOpenAddressingResponse1;
         
@@ -2090,7 +2090,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class ClearOpenAddressingRequest {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="ClearOpenAddressing", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClearOpenAddressing", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tIdDBInputAttrs ClearOpenAddressing;
         
@@ -2111,7 +2111,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class ClearOpenAddressingResponse {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="ClearOpenAddressingResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClearOpenAddressingResponse", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tReqStatusOutput ClearOpenAddressingResponse1;
         
@@ -2132,7 +2132,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class GetDataBoxUsers2Request {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="GetDataBoxUsers2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDataBoxUsers2", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tIdDBInput GetDataBoxUsers2;
         
@@ -2153,7 +2153,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class GetDataBoxUsers2Response {
         
         /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Form=System.ServiceModel.MessageHeaderForm.Unqualified, Name="GetDataBoxUsers2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDataBoxUsers2Response", Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public tGetDBUsers2Output GetDataBoxUsers2Response1;
         

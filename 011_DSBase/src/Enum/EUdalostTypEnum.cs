@@ -1,0 +1,12 @@
+namespace DS.Base.Enum
+{
+    /// <summary>
+    /// Typy událostí datových schránek. Hodnoty se přetypují na Obecne.EUdalostTyp, proto jsou
+    /// odvozeny od jeho hodnot.
+    /// </summary>
+    public enum EUdalostTypEnum
+    {
+        VytvorenaPrilohaDatoveZpravyVDatabazi = Obecne.EUdalostTyp.DatovaSchranka,
+        SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi = Obecne.EUdalostTyp.DatovaChyba
+    }
+}
