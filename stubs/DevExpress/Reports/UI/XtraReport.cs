@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using DevExpress.Drawing;
 using DevExpress.Drawing.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.Parameters;
 
 namespace DevExpress.XtraReports.UI
@@ -90,7 +89,13 @@ namespace DevExpress.XtraReports.UI
         public ReportUnit ReportUnit
         {
             get => reportUnit;
-            set { reportUnit = value; Dpi = value == ReportUnit.TenthsOfAMillimeter ? 254f : value == ReportUnit.Pixels ? 96f : 100f; }
+            set
+            {
+                // Only a change of unit sets the units per inch; the report's own Dpi stands otherwise.
+                if (value == reportUnit) return;
+                reportUnit = value;
+                Dpi = value == ReportUnit.TenthsOfAMillimeter ? 254f : value == ReportUnit.Pixels ? 96f : 100f;
+            }
         }
 
         /// <summary>Page width in report units; from the paper kind and orientation until set.</summary>
@@ -174,11 +179,5 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>Asks for the printer and prints; returns the dialog's answer.</summary>
         public DialogResult PrintDialog() { EnsureDocument(); return PrintingSystem.PrintDialog(); }
-
-        public void ShowPreview()
-        {
-            var form = new PrintPreviewFormEx { DocumentSource = this, Text = Name ?? "Náhled" };
-            form.Show();
-        }
     }
 }
