@@ -352,11 +352,55 @@ namespace DS.Base.Entity
         public enum EVysledekZmenyHesla : byte
         {
             ChybaNavazaniSpojeni,
-            ChybaNeplatneUdaje,
-            ChybaZmenyISDS,
-            ZmenaNeulozenaDoDB,
-            ZmenaUspesneProvedena
+            NepodarilosOveritLogin,
+            NepodarilosZmenitHeslo,
+            ZmenenoNelzeUlozit,
+            ZmenenoUlozeno
         };
+
+        /// <summary>
+        /// Změní heslo loginu v ISDS a nové heslo uloží do databáze. Vrací výsledek a výjimku,
+        /// která k němu vedla (při úspěchu null).
+        /// </summary>
+        public (EVysledekZmenyHesla, Exception) ZmenitHeslo(string puvodniHeslo, string noveHeslo, bool plnyLogin)
+        {
+            tReqStatusOutput vysledek;
+            try
+            {
+                using (DataBoxAccessPortTypeClient client = VytvoritKlientaSluzby<DataBoxAccessPortTypeClient, DataBoxAccessPortType>(plnyLogin))
+                {
+                    vysledek = client.ChangeISDSPassword(new tChngPasswInput { dbOldPassword = puvodniHeslo, dbNewPassword = noveHeslo });
+                }
+            }
+            catch (System.ServiceModel.Security.MessageSecurityException ex)
+            {
+                // ISDS odmítne přihlášení (HTTP 401), login tedy nejde ověřit.
+                return (EVysledekZmenyHesla.NepodarilosOveritLogin, ex);
+            }
+            catch (Exception ex)
+            {
+                return (EVysledekZmenyHesla.NepodarilosZmenitHeslo, ex);
+            }
+            if (vysledek.dbStatus.dbStatusCode != VYSLEDEK_SLUZBY_OK)
+            {
+                return (EVysledekZmenyHesla.NepodarilosZmenitHeslo, new ISDS.ISDSException(int.Parse(vysledek.dbStatus.dbStatusCode), vysledek.dbStatus.dbStatusMessage));
+            }
+
+            try
+            {
+                String query = $@"UPDATE tbl_ds_schranka SET {(plnyLogin ? "login_plny_heslo" : "login_omezeny_heslo")} = @Heslo WHERE idds = @IdDS";
+                DBParametry parametry = new DBParametry();
+                parametry.Add("@Heslo", Convert.ToBase64String(Encoding.UTF8.GetBytes(noveHeslo)));
+                parametry.Add("@IdDS", IdDS);
+                DB.ExecuteNonQuery(query, parametry);
+                (plnyLogin ? PlnyLogin : OmezenyLogin).Heslo = noveHeslo;
+            }
+            catch (Exception ex)
+            {
+                return (EVysledekZmenyHesla.ZmenenoNelzeUlozit, ex);
+            }
+            return (EVysledekZmenyHesla.ZmenenoUlozeno, null);
+        }
 
         /// <summary>
         /// The column name is chosen from two fixed literals only; the value and the id stay as

@@ -311,6 +311,32 @@ namespace DS.Base.ISDS.DataBoxAccess {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
     public partial class tChngPasswInput {
+
+        private string dbOldPasswordField;
+
+        private string dbNewPasswordField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dbOldPassword {
+            get {
+                return this.dbOldPasswordField;
+            }
+            set {
+                this.dbOldPasswordField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string dbNewPassword {
+            get {
+                return this.dbNewPasswordField;
+            }
+            set {
+                this.dbNewPasswordField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -320,6 +346,19 @@ namespace DS.Base.ISDS.DataBoxAccess {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
     public partial class tReqStatusOutput {
+
+        private tDbReqStatus dbStatusField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public tDbReqStatus dbStatus {
+            get {
+                return this.dbStatusField;
+            }
+            set {
+                this.dbStatusField = value;
+            }
+        }
     }
     
     /// <remarks/>
