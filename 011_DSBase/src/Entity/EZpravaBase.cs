@@ -21,7 +21,6 @@ using System.Text.RegularExpressions;
 using EnumHelper = Obecne.Base.EnumHelper;
 using System.ComponentModel;
 using static Obecne.Base.Tridy.Sdilene;
-using Obecne.Base.SELRELIA;
 
 namespace DS.Base.Entity
 {
