@@ -18,7 +18,6 @@ namespace DevExpress.XtraEditors
         object editValue;
         string errorText = "";
         ErrorProvider errorProvider;
-        ToolTip toolTip;
         string toolTipText = "";
         SuperToolTip superTip;
         ToolTipController toolTipController;
@@ -144,13 +143,7 @@ namespace DevExpress.XtraEditors
             set { toolTipController = value; value?.AddClientControl(this); if (inner != null) value?.AddClientControl(inner); }
         }
 
-        void ApplyToolTip(Control c)
-        {
-            string text = superTip != null && !superTip.IsEmpty ? superTip.ToString() : toolTipText;
-            if (string.IsNullOrEmpty(text) && toolTip == null) return;
-            if (toolTip == null) toolTip = new ToolTip();
-            toolTip.SetToolTip(c, text);
-        }
+        void ApplyToolTip(Control c) => ToolTipHelper.Set(c, toolTipText, superTip);
 
         // errors
         public virtual string ErrorText
@@ -232,7 +225,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { errorProvider?.Dispose(); toolTip?.Dispose(); }
+            if (disposing) { errorProvider?.Dispose(); }
             base.Dispose(disposing);
         }
     }

@@ -26,17 +26,25 @@ namespace DevExpress.XtraEditors
         [Browsable(false)] public TextBoxMaskBox MaskBox => (TextBoxMaskBox)InnerControl;
 
         bool editing;
+        /// <summary>True while the editor has focus (it shows the edit text).</summary>
+        protected bool IsEditing => editing;
 
         protected virtual void OnInnerTextChanged()
         {
             if (Updating) return;
             string text = MaskBox.Text;
-            object value = Properties.Mask.Parse(text, EditValue, out bool ok);
+            object value = ParseText(text, out bool ok);
             if (!ok) return;
             if (value is string s && EditValue == null && s.Length == 0) return;
             SetEditValue(Properties.DoParseEditValue(value), false);
             base.OnTextChanged(EventArgs.Empty);
         }
+
+        /// <summary>The value of typed text; ok is false when the text gives no value (the old one stays).</summary>
+        protected virtual object ParseText(string text, out bool ok) => Properties.Mask.Parse(text, EditValue, out ok);
+
+        /// <summary>The text shown while the editor has focus.</summary>
+        protected virtual string GetEditText() => Properties.GetEditText(EditValue);
 
         void MaskKeyPress(object sender, KeyPressEventArgs e)
         {
@@ -49,7 +57,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateDisplay()
         {
             if (MaskBox == null) return;
-            string text = editing ? Properties.GetEditText(EditValue) : DisplayText;
+            string text = editing ? GetEditText() : DisplayText;
             if (MaskBox.Text == text) return;
             Updating = true;
             try { MaskBox.Text = text; }

@@ -1,0 +1,208 @@
+// Stand-in for the DevExpress component suite: a text editor with buttons, and the editors that open a popup.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ButtonEdit : TextEdit
+    {
+        readonly List<Button> buttonControls = new List<Button>();
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+
+        public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
+        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
+
+        protected internal override void OnPropertiesChanged()
+        {
+            if (MaskBox != null) RebuildButtons();
+            base.OnPropertiesChanged();
+        }
+
+        protected override void ApplyReadOnly(bool readOnly) =>
+            MaskBox.ReadOnly = readOnly || Properties.TextEditStyle != TextEditStyles.Standard;
+
+        /// <summary>One Windows Forms button per visible editor button, docked left or right of the text.</summary>
+        void RebuildButtons()
+        {
+            foreach (var b in buttonControls) { Controls.Remove(b); b.Dispose(); }
+            buttonControls.Clear();
+            MaskBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            foreach (var eb in Properties.Buttons)
+            {
+                if (!eb.Visible) continue;
+                var editorButton = eb;
+                string text = eb.DisplayText;
+                int width = eb.Width > 0 ? eb.Width : Math.Max(18, text.Length > 1 ? TextRenderer.MeasureText(text, Font).Width + 8 : 18);
+                var b = new Button
+                {
+                    Text = text, Image = eb.Image, Width = eb.Image != null && eb.Width <= 0 ? eb.Image.Width + 6 : width, TabStop = false,
+                    Enabled = eb.Enabled, Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Tag = eb, FlatStyle = FlatStyle.System,
+                    Margin = Padding.Empty, Padding = Padding.Empty
+                };
+                if (!MaskBox.Visible && eb == Properties.Buttons[0]) b.Dock = DockStyle.Fill;
+                b.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left) Properties.RaiseButtonPressed(this, new ButtonPressedEventArgs(editorButton)); };
+                b.Click += (s, e) => PerformClick(editorButton);
+                DevExpress.Utils.ToolTipHelper.Set(b, eb.ToolTip, eb.SuperTip);
+                buttonControls.Add(b);
+                Controls.Add(b);
+            }
+        }
+
+        /// <summary>Acts on a click of the button (a popup editor opens its popup; others raise ButtonClick).</summary>
+        public virtual void PerformClick(EditorButton button)
+        {
+            if (button == null || !button.Enabled || !Enabled) return;
+            Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e) { if (Properties.AllowMouseWheel) base.OnMouseWheel(e); }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Handled) return;
+            foreach (var b in Properties.Buttons)
+                if (b.Visible && b.Shortcut.IsExist && b.Shortcut.Key == e.KeyData) { PerformClick(b); e.Handled = true; return; }
+        }
+    }
+
+    /// <summary>A button editor that opens a popup below itself; the popup's choice becomes EditValue.</summary>
+    public class PopupBaseEdit : ButtonEdit
+    {
+        ToolStripDropDown dropDown;
+        Control popupControl;
+        bool closing;
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
+
+        public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
+        public event CancelEventHandler QueryPopUp { add => Properties.QueryPopUp += value; remove => Properties.QueryPopUp -= value; }
+        public event CancelEventHandler QueryCloseUp { add => Properties.QueryCloseUp += value; remove => Properties.QueryCloseUp -= value; }
+        public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
+        public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
+
+        public override bool IsPopupOpen => dropDown != null && dropDown.Visible;
+        public Control PopupForm => popupControl;
+
+        /// <summary>The control shown in the popup (a list, a calendar, …); null for none.</summary>
+        protected virtual Control CreatePopupControl() => null;
+        /// <summary>Fills the popup from the current value before it shows.</summary>
+        protected virtual void PreparePopup(Control popup) { }
+        /// <summary>The value chosen in the popup.</summary>
+        protected virtual object GetPopupValue(Control popup) => EditValue;
+        protected virtual Size GetPopupSize(Control popup) => new Size(Math.Max(Width, Properties.PopupFormMinSize.Width), Math.Max(popup.Height, Properties.PopupFormMinSize.Height));
+
+        bool IsPopupButton(EditorButton b) => b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown || b.Kind == ButtonPredefines.Down
+            || Properties.Buttons.IndexOf(b) == Properties.ActionButtonIndex && b.Kind == ButtonPredefines.Ellipsis && CreatesPopup;
+        protected virtual bool CreatesPopup => true;
+
+        public override void PerformClick(EditorButton button)
+        {
+            if (button != null && IsPopupButton(button) && Properties.Buttons.IndexOf(button) == FirstPopupButtonIndex())
+            {
+                if (IsPopupOpen) ClosePopup(); else ShowPopup();
+                return;
+            }
+            base.PerformClick(button);
+        }
+
+        int FirstPopupButtonIndex()
+        {
+            for (int i = 0; i < Properties.Buttons.Count; i++) if (IsPopupButton(Properties.Buttons[i])) return i;
+            return -1;
+        }
+
+        public override void ShowPopup()
+        {
+            if (IsPopupOpen || !Enabled) return;
+            if (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != Utils.DefaultBoolean.True) return;
+            var q = new CancelEventArgs();
+            Properties.RaiseQueryPopUp(this, q);
+            if (q.Cancel) return;
+            Properties.RaiseBeforePopup(this);
+            if (popupControl == null)
+            {
+                popupControl = CreatePopupControl();
+                if (popupControl == null) return;
+                dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+                var host = new ToolStripControlHost(popupControl) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false };
+                dropDown.Items.Add(host);
+                dropDown.Closed += (s, e) => { if (!closing) FinishPopup(PopupCloseMode.Cancel, false); };
+            }
+            PreparePopup(popupControl);
+            var size = GetPopupSize(popupControl);
+            popupControl.Size = size;
+            dropDown.Items[0].Size = size;
+            dropDown.Show(this, new Point(0, Height));
+            Properties.RaisePopup(this);
+        }
+
+        public override void ClosePopup() => ClosePopup(PopupCloseMode.Normal);
+        public override void CancelPopup() => ClosePopup(PopupCloseMode.Cancel);
+
+        /// <summary>Closes the popup; unless cancelled, the popup's value (after CloseUp) becomes EditValue.</summary>
+        protected void ClosePopup(PopupCloseMode mode)
+        {
+            if (!IsPopupOpen) return;
+            if (mode != PopupCloseMode.Cancel && mode != PopupCloseMode.Immediate)
+            {
+                var q = new CancelEventArgs();
+                Properties.RaiseQueryCloseUp(this, q);
+                if (q.Cancel) return;
+            }
+            closing = true;
+            try { dropDown.Close(); } finally { closing = false; }
+            FinishPopup(mode, mode != PopupCloseMode.Cancel);
+        }
+
+        void FinishPopup(PopupCloseMode mode, bool accept)
+        {
+            var args = new CloseUpEventArgs(accept ? GetPopupValue(popupControl) : EditValue, accept, mode);
+            Properties.RaiseCloseUp(this, args);
+            if (args.AcceptValue && accept) AcceptPopupValue(args.Value);
+            Properties.RaiseClosed(this, new ClosedEventArgs(mode));
+            if (MaskBox.CanFocus) MaskBox.Focus();
+        }
+
+        protected virtual void AcceptPopupValue(object value) => EditValue = value;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Handled) return;
+            if (IsPopupOpen)
+            {
+                if (e.KeyCode == Keys.Escape) { CancelPopup(); e.Handled = true; }
+                else if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = e.SuppressKeyPress = true; }
+                else if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown) { PopupNavigate(e.KeyCode); e.Handled = true; }
+                else if (e.KeyData == Properties.CloseUpKey.Key || e.KeyData == (Keys.Alt | Keys.Up)) { ClosePopup(); e.Handled = true; }
+            }
+            else if (e.KeyData == Properties.CloseUpKey.Key || e.KeyData == (Keys.Alt | Keys.Down)) { ShowPopup(); e.Handled = true; }
+        }
+
+        /// <summary>Moves the highlighted entry of the popup with the arrow keys.</summary>
+        protected virtual void PopupNavigate(Keys key) { }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (Properties.TextEditStyle == TextEditStyles.DisableTextEditor && Properties.ShowDropDown != ShowDropDown.Never && !IsPopupOpen) ShowPopup();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { dropDown?.Dispose(); popupControl?.Dispose(); }
+            base.Dispose(disposing);
+        }
+    }
+}
