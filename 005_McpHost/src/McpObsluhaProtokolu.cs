@@ -15,7 +15,7 @@ namespace Mcp.Host
     /// Vyřizuje jednotlivé zprávy protokolu na rouře hostu: párování, stav, seznam a volání nástrojů,
     /// zrušení volání a hlášení chybějícího nástroje. Každý požadavek dostane právě jednu odpověď.
     /// </summary>
-    internal sealed class McpObsluhaProtokolu
+    public sealed class McpObsluhaProtokolu
     {
         private readonly string _idAplikace;
         private readonly string _nazevAplikace;
