@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Pipes;
 using System.Linq;
-using System.Text;
+using System.Reflection;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
@@ -115,10 +115,12 @@ namespace Mcp.Host.Tests
         {
             // The store itself cannot write under Mono (folder ACL), so its file is written as the store writes it.
             var cesta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "confirmations.dat");
+            var uloziste = new McpUlozistePotvrzeni(IdAplikace, cesta);
+            var entropie = (byte[])typeof(McpUlozistePotvrzeni).GetField("_entropie", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(uloziste);
             var zaznam = new McpZaznamZapamatovanehoPotvrzeni { OtiskDatabaze = "db", IdUzivatele = 7, IdRegistrace = "reg", KlicOperace = "op", NazevOperace = "Operace", VytvorenoUtc = DateTime.UtcNow };
-            McpChranenySoubor.Ulozit(cesta, new { Zaznamy = new[] { zaznam } }, Encoding.UTF8.GetBytes("ALNOZA.MCP.WriteConfirmations.v1|" + IdAplikace));
+            McpChranenySoubor.Ulozit(cesta, new { Zaznamy = new[] { zaznam } }, entropie);
 
-            Assert.Equal(ocekavano, new McpUlozistePotvrzeni(IdAplikace, cesta).JeZapamatovano(db, uzivatel, registrace, operace));
+            Assert.Equal(ocekavano, uloziste.JeZapamatovano(db, uzivatel, registrace, operace));
         }
 
         [Fact]
@@ -156,7 +158,7 @@ namespace Mcp.Host.Tests
                     Autorizace.ZnamePolitiky, new[] { "zapis" }, t => Activator.CreateInstance(t, true));
                 var parovani = new McpSpravceParovani(IdAplikace, () => true, () => "uzivatel", () => "databaze",
                     new UlozisteParovani(Parovani), new IdentitaBrany(Parovani), this);
-                Obsluha = new McpObsluhaProtokolu(IdAplikace, "IR-IS", () => true, 4194304, parovani, new McpSpravceVolani(), Registr, Autorizace,
+                Obsluha = new McpObsluhaProtokolu(IdAplikace, "Insolvence", () => true, 4194304, parovani, new McpSpravceVolani(), Registr, Autorizace,
                     () => 7, "otisk", Audit.Add, (popis, ex) => { }, null, new McpOmezovacVolani(10, 1),
                     new McpZpracovaniZapisu(Potvrzeni, this, (popis, ex) => { }), new SemaphoreSlim(4, 4), () => true);
             }
