@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.ServiceModel.Security;
+using Database;
 using ISIR.Base;
 using ISIR.IRIS.DAL;
 using Obecne;

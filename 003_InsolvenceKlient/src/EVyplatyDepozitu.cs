@@ -61,7 +61,7 @@ namespace Insolvence.Klient {
 		/// </summary>
 		public static EVyplatyDepozitu Nacist(int id, DB dbcl = null) {
 			string sql = $"SELECT {NAZVY_SLOUPCU} FROM atbl_vyplaty_depozitu WHERE id = @id";
-			IEnumerable<KeyValuePair<string, (object value, Type type)>> p = new DBParametry { { "@id", id } };
+			DBParametry p = new DBParametry { { "@id", id } };
 			if (dbcl == null) {
 				return DB.ExecuteAndParseReaderStatic(sql, ParseRow, p)
 					.FirstOrDefault();
@@ -77,7 +77,7 @@ namespace Insolvence.Klient {
 		/// </summary>
 		internal static List<EVyplatyDepozitu> NacistProOddluzeni(int idOddluzeni, DB dbcl = null) {
 			string sql = $"SELECT {NAZVY_SLOUPCU} FROM atbl_vyplaty_depozitu WHERE id_oddluzeni = @IdOddluzeni";
-			IEnumerable<KeyValuePair<string, (object value, Type type)>> p = new DBParametry { { "@IdOddluzeni", idOddluzeni } };
+			DBParametry p = new DBParametry { { "@IdOddluzeni", idOddluzeni } };
 			if (dbcl == null) {
 				return DB.ExecuteAndParseReaderStatic(sql, ParseRow, p);
 			} else {
@@ -99,7 +99,7 @@ namespace Insolvence.Klient {
 			// SELECT @@IDENTITY gives the last identity made in the session, which can come from a
 			// trigger's insert rather than this table.
 			string sql = "INSERT INTO atbl_vyplaty_depozitu (id_oddluzeni, id_veritele, cislo_podilu, id_mesice, castka, datum, druh_operace) VALUES (@id_oddluzeni, @id_veritele, @cislo_podilu, @id_mesice, @castka, @datum, @druh_operace); SELECT @@IDENTITY";
-			IEnumerable<KeyValuePair<string, (object value, Type type)>> p = new DBParametry {
+			DBParametry p = new DBParametry {
 				{"@id_oddluzeni", idOddluzeni},
 				{"@id_veritele", idVeritele},
 				{"@cislo_podilu", cisloPodilu},
@@ -134,7 +134,7 @@ namespace Insolvence.Klient {
 		/// </summary>
 		public static void SmazatProOddluzeni(int idOddluzeni, DB context = null) {
 			string sql = "DELETE FROM atbl_vyplaty_depozitu WHERE id_oddluzeni = @idOddluzeni";
-			IEnumerable<KeyValuePair<string, (object value, Type type)>> p = new DBParametry { { "@idOddluzeni", idOddluzeni } };
+			DBParametry p = new DBParametry { { "@idOddluzeni", idOddluzeni } };
 			if (context == null) {
 				DB.ExecuteNonQueryStatic(sql, p);
 			} else {
@@ -144,7 +144,7 @@ namespace Insolvence.Klient {
 
 		public static void Smazat(int id, DB context = null) {
 			string sql = "DELETE FROM atbl_vyplaty_depozitu WHERE id = @id";
-			IEnumerable<KeyValuePair<string, (object value, Type type)>> p = new DBParametry { { "@id", id } };
+			DBParametry p = new DBParametry { { "@id", id } };
 			if (context == null) {
 				DB.ExecuteNonQueryStatic(sql, p);
 			} else {

@@ -10,7 +10,6 @@ using Katastr.Base;
 using Katastr.Base.TableAdapters;
 using Insolvence.Klient;
 using Obecne.Base;
-using Database.TableObjects;
 using Obecne.GUI.Tridy;
 using DevExpress.XtraGrid.Columns;
 using DS.GUI.dsPohledavekHromadnyPrehled;

@@ -102,7 +102,7 @@ namespace Insolvence.Klient
             paramsVeriteleSj.Add("@idRizeni", _prihlaska.IdRizeni);
             paramsVeriteleSj.Add("@IdVeritel", _pohledavka.IdVeritel);
 
-            var vysledekVerite = DB.ExecuteScalarStatic(sqlPoradiVeritele, paramsVeriteleSj, CommandType.Text, NeedForceOpenConnection: true);
+            var vysledekVerite = DB.ExecuteScalarStatic(sqlPoradiVeritele, paramsVeriteleSj, CommandType.Text);
 
             if (vysledekVerite != null && vysledekVerite != DBNull.Value)
             {
@@ -365,7 +365,7 @@ namespace Insolvence.Klient
             paramsVeriteleSj.Add("@cisloVeritele", _pohledavka.PoradiVeritele);
             paramsVeriteleSj.Add("@cisloPrihlasky", _prihlaska.PoradiPrihlasky);
 
-            using (var veriteleReader = DB.ExecuteReaderStatic(sql, paramsVeriteleSj, CommandType.Text, NeedForceOpenConnection: true, CommandBehavior.SequentialAccess))
+            using (var veriteleReader = DB.ExecuteReaderStatic(sql, paramsVeriteleSj, CommandType.Text, closeConnection: true, CommandBehavior.SequentialAccess))
             {
                 if (veriteleReader.HasRows)
                 {
@@ -391,7 +391,7 @@ namespace Insolvence.Klient
                 paramsVeritele.Add("@cisloVeritele", _pohledavka.PoradiVeritele);
                 paramsVeritele.Add("@cisloPrihlasky", _prihlaska.PoradiPrihlasky);
 
-                using (var veriteleReader = DB.ExecuteReaderStatic(sql, paramsVeritele, CommandType.Text, NeedForceOpenConnection: true, CommandBehavior.SequentialAccess))
+                using (var veriteleReader = DB.ExecuteReaderStatic(sql, paramsVeritele, CommandType.Text, closeConnection: true, CommandBehavior.SequentialAccess))
                 {
                     if (veriteleReader.HasRows)
                     {
@@ -426,7 +426,7 @@ namespace Insolvence.Klient
                 // Example: filing number 5 is matched against the section value "P5".
                 p.Add("@cisloPrihlasky", @"P" + _prihlaska.PoradiPrihlasky);
 
-                using (var r = DB.ExecuteReaderStatic(sql, p, CommandType.Text, NeedForceOpenConnection: true, CommandBehavior.SequentialAccess))
+                using (var r = DB.ExecuteReaderStatic(sql, p, CommandType.Text, closeConnection: true, CommandBehavior.SequentialAccess))
                 {
                     if (r.HasRows)
                     {

@@ -13,7 +13,6 @@ using DevExpress.XtraReports.UI;
 using Obecne;
 using Obecne.Base;
 using Obecne.Base.Zjistovac;
-using Obecne.DatabazoveHelpery.DaoHelpery;
 using Obecne.GUI.Formulare;
 using SU.Base.Entity;
 using DevExpress.XtraPrinting;

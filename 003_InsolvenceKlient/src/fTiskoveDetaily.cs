@@ -98,7 +98,7 @@ namespace Insolvence.Klient
                 // SingleRow and CloseConnection let the connection close when the reader is
                 // disposed. With no row, the boxes keep their previous text, so after moving to a
                 // claim that has no saved details, the last claim's texts remain.
-                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strDotaz, dbPar, System.Data.CommandType.Text, bAsync: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
+                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strDotaz, dbPar, System.Data.CommandType.Text, closeConnection: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
                 using (rd)
                 {
                     if (rd.HasRows)
@@ -175,7 +175,7 @@ namespace Insolvence.Klient
                 // The radio value is sent as @duvody: 2 = positions and reasons, 0 = positions
                 // only, 1 = reasons for denial only.
                 dbPar.Add("@duvody", this.rgrStanoviskoSpravce.EditValue.To<byte>());
-                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strProc, dbPar, System.Data.CommandType.StoredProcedure, bAsync: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
+                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strProc, dbPar, System.Data.CommandType.StoredProcedure, closeConnection: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
                 using (rd)
                 {
                     if (rd.HasRows)
@@ -217,7 +217,7 @@ namespace Insolvence.Klient
                 dbPar.Add("@id_rizeni", m_id_rizeni);
                 dbPar.Add("@poradi_prihlasky", m_poradi_prihlasky);
                 dbPar.Add("@duvody", this.rgrStanoviskoDluznik.EditValue.To<byte>());
-                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strProc, dbPar, System.Data.CommandType.StoredProcedure, bAsync: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
+                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strProc, dbPar, System.Data.CommandType.StoredProcedure, closeConnection: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
                 using (rd)
                 {
                     if (rd.HasRows)
@@ -251,7 +251,7 @@ namespace Insolvence.Klient
                 var dbPar = new DBParametry();
                 dbPar.Add("@id_rizeni", m_id_rizeni);
                 dbPar.Add("@poradi_prihlasky", m_poradi_prihlasky);
-                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strProc, dbPar, System.Data.CommandType.StoredProcedure, bAsync: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
+                var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strProc, dbPar, System.Data.CommandType.StoredProcedure, closeConnection: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
                 using (rd)
                 {
                     if (rd.HasRows)

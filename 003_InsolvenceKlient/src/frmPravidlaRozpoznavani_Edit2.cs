@@ -1024,7 +1024,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
         RepositoryItemLookUpEdit repositoryItemLookUpEdit = this.lueVeritel.Properties;
         Database.DBParametry dbParametry = new Database.DBParametry();
         dbParametry.Add("@id_oddluzeni", this.oddluzeni.id);
-        object obj = DB.ExecuteDataTableStatic("ASPV_VERITELE_ODDLUZENI", (IEnumerable<KeyValuePair<string, (object Value, Type Datatype)>>) dbParametry, CommandType.StoredProcedure, true);
+        object obj = DB.ExecuteDataTableStatic("ASPV_VERITELE_ODDLUZENI", dbParametry, CommandType.StoredProcedure, true);
         repositoryItemLookUpEdit.DataSource = obj;
       }
     }

@@ -248,7 +248,7 @@ namespace Insolvence.Klient
 
                 // Each case gets its own transaction. A failure rolls back only that case, and the
                 // cases already committed stay paid.
-                using (DB db = new DB(transakce: true))
+                using (DB db = new DB(useTransaction: true))
                 {
                     db.BeginTransaction();
                     try

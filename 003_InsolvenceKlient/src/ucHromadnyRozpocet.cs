@@ -269,7 +269,7 @@ namespace Insolvence.Klient
                     break;
                 // Each case gets its own connection and transaction, so a failure in one case
                 // rolls back only that case and the loop moves on to the next.
-                using (var dbconn = new Database.DB(transakce: true))
+                using (var dbconn = new Database.DB(useTransaction: true))
                 {
                     dbconn.BeginTransaction();
                     EPredrozpocet predrozpocet = null;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Obecne;
 using Obecne.Base.Entity;
-using Obecne.Db.DbBase;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;

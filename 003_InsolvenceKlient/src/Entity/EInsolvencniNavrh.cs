@@ -307,7 +307,7 @@ namespace Insolvence.Klient.Entity
             string sql = @"SELECT id_insolvencni_navrh, id_spis, spojeni, spolecny_navrh, insolvence_proti_partnerovi, spis_partnera_soud, spis_partnera_senat, spis_partnera_bc, spis_partnera_rok, druh_upadku, zpusob_oddluzeni, datum_podpisu, misto_podpisu,role_opravnene_osoby, forma_upadku, souhrn_zavazku, hodnota_majetku, dalsi_skutecnosti,dalsi_skutecnosti_popis,dluznik_odhad,spoludluznik_odhad,vyse_odmeny,okolnosti_popis,prijmy_minule,prijmy_minule_popis,prijmy_ocekavane,prijmy_ocekavane_popis,drivejsi_rizeni,osvobozeni_od_pohledavek,oddluzeni_neschvaleno,navrh_vzat_zpet,duvody,navrh_jina_splatka,vyse_nebo_urceni,duvod_snizeni,duvod_upadku,zahranicni_veritele,nejvyssi_vzdelani, nejvyssi_vzdelani_spoludluznik, popis_vzdelani, popis_vzdelani_spoludluznik, nejvyznamnejsi_zamestnani, nejvyznamnejsi_zamestnani_spoludluznik, dojizdet_do_zamestnani, dojizdet_do_zamestnani_spoludluznik, dovednosti_dalsi_faktory, dovednosti_dalsi_faktory_spoludluznik, zavazny_prislib_paragraf391, zavazny_prislib_paragraf391_zduvodneni FROM tbl_insolvencni_navrh WHERE id_spis = @idSpis";
 
             // ParseRow runs once for each returned row, and only the first result is kept.
-            var vysledek = DB.ExecuteAndParseReaderStatic(cmdText: sql, parser: ParseRow, parameters: new DBParametry().Add("@idSpis", idSpis)).FirstOrDefault();
+            var vysledek = DB.ExecuteAndParseReaderStatic(sql: sql, parseRow: ParseRow, parametry: new DBParametry().Add("@idSpis", idSpis)).FirstOrDefault();
 
             return vysledek;
         }
@@ -476,13 +476,13 @@ namespace Insolvence.Klient.Entity
             // and the branch that uses the static helper carry the same SQL text, and the two must
             // be kept identical.
             var id = (context != null) ?context.ExecuteScalar(
-                cmdText: @"INSERT INTO tbl_insolvencni_navrh (id_spis, spojeni, spolecny_navrh, insolvence_proti_partnerovi, spis_partnera_soud, spis_partnera_senat, spis_partnera_bc, spis_partnera_rok, druh_upadku, zpusob_oddluzeni, datum_podpisu, misto_podpisu,role_opravnene_osoby, forma_upadku, souhrn_zavazku, hodnota_majetku, dalsi_skutecnosti,dalsi_skutecnosti_popis,dluznik_odhad,spoludluznik_odhad,vyse_odmeny,okolnosti_popis,prijmy_minule,prijmy_minule_popis,prijmy_ocekavane,prijmy_ocekavane_popis,drivejsi_rizeni,osvobozeni_od_pohledavek,oddluzeni_neschvaleno,navrh_vzat_zpet,duvody,navrh_jina_splatka,vyse_nebo_urceni,duvod_snizeni,duvod_upadku,zahranicni_veritele,nejvyssi_vzdelani, nejvyssi_vzdelani_spoludluznik, popis_vzdelani, popis_vzdelani_spoludluznik, nejvyznamnejsi_zamestnani, nejvyznamnejsi_zamestnani_spoludluznik, dojizdet_do_zamestnani, dojizdet_do_zamestnani_spoludluznik, dovednosti_dalsi_faktory, dovednosti_dalsi_faktory_spoludluznik, zavazny_prislib_paragraf391, zavazny_prislib_paragraf391_zduvodneni) 
+                sql: @"INSERT INTO tbl_insolvencni_navrh (id_spis, spojeni, spolecny_navrh, insolvence_proti_partnerovi, spis_partnera_soud, spis_partnera_senat, spis_partnera_bc, spis_partnera_rok, druh_upadku, zpusob_oddluzeni, datum_podpisu, misto_podpisu,role_opravnene_osoby, forma_upadku, souhrn_zavazku, hodnota_majetku, dalsi_skutecnosti,dalsi_skutecnosti_popis,dluznik_odhad,spoludluznik_odhad,vyse_odmeny,okolnosti_popis,prijmy_minule,prijmy_minule_popis,prijmy_ocekavane,prijmy_ocekavane_popis,drivejsi_rizeni,osvobozeni_od_pohledavek,oddluzeni_neschvaleno,navrh_vzat_zpet,duvody,navrh_jina_splatka,vyse_nebo_urceni,duvod_snizeni,duvod_upadku,zahranicni_veritele,nejvyssi_vzdelani, nejvyssi_vzdelani_spoludluznik, popis_vzdelani, popis_vzdelani_spoludluznik, nejvyznamnejsi_zamestnani, nejvyznamnejsi_zamestnani_spoludluznik, dojizdet_do_zamestnani, dojizdet_do_zamestnani_spoludluznik, dovednosti_dalsi_faktory, dovednosti_dalsi_faktory_spoludluznik, zavazny_prislib_paragraf391, zavazny_prislib_paragraf391_zduvodneni) 
                                      VALUES                            (@IdSpis, @Spojeni, @SpolecnyNavrh, @InsolvenceProtiPartnerovi, @SpisPartneraSoud, @SpisPartneraSenat, @SpisPartneraBC, @SpisPartneraRok, @DruhUpadku, @ZpusobOddluzeni, @DatumPodpisu, @MistoPodpisu,@RoleOpravneneOsoby,@FormaUpadku,@SouhrnZavazku,@HodnotaMajetku,@DalsiSkutecnosti,@DalsiSkutecnostiPopis, @DluznikOdhad, @SpoludluznikOdhad,@VyseOdmeny,@OkolnostiPopis,@PrijmyMinule,@PrijmyMinulePopis,@PrijmyOcekavane,@PrijmyOcekavanePopis,@DrivejsiRizeni,@OsvobozeniOdPohledavek,@OddluzeniNeschvaleno,@NavrhVzatZpet,@Duvody,@NavrhJinaSplatka,@VyseNeboUrceni,@DuvodSnizeni,@DuvodUpadku,@ZahranicniVeritele, @NejvyssiVzdelani, @NejvyssiVzdelaniSpoludluznik, @PopisVzdelani, @PopisVzdelaniSpoludluznik, @NejvyznamnejsiZamestnani, @NejvyznamnejsiZamestnaniSpoludluznik, @DojizdetDoZamestnani, @DojizdetDoZamestnaniSpoludluznik,@DovednostiDalsiFaktory, @DovednostiDalsiFaktorySpoludluznik, @ZavaznyPrislibParagraf391, @ZavaznyPrislibParagraf391Zduvodneni); SELECT @@IDENTITY",
-                parameters: parametry) :
+                parametry: parametry) :
                 DB.ExecuteScalarStatic(
-                cmdText: @"INSERT INTO tbl_insolvencni_navrh (id_spis, spojeni, spolecny_navrh, insolvence_proti_partnerovi, spis_partnera_soud, spis_partnera_senat, spis_partnera_bc, spis_partnera_rok, druh_upadku, zpusob_oddluzeni, datum_podpisu, misto_podpisu,role_opravnene_osoby, forma_upadku, souhrn_zavazku, hodnota_majetku, dalsi_skutecnosti,dalsi_skutecnosti_popis,dluznik_odhad,spoludluznik_odhad,vyse_odmeny,okolnosti_popis,prijmy_minule,prijmy_minule_popis,prijmy_ocekavane,prijmy_ocekavane_popis,drivejsi_rizeni,osvobozeni_od_pohledavek,oddluzeni_neschvaleno,navrh_vzat_zpet,duvody,navrh_jina_splatka,vyse_nebo_urceni,duvod_snizeni,duvod_upadku,zahranicni_veritele,nejvyssi_vzdelani, nejvyssi_vzdelani_spoludluznik, popis_vzdelani, popis_vzdelani_spoludluznik, nejvyznamnejsi_zamestnani, nejvyznamnejsi_zamestnani_spoludluznik, dojizdet_do_zamestnani, dojizdet_do_zamestnani_spoludluznik, dovednosti_dalsi_faktory, dovednosti_dalsi_faktory_spoludluznik, zavazny_prislib_paragraf391, zavazny_prislib_paragraf391_zduvodneni) 
+                sql: @"INSERT INTO tbl_insolvencni_navrh (id_spis, spojeni, spolecny_navrh, insolvence_proti_partnerovi, spis_partnera_soud, spis_partnera_senat, spis_partnera_bc, spis_partnera_rok, druh_upadku, zpusob_oddluzeni, datum_podpisu, misto_podpisu,role_opravnene_osoby, forma_upadku, souhrn_zavazku, hodnota_majetku, dalsi_skutecnosti,dalsi_skutecnosti_popis,dluznik_odhad,spoludluznik_odhad,vyse_odmeny,okolnosti_popis,prijmy_minule,prijmy_minule_popis,prijmy_ocekavane,prijmy_ocekavane_popis,drivejsi_rizeni,osvobozeni_od_pohledavek,oddluzeni_neschvaleno,navrh_vzat_zpet,duvody,navrh_jina_splatka,vyse_nebo_urceni,duvod_snizeni,duvod_upadku,zahranicni_veritele,nejvyssi_vzdelani, nejvyssi_vzdelani_spoludluznik, popis_vzdelani, popis_vzdelani_spoludluznik, nejvyznamnejsi_zamestnani, nejvyznamnejsi_zamestnani_spoludluznik, dojizdet_do_zamestnani, dojizdet_do_zamestnani_spoludluznik, dovednosti_dalsi_faktory, dovednosti_dalsi_faktory_spoludluznik, zavazny_prislib_paragraf391, zavazny_prislib_paragraf391_zduvodneni) 
                                      VALUES                            (@IdSpis, @Spojeni, @SpolecnyNavrh, @InsolvenceProtiPartnerovi, @SpisPartneraSoud, @SpisPartneraSenat, @SpisPartneraBC, @SpisPartneraRok, @DruhUpadku, @ZpusobOddluzeni, @DatumPodpisu, @MistoPodpisu,@RoleOpravneneOsoby,@FormaUpadku,@SouhrnZavazku,@HodnotaMajetku,@DalsiSkutecnosti,@DalsiSkutecnostiPopis, @DluznikOdhad, @SpoludluznikOdhad,@VyseOdmeny,@OkolnostiPopis,@PrijmyMinule,@PrijmyMinulePopis,@PrijmyOcekavane,@PrijmyOcekavanePopis,@DrivejsiRizeni,@OsvobozeniOdPohledavek,@OddluzeniNeschvaleno,@NavrhVzatZpet,@Duvody,@NavrhJinaSplatka,@VyseNeboUrceni,@DuvodSnizeni,@DuvodUpadku,@ZahranicniVeritele, @NejvyssiVzdelani, @NejvyssiVzdelaniSpoludluznik, @PopisVzdelani, @PopisVzdelaniSpoludluznik, @NejvyznamnejsiZamestnani, @NejvyznamnejsiZamestnaniSpoludluznik, @DojizdetDoZamestnani, @DojizdetDoZamestnaniSpoludluznik,@DovednostiDalsiFaktory, @DovednostiDalsiFaktorySpoludluznik, @ZavaznyPrislibParagraf391, @ZavaznyPrislibParagraf391Zduvodneni); SELECT @@IDENTITY",
-                parameters: parametry);
+                parametry: parametry);
 
             // SQL Server returns @@IDENTITY as a numeric value, not an int, so Convert.ToInt32 is
             // needed here where a plain cast would fail. If the scalar is null or DBNull, this
@@ -559,7 +559,7 @@ namespace Insolvence.Klient.Entity
             if ((context != null))
             {
                 context.ExecuteNonQuery(
-                    cmdText: @"UPDATE tbl_insolvencni_navrh SET id_spis = @IdSpis, 
+                    sql: @"UPDATE tbl_insolvencni_navrh SET id_spis = @IdSpis, 
                                                                       spojeni = @Spojeni, 
                                                                       spolecny_navrh = @SpolecnyNavrh,
                                                                       insolvence_proti_partnerovi = @InsolvenceProtiPartnerovi,
@@ -607,11 +607,11 @@ namespace Insolvence.Klient.Entity
                                                                       dovednosti_dalsi_faktory_spoludluznik = @DovednostiDalsiFaktorySpoludluznik,
                                                                       zavazny_prislib_paragraf391 = @ZavaznyPrislibParagraf391,
                                                                       zavazny_prislib_paragraf391_zduvodneni = @ZavaznyPrislibParagraf391Zduvodneni
-                                                                      WHERE id_insolvencni_navrh = @IdInsolvencniNavrh", parameters: parametry);
+                                                                      WHERE id_insolvencni_navrh = @IdInsolvencniNavrh", parametry: parametry);
                 return;
             }
 
-            DB.ExecuteNonQueryStatic(cmdText: @"UPDATE tbl_insolvencni_navrh SET id_spis = @IdSpis, 
+            DB.ExecuteNonQueryStatic(sqlText: @"UPDATE tbl_insolvencni_navrh SET id_spis = @IdSpis, 
                                                                       spojeni = @Spojeni, 
                                                                       spolecny_navrh = @SpolecnyNavrh,
                                                                       insolvence_proti_partnerovi = @InsolvenceProtiPartnerovi,
@@ -659,7 +659,7 @@ namespace Insolvence.Klient.Entity
                                                                       dovednosti_dalsi_faktory_spoludluznik = @DovednostiDalsiFaktorySpoludluznik,
                                                                       zavazny_prislib_paragraf391 = @ZavaznyPrislibParagraf391,
                                                                       zavazny_prislib_paragraf391_zduvodneni = @ZavaznyPrislibParagraf391Zduvodneni
-                                                                      WHERE id_insolvencni_navrh = @IdInsolvencniNavrh", parameters: parametry);
+                                                                      WHERE id_insolvencni_navrh = @IdInsolvencniNavrh", parametry: parametry);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Obecne.Db.DbBase;
 
 namespace Insolvence.Klient.MCP
 {

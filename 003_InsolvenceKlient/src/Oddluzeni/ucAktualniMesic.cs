@@ -163,7 +163,7 @@ public class ucAktualniMesic : ucGridBase
 		const string procedure = "ASPV_MESICNI_PREHLED";
 		DBParametry commandParameters = new DBParametry { { "@id_oddluzeni", idOddluzeni }, {"@id_mesice", idMesice} };
 
-		return Database.DB.ExecuteDataTableStatic(procedure, (IEnumerable<KeyValuePair<string, (object, Type)>>)commandParameters, CommandType.StoredProcedure);
+		return Database.DB.ExecuteDataTableStatic(procedure, commandParameters, CommandType.StoredProcedure);
 	}
 
 	public override void ShowError(Exception ex, bool silent)

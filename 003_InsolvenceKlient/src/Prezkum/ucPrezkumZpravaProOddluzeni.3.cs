@@ -8,7 +8,6 @@ using Obecne.GUI.Tridy;
 using Obecne.GUI.Pohyby;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Obecne.Database.BankIO;
 using Obecne.Base;
 using Insolvence.Klient.Spolecne;
 using Insolvence.Klient.Spis;

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
+using Database;
 using Insolvence.Klient;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Tridy;

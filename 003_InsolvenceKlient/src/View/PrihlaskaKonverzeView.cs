@@ -67,7 +67,7 @@ namespace Insolvence.Klient.View
             param.Add("@IdRizeni", idRizeni);
             param.Add("@Oddil", oddil);
 
-            var rows = DB.ExecuteAndParseReaderStatic(sql, ParseRow, parameters: param);
+            var rows = DB.ExecuteAndParseReaderStatic(sql, ParseRow, parametry: param);
 
             return rows.FirstOrDefault();
         }
@@ -82,7 +82,7 @@ namespace Insolvence.Klient.View
             DBParametry param = new DBParametry();
             param.Add("@IdRizeni", idRizeni);
 
-            return DB.ExecuteAndParseReaderStatic(sql, ParseRow, parameters: param);
+            return DB.ExecuteAndParseReaderStatic(sql, ParseRow, parametry: param);
         }
     }
 }

@@ -1,5 +1,4 @@
 using Database;
-using Obecne.Databaze;
 using Obecne.Base;
 using Obecne.Base.SELRELIA;
 using Obecne.Base.Tridy;

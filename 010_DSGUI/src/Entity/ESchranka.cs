@@ -1,6 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using Database;
 using DS.Base;
 using DS.Base.Entity;
 using DS.Base.ISDS;

@@ -509,7 +509,7 @@ namespace DS.GUI.Entity
                               (@IdUzivatel IS NULL OR tup.id_uzivatel = @IdUzivatel) AND
                                @nacistKos = smazana";
 
-            var zpravy = Database.DB.ExecuteAndParseReaderStatic(sql, ParseZprava, kriteria: new DBParametry
+            var zpravy = Database.DB.ExecuteAndParseReaderStatic(sql, ParseZprava, parametry: new DBParametry
             {
                 {"@IdZprava", idZprava},
                 {"@Koncepty", koncepty},
@@ -692,7 +692,7 @@ namespace DS.GUI.Entity
                                                                 LEFT OUTER JOIN V_DS_SEZNAM_SPISU AS spisy ON id_spisu = spisy.id 
                                                             WHERE zprava.id = @Id";
 
-            var zpravy = Database.DB.ExecuteAndParseReaderStatic(sql, ParseZprava, kriteria: new DBParametry { { "@Id", id } });
+            var zpravy = Database.DB.ExecuteAndParseReaderStatic(sql, ParseZprava, parametry: new DBParametry { { "@Id", id } });
             return zpravy.FirstOrDefault();
         }
 
@@ -707,7 +707,7 @@ namespace DS.GUI.Entity
                                                                 LEFT OUTER JOIN V_DS_SEZNAM_SPISU AS spisy ON id_spisu = spisy.id 
                                                             WHERE idds_zpravy = @IdDSZpravy";
 
-            var zpravy = Database.DB.ExecuteAndParseReaderStatic(sql, ParseZprava, kriteria: new DBParametry { { "@IdDSZpravy", idDSZpravy } });
+            var zpravy = Database.DB.ExecuteAndParseReaderStatic(sql, ParseZprava, parametry: new DBParametry { { "@IdDSZpravy", idDSZpravy } });
             return zpravy.FirstOrDefault();
         }
 
@@ -723,7 +723,7 @@ namespace DS.GUI.Entity
                                                FROM tbl_ds_zprava 
                                                WHERE id = @Id";
 
-            var stav = dbcl.ExecuteScalar(sql, kriteria: new DBParametry { { "@Id", this.Id } });
+            var stav = dbcl.ExecuteScalar(sql, parametry: new DBParametry { { "@Id", this.Id } });
 
             if (stav != null && stav != DBNull.Value)
             {

@@ -2,7 +2,6 @@ using Database;
 using Katastr.Base.XML;
 using Obecne;
 using Obecne.Base.Tridy;
-using Obecne.Databaze;
 using SU.Base.Entity;
 using System;
 using System.Collections.Generic;

@@ -18,7 +18,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraSpellChecker;
 using Obecne.Base.ALEX;
-using Database;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
 using Obecne.Base.Tridy;

@@ -18,8 +18,6 @@ using SU.Base.Code.FilesHandlers;
 using SU.Base.Code.FilesHandlers.ExportedFile;
 using SU.Base.Code.FilesHandlers.SpisovaSluzba;
 using SU.Base.Helpers;
-using Database.EntityManager;
-using Database.Helpers;
 using File = System.IO.File;
 using Obecne.GUI.Views.PageControles.PageControle.HandleAIChat;
 

@@ -120,7 +120,7 @@ namespace Obecne.GUI.Opravneni
             // CloseConnection makes disposing the reader close the connection. SingleRow reads at
             // most one match for the user and permission pair.
             using (SqlDataReader dr = Database.DB.ExecuteReaderStatic(sql, new Database.DBParametry() { { "@idUzivatel", idUzivatel }, { "@idOpravneni", idOpravneni } },
-                commandType: System.Data.CommandType.Text, commandBehavior: System.Data.CommandBehavior.CloseConnection | System.Data.CommandBehavior.SingleRow))
+                commandType: System.Data.CommandType.Text, behavior: System.Data.CommandBehavior.CloseConnection | System.Data.CommandBehavior.SingleRow))
             {
                 if (dr.HasRows)
                 {
@@ -175,7 +175,7 @@ namespace Obecne.GUI.Opravneni
             // Without a context the statement runs in its own transaction. With one, it joins
             // whatever the caller's context holds, so several writes can commit together.
             if(context== null)
-                Database.DB.ExecuteNonQueryStatic(sql, dbParams, commandType: System.Data.CommandType.Text, useTransaction: true);
+                Database.DB.ExecuteNonQueryStatic(sql, dbParams, commandType: System.Data.CommandType.Text, vytvoritTransakci: true);
             else
                 context.ExecuteNonQuery(sql, dbParams, commandType: System.Data.CommandType.Text);
         }
@@ -200,7 +200,7 @@ namespace Obecne.GUI.Opravneni
             };
 
             if (context == null)
-                Database.DB.ExecuteNonQueryStatic(sql, dbParams, commandType: System.Data.CommandType.Text, useTransaction: true);
+                Database.DB.ExecuteNonQueryStatic(sql, dbParams, commandType: System.Data.CommandType.Text, vytvoritTransakci: true);
             else
                 context.ExecuteNonQuery(sql, dbParams, commandType: System.Data.CommandType.Text);
         }
@@ -224,7 +224,7 @@ namespace Obecne.GUI.Opravneni
                 { "@uzivatelem", PridelenoIdUzivatel }
             };
 
-            Database.DB.ExecuteNonQueryStatic(sql, dbParams, commandType: System.Data.CommandType.Text, useTransaction: true);
+            Database.DB.ExecuteNonQueryStatic(sql, dbParams, commandType: System.Data.CommandType.Text, vytvoritTransakci: true);
         }
     }
 }

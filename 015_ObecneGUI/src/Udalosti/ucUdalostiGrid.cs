@@ -10,7 +10,6 @@ namespace Obecne.GUI.Udalosti
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using Obecne.Base.Entity;
-    using Obecne.Database.Entity;
     using Obecne.GUI.Entity;
     using Obecne.GUI.Formulare;
     using Obecne.GUI.Grid;

@@ -10,7 +10,6 @@ using System.Data;
 using System.Linq;
 using Database;
 using Obecne.GUI.Tridy;
-using Database.Poznamky;
 
 namespace Obecne.GUI.Widgety
 {

@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using static Obecne.GUI.Tridy.ExtensionMethods;
 using System.Data;
 using Database;
-using Database.Poznamky;
 
 namespace Obecne.GUI.Widgety
 {

@@ -1,4 +1,3 @@
-using Database.DatabaseObjects;
 using Obecne.Base.Licence;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,4 @@
 using Database;
-using Database.DatabaseObjects;
-using Database.DBObjekty;
 using Obecne.Base.ALEX;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
