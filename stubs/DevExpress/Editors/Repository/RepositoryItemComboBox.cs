@@ -42,9 +42,10 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public RepositoryItemComboBox() { Items.Changed += (s, e) => OnPropertiesChanged(); }
+        public RepositoryItemComboBox() { Items = CreateItemCollection(); Items.Changed += (s, e) => OnPropertiesChanged(); }
         public override string EditorTypeName => "ComboBoxEdit";
-        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public ComboBoxItemCollection Items { get; }
+        protected virtual ComboBoxItemCollection CreateItemCollection() => new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
         public int DropDownItemHeight { get; set; }
         public bool Sorted { get; set; }
