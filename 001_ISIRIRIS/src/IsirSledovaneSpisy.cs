@@ -222,7 +222,7 @@ namespace ISIR.IRIS
 				}
 				else
 				{
-					EUdalost.ZapsatProblem(EUdalostTyp.SledovaneSpisyPridaniDoSledovani, "Nepodařilo se přidat spisovou značku '" + spisovaZnacka + "' do sledování.", additionalInfo: "SPISOVA ZNACKA:" + spisovaZnacka, aEx: err);
+					EUdalost.ZapsatProblem(EUdalostTyp.SledovaneSpisyPridaniDoSledovani, "Nepodařilo se přidat spisovou značku '" + spisovaZnacka + "' do sledování.", eUdalostParametry: "SPISOVA ZNACKA:" + spisovaZnacka, ex: err);
 				}
 
 				// On failure, batch mode returns true so the remaining case numbers are still

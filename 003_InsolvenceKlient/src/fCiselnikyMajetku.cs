@@ -188,7 +188,7 @@ namespace Insolvence.Klient
                     Database.DB.ExecuteNonQueryStatic(sql, parametry, System.Data.CommandType.Text, true, null);
                     // The log entry is written only after the insert succeeds. A failed insert
                     // goes to the catch below and is not logged as created.
-                    Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.Informace_Zaznam_Vytvoren, $"Vytvořena nová položka v číselníku majetku '{xtcCiselnikyMajetku.SelectedTabPage.Text}' s názvem '{text_nove_polozky}'.", idRizeni: m_id_rizeni, zprava_detail: $"TABULKA:{m_vybrana_tabulka}, ID RIZENI:{m_id_rizeni}");
+                    Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.Informace_Zaznam_Vytvoren, $"Vytvořena nová položka v číselníku majetku '{xtcCiselnikyMajetku.SelectedTabPage.Text}' s názvem '{text_nove_polozky}'.", spis: m_id_rizeni, eUdalostParametry: $"TABULKA:{m_vybrana_tabulka}, ID RIZENI:{m_id_rizeni}");
                 }
                 catch (Exception ex)
                 {
@@ -253,7 +253,7 @@ namespace Insolvence.Klient
                         // Long names are shortened for the log message. For example, a
                         // 40-character name becomes its first 28 characters plus "...", 31
                         // characters in all. Names of up to 30 characters are kept whole.
-                        Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.Informace_Zmena_Dat, $"Uložena položka číselníku majetku '{xtcCiselnikyMajetku.SelectedTabPage.Text}', s názvem '{(text_polozky_po.Length > 30 ? (text_polozky_po.Substring(0, 28) + "...") : text_polozky_po)}'.", idRizeni: m_id_rizeni, zprava_detail: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
+                        Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.Informace_Zmena_Dat, $"Uložena položka číselníku majetku '{xtcCiselnikyMajetku.SelectedTabPage.Text}', s názvem '{(text_polozky_po.Length > 30 ? (text_polozky_po.Substring(0, 28) + "...") : text_polozky_po)}'.", spis: m_id_rizeni, eUdalostParametry: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
                     }
                     catch (Exception ex)
                     {
@@ -352,7 +352,7 @@ namespace Insolvence.Klient
                     parametry_smazani.Add<int>("@id", id);
                     Database.DB.ExecuteNonQueryStatic(sql_smazani, parametry_smazani, System.Data.CommandType.Text, true, null);
                     // The deletion is logged only after the DELETE succeeded.
-                    Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.Informace_Smazani, $"Odstraněna položka z číselníku majetku '{xtcCiselnikyMajetku.SelectedTabPage.Text}', s názvem '{nazev_polozky}'.", idRizeni: m_id_rizeni, zprava_detail: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
+                    Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.Informace_Smazani, $"Odstraněna položka z číselníku majetku '{xtcCiselnikyMajetku.SelectedTabPage.Text}', s názvem '{nazev_polozky}'.", spis: m_id_rizeni, eUdalostParametry: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
                 }
                 catch (System.Data.SqlClient.SqlException ex) when (ex.Number == 547) // konflikt cizich klicu SQL Server error
                 {

@@ -195,7 +195,7 @@ namespace Insolvence.Klient
             {
                 // The log entry reads the case number, debtor and path from the controls, so it
                 // records the formatted text shown to the user.
-                EUdalost.ZapsatInformaci(EUdalostTyp.ExportSpisu, "Exportován spis '" + lblSpisovaZnacka.Text + "', dlužníka '" + lblDluznik.Text + "' do souboru '" + beSouborExportu.Text + "'.", idRizeni: _idRizeni);
+                EUdalost.ZapsatInformaci(EUdalostTyp.ExportSpisu, "Exportován spis '" + lblSpisovaZnacka.Text + "', dlužníka '" + lblDluznik.Text + "' do souboru '" + beSouborExportu.Text + "'.", spis: _idRizeni);
                 Msg.Informace("Export proveden do souboru:" + System.Environment.NewLine + beSouborExportu.Text);
                 Close();
             }

@@ -167,7 +167,7 @@ namespace Insolvence.Klient
                     EUdalost.ZapsatInformaci(EUdalostTyp.SmazaniDat,
                                              String.Format("Odstraněn soudce '{0}'.",
                                                            sJmeno),
-                                             sSekundarId: "ID SOUDCE:" + nIdSoudce.ToString());
+                                             eUdalostParametry: "ID SOUDCE:" + nIdSoudce.ToString());
                 }
                 catch (Exception err)
                 {

@@ -154,7 +154,7 @@ namespace Insolvence.Klient
                 Obecne.EUdalostTyp udalostTyp = Obecne.EUdalostTyp.POUZITI_REPORTU;
                 string text = $"Použita tisková sestava {typSestavy}";
                 string parametry = $"TISKOVA SESTAVA:{typSestavy}";
-                Obecne.EUdalost.ReportovatPruzkum(udalostTyp, text, parametry: parametry);
+                Obecne.EUdalost.ReportovatPruzkum(udalostTyp, text, info: parametry);
             }
             catch (Exception ex)
             {

@@ -377,7 +377,7 @@ namespace Insolvence.Klient
                     bankovniProfil.SmazatDatum();
 
                     foreach (OddluzeniHromadnyExportView ohe in skupinaOddluzeni)
-                        Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.ExportPlatebDoBanky, $"Export plateb do banky ve formátu '{EnumHelper.GetDescription(bankovniProfil.IdFormatBankovnihoExportu)}', v měsíci oddlužení {EMesic.Nacist(ohe.IdAktualniMesic).Nazev}, s datem splatnosti {datumSplatnosti:d}.", idSpisu: ohe.IdSpis, dodatek: "ID MESICE EXPORTU:" + ohe.IdAktualniMesic);
+                        Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.ExportPlatebDoBanky, $"Export plateb do banky ve formátu '{EnumHelper.GetDescription(bankovniProfil.IdFormatBankovnihoExportu)}', v měsíci oddlužení {EMesic.Nacist(ohe.IdAktualniMesic).Nazev}, s datem splatnosti {datumSplatnosti:d}.", spis: ohe.IdSpis, eUdalostParametry: "ID MESICE EXPORTU:" + ohe.IdAktualniMesic);
                 }
                 catch (Exception ex)
                 {

@@ -146,7 +146,7 @@ namespace Insolvence.Klient
     {
       if (silent)
       {
-        EUdalost.ZapsatProblem(EUdalostTyp.NACTENI_OMEZENYCH_SPISU_SA, "Nepodařilo se načíst spisy, které je možné hromadně zpracovávat.", errormessage: $"ID MESICE:{_vybranyMesic?.Id}", exp: ex);
+        EUdalost.ZapsatProblem(EUdalostTyp.NACTENI_OMEZENYCH_SPISU_SA, "Nepodařilo se načíst spisy, které je možné hromadně zpracovávat.", eUdalostParametry: $"ID MESICE:{_vybranyMesic?.Id}", ex: ex);
       }
       else
       {

@@ -131,11 +131,11 @@ namespace Insolvence.Klient
             try
             {
                 WidgetView1.RestoreLayoutFromRegistry(klic);
-                Obecne.EUdalost.ZapsatSystemovyZaznam(id_udalosti: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETNacteno, text: "Načteno rozložení widgetů statistiky v detailu spisu.", idSpisu: IdRizeni, data: $"KLIC:{klic}");
+                Obecne.EUdalost.ZapsatSystemovyZaznam(id_udalosti: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETNacteno, text: "Načteno rozložení widgetů statistiky v detailu spisu.", spis: IdRizeni, data: $"KLIC:{klic}");
             }
             catch (System.Exception chyba)
             {
-                Obecne.EUdalost.ZapsatSystemovyProblem(id_udalosti: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETNacteno, text: "Nastala chyba při načítání rozložení widgetů statistiky v detailu spisu.", chyba, idSpisu: IdRizeni, data: $"KLIC:{klic}");
+                Obecne.EUdalost.ZapsatSystemovyProblem(typ: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETNacteno, text: "Nastala chyba při načítání rozložení widgetů statistiky v detailu spisu.", chyba, spis: IdRizeni, eUdalostParametry: $"KLIC:{klic}");
             }
         }
 
@@ -149,11 +149,11 @@ namespace Insolvence.Klient
             try
             {
                 WidgetView1.SaveLayoutToRegistry(klic);
-                Obecne.EUdalost.ZapsatSystemovyZaznam(id_udalosti: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETUlozeno, text: "Uloženo rozložení widgetů statistiky v detailu spisu.", idSpisu: IdRizeni, data: $"KLIC:{klic}");
+                Obecne.EUdalost.ZapsatSystemovyZaznam(id_udalosti: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETUlozeno, text: "Uloženo rozložení widgetů statistiky v detailu spisu.", spis: IdRizeni, data: $"KLIC:{klic}");
             }
             catch (System.Exception chyba)
             {
-                Obecne.EUdalost.ZapsatSystemovyProblem(id_udalosti: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETUlozeno, text: "Nastala chyba při ukládání rozložení widgetů statistiky v detailu spisu.", chyba, idSpisu: IdRizeni, data: $"KLIC:{klic}");
+                Obecne.EUdalost.ZapsatSystemovyProblem(typ: Obecne.EUdalostTyp.OznameniRozlozeniWIDGETUlozeno, text: "Nastala chyba při ukládání rozložení widgetů statistiky v detailu spisu.", chyba, spis: IdRizeni, eUdalostParametry: $"KLIC:{klic}");
             }
         }
 

@@ -465,7 +465,7 @@ namespace ISIR.Base
             }
             else
             {
-                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.DokumentyIsirNeovereno, "Stahování jednoho nebo více dokumentů z ISIR selhalo.", vyjimka: vysledek.Vyjimka, doplnujiciText: "URL:" + vysledek.VzdaleneUmisteni);
+                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.DokumentyIsirNeovereno, "Stahování jednoho nebo více dokumentů z ISIR selhalo.", ex: vysledek.Vyjimka, eUdalostParametry: "URL:" + vysledek.VzdaleneUmisteni);
                 text = string.Format("Stahování dokumentů z ISIR bylo dokončeno, některé se ale pravděpodobně nepodařilo uložit.{0}Chcete otevřít složku se staženými soubory?", Environment.NewLine);
             }
 

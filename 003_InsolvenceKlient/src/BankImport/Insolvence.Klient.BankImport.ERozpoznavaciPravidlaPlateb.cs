@@ -331,8 +331,8 @@ namespace Insolvence.Klient.BankImport
             // still gets the created rule.
             try
             {
-                EUdalost.ZapsatInformaci(EUdalostTyp.RozpoznavaciPravidlaPlatebCss, "Bylo vytvořeno nové pravidlo.", iDRizeni: null
-                    , pozadavek: $"ID pravidla: {id}");
+                EUdalost.ZapsatInformaci(EUdalostTyp.RozpoznavaciPravidlaPlatebCss, "Bylo vytvořeno nové pravidlo.", spis: null
+                    , eUdalostParametry: $"ID pravidla: {id}");
             }
             catch { }
             return this;
@@ -408,7 +408,7 @@ namespace Insolvence.Klient.BankImport
                 });
             try
             {
-                EUdalost.ZapsatInformaci(EUdalostTyp.RozpoznavaciPravidlaPlatebEss, "Bylo upraveno pravidlo.", iDRizeni: null, pozadavek:
+                EUdalost.ZapsatInformaci(EUdalostTyp.RozpoznavaciPravidlaPlatebEss, "Bylo upraveno pravidlo.", spis: null, eUdalostParametry:
                     $"ID pravidla: {id}, původní číslo účtu: {p.cislo_uctu}, původní kód banky: {p.kod_banky}, původní VS: {p.vs}.");
             }
             catch { }
@@ -422,8 +422,8 @@ namespace Insolvence.Klient.BankImport
                 });
             try
             {
-                EUdalost.ZapsatInformaci(EUdalostTyp.RozpoznavaciPravidlaPlatebTss, "Bylo smazáno pravidlo.", iDRizeni: null, 
-                    pozadavek: $"ID pravidla: {id}, číslo účtu: {cislo_uctu}, kód banky: {kod_banky}, VS: {vs}.");
+                EUdalost.ZapsatInformaci(EUdalostTyp.RozpoznavaciPravidlaPlatebTss, "Bylo smazáno pravidlo.", spis: null, 
+                    eUdalostParametry: $"ID pravidla: {id}, číslo účtu: {cislo_uctu}, kód banky: {kod_banky}, VS: {vs}.");
             }
             catch { }
         }

@@ -92,7 +92,7 @@ namespace Insolvence.Klient.Entity
             {
                 // The log entry is keyed to the case and tagged "PRIHLASKA:" plus the filing id,
                 // e.g. "PRIHLASKA:42".
-                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.SpusteniUdalostiFaileSChybou, "Nepodařilo se vykonat události navázané na změnu přihlášky.", ex, idSpisu: e.IdSpis, presDefAtribut: $"PRIHLASKA:{e.IdPrihlaska}");
+                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.SpusteniUdalostiFaileSChybou, "Nepodařilo se vykonat události navázané na změnu přihlášky.", ex, spis: e.IdSpis, eUdalostParametry: $"PRIHLASKA:{e.IdPrihlaska}");
             }
 
             // serializace nejedná-li se o objekt EventRaiser a tedy ani o jeho potomka (tím by nedošlo k zacyklení)

@@ -552,7 +552,7 @@ namespace Insolvence.Klient.Oddluzeni
             }
             catch (Exception ex)
             {
-                Obecne.EUdalost.ZapsatSystemovyProblem(Insolvence.Klient.EUdalostTyp.PlatebniPrikaz_VytvoreniVsem,
+                Obecne.EUdalost.ZapsatSystemovyProblem(Obecne.EUdalostTyp.PlatebniPrikaz_VytvoreniVsem,
                     "Nastala chyba při zjišťování, zda byly vygenerovány nějaké platební příkazy.", ex, _idSpis, string.Format("ID ODDLUZENI:{0}", _idOddluzeni));
             }
 
@@ -574,7 +574,7 @@ namespace Insolvence.Klient.Oddluzeni
                     PrepocetOddluzeni prepocet = new PrepocetOddluzeni(_idOddluzeni, db);
                     prepocet.PrepocitatPouzeKVyplaceni();
                     db.CommitTransaction();
-                    Obecne.EUdalost.ZapsatInformaci(Insolvence.Klient.EUdalostTyp.PlatebniPrikaz_VytvoreniVsem,
+                    Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.PlatebniPrikaz_VytvoreniVsem,
                         string.Format("Vytvořeny platební příkazy pro všechny věřitele v měsíci {0}.{1}Počet platebních příkazů: {2} v celkové částce {3:C}",
                         mesic.Nazev, Environment.NewLine, pocetPrikazu, celkovaCastka), _idSpis, string.Format("ID ODDLUZENI:{0}", _idOddluzeni));
 
@@ -588,7 +588,7 @@ namespace Insolvence.Klient.Oddluzeni
                 {
                     db.RollbackTransaction();
                     prejitNaPrikazy = false;
-                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Insolvence.Klient.EUdalostTyp.PlatebniPrikaz_VytvoreniVsem, "Nepodařilo se vytvořit platební příkazy všech věřitelů.",
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.PlatebniPrikaz_VytvoreniVsem, "Nepodařilo se vytvořit platební příkazy všech věřitelů.",
                         ex, _idSpis, string.Format("ID AKTUALNI MESIC:{0}", _detailRizeni.IdAktualniMesic));
                     return;
                 }

@@ -46,7 +46,7 @@ namespace Insolvence.Klient.Oddluzeni
 
                 EUdalost.ZapsatInformaci(EUdalostTyp.DetailRizeniZ_ZmenaStavuHromadnehoSplatkovahoAutomatu,
                     $"Uložena změna stavu hromadného rozpočtení ve splátkovém automatu.",
-                    _idRizeni, text: $"ID ODDLUZENI:{_idOddluzeni}, STAV:{_rozpocitavat}");
+                    _idRizeni, eUdalostParametry: $"ID ODDLUZENI:{_idOddluzeni}, STAV:{_rozpocitavat}");
             }
             catch (Exception exc)
             {
@@ -358,7 +358,7 @@ namespace Insolvence.Klient.Oddluzeni
 
                 EUdalost.ZapsatInformaci(EUdalostTyp.DetailRizeniZ_ZmenaPlanovaneMesicniSplatky,
                     $"Změna plánované měsíční splátky z {staraHodnota:c2} na {hodnota:c2}.",_idRizeni,
-                    text: $"ID ODDLUZENI:{_idOddluzeni}");
+                    eUdalostParametry: $"ID ODDLUZENI:{_idOddluzeni}");
             }
             catch (Exception exc)
             {

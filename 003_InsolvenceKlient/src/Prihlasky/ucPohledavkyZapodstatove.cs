@@ -330,7 +330,7 @@ namespace Insolvence.Klient.Prihlasky
             }
 
             // The information entry uses the same event type as the copy error dialogs.
-            Obecne.EUdalost.ZapsatInformaci(EUdalostTyp.SeznamPohledavek_VytvoreniCoppieVytvoreniChyba, String.Format("Byla vytvořena kopie pohledávky s pořadím {0} z pohledávky s pořadím {1}.", novaPohledavka.PoradiPohledavky, pohledavka.PoradiPohledavky), idSpis: this._spis.IdSpis, null);
+            Obecne.EUdalost.ZapsatInformaci(EUdalostTyp.SeznamPohledavek_VytvoreniCoppieVytvoreniChyba, String.Format("Byla vytvořena kopie pohledávky s pořadím {0} z pohledávky s pořadím {1}.", novaPohledavka.PoradiPohledavky, pohledavka.PoradiPohledavky), spis: this._spis.IdSpis, null);
             Entity.EPohledavka.RaiseZapodstatoveZmeneno(sender, new Entity.EPohledavka.ZapodstatoveZmenenoEventArgs(novaPohledavka.IdSpis, novaPohledavka.IdPohledavka, Entity.EPohledavka.TypZmeny.Zalozeni));
             // The copy is already saved at this point, so cancelling the edit form leaves it in
             // place, as the button tooltip warns.

@@ -590,7 +590,7 @@ namespace Insolvence.Klient.Prihlasky
                     try
                     {
                         DS.Base.Entity.EPrihlaskaKonverze.Smazat(id);
-                        EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.SkrytiPrihlaskyKeKonverzi, $@"Skryta příhláška číslo {porCislo} ke konverzi z Datových schránek.", idSpis: IdSpis, parametr: $"ID ISIR PRIHLASKA:{id}");
+                        EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.SkrytiPrihlaskyKeKonverzi, $@"Skryta příhláška číslo {porCislo} ke konverzi z Datových schránek.", spis: IdSpis, eUdalostParametry: $"ID ISIR PRIHLASKA:{id}");
                         NacistData();
                         // The event is raised after this panel has reloaded, so other listeners
                         // update too. This panel's own handler reloads once more.
@@ -667,7 +667,7 @@ namespace Insolvence.Klient.Prihlasky
                             // return before reaching it.
                             EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.SmazaniPohledavky,
                                 $@"Pohledávka {porCislo}/{cisloNaroku} byla odstraněna (věřitel '{nazevVeritele}', č.v. {poradiVeritele}, celková částka {oznacitCelkem:c2}).",
-                                idSpis: IdSpis, parametr: $"ID POHLEDAVKY: {id}");
+                                spis: IdSpis, eUdalostParametry: $"ID POHLEDAVKY: {id}");
 
                             PohledavkaZmenaProPodily = true;
                             // Raising Smazani makes PohledavkaZmenena in this panel drop the row

@@ -217,7 +217,7 @@ namespace SU.Base.Tridy
 
             // Vytvoření události
             udalost = EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.NacistenSoubor, "Načten soubor '" + soubor.Nazev + "'.", soubor.IdSpis,
-                    eventData: string.Format("ID:{0}, VELIKOST:{1}", soubor.IdSoubor, soubor.Velikost));
+                    eUdalostParametry: string.Format("ID:{0}, VELIKOST:{1}", soubor.IdSoubor, soubor.Velikost));
             // The read event is recorded only after a successful read; a 404 leaves no event.
             soubor.PriraditUdalost(udalost);
         }
@@ -319,7 +319,7 @@ namespace SU.Base.Tridy
 
                 // Vytvoření události
                 EUdalost udalost = EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.VytvorenSouborvUloziste, "Vytvořen soubor '" + soubor.Nazev + "'.", soubor.IdSpis,
-                    eventData: string.Format("ID:{0}, VELIKOST:{1}", soubor.IdSoubor, soubor.Velikost));
+                    eUdalostParametry: string.Format("ID:{0}, VELIKOST:{1}", soubor.IdSoubor, soubor.Velikost));
                 soubor.PriraditUdalost(udalost);
                 Entity.ESouborBase.RaiseSouborZmenen(soubor, new Entity.ESouborBase.SouborZmenenEventArgs(soubor.IdSoubor, soubor.IdSpis, Entity.ESouborBase.TypZmeny.Vytvoreni));
             }
@@ -397,7 +397,7 @@ namespace SU.Base.Tridy
             // Vytvoření události
 
             EUdalost udalost = EUdalost.ZapsatVarovani(Obecne.EUdalostTyp.SmazanSoubor, "Smazán soubor '" + soubor.Nazev + "'.", soubor.IdSpis,
-                eventData: string.Format("ID:{0}, VELIKOST:{1}", soubor.IdSoubor, soubor.Velikost));
+                eUdalostParametry: string.Format("ID:{0}, VELIKOST:{1}", soubor.IdSoubor, soubor.Velikost));
             // Raised as a removal from the bin, the only removal kind this method reports.
             Entity.ESouborBase.RaiseSouborZmenen(soubor, new Entity.ESouborBase.SouborZmenenEventArgs(soubor.IdSoubor, soubor.IdSpis, Entity.ESouborBase.TypZmeny.VysypanZKose));
         }

@@ -31,7 +31,7 @@ namespace DS.GUI.Entity
             catch (Exception ex)
             {
                 Obecne.EUdalost.ZapsatSystemovyProblem(EUdalostTyp.DS_NEPOD_NACTENI_PRILOH, "Nepodařilo se načíst seznam příloh datové zprávy", ex,
-                                                        additionalData: "ID DATOVE ZPRAVY: " + idZpravy);
+                                                        eUdalostParametry: "ID DATOVE ZPRAVY: " + idZpravy);
             }
             return ret;
         }
@@ -51,7 +51,7 @@ namespace DS.GUI.Entity
                     { "@Id", Id }
                 });
             Obecne.EUdalost.ZapsatInformaci(EUdalostTyp.DS_SMAZANA_PRILOHA, $"Příloha '{Nazev}' datové zprávy byla smazána z databáze.",
-                idSpisu: Zprava?.IdSpis, additionalData: $"ID DATOVE ZPRAVY:{IdZpravy}, ID SOUBOR PRILOHY:{IdSouborPriloha}");
+                spis: Zprava?.IdSpis, eUdalostParametry: $"ID DATOVE ZPRAVY:{IdZpravy}, ID SOUBOR PRILOHY:{IdSouborPriloha}");
         }
 
         internal void Otevrit()

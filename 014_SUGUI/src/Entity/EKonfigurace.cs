@@ -24,7 +24,7 @@ namespace SU.GUI.Entity
         Obecne.GUI.Formulare.Msg.Varovani($"Nepodařilo se z databáze načíst konfiguraci Souborového úložiště pro modul '{modul}'.{Environment.NewLine}Pravděpodobně není nastaveno připojení ke službě Microsoft Azure.{Environment.NewLine}Prosím aktualizujte licenci v 'Nastavení' -> 'Obecné', nebo kontaktujte uživatelskou podporu.");
         // Records only whether a connection string was present, never its value.
         bool a = k != null && !string.IsNullOrWhiteSpace(k.AzureConncetionString); //jen pro logování
-        Obecne.EUdalost.ZapsatAReportovatProblem(Obecne.EUdalostTyp.NACTENI_KONFIGURACE_CHYBA_AZURE_CONNECTION_STRING, "Nepodařilo se z databáze načíst konfiguraci Souborového úložiště."+Environment.NewLine+ "Pravděpodobně ještě nebyl stažen Azure connection string."+Environment.NewLine+"Byl již založen Storage?", ex, additionalInfo: $"AZURE CONNECTION STRING:{a}");
+        Obecne.EUdalost.ZapsatAReportovatProblem(Obecne.EUdalostTyp.NACTENI_KONFIGURACE_CHYBA_AZURE_CONNECTION_STRING, "Nepodařilo se z databáze načíst konfiguraci Souborového úložiště."+Environment.NewLine+ "Pravděpodobně ještě nebyl stažen Azure connection string."+Environment.NewLine+"Byl již založen Storage?", ex, eUdalostParametry: $"AZURE CONNECTION STRING:{a}");
         return null;
       }
       return k;

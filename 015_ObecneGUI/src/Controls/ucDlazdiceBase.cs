@@ -239,7 +239,7 @@ namespace Obecne.GUI.Controls
                 }
                 catch (Exception ex)
                 {
-                    EUdalost.ZapsatProblem(EUdalostTyp.DATABÁZE, "Nepodařilo se načíst stav zálohování.", exception: ex);
+                    EUdalost.ZapsatProblem(EUdalostTyp.DATABÁZE, "Nepodařilo se načíst stav zálohování.", ex: ex);
                 }
             }
         }

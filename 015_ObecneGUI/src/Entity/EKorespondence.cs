@@ -156,7 +156,7 @@ namespace Obecne.GUI.Entity
             catch (Exception ex)
             {
                 EUdalost.ZapsatSystemovyProblem(EUdalostTyp.InstancovanaUdalost, "Nepodařilo se vykonat události navázané na změnu korespondence.", ex,
-                    strDetail: "ID KORESPONDENCE:" + e.IdKorespondence);
+                    eUdalostParametry: "ID KORESPONDENCE:" + e.IdKorespondence);
             }
 
             // Pokud event neproběhl v události jiného objektu, nebo událost explicitně vypnuta.

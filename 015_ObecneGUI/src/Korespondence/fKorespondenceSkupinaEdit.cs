@@ -117,7 +117,7 @@ namespace Obecne.GUI.Korespondence
                 }
                 else
                 {
-                    EUdalost.ZapsatProblem(EUdalostTyp.KorespondenceSkupina_Nacist_Chyba, "Nepodařilo se načíst seznam skupin korespondence.", exception: ex);
+                    EUdalost.ZapsatProblem(EUdalostTyp.KorespondenceSkupina_Nacist_Chyba, "Nepodařilo se načíst seznam skupin korespondence.", ex: ex);
                 }
             }
         }

@@ -83,7 +83,7 @@ namespace Obecne.GUI.Korespondence
 
 		public override void ShowError(System.Exception ex, bool silent)
 		{
-			Formulare.fChyboveHlaseni.ZobrazitDialog(Entity.EUdalost.Typ.NACTENI_DAT, "Nepodařilo se načíst adresáty ve skupině.", ex);
+			Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NACTENI_DAT, "Nepodařilo se načíst adresáty ve skupině.", ex);
 		}
 
 		private void btnVytvoritUlozit_Click(object sender, System.EventArgs e)
@@ -133,7 +133,7 @@ namespace Obecne.GUI.Korespondence
 			}
 			catch (System.Exception ex)
 			{
-				Formulare.fChyboveHlaseni.ZobrazitDialog(Entity.EUdalost.Typ.NACTENI_DAT, "Nepodařilo se načíst detaily adresáta.", ex);
+				Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NACTENI_DAT, "Nepodařilo se načíst detaily adresáta.", ex);
 			}
 		}
 

@@ -168,7 +168,7 @@ namespace Obecne.GUI.Lhuty
                     // dots.
                     EUdalost.ZapsatInformaci(EUdalostTyp.UpravaCiselnikovychPolozek,
                         "Uložen typ lhůty '" + (txtNazev.Text.Trim().Length > 30 ? txtNazev.Text.Trim().Substring(0, 28) + "..." : txtNazev.Text.Trim()) + "' v číselníku.",
-                        idEvidence: $"ID TYPU LHUTY:{_lhutaVzor.IdVzorLhuty}");
+                        eUdalostParametry: $"ID TYPU LHUTY:{_lhutaVzor.IdVzorLhuty}");
                 }
                 else
                 {
@@ -177,7 +177,7 @@ namespace Obecne.GUI.Lhuty
                     int i = _lhutaVzor.Vytvorit().IdVzorLhuty.Value;
                     EUdalost.ZapsatInformaci(EUdalostTyp.PridaniCiselnikovychPolozek,
                         "Vytvořen typ lhůty '" + (txtNazev.Text.Trim().Length > 30 ? txtNazev.Text.Trim().Substring(0, 28) + "..." : txtNazev.Text.Trim()) + "' v číselníku.",
-                        idEvidence: $"ID TYPU LHUTY:{i}");
+                        eUdalostParametry: $"ID TYPU LHUTY:{i}");
                 }
             }
             catch (Exception ex)

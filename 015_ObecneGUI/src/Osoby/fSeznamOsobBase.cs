@@ -436,7 +436,7 @@ namespace Obecne.GUI.Osoby
 
 						EUdalost.ZapsatVarovani(EUdalostTyp.SpolecneOperace,
 							"Osoba " + to_merge.CeleJmeno + " typu " + to_merge.TypOsoba.GetDescription() + " sloučena do osoby " + osoba.CeleJmeno + ".",
-							extra: $"ID OSOBA DUPLICITNI:{to_merge.IdOsoba}, ID POTOMEK DUPLICITNI:{to_merge.IdPotomek}, ID OSOBA:{osoba.IdOsoba}, ID POTOMEK:{osoba.IdPotomek}");
+							eUdalostParametry: $"ID OSOBA DUPLICITNI:{to_merge.IdOsoba}, ID POTOMEK DUPLICITNI:{to_merge.IdPotomek}, ID OSOBA:{osoba.IdOsoba}, ID POTOMEK:{osoba.IdPotomek}");
 						// The change event is raised only after a successful commit. This lets
 						// open lists, including this one, rebind without the merged person.
 						EOsoba.RaiseOsobaZmenena(null, new EOsoba.OsobaZmenenaEventArgs(

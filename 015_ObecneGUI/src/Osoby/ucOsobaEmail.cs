@@ -61,7 +61,7 @@ namespace Obecne.GUI.Osoby {
             return (parameters as Base.Entity.EOsoba).Emaily.OrderByDescending(e => e.Primarni).ToList();
         }
         public override void ShowError(Exception ex, bool silent) {
-            Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_NacteniTelefonu_Chyba,
+            Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_NacteniTelefonu_Chyba,
                 "Nepodařilo se načíst e-maily osoby.", ex, null, $"ID OSOBA:{Osoba.IdOsoba}");
         }
         public override void AfterLoadData() {
@@ -91,7 +91,7 @@ namespace Obecne.GUI.Osoby {
                 NacistData();
             }
             catch (Exception ex) {
-                Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_PridaniTelefonu_Chyba,
+                Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_PridaniTelefonu_Chyba,
                     "Nepodařilo se přidat osobě nový e-mail.", ex, null, $"ID OSOBA:{Osoba.IdOsoba}");
             }
         }
@@ -124,7 +124,7 @@ namespace Obecne.GUI.Osoby {
                 NacistData();
             }
             catch (Exception ex) {
-                Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_UpravitTelefon_Chyba,
+                Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_UpravitTelefon_Chyba,
                     "Nepodařilo se upravit e-mail.", ex, null, $"ID OSOBA TELEFON:{email?.IdOsobaEmail}");
             }
         }
@@ -158,7 +158,7 @@ namespace Obecne.GUI.Osoby {
                 NacistData();
             }
             catch (Exception ex) {
-                Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_SmazatTelefon_Chyba,
+                Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_SmazatTelefon_Chyba,
                     "Nepodařilo se smazat e-mail.", ex, null, $"ID OSOBA TELEFON:{email?.IdOsobaEmail}");
             }
         }

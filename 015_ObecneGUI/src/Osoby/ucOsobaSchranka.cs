@@ -43,7 +43,7 @@ namespace Obecne.GUI.Osoby {
             return (parameters as Base.Entity.EOsoba).DatoveSchranky.OrderByDescending(s => s.Primarni).ToList();
         }
         public override void ShowError(Exception ex, bool silent) {
-            Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_NacteniDS_Chyba,
+            Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_NacteniDS_Chyba,
                 "Nepodařilo se načíst datové schránky osoby.", ex, null, $"ID OSOBA:{Osoba.IdOsoba}");
         }
         public override void AfterLoadData() {
@@ -76,7 +76,7 @@ namespace Obecne.GUI.Osoby {
                 NacistData();
             }
             catch (Exception ex) {
-                Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_PridaniDS_Chyba,
+                Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_PridaniDS_Chyba,
                    "Nepodařilo se přidat k osobě datovou schránku.", ex, null, $"ID OSOBA:{Osoba.IdOsoba}");
             }
         }
@@ -108,7 +108,7 @@ namespace Obecne.GUI.Osoby {
                 NacistData();
             }
             catch (Exception ex) {
-                Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_UpravitDS_Chyba,
+                Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_UpravitDS_Chyba,
                     "Nepodařilo se upravit datovou schránku.", ex, null, $"ID OSOBA TELEFON:{schranka?.IdOsobaSchranka}");
             }
         }
@@ -141,7 +141,7 @@ namespace Obecne.GUI.Osoby {
                 NacistData();
             }
             catch (Exception ex) {
-                Formulare.fChyboveHlaseni.ZobrazitDialog(Base.Enums.EUdalostTyp.ZKatalogu_SmazatDS_Chyba,
+                Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZKatalogu_SmazatDS_Chyba,
                     "Nepodařilo se smazat datovou schránku.", ex, null, $"ID OSOBA TELEFON:{schranka?.IdOsobaSchranka}");
             }
         }

@@ -169,7 +169,7 @@ namespace Obecne.GUI.Tridy
 
                             if (LogovatChyby)
                             {
-                                Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se obnovit databázi do původního stavu", rollbackEx, null,
+                                Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se obnovit databázi do původního stavu", rollbackEx, null,
                                     System.Diagnostics.EventLogEntryType.Error);
                             }
                             else
@@ -185,7 +185,7 @@ namespace Obecne.GUI.Tridy
                             // The failing script version goes into the message, and the original
                             // error is kept as the inner exception.
                             var exDetail = new System.Exception(aktualniVerze.ToString(), ex);
-                            Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se aktualizovat databázi.", exDetail, null,
+                            Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se aktualizovat databázi.", exDetail, null,
                                 System.Diagnostics.EventLogEntryType.Error);
                             // Closes the application after the error is logged. With logging off,
                             // the error is rethrown instead and the caller decides.
@@ -210,7 +210,7 @@ namespace Obecne.GUI.Tridy
                         }
                         catch (System.Exception ex)
                         {
-                            Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Databáze '" + DatabaseName + "' bude nuceně přepnuta do MULTI_USER modu.", ex, null,
+                            Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Databáze '" + DatabaseName + "' bude nuceně přepnuta do MULTI_USER modu.", ex, null,
                                 System.Diagnostics.EventLogEntryType.Error);
 
                             using (Obecne.GUI.Formulare.fMultiUser form = new Obecne.GUI.Formulare.fMultiUser(_connString, DatabaseName))
@@ -274,14 +274,14 @@ namespace Obecne.GUI.Tridy
 
                 if (owner.GetType() != typeof(byte[]) || dbOwner.GetType() != typeof(byte[]) || !ByteArrayCompare((byte[])owner, (byte[])dbOwner))
                 {
-                    Obecne.Base.Entity.EUdalost.ReportovatProblem(Obecne.Base.Entity.EUdalostTyp.Aplikace, "DB owner je chybne nastaven.");
+                    Obecne.EUdalost.ReportovatProblem(Obecne.EUdalostTyp.Aplikace, "DB owner je chybne nastaven.");
                 }
             }
             catch (System.Exception ex)
             {
                 if (LogovatChyby)
                 {
-                    Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se zkontrolovat DB ownera.", ex, null,
+                    Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se zkontrolovat DB ownera.", ex, null,
                         System.Diagnostics.EventLogEntryType.Error);
                 }
             }
@@ -382,7 +382,7 @@ namespace Obecne.GUI.Tridy
             }
             catch (System.Exception e)
             {
-                Obecne.Base.Entity.EUdalost.ReportovatProblem(Obecne.Base.Entity.EUdalostTyp.SmazaniServiceBrokeru, "Nepodařilo se smazat staré procedury, funkce nebo služby servise brokera.", e);
+                Obecne.EUdalost.ReportovatProblem(Obecne.EUdalostTyp.SmazaniServiceBrokeru, "Nepodařilo se smazat staré procedury, funkce nebo služby servise brokera.", e);
             }
         }
 
@@ -437,7 +437,7 @@ namespace Obecne.GUI.Tridy
             {
                 if (LogovatChyby)
                 {
-                    Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se vypnout auto shrink.", ex, null,
+                    Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se vypnout auto shrink.", ex, null,
                         System.Diagnostics.EventLogEntryType.Error);
                 }
                 else
@@ -460,7 +460,7 @@ namespace Obecne.GUI.Tridy
             {
                 if (LogovatChyby)
                 {
-                    Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se vypnout auto close.", ex, null,
+                    Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se vypnout auto close.", ex, null,
                         System.Diagnostics.EventLogEntryType.Error);
                 }
                 else
@@ -571,12 +571,12 @@ namespace Obecne.GUI.Tridy
                 }
                 else
                 {
-                    Obecne.Base.Entity.EUdalost.SmazatDebugLogovani();
+                    Obecne.EUdalost.SmazatDebugLogovani();
                 }
             }
             catch (System.Exception ex)
             {
-                Obecne.Base.Entity.EUdalost.ZapsatAReportovatProblem(Obecne.Base.Entity.EUdalostTyp.VypnoutDebugSekciUdalosti, "Nepodařilo se vypnout debug logovaní a smazat události.", ex);
+                Obecne.EUdalost.ZapsatAReportovatProblem(Obecne.EUdalostTyp.VypnoutDebugSekciUdalosti, "Nepodařilo se vypnout debug logovaní a smazat události.", ex);
             }
         }
 
@@ -656,7 +656,7 @@ namespace Obecne.GUI.Tridy
                 {
                     if (LogovatChyby)
                     {
-                        Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se ověřit, zda databáze již existuje.", ex, null,
+                        Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se ověřit, zda databáze již existuje.", ex, null,
                             System.Diagnostics.EventLogEntryType.Error);
                     }
                     else
@@ -732,7 +732,7 @@ namespace Obecne.GUI.Tridy
                     {
                         if (LogovatChyby)
                         {
-                            Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se vytvořit zálohu databáze.", sql, null,
+                            Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se vytvořit zálohu databáze.", sql, null,
                                 System.Diagnostics.EventLogEntryType.Error);
                         }
                         else
@@ -746,7 +746,7 @@ namespace Obecne.GUI.Tridy
                     {
                         if (LogovatChyby)
                         {
-                            Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se vytvořit zálohu databáze.", ex, null,
+                            Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se vytvořit zálohu databáze.", ex, null,
                                 System.Diagnostics.EventLogEntryType.Error);
                         }
                         else
@@ -798,7 +798,7 @@ namespace Obecne.GUI.Tridy
             }
             catch (System.Exception ex)
             {
-                Obecne.Base.Entity.EUdalost.ZapsatAReportovatProblem(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se pozastavit SID.", ex);
+                Obecne.EUdalost.ZapsatAReportovatProblem(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se pozastavit SID.", ex);
             }
         }
 
@@ -861,7 +861,7 @@ namespace Obecne.GUI.Tridy
             {
                 if (LogovatChyby)
                 {
-                    Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se zjistit aktuální verzi databáze.", ex, null,
+                    Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se zjistit aktuální verzi databáze.", ex, null,
                         System.Diagnostics.EventLogEntryType.Error);
                 }
                 else
@@ -878,7 +878,7 @@ namespace Obecne.GUI.Tridy
             {
                 if (LogovatChyby)
                 {
-                    Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se zjistit aktuální verzi databáze.", ex, null,
+                    Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se zjistit aktuální verzi databáze.", ex, null,
                         System.Diagnostics.EventLogEntryType.Error);
                 }
                 else
@@ -963,7 +963,7 @@ namespace Obecne.GUI.Tridy
                     {
                         Msg.KritickaChyba("Jiný uživatel aktualizoval databázi na novou verzi." + System.Environment.NewLine +
                                           "Aplikace musela být restartována, rozpracovaná práce nebyla uložena.");
-                        Obecne.Base.Entity.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.Base.Entity.EUdalostTyp.Aplikace, "Nepodařilo se informovat uživatele o detailech vynuceneho restartu aplikace při aktualizaci DB.", ex, null,
+                        Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB(Obecne.EUdalostTyp.Aplikace, "Nepodařilo se informovat uživatele o detailech vynuceneho restartu aplikace při aktualizaci DB.", ex, null,
                             System.Diagnostics.EventLogEntryType.Error);
                     }
                     finally

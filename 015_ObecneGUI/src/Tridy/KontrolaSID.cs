@@ -76,7 +76,7 @@ namespace Obecne.GUI.Tridy
                     string popis = "Serverová služba se neohlásila v očekávaném čase. Pravděpodobně není spuštěna";
                     string sdelit =
                         $"AKTUALNI_CAS:{DateTime.Now}, POSLEDNI_SPUSTENI_SLUZBY:{casPosledniSpusteni}";
-                    EUdalost.ReportovatProblem(chyba, popis, popis: sdelit);
+                    EUdalost.ReportovatProblem(chyba, popis, extra: sdelit);
 
                     // obestavět u hostingu
                     if (!DB.JsemNaHostingu)

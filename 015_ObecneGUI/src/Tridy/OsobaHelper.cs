@@ -47,7 +47,7 @@ namespace Obecne.GUI.Tridy
                     primarni.Primarni = false;
                     primarni.Ulozit();
                     EUdalost.ZapsatInformaci(EUdalostTyp.OznaceniPrimarniSchranky, "Datová schránka označena za neprimární.",
-                        popis: $"ID OSOBA SCHRANKA:{primarni.IdOsobaSchranka}");
+                        eUdalostParametry: $"ID OSOBA SCHRANKA:{primarni.IdOsobaSchranka}");
                 }
                 else if (odebratPrimarnostPriNesouhlasu)
                 {
@@ -84,7 +84,7 @@ namespace Obecne.GUI.Tridy
                             primarni.Primarni = false;
                             primarni.Ulozit();
                             EUdalost.ZapsatInformaci(EUdalostTyp.OznaceniPrimarniSchranky, "Datová schránka označena za neprimární.",
-                                popis: $"ID OSOBA SCHRANKA:{primarni.IdOsobaSchranka}");
+                                eUdalostParametry: $"ID OSOBA SCHRANKA:{primarni.IdOsobaSchranka}");
                             return true;
                         }
 

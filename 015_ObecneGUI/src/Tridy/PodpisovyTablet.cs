@@ -617,7 +617,7 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
                 }
                 catch (Exception ex)
                 {
-                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.nepodarilosePrectiPosledniSlozku, $"Nepodařilo se načíst z registru poslední použitou složku.", ex, klic: $"{_klicRegistru}");
+                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.nepodarilosePrectiPosledniSlozku, $"Nepodařilo se načíst z registru poslední použitou složku.", ex, eUdalostParametry: $"{_klicRegistru}");
                 }
             }
 
@@ -644,7 +644,7 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
             }
             catch (Exception ex)
             {
-                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.nepodariloseUlozitPosledniSlozku, $"Nepodařilo se uložit do registru poslední použitou složku.", ex, klic: value);
+                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.nepodariloseUlozitPosledniSlozku, $"Nepodařilo se uložit do registru poslední použitou složku.", ex, eUdalostParametry: value);
             }
             // The cache is updated even when the registry write failed, so the value holds for the
             // rest of the session.
@@ -838,7 +838,7 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
                 }
                 catch (Exception ex)
                 {
-                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.ulozeniLayoutuGridu, $"Nastala výjimka při ukládání layoutu gridu do registru.", ex, klic: "KLIC:" + SestavitDXLayoutKlic(frm.Name + "_" + tag, grv.Name));
+                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.ulozeniLayoutuGridu, $"Nastala výjimka při ukládání layoutu gridu do registru.", ex, eUdalostParametry: "KLIC:" + SestavitDXLayoutKlic(frm.Name + "_" + tag, grv.Name));
                 }
             }
             else
@@ -879,7 +879,7 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
                 }
                 catch (Exception ex)
                 {
-                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.smazaniLayoutuGridu, $"Nastala výjimka při mazání layoutu gridu z registru.", ex, klic: "KLIC:" + SestavitDXLayoutKlic(frm.Name, grv.Name));
+                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.smazaniLayoutuGridu, $"Nastala výjimka při mazání layoutu gridu z registru.", ex, eUdalostParametry: "KLIC:" + SestavitDXLayoutKlic(frm.Name, grv.Name));
                 }
             }
             else
@@ -928,7 +928,7 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
                 }
                 catch (Exception ex)
                 {
-                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.obnovaniLayoutuGridu, $"Nastala výjimka při obnovování layoutu gridu z registru.", ex, klic: "KLIC:" + SestavitDXLayoutKlic(frm.Name, grv.Name));
+                    EUdalost.ZapsatSystemovyProblem(EUdalostTyp.obnovaniLayoutuGridu, $"Nastala výjimka při obnovování layoutu gridu z registru.", ex, eUdalostParametry: "KLIC:" + SestavitDXLayoutKlic(frm.Name, grv.Name));
                 }
             }
             else

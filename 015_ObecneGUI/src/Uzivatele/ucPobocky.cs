@@ -210,7 +210,7 @@ namespace Obecne.GUI.Uzivatele
 				//smazat jako osobu - včetně adres, kontaktů, poznámek
 				pobocka.Smazat();
 
-				EUdalost.ZapsatInformaci(EUdalostTyp.Pobocka_Smazana, String.Format("Odstraněna pobočka '{0}'.", pobocka.CeleJmeno), debugInfo: String.Format("ID POBOCKY:{0}",pobocka.IdPobocka.Value));
+				EUdalost.ZapsatInformaci(EUdalostTyp.Pobocka_Smazana, String.Format("Odstraněna pobočka '{0}'.", pobocka.CeleJmeno), eUdalostParametry: String.Format("ID POBOCKY:{0}",pobocka.IdPobocka.Value));
 			}
 			catch (SqlException sqlEx) when (sqlEx.Class == 16 && sqlEx.Number == 547){
 				Msg.Varovani("Tuto pobočku nelze smazat, protože je již v systému použita.");

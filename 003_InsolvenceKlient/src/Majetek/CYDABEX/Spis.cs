@@ -475,7 +475,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     if (!silent)
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, "Nepodařilo se odeslat na server spis " + PlnaSpisovaZnacka + ", nyní budou data uložena lokálně, později budou automaticky synchronizována.", ex);
                     else
-                        EUdalost.ZapsatProblem(EUdalostTyp.Chyba, "Nepodařilo se odeslat na server spis " + PlnaSpisovaZnacka + ", nyní budou data uložena lokálně, později budou automaticky synchronizována.", innerEx: ex);
+                        EUdalost.ZapsatProblem(EUdalostTyp.Chyba, "Nepodařilo se odeslat na server spis " + PlnaSpisovaZnacka + ", nyní budou data uložena lokálně, později budou automaticky synchronizována.", ex: ex);
                     // Any other portal failure still creates the local row, flagged so that a
                     // later sync sends it.
                     PosledniSyncVPoradku = false;
@@ -491,7 +491,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 if (!silent)
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, "Nepodařilo se uložit data do databáze, spis nebyl vytvořen.", ex);
                 else
-                    EUdalost.ZapsatProblem(EUdalostTyp.Chyba, "Nepodařilo se uložit data do databáze, spis nebyl vytvořen.", innerEx: ex);
+                    EUdalost.ZapsatProblem(EUdalostTyp.Chyba, "Nepodařilo se uložit data do databáze, spis nebyl vytvořen.", ex: ex);
                 return null;
             }
         }
@@ -555,7 +555,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Upozorneni, "Nepodařilo se uložit data do databáze.", ex);
                 else
                 {
-                    EUdalost.ZapsatProblem(EUdalostTyp.Upozorneni, "Nepodařilo se uložit data do databáze.", innerEx: ex);
+                    EUdalost.ZapsatProblem(EUdalostTyp.Upozorneni, "Nepodařilo se uložit data do databáze.", ex: ex);
                     throw;
                 }
             }
@@ -615,7 +615,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 {
                     if (silent)
                     {
-                        EUdalost.ZapsatProblem(EUdalostTyp.Upozorneni, "Nepodařilo se odeslat na server spis " + PlnaSpisovaZnacka + ", nyní budou data uložena lokálně, později budou automaticky synchronizována.", innerEx: ex);
+                        EUdalost.ZapsatProblem(EUdalostTyp.Upozorneni, "Nepodařilo se odeslat na server spis " + PlnaSpisovaZnacka + ", nyní budou data uložena lokálně, později budou automaticky synchronizována.", ex: ex);
                         new AlertControl().Show(Obecne.GUI.Tridy.Sdilene.UvodniOkno, "CYDABEX spis neodeslán", $"CYDABEX - Nepodařilo se odeslat na server spis {PlnaSpisovaZnacka}, nyní budou data uložena lokálně, později budou automaticky synchronizována.", Insolvence.Klient.My.Resources.NoveIkony.Varovani24);
                     }
                     else
@@ -645,7 +645,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 if (!silent)
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Upozorneni, "Nepodařilo se uložit data do databáze, spis nebyl uložen.", ex);
                 else
-                    EUdalost.ZapsatProblem(EUdalostTyp.Upozorneni, "Nepodařilo se uložit data do databáze, spis nebyl uložen.", innerEx:ex);
+                    EUdalost.ZapsatProblem(EUdalostTyp.Upozorneni, "Nepodařilo se uložit data do databáze, spis nebyl uložen.", ex:ex);
             }
         }
 

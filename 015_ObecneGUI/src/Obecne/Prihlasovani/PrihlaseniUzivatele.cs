@@ -486,7 +486,7 @@ namespace Obecne.Prihlasovani
                     {
                         Msg.Informace($"Nepodařilo se automaticky stáhnout novou verzi.{Environment.NewLine}Nyní se zobrazí v internetovém prohlížeči stránka {Sdilene.Konfigurace.URL.WebAplikace}.{Environment.NewLine}Prosím stáhněte a spusťe instalátor ručně.");
                         Process.Start(Sdilene.Konfigurace.URL.AplikaceStazeni);
-                        EUdalost.ZapsatAReportovatProblem(EUdalostTyp.chyba_aplikace, "Nepodařilo se ověřit možnost aktualizace na požadovanou verzi programu.", ex, info: $"POZADOVANA VERZE AP:{version}");
+                        EUdalost.ZapsatAReportovatProblem(EUdalostTyp.chyba_aplikace, "Nepodařilo se ověřit možnost aktualizace na požadovanou verzi programu.", ex, eUdalostParametry: $"POZADOVANA VERZE AP:{version}");
                     }
                     Application.Exit();
                     Environment.Exit(0);

@@ -1,0 +1,9 @@
+using System;
+
+namespace Obecne.Base.Entity
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class CacheableAttribute : Attribute
+    {
+    }
+}
