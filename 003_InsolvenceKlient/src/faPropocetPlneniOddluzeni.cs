@@ -1,7 +1,7 @@
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Interface;
 using Obecne.Base.Entity;
-using Obecne.Definice;
+using Obecne;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using SU.Base.Entity;

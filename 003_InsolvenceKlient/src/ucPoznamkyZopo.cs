@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.My;
 using Insolvence.Klient.Poznamky;
+using Obecne;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;

@@ -4,6 +4,7 @@ using Insolvence.Klient.PodaniPrihlasky;
 using Insolvence.Klient.PdfExport;
 using Newtonsoft.Json.Linq;
 using ISIR.IRIS.Entity;
+using Obecne;
 using Obecne.Base;
 using Obecne.Base.Tridy;
 using Obecne.GUI;

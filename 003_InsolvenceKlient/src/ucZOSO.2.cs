@@ -8,7 +8,7 @@ using Insolvence.Klient.SDK;
 using Insolvence.Klient.Spis;
 using Insolvence.Klient.Tridy;
 using Obecne.Base;
-using Obecne.Entity;
+using Obecne;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using System;

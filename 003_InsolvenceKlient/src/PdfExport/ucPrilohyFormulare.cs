@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Insolvence.Klient.Ciselniky;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.My.Resources;
+using Obecne;
 using Obecne.Base;
 using Obecne.GUI;
 using Obecne.GUI.Entity;

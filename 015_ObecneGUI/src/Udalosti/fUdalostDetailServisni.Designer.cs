@@ -413,7 +413,7 @@ namespace Obecne.GUI.Udalosti
             // 
             // bsUdalost
             // 
-            this.bsUdalost.DataSource = typeof(Database.EUdalost);
+            this.bsUdalost.DataSource = typeof(Obecne.EUdalost);
             // 
             // fUdalostDetailServisni
             // 

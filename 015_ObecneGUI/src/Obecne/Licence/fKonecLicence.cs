@@ -53,7 +53,7 @@ namespace Obecne.Licence
                 {
                     // An exception is shown for its module only and counts as a failure. The
                     // remaining modules are still attempted.
-                    fChyboveHlaseni.ZobrazitDialog(Base.EUdalostTyp.Chyba, $"Nepodařilo se odeslat objednávku modulu '{modul.NAZEV}'.", ex);
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, $"Nepodařilo se odeslat objednávku modulu '{modul.NAZEV}'.", ex);
                     uspech = false;
                 }
             }

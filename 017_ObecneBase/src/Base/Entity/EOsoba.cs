@@ -157,7 +157,7 @@ namespace Obecne.Base.Entity
         public DateTime? DatumZalozeni { get; set; }
         public string RodneCislo { get; set; }
         public string Osloveni { get; set; }
-        public string StatniPrislusnost { get; set; }
+        public EStat StatniPrislusnost { get; set; } = EStat.Cesko;
 
         #endregion
 
@@ -247,7 +247,7 @@ namespace Obecne.Base.Entity
             DatumZalozeni = row["zalozeni"] == DBNull.Value ? null : (DateTime?)row["zalozeni"];
             RodneCislo = row["rodne_cislo"] == DBNull.Value ? null : (string)row["rodne_cislo"];
             Osloveni = row["osloveni"] == DBNull.Value ? null : (string)row["osloveni"];
-            StatniPrislusnost = row["statni_prislusnost"] == DBNull.Value ? null : (string)row["statni_prislusnost"];
+            StatniPrislusnost = row["statni_prislusnost"] == DBNull.Value ? EStat.Cesko : EStat.GetZemePodleId(Convert.ToByte(row["statni_prislusnost"]));
             if (row["typ_osoba"] != DBNull.Value)
                 TypOsoba = (ETypOsoba)Convert.ToInt32(row["typ_osoba"]);
         }
@@ -357,7 +357,7 @@ namespace Obecne.Base.Entity
             p.Add("@zalozeni", DatumZalozeni);
             p.Add("@rodneCislo", RodneCislo);
             p.Add("@osloveni", Osloveni);
-            p.Add("@statniPrislusnost", StatniPrislusnost);
+            p.Add("@statniPrislusnost", (StatniPrislusnost ?? EStat.Cesko).Id);
             p.Add("@typOsoba", (int)TypOsoba);
             return p;
         }
