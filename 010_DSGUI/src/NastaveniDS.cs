@@ -100,9 +100,9 @@ namespace DS.GUI
         /// </summary>
         public static void OznamitZnepristupnenouSchranku()
         {
-            // interniIgnorovat lets this startup notice skip the check that a plain Platna() call
+            // bezObjednani lets this startup notice skip the check that a plain Platna() call
             // would make.
-            if (!NoveLicence.DatoveSchranky.Platna(interniIgnorovat: true))
+            if (!NoveLicence.DatoveSchranky.Platna(bezObjednani: true))
                 return;
             
             System.Collections.Generic.IEnumerable<ESchranka> seznamschranek = null;
@@ -147,7 +147,7 @@ namespace DS.GUI
         /// </summary>
         public static void OznamitNedorucitelneZparvy()
         {
-            if (!NoveLicence.DatoveSchranky.Platna(interniIgnorovat: true))
+            if (!NoveLicence.DatoveSchranky.Platna(bezObjednani: true))
                 return;
 
             int pocetNedorucitelne;

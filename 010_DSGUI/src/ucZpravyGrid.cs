@@ -6,7 +6,7 @@ using DS.Base.Entity;
 using DS.GUI.Entity;
 using DS.GUI.Forms;
 using Obecne.Base;
-using Obecne.Base.SELRELIA;
+using Obecne.Base.ALEX;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Opravneni;

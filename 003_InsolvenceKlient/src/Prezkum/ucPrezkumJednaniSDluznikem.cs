@@ -240,7 +240,7 @@ namespace Insolvence.Klient.Prezkum
         private void ZobrazitKameru(bool nahraniOkna = false)
         {
             var licence = Obecne.Licence.NoveLicence.VideoPrezkum;
-            if (!licence.Platna(varovatPredDoExpirace: true))
+            if (!licence.Platna(spustitNavazneAkce: true))
             {
                 Obecne.GUI.Formulare.Msg.Stopka(licence.NEPLATNA_LICENCE);
                 return;
@@ -284,7 +284,7 @@ namespace Insolvence.Klient.Prezkum
         private void miVlozitVideo_Click(object sender, EventArgs e)
         {
             var licence = Obecne.Licence.NoveLicence.VideoPrezkum;
-            if (!licence.Platna(varovatPredDoExpirace: true))
+            if (!licence.Platna(spustitNavazneAkce: true))
             {
                 Obecne.GUI.Formulare.Msg.Stopka(licence.NEPLATNA_LICENCE);
                 return;

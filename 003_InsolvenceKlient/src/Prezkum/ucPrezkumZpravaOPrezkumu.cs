@@ -66,7 +66,7 @@ namespace Insolvence.Klient.Prezkum
 			// The linked files are filled only under a valid file-storage licence. If either
 			// delegate returns null, loading stops here and the access restriction at the end is
 			// not applied.
-			if (NoveLicence.SouboroveUloziste.Platna(suppressErrMessage: false, suppressInfomation: true))
+			if (NoveLicence.SouboroveUloziste.Platna(spustitNavazneAkce: false, bezObjednani: true))
 			{
 				var prezkumSoubory = this.PrezkumSouboryDelegate();
 				if (prezkumSoubory == null) return;
@@ -250,7 +250,7 @@ namespace Insolvence.Klient.Prezkum
 
 		private void ZobrazitKameru(bool nahratOkno = false)
 		{
-			if (!NoveLicence.VideoPrezkum.Platna(suppressErrMessage: false, suppressInfomation: true))
+			if (!NoveLicence.VideoPrezkum.Platna(spustitNavazneAkce: false, bezObjednani: true))
 			{
 				Msg.Stopka(NoveLicence.VideoPrezkum.NEPLATNA_LICENCE);
 				return;
@@ -293,7 +293,7 @@ namespace Insolvence.Klient.Prezkum
 
         private void miVlozitVideo_Click(object sender, EventArgs e)
         {
-			if (!NoveLicence.VideoPrezkum.Platna(suppressErrMessage: false, suppressInfomation: true))
+			if (!NoveLicence.VideoPrezkum.Platna(spustitNavazneAkce: false, bezObjednani: true))
 			{
 				Msg.Stopka(NoveLicence.VideoPrezkum.NEPLATNA_LICENCE);
 				return;

@@ -19,7 +19,7 @@ using Obecne.GUI.Tridy;
 using Obecne.GUI.Const;
 using Obecne.GUI;
 using Obecne;
-using Obecne.Base.SELRELIA;
+using Obecne.Base.ALEX;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;

@@ -175,7 +175,7 @@ namespace DS.GUI.Controls
                 return;
             }
 
-            if (Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.ALEXdms)
+            if (Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.ALEXdms)
                 ESchranka.DotazPridaniSchranky();
         }
 

@@ -244,7 +244,7 @@ namespace DS.GUI.Entity
             if (!ExistujiSchranky() && silent)
             {
                 // pokud neexistuje datova schranka k vyhledavani, a ma se vyhledani provadet potichu, vraci v techto produktech null a konci.
-                if (Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Forms || Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Admin)
+                if (Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Forms || Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Admin)
                 {
                     return null;
                 }
@@ -1110,7 +1110,7 @@ namespace DS.GUI.Entity
                     }
                 }
 
-                using (fObjednavkaRozsireni fOR = new fObjednavkaRozsireni(Obecne.Base.SELRELIA.LicencniModul.DatoveSchranky))
+                using (fObjednavkaRozsireni fOR = new fObjednavkaRozsireni(Obecne.Base.ALEX.LicencniModul.DatoveSchranky))
                 {
                     if (fOR.ShowDialog() != DialogResult.Yes) return true;
                 }

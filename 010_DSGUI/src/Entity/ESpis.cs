@@ -31,7 +31,7 @@ namespace DS.GUI.Entity
 
 					// For VICE_UCETNI the person is loaded as a user account, otherwise as a
 					// common person of the module.
-					if (Obecne.Base.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.VICE_UCETNI)
+					if (Obecne.Base.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.VICE_UCETNI)
 						typOsoby = EOsoba.ETypOsoba.USER;
 					else
 						typOsoby = EOsoba.ETypOsoba.COMMON_OSOBA_V_MODULU;
@@ -70,7 +70,7 @@ namespace DS.GUI.Entity
 			// The archivni column is added only when the product is not VICE_UCETNI, which
 			// ParseRow handles through HasColumn.
 			string sql = "SELECT id, id_pobocka, spisova_znacka, id_osoba_spisu, zvyrazneni, referent " +
-							((Obecne.Base.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.VICE_UCETNI) ? "" : ", archivni") +
+							((Obecne.Base.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.VICE_UCETNI) ? "" : ", archivni") +
 							" FROM V_DS_SEZNAM_SPISU";
 
 			return DB.ExecuteAndParseReaderStatic(sql, ParseRow);

@@ -33,7 +33,7 @@ namespace DS.GUI.Forms
 
             InitializeComponent();
 
-            if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Soudy)
+            if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Soudy)
             {
                 chkExtrahovat.SuperTip.Items.Clear();
                 chkExtrahovat.SuperTip.Items.Add(new DevExpress.Utils.ToolTipItem()
@@ -43,7 +43,7 @@ namespace DS.GUI.Forms
                            "\r\n\r\nPro konverzi přihlášek je extrakce nezbytná neboť xml soubor obsahující datovou vrstvu přihlášky musí být přílohou datové zprávy."
                 });
             }
-            else if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.MagistratVM || Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Magistrat)
+            else if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.MagistratVM || Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Magistrat)
             {
                 chkPreposlatReferentovi.Properties.Caption = "Přednostně zaslat pracovníkovi spisu";
                 chkPreposlatReferentovi.SuperTip.Items.Clear();

@@ -271,7 +271,7 @@ namespace DS.GUI.Forms
             if (Obecne.GUI.Tridy.Sdilene.Design || LicenseManager.UsageMode == LicenseUsageMode.Designtime)
                 return;
 
-            if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Podatelna)
+            if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Podatelna)
                 colDatumNarozeniKlienta.Visible = false;
 
             BindOsoby();

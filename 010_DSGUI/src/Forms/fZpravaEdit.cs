@@ -252,7 +252,7 @@ namespace DS.GUI.Forms
             // designer, where only InitializeComponent may run.
             if (Sdilene.Design == false && LicenseManager.UsageMode != LicenseUsageMode.Designtime)
             {
-                if (Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.ESSSR2 || Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.ESSSR3)
+                if (Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.ESSSR2 || Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.ESSSR3)
                 {
                     // These ESS products get their own header colours. The tab control has to stop
                     // using the default look and feel, otherwise the custom colours do not take

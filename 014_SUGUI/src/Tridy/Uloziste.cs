@@ -191,7 +191,7 @@ namespace SU.GUI.Tridy
 
 		public static List<(string Nazev, byte[] Obsah, long IdSoubor, int? CisloPrilohy)> VyberSoubory(int idSpisu, string[] filtrPriloh, string text)
 		{
-			if (!Obecne.Licence.NoveLicence.SouboroveUloziste.Platna(zobrazitChybuPriJakekoliChybe: true) || !EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Exportovat))
+			if (!Obecne.Licence.NoveLicence.SouboroveUloziste.Platna(spustitNavazneAkce: true) || !EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Exportovat))
 				return null;
 
 			try
@@ -461,7 +461,7 @@ namespace SU.GUI.Tridy
 
 		public static List<EEmailOdeslanyPriloha> VybratAVratitSouborZSU(int idSpis)
 		{
-			if (!Obecne.Licence.NoveLicence.SouboroveUloziste.Platna(zobrazitChybuPriJakekoliChybe: true) || !EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Exportovat))
+			if (!Obecne.Licence.NoveLicence.SouboroveUloziste.Platna(spustitNavazneAkce: true) || !EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Exportovat))
 				return null;
 
 			List<ESoubor> soubory;

@@ -2,7 +2,7 @@ using System.Drawing;
 using DevExpress.XtraBars.Navigation;
 using Obecne.GUI.Tridy;
 using S = Obecne.GUI.Tridy.Sdilene;
-using Obecne.Base.SELRELIA;
+using Obecne.Base.ALEX;
 using System.ComponentModel;
 
 namespace Obecne.GUI.Controls

@@ -12,14 +12,14 @@ namespace Obecne.GUI.Controls
     using System.Windows.Forms;
     using DevExpress.XtraBars.ToastNotifications;
     using DevExpress.XtraEditors;
-    using Obecne.Base.SELRELIA;
+    using Obecne.Base.ALEX;
     using Obecne.Base.Entity;
     using Obecne.GUI.BezpecnostniDlazdice;
     using Obecne.GUI.Entity;
     using Obecne.GUI.Formulare;
     using Obecne.GUI.Interface;
     using Obecne.GUI.Tridy;
-    using Obecne.Licence.NoveLicence;
+    using static Obecne.Licence.NoveLicence;
     using Database;
 
     /// <summary>Obecný user control pro dlaždice na úvodní obrazovce.</summary>

@@ -12,7 +12,6 @@ using Obecne.GUI.Formulare;
 using Obecne.GUI.PreddefinovanyText;
 using Obecne.GUI.Tridy;
 using S = Obecne.GUI.Tridy.Sdilene;
-using Obecne.Base.SELRELIA;
 using DevExpress.XtraSpellChecker;
 
 namespace Obecne.GUI.Controls

@@ -6,7 +6,6 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.PreddefinovanyText;
 using Obecne.GUI.Tridy;
-using Obecne.Base.SELRELIA;
 
 namespace Obecne.GUI.Controls
 {

@@ -2,7 +2,7 @@ using Database;
 using DevExpress.XtraRichEdit.API.Native;
 using MimeKit;
 using Obecne.Base;
-using Obecne.Base.SELRELIA;
+using Obecne.Base.ALEX;
 using Obecne.Base.DopisOnline;
 using Obecne.Base.Elektronickasluzba;
 using Obecne.Base.Tridy;

@@ -67,7 +67,7 @@ public class GridHelper
       gridView.OptionsView.ShowDetailButtons = false;
       gridView.OptionsView.ShowGroupPanel = showGroupPanel;
 
-      if (Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.DidaNet || Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.LDM)
+      if (Sdilene.Produkt == Base.ALEX.SkupinaProduktu.DidaNet || Sdilene.Produkt == Base.ALEX.SkupinaProduktu.LDM)
       {
          gridView.Appearance.FocusedRow.BackColor =
             gridView.Appearance.SelectedRow.BackColor = DIDANET_FOCUSED_OR_SELECTED_ROW_COLOR;

@@ -49,7 +49,7 @@ namespace Obecne.GUI.Korespondence
                 bsSkupina.DataSource = skupina;
 
                 // za "Po vytvoření skupiny budete moci přidat jednotlivé adresáty."
-                if (Sdilene.Produkt == SELRELIA.SkupinaProduktu.Lunis)
+                if (Sdilene.Produkt == Base.ALEX.SkupinaProduktu.Lunis)
                     lblPoVytvoreni.Text = lblPoVytvoreni.Text.Replace("adresáty", "vzory");
             }
         }

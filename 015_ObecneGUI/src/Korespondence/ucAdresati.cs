@@ -43,9 +43,9 @@ namespace Obecne.GUI.Korespondence
 
 			if (!(Tridy.Sdilene.Design || LicenseManager.UsageMode == LicenseUsageMode.Designtime))
 			{
-				GridHelper.NastavitZobrazeniGriduBezFiltru(grdAdresati, grvAdresati, Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Welcro ? "Vzor" : "Adresát");
+				GridHelper.NastavitZobrazeniGriduBezFiltru(grdAdresati, grvAdresati, Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Welcro ? "Vzor" : "Adresát");
 
-				if (Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Welcro)
+				if (Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Welcro)
 				{
 					// This product line shows the template first; the indexes must stay in step
 					// with the sort column chosen above.

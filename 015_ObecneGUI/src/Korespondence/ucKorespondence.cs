@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Database;
 
 using Obecne.Base;
-using Obecne.Base.SELRELIA;
+using Obecne.Base.ALEX;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;

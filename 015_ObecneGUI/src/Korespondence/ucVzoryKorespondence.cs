@@ -47,12 +47,12 @@ namespace Obecne.GUI.Korespondence
 
                 // The panel colour applies to both products; the two-line group caption applies
                 // only to Ekonomie.
-                if ((Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Ekonomie) | (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.SkolstviPribor))
+                if ((Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Ekonomie) | (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.SkolstviPribor))
                 {
                     this.PanelControl1.Appearance.BackColor = System.Drawing.Color.FromArgb(235, 236, 239);
                     this.PanelControl1.Appearance.Options.UseBackColor = true;
 
-                    if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.SELRELIA.SkupinaProduktu.Ekonomie)
+                    if (Obecne.GUI.Tridy.Sdilene.Produkt == Obecne.Base.ALEX.SkupinaProduktu.Ekonomie)
                     {
                         this.btnSkupiny.Text = "Skupiny\r\nvzorů";
                     }

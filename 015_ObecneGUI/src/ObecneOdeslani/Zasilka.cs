@@ -507,7 +507,7 @@ namespace Obecne.GUI.ObecneOdeslani
                         {
                             dopis.odsfirma = dr["nazev"] == DBNull.Value ? null : (string)dr["nazev"];
                         }
-                        else if (Produkt == Base.SELRELIA.SkupinaProduktu.Soudy || Produkt == Base.SELRELIA.SkupinaProduktu.Insolvence)
+                        else if (Produkt == Base.ALEX.SkupinaProduktu.Soudy || Produkt == Base.ALEX.SkupinaProduktu.Insolvence)
                         {
                             string osloveni = (string)dr["osloveni"];
                             // The salutation is split at the first '|' into company and person.
@@ -529,9 +529,9 @@ namespace Obecne.GUI.ObecneOdeslani
                         dopis.odsobec = dr["mesto"] == DBNull.Value ? null : (string)dr["mesto"];
                         dopis.odspsc = dr["psc"] == DBNull.Value ? null : (string)dr["psc"];
                     }
-                    else if (Produkt == Base.SELRELIA.SkupinaProduktu.Soudy || Produkt == Base.SELRELIA.SkupinaProduktu.Insolvence)
+                    else if (Produkt == Base.ALEX.SkupinaProduktu.Soudy || Produkt == Base.ALEX.SkupinaProduktu.Insolvence)
                     {
-                        var zprava = $"Primární {(Produkt == Base.SELRELIA.SkupinaProduktu.Insolvence ? "škola" : "zařízení")} nemá nastavenou adresu sídla. Adresa odesílatele je povinný údaj.";
+                        var zprava = $"Primární {(Produkt == Base.ALEX.SkupinaProduktu.Insolvence ? "škola" : "zařízení")} nemá nastavenou adresu sídla. Adresa odesílatele je povinný údaj.";
                         if (throwException)
                         {
                             throw new Exception(zprava);

@@ -4,7 +4,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraTab;
 using Obecne.Base;
-using Obecne.Base.SELRELIA;
+using Obecne.Base.ALEX;
 using Obecne.Base.Entity;
 using Obecne.Base.EO;
 using Obecne.Base.EO.Entity;

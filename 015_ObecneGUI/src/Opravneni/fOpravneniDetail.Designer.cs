@@ -283,7 +283,7 @@ partial class fOpravneniDetail : Formulare.FormBase
 		// 
 		// bsUzivatelOpravneni
 		// 
-		bsUzivatelOpravneni.DataSource = typeof(DB.Opravneni.UzivatelOpravneni);
+		bsUzivatelOpravneni.DataSource = typeof(UzivatelOpravneni);
 		// 
 		// fOpravneniDetail
 		// 

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
-using Obecne.Licence.NoveLicence;
+using static Obecne.Licence.NoveLicence;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

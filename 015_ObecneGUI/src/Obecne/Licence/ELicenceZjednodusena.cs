@@ -1,9 +1,8 @@
 namespace Obecne.Licence
 {
-    using Obecne.Base.SELRELIA;
+    using Obecne.Base.ALEX;
 
     using Obecne.GUI.Formulare;
-    using Obecne.GUI.Gridy;
     using Obecne.GUI.Tridy;
 
     using System;
@@ -11,7 +10,7 @@ namespace Obecne.Licence
     using System.Linq;
 
     /// <summary>
-    /// Zalovaci zjednodusena verze tridy <see cref="Obecne.Base.SELRELIA.Licence"/> pro potreby <see cref="fLicencePrehled"/>.
+    /// Zalovaci zjednodusena verze tridy <see cref="Obecne.Base.ALEX.Licence"/> pro potreby <see cref="fLicencePrehled"/>.
     /// </summary>
     public class ELicenceZjednodusena
     {
@@ -73,8 +72,8 @@ namespace Obecne.Licence
             {
                 case SkupinaProduktu.Didane:
 
-                    VybratLicence(licenceZjednodusene, LicencniModul.Didane, NoveLicence.Didanet.PocetObjednanychUzivatelu, Base.Licence.NoveLicenceBase.Produkt.DidaNetLicenceMaximalniPocetUzivatelu);
-                    VybratLicence(licenceZjednodusene, LicencniModul.Didane, NoveLicence.Didanet.PocetRozsirenychZarizeni, Base.Licence.NoveLicenceBase.Produkt.CentralniPocetRozsirenychZarizeni);
+                    VybratLicence(licenceZjednodusene, LicencniModul.Didanet, NoveLicence.Didanet.PocetObjednanychUzivatelu, Base.Licence.NoveLicenceBase.Produkt.DidaNetLicenceMaximalniPocetUzivatelu);
+                    VybratLicence(licenceZjednodusene, LicencniModul.Didanet, NoveLicence.Didanet.PocetRozsirenychZarizeni, Base.Licence.NoveLicenceBase.Produkt.CentralniPocetRozsirenychZarizeni);
                     VybratLicence(licenceZjednodusene, LicencniModul.Finance, 1, Base.Licence.NoveLicenceBase.Produkt.PocetObjednanychQLicenci);
 
                     break;
@@ -100,7 +99,7 @@ namespace Obecne.Licence
 
                     VybratLicence(licenceZjednodusene, LicencniModul.HlidaneSpisy, NoveLicence.HlidaneSpisy.MaximalniPocet);
 
-                    VybratLicence(licenceZjednodusene, LicencniModul.KonverzePrihlasek, NoveLicence.KonverzePrihlasekZDS.MaximalniPocet, Base.Licence.NoveLicenceBase.Produkt.KonverzePrihlasek);
+                    VybratLicence(licenceZjednodusene, LicencniModul.KonverzePrihlasekZDS, NoveLicence.KonverzePrihlasekZDS.MaximalniPocet, Base.Licence.NoveLicenceBase.Produkt.KonverzePrihlasek);
 
                     break;
 

@@ -91,7 +91,7 @@ namespace Obecne.Licence
                 {
                     // moduly obsažené v ceně základní licence jsou platné i bez aktivace
                     if ((Obecne.GUI.Tridy.Sdilene.Produkt == ALEX.SkupinaProduktu.IRIS_ZAKLAD || Obecne.GUI.Tridy.Sdilene.Produkt == ALEX.SkupinaProduktu.IRIS_VYROCNISPRAVCI) &&
-                        (Modul == ALEX.LicencniModul.DATOVE_SCHRANKY || Modul == ALEX.LicencniModul.SOUBOROVE_ULOZISTE))
+                        (Modul == ALEX.LicencniModul.DatoveSchranky || Modul == ALEX.LicencniModul.SouboroveUloziste))
                     {
                         // logování
                         EUdalost.ZapsatAReportovatObjednavku(EUdalostTyp.CHYBA_LICENCE_MODUL_OVERENI_SPUSTENI, "Modul '" + NAZEV + "' není aktivní přestože je v cenně základní licence.");

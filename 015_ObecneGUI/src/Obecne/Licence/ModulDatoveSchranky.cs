@@ -20,6 +20,6 @@ namespace Obecne.Licence
         /// <summary>
         /// Interní konstruktor
         /// </summary>
-        internal ModulDatoveSchranky() : base(LicencniModul.DATOVE_SCHRANKY, Obecne.Base.Licence.NoveLicenceBase.Produkt.DATOVE_SCHRANKY) { }
+        internal ModulDatoveSchranky() : base(LicencniModul.DatoveSchranky, Obecne.Base.Licence.NoveLicenceBase.Produkt.DATOVE_SCHRANKY) { }
     }
 }

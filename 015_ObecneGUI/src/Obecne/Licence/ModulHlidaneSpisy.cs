@@ -1,6 +1,6 @@
 namespace Obecne.Licence
 {
-    using Obecne.Base.SELRELIA;
+    using Obecne.Base.ALEX;
 
     using System;
 

@@ -538,7 +538,7 @@ namespace Obecne.Licence
             // caught inside this method.
             switch (hlavniLicence?.Modul)
             {
-                case LicencniModul.DIDANET:
+                case LicencniModul.Didanet:
                     licencniModul = Didanet;
                     platnostDo = Didanet.PlatnostDo;
                     Obecne.Base.Tridy.Sdilene.PocetObjednanychUzivateluDidanet = Didanet.PocetObjednanychUzivatelu;
@@ -546,13 +546,13 @@ namespace Obecne.Licence
                     Obecne.Base.Tridy.Sdilene.InterniLicence = Didanet.InterniLicence;
                     break;
 
-                case LicencniModul.DIDANET_S:
+                case LicencniModul.DidanetS:
                     licencniModul = DidanetS;
                     platnostDo = DidanetS.PlatnostDo;
                     Obecne.Base.Tridy.Sdilene.InterniLicence = DidanetS.InterniLicence;
                     break;
 
-                case LicencniModul.INSOLVENCE:
+                case LicencniModul.Insolvence:
                     licencniModul = Insolvence;
                     platnostDo = Insolvence.PlatnostDo;
                     // The premium flag is written only for the INSOLVENCE product. It requires
@@ -560,17 +560,17 @@ namespace Obecne.Licence
                     ZapsatPremium(hlavniLicence.DalsiData.ToLower() == "premium");
                     break;
 
-                case LicencniModul.INSOLVENCNI_NAVRH:
+                case LicencniModul.InsolvencniNavrh:
                     licencniModul = InsolvencniNavrh;
                     platnostDo = InsolvencniNavrh.PlatnostDo;
                     break;
 
-                case LicencniModul.SPRAVA_POHLEDAVEK:
+                case LicencniModul.SpravaPohledavek:
                     licencniModul = SpravaPohledavek;
                     platnostDo = SpravaPohledavek.PlatnostDo;
                     break;
 
-                case LicencniModul.SLEDOVANE_SUBJEKTY:
+                case LicencniModul.SledovaneSubjekty:
                     licencniModul = SledovaneSubjekty;
                     platnostDo = SledovaneSubjekty.PlatnostDo;
                     break;

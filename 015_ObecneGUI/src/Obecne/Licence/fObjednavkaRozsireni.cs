@@ -1,6 +1,6 @@
-using Obecne.Base.SELRELIA;
+using Obecne.Base.ALEX;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 
 using System;
 using System.Diagnostics;

@@ -250,13 +250,13 @@ namespace Obecne.Prihlasovani
                         }
 
                         // Test verzí pro správné načtení starší verze třídy EUzivatel
-                        if ((Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.PU && Sdilene.VerzeDatabaze <= new Version(2, 2, 2)) || // SW pro psychology
-                            (Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.VLP && Sdilene.VerzeDatabaze <= new Version(4, 5, 2))) // SW pro lékaře
+                        if ((Sdilene.Produkt == Base.ALEX.SkupinaProduktu.PU && Sdilene.VerzeDatabaze <= new Version(2, 2, 2)) || // SW pro psychology
+                            (Sdilene.Produkt == Base.ALEX.SkupinaProduktu.VLP && Sdilene.VerzeDatabaze <= new Version(4, 5, 2))) // SW pro lékaře
                         {
                             Sdilene.PrihlasenyUzivatel = EUzivatel.NacistBezTelefonu(uzivatel.IdUzivatel.Value);
                         }
-                        else if ((Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.PU && Sdilene.VerzeDatabaze <= new Version(3, 0, 2)) || // SW pro psychology
-                            (Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.VLP && Sdilene.VerzeDatabaze <= new Version(6, 10, 0))) // SW pro lékaře
+                        else if ((Sdilene.Produkt == Base.ALEX.SkupinaProduktu.PU && Sdilene.VerzeDatabaze <= new Version(3, 0, 2)) || // SW pro psychology
+                            (Sdilene.Produkt == Base.ALEX.SkupinaProduktu.VLP && Sdilene.VerzeDatabaze <= new Version(6, 10, 0))) // SW pro lékaře
                         {
                             Sdilene.PrihlasenyUzivatel = EUzivatel.NacistBezLimituKreditu(uzivatel.IdUzivatel.Value);
                         }
@@ -465,8 +465,8 @@ namespace Obecne.Prihlasovani
 
                     try
                     {
-                        Base.SELRELIA.Verze novaVerze;
-                        using (var sluzba = Base.SELRELIA.SELRELIAWrapper.VytvoritKlientaSluzby())
+                        Base.ALEX.Verze novaVerze;
+                        using (var sluzba = Base.ALEX.ALEXWrapper.VytvoritKlientaSluzby())
                         {
                             novaVerze = sluzba.NejnovejsiVerze(Sdilene.SerioveCislo, Sdilene.VerzeAplikace, Sdilene.Produkt, version);
                         }

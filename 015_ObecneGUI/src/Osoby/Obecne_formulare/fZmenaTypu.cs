@@ -26,19 +26,19 @@ public partial class fZmenaTypu : FormBase
             IDictionary<string, object> zdrojDat = null;
 
             // vyber moznosti podle produktu
-            if (Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.ObecniUrad)
+            if (Sdilene.Produkt == Base.ALEX.SkupinaProduktu.ObecniUrad)
             {
                 zdrojDat = Base.EnumHelper.GetEnumsWithDescription<EOsoba.ETypOsoba>()
                     .Where(t => ((EOsoba.ETypOsoba)t.Value == EOsoba.ETypOsoba.Firma) || ((EOsoba.ETypOsoba)t.Value == EOsoba.ETypOsoba.Instituce) || ((EOsoba.ETypOsoba)t.Value == EOsoba.ETypOsoba.Urad))
                     .ToDictionary(k => k.Key, v => v.Value);
             }
-            else if (Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.SocialniSluzby)
+            else if (Sdilene.Produkt == Base.ALEX.SkupinaProduktu.SocialniSluzby)
             {
                 zdrojDat = Base.EnumHelper.GetEnumsWithDescription<EOsoba.ETypOsoba>()
                     .Where(t => ((EOsoba.ETypOsoba)t.Value == EOsoba.ETypOsoba.DotacePoskytovatel) || ((EOsoba.ETypOsoba)t.Value == EOsoba.ETypOsoba.DotaceUstav))
                     .ToDictionary(k => k.Key, v => v.Value);
             }
-            else if (Sdilene.Produkt == Base.SELRELIA.SkupinaProduktu.ObecniUrad_SocialniSluzby)
+            else if (Sdilene.Produkt == Base.ALEX.SkupinaProduktu.ObecniUrad_SocialniSluzby)
             {
                 zdrojDat = Base.EnumHelper.GetEnumsWithDescription<EOsoba.ETypOsoba>()
                     .Where(t => ((EOsoba.ETypOsoba)t.Value == EOsoba.ETypOsoba.DotaceUrad) || ((EOsoba.ETypOsoba)t.Value == EOsoba.ETypOsoba.DotaceUstav))
