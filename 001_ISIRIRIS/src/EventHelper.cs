@@ -4,7 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
-using Obecne.Base.Tridy.EventRaiser;
+using static Obecne.Base.Tridy.EventRaiser;
 
 
 namespace ISIR.IRIS

@@ -6,7 +6,6 @@ using System.Linq;
 using Obecne.BrameRo;
 using Obecne.Base.ALEX;
 using Obecne.Base.Entity;
-using Obecne.Base.Repository;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Tridy;
 using Obecne.Licence;

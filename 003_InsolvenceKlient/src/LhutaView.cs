@@ -1,5 +1,5 @@
 using Insolvence.Klient.Entity;
-using Obecne.Base.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 using Obecne.GUI.Entity;
 using Obecne.GUI.View;
 using System;

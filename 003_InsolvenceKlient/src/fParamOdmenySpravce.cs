@@ -7,7 +7,6 @@ using Insolvence.Klient.Entity;
 using Obecne;
 using Obecne.Base;
 using Obecne.Base.Entity;
-using Obecne.Base.Pomocne;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Pomocne;
 using Obecne.GUI.Tridy;

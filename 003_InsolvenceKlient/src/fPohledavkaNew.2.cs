@@ -18,7 +18,6 @@ using ISIR.Base.Generic;
 using ISIR.IRIS.Entity;
 using Obecne.Base.Entity;
 using Obecne.Base.Entity.Uzivatele;
-using Obecne.Base.Interface;
 using Obecne.Base.Tridy;
 using Obecne.GUI;
 using Obecne.GUI.BRAMERO;

@@ -1,6 +1,5 @@
 using System;
 using Obecne.Base.Entity;
-using Obecne.Base.View;
 using Obecne.GUI.Grid;
 using Insolvence.Klient.Tridy;
 using Insolvence.Klient.View;

@@ -6,7 +6,6 @@ using Insolvence.Klient.Tridy;
 using Obecne;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Formulare;
-using Obecne.Base.GUI;
 using Obecne.Base.Entity;
 
 namespace Insolvence.Klient

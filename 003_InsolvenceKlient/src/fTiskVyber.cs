@@ -12,7 +12,6 @@ using Insolvence.Klient.Trida;
 using DevExpress.XtraReports.UI;
 using Obecne;
 using Obecne.Base;
-using Obecne.Base.Zjistovac;
 using Obecne.GUI.Formulare;
 using SU.Base.Entity;
 using DevExpress.XtraPrinting;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Insolvence.Klient.Tridy;
 using Obecne;
 using Obecne.Base.Entity;
-using Obecne.Base.Extension;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Udalosti;

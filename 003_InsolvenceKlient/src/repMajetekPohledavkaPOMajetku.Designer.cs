@@ -7,7 +7,6 @@ using Insolvence.Klient.Entity;
 using ISIR.IRIS.Entity;
 using Obecne.GUI;
 using Obecne.Base.Entity;
-using Obecne.Base.Extensions;
 
 namespace Insolvence.Klient
 {

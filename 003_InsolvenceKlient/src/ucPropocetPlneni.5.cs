@@ -10,7 +10,6 @@ using Insolvence.Klient.Properties;
 using Insolvence.Klient.OracleBridge;
 using Insolvence.Klient.Tridy;
 using Obecne.Base;
-using Obecne.Base.App;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;

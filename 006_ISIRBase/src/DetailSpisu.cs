@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using Obecne.Base.Extensions;
 
 namespace ISIR.Base
 {

@@ -1,5 +1,5 @@
 using Obecne;
-using Obecne.Base.Tridy.EventRaiser;
+using static Obecne.Base.Tridy.EventRaiser;
 using System;
 using System.Xml.Serialization;
 

@@ -9,7 +9,6 @@ using Insolvence.Klient.FPB.Mapping;
 using Insolvence.Klient.FPB.RequestResponse;
 using Without_Protobuf;
 using Obecne.Base.Entity;
-using Obecne.Base.Extenze;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Entity;
 using Obecne;

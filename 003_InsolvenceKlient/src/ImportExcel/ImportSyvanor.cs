@@ -6,7 +6,6 @@ using ISIR;
 using ISIR.Part.Class;
 using Obecne;
 using Obecne.Base;
-using Obecne.Base.DTO.Main;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using OfficeOpenXml;

@@ -8,7 +8,6 @@ using Insolvence.Klient.Struktury;
 using ISIR.IRIS;
 using ISIR.IRIS.DAL;
 using Obecne.Base;
-using Obecne.Base.Dialogy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;

@@ -5,7 +5,6 @@ using DS.GUI.Forms;
 using Insolvence.Klient.Entity;
 using Obecne;
 using Obecne.Base.Tridy;
-using Obecne.Base.Tridy.Settings;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.ObecneOdeslani;

@@ -18,8 +18,6 @@ using System.Linq;
 using OBSWebsocketDotNet.Types.Events;
 using DevExpress.XtraEditors.Repository;
 using DirectShowLib;
-using Obecne.EPO;
-using Obecne.EPO.Podepsano;
 using IDataObject = System.Runtime.InteropServices.ComTypes.IDataObject;
 
 namespace Insolvence.Klient.Kamera

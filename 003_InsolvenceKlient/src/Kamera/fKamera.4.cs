@@ -17,7 +17,6 @@ using Obecne;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
-using Obecne.Base.Verejne;
 using Obecne.GUI.Formulare.Nastaveni;
 using Obecne.Pristup.Verejne;
 using OBSWebsocketDotNet;

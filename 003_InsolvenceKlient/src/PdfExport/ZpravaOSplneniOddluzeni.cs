@@ -1,7 +1,6 @@
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.PdfExport.XmlVzory;
 using Insolvence.Klient.Tridy;
-using Obecne.Base.Validace;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using System;

@@ -1,6 +1,6 @@
 using Database;
 using Insolvence.Klient.Entity;
-using Obecne.Base.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

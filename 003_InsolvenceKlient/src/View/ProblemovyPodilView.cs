@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Insolvence.Klient.Entity.ESpis;
-using Obecne.Base.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 
 namespace Insolvence.Klient.View
 {

@@ -7,7 +7,6 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.Entity.ESpis;
 using ISIR.IRIS.Entity;
 using Obecne.Base.Entity;
-using Obecne.Base.Tridy.Sdilene;
 
 namespace Insolvence.Klient.View
 {

@@ -9,7 +9,6 @@ using Insolvence.Klient.Entity.ESpis;
 using Insolvence.Klient.Interface;
 using ISIR.IRIS.Entity;
 using Obecne.Base.Entity;
-using Obecne.Base.Tridy.Sdilene;
 
 namespace Insolvence.Klient.View
 {

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Obecne.Base.Entity;
-using Obecne.Base.Extensions;
 using Obecne.GUI.BRAMERO;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DS.Base.Entity;
 using DS.GUI.Entity;
 using DS.GUI.Forms;
-using Obecne.Base.Konfigurace;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;

@@ -4,7 +4,6 @@ using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using Obecne.Base.Tridy;
-using Obecne.Base.Tridy.PathHelper;
 using SU.Base.Entity;
 using SU.GUI.Entity;
 using System;

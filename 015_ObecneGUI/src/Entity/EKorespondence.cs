@@ -4,7 +4,6 @@ using MimeKit;
 using Obecne.Base;
 using Obecne.Base.ALEX;
 using Obecne.Base.DopisOnline;
-using Obecne.Base.Elektronickasluzba;
 using Obecne.Base.Tridy;
 using Obecne.GUI.CisloJednaci;
 using Obecne.GUI.Entity;

@@ -8,7 +8,6 @@ using Database;
 using Obecne.Base;
 using Obecne.Base.Tridy;
 
-using Obecne.Base.Enums;
 using Obecne.GUI.Tridy;
 
 namespace Obecne.GUI.Entity

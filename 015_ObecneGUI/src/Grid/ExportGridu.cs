@@ -8,7 +8,6 @@ using Obecne.GUI.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.Base;
 using Obecne.Base.Tridy;
-using static Obecne.Base.Enumy;
 using Diagnostics = System.Diagnostics;
 using DevExpress.Export;
 

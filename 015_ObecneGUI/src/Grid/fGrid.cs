@@ -12,10 +12,8 @@ using DevExpress.XtraGrid.Columns;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using DevExpress.XtraGrid;
-using static Obecne.Base.Enumy;
 using DevExpress.XtraEditors.Repository.Gestures;
 using System.ComponentModel;
-using EUdalostTyp = Obecne.Base.Enumy.EUdalostTyp;
 using Obecne.GUI.Pluginy;
 
 namespace Obecne.GUI.Grid;

@@ -1,7 +1,7 @@
 using Database;
 using Obecne.Base;
 using Obecne.Base.Entity;
-using Obecne.Base.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 using Obecne.GUI.Entity;
 using System;
 using System.Collections.Generic;

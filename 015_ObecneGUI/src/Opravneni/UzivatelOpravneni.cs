@@ -1,5 +1,4 @@
-using Obecne.Base.Nastaveni;
-using Obecne.Base.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 using Obecne.GUI.Entity;
 using System;
 using System.Collections.Generic;

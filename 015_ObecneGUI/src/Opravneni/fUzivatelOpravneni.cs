@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Collections.Generic;
 using Obecne.Base.Entity;
-using Obecne.Base.Logging;
 using System.Windows.Forms;
 using Obecne.GUI.Opravneni;
 using Obecne.GUI.Tridy;

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Obecne.Base.Entity;
-using Obecne.Base.LADB;
 using Obecne.GUI.BRAMERO;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;

@@ -1,8 +1,6 @@
 using Database;
 using Obecne.Base.Entity;
-using Obecne.Base.Obecne;
 using Obecne.Base.Tridy;
-using Obecne.Base.Tridy.Operace;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using System;

@@ -11,7 +11,6 @@ using Katastr.Base.Entity;
 using Mcp.Contracts.Nastroje;
 using Mcp.Host;
 using Obecne.Base;
-using Obecne.Base.DaoFactory;
 using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
 
