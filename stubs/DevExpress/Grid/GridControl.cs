@@ -79,7 +79,10 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = -2147483647;
         public const int AutoFilterRowHandle = -2147483646;
 
-        readonly GridTable table;
+        readonly GridTable table, detailTable;
+        readonly Splitter detailSplitter;
+        ColumnView detailView;
+        object detailMasterRow;
         readonly Label caption, footer, navigator, loading;
         object dataSource;
         string dataMember = "";
@@ -97,10 +100,14 @@ namespace DevExpress.XtraGrid
             footer = new Label { Dock = DockStyle.Bottom, Visible = false, AutoSize = false, Height = 20, TextAlign = ContentAlignment.MiddleLeft };
             navigator = new Label { Dock = DockStyle.Bottom, Visible = false, AutoSize = false, Height = 20, TextAlign = ContentAlignment.MiddleLeft };
             loading = new Label { Visible = false, AutoSize = true, Text = "Loading…", BorderStyle = BorderStyle.FixedSingle, BackColor = SystemColors.Info };
-            table = new GridTable(this) { Dock = DockStyle.Fill };
+            table = new GridTable(this, false) { Dock = DockStyle.Fill };
+            detailTable = new GridTable(this, true) { Dock = DockStyle.Bottom, Height = 120, Visible = false };
+            detailSplitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(caption);
             Controls.Add(navigator);
             Controls.Add(footer);
+            Controls.Add(detailTable);
+            Controls.Add(detailSplitter);
             Controls.Add(table);
             Controls.Add(loading);
             table.BringToFront();
@@ -167,7 +174,8 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
+        /// <summary>The view the user works in: the detail view when its table has the focus, else the main view.</summary>
+        public BaseView FocusedView { get => detailTable.Visible && detailTable.ContainsFocus ? detailView : mainView; set { } }
         public ViewRepositoryCollection ViewCollection { get; }
         /// <summary>The views that show data now (the main view).</summary>
         public IList<BaseView> Views => mainView == null ? new List<BaseView>() : new List<BaseView> { mainView };
@@ -196,6 +204,7 @@ namespace DevExpress.XtraGrid
             if (loaded) return;
             loaded = true;
             table.Rebuild(true);
+            UpdateDetail();
             Load?.Invoke(this, EventArgs.Empty);
         }
 
@@ -206,6 +215,7 @@ namespace DevExpress.XtraGrid
             if (initCount > 0) return;
             foreach (var v in AllViews()) v.PopulateIfEmpty();
             table.Rebuild(true);
+            UpdateDetail();
         }
         internal bool IsInitializing => initCount > 0;
         public void BeginUpdate() => initCount++;
@@ -232,33 +242,86 @@ namespace DevExpress.XtraGrid
 
         // ---- calls from the views ----
 
+        /// <summary>The table that shows a view: the main one, or the one under it for the detail rows of the focused row.</summary>
+        GridTable TableOf(BaseView view) => view == null ? null : view == mainView ? table : view == detailView && detailTable.Visible ? detailTable : null;
+
+        internal ColumnView DetailView => detailView;
+
         internal void OnViewChanged(BaseView view, bool dataChanged)
         {
+            TableOf(view)?.Rebuild(dataChanged);
             if (view != mainView) return;
-            table.Rebuild(dataChanged);
+            if (dataChanged) detailMasterRow = null;
+            UpdateDetail();
         }
-        internal void OnFocusChanged(BaseView view) { if (view == mainView) table.SyncFocus(); UpdateNavigator(); }
-        internal void OnSelectionChanged(BaseView view) { if (view == mainView) table.SyncSelection(); }
+        internal void OnFocusChanged(BaseView view)
+        {
+            TableOf(view)?.SyncFocus();
+            UpdateNavigator();
+            if (view == mainView) UpdateDetail();
+        }
+        internal void OnSelectionChanged(BaseView view) => TableOf(view)?.SyncSelection();
+
+        /// <summary>
+        /// Master-detail: the first level of LevelTree shows, under the main view, the detail rows of the focused row (its
+        /// child rows of the named DataRelation, or the list in its property of that name) in the level's template view.
+        /// </summary>
+        void UpdateDetail()
+        {
+            var node = LevelTree.Nodes.Count > 0 ? LevelTree.Nodes[0] : null;
+            var master = mainView as ColumnView;
+            bool show = node != null && master != null && !(master is GridView g && !g.OptionsDetail.EnableMasterViewMode) && !IsInitializing;
+            if (!show)
+            {
+                detailTable.Visible = detailSplitter.Visible = false;
+                return;
+            }
+            if (detailView == null || detailView != node.LevelTemplate && node.LevelTemplate is ColumnView)
+                detailView = node.LevelTemplate as ColumnView ?? new GridView { Name = node.RelationName };
+            var masterRow = master.GetFocusedRow();
+            detailTable.Visible = detailSplitter.Visible = true;
+            if (detailView.ParentView == master && ReferenceEquals(detailMasterRow, masterRow) && detailView.SourceRowHandle == master.FocusedRowHandle) return;
+            detailMasterRow = masterRow;
+            var source = DetailList(masterRow, node.RelationName);
+            detailView.ParentView = master;
+            detailView.SourceRowHandle = master.FocusedRowHandle;
+            detailView.DetailSource = source;
+            if (detailView.GridControl != this) detailView.GridControl = this;
+            detailView.OnDataSourceChanged();
+            detailTable.Rebuild(true);
+        }
+
+        static object DetailList(object masterRow, string relationName)
+        {
+            if (masterRow is System.Data.DataRowView drv)
+            {
+                var relations = drv.Row.Table.ChildRelations;
+                var relation = relations.Contains(relationName) ? relations[relationName] : relations.Count > 0 ? relations[0] : null;
+                return relation == null ? null : drv.CreateChildView(relation);
+            }
+            if (masterRow == null || string.IsNullOrEmpty(relationName)) return null;
+            return TypeDescriptor.GetProperties(masterRow).Find(relationName, false)?.GetValue(masterRow);
+        }
         internal void ShowLoading(BaseView view, bool visible)
         {
             if (view != mainView) return;
             loading.Visible = visible;
             if (visible) loading.Location = new Point(Math.Max(0, (Width - loading.Width) / 2), Math.Max(0, (Height - loading.Height) / 2));
         }
-        internal bool IsEditing(BaseView view) => view == mainView && table.IsCurrentCellInEditMode;
-        internal string EditingText(BaseView view) => view == mainView ? table.EditingText() : null;
-        internal bool PostEditor(BaseView view) => view != mainView || table.Post();
-        internal void CancelEditor(BaseView view) { if (view == mainView) table.CancelEdit(); }
-        internal void ShowEditor(BaseView view) { if (view == mainView) table.BeginEdit(true); }
-        internal int GetTopRow(BaseView view) => view == mainView ? table.TopRow : 0;
-        internal void SetTopRow(BaseView view, int index) { if (view == mainView) table.TopRow = index; }
-        internal void BestFit(BaseView view) { if (view == mainView) table.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
-        internal void MakeRowVisible(BaseView view, int rowHandle) { if (view == mainView) table.MakeVisible(rowHandle); }
-        internal void CopySelection(BaseView view) { if (view == mainView && table.GetCellCount(DataGridViewElementStates.Selected) > 0) Clipboard.SetDataObject(table.GetClipboardContent()); }
-        internal GridHitInfo CalcHitInfo(GridView view, Point pt) => table.HitInfo(view, pt);
-        internal int RowHeight(BaseView view) => table.RowTemplate.Height;
-        internal GridRowCellState CellState(BaseView view, int rowHandle, GridColumn column) => table.CellState(view as ColumnView, rowHandle, column);
-        internal string SelectedText(BaseView view) => view == mainView ? table.SelectedText() : "";
+        internal bool IsEditing(BaseView view) => TableOf(view)?.IsCurrentCellInEditMode == true;
+        internal string EditingText(BaseView view) => TableOf(view)?.EditingText();
+        internal bool PostEditor(BaseView view) => TableOf(view)?.Post() ?? true;
+        internal void CancelEditor(BaseView view) => TableOf(view)?.CancelEdit();
+        internal void ShowEditor(BaseView view) => TableOf(view)?.BeginEdit(true);
+        internal int GetTopRow(BaseView view) => TableOf(view)?.TopRow ?? 0;
+        internal void SetTopRow(BaseView view, int index) { var t = TableOf(view); if (t != null) t.TopRow = index; }
+        internal void BestFit(BaseView view) => TableOf(view)?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+        internal void MakeRowVisible(BaseView view, int rowHandle) => TableOf(view)?.MakeVisible(rowHandle);
+        internal void CopySelection(BaseView view) { var t = TableOf(view); if (t != null && t.GetCellCount(DataGridViewElementStates.Selected) > 0) Clipboard.SetDataObject(t.GetClipboardContent()); }
+        internal GridHitInfo CalcHitInfo(GridView view, Point pt) => (TableOf(view) ?? table).HitInfo(view, pt);
+        internal int RowHeight(BaseView view) => (TableOf(view) ?? table).RowTemplate.Height;
+        internal GridRowCellState CellState(BaseView view, int rowHandle, GridColumn column) => (TableOf(view) ?? table).CellState(view as ColumnView, rowHandle, column);
+        internal string SelectedText(BaseView view) => TableOf(view)?.SelectedText() ?? "";
 
         internal void UpdateNavigator()
         {
