@@ -21,6 +21,7 @@ using System.Text.RegularExpressions;
 using EnumHelper = Obecne.Base.EnumHelper;
 using System.ComponentModel;
 using static Obecne.Base.Tridy.Sdilene;
+using Obecne.Base.ALEX;
 
 namespace DS.Base.Entity
 {
