@@ -16,7 +16,7 @@ namespace Obecne.GUI.Korespondence
         public abstract EKorespondenceSkupinaAdresatBase.EZpusobKomunikace? ZpusobKomunikace { get; set; }
         public abstract string Predmet { get; set; }
         public abstract string TextEmailu { get; set; }
-        public abstract DopisOnline.STypVyplatneho? DOZpusobOdeslani { get; set; }
-        public abstract DopisOnline.ETypTiskuSouboru? DOTypTisku { get; set; }
+        public abstract Base.DopisOnline.STypVyplatneho? DOZpusobOdeslani { get; set; }
+        public abstract Base.DopisOnline.ETypTiskuSouboru? DOTypTisku { get; set; }
     }
 }

@@ -453,7 +453,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
 
             foreach (var soubor in soubory)
             {
-                DOSouborView document = new DOSouborView(soubor.Nazev, TypTiskuSouboru(), Convert.ToBase64String(soubor.Obsah), Soubory.Count + 1, Priloha.ETypObjekt.Soubory, soubor.IdSouborWeb, soubor.EvidencniCisloSouboru);
+                DOSouborView document = new DOSouborView(soubor.Nazev, TypTiskuSouboru(), Convert.ToBase64String(soubor.Obsah), Soubory.Count + 1, Priloha.ETypObjekt.Soubor, soubor.IdSouborWeb, soubor.EvidencniCisloSouboru);
                 Soubory.Add(document);
             }
             grdSoubor.RefreshDataSource();

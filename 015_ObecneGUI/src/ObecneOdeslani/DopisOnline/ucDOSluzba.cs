@@ -1,5 +1,4 @@
 using Obecne.Base;
-using Obecne.Base.Cache;
 using Obecne.Base.DopisOnline;
 using Obecne.Base.Entity;
 using Obecne.GUI.Korespondence;
