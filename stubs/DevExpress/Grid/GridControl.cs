@@ -194,7 +194,6 @@ namespace DevExpress.XtraGrid
             set { useEmbeddedNavigator = value; UpdateNavigator(); }
         }
 
-        public event EventHandler Load;
         public event EventHandler DataSourceChanged;
         public event EventHandler ProcessGridKey;
 
@@ -205,7 +204,6 @@ namespace DevExpress.XtraGrid
             loaded = true;
             table.Rebuild(true);
             UpdateDetail();
-            Load?.Invoke(this, EventArgs.Empty);
         }
 
         public void BeginInit() => initCount++;
