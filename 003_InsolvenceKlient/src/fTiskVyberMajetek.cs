@@ -8,6 +8,7 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.View;
 using Obecne;
 using Obecne.Base.Tridy;
+using SouborHelper = Obecne.Base.Tridy.SouborHelper;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 

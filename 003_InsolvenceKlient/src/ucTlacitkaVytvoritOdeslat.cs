@@ -7,6 +7,7 @@ using ISIR.IRIS.Entity;
 using Obecne;
 using Obecne.Base;
 using Obecne.Base.Tridy;
+using SouborHelper = Obecne.Base.Tridy.SouborHelper;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Opravneni.DatoveSchranky;

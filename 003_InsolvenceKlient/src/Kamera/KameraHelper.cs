@@ -5,6 +5,7 @@ using DS.GUI.Forms;
 using Insolvence.Klient.Entity;
 using Obecne;
 using Obecne.Base.Tridy;
+using SouborHelper = Obecne.Base.Tridy.SouborHelper;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.ObecneOdeslani;

@@ -99,7 +99,7 @@ namespace Insolvence.Klient.PdfExport
 			{
 				// Only the first deadline of the petition type is used. Without a start date the
 				// 2024 header cannot be filled.
-				var lhutaPodaniInsNavrhu = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(spis.IdSpis.Value, Obecne.Base.EnumHelper.GetInt(Obecne.Base.ETypLhuty.PodaniInsolvencnihoNavrhu)).FirstOrDefault();
+				var lhutaPodaniInsNavrhu = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(spis.IdSpis.Value, Obecne.Base.EnumHelper.GetInt(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniInsolvencnihoNavrhu)).FirstOrDefault();
 				if (lhutaPodaniInsNavrhu == null || !lhutaPodaniInsNavrhu.Od.HasValue)
 				{
 					throw new GenerovaniPdfException("Před vygenerováním Zprávy o plnění oddlužení prosím vyplňte a uložte datum podání insolvenčního návrhu ve vlastnostech spisu.");

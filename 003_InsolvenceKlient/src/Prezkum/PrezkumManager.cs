@@ -11,6 +11,7 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.Tridy;
 using Obecne;
 using Obecne.Base.Tridy;
+using SouborHelper = Obecne.Base.Tridy.SouborHelper;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Opravneni;
