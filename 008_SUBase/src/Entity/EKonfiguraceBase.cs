@@ -83,13 +83,13 @@ namespace SU.Base.Entity
                 EKonfiguraceBase.EModul aktualniModul;
                 switch (licence.Modul)
                 {
-                    case LicencniModul.Ulozisteann:
+                    case LicencniModul.SouboroveUloziste:
                         aktualniModul = EKonfiguraceBase.EModul.SouboroveUloziste;
                         break;
-                    case LicencniModul.Schranka:
+                    case LicencniModul.DatoveSchranky:
                         aktualniModul = EKonfiguraceBase.EModul.DatoveSchranky;
                         break;
-                    case LicencniModul.Zalohydb:
+                    case LicencniModul.ZalohyDatabazeDoCloudu:
                         aktualniModul = EKonfiguraceBase.EModul.ZalohyDatabazeDoCloudu;
                         break;
                     case LicencniModul.VideoPrezkum:
@@ -106,7 +106,7 @@ namespace SU.Base.Entity
 
                 EKonfiguraceBase moduleConfiguration = new EKonfiguraceBase();
                 // Systém vždy posílá DalsiData z modulu SouboroveUloziste, proto je potřeba načíst value konfigurace Objednavek
-                moduleConfiguration.AzureConncetionString = aktualniModul == EKonfiguraceBase.EModul.Objednavky ? vsechnyLicence.First(l => l.Modul == LicencniModul.Ulozisteann).DalsiData : licence.DalsiData;
+                moduleConfiguration.AzureConncetionString = aktualniModul == EKonfiguraceBase.EModul.Objednavky ? vsechnyLicence.First(l => l.Modul == LicencniModul.SouboroveUloziste).DalsiData : licence.DalsiData;
                 moduleConfiguration.Modul = aktualniModul;
 
                 // Zjištění zda již v databázi existuje nastavení daného modul

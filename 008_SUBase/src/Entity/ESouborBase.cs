@@ -1,6 +1,5 @@
 using Database;
 using Obecne.Base;
-using Obecne.Base.SELRELIA;
 using Obecne.Base.Tridy;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,7 @@ using Obecne;
 using System.Data;
 using System.Reflection;
 using System.IO;
-using Obecne.Base.UstaleneHodnoty;
+using Obecne.Base.ALEX;
 
 namespace SU.Base.Entity
 {

@@ -1,4 +1,4 @@
-using Obecne.Base.Tridy.EventRaiser;
+using static Obecne.Base.Tridy.EventRaiser;
 using System;
 
 namespace SU.Base.Tridy
@@ -50,7 +50,7 @@ namespace SU.Base.Tridy
                 // Exceptions are logged and swallowed, so a failing handler never propagates back
                 // to whoever raised the global change.
                 Obecne.EUdalost.ZapsatSystemovyProblem(Obecne.EUdalostTyp.ZpracovaniGlobalniZmenyVSUSelhalo, "Nastala chyba při reakci na globální změnu.", exc, null,
-                    eventData: "NAZEV ENTITY:" + e.NazevEntity + "," + Environment.NewLine +
+                    eUdalostParametry: "NAZEV ENTITY:" + e.NazevEntity + "," + Environment.NewLine +
                                "NAZEV EVENTU:" + e.NazevEventu + "," + Environment.NewLine +
                                "EVENT ARGS:" + eventArgsXml);
             }
