@@ -134,6 +134,7 @@ namespace DevExpress.XtraEditors
         // tool tips
         public string ToolTip { get => toolTipText; set { toolTipText = value ?? ""; ApplyToolTip(this); if (inner != null) ApplyToolTip(inner); } }
         public string ToolTipTitle { get; set; }
+        public Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public SuperToolTip SuperTip { get => superTip; set { superTip = value; ApplyToolTip(this); if (inner != null) ApplyToolTip(inner); } }
@@ -216,6 +217,8 @@ namespace DevExpress.XtraEditors
         public virtual void Reset() => EditValue = null;
         public void SendKey(Message msg, KeyEventArgs e) => OnKeyDown(e);
         public virtual Size CalcBestSize() => PreferredSize;
+        /// <summary>Sizes of the editor's parts.</summary>
+        public virtual ViewInfo.BaseEditViewInfo GetViewInfo() => new ViewInfo.BaseEditViewInfo(this);
         public virtual void ClosePopup() { }
         public virtual void CancelPopup() { }
         public virtual void ShowPopup() { }

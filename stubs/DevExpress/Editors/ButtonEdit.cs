@@ -4,7 +4,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils.Win;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -74,11 +76,12 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A button editor that opens a popup below itself; the popup's choice becomes EditValue.</summary>
-    public class PopupBaseEdit : ButtonEdit
+    /// <summary>A button editor that opens a popup window below itself; the popup's choice becomes EditValue.</summary>
+    public class PopupBaseEdit : ButtonEdit, IPopupControl
     {
-        ToolStripDropDown dropDown;
+        PopupBaseForm popupForm;
         Control popupControl;
+        Form ownerForm;
         bool closing;
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
@@ -90,21 +93,25 @@ namespace DevExpress.XtraEditors
         public event CancelEventHandler QueryCloseUp { add => Properties.QueryCloseUp += value; remove => Properties.QueryCloseUp -= value; }
         public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
         public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
+        public event EventHandler BeforePopup { add => Properties.BeforePopup += value; remove => Properties.BeforePopup -= value; }
 
-        public override bool IsPopupOpen => dropDown != null && dropDown.Visible;
-        public Control PopupForm => popupControl;
+        public override bool IsPopupOpen => popupForm != null && popupForm.Visible;
+        /// <summary>The control inside the popup window (a list, a calendar, …).</summary>
+        protected Control PopupForm => popupControl;
+        /// <summary>The popup window (made when the popup first opens).</summary>
+        public PopupBaseForm PopupWindow => popupForm;
+        Control IPopupControl.PopupWindow => popupForm;
 
         /// <summary>The control shown in the popup (a list, a calendar, …); null for none.</summary>
         protected virtual Control CreatePopupControl() => null;
+        protected virtual PopupBaseForm CreatePopupForm() => new PopupBaseForm(this);
         /// <summary>Fills the popup from the current value before it shows.</summary>
         protected virtual void PreparePopup(Control popup) { }
         /// <summary>The value chosen in the popup.</summary>
         protected virtual object GetPopupValue(Control popup) => EditValue;
         protected virtual Size GetPopupSize(Control popup) => new Size(Math.Max(Width, Properties.PopupFormMinSize.Width), Math.Max(popup.Height, Properties.PopupFormMinSize.Height));
 
-        bool IsPopupButton(EditorButton b) => b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown || b.Kind == ButtonPredefines.Down
-            || Properties.Buttons.IndexOf(b) == Properties.ActionButtonIndex && b.Kind == ButtonPredefines.Ellipsis && CreatesPopup;
-        protected virtual bool CreatesPopup => true;
+        bool IsPopupButton(EditorButton b) => b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown || b.Kind == ButtonPredefines.Down;
 
         public override void PerformClick(EditorButton button)
         {
@@ -130,21 +137,47 @@ namespace DevExpress.XtraEditors
             Properties.RaiseQueryPopUp(this, q);
             if (q.Cancel) return;
             Properties.RaiseBeforePopup(this);
-            if (popupControl == null)
+            if (popupForm == null)
             {
                 popupControl = CreatePopupControl();
                 if (popupControl == null) return;
-                dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
-                var host = new ToolStripControlHost(popupControl) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false };
-                dropDown.Items.Add(host);
-                dropDown.Closed += (s, e) => { if (!closing) FinishPopup(PopupCloseMode.Cancel, false); };
+                popupForm = CreatePopupForm();
+                popupControl.Dock = DockStyle.Fill;
+                popupForm.Controls.Add(popupControl);
+                popupForm.Deactivate += (s, e) => BeginInvoke((Action)CloseWhenInactive);
             }
             PreparePopup(popupControl);
             var size = GetPopupSize(popupControl);
-            popupControl.Size = size;
-            dropDown.Items[0].Size = size;
-            dropDown.Show(this, new Point(0, Height));
+            popupForm.Location = PointToScreen(new Point(0, Height));
+            popupForm.Size = size;
+            var form = FindForm();
+            if (form != ownerForm)
+            {
+                if (ownerForm != null) { ownerForm.Deactivate -= OwnerDeactivate; ownerForm.Move -= OwnerMoved; }
+                ownerForm = form;
+                if (form != null) { form.Deactivate += OwnerDeactivate; form.Move += OwnerMoved; }
+            }
+            if (form != null && !form.IsDisposed) popupForm.Show(form); else { popupForm.TopMost = true; popupForm.Show(); }
             Properties.RaisePopup(this);
+        }
+
+        void OwnerDeactivate(object sender, EventArgs e) { if (IsPopupOpen) BeginInvoke((Action)CloseWhenInactive); }
+        void OwnerMoved(object sender, EventArgs e) => CancelPopup();
+
+        /// <summary>The popup closes when neither it nor the editor's form is active any more.</summary>
+        void CloseWhenInactive()
+        {
+            if (!IsPopupOpen) return;
+            var active = Form.ActiveForm;
+            if (active == popupForm) return;
+            if (active == ownerForm && ContainsFocus) return;
+            CancelPopup();
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (IsPopupOpen && !popupForm.ContainsFocus && Form.ActiveForm != popupForm) CancelPopup();
         }
 
         public override void ClosePopup() => ClosePopup(PopupCloseMode.Normal);
@@ -160,9 +193,14 @@ namespace DevExpress.XtraEditors
                 Properties.RaiseQueryCloseUp(this, q);
                 if (q.Cancel) return;
             }
+            if (closing) return;
             closing = true;
-            try { dropDown.Close(); } finally { closing = false; }
-            FinishPopup(mode, mode != PopupCloseMode.Cancel);
+            try
+            {
+                popupForm.Hide();
+                FinishPopup(mode, mode != PopupCloseMode.Cancel);
+            }
+            finally { closing = false; }
         }
 
         void FinishPopup(PopupCloseMode mode, bool accept)
@@ -171,7 +209,8 @@ namespace DevExpress.XtraEditors
             Properties.RaiseCloseUp(this, args);
             if (args.AcceptValue && accept) AcceptPopupValue(args.Value);
             Properties.RaiseClosed(this, new ClosedEventArgs(mode));
-            if (MaskBox.CanFocus) MaskBox.Focus();
+            if (ownerForm != null && ownerForm.Visible && Form.ActiveForm != ownerForm && mode != PopupCloseMode.Cancel) ownerForm.Activate();
+            if (MaskBox.CanFocus && (mode != PopupCloseMode.Cancel || ContainsFocus)) MaskBox.Focus();
         }
 
         protected virtual void AcceptPopupValue(object value) => EditValue = value;
@@ -201,7 +240,11 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { dropDown?.Dispose(); popupControl?.Dispose(); }
+            if (disposing)
+            {
+                if (ownerForm != null) { ownerForm.Deactivate -= OwnerDeactivate; ownerForm.Move -= OwnerMoved; }
+                popupForm?.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

@@ -70,7 +70,13 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            var list = new ListBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, IntegralHeight = false };
+            var list = new ListBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed };
+            list.DrawItem += (s, e) =>
+            {
+                if (e.Index < 0 || e.Index >= Properties.Items.Count) return;
+                var item = Properties.Items[e.Index];
+                ListItemPainter.Draw(this, e, item, ItemText(item), Properties.DrawItemHandler);
+            };
             list.MouseClick += (s, e) => { if (list.IndexFromPoint(e.Location) >= 0) ClosePopup(); };
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); else if (e.KeyCode == Keys.Escape) CancelPopup(); };
             return list;

@@ -32,6 +32,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override bool AcceptsReturn => Properties.AcceptsReturn;
+        public override ViewInfo.BaseEditViewInfo GetViewInfo() => new ViewInfo.MemoEditViewInfo(this);
 
         [Browsable(false)]
         public string[] Lines { get => MaskBox.Lines; set => Text = string.Join(Environment.NewLine, value ?? new string[0]); }

@@ -119,21 +119,10 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
         public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
         public bool FireScrollEventOnMouseWheel { get; set; }
-        public new ScrollBarBase VerticalScroll => new ScrollBarBase(base.VerticalScroll);
-        public new ScrollBarBase HorizontalScroll => new ScrollBarBase(base.HorizontalScroll);
     }
 
-    /// <summary>The vertical or horizontal scroll state of a scrollable control.</summary>
-    public class ScrollBarBase
-    {
-        readonly ScrollProperties p;
-        internal ScrollBarBase(ScrollProperties p) { this.p = p; }
-        public int Value { get => p.Value; set => p.Value = value; }
-        public int Minimum { get => p.Minimum; set => p.Minimum = value; }
-        public int Maximum { get => p.Maximum; set => p.Maximum = value; }
-        public int LargeChange { get => p.LargeChange; set => p.LargeChange = value; }
-        public int SmallChange { get => p.SmallChange; set => p.SmallChange = value; }
-        public bool Visible { get => p.Visible; set => p.Visible = value; }
-        public bool Enabled { get => p.Enabled; set => p.Enabled = value; }
-    }
+    /// <summary>What the suite's scroll bars have in common (they are Windows Forms scroll bars).</summary>
+    public interface ScrollBarBase { }
+    public class VScrollBar : System.Windows.Forms.VScrollBar, ScrollBarBase { }
+    public class HScrollBar : System.Windows.Forms.HScrollBar, ScrollBarBase { }
 }

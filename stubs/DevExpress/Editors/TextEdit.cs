@@ -126,6 +126,7 @@ namespace DevExpress.XtraEditors
         public void Undo() => MaskBox.Undo();
         public void ScrollToCaret() => MaskBox.ScrollToCaret();
         public bool CanUndo => MaskBox.CanUndo;
+        public override ViewInfo.BaseEditViewInfo GetViewInfo() => new ViewInfo.TextEditViewInfo(this);
 
         protected override Size DefaultSize => new Size(100, 20);
     }

@@ -12,7 +12,7 @@ namespace DevExpress.Utils
     {
         public string Text { get; set; } = "";
         public int LeftIndent { get; set; }
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
     }
@@ -36,7 +36,7 @@ namespace DevExpress.Utils
     public class SuperToolTip
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public int MaxWidth { get; set; }
         public bool IsEmpty => Items.Count == 0;
         /// <summary>The text of all items, one a line.</summary>

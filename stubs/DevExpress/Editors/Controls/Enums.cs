@@ -19,5 +19,4 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum PopupBorderStyles { Default, NoBorder, Simple, Flat, Style3D }
     public enum SearchMode { OnlyInPopup, AutoFilter, AutoComplete, AutoSearch }
-    public enum ExportMode { Default, Value, DisplayText }
 }

@@ -9,6 +9,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    public enum ExportMode { Default, Value, DisplayText, Image }
+
     public class RepositoryItem : Component, ISupportInitialize
     {
         bool readOnly, initializing;

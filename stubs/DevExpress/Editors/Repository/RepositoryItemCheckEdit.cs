@@ -34,6 +34,10 @@ namespace DevExpress.XtraEditors.Repository
         public bool FullFocusRect { get; set; }
         public bool AllowHtmlDraw { get; set; }
         public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
+        /// <summary>Texts shown for the states (in grids and exports).</summary>
+        public string DisplayValueChecked { get; set; } = "";
+        public string DisplayValueUnchecked { get; set; } = "";
+        public string DisplayValueGrayed { get; set; } = "";
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         public event EventHandler QueryCheckStateByValue;
@@ -53,8 +57,12 @@ namespace DevExpress.XtraEditors.Repository
         public object GetValueByState(System.Windows.Forms.CheckState state) =>
             state == System.Windows.Forms.CheckState.Checked ? valueChecked : state == System.Windows.Forms.CheckState.Unchecked ? valueUnchecked : valueGrayed;
 
-        public override string GetDisplayText(FormatInfo format, object editValue) =>
-            GetStateByValue(editValue) == System.Windows.Forms.CheckState.Checked ? "Checked" : GetStateByValue(editValue) == System.Windows.Forms.CheckState.Unchecked ? "Unchecked" : "Indeterminate";
+        public override string GetDisplayText(FormatInfo format, object editValue)
+        {
+            var state = GetStateByValue(editValue);
+            string text = state == System.Windows.Forms.CheckState.Checked ? DisplayValueChecked : state == System.Windows.Forms.CheckState.Unchecked ? DisplayValueUnchecked : DisplayValueGrayed;
+            return text.Length > 0 ? text : state.ToString();
+        }
 
         protected override BaseEdit CreateEditorInstance() => new CheckEdit();
 

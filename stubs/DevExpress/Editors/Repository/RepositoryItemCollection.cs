@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors.Repository
         public void Remove(RepositoryItem item) => List.Remove(item);
         public bool Contains(RepositoryItem item) => List.Contains(item);
         public int IndexOf(RepositoryItem item) => List.IndexOf(item);
-        new IEnumerator<RepositoryItem> GetEnumerator() { foreach (RepositoryItem i in List) yield return i; }
+        public new IEnumerator<RepositoryItem> GetEnumerator() { foreach (RepositoryItem i in List) yield return i; }
         IEnumerator<RepositoryItem> IEnumerable<RepositoryItem>.GetEnumerator() => GetEnumerator();
     }
 

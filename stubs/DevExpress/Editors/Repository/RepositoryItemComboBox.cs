@@ -57,6 +57,8 @@ namespace DevExpress.XtraEditors.Repository
         public HighlightStyle HighlightedItemStyle { get; set; }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
+        public event ListBoxDrawItemEventHandler DrawItem;
+        internal ListBoxDrawItemEventHandler DrawItemHandler => DrawItem;
 
         internal void RaiseSelectedIndexChanged(object sender)
         {
@@ -71,7 +73,7 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemComboBox c)
             {
                 Items.Assign(c.Items); DropDownRows = c.DropDownRows; Sorted = c.Sorted; AutoComplete = c.AutoComplete;
-                SelectedIndexChanged = c.SelectedIndexChanged; SelectedValueChanged = c.SelectedValueChanged;
+                SelectedIndexChanged = c.SelectedIndexChanged; SelectedValueChanged = c.SelectedValueChanged; DrawItem = c.DrawItem;
             }
             base.Assign(item);
         }

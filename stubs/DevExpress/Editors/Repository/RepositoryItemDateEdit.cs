@@ -115,6 +115,7 @@ namespace DevExpress.XtraEditors.Repository
         public int Precision { get; set; } = 6;
         public bool ShowCloseButton { get; set; }
         public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
+        public bool UseMaskAsDisplayFormat { get => Mask.UseMaskAsDisplayFormat; set => Mask.UseMaskAsDisplayFormat = value; }
         protected override BaseEdit CreateEditorInstance() => new CalcEdit();
         public override void Assign(RepositoryItem item) { if (item is RepositoryItemCalcEdit c) Precision = c.Precision; base.Assign(item); }
     }

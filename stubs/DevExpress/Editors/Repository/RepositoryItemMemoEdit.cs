@@ -53,28 +53,29 @@ namespace DevExpress.XtraEditors.Repository
         PictureSizeMode sizeMode;
         public override string EditorTypeName => "PictureEdit";
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; OnPropertiesChanged(); } }
-        public DefaultBoolean ShowMenu { get; set; }
+        public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowZoomSubMenu { get; set; }
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
         public DefaultBoolean AllowScrollOnMouseWheel { get; set; }
         public DefaultBoolean AllowZoomOnMouseWheel { get; set; }
-        public bool AllowZoom { get; set; }
+        public DefaultBoolean AllowZoom { get; set; }
         public float ZoomAccelerationFactor { get; set; } = 1;
         public int ZoomPercent { get; set; } = 100;
         public Padding Padding { get; set; }
         public PictureEditErrorImageOptions ErrorImageOptions { get; } = new PictureEditErrorImageOptions();
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public Image NullImage { get; set; }
-        public ExportMode PictureStoreMode { get; set; }
         protected override BaseEdit CreateEditorInstance() => new PictureEdit();
         public override void Assign(RepositoryItem item) { if (item is RepositoryItemPictureEdit p) sizeMode = p.sizeMode; base.Assign(item); }
     }
 
-    public class RepositoryItemImageEdit : RepositoryItemPictureEdit
+    /// <summary>Settings of an image editor that shows its picture in a popup.</summary>
+    public class RepositoryItemImageEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "ImageEdit";
-        public Size PopupFormSize { get; set; }
         public bool ShowIcon { get; set; } = true;
+        public PictureSizeMode SizeMode { get; set; } = PictureSizeMode.Zoom;
+        public override string GetDisplayText(FormatInfo format, object editValue) => editValue == null || editValue is DBNull ? NullText : "(obrázek)";
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
@@ -150,6 +151,10 @@ namespace DevExpress.XtraEditors.Repository
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
+
+        /// <summary>One item per value of the enumeration.</summary>
+        public void AddEnum(Type enumType) => Items.AddEnum(enumType);
+        public void AddEnum<TEnum>() => Items.AddEnum(typeof(TEnum));
 
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
@@ -229,7 +234,7 @@ namespace DevExpress.XtraEditors.Controls
         public void BeginUpdate() => updating++;
         public void EndUpdate() { if (--updating == 0) Changed?.Invoke(this, EventArgs.Empty); }
         public void Assign(RadioGroupItemCollection source) { BeginUpdate(); try { Clear(); foreach (RadioGroupItem i in source) List.Add(new RadioGroupItem(i.Value, i.Description, i.Enabled, i.Tag)); } finally { EndUpdate(); } }
-        new IEnumerator<RadioGroupItem> GetEnumerator() { foreach (RadioGroupItem i in List) yield return i; }
+        public new IEnumerator<RadioGroupItem> GetEnumerator() { foreach (RadioGroupItem i in List) yield return i; }
         IEnumerator<RadioGroupItem> IEnumerable<RadioGroupItem>.GetEnumerator() => GetEnumerator();
         void OnChanged() { if (updating == 0) Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnInsertComplete(int index, object value) => OnChanged();

@@ -31,7 +31,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
         public bool BeepOnError { get => Mask.BeepOnError; set => Mask.BeepOnError = value; }
-        public bool UseAdvancedMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean UseAdvancedMode { get; set; }
         public bool IsLockUpdate => IsLoading;
 
         protected override BaseEdit CreateEditorInstance() => new TextEdit();

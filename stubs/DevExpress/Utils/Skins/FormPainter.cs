@@ -21,6 +21,55 @@ namespace DevExpress.Skins
         public void RegisterAssembly(System.Reflection.Assembly assembly) { if (assembly != null && !assemblies.Contains(assembly)) assemblies.Add(assembly); }
         public IReadOnlyList<System.Reflection.Assembly> RegisteredAssemblies => assemblies;
     }
+
+    /// <summary>A colour set of a skin element.</summary>
+    public class SkinColor
+    {
+        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public Color GetForeColor() => ForeColor;
+        public Color GetBackColor() => BackColor;
+    }
+
+    public class SkinElement
+    {
+        public SkinElement(string name) { Name = name; }
+        public string Name { get; }
+        public SkinColor Color { get; } = new SkinColor();
+    }
+
+    public class SkinElementInfo : DevExpress.Utils.Drawing.ObjectInfoArgs
+    {
+        public SkinElementInfo(SkinElement element) { Element = element; }
+        public SkinElementInfo(SkinElement element, Rectangle bounds) : this(element) { Bounds = bounds; }
+        public SkinElement Element { get; set; }
+        public bool AllowDrawGlyph { get; set; } = true;
+        public int ImageIndex { get; set; }
+    }
+
+    /// <summary>The elements of a skin by name; no skin is loaded here, so it has none.</summary>
+    public class Skin
+    {
+        readonly Dictionary<string, SkinElement> elements = new Dictionary<string, SkinElement>();
+        public Skin(string name) { Name = name; }
+        public string Name { get; }
+        public SkinElement this[string name] => name != null && elements.TryGetValue(name, out var e) ? e : null;
+    }
+
+    public static class FormSkins
+    {
+        public const string SkinFormCaption = "FormCaption";
+        public const string SkinFormButtonMinimize = "FormButtonMinimize";
+        public const string SkinFormButtonClose = "FormButtonClose";
+        public const string SkinFormButtonMaximize = "FormButtonMaximize";
+        public const string SkinFormButtonHelp = "FormButtonHelp";
+        public static Skin GetSkin(ISkinProvider provider) => new Skin(provider?.SkinName ?? "");
+    }
+
+    public static class CommonSkins
+    {
+        public static Skin GetSkin(ISkinProvider provider) => new Skin(provider?.SkinName ?? "");
+    }
 }
 
 namespace DevExpress.Skins.XtraForm
@@ -28,11 +77,11 @@ namespace DevExpress.Skins.XtraForm
     [Flags]
     public enum FormCaptionButtonKind { None = 0, Close = 1, Minimize = 2, Maximize = 4, Help = 8, FullScreen = 16, Pin = 32 }
 
-    public class FormCaptionButton
+    public class FormCaptionButton : DevExpress.Utils.Drawing.ObjectInfoArgs
     {
         public FormCaptionButton(FormCaptionButtonKind kind) { Kind = kind; }
         public FormCaptionButtonKind Kind { get; }
-        public Rectangle Bounds { get; set; }
+        public bool Inactive { get; set; }
     }
 
     public class FormCaptionButtonCollection : List<FormCaptionButton>
@@ -42,10 +91,30 @@ namespace DevExpress.Skins.XtraForm
         public FormCaptionButton GetButton(MouseEventArgs e, FormPainter painter) => Find(b => b.Bounds.Contains(e.Location));
     }
 
+    /// <summary>Draws caption buttons from the skin's elements.</summary>
     public class FormCaptionButtonSkinPainter
     {
         public FormCaptionButtonSkinPainter(ISkinProvider provider) { Provider = provider; }
         public ISkinProvider Provider { get; }
+
+        protected virtual SkinElement GetSkinElement(DevExpress.Utils.Drawing.ObjectInfoArgs e)
+        {
+            var skin = FormSkins.GetSkin(Provider);
+            var kind = (e as FormCaptionButton)?.Kind ?? FormCaptionButtonKind.None;
+            return skin["FormButton" + kind];
+        }
+
+        protected virtual bool ShouldUseSmallSkinElement(FormCaptionButton button) => button.Bounds.Height > 0 && button.Bounds.Height < 16;
+
+        protected virtual SkinElementInfo CreateInfo(DevExpress.Utils.Drawing.ObjectInfoArgs e) => new SkinElementInfo(GetSkinElement(e), e.Bounds) { Cache = e.Cache };
+
+        /// <summary>Fills the button with its element's back colour (where the skin has one).</summary>
+        public virtual void DrawObject(DevExpress.Utils.Drawing.ObjectInfoArgs e)
+        {
+            var info = CreateInfo(e);
+            var color = info.Element?.Color.GetBackColor() ?? Color.Empty;
+            if (!color.IsEmpty && e.Cache != null) e.Cache.FillRectangle(color, e.Bounds);
+        }
     }
 
     public class FormPainter : ISkinProvider

@@ -1,0 +1,44 @@
+// Stand-in for the DevExpress component suite: the borderless window a popup editor opens below itself.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Popup
+{
+    public class PopupBaseForm : Form
+    {
+        public PopupBaseForm(PopupBaseEdit ownerEdit)
+        {
+            OwnerEdit = ownerEdit;
+            FormBorderStyle = FormBorderStyle.None;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.Manual;
+            ControlBox = false;
+            MinimumSize = new Size(1, 1);
+            Font = ownerEdit?.Font ?? Font;
+        }
+
+        public PopupBaseEdit OwnerEdit { get; }
+        protected override bool ShowWithoutActivation => true;
+
+        protected override CreateParams CreateParams
+        {
+            get { var cp = base.CreateParams; cp.ExStyle |= 0x80; return cp; } // WS_EX_TOOLWINDOW
+        }
+    }
+
+    public class PopupLookUpEditForm : PopupBaseForm
+    {
+        public PopupLookUpEditForm(LookUpEditBase ownerEdit) : base(ownerEdit) { }
+        public new LookUpEditBase OwnerEdit => (LookUpEditBase)base.OwnerEdit;
+    }
+}
+
+namespace DevExpress.Utils.Win
+{
+    /// <summary>An editor with a popup window.</summary>
+    public interface IPopupControl
+    {
+        Control PopupWindow { get; }
+        void ClosePopup();
+    }
+}
