@@ -39,7 +39,7 @@ namespace Obecne.GUI.View
 		{
 			DBParametry dBParametry = new DBParametry();
 			dBParametry.Add("@IdUzivatel", idUzivatel);
-			dBParametry.Add("@Typ", (byte)EKonverzace.ETypKonverzace.AIAsistent);
+			dBParametry.Add("@Typ", (byte)Obecne.Base.Entity.EAIKonverzace.ETypKonverzace.AIAsistent);
 
 			// CROSS APPLY drops conversations that have no request yet, so every row has a
 			// last-request date. The LEFT JOIN keeps conversations without a case file, whose file
