@@ -7,10 +7,15 @@ namespace Obecne.Base.Tridy
 {
     /// <summary>
     /// Sdílený stav programu: konfigurace (appsettings.json vedle programu), produkt, verze a
-    /// údaje z licence.
+    /// údaje z licence. Jen statické členy; třída není statická, aby z ní mohla odvodit sdílený
+    /// stav vrstvy s formuláři (Obecne.GUI.Tridy.Sdilene).
     /// </summary>
-    public static partial class Sdilene
+    public partial class Sdilene
     {
+        protected Sdilene()
+        {
+        }
+
         private static IConfiguration _configuration;
         private static SkupinaProduktu? _produkt;
 
