@@ -349,7 +349,7 @@ namespace Katastr.Base.Entity
 			if (opravneni.pravo_stavby != null)
 			{
 				var p = opravneni.pravo_stavby;
-				builder.Append($"Právo stavby: Název KÚ: {p}");
+				builder.Append($"Právo stavby: Název KÚ: {p.ku_nazev}");
 				foreach (var item in p.parcela)
 					builder.AppendLine("\t\t\t\t" + ParseParcela(item));
 			}

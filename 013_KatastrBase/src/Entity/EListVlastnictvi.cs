@@ -48,7 +48,7 @@ namespace Katastr.Base.Entity
             }
             catch (Exception ex)
             {
-                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.EpvSynchronizaceLv, "Nepodařilo se vykonat události navázané na změnu listu vlastnictví.", ex, spis: e.IdSpis, telo: "ID LV:" + e.IdListVlastnictvi);
+                EUdalost.ZapsatSystemovyProblem(EUdalostTyp.EpvSynchronizaceLv, "Nepodařilo se vykonat události navázané na změnu listu vlastnictví.", ex, spis: e.IdSpis, eUdalostParametry: "ID LV:" + e.IdListVlastnictvi);
             }
             if (sender == null || !(sender is EventRaiser))
             {
@@ -61,7 +61,7 @@ namespace Katastr.Base.Entity
 
         #endregion EventHandler
         private const string NAZVY_SLOUPCU = "id_list_vlastnictvi, id_osoba, id_majetek, id_soubor_prehled, id_soubor_lv, id_kat_lv, cislo_lv, okres, obec, katastralni_uzemi, podil_citatel, podil_jmenovatel, vyreseno, doplneni_jpv, platnost_od, platnost_do, poznamka";
-        public enum TypZmeny { Zalozeni, Uprava, Smazani, Lustrace, Vyreseno, Neznamy };
+        public enum TypZmeny { Zalozeni, Uprava, Smazani, Lustrace, Vyreseno, Neznamy, ZalozenoNovyMajetek, ZapisVyreseno, ZapisNevyreseno };
         public int? IdListVlastnictvi { get; set; }
         public int? IdOsoba { get; set; }
         public int? IdMajetek { get; set; }
@@ -539,7 +539,7 @@ namespace Katastr.Base.Entity
             nemovitost.ListVlastnictvi = this;
             long? currentIdKatLV = (idKatLVJednotka != null) ? idKatLVJednotka : nemovitost.IdKatTeleso;
             if (IdKatLV != null && currentIdKatLV != null && IdKatLV != currentIdKatLV)
-                EUdalost.ReportovatProblem(EUdalostTyp.EpvSynchronizaceIdLv, "Lustrace nalezla vice ID LV.", telo: $"PRVNI:{IdKatLV}, DRUHE:{currentIdKatLV}");
+                EUdalost.ReportovatProblem(EUdalostTyp.EpvSynchronizaceIdLv, "Lustrace nalezla vice ID LV.", extra: $"PRVNI:{IdKatLV}, DRUHE:{currentIdKatLV}");
             IdKatLV = currentIdKatLV.HasValue ? currentIdKatLV : IdKatLV;
         }
 
@@ -566,7 +566,7 @@ namespace Katastr.Base.Entity
             int cisloLV = int.Parse(prehled.LIST_TEXT.TEXTY.FirstOrDefault()?.ZAHLAVI_LV.CISLO_LV);
             string katastralniUzemi = prehled.LIST_TEXT.TEXTY.FirstOrDefault()?.ZAHLAVI_LV.KATASTR_UZEMI.nazev;
             if (CisloLV != cisloLV || KatastralniUzemi != katastralniUzemi)
-                EUdalost.ReportovatProblem(EUdalostTyp.EpvSynchronizaceIdentifikaceLv, "Lustrace, identifikace LV nesouhlasí.", telo: $"LV 1:{CisloLV}, LV 2:{cisloLV}, UUZEMI 1:{KatastralniUzemi}, UUZEMI 2:{katastralniUzemi}");
+                EUdalost.ReportovatProblem(EUdalostTyp.EpvSynchronizaceIdentifikaceLv, "Lustrace, identifikace LV nesouhlasí.", extra: $"LV 1:{CisloLV}, LV 2:{cisloLV}, UUZEMI 1:{KatastralniUzemi}, UUZEMI 2:{katastralniUzemi}");
         }
 
         /// <summary>

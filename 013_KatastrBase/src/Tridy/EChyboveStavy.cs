@@ -1,5 +1,3 @@
-using Obecne.Base.Exceptions;
-
 namespace Katastr.Base.Tridy
 {
     /// <summary>

@@ -787,7 +787,7 @@ namespace Katastr.Base.Tridy
                 }
                 // A single change notice for the whole case is raised after deletion, even when
                 // nothing was deleted.
-                ESouborBase.RaiseSouborZmenen(null, new ESouborBase.SouborZmenenEventArgs(null, idSpis, ESouborBase.TypZmeny.Smazan));
+                ESouborBase.RaiseSouborZmenen(null, new ESouborBase.SouborZmenenEventArgs(null, idSpis, ESouborBase.TypZmeny.VysypanZKose));
             }
             catch (Exception ex)
             {

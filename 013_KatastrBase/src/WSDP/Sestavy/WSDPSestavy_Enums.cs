@@ -43,6 +43,9 @@ namespace Katastr.Base.WSDP.Sestavy {
         čeká,
         
         /// <remarks/>
+        zařazena,
+        
+        /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("vytváří se")]
         vytváříse,
         
