@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -84,6 +85,104 @@ namespace Obecne.Base.Tridy
             text = Regex.Replace(text, @"<(br|/p|/div|/li|/tr|/h[1-6])\b[^>]*>", "\n", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"<[^>]*>", string.Empty);
             return WebUtility.HtmlDecode(text).Trim();
+        }
+
+        /// <summary>Skupiny RTF, které nejsou textem dokumentu.</summary>
+        private static readonly HashSet<string> RtfZahlavi = new HashSet<string>
+        {
+            "fonttbl", "colortbl", "stylesheet", "info", "pict", "object", "fldinst", "themedata", "colorschememapping",
+            "datastore", "latentstyles", "listtable", "listoverridetable", "rsidtbl", "generator", "xmlnstbl", "header", "footer"
+        };
+
+        /// <summary>
+        /// Prostý text z RTF: text mimo záhlaví a skryté skupiny, \par a \line jako nové řádky,
+        /// \tab jako tabulátor, znaky \'hh podle kódové stránky dokumentu (\ansicpg) a \uN.
+        /// Text, který není RTF, zůstane, jak je.
+        /// </summary>
+        public static string RTFNaText(string rtf)
+        {
+            if (string.IsNullOrEmpty(rtf) || !rtf.TrimStart().StartsWith(@"{\rtf", StringComparison.Ordinal))
+                return rtf;
+
+            var text = new StringBuilder();
+            var bajty = new List<byte>();
+            var skupiny = new Stack<(bool Preskocit, int Uc)>();
+            Encoding kodovani = Encoding.GetEncoding(1252);
+            bool preskocit = false;
+            int uc = 1, preskocitZnaku = 0;
+
+            void Pridat(string znaky)
+            {
+                if (bajty.Count > 0)
+                {
+                    text.Append(kodovani.GetString(bajty.ToArray()));
+                    bajty.Clear();
+                }
+                if (!preskocit)
+                    text.Append(znaky);
+            }
+
+            for (int i = 0; i < rtf.Length; i++)
+            {
+                char z = rtf[i];
+                if (z == '{')
+                {
+                    Pridat("");
+                    skupiny.Push((preskocit, uc));
+                }
+                else if (z == '}')
+                {
+                    Pridat("");
+                    if (skupiny.Count > 0)
+                        (preskocit, uc) = skupiny.Pop();
+                }
+                else if (z == '\\' && i + 1 < rtf.Length)
+                {
+                    char dalsi = rtf[++i];
+                    if (dalsi == '\\' || dalsi == '{' || dalsi == '}')
+                    {
+                        if (preskocitZnaku > 0) preskocitZnaku--; else Pridat(dalsi.ToString());
+                    }
+                    else if (dalsi == '\'' && i + 2 < rtf.Length)
+                    {
+                        byte bajt = Convert.ToByte(rtf.Substring(i + 1, 2), 16);
+                        i += 2;
+                        if (preskocitZnaku > 0) preskocitZnaku--; else if (!preskocit) bajty.Add(bajt);
+                    }
+                    else if (dalsi == '*')
+                        preskocit = true;
+                    else if (char.IsLetter(dalsi))
+                    {
+                        int zacatek = i;
+                        while (i < rtf.Length && char.IsLetter(rtf[i])) i++;
+                        string slovo = rtf.Substring(zacatek, i - zacatek);
+                        int zacatekCisla = i;
+                        if (i < rtf.Length && rtf[i] == '-') i++;
+                        while (i < rtf.Length && char.IsDigit(rtf[i])) i++;
+                        int? cislo = i > zacatekCisla ? int.Parse(rtf.Substring(zacatekCisla, i - zacatekCisla)) : (int?)null;
+                        if (i >= rtf.Length || rtf[i] != ' ') i--;
+
+                        if (RtfZahlavi.Contains(slovo)) preskocit = true;
+                        else if (slovo == "par" || slovo == "line") Pridat(Environment.NewLine);
+                        else if (slovo == "tab") Pridat("\t");
+                        else if (slovo == "ansicpg" && cislo.HasValue) kodovani = Encoding.GetEncoding(cislo.Value);
+                        else if (slovo == "uc" && cislo.HasValue) uc = cislo.Value;
+                        else if (slovo == "u" && cislo.HasValue)
+                        {
+                            Pridat(((char)(cislo.Value < 0 ? cislo.Value + 65536 : cislo.Value)).ToString());
+                            preskocitZnaku = uc;
+                        }
+                    }
+                    else if (dalsi == '~')
+                        Pridat(" ");
+                }
+                else if (z != '\r' && z != '\n')
+                {
+                    if (preskocitZnaku > 0) preskocitZnaku--; else Pridat(z.ToString());
+                }
+            }
+            Pridat("");
+            return text.ToString();
         }
 
         private static string[] Radky(string text) => (text ?? string.Empty).Replace("\r\n", "\n").Split('\n');
