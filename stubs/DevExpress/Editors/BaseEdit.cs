@@ -80,7 +80,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual bool AcceptsReturn => false;
 
-        [Bindable(true), TypeConverter(typeof(StringConverter)), DefaultValue(null)]
+        [Bindable(true), DefaultValue(null)]
         public virtual object EditValue
         {
             get => editValue;

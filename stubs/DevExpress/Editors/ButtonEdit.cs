@@ -109,6 +109,7 @@ namespace DevExpress.XtraEditors
         protected virtual void PreparePopup(Control popup) { }
         /// <summary>The value chosen in the popup.</summary>
         protected virtual object GetPopupValue(Control popup) => EditValue;
+        protected virtual void OnPopupShown() { }
         protected virtual Size GetPopupSize(Control popup) => new Size(Math.Max(Width, Properties.PopupFormMinSize.Width), Math.Max(popup.Height, Properties.PopupFormMinSize.Height));
 
         bool IsPopupButton(EditorButton b) => b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown || b.Kind == ButtonPredefines.Down;
@@ -158,6 +159,7 @@ namespace DevExpress.XtraEditors
                 if (form != null) { form.Deactivate += OwnerDeactivate; form.Move += OwnerMoved; }
             }
             if (form != null && !form.IsDisposed) popupForm.Show(form); else { popupForm.TopMost = true; popupForm.Show(); }
+            OnPopupShown();
             Properties.RaisePopup(this);
         }
 

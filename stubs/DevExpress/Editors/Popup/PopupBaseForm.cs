@@ -15,6 +15,8 @@ namespace DevExpress.XtraEditors.Popup
             ControlBox = false;
             MinimumSize = new Size(1, 1);
             Font = ownerEdit?.Font ?? Font;
+            // the editor disposes its popup; no finalizer runs for it
+            System.GC.SuppressFinalize(this);
         }
 
         public PopupBaseEdit OwnerEdit { get; }

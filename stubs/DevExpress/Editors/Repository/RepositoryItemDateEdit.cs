@@ -70,7 +70,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
-        public RepositoryItemDateEdit() { Mask.DefaultMaskType = MaskType.DateTime; Mask.EditMask = "d"; Mask.MaskTypeSet = false; Mask.UseMaskAsDisplayFormat = true; }
+        public RepositoryItemDateEdit() { Mask.DefaultMaskType = MaskType.DateTime; Mask.EditMask = "d"; Mask.MaskTypeSet = false; }
         public override string EditorTypeName => "DateEdit";
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public DateTime MinValue { get; set; }
