@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Obecne.BrameRo;
 using Obecne.Base.ALEX;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;

@@ -7,7 +7,7 @@ using ISIR.IRIS.Entity;
 using Obecne.Base.Entity;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 using Obecne.GUI.Widgety.ucPosledniSpisy;
 using SU.Base.Tridy;
 using System.Windows.Forms;

@@ -14,7 +14,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Database;
-using Obecne.EForm;
 using Obecne.GUI.EForm;
 using Obecne.GUI.Tridy;
 

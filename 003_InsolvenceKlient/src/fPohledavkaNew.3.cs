@@ -6,7 +6,6 @@ using Insolvence.Klient.UI.Spis.Veritel;
 using Insolvence.PomocneTridy.SpravceFunkci;
 using ISIR.Base.UloziStav;
 using Obecne.Base;
-using Obecne.Data;
 using Obecne.GUI.Validace;
 using System.Windows.Forms;
 

@@ -69,7 +69,6 @@ using Katastr.Base.Entity.AEO;
 using Katastr.Base.Entity.AEO.Cast;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Opravneni.Skkbunka;
-using Obecne.Nacitadla;
 using SU.Base.EntityVazba;
 using SU.GUI.Formular;
 using SU.GUI.Opravneni;

@@ -13,8 +13,6 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.Tridy;
 using Insolvence.Klient.Oddluzeni;
 using Obecne;
-using Obecne.EventArgs;
-using Obecne.Formulare;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;

@@ -1,11 +1,10 @@
 using Database;
 using Insolvence.Klient.Entity;
 using Obecne;
-using Obecne.Extenze;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

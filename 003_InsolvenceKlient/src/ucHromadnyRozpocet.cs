@@ -10,7 +10,6 @@ using Obecne;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.Text;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using OfficeOpenXml;
 using System.IO;
-using Obecne.EntityFramework;
 using Obecne.GUI.Formulare;
 
 namespace Insolvence.Klient.ImportMajetku

@@ -18,7 +18,6 @@ using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Formulare.Nastaveni;
-using Obecne.Pristup.Verejne;
 using OBSWebsocketDotNet;
 using OBSWebsocketDotNet.Communication;
 using OpenCvSharp;

@@ -13,7 +13,6 @@ using Insolvence.Klient.Rizeni.Spravce;
 using Obecne;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
-using Obecne.Entity.Katalogy.SIN;
 using Obecne.GUI.Administrace;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;

@@ -1,7 +1,6 @@
 using Insolvence.Klient.PdfExport.ZPPO2019;
 using Insolvence.Klient.Tridy;
 using iTextSharp.text.pdf;
-using Obecne.Fun;
 using System;
 using System.IO;
 using System.Linq.Expressions;

@@ -13,7 +13,6 @@ using Obecne.Base;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
-using Obecne.Translations;
 using Insolvence.Klient.PdfExport.XmlVzory.ZOO;
 using Insolvence.Klient.ProcesyISIR.Odesilani.ProcesOdmitnutiPrePojisteni;
 using Insolvence.Replikator;

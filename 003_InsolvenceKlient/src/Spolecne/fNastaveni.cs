@@ -218,7 +218,7 @@ namespace Insolvence.Klient.Spolecne
                 // write.
                 if (Obecne.GUI.Tridy.Sdilene.DebugLogovani != chkDebugLogovani.Checked)
                 {
-                    Obecne.Base.Entity.EInfo.Ulozit_LogovatDebugUdalosti(chkDebugLogovani.Checked);
+                    Obecne.GUI.Entity.EInfo.Ulozit_LogovatDebugUdalosti(chkDebugLogovani.Checked);
                     Obecne.GUI.Tridy.Sdilene.DebugLogovani = chkDebugLogovani.Checked;
                 }
                 if (chkDovolitZmenuNazvuSouboruSU.Checked != Obecne.GUI.Tridy.Nastaveni.DovolitZmenuNazvuSouboruSU)

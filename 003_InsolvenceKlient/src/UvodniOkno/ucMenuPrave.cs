@@ -5,7 +5,6 @@ using Insolvence.Klient.Ciselniky;
 using Insolvence.Klient.Spolecne;
 using Obecne;
 using Obecne.Base.Entity;
-using Obecne.Enumy;
 using Obecne.GUI.Controls;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Osoby;

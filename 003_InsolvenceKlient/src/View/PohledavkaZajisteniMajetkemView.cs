@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Database;
-using Obecne.Interfejsy;
 
 namespace Insolvence.Klient.View;
 

@@ -11,11 +11,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Obecne.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 
-using Obecne.AIS;
 using Obecne.GUI.Formulare;
 using DS.GUI.Entity;
 using Obecne.GUI.Tridy;

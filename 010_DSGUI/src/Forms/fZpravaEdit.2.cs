@@ -29,7 +29,6 @@ using Obecne.GUI.Sdilene;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Tridy.Stromy;
 using Obecne.Licence;
-using Obecne.Properties;
 using SU.Base.Entity;
 using SU.Base.Entity.Sber;
 using SU.Base.Enum;

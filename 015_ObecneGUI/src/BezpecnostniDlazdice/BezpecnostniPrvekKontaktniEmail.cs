@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting.BarCode;
 using Obecne.Base.Entity;
+using Obecne.GUI.Entity;
 using System;
 
 namespace Obecne.GUI.BezpecnostniDlazdice

@@ -1,4 +1,5 @@
 using Obecne.Base.Entity;
+using Obecne.GUI.Entity;
 using System;
 
 namespace Obecne.GUI.BezpecnostniDlazdice

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Obecne.Base;
 using Obecne.Base.ALEX;
-using Obecne.GPR;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Formulare.Data;

@@ -1,12 +1,7 @@
-using Obecne.Entita;
 using DevExpress.XtraEditors;
-using Obecne.Zpravy;
-using Obecne.Enums;
 using DevExpress.Pdf;
 using Obecne.GUI.Pomocne;
-using Obecne.Prilohy;
 using SpojeniSDatovouSchrankou;
-using Obecne.Slovnik;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;

@@ -16,7 +16,6 @@ using Obecne.GUI.Korespondence;
 using Obecne.GUI.ObecneOdeslani.Email;
 using Obecne.GUI.Opravneni.Obecne;
 using Obecne.GUI.Tridy;
-using Obecne.Tridy.Extension;
 using Database;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.View;
@@ -207,7 +206,7 @@ namespace Obecne.GUI.Lhuty
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_Load_NacteniInformaci,
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FLhutyEdit_Load_NacteniInformaci,
                             "Nepodařilo se načíst informace o spisu.",
                             ex, _lhuta.IdRizeni,
                             String.Format("ID LHUTY:{0}", _lhuta.IdLhuta));
@@ -339,7 +338,7 @@ namespace Obecne.GUI.Lhuty
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_UlozData,
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FLhutyEdit_UlozData,
                             "Nepodařilo se načíst detaily lhůty.",
                             ex, _lhuta.IdRizeni,
                             String.Format("ID LHUTA:{0}", _lhuta.IdLhuta));
@@ -412,14 +411,14 @@ namespace Obecne.GUI.Lhuty
 
                     if (typZmeny == ELhutaBase.TypZmeny.Novy)
                     {
-                        fChyboveHlaseni.ZobrazitDialog(Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_UlozData_Vytvoreni,
+                        fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FLhutyEdit_UlozData_Vytvoreni,
                                 "Nepodařilo se vytvořit lhůtu.",
                                 ex, _lhuta.IdRizeni);
                     }
                     else
                     {
                         fChyboveHlaseni.ZobrazitDialog(
-                            Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_UlozData_Uprava,
+                            EUdalostTyp.FLhutyEdit_UlozData_Uprava,
                                 "Nepodařilo se upravit lhůtu.",
                                 ex, _lhuta.IdRizeni,
                                 String.Format("ID LHUTA:{0}", _lhuta.IdLhuta));
@@ -441,7 +440,7 @@ namespace Obecne.GUI.Lhuty
             {
                 // The audit text uses _puvodniDatumOd and _puvodniUzivatel, which were captured
                 // when the form was opened and loaded. These show the values from before the edit.
-                EUdalost.ZapsatInformaci(Enums.Udalost.Zprava.Obecne.Lhuty.UpraveniLhuty, $"Upravena lhůta '{lueTypLhuty.Text}' s termínem od '{ dtpTerminOd.EditValue :d.M.yyyy H:mm}' (původně '{ _puvodniDatumOd :d.M.yyyy H:mm}') přiřazená uživateli '{lueUzivatel.Text}' (původně '{ _puvodniUzivatel }').",
+                EUdalost.ZapsatInformaci(EUdalostTyp.UpraveniLhuty, $"Upravena lhůta '{lueTypLhuty.Text}' s termínem od '{ dtpTerminOd.EditValue :d.M.yyyy H:mm}' (původně '{ _puvodniDatumOd :d.M.yyyy H:mm}') přiřazená uživateli '{lueUzivatel.Text}' (původně '{ _puvodniUzivatel }').",
                             _lhuta.IdRizeni, $"ID LHUTY:{_lhuta.IdLhuta}");
             }
 
@@ -532,7 +531,7 @@ namespace Obecne.GUI.Lhuty
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_NacistNastaveniPodleTypuLhuty,
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FLhutyEdit_NacistNastaveniPodleTypuLhuty,
                              "Nepodařilo se nastavit datum lhůty.",
                              ex, _lhuta.IdRizeni, $"ID TYPU LHUTY: {_lhuta.IdTypuLhuty}");
             }
@@ -684,7 +683,7 @@ namespace Obecne.GUI.Lhuty
                         }
                         catch (Exception ex)
                         {
-                            fChyboveHlaseni.ZobrazitDialog(Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_EditValueChanged,
+                            fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FLhutyEdit_EditValueChanged,
                                 "Nepodařilo se nastavit datum opakování lhůty.",
                                  ex, _lhuta.IdRizeni, "NASTAVENI OPAKOVANI (X):" + val);
                         }
@@ -713,7 +712,7 @@ namespace Obecne.GUI.Lhuty
                         catch (Exception ex)
                         {
                             fChyboveHlaseni.ZobrazitDialog(
-                                Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_EditValueChanged,
+                                EUdalostTyp.FLhutyEdit_EditValueChanged,
                                 "Nepodařilo se nastavit datum opakování lhůty.",
                                 ex, _lhuta.IdRizeni, "NASTAVENI OPAKOVANI (X):" + val);
                         }
@@ -764,7 +763,7 @@ namespace Obecne.GUI.Lhuty
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_EditValueChanged_OpakovaniOd,
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FLhutyEdit_EditValueChanged_OpakovaniOd,
                            "Chyba při nastavení datumu opakování ke lhůtě",
                             ex, _lhuta.IdRizeni, "OPAKOVANI OD:" + (dtpOpakovaniOd.EditValue == null ? "null" : dtpOpakovaniOd.EditValue.ToString()));
             }
@@ -964,7 +963,7 @@ namespace Obecne.GUI.Lhuty
                             catch (Exception ex)
                             {
                                 fChyboveHlaseni.ZobrazitDialog(
-                                    Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_Otevrit_Korespondence,
+                                    EUdalostTyp.FLhutyEdit_Otevrit_Korespondence,
                                     "Nastala chyba při vytváření a úpravě korespondence.",
                                     ex, _lhuta.IdRizeni, $"ID LHUTY:{_lhuta.IdLhuta}");
                             }
@@ -984,7 +983,7 @@ namespace Obecne.GUI.Lhuty
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(
-                    Enums.Udalost.Chyba.Obecne.LhutyGui.FLhutyEdit_OtevritProvazanyObjekt_KorespondencePohledavka,
+                    EUdalostTyp.FLhutyEdit_OtevritProvazanyObjekt_KorespondencePohledavka,
                     "Nepodařilo se otevřit provázaný objekt",
                     ex, _lhuta.IdRizeni,
                     $"TYP PROVAZENEHO OBJEKTU:{_lhuta.TypProvazanehoObjektu}, ID:{_lhuta.IdProvazanehoObjektu}");
@@ -1045,7 +1044,7 @@ namespace Obecne.GUI.Lhuty
                     }
                     catch (Exception ex)
                     {
-                        fChyboveHlaseni.ZobrazitDialog(Enums.Udalost.Chyba.Obecne.LhutyGui.lhuta_email_delete,
+                        fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.lhuta_email_delete,
                             "Nepodařilo se smazat upomínku lhůtu.",
                              ex);
                     }

@@ -7,7 +7,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static Obecne.DSLib.Operatory.ODatovaZprava;
 
 namespace Obecne.GUI.ObecneOdeslani
 {
@@ -44,7 +43,7 @@ namespace Obecne.GUI.ObecneOdeslani
             {
                 // Any failure is caught and shown with the file's IdSpis, so an exception from
                 // sending never escapes the click event.
-                fChyboveHlaseni.ZobrazitDialog(DatabazoveOperace.EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
             }
         }
 
@@ -57,7 +56,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception x)
             {
-                fChyboveHlaseni.ZobrazitDialog(DatabazoveOperace.EUdalostTyp.Odesílání, "Objekt se nepodařilo vložit do konceptu Datové zprávy.", x,_zasilka.IdSpis,null,null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Odesílání, "Objekt se nepodařilo vložit do konceptu Datové zprávy.", x,_zasilka.IdSpis,null,null);
             }
         }
 
@@ -69,7 +68,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception x)
             {
-                fChyboveHlaseni.ZobrazitDialog(DatabazoveOperace.EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat k soudu přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat k soudu přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
             }
         }
 
@@ -81,7 +80,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception x)
             {
-                fChyboveHlaseni.ZobrazitDialog(DatabazoveOperace.EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat dlužníkovi přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat dlužníkovi přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
             }
         }
 
@@ -93,7 +92,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception x)
             {
-                fChyboveHlaseni.ZobrazitDialog(DatabazoveOperace.EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat spoludlužníkovi přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat spoludlužníkovi přes Datovou schránkou.", x,_zasilka.IdSpis,null,null);
             }
         }
 
@@ -105,7 +104,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception x)
             {
-                fChyboveHlaseni.ZobrazitDialog(DatabazoveOperace.EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat na e-mail.", x,_zasilka.IdSpis,null,null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat na e-mail.", x,_zasilka.IdSpis,null,null);
             }
         }
 
@@ -117,7 +116,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception x)
             {
-                fChyboveHlaseni.ZobrazitDialog(DatabazoveOperace.EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat přes službu Dopis Online.", x,_zasilka.IdSpis,null,null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Odesílání, "Objekt se nepodařilo odeslat přes službu Dopis Online.", x,_zasilka.IdSpis,null,null);
             }
         }        
 

@@ -567,7 +567,7 @@ namespace Obecne.GUI.Tridy
             {
                 if (Sdilene.DebugLogovani)
                 {
-                    Obecne.Base.Entity.EInfo.Ulozit_LogovatDebugUdalosti(false);
+                    Obecne.GUI.Entity.EInfo.Ulozit_LogovatDebugUdalosti(false);
                 }
                 else
                 {
@@ -814,7 +814,7 @@ namespace Obecne.GUI.Tridy
 
             // Read through the update transaction's command, so it sees the version written by the
             // scripts before they are committed.
-            System.Version verzeDB = Obecne.Base.Entity.EInfo.NacistVerziDatabazeSluzby(command);
+            System.Version verzeDB = Obecne.GUI.Entity.EInfo.NacistVerziDatabazeSluzby(command);
 
             System.Data.SqlClient.SqlConnectionStringBuilder builder = new System.Data.SqlClient.SqlConnectionStringBuilder(connectionString);
 

@@ -116,7 +116,7 @@ namespace Obecne.GUI.Tridy
 
                 try
                 {
-                    email = Obecne.Base.Entity.EInfo.NacistKontaktniEmail();
+                    email = Obecne.GUI.Entity.EInfo.NacistKontaktniEmail();
                 }
                 catch (Exception ex)
                 {

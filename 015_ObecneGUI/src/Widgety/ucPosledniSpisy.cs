@@ -1,7 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using Obecne.Base.ALEX;
-using Obecne.BaseWidgety;
-using Obecne.Enumy;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;

@@ -4,7 +4,6 @@ using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraEditors;
 using Obecne.Base.ALEX;
-using Obecne.Enumy;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Tridy.UDE;
 using Obecne.GUI.Tridy.Upozorneni;

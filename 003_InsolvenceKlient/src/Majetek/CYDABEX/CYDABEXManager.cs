@@ -12,7 +12,6 @@ using Insolvence.Klient.My.Resources;
 using Insolvence.Klient.SyncService;
 using Obecne;
 using Obecne.Base.Entity;
-using Obecne.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using Database;

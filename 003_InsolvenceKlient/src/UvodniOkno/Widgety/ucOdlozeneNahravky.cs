@@ -5,7 +5,6 @@ using Obecne;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Widgety.Nastaveni;
-using Obecne.IO;
 using SU.Base.Entity;
 using SU.GUI.Tridy;
 using System;

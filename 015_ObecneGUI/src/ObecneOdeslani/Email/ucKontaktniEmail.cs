@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Obecne.Base.ALEX;
 using Obecne.Base.Entity;
+using Obecne.GUI.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
