@@ -53,7 +53,7 @@ namespace Obecne.GUI.Opravneni
             this.btnZavrit.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnZavrit.Appearance.Options.UseFont = true;
             this.btnZavrit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnZavrit.ImageOptions.Image = global::Obecne.Resources.Ikony.Zavrit32;
+            this.btnZavrit.ImageOptions.Image = global::Obecne.GUI.Ikony.Zavrit32;
             this.btnZavrit.Location = new System.Drawing.Point(262, 205);
             this.btnZavrit.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnZavrit.Name = "btnZavrit";
@@ -64,7 +64,7 @@ namespace Obecne.GUI.Opravneni
             // 
             // picNeopravnen
             // 
-            this.picNeopravnen.EditValue = global::Obecne.Resources.Ikony.Opravneni64;
+            this.picNeopravnen.EditValue = global::Obecne.GUI.Ikony.Opravneni64;
             this.picNeopravnen.Location = new System.Drawing.Point(14, 62);
             this.picNeopravnen.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.picNeopravnen.Name = "picNeopravnen";

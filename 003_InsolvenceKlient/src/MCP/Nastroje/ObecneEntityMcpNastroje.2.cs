@@ -17,7 +17,6 @@ using Obecne.Base.Entity;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Korespondence;
-using Obecne.GUI.Priorita;
 using Obecne.GUI.Seznam_EmailuOdeslanych;
 using SU.Base;
 using SU.GUI;
