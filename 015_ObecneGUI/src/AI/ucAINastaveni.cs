@@ -19,7 +19,6 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.MCP;
-using Obecne.GUI.Opravneni.AI;
 using Obecne.Licence;
 
 namespace Obecne.GUI.AI

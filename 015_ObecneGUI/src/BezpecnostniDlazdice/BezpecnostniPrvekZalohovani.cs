@@ -15,6 +15,10 @@ namespace Obecne.GUI.BezpecnostniDlazdice
         };
         public override string Nazev => "Zálohování";
 
+        public override void Vyresit(object sender, EventArgs e)
+        {
+        }
+
         public BezpecnostniPrvekZalohovani()
         {
             EZalohovani.ZalohovaniZmeneno += EZalohovani_ZalohovaniZmeneno;

@@ -2,7 +2,6 @@ using Database;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Moduly.CisloJednaci;
-using Obecne.GUI.Moduly.Dopis;
 using System;
 
 namespace Obecne.GUI.CisloJednaci

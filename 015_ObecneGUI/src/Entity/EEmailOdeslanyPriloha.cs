@@ -1,6 +1,5 @@
 using Obecne.Databaze;
 using Obecne.GUI.ObecneOdeslani;
-using Obecne.GUI.Spisova;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -14,7 +14,6 @@ using System.ComponentModel;
 using Obecne.Base.Tridy;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using Products = SU.Base.Products;
 using Obecne.Base.ALEX;
 
 #endregion

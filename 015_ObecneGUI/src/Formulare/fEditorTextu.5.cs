@@ -1,6 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraRichEdit.API.Native;
-using Obecne.GUI.Components;
 
 namespace Obecne.GUI.Formulare;
 

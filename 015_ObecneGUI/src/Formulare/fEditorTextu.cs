@@ -11,12 +11,7 @@ using FastColoredTextBoxNS;
 using Obecne.GUI.Entity;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.Tridy;
-using SU.Base.Code.FilesHandlers;
-using SU.Base.Code.FilesHandlers.ExportedFile;
-using SU.Base.Code.FilesHandlers.SpisovaSluzba;
-using SU.Base.Helpers;
 using File = System.IO.File;
-using Obecne.GUI.Views.PageControles.PageControle.HandleAIChat;
 
 namespace Obecne.GUI.Formulare;
 

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 using Obecne.GUI.Tridy;
 
 namespace Obecne.GUI.Formulare

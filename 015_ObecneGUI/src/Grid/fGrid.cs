@@ -14,7 +14,6 @@ using Obecne.GUI.Tridy;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository.Gestures;
 using System.ComponentModel;
-using Obecne.GUI.Pluginy;
 
 namespace Obecne.GUI.Grid;
 

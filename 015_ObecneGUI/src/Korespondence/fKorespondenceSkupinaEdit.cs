@@ -7,7 +7,6 @@ using Obecne.Base;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Identity;
 using Obecne.GUI.Korespondence;
 using Obecne.GUI.Tridy;
 using Database;

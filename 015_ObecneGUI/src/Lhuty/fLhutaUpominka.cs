@@ -12,7 +12,6 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.ObecneOdeslani.Email;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.UpravaText;
 using System.Text.RegularExpressions;
 
 namespace Obecne.GUI.Lhuty {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Database;
-using Helper;
 
 namespace Obecne.GUI.Opravneni
 {

@@ -1,7 +1,5 @@
 using Database;
 using Obecne.Base.Entity;
-using Obecne.GUI.Knihovny;
-using Obecne.GUI.Slovniky;
 using Obecne.GUI.Tridy;
 using System;
 using System.ComponentModel;

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Zpravy;
 using SU.Base.Entity;
 using System;
 using System.ComponentModel;

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
-using Obecne.GUI.Column;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;

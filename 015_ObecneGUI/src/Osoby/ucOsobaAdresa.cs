@@ -6,7 +6,6 @@ using Obecne.Base.Entity;
 using Obecne.GUI.BRAMERO;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Slovniky;
 using Obecne.GUI.Tridy;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ namespace Obecne.GUI.PreddefinovanyText
 	using System.Windows.Forms;
 
 	using Obecne.Base;
-	using Obecne.GUI.Entity.EPreddefinovanyText;
+	using static Obecne.GUI.Entity.EPreddefinovanyText;
 	using Obecne.GUI.Formulare;
 
 	public class fTextMemoEditPouze : FormBase

@@ -6,7 +6,7 @@ using DevExpress.Office.Utils;
 using DevExpress.Pdf;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
-using static Sdilene.Konfigurace;
+using static Obecne.Base.Tridy.Sdilene.Konfigurace;
 
 namespace Obecne.GUI.Tridy
 {

@@ -5,7 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
-using static Sdilene.Konfigurace;
+using static Obecne.Base.Tridy.Sdilene.Konfigurace;
 
 namespace Obecne.GUI.Tridy
 {

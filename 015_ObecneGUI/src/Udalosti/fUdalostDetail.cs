@@ -1,5 +1,4 @@
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Spravce;
 using Obecne.GUI.Entity;
 using System;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Forms;
 
 namespace Obecne.GUI.Uzivatele
 {

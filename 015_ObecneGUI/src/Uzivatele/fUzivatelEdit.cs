@@ -5,7 +5,6 @@ using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Forms;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Obecne.GUI.Entity;
-using Obecne.GUI.Enums;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.View;

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Tridy.UDE;
-using Obecne.GUI.Tridy.Upozorneni;
 using System;
 using System.ComponentModel;
 using System.Drawing;

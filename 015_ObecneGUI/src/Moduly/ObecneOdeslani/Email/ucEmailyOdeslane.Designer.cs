@@ -1,4 +1,3 @@
-using Obecne.GUI.Moduly.Zaca.Spisy;
 
 namespace Obecne.GUI.Moduly.ObecneOdeslani.Email
 {

@@ -17,9 +17,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System;
 using System.ComponentModel;
-using Obecne.Base.Entity.Zaca.Moduly.ObecneOdeslani;
-using Obecne.Base.Entity.Zaca.Moduly.Zpravy;
-using Zaca.Base;
 
 
 namespace Obecne.GUI.Moduly.ObecneOdeslani.Email
