@@ -1,0 +1,127 @@
+// Stand-in for the DevExpress component suite: splash screens and wait forms (a form shown on its own
+// thread until closed) and the progress panel (a caption over a running progress bar).
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Animation;
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraWaitForm
+{
+    /// <summary>A form shown while work goes on; caption and description can be changed.</summary>
+    public class WaitForm : XtraForm
+    {
+        public WaitForm() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; TopMost = true; }
+    }
+
+    /// <summary>A caption and description over a progress bar that keeps running.</summary>
+    public class ProgressPanel : Control
+    {
+        readonly Label caption = new Label { Dock = DockStyle.Top, TextAlign = ContentAlignment.MiddleCenter, AutoSize = false, Height = 20 };
+        readonly Label description = new Label { Dock = DockStyle.Top, TextAlign = ContentAlignment.MiddleCenter, AutoSize = false, Height = 18 };
+        readonly ProgressBar bar = new ProgressBar { Dock = DockStyle.Top, Style = ProgressBarStyle.Marquee, Height = 12 };
+        public ProgressPanel()
+        {
+            Controls.Add(bar); Controls.Add(description); Controls.Add(caption);
+            Caption = "Čekejte prosím"; Description = "Načítání ...";
+            Size = new Size(246, 66);
+        }
+        public string Caption { get => caption.Text; set => caption.Text = value; }
+        public string Description { get => description.Text; set => description.Text = value; }
+        public bool ShowCaption { get => caption.Visible; set => caption.Visible = value; }
+        public bool ShowDescription { get => description.Visible; set => description.Visible = value; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public float AnimationAcceleration { get; set; }
+        public int AnimationElementCount { get; set; }
+        public float AnimationSpeed { get; set; }
+        public int RingAnimationDiameter { get; set; }
+        public ContentAlignment ContentAlignment { get; set; }
+        public WaitingAnimatorType WaitAnimationType { get; set; }
+    }
+}
+
+namespace DevExpress.XtraSplashScreen
+{
+    /// <summary>
+    /// Shows one splash or wait form at a time. The form runs on its own thread, so it stays
+    /// drawn while the calling thread works; CloseForm closes it.
+    /// </summary>
+    public class SplashScreenManager : Component
+    {
+        static readonly object sync = new object();
+        static Form form;
+        static Thread thread;
+
+
+        public static void ShowForm(Type type) => ShowForm(null, type, true, true, false);
+        public static void ShowForm(Type type, bool useFadeIn, bool useFadeOut) => ShowForm(null, type, useFadeIn, useFadeOut, false);
+        public static void ShowForm(Form parentForm, Type type) => ShowForm(parentForm, type, true, true, false);
+        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
+        {
+            if (type == null) throw new ArgumentNullException(nameof(type));
+            lock (sync)
+            {
+                if (form != null && !form.IsDisposed)
+                {
+                    if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("Úvodní okno je už zobrazeno.");
+                    return;
+                }
+            }
+            using (var shown = new ManualResetEventSlim())
+            {
+                var t = new Thread(() =>
+                {
+                    Form f = null;
+                    try
+                    {
+                        f = (Form)Activator.CreateInstance(type);
+                        f.StartPosition = FormStartPosition.CenterScreen;
+                        f.ShowInTaskbar = false;
+                        f.Shown += (s, e) => shown.Set();
+                        f.HandleDestroyed += (s, e) => shown.Set();
+                        lock (sync) form = f;
+                        Application.Run(f);
+                    }
+                    finally
+                    {
+                        lock (sync) if (form == f) form = null;
+                        shown.Set();
+                    }
+                }) { IsBackground = true, Name = "SplashScreen" };
+                t.SetApartmentState(ApartmentState.STA);
+                lock (sync) thread = t;
+                t.Start();
+                shown.Wait(5000);
+            }
+        }
+
+        public static void CloseForm() => CloseForm(true);
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed) => CloseForm(throwExceptionIfAlreadyClosed, 0, null);
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int delay, Form parentForm)
+        {
+            Form f; Thread t;
+            lock (sync) { f = form; t = thread; }
+            if (f == null || f.IsDisposed)
+            {
+                if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("Úvodní okno není zobrazeno.");
+                return;
+            }
+            if (delay > 0) Thread.Sleep(delay);
+            try { if (f.IsHandleCreated) f.Invoke(new Action(f.Close)); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+            if (t != null && t != Thread.CurrentThread) t.Join(5000);
+            parentForm?.Activate();
+        }
+
+        /// <summary>Passes the caption to the shown wait form.</summary>
+
+        static void OnForm(Action<XtraWaitForm.WaitForm> action)
+        {
+            Form f; lock (sync) f = form;
+            if (f is XtraWaitForm.WaitForm w && w.IsHandleCreated && !w.IsDisposed) w.BeginInvoke(action, w);
+        }
+    }
+}
