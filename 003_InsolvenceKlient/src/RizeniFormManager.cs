@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Layout;
 using Insolvence.Klient.Entity;
 using ISIR.IRIS;
 using ISIR.IRIS.Entity;

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.Utils.MVVM;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors.Repository;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Majetek;

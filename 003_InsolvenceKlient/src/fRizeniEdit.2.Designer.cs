@@ -27,8 +27,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
-using DevExpress.XtraTreeList.Internal;
 using Insolvence.Klient.Entity;
 using ISIR.IRIS;
 using ISIR.IRIS.Entity;

@@ -1,4 +1,3 @@
-using DevExpress.Office.Utils;
 using System;
 using System.Linq.Expressions;
 using System.Collections.Generic;

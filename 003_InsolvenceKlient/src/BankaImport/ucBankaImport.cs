@@ -1,7 +1,6 @@
 namespace Insolvence.Klient.BankaImport
 {
     using DevExpress.Utils.Menu;
-    using DevExpress.XtraBars.Alerter;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;

@@ -1,5 +1,4 @@
 using Database;
-using DevExpress.XtraTreeList.Helpers;
 using DS.Base.Entity;
 using DS.GUI.Entity;
 using Insolvence.Klient.Soucinnosti;

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using DevExpress.XtraRichEdit.Layout.Export;
 using Insolvence.Klient.Rozhrani;
 using System.Text.RegularExpressions;
 using Insolvence.Klient.Tridy.DataSet;

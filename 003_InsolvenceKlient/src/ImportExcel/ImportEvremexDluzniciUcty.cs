@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.IO;
-using DevExpress.XtraRichEdit.Layout.Export;
 using Insolvence.Klient.Rozhrani;
 using Insolvence.Klient.Tridy.DataSet;
 using Obecne.GUI.Nastaveni;

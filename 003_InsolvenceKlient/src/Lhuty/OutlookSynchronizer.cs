@@ -1,7 +1,6 @@
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Exchange;
 using DevExpress.XtraScheduler.Outlook;
-using DevExpress.XtraScheduler.Outlook.DataSources;
 using Obecne;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;

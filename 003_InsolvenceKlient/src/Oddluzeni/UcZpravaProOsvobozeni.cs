@@ -19,7 +19,6 @@ using Obecne.GUI.Formulare;
 using Obecne.GUI.Reporting;
 using Insolvence.Klient.Spis;
 using Insolvence.Klient.Prezkum;
-using DevExpress.XtraScheduler.Diagnostics;
 
 namespace Insolvence.Klient.Oddluzeni
 {

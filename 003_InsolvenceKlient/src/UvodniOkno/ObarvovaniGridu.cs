@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -1,6 +1,5 @@
 using DevExpress.Data.Mask;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Insolvence.CentralniIS.Spisy.Objekty.ObjektySpis.EventArgs;

@@ -15,7 +15,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraSpellChecker;
 using Obecne.Base.ALEX;
 using DevExpress.XtraPrinting;

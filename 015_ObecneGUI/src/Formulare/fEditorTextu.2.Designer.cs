@@ -3,7 +3,6 @@ namespace Obecne.GUI.Formulare
     using DevExpress.Data;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraBars.Ribbon.Customization;
     using DevExpress.XtraBars.Ribbon.Gallery;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraLayout;

@@ -6,7 +6,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraTabbedMdi;
 using System.Collections.Generic;
 using Mcp.Host;
 using Microsoft.ML.Tokenizers;
@@ -24,7 +23,6 @@ using DevExpress.Utils.Win;
 using DevExpress.XtraSplashScreen;
 using System.Data;
 using System.Text;
-using DevExpress.XtraBars.Alerter;
 
 namespace Obecne.GUI.Formulare
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
-using DevExpress.XtraSpellChecker.Native;
 using FastColoredTextBoxNS;
 using Obecne.GUI.Entity;
 using Obecne.GUI.ObecneOdeslani;

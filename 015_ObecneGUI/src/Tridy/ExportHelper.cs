@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.Office.Utils;
 using DevExpress.Pdf;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;

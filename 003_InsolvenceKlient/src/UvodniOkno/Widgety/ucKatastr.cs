@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraGrid.Columns;
