@@ -9,6 +9,7 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraTab;
 using Mcp.Contracts.Bezpecnost;
 using Mcp.Host;
 using MimeKit;
