@@ -1,3 +1,5 @@
+using System.Windows;
+
 namespace Obecne.GUI.AIChat
 {
 	/// <summary>

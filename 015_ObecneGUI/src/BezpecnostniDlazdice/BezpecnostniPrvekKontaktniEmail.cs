@@ -68,7 +68,7 @@ namespace Obecne.GUI.BezpecnostniDlazdice
         {
             // Opens the settings form on the e-mail tab. The dialog is modal, so the tile stays
             // blocked until the form is closed.
-            using (DevExpress.XtraEditors.XtraForm f = new Tridy.Nastaveni.FormNastaveni(Tridy.EZalozkaNastaveni.Email))
+            using (DevExpress.XtraEditors.XtraForm f = (DevExpress.XtraEditors.XtraForm)Activator.CreateInstance(Tridy.Nastaveni.FormNastaveni, Tridy.EZalozkaNastaveni.Email))
             {
                 f.ShowDialog();
             }

@@ -195,7 +195,7 @@ namespace Obecne.GUI.BezpecnostniDlazdice
 
         public override void Vyresit(object sender, EventArgs e)
         {
-            using (XtraForm f = new Tridy.Nastaveni.FormNastaveniUzivatele())
+            using (XtraForm f = (XtraForm)Activator.CreateInstance(Tridy.Nastaveni.FormNastaveniUzivatele))
             {
                 f.ShowDialog();
             }

@@ -678,23 +678,23 @@ namespace Obecne.GUI.Entity
 
             if (Splneno)
             {
-                b = Resources.Ikony.GridOk16;
+                b = Ikony.GridOk16;
             }
             else if (Od < DateTime.Today)
             {
-                b = Resources.Ikony.GridProblem16;
+                b = Ikony.GridProblem16;
             }
             else if (Od >= DateTime.Today && Od <= DateTime.Now)
             {
-                b = Resources.Ikony.GridVarovani16;
+                b = Ikony.GridVarovani16;
             }
             else if (Od > DateTime.Now && Od < DateTime.Today.AddDays(2))
             {
-                b = Resources.Ikony.PrejitNaKonec16;
+                b = Ikony.PrejitNaKonec16;
             }
             else
             {
-                b = Resources.Ikony.PrejitNaDalsi16;
+                b = Ikony.PrejitNaDalsi16;
             }
 
             return b;            

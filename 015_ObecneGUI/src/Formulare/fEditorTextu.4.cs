@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.Pdf;
-using Obecne.GUI.Pomocne;
-using SpojeniSDatovouSchrankou;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;

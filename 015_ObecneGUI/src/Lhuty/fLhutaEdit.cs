@@ -14,7 +14,6 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Korespondence;
 using Obecne.GUI.ObecneOdeslani.Email;
-using Obecne.GUI.Opravneni.Obecne;
 using Obecne.GUI.Tridy;
 using Database;
 using Obecne.GUI.ObecneOdeslani;

@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Utils;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -212,7 +211,7 @@ namespace Obecne.GUI.ObecneOdeslani
             // 
             // miOdeslatDoDS
             // 
-            this.miOdeslatDoDS.Image = Utils.Ikony.DatovaSchranka16;
+            this.miOdeslatDoDS.Image = Ikony.DatovaSchranka16;
             this.miOdeslatDoDS.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.miOdeslatDoDS.Name = "miOdeslatDoDS";
             this.miOdeslatDoDS.Size = new System.Drawing.Size(195, 26);
@@ -221,7 +220,7 @@ namespace Obecne.GUI.ObecneOdeslani
             // 
             // miPridatDoKonceptuDS
             // 
-            this.miPridatDoKonceptuDS.Image = Utils.Ikony.DatovaSchranka16;
+            this.miPridatDoKonceptuDS.Image = Ikony.DatovaSchranka16;
             this.miPridatDoKonceptuDS.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.miPridatDoKonceptuDS.Name = "miPridatDoKonceptuDS";
             this.miPridatDoKonceptuDS.Size = new System.Drawing.Size(195, 26);
@@ -230,7 +229,7 @@ namespace Obecne.GUI.ObecneOdeslani
             // 
             // miOdeslatDoDSSoudu
             // 
-            this.miOdeslatDoDSSoudu.Image = Utils.Ikony.DatovaSchranka16;
+            this.miOdeslatDoDSSoudu.Image = Ikony.DatovaSchranka16;
             this.miOdeslatDoDSSoudu.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.miOdeslatDoDSSoudu.Name = "miOdeslatDoDSSoudu";
             this.miOdeslatDoDSSoudu.Size = new System.Drawing.Size(195, 26);
@@ -239,7 +238,7 @@ namespace Obecne.GUI.ObecneOdeslani
             // 
             // miOdeslatDoDSDluznika
             // 
-            this.miOdeslatDoDSDluznika.Image = Utils.Ikony.DatovaSchranka16;
+            this.miOdeslatDoDSDluznika.Image = Ikony.DatovaSchranka16;
             this.miOdeslatDoDSDluznika.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.miOdeslatDoDSDluznika.Name = "miOdeslatDoDSDluznika";
             this.miOdeslatDoDSDluznika.Size = new System.Drawing.Size(195, 26);
@@ -248,7 +247,7 @@ namespace Obecne.GUI.ObecneOdeslani
             // 
             // miOdeslatDoDSSpoludluznika
             // 
-            this.miOdeslatDoDSSpoludluznika.Image = Utils.Ikony.DatovaSchranka16;
+            this.miOdeslatDoDSSpoludluznika.Image = Ikony.DatovaSchranka16;
             this.miOdeslatDoDSSpoludluznika.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.miOdeslatDoDSSpoludluznika.Name = "miOdeslatDoDSSpoludluznika";
             this.miOdeslatDoDSSpoludluznika.Size = new System.Drawing.Size(195, 26);
@@ -257,7 +256,7 @@ namespace Obecne.GUI.ObecneOdeslani
             // 
             // miOdeslatEmailem
             // 
-            this.miOdeslatEmailem.Image = Utils.Ikony.Zavinac16;
+            this.miOdeslatEmailem.Image = Ikony.Zavinac16;
             this.miOdeslatEmailem.Name = "miOdeslatEmailem";
             this.miOdeslatEmailem.Size = new System.Drawing.Size(195, 26);
             this.miOdeslatEmailem.Text = "Odeslat e-mailem";
@@ -265,7 +264,7 @@ namespace Obecne.GUI.ObecneOdeslani
             // 
             // miDopisOnline
             // 
-            this.miDopisOnline.Image = Utils.Ikony.DopisOnline16;
+            this.miDopisOnline.Image = Ikony.DopisOnline16;
             this.miDopisOnline.Name = "miDopisOnline";
             this.miDopisOnline.Size = new System.Drawing.Size(195, 26);
             this.miDopisOnline.Text = "Dopis Online";

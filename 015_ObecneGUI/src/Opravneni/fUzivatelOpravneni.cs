@@ -17,7 +17,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Obecne.GUI.Opravneni
 {
-	public class fUzivatelOpravneni : Obecne.GUI.Formulare.FormBase
+	public class fUzivatelOpravneni : FormBase
 	{
 		private List<OpravneniData> puvodniOpravneni;
 		

@@ -1,6 +1,7 @@
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using System;

@@ -5,8 +5,6 @@ using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraEditors;
 using Obecne.Base.ALEX;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Tridy.UDE;
-using Obecne.GUI.Tridy.Upozorneni;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
