@@ -12,6 +12,7 @@ using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using Obecne.Licence;
 using Obecne.GUI.Interface;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 
 /// <summary>
@@ -109,8 +110,8 @@ namespace DS.GUI
             try
             {
                 // A box counts only if it is active and at least one of its logins, full or
-                // restricted, is in the Overeno state. A missing login is treated as not verified.
-                seznamschranek = ESchranka.NacistVse().Where(s => s.Aktivni && (s.PlnyLogin?.Stav == DS.Base.Entity.ELogin.EStav.Overeno || s.OmezenyLogin?.Stav == DS.Base.Entity.ELogin.EStav.Overeno));
+                // restricted, is blocked (Znepristupnen). A missing login is not counted.
+                seznamschranek = ESchranka.NacistVse().Where(s => s.Aktivni && (s.PlnyLogin?.Stav == DS.Base.Entity.ELogin.EStav.Znepristupnen || s.OmezenyLogin?.Stav == DS.Base.Entity.ELogin.EStav.Znepristupnen));
             }
             catch (Exception e)
             {

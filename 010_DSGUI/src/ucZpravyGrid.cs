@@ -204,7 +204,7 @@ namespace DS.GUI
                 {
                     EZprava zprava = EZprava.Nacist(ezprava.Id);
 
-                    if (zprava.StavPrichozi != null && zprava.StavPrichozi == EZpravaBase.EStavPrichozi.Priznak_vlastnich_rukou)
+                    if (zprava.StavPrichozi != null && zprava.StavPrichozi == EZpravaBase.EStavPrichozi.DoVlastnichRukou)
                     {
                         Msg.Informace("Datová zpráva je určena do vlastních rukou." + Environment.NewLine +
                                       "Pro přečtení zprávy se přihlašte na portál Datových schránek účtem, který má oprávnění číst datové zprávy určené do vlastních rukou." + Environment.NewLine +
@@ -267,8 +267,8 @@ namespace DS.GUI
                         }
                     }
 
-                    if (zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Chyba ||
-                        zprava.StavPrichozi == EZpravaBase.EStavPrichozi.Chyba ||
+                    if (zprava.StavOdchozi == EZpravaBase.EStavOdchozi.NelzeOdeslat ||
+                        zprava.StavPrichozi == EZpravaBase.EStavPrichozi.Nedorucitelna ||
                         zprava.Flag == 1)
                     {
                         e.Appearance.BackColor = Color.FromArgb(255, 160, 160);
@@ -340,11 +340,11 @@ namespace DS.GUI
             // naformátuj text v buňce na váš přesný dotaz
             if (e.CellValue != null && e.CellValue.GetType() == typeof(EZpravaBase.EStavZpravy))
                 e.DisplayText = EnumHelper.GetDescription((EZpravaBase.EStavZpravy)e.CellValue);
-            else if (e.CellValue == null && zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Nepodepsane)
+            else if (e.CellValue == null && zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani)
                 e.DisplayText = "Čekající na odeslání";
-            else if (e.CellValue == null && zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Podepsane)
+            else if (e.CellValue == null && zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Odeslana)
                 e.DisplayText = "Odeslaná";
-            else if (e.CellValue == null && zprava.StavPrichozi == EZpravaBase.EStavPrichozi.Obalka)
+            else if (e.CellValue == null && zprava.StavPrichozi == EZpravaBase.EStavPrichozi.PrijataJenObalka)
                 e.DisplayText = "Přijatá obálka";
 
             NastavitZobrazeniSpisuAPredmetu(sender, e);
@@ -374,7 +374,7 @@ namespace DS.GUI
         {
             // odchozí nepodepsané a přijaté nepřečtené zprávy zobraz tučně
             EZprava zprava = (EZprava)grvDatoveZpravy.GetRow(e.RowHandle);
-            if (zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Nepodepsane ||
+            if (zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani ||
                 (this.ZobrazitPodleStavu == EZprava.FiltrZpravy.Prijate || this.ZobrazitPodleStavu == EZprava.FiltrZpravy.Vsechny)
                 && (zprava.Prectena == null || (zprava.Prectena != null && zprava.Prectena == false)))
                 e.Appearance.FontStyleDelta = FontStyle.Bold;

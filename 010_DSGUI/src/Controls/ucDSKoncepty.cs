@@ -17,10 +17,9 @@ using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Opravneni.DatoveSchranky;
+using static Obecne.GUI.Opravneni.DatoveSchranky;
 using DS.Base.Entity;
 using DS.GUI.Entity;
-using DS.GUI.Formulare.DatoveSchranky;
 using DS.GUI.Tridy;
 using Obecne.Base.Entity;
 using EZprava = DS.GUI.Entity.EZprava;
@@ -84,10 +83,10 @@ namespace DS.GUI.Controls
         private void ZpravaZmenena(object sender, EZpravaBase.ZpravaZmenenaEventArgs e)
         {
             // && binds tighter than ||, so this skips changes for another case when the panel is
-            // tied to one case, and always skips the three "added to case" kinds, whatever case is
-            // shown.
-            if (Spis?.IdSpis != null && Spis.IdSpis != e.IdSpisu || e.TypZmeny == EZpravaBase.TypZmeny.PridaniDoSpisu ||
-                e.TypZmeny == EZpravaBase.TypZmeny.PrevzitiDoSpisu || e.TypZmeny == EZpravaBase.TypZmeny.NovaZpravaUSpisu) return;
+            // tied to one case, and always skips the three kinds that only received messages have,
+            // whatever case is shown.
+            if (Spis?.IdSpis != null && Spis.IdSpis != e.IdSpisu || e.TypZmeny == EZpravaBase.TypZmeny.PrecteniZmeneno ||
+                e.TypZmeny == EZpravaBase.TypZmeny.VyreseniZmeneno || e.TypZmeny == EZpravaBase.TypZmeny.NastavenoOdeslaniEmailem) return;
 
             if (e.IdZpravy != null)
             {
@@ -132,18 +131,18 @@ namespace DS.GUI.Controls
 
             switch (e.TypZmeny)
             {
-                case EZpravaBase.TypZmeny.Smazani:
-                case EZpravaBase.TypZmeny.PrevedeniKonceptuNaZpravu:
+                case EZpravaBase.TypZmeny.Vytvoreni:
+                case EZpravaBase.TypZmeny.ObnovitZKose:
                     PridatRadku(e.IdZpravy.Value);
                     break;
                 case EZpravaBase.TypZmeny.Uprava:
-                case EZpravaBase.TypZmeny.PrirazeniSpisu:
-                case EZpravaBase.TypZmeny.PredaniZpravyNaPodatelnu:
-                case EZpravaBase.TypZmeny.VraceniNaDorucenYUzivatele:
+                case EZpravaBase.TypZmeny.StavOdchoziZmenen:
+                case EZpravaBase.TypZmeny.Ostatni:
+                case EZpravaBase.TypZmeny.SmazatZKose:
                     AktualizovatRadku(e.IdZpravy.Value);
                     break;
-                case EZpravaBase.TypZmeny.OdebraniZeSpisu:
-                case EZpravaBase.TypZmeny.Preneseni:
+                case EZpravaBase.TypZmeny.Smazani:
+                case EZpravaBase.TypZmeny.PresunDoKose:
                     OdebratRadku(e.IdZpravy.Value);
                     break;
                 default:

@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Gen;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
 using System;
@@ -57,7 +56,7 @@ namespace DS.GUI.Controls
         {
             // Only trash, restore and purge changes reload this list; other kinds of change leave
             // it as it is.
-            if (e.TypZmeny == Base.Entity.EZpravaBase.TypZmeny.vZkose || e.TypZmeny == Base.Entity.EZpravaBase.TypZmeny.Obnoven || e.TypZmeny == Base.Entity.EZpravaBase.TypZmeny.Vysypana)
+            if (e.TypZmeny == Base.Entity.EZpravaBase.TypZmeny.PresunDoKose || e.TypZmeny == Base.Entity.EZpravaBase.TypZmeny.ObnovitZKose || e.TypZmeny == Base.Entity.EZpravaBase.TypZmeny.SmazatZKose)
             {
                 NacistData();
             }
@@ -68,7 +67,7 @@ namespace DS.GUI.Controls
         /// </summary>
         public override object LoadData(bool silent, object parameters)
         {
-            return Entity.EZprava.NacistVsePodleKriterii(Entity.EZprava.FiltrZpravy.Smazane, null, null, true);
+            return Entity.EZprava.NacistVsePodleKriterii(Entity.EZprava.FiltrZpravy.Vsechny, null, null, true);
         }
 
         public override void ShowError(Exception ex, bool silent)
@@ -138,7 +137,7 @@ namespace DS.GUI.Controls
                     Msg.Informace($"Vybrané datové zprávy ({zpravy.Count}) byly úspěšně obnoveny z koše Datové schránky.");
                     // The change event makes every subscribed view reload, this one included
                     // through EZprava_ZpravaZmenena.
-                    Base.Entity.EZpravaBase.RaiseZpravaZmenena(this, new Base.Entity.EZpravaBase.ZpravaZmenenaEventArgs(typZmeny: Base.Entity.EZpravaBase.TypZmeny.Obnoven));
+                    Base.Entity.EZpravaBase.RaiseZpravaZmenena(this, new Base.Entity.EZpravaBase.ZpravaZmenenaEventArgs(null, null, null, null, Base.Entity.EZpravaBase.TypZmeny.ObnovitZKose));
                 }
                 catch (Exception ex)
                 {
@@ -269,7 +268,7 @@ namespace DS.GUI.Controls
             else
             {
                 Msg.Informace($"Vybrané datové zprávy ({(int)e.Result}) byly úspěšně vysypány z koše Datové schránky.");
-                Base.Entity.EZpravaBase.RaiseZpravaZmenena(this, new Base.Entity.EZpravaBase.ZpravaZmenenaEventArgs(typZmeny: Base.Entity.EZpravaBase.TypZmeny.Vysypana));
+                Base.Entity.EZpravaBase.RaiseZpravaZmenena(this, new Base.Entity.EZpravaBase.ZpravaZmenenaEventArgs(null, null, null, null, Base.Entity.EZpravaBase.TypZmeny.SmazatZKose));
             }
             _progressForm?.Dispose();
             _worker?.Dispose();

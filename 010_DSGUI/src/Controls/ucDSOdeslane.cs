@@ -16,16 +16,13 @@ using DS.Base.Tridy;
 using DS.GUI.Entity;
 using DS.GUI.Tridy;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Const;
 using Obecne.GUI;
 using Obecne;
 using Obecne.Base.ALEX;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Opravneni.DatoveSchranky;
-using Ikony = Obecne.GUI.Tridy.Ikony;
-using Obecne.GUI.Strings;
+using static Obecne.GUI.Opravneni.DatoveSchranky;
 
 namespace DS.GUI.Controls
 {
@@ -109,14 +106,14 @@ namespace DS.GUI.Controls
             {
                 return;
             }
-            // These change types are not handled row by row here. StavZmenen also appears in
+            // These change types are not handled row by row here. SmazatZKose also appears in
             // ObslouzitRadku but never reaches it from this handler.
             switch (e.TypZmeny)
             {
-                case EZpravaBase.TypZmeny.SmazanaTrvale:
-                case EZpravaBase.TypZmeny.SituaceZmenena:
-                case EZpravaBase.TypZmeny.StatusZmenen:
-                case EZpravaBase.TypZmeny.StavZmenen:
+                case EZpravaBase.TypZmeny.PrecteniZmeneno:
+                case EZpravaBase.TypZmeny.VyreseniZmeneno:
+                case EZpravaBase.TypZmeny.NastavenoOdeslaniEmailem:
+                case EZpravaBase.TypZmeny.SmazatZKose:
                     return;
             }
 
@@ -161,22 +158,22 @@ namespace DS.GUI.Controls
 
             switch (e.TypZmeny)
             {
-                case EZpravaBase.TypZmeny.Nova:
-                case EZpravaBase.TypZmeny.Nastavena:
+                case EZpravaBase.TypZmeny.Vytvoreni:
+                case EZpravaBase.TypZmeny.ObnovitZKose:
                     PridatRadku(e.IdZpravy.Value);
                     break;
 
-                case EZpravaBase.TypZmeny.StavZmenen:
-                case EZpravaBase.TypZmeny.SmazanaVTabulce:
-                case EZpravaBase.TypZmeny.LokaceZmenena:
-                case EZpravaBase.TypZmeny.DoKose:
+                case EZpravaBase.TypZmeny.SmazatZKose:
+                case EZpravaBase.TypZmeny.Uprava:
+                case EZpravaBase.TypZmeny.StavOdchoziZmenen:
+                case EZpravaBase.TypZmeny.Ostatni:
                     AktualizovatRadku(e.IdZpravy.Value);
                     break;
 
-                // A message that becomes unsent no longer belongs in the sent list, so its row is
-                // removed rather than refreshed.
-                case EZpravaBase.TypZmeny.NeodeslanaPridana:
-                case EZpravaBase.TypZmeny.NeodeslanaUpravena:
+                // A deleted message, or one moved to the bin, no longer belongs in the sent list, so
+                // its row is removed rather than refreshed.
+                case EZpravaBase.TypZmeny.Smazani:
+                case EZpravaBase.TypZmeny.PresunDoKose:
                     OdebratRadku(e.IdZpravy.Value);
                     break;
 
@@ -321,7 +318,7 @@ namespace DS.GUI.Controls
         public void NacistData(bool silent = false)
         {
             //Pokud uživatel nemá práva pro přístup k odeslaným ZFO, nebude mu seznam zpráv zobrazen.
-            if (!EUzivatel.MaOpravneni(Zprava.ZobrazitOdeslane, silent: true))
+            if (!EUzivatel.MaOpravneni(Zprava.ZobrazitOdeslane, zobrazitFormular: false))
             {
                 // Without the right to view sent messages, the panel also stops listening for
                 // change events, so later events cannot reload a list the user may not see.
@@ -437,7 +434,7 @@ namespace DS.GUI.Controls
 
                 // Messages in these two outgoing states are deleted directly. Every other state is
                 // moved to the recycle bin.
-                if ((zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Datova) || (zprava.StavOdchozi == EZpravaBase.EStavOdchozi.VklicCtenekNedorucena))
+                if ((zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani) || (zprava.StavOdchozi == EZpravaBase.EStavOdchozi.NelzeOdeslat))
                 {
                     DSGridHelper.SmazatZpravu(ucZpravyGrid1.grvDatoveZpravy);
                 }

@@ -8,7 +8,6 @@ using DS.Base.Entity;
 using DS.Base.Tridy;
 using DS.GUI.Entity;
 using DS.GUI.Forms;
-using DS.GUI.ObecneOdeslani;
 using DS.GUI.Tridy;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -182,10 +181,10 @@ namespace DS.GUI.Controls
 
             // These change types do not affect the rows shown in this list, so they cause no
             // reload.
-            if (e.TypZmeny == EZpravaBase.TypZmeny.Prijem ||
-                e.TypZmeny == EZpravaBase.TypZmeny.DodejkaUlozena ||
-                e.TypZmeny == EZpravaBase.TypZmeny.SoubName ||
-                e.TypZmeny == EZpravaBase.TypZmeny.SoubOrizekUlozen) return;
+            if (e.TypZmeny == EZpravaBase.TypZmeny.StavOdchoziZmenen ||
+                e.TypZmeny == EZpravaBase.TypZmeny.SmazatZKose ||
+                e.TypZmeny == EZpravaBase.TypZmeny.Neznamy ||
+                e.TypZmeny == EZpravaBase.TypZmeny.Ostatni) return;
             try
             {
                 // A change without a message id cannot be matched to a single row, so the whole
@@ -219,15 +218,15 @@ namespace DS.GUI.Controls
             int puvodniPocetRadku = PocetRadku(((BindingSource)this.BaseView.GridControl.DataSource).DataSource);
             switch (e.TypZmeny)
             {
-                case EZpravaBase.TypZmeny.PostaZalozena:
+                case EZpravaBase.TypZmeny.Vytvoreni:
                     this.PridatRadku(e.IdZpravy.Value);
                     break;
-                case EZpravaBase.TypZmeny.OdeslaniOdeslana:
-                case EZpravaBase.TypZmeny.OdeslaniOdeslanaStav:
-                case EZpravaBase.TypZmeny.OdeslaniUspesnaDodejka:
-                case EZpravaBase.TypZmeny.OdeslaniUspesnaDodejkaStav:
-                case EZpravaBase.TypZmeny.OdeslaniUspesnaDodejkaZalohovano:
-                case EZpravaBase.TypZmeny.OdeslaniUspesnaDodejkaZalohovanoStav:
+                case EZpravaBase.TypZmeny.Uprava:
+                case EZpravaBase.TypZmeny.PrecteniZmeneno:
+                case EZpravaBase.TypZmeny.VyreseniZmeneno:
+                case EZpravaBase.TypZmeny.NastavenoOdeslaniEmailem:
+                case EZpravaBase.TypZmeny.PresunDoKose:
+                case EZpravaBase.TypZmeny.ObnovitZKose:
                     this.AktualizovatRadku(e.IdZpravy.Value);
                     break;
                 case EZpravaBase.TypZmeny.Smazani:
@@ -345,7 +344,7 @@ namespace DS.GUI.Controls
             {
                 // Load failures return null, which callers treat as "not in the filtered set". A
                 // failed read in AktualizovatRadku therefore removes the row.
-                return EZprava.NacistPodleKriterii(idZprava, typ: DS.GUI.Entity.EZprava.FiltrZpravy.Prijate, odDat: this.ZobrazitOdDatumu, idspisu: this.Spis?.IdSpis);
+                return EZprava.NacistPodleKriterii(idZprava, zobrazitPodleStavu: DS.GUI.Entity.EZprava.FiltrZpravy.Prijate, zobrazitOdDatumu: this.ZobrazitOdDatumu, zobrazitPodleIdSpisu: this.Spis?.IdSpis);
             }
             catch (Exception e)
             {
@@ -367,7 +366,7 @@ namespace DS.GUI.Controls
             // Without the permission to view received messages, the change handlers are detached
             // as well as the load being skipped. This stops later events from reloading data the
             // user may not see.
-            if (!OBGUIEntity.EUzivatel.MaOpravneni(OBGUIOpravneni.DatoveSchranky.Zprava.ZobrazitPrijate, relace: false))
+            if (!OBGUIEntity.EUzivatel.MaOpravneni(OBGUIOpravneni.DatoveSchranky.Zprava.ZobrazitPrijate, zobrazitFormular: false))
             {
                 this.OdebratEventHandlery();
                 return;
@@ -629,9 +628,9 @@ namespace DS.GUI.Controls
             List<ESchranka> schranky = null;
             try
             {
-                // Boxes using full login, inactive boxes and boxes not logged in are excluded.
+                // Boxes using full login, inactive boxes and boxes whose full login is blocked are excluded.
                 // Only the remaining boxes can be offered for an on-demand download.
-                schranky = ESchranka.NacistVse().Where(s => { return s.Aktivni && !s.PouzitUplnePrihlaseni() && s.PlnyLogin.Stav == ELogin.EStav.Prihlasen; }).ToList(); // jen aktivní datové schránky, prihlasene pomoci DSX
+                schranky = ESchranka.NacistVse().Where(s => { return s.Aktivni && !s.PouzitUplnePrihlaseni() && s.PlnyLogin.Stav == ELogin.EStav.Aktivni; }).ToList(); // jen aktivní datové schránky, prihlasene pomoci DSX
             }
             catch (Exception ex)
             {
@@ -869,7 +868,7 @@ namespace DS.GUI.Controls
             DevExpress.Utils.SuperToolTip superToolTip5 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipTitleItem4 = new DevExpress.Utils.ToolTipItem();
             this.TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.ucZpravyGrid1 = new DS.GUI.Controls.ucZpravyGrid();
+            this.ucZpravyGrid1 = new DS.GUI.ucZpravyGrid();
             this.panelTlacitka1 = new DevExpress.XtraEditors.PanelControl();
             this.btnStahnoutObsahZprav = new DevExpress.XtraEditors.SimpleButton();
             this.ddbOdpovedet = new DevExpress.XtraEditors.DropDownButton();

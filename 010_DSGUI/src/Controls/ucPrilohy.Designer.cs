@@ -116,7 +116,7 @@ namespace DS.GUI.Controls
             // 
             // btnUpravit
             // 
-            this.btnUpravit.ImageOptions.Image = global::DS.GUI.Controls.Ikony.Upravit32;
+            this.btnUpravit.ImageOptions.Image = global::DS.GUI.Ikony.Upravit32;
             this.btnUpravit.Location = new System.Drawing.Point(205, 6);
             this.btnUpravit.Name = "btnUpravit";
             this.btnUpravit.Size = new System.Drawing.Size(90, 36);
@@ -130,7 +130,7 @@ namespace DS.GUI.Controls
             // ddbExportPriloh
             // 
             this.ddbExportPriloh.DropDownControl = this.menuExportPriloh;
-            this.ddbExportPriloh.ImageOptions.Image = global::DS.GUI.Controls.Ikony.ExportDoSouboru32;
+            this.ddbExportPriloh.ImageOptions.Image = global::DS.GUI.Ikony.ExportDoSouboru32;
             this.ddbExportPriloh.Location = new System.Drawing.Point(301, 6);
             this.ddbExportPriloh.Name = "ddbExportPriloh";
             this.ddbExportPriloh.Size = new System.Drawing.Size(130, 36);
@@ -154,7 +154,7 @@ namespace DS.GUI.Controls
             // 
             this.miExportPriloh.Caption = "Uložit vybrané přílohy";
             this.miExportPriloh.Id = 1;
-            this.miExportPriloh.ImageOptions.Image = global::DS.GUI.Controls.Ikony.ExportDoSouboru32;
+            this.miExportPriloh.ImageOptions.Image = global::DS.GUI.Ikony.ExportDoSouboru32;
             this.miExportPriloh.Name = "miExportPriloh";
             this.miExportPriloh.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
             this.miExportPriloh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miExportPriloh_ItemClick);
@@ -163,7 +163,7 @@ namespace DS.GUI.Controls
             // 
             this.miExportPrilohy.Caption = "Uložit všechny přílohy";
             this.miExportPrilohy.Id = 3;
-            this.miExportPrilohy.ImageOptions.Image = global::DS.GUI.Controls.Ikony.ExportovatVse32;
+            this.miExportPrilohy.ImageOptions.Image = global::DS.GUI.Ikony.ExportovatVse32;
             this.miExportPrilohy.Name = "miExportPrilohy";
             this.miExportPrilohy.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
             this.miExportPrilohy.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miExportPrilohVse_ItemClick);
@@ -173,7 +173,7 @@ namespace DS.GUI.Controls
             this.miKopiePrilohy.Caption = "Kopírovat do jiného spisu";
             this.miKopiePrilohy.Enabled = false;
             this.miKopiePrilohy.Id = 4;
-            this.miKopiePrilohy.ImageOptions.Image = global::DS.GUI.Controls.Ikony.Kopie32;
+            this.miKopiePrilohy.ImageOptions.Image = global::DS.GUI.Ikony.Kopie32;
             this.miKopiePrilohy.Name = "miKopiePrilohy";
             this.miKopiePrilohy.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
             toolTipTitleItem1.Text = "Vytvořit kopie příloh do jiných spisů";
@@ -238,7 +238,7 @@ namespace DS.GUI.Controls
             // btnOtevritPrilohu
             // 
             this.btnOtevritPrilohu.Enabled = false;
-            this.btnOtevritPrilohu.ImageOptions.Image = global::DS.GUI.Controls.Ikony.OtevritSoubor32;
+            this.btnOtevritPrilohu.ImageOptions.Image = global::DS.GUI.Ikony.OtevritSoubor32;
             this.btnOtevritPrilohu.Location = new System.Drawing.Point(109, 6);
             this.btnOtevritPrilohu.Name = "btnOtevritPrilohu";
             this.btnOtevritPrilohu.Size = new System.Drawing.Size(90, 36);
@@ -253,7 +253,7 @@ namespace DS.GUI.Controls
             // 
             this.ddbNahratPrilohu.AccessibleDescription = "default";
             this.ddbNahratPrilohu.Enabled = false;
-            this.ddbNahratPrilohu.ImageOptions.Image = global::DS.GUI.Controls.Ikony.Plus32;
+            this.ddbNahratPrilohu.ImageOptions.Image = global::DS.GUI.Ikony.Plus32;
             this.ddbNahratPrilohu.Location = new System.Drawing.Point(3, 6);
             this.ddbNahratPrilohu.Name = "ddbNahratPrilohu";
             this.ddbNahratPrilohu.Size = new System.Drawing.Size(100, 36);
@@ -267,7 +267,7 @@ namespace DS.GUI.Controls
             this.btnSmazatPrilohu.AccessibleDescription = "default";
             this.btnSmazatPrilohu.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnSmazatPrilohu.Enabled = false;
-            this.btnSmazatPrilohu.ImageOptions.Image = global::DS.GUI.Controls.Ikony.Odstranit32;
+            this.btnSmazatPrilohu.ImageOptions.Image = global::DS.GUI.Ikony.Odstranit32;
             this.btnSmazatPrilohu.Location = new System.Drawing.Point(540, 6);
             this.btnSmazatPrilohu.Name = "btnSmazatPrilohu";
             this.btnSmazatPrilohu.Size = new System.Drawing.Size(90, 36);

@@ -28,7 +28,7 @@ using Obecne;
 using Database;
 using SU.Base.Tridy;
 using DevExpress.XtraBars;
-using Obecne.GUI.Grid.ContextoveMenu;
+using SouborHelper = Obecne.GUI.Tridy.SouborHelper;
 using PrilohaZpravy = Obecne.GUI.Opravneni.DatoveSchranky.PrilohaZpravy;
 using Soubor = Obecne.GUI.Opravneni.SouboroveUloziste.Soubor;
 
@@ -64,7 +64,7 @@ namespace DS.GUI.Controls
             // Only draft and ready outgoing messages recompute VoDZ and enable deletion; other
             // states leave VoDZ untouched, so the warning reflects only messages still being
             // composed.
-            if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Koncept || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Pripravena)
+            if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziVytvorena || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.NelzeOdeslat)
             {
                 btnSmazatPrilohu.Enabled = _zprava.Prilohy.Count > 0;
 
@@ -585,7 +585,7 @@ namespace DS.GUI.Controls
                                         Uloziste.DatoveSchranky.Konfigurace.Modul,
                                         spis.IdSpis, _zprava.Id, ETypProvazanehoObjektu.DatovaZprava,
                                         priloha.Soubor.Nazev, priloha.Soubor.Vznik,
-                                        streamSouboru.Length, new List<EStitekSystemovy> { EStitekSystemovy.PrilohaDoDatoveSchranky }),
+                                        streamSouboru.Length, new List<EStitekSystemovy> { EStitekSystemovy.PrilohaZpravy }),
                                         streamSouboru)
                                     );
                             }
@@ -712,7 +712,7 @@ namespace DS.GUI.Controls
                     if (!_zprava.StazenObsah.Value)
                     {
                         ESchrankaBase schrankaJednotliva = Form.SchrankaPrijemce;
-                        if (schrankaJednotliva.RezimKomunikace == ESchrankaBase.Komunikace.DMIS)
+                        if (schrankaJednotliva.RezimKomunikace == ESchrankaBase.Komunikace.NezpusobitDoruceni)
                         {
                             pripona = ", protože ještě nebyl stažen obsah zprávy." + Environment.NewLine +
                                       "Pro stažení obsahu příchozích zpráv klikněte na 'Stáhnout obsah zpráv' pod přehledem přijatých zpráv";

@@ -13,6 +13,7 @@ using Obecne.GUI.Moduly.ObecneOdeslani.Email;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.View;
+using Opravneni = Obecne.GUI.Opravneni;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -225,7 +226,7 @@ namespace DS.GUI.Controls
             {
                 try
                 {
-                    pocet = EZprava.NacistPocetPodleKriterii(EZprava.FiltrZpravy.VychoziKoncepty, null, IdSpisu, false, dbcl);
+                    pocet = EZprava.NacistPocetPodleKriterii(EZprava.FiltrZpravy.Koncepty, null, IdSpisu, false, dbcl);
                 }
                 catch (Exception ex)
                 {
@@ -365,7 +366,7 @@ namespace DS.GUI.Controls
             if (e.IdSpisu != IdSpisu)
                 return;
 
-            if (e.TypZmeny == EZpravaBase.TypZmeny.Prijata)
+            if (e.TypZmeny == EZpravaBase.TypZmeny.Vytvoreni)
                 NacistPocetDSPrijata();
         }
 
@@ -376,28 +377,28 @@ namespace DS.GUI.Controls
 
             switch (e.TypZmeny)
             {
-                case EZpravaBase.TypZmeny.Pridana:
-                    if (e.NovyStav == EZpravaBase.EStavOdchozi.Odeslana_zprava)
+                case EZpravaBase.TypZmeny.Vytvoreni:
+                    if (e.NovyStav == EZpravaBase.EStavOdchozi.Odeslana)
                         NacistPocetDSOdeslana();
                     break;
 
                 // A status update refreshes the count when the message was sent or could not be
-                // downloaded before the change, because the update can move it out of the sent
+                // sent before the change, because the update can move it out of the sent
                 // list.
-                case EZpravaBase.TypZmeny.StavZpravyAktualizovan:
-                    if (e.PuvodniStav == EZpravaBase.EStavOdchozi.Odeslana_zprava || e.PuvodniStav == EZpravaBase.EStavOdchozi.Odeslana_nelze_prevezit)
+                case EZpravaBase.TypZmeny.StavOdchoziZmenen:
+                    if (e.PuvodniStav == EZpravaBase.EStavOdchozi.Odeslana || e.PuvodniStav == EZpravaBase.EStavOdchozi.NelzeOdeslat)
                         NacistPocetDSOdeslana();
                     break;
 
                 // An edit matters only when it changed the state, since only the state decides
                 // which list the message is in.
-                case EZpravaBase.TypZmeny.Upravena:
+                case EZpravaBase.TypZmeny.Uprava:
                     if (e.PuvodniStav != e.NovyStav)
                         NacistPocetDSOdeslana();
                     break;
 
                 // A deletion always recounts, without checking the state.
-                case EZpravaBase.TypZmeny.Smazana:
+                case EZpravaBase.TypZmeny.Smazani:
                     NacistPocetDSOdeslana();
                     break;
             }
@@ -410,24 +411,24 @@ namespace DS.GUI.Controls
 
             switch (e.TypZmeny)
             {
-                case EZpravaBase.TypZmeny.Pridana:
-                    if (e.NovyStav == EZpravaBase.EStavOdchozi.Koncept)
+                case EZpravaBase.TypZmeny.Vytvoreni:
+                    if (e.NovyStav == EZpravaBase.EStavOdchozi.OdchoziVytvorena)
                         NacistPocetDSKoncepty();
                     break;
 
                 // A draft whose state changes leaves the drafts list, so the previous state
                 // decides whether to recount.
-                case EZpravaBase.TypZmeny.StavZpravyAktualizovan:
-                    if (e.PuvodniStav == EZpravaBase.EStavOdchozi.Koncept || e.PuvodniStav == EZpravaBase.EStavOdchozi.Odeslana_nelze_prevezit)
+                case EZpravaBase.TypZmeny.StavOdchoziZmenen:
+                    if (e.PuvodniStav == EZpravaBase.EStavOdchozi.OdchoziVytvorena || e.PuvodniStav == EZpravaBase.EStavOdchozi.NelzeOdeslat)
                         NacistPocetDSKoncepty();
                     break;
 
-                case EZpravaBase.TypZmeny.Upravena:
+                case EZpravaBase.TypZmeny.Uprava:
                     if (e.PuvodniStav != e.NovyStav)
                         NacistPocetDSKoncepty();
                     break;
 
-                case EZpravaBase.TypZmeny.Smazana:
+                case EZpravaBase.TypZmeny.Smazani:
                     NacistPocetDSKoncepty();
                     break;
             }
@@ -472,7 +473,7 @@ namespace DS.GUI.Controls
             // IdSpisu on the event is nullable. Sending events that are not tied to a case file
             // never trigger a recount.
             if (e.IdSpisu != null && e.IdSpisu == IdSpisu)
-                if (e.TypZmeny == EOdeslani.TypZmeny.Pridano || e.TypZmeny == EOdeslani.TypZmeny.StavZpravyAktualizovan)
+                if (e.TypZmeny == EOdeslani.TypZmeny.Vytvoreni || e.TypZmeny == EOdeslani.TypZmeny.Uprava)
                     NacistPocetDO();
         }
 

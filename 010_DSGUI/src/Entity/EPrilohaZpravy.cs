@@ -78,8 +78,8 @@ namespace DS.GUI.Entity
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DS_NEPOD_OTEVRENI_PRILOHY_ULOZISTE, "Nepodařilo se otevřít přílohu s názvem " + Nazev, ex, idSpisu: Zprava?.IdSpis,
-                                               additionalData: "ID DATOVE ZPRAVY: " + IdZpravy + ", ID PRILOHY: " + Id);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DS_NEPOD_OTEVRENI_PRILOHY_ULOZISTE, "Nepodařilo se otevřít přílohu s názvem " + Nazev, ex, idRizeni: Zprava?.IdSpis,
+                                               dalsiData: "ID DATOVE ZPRAVY: " + IdZpravy + ", ID PRILOHY: " + Id);
             }
         }
 
@@ -96,14 +96,14 @@ namespace DS.GUI.Entity
                 // before the database insert.
                 using (Stream stream = new MemoryStream(Obsah))
                 {
-                    IdSouborPriloha = ((UlozisteBase)Uloziste.DatoveSchranky).Vytvorit(stream, Nazev, null, new List<EStitekSystemovy> { EStitekSystemovy.PriloheDatovychZprav },
+                    IdSouborPriloha = ((UlozisteBase)Uloziste.DatoveSchranky).Vytvorit(stream, Nazev, null, new List<EStitekSystemovy> { EStitekSystemovy.PrilohaZpravy },
                                                               Zprava.IdSpis, IdZpravy, ETypProvazanehoObjektu.DatovaZprava);
                 }
             }
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DS_NEPOD_VLOZENI_PRILOHY_DO_ULOZISTE, $"Nepodařilo se uložit na Souborové úložiště přílohu s názvem {Nazev}",
-                                               ex, idSpisu: Zprava?.IdSpis, additionalData: $"ID DATOVE ZPRAVY: {IdZpravy}, ID PRILOHY: {Id}");
+                                               ex, idRizeni: Zprava?.IdSpis, dalsiData: $"ID DATOVE ZPRAVY: {IdZpravy}, ID PRILOHY: {Id}");
                 return false;
             }
 
@@ -126,7 +126,7 @@ namespace DS.GUI.Entity
                 }
 
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DS_NEPOD_VLOZENI_PRILOHY_DO_ULOZISTE, $"Nepodařilo se uložit do databáze přílohu s názvem {Nazev}",
-                                               ex, idSpisu: Zprava?.IdSpis, additionalData: $"ID DATOVE ZPRAVY: {IdZpravy}ID SOUBORU PRILOHY{IdSouborPriloha}");
+                                               ex, idRizeni: Zprava?.IdSpis, dalsiData: $"ID DATOVE ZPRAVY: {IdZpravy}ID SOUBORU PRILOHY{IdSouborPriloha}");
                 return false;
             }
 
@@ -180,7 +180,7 @@ namespace DS.GUI.Entity
                 }
 
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DS_SMAZANA_PRILOHA, $"Nepodařilo se smazat z databáze přílohu s názvem '{Nazev}'.",
-                                               ex, idSpisu: Zprava?.IdSpis, additionalData: $"ID DATOVE ZPRAVY: {IdZpravy}, ID SOUBORU PRILOHY: {IdSouborPriloha}");
+                                               ex, idRizeni: Zprava?.IdSpis, dalsiData: $"ID DATOVE ZPRAVY: {IdZpravy}, ID SOUBORU PRILOHY: {IdSouborPriloha}");
                 return false;
             }
 
@@ -203,7 +203,7 @@ namespace DS.GUI.Entity
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DS_SMAZANA_PRILOHA, $"Nepodařilo se smazat ze Souborového úložiště přílohu s názvem {Nazev}",
-                                               ex, idSpisu: Zprava?.IdSpis, additionalData: $"ID DATOVE ZPRAVY: {IdZpravy}, ID SOUBORU PRILOHY: {IdSouborPriloha}");
+                                               ex, idRizeni: Zprava?.IdSpis, dalsiData: $"ID DATOVE ZPRAVY: {IdZpravy}, ID SOUBORU PRILOHY: {IdSouborPriloha}");
                 return false;
             }
 

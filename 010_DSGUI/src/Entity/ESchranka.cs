@@ -78,11 +78,11 @@ namespace DS.GUI.Entity
                     EUdalostTyp.GUIAplikace,
                     "Nepodařilo se vykonat události navázané na změnu datové schránky.",
                     ex,
-                    extraInformace: "ID DATOVE SCHRANKY: " + e.IdDS);
+                    dalsiData: "ID DATOVE SCHRANKY: " + e.IdDS);
             }
 
             // pokud instance vyvolavatele neni child classa Obecne.GUI.Tridy.EventRaiser, prida se jeji event do DB.
-            if (!(sender is EventRaiser))
+            if (!(sender is Obecne.Base.Tridy.EventRaiser))
             {
                 var stack = new StackFrame();
                 Obecne.Base.Tridy.EventRaiser.SerializovatDoDB(e, stack.GetMethod().DeclaringType.FullName, stack.GetMethod().Name);
@@ -144,7 +144,7 @@ namespace DS.GUI.Entity
                     EUdalostTyp.DSVytvoreniLoginu,
                     "Nepodařilo se vytvořit nový přihlašovací účet pověřené osoby. Zkontrolujte správnost zadaných údajů a zkuste odeslat žádost později.",
                     ex,
-                    extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                    dalsiData: "ID DATOVE SCHRANKY:" + IdDS);
 
                 return false;
             }
@@ -471,7 +471,7 @@ namespace DS.GUI.Entity
                             EUdalostTyp.DSVyhledaniSchranky,
                             "Nepodařilo se vyhledat ID datové schránky pro osobu " + osoba.CeleJmeno,
                             ex,
-                            extraInformace: "ICO:" + osoba.Ico);
+                            eUdalostParametry: "ICO:" + osoba.Ico);
                     }
                 }
             }
@@ -527,7 +527,7 @@ namespace DS.GUI.Entity
                         }
 
                         seznam.AddRange(
-                            infoSchranka.VyhledatSchrankuNaISDS(ico, null, out totalCount, EOmezitVyhledani.ICO, offset));
+                            infoSchranka.VyhledatSchrankuNaISDS(ico, null, out totalCount, EOmezitVyhledani.IC, offset));
 
                         offset++;
 
@@ -564,7 +564,7 @@ namespace DS.GUI.Entity
                     }
 
                     seznam.AddRange(
-                         infoSchranka.VyhledatSchrankuNaISDS(nazev, datumNarozeni, out totalCount, EOmezitVyhledani.JMENO_PRIJMENI, offset));
+                         infoSchranka.VyhledatSchrankuNaISDS(nazev, datumNarozeni, out totalCount, EOmezitVyhledani.Vse, offset));
 
                     offset++;
                 } while (offset * 100 <= totalCount && offset <= 99);
@@ -587,7 +587,7 @@ namespace DS.GUI.Entity
         /// </summary>
         public static DateTime? NacistNejstarsiStazeniSeznamuPrijatych(List<ESchranka> seznamSchranek)
         {
-            return seznamSchranek.Where(s => s.Aktivni && s.RezimKomunikace != Komunikace.Simulace).Select(s => s.PosledniStazeniObalekPrijatych).Min();
+            return seznamSchranek.Where(s => s.Aktivni && s.RezimKomunikace != Komunikace.JenOdesilat).Select(s => s.PosledniStazeniObalekPrijatych).Min();
         }
 
         /// <summary>
@@ -595,7 +595,7 @@ namespace DS.GUI.Entity
         /// </summary>
         public static DateTime? NacistNejstarsiPrijetiUplne(List<ESchranka> seznamSchranek)
         {
-            return seznamSchranek.Where(s => s.PouzitUplnePrihlaseni() && s.Aktivni && s.RezimKomunikace != Komunikace.Simulace).Select(s => s.PosledniStazeniObsahuPrijatych).Min();
+            return seznamSchranek.Where(s => s.PouzitUplnePrihlaseni() && s.Aktivni && s.RezimKomunikace != Komunikace.JenOdesilat).Select(s => s.PosledniStazeniObsahuPrijatych).Min();
         }
 
         /// <summary>
@@ -884,7 +884,7 @@ namespace DS.GUI.Entity
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSVytvoreniSchranky, "Nepodařilo se do databáze založit novou datovou schránku.", ex, extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSVytvoreniSchranky, "Nepodařilo se do databáze založit novou datovou schránku.", ex, dalsiData: "ID DATOVE SCHRANKY:" + IdDS);
                     return false;
                 }
             }
@@ -894,12 +894,12 @@ namespace DS.GUI.Entity
                 {
                     // editace stavajici datove schranky
                     this.Ulozit();
-                    EUdalost.ZapsatInformaci(EUdalostTyp.DSUlozeniSchranky, "Změna datové schránky '" + Nazev + "' uložena do databáze", extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                    EUdalost.ZapsatInformaci(EUdalostTyp.DSUlozeniSchranky, "Změna datové schránky '" + Nazev + "' uložena do databáze", eUdalostParametry: "ID DATOVE SCHRANKY:" + IdDS);
                     return true;
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSUlozeniSchranky, "Nepodařilo se do databáze uložit změny datové schránky.", ex, extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSUlozeniSchranky, "Nepodařilo se do databáze uložit změny datové schránky.", ex, dalsiData: "ID DATOVE SCHRANKY:" + IdDS);
                     return false;
                 }
             }
@@ -936,7 +936,7 @@ namespace DS.GUI.Entity
                         dbParams.Add("@IdDSOdesilatel", IdDS);
 
                         if (int.Parse(dbcl.ExecuteScalar(sql, dbParams).ToString()) > 0 &&
-                            Msg.DotazAnoNe(string.Format("V konceptech a zprávách k odeslání jsou zprávy, které mají jako odesílatele nastavenu vybranou datovou schránku.{0}Po deaktivaci již tyto zprávy nebude možno odeslat. Chcete přesto datovou schránku deaktivovat?", Environment.NewLine), "Deaktivace schránky", extrButtons: PredvoleneTlacitko.Druhe_tlacitko) != DialogResult.Yes)
+                            Msg.DotazAnoNe(string.Format("V konceptech a zprávách k odeslání jsou zprávy, které mají jako odesílatele nastavenu vybranou datovou schránku.{0}Po deaktivaci již tyto zprávy nebude možno odeslat. Chcete přesto datovou schránku deaktivovat?", Environment.NewLine), "Deaktivace schránky", tlacitko: PredvoleneTlacitko.Druhe_tlacitko) != DialogResult.Yes)
                             return;
                     }
 
@@ -949,7 +949,7 @@ namespace DS.GUI.Entity
                         {
                             sch.Preferovana = true;
                             sch.Ulozit();
-                            EUdalost.ZapsatInformaci(EUdalostTyp.GUIAplikace, "Nastavena preferovaná datová schránka '" + sch.Nazev + "'.", extraInformace: "ID DATOVE SCHRANKY:" + sch.IdDS);
+                            EUdalost.ZapsatInformaci(EUdalostTyp.GUIAplikace, "Nastavena preferovaná datová schránka '" + sch.Nazev + "'.", eUdalostParametry: "ID DATOVE SCHRANKY:" + sch.IdDS);
 
                             Msg.Informace("Deaktivovaná datová schránka byla nastavena jako preferovaná." + Environment.NewLine + "Nyní bude automaticky nastavena jako preferovaná schránka '" + sch.Nazev + "'.");
                         }
@@ -972,11 +972,11 @@ namespace DS.GUI.Entity
 
                 Aktivni = aktivace;
                 Ulozit();
-                EUdalost.ZapsatInformaci(EUdalostTyp.DSUlozeniSchranky, (aktivace ? "Aktivována" : "Deaktivována") + " datová schránka '" + Nazev + "'.", extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                EUdalost.ZapsatInformaci(EUdalostTyp.DSUlozeniSchranky, (aktivace ? "Aktivována" : "Deaktivována") + " datová schránka '" + Nazev + "'.", eUdalostParametry: "ID DATOVE SCHRANKY:" + IdDS);
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSUlozeniSchranky, "Nepodařilo se " + (aktivace ? "aktivovat" : "deaktivovat") + " datovou schránku.", ex, extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSUlozeniSchranky, "Nepodařilo se " + (aktivace ? "aktivovat" : "deaktivovat") + " datovou schránku.", ex, dalsiData: "ID DATOVE SCHRANKY:" + IdDS);
             }
         }
 
@@ -985,11 +985,11 @@ namespace DS.GUI.Entity
             try
             {
                 base.NastavitStahnoutNyni(true);
-                EUdalost.ZapsatInformaci(EUdalostTyp.GUIAplikace, "Nastaveno stažení obsahu zpráv u datové schránky '" + Nazev + "'.", extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                EUdalost.ZapsatInformaci(EUdalostTyp.GUIAplikace, "Nastaveno stažení obsahu zpráv u datové schránky '" + Nazev + "'.", eUdalostParametry: "ID DATOVE SCHRANKY:" + IdDS);
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSUlozeniSchranky, "Nepodařilo se nastavit stažení obsahu zpráv u datové schránky '" + Nazev + "'.", ex, extraInformace: "ID DATOVE SCHRANKY:" + IdDS);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSUlozeniSchranky, "Nepodařilo se nastavit stažení obsahu zpráv u datové schránky '" + Nazev + "'.", ex, dalsiData: "ID DATOVE SCHRANKY:" + IdDS);
             }
         }
         #endregion

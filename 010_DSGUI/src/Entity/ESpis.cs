@@ -127,7 +127,7 @@ namespace DS.GUI.Entity
 				// matched.
 				if (pocetSparovanychZprav > 0)
 				{
-					EZpravaBase.RaiseZpravaZmenena(null, new EZpravaBase.ZpravaZmenenaEventArgs(0, null, null, null, EZpravaBase.TypZmeny.EvidencniUdaje));
+					EZpravaBase.RaiseZpravaZmenena(null, new EZpravaBase.ZpravaZmenenaEventArgs(0, null, null, null, EZpravaBase.TypZmeny.Ostatni));
 				}
 			}
 			catch (Exception ex)

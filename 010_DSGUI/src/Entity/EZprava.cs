@@ -18,9 +18,10 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.ObecneOdeslani;
-using Obecne.GUI.Opravneni.DatoveSchranky;
+using static Obecne.GUI.Opravneni.DatoveSchranky;
 using Obecne.GUI.Tridy;
 using Obecne.Licence;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using SU.Base.Entity;
 using SU.Base.Tridy;
 using SU.GUI.Entity;
@@ -235,11 +236,11 @@ namespace DS.GUI.Entity
         {
             get
             {
-                if (StavOdchozi == EStavOdchozi.DoruceniDorucenkyDoDS)
+                if (StavOdchozi == EStavOdchozi.OdeslanaStazenaDodejka)
                 {
                     return true;
                 }
-                else if (StavOdchozi == EStavOdchozi.PodepsanaPoslanaDS)
+                else if (StavOdchozi == EStavOdchozi.Odeslana)
                 {
                     return false;
                 }
@@ -251,8 +252,8 @@ namespace DS.GUI.Entity
         }
 
         /// <summary>
-        /// Null when the message is not incoming. Otherwise true only when the sender's data box
-        /// has downloaded it.
+        /// Null when the message is not incoming. Otherwise true only when its content has been
+        /// downloaded in full.
         /// </summary>
         public bool? StazenObsah
         {
@@ -263,7 +264,7 @@ namespace DS.GUI.Entity
                     return null;
                 }
 
-                return this.StavPrichozi == EStavPrichozi.StazenaOdesilatelem;
+                return this.StavPrichozi == EStavPrichozi.Prijata;
             }
         }
 
@@ -923,7 +924,7 @@ namespace DS.GUI.Entity
 
             // Raised after the commit, with a null previous state, so listeners treat the message
             // as newly added.
-            RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, null, StavOdchozi, TypZmeny.Pridana));
+            RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, null, StavOdchozi, TypZmeny.Vytvoreni));
         }
 
 
@@ -981,7 +982,7 @@ namespace DS.GUI.Entity
                     }
                     else
                     {
-                        fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpravaZpravy, "Nepodařilo se uložit datovou zprávu do databáze.", exc, description: string.Format("ID DATOVE ZPRAVY:{0}", Id));
+                        fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpravaZpravy, "Nepodařilo se uložit datovou zprávu do databáze.", exc, dalsiData: string.Format("ID DATOVE ZPRAVY:{0}", Id));
                         return false;
                     }
                 }
@@ -999,7 +1000,7 @@ namespace DS.GUI.Entity
                     }
                     else
                     {
-                        fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpravaZpravy, "Nepodařilo se aktualizovat údaje o přílohách datové zprávy do databáze.", exc, description: string.Format("ID DATOVE ZPRAVY:{0}", Id));
+                        fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpravaZpravy, "Nepodařilo se aktualizovat údaje o přílohách datové zprávy do databáze.", exc, dalsiData: string.Format("ID DATOVE ZPRAVY:{0}", Id));
                         return false;
                     }
                 }
@@ -1029,7 +1030,7 @@ namespace DS.GUI.Entity
                     // even when the upload fails.
                     var stream = new MemoryStream(priloha.Obsah);
                     data.Add(new EDvojiceSouborObsah(
-                        new ESouborBase(Uloziste.DatoveSchranky.Konfigurace.Modul, IdSpis, priloha.IdZpravy, ETypProvazanehoObjektu.DatovaZprava, priloha.Nazev, null, stream.Length, new List<EStitekSystemovy> { EStitekSystemovy.PrilohaDatoveZpravy }), stream));
+                        new ESouborBase(Uloziste.DatoveSchranky.Konfigurace.Modul, IdSpis, priloha.IdZpravy, ETypProvazanehoObjektu.DatovaZprava, priloha.Nazev, null, stream.Length, new List<EStitekSystemovy> { EStitekSystemovy.PrilohaZpravy }), stream));
                 }
 
                 result = Uloziste.DatoveSchranky.VytvoritViceAsync("příloha datové zprávy se ukládá na Souborové úložiště.", data);
@@ -1050,7 +1051,7 @@ namespace DS.GUI.Entity
                     throw (result as Exception);
                 }
 
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UlozeniPrilohyZpravyNaUlozisteSouboru, "Nepodařilo se uložit přílohu datové zprávy na Souborové úložiště", result as Exception, description: string.Format("ID DATOVE ZPRAVY:{0}", Id));
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UlozeniPrilohyZpravyNaUlozisteSouboru, "Nepodařilo se uložit přílohu datové zprávy na Souborové úložiště", result as Exception, dalsiData: string.Format("ID DATOVE ZPRAVY:{0}", Id));
                 return false;
             }
 
@@ -1196,7 +1197,7 @@ namespace DS.GUI.Entity
                 }
                 catch (Exception exc)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpravaEvidencnichUdajuZpravy, "Nepodařilo se aktualizovat údaje o přílohách datové zprávy do databáze.", exc, description: string.Format("ID DATOVE ZPRAVY:{0}", Id));
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpravaEvidencnichUdajuZpravy, "Nepodařilo se aktualizovat údaje o přílohách datové zprávy do databáze.", exc, dalsiData: string.Format("ID DATOVE ZPRAVY:{0}", Id));
                     return false;
                 }
 
@@ -1235,7 +1236,7 @@ namespace DS.GUI.Entity
                 }
                 Prectena = prectena;
                 EUdalost.ZapsatInformaci(EUdalostTyp.OznaceniZpravyJakoPrectene, "Datová zpráva '" + Predmet + "' označena jako " + textPrecteni + "přečtená.", IdSpis, string.Format("ID DATOVE ZPRAVY:{0}", Id));
-                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, StavOdchozi, StavOdchozi, TypZmeny.Precteni));
+                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, StavOdchozi, StavOdchozi, TypZmeny.PrecteniZmeneno));
             }
             catch (Exception exc)
             {
@@ -1267,7 +1268,7 @@ namespace DS.GUI.Entity
                 }
                 Vyreseno = vyreseno;
                 EUdalost.ZapsatInformaci(EUdalostTyp.OznaceniZpravyJakoVyrizene, "Datová zpráva '" + Predmet + "' označena jako " + textVyreseni + "vyřešená.", IdSpis, string.Format("ID DATOVE ZPRAVY:{0}", Id));
-                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, StavOdchozi, StavOdchozi, TypZmeny.Vyreseni));
+                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, StavOdchozi, StavOdchozi, TypZmeny.VyreseniZmeneno));
             }
             catch (Exception exc)
             {
@@ -1276,15 +1277,14 @@ namespace DS.GUI.Entity
         }
 
         /// <summary>
-        /// Loads the message and marks it as e-mailed. A message already downloaded by the sender
-        /// gets the automatic variant, any other the overview variant. Throws if the id does not
-        /// exist.
+        /// Loads the message and marks it as e-mailed. A message whose content is downloaded was
+        /// sent whole, any other only as its envelope. Throws if the id does not exist.
         /// </summary>
         public static void NastavitOdeslanoEmailem(int idZprava)
         {
             var zprava = EZprava.Nacist(idZprava);
 
-            zprava.OdeslanoEmailem = zprava.StavPrichozi == EStavPrichozi.StazenaOdesilatelem ? EOdeslanoEmailem.AutomatickyOdesila : EOdeslanoEmailem.ZprehledneniZpravyOdesila;
+            zprava.OdeslanoEmailem = zprava.StavPrichozi == EStavPrichozi.Prijata ? EOdeslanoEmailem.OdeslanaCela : EOdeslanoEmailem.OdeslanaJenObalka;
 
             zprava.NastavitOdeslanoEmailem();
         }
@@ -1309,7 +1309,7 @@ namespace DS.GUI.Entity
                     dbcl.ExecuteNonQuery(sql, kriteria);
                 }
 
-                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, StavOdchozi, StavOdchozi, TypZmeny.NastaveniOdeslaniEmailem));
+                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, StavOdchozi, StavOdchozi, TypZmeny.NastavenoOdeslaniEmailem));
             }
             catch (Exception exc)
             {
@@ -1345,7 +1345,7 @@ namespace DS.GUI.Entity
                 var puvodni = StavOdchozi;
                 StavOdchozi = stav;
 
-                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, puvodni, stav, TypZmeny.NastaveniPodepsaniIOdeslani));
+                RaiseZpravaZmenena(this, new ZpravaZmenenaEventArgs(Id, IdSpis, puvodni, stav, TypZmeny.StavOdchoziZmenen));
             }
             catch (Exception exc)
             {
@@ -1418,7 +1418,7 @@ namespace DS.GUI.Entity
 
                     this.StavOdchozi = this.NacistStavOdchozi(dbcl);
 
-                    if (this.StavOdchozi == EStavOdchozi.PodepsanaPoslanaDS || this.StavOdchozi == EStavOdchozi.DoruceniDorucenkyDoDS )
+                    if (this.StavOdchozi == EStavOdchozi.Odeslana || this.StavOdchozi == EStavOdchozi.OdeslanaStazenaDodejka )
                     {
                         Msg.Varovani("Datovou zprávu nelze smazat, protože již byla odeslána.");
                         dbcl.RollbackTransaction();
@@ -1441,7 +1441,7 @@ namespace DS.GUI.Entity
                 {
                     dbcl.RollbackTransaction();
 
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SmazaniDatoveZpravyZDatabaze, "Nepodařilo se smazat datovou zprávu z databáze.", exc, description: string.Format("ID DATOVE ZPRAVY:{0}", Id));
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SmazaniDatoveZpravyZDatabaze, "Nepodařilo se smazat datovou zprávu z databáze.", exc, dalsiData: string.Format("ID DATOVE ZPRAVY:{0}", Id));
                     return;
                 }
             }
@@ -1455,9 +1455,9 @@ namespace DS.GUI.Entity
         /// </summary>
         public void PresunoutDoKose(DB dbcl = null)
         {
-            if (this.StavOdchozi == EStavOdchozi.PodepsanaKOdeslani)
+            if (this.StavOdchozi == EStavOdchozi.OdchoziSchvalenaKOdeslani)
             {
-                this.StavOdchozi = EStavOdchozi.Koncept;
+                this.StavOdchozi = EStavOdchozi.OdchoziVytvorena;
             }
             this.Smazana = true;
             this.Ulozit(dbcl);
@@ -1643,7 +1643,7 @@ namespace DS.GUI.Entity
                 var novaZprava = new EZprava
                 {
                     PuvodniZprava = this,
-                    StavOdchozi = EStavOdchozi.Koncept,
+                    StavOdchozi = EStavOdchozi.OdchoziVytvorena,
                     IdSpis = IdSpis,
                     ZmocneniZakon = base.ZmocneniZakon,
                     ZmocneniRok = base.ZmocneniRok,
@@ -1720,7 +1720,7 @@ namespace DS.GUI.Entity
             {
                 using (var zpravaEdit = new fZpravaEdit(new EZprava
                 {
-                    StavOdchozi = EStavOdchozi.Koncept,
+                    StavOdchozi = EStavOdchozi.OdchoziVytvorena,
                     IdSpis = IdSpis,
                     ZmocneniZakon = base.ZmocneniZakon,
                     ZmocneniRok = base.ZmocneniRok,
@@ -1755,7 +1755,7 @@ namespace DS.GUI.Entity
         public static Tuple<int?, bool> OdeslatZasilku(Zasilka zasilka, Zasilka.EPredvolenyTypPrijemce typPrijemce, bool rovnouOdeslat, bool interagovatSUzivatelem)
         {
             var odeslano = false;
-            if (!EUzivatel.MaOpravneni(Zprava.ZalozitAUpravitKoncept, interagovatSUzivatelem: interagovatSUzivatelem))
+            if (!EUzivatel.MaOpravneni(Zprava.ZalozitAUpravitKoncept, zobrazitFormular: interagovatSUzivatelem))
             {
                 return null;
             }
@@ -1786,7 +1786,7 @@ namespace DS.GUI.Entity
 
                 switch (typPrijemce)
                 {
-                    case Zasilka.EPredvolenyTypPrijemce.DS:
+                    case Zasilka.EPredvolenyTypPrijemce.Zadny:
                         novaZprava.IdDSPrijemce = zasilka.IdDSPrijemce;
                         break;
                     case Zasilka.EPredvolenyTypPrijemce.Soud:
@@ -1803,7 +1803,7 @@ namespace DS.GUI.Entity
                         break;
                 }
 
-                novaZprava.StavOdchozi = EStavOdchozi.Koncept;
+                novaZprava.StavOdchozi = EStavOdchozi.OdchoziVytvorena;
                 novaZprava.IdDSOdesilatel = zasilka.IdDSOdesilatel;
                 // When the shipment gives only a box, the person is looked up from that box: the
                 // primary link first, then any link.
@@ -1862,7 +1862,7 @@ namespace DS.GUI.Entity
                     {
                         // Signing for sending is a separate update after the save, so a failure
                         // here leaves a saved draft.
-                        novaZprava.NastavitStavOdchozi(EStavOdchozi.PodepsanaKOdeslani, rethrow: !interagovatSUzivatelem);
+                        novaZprava.NastavitStavOdchozi(EStavOdchozi.OdchoziSchvalenaKOdeslani, rethrow: !interagovatSUzivatelem);
                     }
                 }
                 else
@@ -1878,7 +1878,7 @@ namespace DS.GUI.Entity
 
                 // True only when the message ended in the signed-for-sending state, whichever path
                 // created it.
-                odeslano = novaZprava.StavOdchozi == EStavOdchozi.PodepsanaKOdeslani;
+                odeslano = novaZprava.StavOdchozi == EStavOdchozi.OdchoziSchvalenaKOdeslani;
             }
             catch (Exception exc)
             {

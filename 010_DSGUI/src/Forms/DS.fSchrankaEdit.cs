@@ -54,13 +54,13 @@ namespace DS.GUI.Forms
             }
 
             // The items are rebuilt with enum values so that the bound RezimKomunikace maps onto
-            // them. Index order must stay Vse, Plan, Nestahovat, NestahovatZpravy, because the
+            // them. Index order must stay StahovatVse, DlePlanu, NezpusobitDoruceni, JenOdesilat, because the
             // handlers compare SelectedIndex against it.
             rgrKomunikace.Properties.Items.Clear();
-            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.Vse, "Stahovat vše"));
-            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.Plan, "Dle plánu"));
-            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.Nestahovat, "Nezpůsobit doručení"));
-            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.NestahovatZpravy, "Jen odesílat"));
+            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.StahovatVse, "Stahovat vše"));
+            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.DlePlanu, "Dle plánu"));
+            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.NezpusobitDoruceni, "Nezpůsobit doručení"));
+            rgrKomunikace.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(DS.Base.Entity.ESchrankaBase.Komunikace.JenOdesilat, "Jen odesílat"));
 
             // The clone is taken before any binding edits so that saving can compare passwords
             // against the values the dialog opened with.
@@ -176,9 +176,9 @@ namespace DS.GUI.Forms
                     return;
                 // The state is marked verified only after the service accepts the login. A failed
                 // check leaves the dialog open with the state unchanged.
-                schranka.PlnyLogin.Stav = DS.Base.Entity.ELogin.EStav.Overeno;
+                schranka.PlnyLogin.Stav = DS.Base.Entity.ELogin.EStav.Aktivni;
 
-                // Indexes 1 and 2 are Plan and Nestahovat, the modes that enable the delegated
+                // Indexes 1 and 2 are DlePlanu and NezpusobitDoruceni, the modes that enable the delegated
                 // login group, so only they need the delegated login checked. This relies on the
                 // item order set up in the constructor.
                 if (rgrKomunikace.SelectedIndex == 1 || rgrKomunikace.SelectedIndex == 2)
@@ -186,7 +186,7 @@ namespace DS.GUI.Forms
                     schranka.PouzitPlnyLogin = false;
                     if (!schranka.OveritPrihlasovaciUdaje(false, aktualizacePoverena))
                         return;
-                    schranka.OmezenyLogin.Stav = DS.Base.Entity.ELogin.EStav.Overeno;
+                    schranka.OmezenyLogin.Stav = DS.Base.Entity.ELogin.EStav.Aktivni;
                 }
             }
             finally
@@ -257,8 +257,8 @@ namespace DS.GUI.Forms
 
         private void rgrKomunikace_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (rgrKomunikace.SelectedIndex == (int)DS.Base.Entity.ESchrankaBase.Komunikace.Vse ||
-                rgrKomunikace.SelectedIndex == (int)DS.Base.Entity.ESchrankaBase.Komunikace.NestahovatZpravy)
+            if (rgrKomunikace.SelectedIndex == (int)DS.Base.Entity.ESchrankaBase.Komunikace.StahovatVse ||
+                rgrKomunikace.SelectedIndex == (int)DS.Base.Entity.ESchrankaBase.Komunikace.JenOdesilat)
             {
                 grpLoginOmezeny.Enabled = false;
                 dxValidationProvider1.SetValidationRule(txtLoginOmezenyJmeno, null);

@@ -19,12 +19,10 @@ using DS.GUI.Entity;
 using Obecne.GUI.Tridy;
 using DS.GUI.Tridy;
 using Obecne.GUI.Entity;
-using Obecne.GUI.Zasilkovana;
 using DS.Base.Entity;
-using Ikony = DS.GUI.Properties.Resources;
-using DS.GUI.VazbaDS;
+using Ikony = DS.GUI.Ikony;
 using Obecne.Licence;
-using Obecne.GUI.Opravneni.DatoveSchranky;
+using static Obecne.GUI.Opravneni.DatoveSchranky;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
@@ -210,9 +208,9 @@ namespace DS.GUI.Forms
 
                 if (e.Column.Name == this.colPosledniStazeniObalekPrijatych.Name || e.Column.Name == this.colPosledniStazeniObsahuPrijatych.Name)
                 {
-                    // Mailboxes in OdesilatProVyuctovani mode do not download received messages,
+                    // Mailboxes in JenOdesilat mode do not download received messages,
                     // so their envelope and content dates are never flagged.
-                    if (eschranka.RezimKomunikace == DS.Base.Entity.ESchrankaBase.Komunikace.OdesilatProVyuctovani)
+                    if (eschranka.RezimKomunikace == DS.Base.Entity.ESchrankaBase.Komunikace.JenOdesilat)
                         return;
                 }
 
@@ -380,7 +378,7 @@ namespace DS.GUI.Forms
                 if (pocet > 0)
                 {
                     EZpravaBase.RaiseZpravaZmenena(this, new EZpravaBase.ZpravaZmenenaEventArgs(
-                        0, null, null, null, EZpravaBase.TypZmeny.Vlozena));
+                        0, null, null, null, EZpravaBase.TypZmeny.Ostatni));
                 }
                 Msg.Informace($"Zařazeno {pocet} datových zpráv do spisů.");
             }

@@ -1,16 +1,12 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using DS.GUI.Entity;
-using DS.GUI.UserControls;
 using Obecne.GUI.Formulare;
 using SU.GUI;
 using System;
-using DS.GUI.Helper;
 using DevExpress.XtraBars.Alerter;
 using Obecne;
-using SU.GUI.Formulare;
-using Ikony = DS.GUI.Properties.Resources;
+using Ikony = DS.GUI.Ikony;
 using DevExpress.XtraGrid.Columns;
-using DS.Base.Datovka;
 using DS.GUI.Forms;
 
 namespace DS.GUI.Forms {

@@ -38,9 +38,9 @@ namespace DS.GUI.Forms
         private void ucMenu_AktualizovatSeznam()
         {
             // Refresh re-queries every mailbox and keeps only active ones whose full login is
-            // still not done and that do not use full sign-in; this replaces the constructor's
+            // not blocked and that do not use full sign-in; this replaces the constructor's
             // list, so ticked StahnoutNyni choices are lost.
-            grdVybratSeznam.DataSource = ESchranka.NacistVse<ESchranka>().Where(s => s.Aktivni && s.PlnyLogin.Stav == ELogin.EStav.Neproveden && !s.PouzitUplnePrihlaseni());
+            grdVybratSeznam.DataSource = ESchranka.NacistVse<ESchranka>().Where(s => s.Aktivni && s.PlnyLogin.Stav == ELogin.EStav.Aktivni && !s.PouzitUplnePrihlaseni());
         }
 
         private void fVybratSeznam_FormClosing(object sender, FormClosingEventArgs e)

@@ -67,13 +67,13 @@ namespace DS.GUI.Forms
                             return;
                         }
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZmenaHesla, "Nepodařilo se změnit heslo " + (zmenaHeslaPlnehoLoginu ? "datové schránky" : "účtu pověřené osoby") + ".", exception,
-                          extraInfo: ("ID DS:" + schranka.IdDS + ", LOGIN:" + loginKeZmene.Jmeno));
+                          dalsiData: ("ID DS:" + schranka.IdDS + ", LOGIN:" + loginKeZmene.Jmeno));
                         break;
                     case DS.Base.Entity.ESchrankaBase.EVysledekZmenyHesla.ZmenenoNelzeUlozit:
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZmenaHesla, "Heslo bylo změněno na straně ISDS," +
               " ale nepodařilo se jej uložit do databáze." + Environment.NewLine +
               "Uložte, prosím, nové heslo ručně v editaci datové schránky (Nastavení -> Datové schránky -> Upravit).", exception,
-                          extraInfo: ("ID DS:" + schranka.IdDS + ", LOGIN:" + loginKeZmene.Jmeno));
+                          dalsiData: ("ID DS:" + schranka.IdDS + ", LOGIN:" + loginKeZmene.Jmeno));
                         break;
                     case DS.Base.Entity.ESchrankaBase.EVysledekZmenyHesla.ZmenenoUlozeno:
                         Msg.Informace("Heslo bylo úspěšně změněno.");

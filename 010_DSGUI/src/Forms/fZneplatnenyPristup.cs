@@ -22,7 +22,7 @@ public partial class fZneplatnenyPristup : formZpravaBase
   }
 
   public fZneplatnenyPristup(Entity.ESchranka schranka)
-    : this(schranka.Nazev, schranka.IdDS, schranka.PlnyLogin.Stav == ELogin.EStav.AktivniKDispozici ? schranka.PlnyLogin.Jmeno : schranka.OmezenyLogin.Jmeno)
+    : this(schranka.Nazev, schranka.IdDS, schranka.PlnyLogin.Stav == ELogin.EStav.Znepristupnen ? schranka.PlnyLogin.Jmeno : schranka.OmezenyLogin.Jmeno)
   {
   }
 }

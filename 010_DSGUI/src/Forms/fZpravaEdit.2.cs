@@ -14,26 +14,17 @@ using DS.Base.Entity;
 using DS.Base.ISDS;
 using DS.Base.Tridy;
 using DS.GUI.Entity;
-using DS.GUI.Tridy.GoogleAnalytics;
-using DS.Mapy.WMS;
 using Obecne;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Formulare.Sdilene;
-using Obecne.GUI.Opravneni.DatoveSchranky;
+using static Obecne.GUI.Opravneni.DatoveSchranky;
 using Obecne.GUI.Osoby;
-using Obecne.GUI.Sdilene;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Tridy.Stromy;
 using Obecne.Licence;
 using SU.Base.Entity;
-using SU.Base.Entity.Sber;
-using SU.Base.Enum;
-using SU.Base.Tridy.Test;
-using SU.GUI.Formulare;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -44,7 +35,6 @@ using System.Data;
 using DS.GUI.Forms;
 using DS.GUI.Tridy;
 using DevExpress.XtraPrinting;
-using SU.Base.Factory;
 
 namespace DS.GUI.Forms
 {
@@ -199,12 +189,12 @@ namespace DS.GUI.Forms
             // Rejected or undelivered messages open the tab with the note that explains why;
             // otherwise a template or an existing message with attachments opens attachments, and
             // everything else opens properties.
-            if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.C4_OdmitnutaSystemem)
+            if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.NelzeOdeslat)
             {
                 TileBarMenuDlazdice.SelectedItem = TileDalsi;
                 Msg.Varovani("Systém ISDS odmítl odeslat tuto datovou zprávu," + Environment.NewLine + "další informace naleznete v poznámce zprávy.");
             }
-            else if (_zprava.StavPrichozi == EZpravaBase.EStavPrichozi.B4_Doručena_dodejkou)
+            else if (_zprava.StavPrichozi == EZpravaBase.EStavPrichozi.Nedorucitelna)
             {
                 TileBarMenuDlazdice.SelectedItem = TileDalsi;
                 Msg.Varovani("Systém ISDS nedoručil tuto datovou zprávu," + Environment.NewLine + "další informace naleznete v poznámce zprávy.");

@@ -10,6 +10,7 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Osoby;
+using Opravneni = Obecne.GUI.Opravneni;
 using Obecne.Licence;
 using Obecne.Base.Tridy;
 using DevExpress.XtraEditors;
@@ -370,7 +371,7 @@ namespace DS.GUI.Forms
             luePrijemceSchranka.Properties.EndUpdate();
             // A number returned by the registry is still checked; the warning only tells the user,
             // and the value stays set.
-            if (!schranka.DatovaSchranka.Luhn32())
+            if (!Validace.Luhn32(schranka.DatovaSchranka))
             {
               Msg.Varovani("Zadané ID datové schránky příjemce je chybné.");
             }
@@ -383,7 +384,7 @@ namespace DS.GUI.Forms
     {
       if (luePrijemceSchranka.EditValue != null && luePrijemceSchranka.EditValue != DBNull.Value && luePrijemceSchranka.GetSelectedDataRow() != null)
       {
-        if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.JeKonceptem || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Chyba || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.JeOdeslano)
+        if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziVytvorena || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.NelzeOdeslat || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani)
           OsobaSchrankaHelper.ZkontrolovatAktivniSchranku(luePrijemceSchranka.GetSelectedDataRow() as EOsobaSchranka);
       }
 
@@ -415,7 +416,7 @@ namespace DS.GUI.Forms
             if (_osobySpisu != null && !_osobySpisu.Any(o => o.IdOsoba == schranka.IdOsoba))
               BindOsoby(true);
           }
-          if (!luePrijemceSchranka.EditValue.ToString().Luhn32())
+          if (!Validace.Luhn32(luePrijemceSchranka.EditValue.ToString()))
           {
             Msg.Varovani("Zadané ID datové schránky příjemce je chybné.");
           }
@@ -445,7 +446,7 @@ namespace DS.GUI.Forms
           return;
 
         Enabled = false;
-        _zprava.StavOdchozi = EZpravaBase.EStavOdchozi.JeKonceptem;
+        _zprava.StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena;
         if (_zprava.UlozitVytvorit(_zasilka))
         {
           EUdalost.ZapsatInformaci(EUdalostTyp.DS_ZpravaZalozenaJakoKoncept, $"Datová zpráva '{_zprava.Predmet}' byla uložena jako koncept.", _zprava.IdSpis, $"ID DATOVE ZPRAVY:{_zprava.Id}");
@@ -479,10 +480,10 @@ namespace DS.GUI.Forms
         Enabled = false;
         // The message is first saved as a draft and moved to sent only after a successful save. A
         // failed save leaves a draft and keeps the dialog open.
-        _zprava.StavOdchozi = EZpravaBase.EStavOdchozi.JeKonceptem;
+        _zprava.StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena;
         if (_zprava.UlozitVytvorit(_zasilka))
         {
-          _zprava.NastavitStavOdchozi(EZpravaBase.EStavOdchozi.JeOdeslano); // uložíme zprávu jako odeslanou
+          _zprava.NastavitStavOdchozi(EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani); // uložíme zprávu jako odeslanou
           DialogResult = DialogResult.OK;
           Close();
         }
@@ -534,7 +535,7 @@ namespace DS.GUI.Forms
         if (!KontrolaSpravnostiSchranek())
           return false;
 
-        if (!_zprava.IdDSPrijemce.Luhn32())
+        if (!Validace.Luhn32(_zprava.IdDSPrijemce))
         {
           Msg.Varovani("Zadané ID datové schránky příjemce je chybné.");
           luePrijemceSchranka.Focus();

@@ -3,9 +3,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using DS.GUI.Entity;
-using DS.GUI.Opravneni;
 using DS.Base.Entity;
-using DS.GUI.Forms.Podklady;
 using Obecne;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
@@ -13,7 +11,8 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Opravneni;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using SU.Base.Entity;
 using SU.GUI.Tridy;
 using System;
@@ -194,9 +193,8 @@ namespace DS.GUI.Forms
 				Close();
 				return false;
 			}
-			// A send error counts as already sent, so a message with a failed send can no longer
-			// be edited here.
-			if (result == EZpravaBase.EStavOdchozi.odeslana || result == EZpravaBase.EStavOdchozi.chybaOdeslani)
+			// A sent message, with or without its delivery receipt, can no longer be edited here.
+			if (result == EZpravaBase.EStavOdchozi.Odeslana || result == EZpravaBase.EStavOdchozi.OdeslanaStazenaDodejka)
 			{
 				Msg.Informace("Zprávu nelze uložit, protože již byla odeslána.");
 				Close();
@@ -586,11 +584,11 @@ namespace DS.GUI.Forms
 		{
 			try
 			{
-				ELhutaBase.VytvoritLhutuZObjektu(_zprava.IdSpis, null, null, _zprava.Id, ELhutaBase.ETypProvazanehoObjektu.datovaZprava);
+				ELhutaBase.VytvoritLhutuZObjektu(_zprava.IdSpis, null, null, _zprava.Id, ELhutaBase.ETypProvazanehoObjektu.DatovaZprava);
 			}
 			catch (Exception ex)
 			{
-				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Ok_763, "Nepodařilo se vytvořit lhůtu z datové zprávy.", ex, _zprava.IdSpis, string.Format("ID PROVAZANEHO OBJEKTU:{0},TYP PROVAZANEHO OBJEKTU:{1}", _zprava.Id, ELhutaBase.ETypProvazanehoObjektu.datovaZprava));
+				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Ok_763, "Nepodařilo se vytvořit lhůtu z datové zprávy.", ex, _zprava.IdSpis, string.Format("ID PROVAZANEHO OBJEKTU:{0},TYP PROVAZANEHO OBJEKTU:{1}", _zprava.Id, ELhutaBase.ETypProvazanehoObjektu.DatovaZprava));
 			}
 
 		}

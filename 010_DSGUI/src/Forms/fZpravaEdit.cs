@@ -19,7 +19,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SU.Base.Entity;
-using SU.GUI.Spisy;
 using DevExpress.XtraEditors.DXErrorProvider;
 using static DS.Base.Entity.EZpravaBase;
 
@@ -332,7 +331,7 @@ namespace DS.GUI.Forms
 
                 // Dispatch records are looked up by message Id only for stored messages that are
                 // not drafts. New messages and drafts pass null.
-                ucOdeslani1.NastavZobrazovanyObjekt(EOdeslaniBase.EOdeslaniTypZdroj.DatovaZprava, !_vytvarimeNovouZpravu && zprava.StavOdchozi != EZpravaBase.EStavOdchozi.Koncept ? zprava.Id : (long?)null, zprava.IdSpis);
+                ucOdeslani1.NastavZobrazovanyObjekt(EOdeslaniBase.EOdeslaniTypZdroj.DatovaZprava, !_vytvarimeNovouZpravu && zprava.StavOdchozi != EZpravaBase.EStavOdchozi.OdchoziVytvorena ? zprava.Id : (long?)null, zprava.IdSpis);
 
                 // Pokud je zpráva ve vymazaná, tak se omezuje zobrazované informace
                 if (_zprava.Smazana)
@@ -500,7 +499,7 @@ namespace DS.GUI.Forms
             foreach (EditorButton but in luePrijemceSchranka.Properties.Buttons) { but.Visible = false; }
 
             // Editace dat - odchozí
-            if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Koncept || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdepsanaVcasnaChyba || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.Podepisuje)
+            if (_zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziVytvorena || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.NelzeOdeslat || _zprava.StavOdchozi == EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani)
             {
                 // A deleted draft stays read-only, just like a sent or received message, and only
                 // offers Zavřít.
@@ -525,7 +524,7 @@ namespace DS.GUI.Forms
             }
 
             // Editace dat - příchozí
-            if (_zprava.StavPrichozi != EZpravaBase.EStavPrichozi.Prochazi && _zprava.StavOdchozi != EStavOdchozi.OdeslanaPotizeZpracovavani && _zprava.StavOdchozi != EStavOdchozi.Podepisuje)
+            if (_zprava.StavPrichozi != EZpravaBase.EStavPrichozi.Prijata && _zprava.StavOdchozi != EStavOdchozi.Odeslana && _zprava.StavOdchozi != EStavOdchozi.OdeslanaStazenaDodejka)
                 TileUdalosti.Enabled = false;
 
             // Pokud je zpráva vazaná na Spis, tak nelze měnit pobočku

@@ -102,7 +102,7 @@ namespace DS.GUI.Tridy
                 // Attachments and other fields start empty.
                 EZprava zprava = new EZprava()
                 {
-                    StavOdchozi = DS.Base.Entity.EZpravaBase.EStavOdchozi.Koncept,
+                    StavOdchozi = DS.Base.Entity.EZpravaBase.EStavOdchozi.OdchoziVytvorena,
                     IdDSOdesilatel = sablona.IdDSOdesilatel,
                     IdDSPrijemce = sablona.IdDSPrijemce,
                     IdOsoba = sablona.IdOsoba,
@@ -137,7 +137,7 @@ namespace DS.GUI.Tridy
 
                 EZprava zprava = new EZprava()
                 {
-                    StavOdchozi = DS.Base.Entity.EZpravaBase.EStavOdchozi.Koncept,
+                    StavOdchozi = DS.Base.Entity.EZpravaBase.EStavOdchozi.OdchoziVytvorena,
                     IdSpis = idSpisu,
                     IdDSOdesilatel = idDSOdesilatele,
                     SpisovaZnackaOdesilatele = spisovaZnacka,
@@ -216,7 +216,7 @@ namespace DS.GUI.Tridy
 
                     // The change is raised only after the move succeeds, so listeners never see a
                     // bin state that was not stored.
-                    EZpravaBase.RaiseZpravaZmenena(zprava, new EZpravaBase.ZpravaZmenenaEventArgs(zprava.Id, zprava.IdSpis, null, null, EZpravaBase.TypZmeny.NastaveniStavuKose));
+                    EZpravaBase.RaiseZpravaZmenena(zprava, new EZpravaBase.ZpravaZmenenaEventArgs(zprava.Id, zprava.IdSpis, null, null, EZpravaBase.TypZmeny.PresunDoKose));
                 }
             }
             catch (Exception e)

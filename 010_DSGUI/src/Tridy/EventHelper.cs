@@ -55,7 +55,7 @@ namespace DS.GUI.Tridy
 
 
                 EUdalost.ZapsatSystemovyProblem( (Obecne.EUdalostTyp) DS.Base.EUdalostTyp.DsEventHelper, "Nastala chyba při reakci na globální změnu." , ex,
-                    text: "NAZEV ENTITY:" + e.NazevEntity + "," + Environment.NewLine +"NAZEV EVENTU:" + e.NazevEventu + "," + Environment.NewLine + "EVENT ARGS:" + eventRozaliseArgumets);
+                    eUdalostParametry: "NAZEV ENTITY:" + e.NazevEntity + "," + Environment.NewLine +"NAZEV EVENTU:" + e.NazevEventu + "," + Environment.NewLine + "EVENT ARGS:" + eventRozaliseArgumets);
             }
 
         }

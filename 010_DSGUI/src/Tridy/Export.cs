@@ -70,7 +70,7 @@ namespace DS.GUI.Tridy
         {
             // Only sent messages already in the Doruceno state are exported, each with its
             // delivery receipt.
-            foreach (EZprava zprava in EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.SOdeslane).Where(z => z.StavOdchozi == DS.Base.Entity.EZpravaBase.EStavOdchozi.Doruceno))
+            foreach (EZprava zprava in EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.Odeslane).Where(z => z.StavOdchozi == DS.Base.Entity.EZpravaBase.EStavOdchozi.OdeslanaStazenaDodejka))
             {
                 string exportPath;
                 if (zprava.Spis == null)
