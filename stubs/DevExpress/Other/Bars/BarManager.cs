@@ -198,7 +198,7 @@ namespace DevExpress.XtraBars
         {
             var shown = Controls.Cast<Control>().Where(c => c.Visible).ToList();
             if (Dock == DockStyle.Left || Dock == DockStyle.Right) Width = shown.Sum(c => c.Width);
-            else if (Dock != DockStyle.Fill && !(this is StandaloneBarDockControl && Dock == DockStyle.None && Anchor != AnchorStyles.None && shown.Count == 0)) Height = shown.Sum(c => c.Height);
+            else if (Dock != DockStyle.Fill && (shown.Count > 0 || !(this is StandaloneBarDockControl))) Height = shown.Sum(c => c.Height);
         }
     }
 

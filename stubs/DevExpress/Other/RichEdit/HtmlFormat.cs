@@ -91,7 +91,7 @@ namespace DevExpress.XtraRichEdit.Model
                 if (s.Length == 0) return;
                 if (pendingBreak && m.Length > 0) m.Insert(m.Length, new[] { new Cell('\n', f, p) });
                 pendingBreak = false;
-                m.Insert(m.Length, s.Replace('\u00A0', '\u00A0').Select(c => new Cell(c == '\r' ? '\n' : c, f, p)));
+                m.Insert(m.Length, s.Select(c => new Cell(c == '\r' ? '\n' : c, f, p)));
                 atLineStart = s.EndsWith("\n");
             }
             void Break() { if (m.Length > 0 || pendingBreak) pendingBreak = true; atLineStart = true; }
@@ -239,7 +239,7 @@ namespace DevExpress.XtraRichEdit.Model
             switch (format)
             {
                 case DocumentFormat.OpenXml: return DocxFormat.Read(new MemoryStream(bytes));
-                case DocumentFormat.Rtf: return RtfFormat.Read(Encoding.GetEncoding(1252).GetString(bytes));
+                case DocumentFormat.Rtf: return RtfFormat.Read(Encoding.GetEncoding(28591).GetString(bytes));
                 case DocumentFormat.Html: case DocumentFormat.Mht:
                     return new LoadedDocument { Body = HtmlFormat.Read(DecodeText(bytes)), Sections = new SectionCollection() };
                 default:

@@ -287,8 +287,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         {
             int at = Off(pos);
             var cells = content.Cells.ToList();
-            // A lone trailing paragraph mark of inserted content joins the paragraph it lands in.
-            if (cells.Count > 0 && cells[cells.Count - 1].C == '\n' && content.Text.Count(c => c == '\n') == 1) cells.RemoveAt(cells.Count - 1);
             Model.Insert(at, cells);
             return new DocumentRange(this, at, cells.Count);
         }

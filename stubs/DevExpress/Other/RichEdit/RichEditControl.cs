@@ -327,7 +327,9 @@ namespace DevExpress.XtraRichEdit
             return (s, Math.Max(0, Math.Min(selLength, model.Length - s)));
         }
 
-        public void SetSelection(int start, int length)
+        void IDocumentOwner.SetSelection(int start, int length) => SetSelection(start, length);
+
+        internal void SetSelection(int start, int length)
         {
             selStart = Math.Max(0, Math.Min(start, model.Length));
             selLength = Math.Max(0, Math.Min(length, model.Length - selStart));

@@ -90,7 +90,7 @@ namespace DevExpress.XtraRichEdit.Model
             while (i < n)
             {
                 char ch = rtf[i];
-                if (ch != '\\' || i + 1 >= n || rtf[i + 1] != '\'') EmitBytes(hexBytes);
+                if ((ch != '\\' || i + 1 >= n || rtf[i + 1] != '\'') && !(ch > 127 && ch < 256)) EmitBytes(hexBytes);
                 if (ch == '{')
                 {
                     stack.Push(st); st = st.Copy(); i++;
@@ -108,6 +108,7 @@ namespace DevExpress.XtraRichEdit.Model
                 if (ch != '\\')
                 {
                     if (st.Dest == "pict") { if (Uri.IsHexDigit(ch)) pict.Append(ch); }
+                    else if (ch > 127 && ch < 256) hexBytes.Add((byte)ch);
                     else Emit(ch);
                     i++;
                     continue;
