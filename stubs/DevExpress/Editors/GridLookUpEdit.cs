@@ -3,11 +3,13 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Editors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -58,30 +60,21 @@ namespace DevExpress.XtraEditors
 {
     public class GridLookUpEditBase : LookUpEditBase
     {
-        GridControl grid;
-        TextEdit findBox;
+        protected GridControl grid;
+        protected TextEdit findBox;
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEditBase();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
 
-        protected virtual bool HasFindBox => false;
-
         protected override PopupBaseForm CreatePopupForm() => new PopupGridLookUpEditForm(this);
 
-        /// <summary>A panel with the grid (and the find box above it for a search lookup).</summary>
+        /// <summary>A panel with the grid.</summary>
         protected override Control CreatePopupControl()
         {
             var panel = new Panel();
             grid = new GridControl { Dock = DockStyle.Fill };
             panel.Controls.Add(grid);
-            if (HasFindBox)
-            {
-                findBox = new TextEdit { Name = "teFind", Dock = DockStyle.Top };
-                findBox.EditValueChanged += (s, e) => Properties.PopupView.ApplyFindFilter(findBox.Text);
-                findBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); else if (e.KeyCode == Keys.Escape) CancelPopup(); else if (e.KeyCode == Keys.Down) grid.Focus(); };
-                panel.Controls.Add(findBox);
-            }
             grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); else if (e.KeyCode == Keys.Escape) CancelPopup(); };
             return panel;
         }
@@ -93,11 +86,20 @@ namespace DevExpress.XtraEditors
             foreach (RepositoryItem item in Properties.RepositoryItems) grid.RepositoryItems.Add(item);
             grid.DataSource = Properties.DataSource;
             if (view is GridView gv) { gv.RowClick -= OnRowClick; gv.RowClick += OnRowClick; }
-            int index = ItemIndex;
-            view.FocusedRowHandle = index >= 0 ? view.GetRowHandle(index) : GridControl.InvalidRowHandle;
+            FocusSelectedRow();
             var size = Properties.PopupFormSize;
             popup.Size = new Size(Math.Max(Width, size.Width > 0 ? size.Width : Width), size.Height > 0 ? size.Height : Math.Max(150, Properties.DropDownRows * (Font.Height + 8) + 40));
         }
+
+        void FocusSelectedRow()
+        {
+            var view = Properties.PopupView;
+            int index = ItemIndex;
+            view.FocusedRowHandle = index >= 0 ? view.GetRowHandle(index) : GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>The grid loads its rows as it shows, so the current row is focused again then.</summary>
+        protected override void OnPopupShown() => FocusSelectedRow();
 
         void OnRowClick(object sender, RowClickEventArgs e) { if (e.Button == MouseButtons.Left && e.RowHandle >= 0) ClosePopup(); }
 
@@ -130,7 +132,40 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSearchLookUpEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
-        protected override bool HasFindBox => true;
+
+        protected override PopupBaseForm CreatePopupForm() => new PopupSearchLookUpEditForm(this);
+
+        /// <summary>The search popup: a layout with the find box ("teFind"), its button ("btFind") and the grid;
+        /// typing in the find box filters the grid's rows.</summary>
+        protected override Control CreatePopupControl()
+        {
+            var popup = new SearchEditLookUpPopup(this);
+            grid = popup.Grid;
+            findBox = popup.FindBox;
+            findBox.EditValueChanged += (s, e) => ApplyFind(findBox.Text);
+            findBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); else if (e.KeyCode == Keys.Escape) CancelPopup(); else if (e.KeyCode == Keys.Down) grid.Focus(); };
+            popup.FindButton.Click += (s, e) => ApplyFind(findBox.Text);
+            grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); else if (e.KeyCode == Keys.Escape) CancelPopup(); };
+            return popup;
+        }
+
+        /// <summary>Shows only the rows where a shown column contains the text.</summary>
+        void ApplyFind(string text)
+        {
+            var view = Properties.PopupView;
+            view.ApplyFindFilter(text);
+            var fields = view.VisibleColumns.Select(c => c.FieldName).Where(f => f.Length > 0).ToList();
+            if (fields.Count == 0 && Properties.DisplayMember.Length > 0) fields.Add(Properties.DisplayMember);
+            string quoted = (text ?? "").Replace("'", "''");
+            view.ActiveFilterString = quoted.Length == 0 ? "" : string.Join(" Or ", fields.Select(f => "Contains([" + f + "], '" + quoted + "')"));
+        }
+
+        protected override void PreparePopup(Control popup)
+        {
+            base.PreparePopup(popup);
+            ((PopupSearchLookUpEditForm)PopupWindow).AddBottomPanel();
+            findBox.EditValue = Properties.FindText;
+        }
     }
 }
 
@@ -139,5 +174,55 @@ namespace DevExpress.XtraEditors.Popup
     public class PopupGridLookUpEditForm : PopupLookUpEditForm
     {
         public PopupGridLookUpEditForm(GridLookUpEditBase ownerEdit) : base(ownerEdit) { }
+    }
+
+    /// <summary>The search lookup's popup window: the search popup above a bar with the clear button.</summary>
+    public class PopupSearchLookUpEditForm : PopupGridLookUpEditForm
+    {
+        Panel bottom;
+        public PopupSearchLookUpEditForm(SearchLookUpEdit ownerEdit) : base(ownerEdit) { }
+
+        internal void AddBottomPanel()
+        {
+            if (bottom != null) return;
+            bottom = new Panel { Dock = DockStyle.Bottom, Height = 26 };
+            var clear = new SimpleButton { Text = "Vymazat", Dock = DockStyle.Right, Width = 80 };
+            clear.Click += (s, e) => { OwnerEdit.EditValue = null; OwnerEdit.CancelPopup(); };
+            bottom.Controls.Add(clear);
+            Controls.Add(bottom);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Editors
+{
+    using DevExpress.XtraEditors;
+
+    /// <summary>The content of a search lookup's popup: a layout with the find box, its button and the grid.</summary>
+    public class SearchEditLookUpPopup : UserControl
+    {
+        public SearchEditLookUpPopup(SearchLookUpEdit ownerEdit)
+        {
+            OwnerEdit = ownerEdit;
+            var layout = new DevExpress.XtraLayout.LayoutControl { Dock = DockStyle.Fill, Name = "layoutControl" };
+            FindBox = new TextEdit { Name = "teFind", Location = new Point(4, 4), Width = 200, Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right };
+            FindButton = new SimpleButton { Name = "btFind", Text = "Najít", Size = new Size(70, 22), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            Grid = new GridControl { Location = new Point(0, 30), Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Bottom };
+            layout.Controls.Add(FindBox);
+            layout.Controls.Add(FindButton);
+            layout.Controls.Add(Grid);
+            layout.Resize += (s, e) =>
+            {
+                FindButton.Location = new Point(Math.Max(0, layout.ClientSize.Width - FindButton.Width - 4), 3);
+                FindBox.Width = Math.Max(20, FindButton.Left - 8);
+                Grid.Size = new Size(layout.ClientSize.Width, Math.Max(0, layout.ClientSize.Height - 30));
+            };
+            Controls.Add(layout);
+        }
+
+        public SearchLookUpEdit OwnerEdit { get; }
+        public TextEdit FindBox { get; }
+        public SimpleButton FindButton { get; }
+        public GridControl Grid { get; }
     }
 }
