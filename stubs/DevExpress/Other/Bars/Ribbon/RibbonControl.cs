@@ -184,7 +184,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageCategoryCollection PageCategories { get; }
         public BarItem ExpandCollapseItem { get; }
         public RibbonControlStyle RibbonStyle { get; set; }
-        public bool ShowApplicationButton { get; set; } = true;
+        public DefaultBoolean ShowApplicationButton { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public bool Minimized { get; set; }
         public object ApplicationButtonDropDownControl { get; set; }
