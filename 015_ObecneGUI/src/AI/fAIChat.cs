@@ -1,4 +1,5 @@
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using DevExpress.AIIntegration;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -1,4 +1,5 @@
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using DevExpress.XtraRichEdit.API.Native;
 using MimeKit;
 using Obecne.Base;

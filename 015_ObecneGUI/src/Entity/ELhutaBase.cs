@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using Obecne.Base;
 using Obecne.Base.Tridy;
 

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 
 using Obecne.Base;
 using Obecne.Base.ALEX;

@@ -16,6 +16,7 @@ using Obecne.GUI.Korespondence;
 using Obecne.GUI.ObecneOdeslani.Email;
 using Obecne.GUI.Tridy;
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.View;
 

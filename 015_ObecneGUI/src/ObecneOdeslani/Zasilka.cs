@@ -20,6 +20,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using static Obecne.GUI.Tridy.Sdilene;
 namespace Obecne.GUI.ObecneOdeslani
 {

@@ -12,9 +12,9 @@ using System.Linq;
 using DevExpress.XtraBars.Docking2010.Views;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using static Obecne.GUI.Tridy.ExtensionMethods;
 using System.Data;
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 
 namespace Obecne.GUI.Widgety
 {
@@ -214,10 +214,10 @@ namespace Obecne.GUI.Widgety
         }
 
         static readonly string[] WIDGETY_S_NASTAVENIM =
-            new[] { nameof(ucIndCinnostiWidget),
-                    nameof(ucSkupCinnostiWidget),
-                    nameof(ucZadostiWidget),
-                    nameof(ucSoucinnosti)
+            new[] { "ucIndCinnostiWidget",
+                    "ucSkupCinnostiWidget",
+                    "ucZadostiWidget",
+                    "ucSoucinnosti"
                   };
 
         static void NacistVychoziRozlozeni()

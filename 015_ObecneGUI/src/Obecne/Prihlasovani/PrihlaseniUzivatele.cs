@@ -7,6 +7,7 @@ using Obecne.GUI.Formulare;
 using Obecne.GUI.Licence;
 using Obecne.Licence;
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using System;
 using System.Diagnostics;
 using System.Security.Cryptography;

@@ -1,4 +1,5 @@
 using Database;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;
