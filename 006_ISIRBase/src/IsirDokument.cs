@@ -11,6 +11,7 @@ using Obecne;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.Base.Tridy.Sdilene;
 
 namespace ISIR.Base
 {
@@ -477,7 +478,7 @@ namespace ISIR.Base
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialogBezOdeslani(EUdalostTyp.SlozkaDokumentuIsirNeotevrena, "Nepodařilo se otevřít složku. Pravděpodobně neexistuje, nebo nemáte dostatečná oprávnění.", ex, doplnujiciText: "SLOZKA:" + vysledek.SlozkaSpisu);
+                    fChyboveHlaseni.ZobrazitDialogBezOdeslani(EUdalostTyp.SlozkaDokumentuIsirNeotevrena, "Nepodařilo se otevřít složku. Pravděpodobně neexistuje, nebo nemáte dostatečná oprávnění.", ex, dalsiData: "SLOZKA:" + vysledek.SlozkaSpisu);
                 }
             }
         }
@@ -839,7 +840,7 @@ namespace ISIR.Base
                 //a to musi byt mimo backworker, protoze v downloadovacej se to zavrit nemuze
                 if (!File.Exists(_vysledekStazeni.LokalniUmisteni))
                 {
-                    fChyboveHlaseni.ZobrazitDialogBezOdeslani(EUdalostTyp.StahnoutDokumentIsirNeuspech, "Stažený soubor neexistuje, pravděpodobně byl odstraněn.", doplnujiciText: "SOUBOR:" + _vysledekStazeni.LokalniUmisteni);
+                    fChyboveHlaseni.ZobrazitDialogBezOdeslani(EUdalostTyp.StahnoutDokumentIsirNeuspech, "Stažený soubor neexistuje, pravděpodobně byl odstraněn.", dalsiData: "SOUBOR:" + _vysledekStazeni.LokalniUmisteni);
                 }
 
                 if (_progress != null && !_progress.IsDisposed)
@@ -855,7 +856,7 @@ namespace ISIR.Base
                 }
                 if (_vysledekStazeni.Stav == VysledekStazeni.StavyStazeni.NastalaChyba)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.StahnoutDokumentIsirNeuspech, _vysledekStazeni.PopisChyby, _vysledekStazeni.Vyjimka, doplnujiciText: "URL:" + _vysledekStazeni.VzdaleneUmisteni);
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.StahnoutDokumentIsirNeuspech, _vysledekStazeni.PopisChyby, _vysledekStazeni.Vyjimka, dalsiData: "URL:" + _vysledekStazeni.VzdaleneUmisteni);
                 }
                 else
                 {

@@ -162,7 +162,11 @@ namespace ISIR.Base
             Smazani,
             Neznamy,
             Ostatni,
-            PrepocetStatistiky
+            PrepocetStatistiky,
+            Pridani = Zalozeni,
+            Editovana = Uprava,
+            Aktualizace,
+            Zadna
         }
     }
 }

@@ -1,0 +1,4 @@
+namespace ISIR.Base
+{
+    public delegate void ImportovatXlsxAsyncCompletedHandler(object sender, ImportovatCompletedEventArgs e);
+}
