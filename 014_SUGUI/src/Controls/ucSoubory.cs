@@ -20,7 +20,6 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using DatoveSchranky = Obecne.GUI.Opravneni.DatoveSchranky;
-using Obecne.GUI.Opravneni.SouboroveUloziste;
 using static Obecne.GUI.Opravneni.SouboroveUloziste.Soubor;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.Tridy;
@@ -39,6 +38,8 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Scanner = SU.GUI.Tridy.Scanner;
+using SouborHelper = Obecne.GUI.Tridy.SouborHelper;
 
 namespace SU.GUI.Controls
 {
@@ -169,7 +170,7 @@ namespace SU.GUI.Controls
         /// </summary>
         private void StitekZmenen(object sender, EStitekBase.StitekZmenenEventArgs e)
         {
-            if (e.TypZmeny == EStitekBase.TypZmeny.Smazan || e.TypZmeny == EStitekBase.TypZmeny.Upraven)
+            if (e.TypZmeny == EStitekBase.TypZmeny.Smazani || e.TypZmeny == EStitekBase.TypZmeny.Uprava)
             {
                 NacistData(false, Spis);
             }
@@ -182,11 +183,11 @@ namespace SU.GUI.Controls
         /// </summary>
         private void SouborZmenen(object sender, ESouborBase.SouborZmenenEventArgs e)
         {
-            if (e.TypZmeny == ESouborBase.TypZmeny.NovySoubor ||
+            if (e.TypZmeny == ESouborBase.TypZmeny.Vytvoreni ||
                 e.TypZmeny == ESouborBase.TypZmeny.ExportSouboru ||
-                e.TypZmeny == ESouborBase.TypZmeny.Upraven ||
-                e.TypZmeny == ESouborBase.TypZmeny.Smazan ||
-                (e.TypZmeny == ESouborBase.TypZmeny.Obnoven && Spis?.IdSpis != null))
+                e.TypZmeny == ESouborBase.TypZmeny.Uprava ||
+                e.TypZmeny == ESouborBase.TypZmeny.PresuntDoKose ||
+                (e.TypZmeny == ESouborBase.TypZmeny.ObnovenZkose && Spis?.IdSpis != null))
             {
                 if (Spis?.IdSpis != null)
                 {
@@ -722,7 +723,7 @@ namespace SU.GUI.Controls
                     // file that is locked outright ends in the IOException handler below.
                     var stream = new FileStream(fileInfo.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     // The stored creation time is the one taken from the file on disk.
-                    dvojiceSouborObsah.Add(new EDvojiceSouborObsah(new ESoubor(EKonfiguraceBase.EModul.Spisova, Spis?.IdSpis, null, null, fileInfo.Name, fileInfo.CreationTime,
+                    dvojiceSouborObsah.Add(new EDvojiceSouborObsah(new ESoubor(EKonfiguraceBase.EModul.SouboroveUloziste, Spis?.IdSpis, null, null, fileInfo.Name, fileInfo.CreationTime,
                         stream.Length, new List<EStitekBase>()), stream));
                 }
 
@@ -798,7 +799,7 @@ namespace SU.GUI.Controls
 
                     // Content coming from an email client has no file date, so the time of the
                     // upload is used.
-                    dvojiceSouborObsah.Add(new EDvojiceSouborObsah(new ESoubor(EKonfiguraceBase.EModul.Spisova, Spis?.IdSpis, null, null, nazev, DateTime.Now, stream.Length, new List<EStitekBase>()), stream));
+                    dvojiceSouborObsah.Add(new EDvojiceSouborObsah(new ESoubor(EKonfiguraceBase.EModul.SouboroveUloziste, Spis?.IdSpis, null, null, nazev, DateTime.Now, stream.Length, new List<EStitekBase>()), stream));
                 }
 
                 if (dvojiceSouborObsah.Any())
@@ -869,7 +870,7 @@ namespace SU.GUI.Controls
 
                 // An evidence-only document gets the next free number in the case and the fixed
                 // system tag; it has no file content.
-                var soubor = new ESoubor() { IdSpis = Spis.IdSpis, Modul = EKonfiguraceBase.EModul.Inventarni_kniha, Cislo = ESouborBase.NajitVolneCislo(Spis.IdSpis.Value) };
+                var soubor = new ESoubor() { IdSpis = Spis.IdSpis, Modul = EKonfiguraceBase.EModul.EvidenceDokumentu, Cislo = ESouborBase.NajitVolneCislo(Spis.IdSpis.Value) };
                 soubor.Stitky = new List<EStitek>() { new EStitek() { Id = (int)EStitekSystemovy.Podsypis, Nazev = EStitekSystemovy.Podsypis.GetDescription(), IndexObrazku = 22, Typ = EStitekSystemovy.Podsypis, Fixni = true } };
                 using (var frmVlastnostiSouboru = new fSouborEdit(soubor, Spis.IdSpis.Value))
                 {
@@ -932,7 +933,7 @@ namespace SU.GUI.Controls
                         (ESoubor)grvSoubory.GetFocusedRow() : (ESoubor)wevSouboryPruzkumnik.GetFocusedRow();
 
                 // Evidence-only documents have no content to open.
-                if (vybranySoubor == null || vybranySoubor.Modul == EKonfiguraceBase.EModul.Inventarni_kniha)
+                if (vybranySoubor == null || vybranySoubor.Modul == EKonfiguraceBase.EModul.EvidenceDokumentu)
                 {
                     return;
                 }
@@ -1114,7 +1115,7 @@ namespace SU.GUI.Controls
 
                 // The module of the first file is used for the whole batch. Evidence-only
                 // documents are removed again here.
-                Uloziste.NacistPodleModulu(soubory.First().Modul).ExportovatViceAsync(soubory.Where(s => s.Modul != EKonfiguraceBase.EModul.Inventarni_kniha).ToList<ESouborBase>(), fldExportovat.SelectedPath, "exportuji soubory", false);
+                Uloziste.NacistPodleModulu(soubory.First().Modul).ExportovatViceAsync(soubory.Where(s => s.Modul != EKonfiguraceBase.EModul.EvidenceDokumentu).ToList<ESouborBase>(), fldExportovat.SelectedPath, "exportuji soubory", false);
                 EUdalost.ZapsatInformaci(EUdalostTyp.SpusteniExportuSouboruSUlozistaZGridu, "Spuštěn export souborů.", Spis?.IdSpis, $"ID SOUBORU:{string.Join(",", soubory.Select(s => s.IdSoubor))}");
 
                 var otevritSlozku = Msg.DotazAnoNe("Chcete otevřít složku?", "Otevření složky", PredvoleneTlacitko.Druhe) == DialogResult.Yes;
@@ -1298,7 +1299,7 @@ namespace SU.GUI.Controls
                 var soubor = (xtcSoubory.SelectedTabPage == xtpPruzkumnik ? wevSouboryPruzkumnik.GetRow(i) : grvSoubory.GetRow(i))
                     as ESoubor;
 
-                if (bezEvidovanychDokumentu && soubor.Modul == EKonfiguraceBase.EModul.Inventarni_kniha)
+                if (bezEvidovanychDokumentu && soubor.Modul == EKonfiguraceBase.EModul.EvidenceDokumentu)
                 {
                     continue;
                 }

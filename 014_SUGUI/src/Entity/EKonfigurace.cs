@@ -43,7 +43,7 @@ namespace SU.GUI.Entity
       }
       catch (Exception ex)
       {
-        Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.AZURE_PRIHLASENI_SE_NEPOVEDLO, "Nepodařilo se přihlásit ke službě Microsoft Azure. Zkontrolujte připojení k internetu.", ex, additionalInfo: $"MODUL: {NazevModulu}");
+        Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.AZURE_PRIHLASENI_SE_NEPOVEDLO, "Nepodařilo se přihlásit ke službě Microsoft Azure. Zkontrolujte připojení k internetu.", ex, dalsiData: $"MODUL: {NazevModulu}");
         return false;
       }
 
@@ -54,7 +54,7 @@ namespace SU.GUI.Entity
       }
       catch (Exception ex)
       {
-        Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.AZURE_VYTVORENI_KONTEJNERU_SE_NEPOVEDLO, $"Ve službě Microsoft Azure se nepodařilo vytvořit prostor pro modul '{NazevModulu}'.", ex, additionalInfo: $"MODUL: {NazevModulu}");
+        Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.AZURE_VYTVORENI_KONTEJNERU_SE_NEPOVEDLO, $"Ve službě Microsoft Azure se nepodařilo vytvořit prostor pro modul '{NazevModulu}'.", ex, dalsiData: $"MODUL: {NazevModulu}");
         return false;
       }
       return true;

@@ -4,7 +4,6 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.ObecneOdeslani;
 using SU.Base.Entity;
-using SU.GUI.Formulare;
 using SU.GUI.Tridy;
 using System;
 using System.Collections;
@@ -580,7 +579,7 @@ namespace SU.GUI.Entity
 						dbcl.CommitTransaction();
 						// The change event is raised only after the commit, so listeners never see
 						// a restore that is later rolled back.
-						RaiseSouborZmenen(null, new SouborZmenenEventArgs(null, group.Key, TypZmeny.ObnovenZKose));
+						RaiseSouborZmenen(null, new SouborZmenenEventArgs(null, group.Key, TypZmeny.ObnovenZkose));
 					}
 					catch (Exception ex)
 					{
@@ -606,7 +605,7 @@ namespace SU.GUI.Entity
 
 			// Without the export permission, the method returns null instead of throwing. Callers
 			// treat null as "nothing to send".
-			if (!EUzivatel.MaOpravneni(Opravneni.SouboroveUloziste.Soubor.Exportovat))
+			if (!EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Exportovat))
 			{
 				return null;
 			}
@@ -629,7 +628,7 @@ namespace SU.GUI.Entity
 					{
 						Nazev = soubor.Nazev,
 						IdObjekt = soubor.IdSoubor,
-						TypObjekt = Priloha.ETypObjekt.SoubSoubor,
+						TypObjekt = Priloha.ETypObjekt.Soubor,
 						EvidencniCisloSouboru = soubor.Cislo
 					};
 

@@ -18,6 +18,7 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Opravneni;
 using SU.GUI.Tridy;
 using Obecne.GUI;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace SU.GUI.Forms
 {
@@ -260,14 +261,14 @@ namespace SU.GUI.Forms
                 {
                     // When several files were edited, a null file id goes out with the event, so
                     // the change refers to the whole spis rather than one file.
-                    ESouborBase.RaiseSouborZmenen(this, new ESouborBase.SouborZmenenEventArgs(Soubory.Count == 1 ? souborHlaseni.IdSoubor : null, souborHlaseni.IdSpis, ESouborBase.TypZmeny.Upraveno));
+                    ESouborBase.RaiseSouborZmenen(this, new ESouborBase.SouborZmenenEventArgs(Soubory.Count == 1 ? souborHlaseni.IdSoubor : null, souborHlaseni.IdSpis, ESouborBase.TypZmeny.Uprava));
                 }
                 else
                 {
                     if (souborHlaseni.Velikost is null) // Byly importovány soubory, kterých se velikost nepodařilo zjistit a nejsou tedy obsaženy v parametru Soubory, používá se doslova "prázdný" soubor bez obsahu
                     {
                         souborHlaseni.Evidovat();
-                        ESouborBase.RaiseSouborZmenen(this, new ESouborBase.SouborZmenenEventArgs(souborHlaseni.IdSoubor, souborHlaseni.IdSpis, ESouborBase.TypZmeny.Pridano));
+                        ESouborBase.RaiseSouborZmenen(this, new ESouborBase.SouborZmenenEventArgs(souborHlaseni.IdSoubor, souborHlaseni.IdSpis, ESouborBase.TypZmeny.Vytvoreni));
                     }
                     else // vkládání souborů z disku - použije se hromadný import do úložiště
                     {
@@ -458,7 +459,7 @@ namespace SU.GUI.Forms
 
             // Files carrying one of these system tags keep their link as it is. The linked-object
             // tab and all its child controls are locked.
-            if (prvniSoubor.Stitky.Any(s => s.Typ == EStitekSystemovy.StitrDatovaZprava || s.Typ == EStitekSystemovy.StitrProtokol || s.Typ == EStitekSystemovy.StitrPrilohaDatoveZpravy || (s.Typ == EStitekSystemovy.StitrProvazanyObjekt && prvniSoubor.IdProvazanehoObjektu is not null)))
+            if (prvniSoubor.Stitky.Any(s => s.Typ == EStitekSystemovy.DatovaZprava || s.Typ == EStitekSystemovy.Protokol || s.Typ == EStitekSystemovy.PrilohaZpravy || (s.Typ == EStitekSystemovy.ProvazanyObjekt && prvniSoubor.IdProvazanehoObjektu is not null)))
             {
                 ZakazatEditaci(xtpProvazanyObjekt);
             }

@@ -184,7 +184,7 @@ namespace SU.GUI.Forms
             // 
             this.btnStorno.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnStorno.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnStorno.ImageOptions.Image = global::Ikony.Storno32;
+            this.btnStorno.ImageOptions.Image = global::SU.GUI.Ikony.Storno32;
             this.btnStorno.Location = new System.Drawing.Point(591, 6);
             this.btnStorno.Name = "btnStorno";
             this.btnStorno.Size = new System.Drawing.Size(86, 36);
@@ -195,7 +195,7 @@ namespace SU.GUI.Forms
             // 
             this.btnPotvrdit.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnPotvrdit.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnPotvrdit.ImageOptions.Image = global::Ikony.Ok32;
+            this.btnPotvrdit.ImageOptions.Image = global::SU.GUI.Ikony.Ok32;
             this.btnPotvrdit.Location = new System.Drawing.Point(6, 6);
             this.btnPotvrdit.Name = "btnPotvrdit";
             this.btnPotvrdit.Size = new System.Drawing.Size(97, 36);

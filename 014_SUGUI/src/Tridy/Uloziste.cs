@@ -100,7 +100,7 @@ namespace SU.GUI.Tridy
 			{
 				if (_zalohyDatabazeDoCloudu == null)
 				{
-					EKonfigurace konf = EKonfigurace.NacistTry(EModul.ZalohyDatabaze);
+					EKonfigurace konf = EKonfigurace.NacistTry(EModul.ZalohyDatabazeDoCloudu);
 					if (konf != null)
 						_zalohyDatabazeDoCloudu = new Uloziste(konf);
 				}
@@ -181,7 +181,7 @@ namespace SU.GUI.Tridy
 			{
 				case EModul.DatoveSchranky: return DatoveSchranky;
 				case EModul.SouboroveUloziste: return SouboroveUloziste;
-				case EModul.ZalohyDatabaze: return ZalohyDatabazeDoCloudu;
+				case EModul.ZalohyDatabazeDoCloudu: return ZalohyDatabazeDoCloudu;
 				case EModul.VideoPrezkum: return VideoPrezkum;
 				case EModul.Objednavky: return Objednavky;
 
@@ -478,7 +478,7 @@ namespace SU.GUI.Tridy
 					return null;
 				}
 
-				using (fVyberSoubor f = new fVyberSoubor(soubory, nadpisText: "vložit do e-mailu.", pouzePrilohyEmailu: true))
+				using (fVyberSoubor f = new fVyberSoubor(soubory, vybratProAkci: "vložit do e-mailu.", multiselect: true))
 				{
 					if (f.ShowDialog() != DialogResult.OK)
 						return null;
@@ -973,7 +973,7 @@ namespace SU.GUI.Tridy
 				// the form template and the last used folder as save directory.
 				if (Sdilene.Produkt == SkupinaProduktu.NotaBrameroTrial && soubor != null)
 				{
-					if (soubor.StitkyBase.Any(s => s.Typ == ESystemovyStitekTyp.UrlFormulare))
+					if (soubor.StitkyBase.Any(s => s.Typ == EStitekSystemovy.UrlFormulare))
 					{
 						if (!File.Exists(FORM_FILLER))
 						{
