@@ -6,6 +6,7 @@ using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Insolvence.Klient
 {

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Database;
 using Insolvence.Klient.Entity;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using DS.Base.Entity;
 using DS.GUI.Entity;
 using Insolvence.Klient.BankImport;

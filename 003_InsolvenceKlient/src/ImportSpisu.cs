@@ -5,6 +5,7 @@ using DS.GUI.Entity;
 using Insolvence.Klient.BankaExport;
 using Insolvence.Klient.BankImport;
 using Insolvence.Klient.Entity;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using Insolvence.Klient.ExportImportRizeni;
 using Insolvence.Klient.Helper;
 using Insolvence.Klient.MajetekNova.Tridy;

@@ -7,7 +7,7 @@ using Obecne.Base.Entity;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using static Obecne.GUI.Tridy.Sdilene;
-using Obecne.GUI.Widgety.ucPosledniSpisy;
+using static Obecne.GUI.Widgety.ucPosledniSpisy;
 using SU.Base.Tridy;
 using System.Windows.Forms;
 

@@ -12,6 +12,7 @@ using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using static Obecne.GUI.Tridy.Sdilene;
 using DevExpress.Utils.Menu;
 using Insolvence.Klient.Entity;

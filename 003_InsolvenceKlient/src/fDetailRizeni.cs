@@ -6,6 +6,7 @@ using DevExpress.XtraRichEdit;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using Obecne.GUI.Udalosti;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Interface;

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using Insolvence.Klient.Entity;
 using Obecne;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using Obecne.GUI.Formulare;
 using Obecne.Base;
 using Obecne.Base.Tridy;

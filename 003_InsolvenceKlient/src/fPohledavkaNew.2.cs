@@ -21,6 +21,7 @@ using Obecne.Base.Entity.Uzivatele;
 using Obecne.Base.Tridy;
 using Obecne.GUI;
 using Obecne.GUI.BRAMERO;
+using BRAMERO = Obecne.GUI.BRAMERO.BRAMERO;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Osoby;
 using SU.GUI.SpisovaUloha;

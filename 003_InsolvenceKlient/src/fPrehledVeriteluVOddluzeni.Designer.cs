@@ -1,4 +1,4 @@
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 using System;
 using System.ComponentModel;
 using System.Drawing;

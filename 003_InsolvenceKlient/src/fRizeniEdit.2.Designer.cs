@@ -34,7 +34,7 @@ using ISIR.IRIS.Entity.Ciselnik;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.NapovedaMain;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 using Obecne.Base;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using Insolvence.Klient;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.ESpis;
+using static Insolvence.Klient.Entity.ESpis;
 using Insolvence.Klient.Entity.ESpis.ZasobovaciFronta;
 using Insolvence.Klient.Entity.Splatky;
 using Insolvence.Klient.Forms;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Obecne;
 using Obecne.Base;
 using Obecne.GUI.Entity;
+using ESpisBase = Obecne.GUI.Entity.ESpisBase;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Lhuty;
 using Insolvence.Klient.Tridy;

@@ -10,7 +10,7 @@ using Obecne;
 using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Opravneni.DatoveSchranky;
+using static Obecne.GUI.Opravneni.DatoveSchranky;
 using Obecne.GUI.Osoby;
 using Obecne.GUI.Tridy;
 using Obecne.Licence;

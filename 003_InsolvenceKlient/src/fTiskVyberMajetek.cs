@@ -11,6 +11,7 @@ using Obecne.Base.Tridy;
 using SouborHelper = Obecne.Base.Tridy.SouborHelper;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Insolvence.Klient
 {

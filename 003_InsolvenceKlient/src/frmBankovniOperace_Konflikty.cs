@@ -14,7 +14,7 @@ using ISIR.IRIS.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy.Extension;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 
 namespace Insolvence.Klient
 {

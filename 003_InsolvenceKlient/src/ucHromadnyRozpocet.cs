@@ -5,7 +5,7 @@ using DevExpress.XtraPrinting;
 using Insolvence.Klient.Data.Objekty.Transakce;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.My.Resources;
-using Insolvence.Klient.Opravneni.Oddluzeni;
+using static Insolvence.Klient.Opravneni.Oddluzeni;
 using Obecne;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;

@@ -7,6 +7,7 @@ using Insolvence.Klient.Tridy;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Interface;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Insolvence.Klient
 {

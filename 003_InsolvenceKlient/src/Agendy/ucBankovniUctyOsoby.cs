@@ -13,7 +13,7 @@ using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Osoby;
 using Obecne.GUI.Tridy;
-using Insolvence.Klient.Opravneni.Agenda;
+using static Insolvence.Klient.Opravneni.Agenda;
 
 namespace Insolvence.Klient.Agendy
 {

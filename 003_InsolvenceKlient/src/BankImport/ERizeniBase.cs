@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using Database;
-using Insolvence.Klient.Entity.ESpis;
+using static Insolvence.Klient.Entity.ESpis;
 using ISIR.IRIS.Entity;
 
 namespace Insolvence.Klient.BankImport

@@ -1,6 +1,6 @@
 using Chranene_Obydli.Entity;
 
-using Chranene_Obydli.Struktury.SKoeficientyPoctuOsob;
+using static Chranene_Obydli.Struktury.SKoeficientyPoctuOsob;
 
 using Database;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Insolvence.Klient.Interface;
-using Insolvence.Klient.PdfExport.XmlVzory.ZOO.ELZOO;
+using static Insolvence.Klient.PdfExport.XmlVzory.ZOO.ELZOO;
 using Insolvence.Klient.Tridy;
 using Obecne.Databaze;
 using static Insolvence.Klient.PdfExport.XmlVzory.ZOO.ELZOO.EDoporuceni;

@@ -1,6 +1,7 @@
 using Database;
 using DS.GUI.Entity;
 using Insolvence.Klient.Entity;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using SU.Base.Entity;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ namespace Insolvence.Klient.ImportExcel
 {
     using SU.Base.Entity;
     using SU.GUI.Entity;
-    using SU.GUI.Tridy.Uloziste;
+    using static SU.GUI.Tridy.Uloziste;
     using System;
     using System.Collections.Generic;
     using System.IO;

@@ -11,7 +11,7 @@ using Obecne.Base;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 using System;
 using System.Collections.Generic;
 using System.Data;

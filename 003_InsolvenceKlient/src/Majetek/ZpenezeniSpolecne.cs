@@ -5,7 +5,6 @@ using System.Linq;
 using Database;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Formulare;
-using Insolvence.Klient.Properties;
 using Insolvence.Klient.Sprava;
 using Insolvence.Klient.Struktury;
 using Obecne;

@@ -4,7 +4,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Opravneni.Zpenezeni;
+using static Insolvence.Klient.Opravneni.Zpenezeni;
 using Insolvence.Klient.View;
 using ISIR.IRIS.Entity;
 using Obecne;

@@ -8,7 +8,7 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.Evidence;
 using Insolvence.Klient.PdfExport;
 using Insolvence.Klient.PdfExport.XmlVzory.ZOO;
-using Insolvence.Klient.PdfExport.XmlVzory.ZOO.ELZOO;
+using static Insolvence.Klient.PdfExport.XmlVzory.ZOO.ELZOO;
 using Insolvence.Klient.Tridy;
 using Obecne;
 using Obecne.Base;

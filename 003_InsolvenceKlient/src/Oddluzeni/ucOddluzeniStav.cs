@@ -328,14 +328,14 @@ namespace Insolvence.Klient.Oddluzeni
                 btnOddZalozitSmazat.Text = "Smazat oddlužení";
                 btnOddZalozitSmazat.ForeColor = Color.Red;
                 toolItem.Text = "Smazat celou evidenci oddlužení z tohoto spisu (spis bude vrácen do stavu před založením oddlužení)";
-                btnOddZalozitSmazat.ImageOptions.Image = Resources.NoveIkony.Odstranit32;
+                btnOddZalozitSmazat.ImageOptions.Image = My.Resources.NoveIkony.Odstranit32;
             }
             else
             {
                 btnOddZalozitSmazat.Text = "Založit oddlužení";
                 btnOddZalozitSmazat.ForeColor = Color.Black;
                 toolItem.Text = "Založit evidenci oddlužení";
-                btnOddZalozitSmazat.ImageOptions.Image = Resources.NoveIkony.ZalozitOddl32;
+                btnOddZalozitSmazat.ImageOptions.Image = My.Resources.NoveIkony.ZalozitOddl32;
             }
             toolTipElement.Items.Add(toolItem);
             btnOddZalozitSmazat.SuperTip = toolTipElement;

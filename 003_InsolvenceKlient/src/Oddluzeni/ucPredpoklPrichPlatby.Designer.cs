@@ -253,7 +253,7 @@ namespace Insolvence.Klient.Oddluzeni
             // 
             this.btnUpravPredpoklPrichPlatby.AccessibleDescription = "default";
             this.btnUpravPredpoklPrichPlatby.Anchor = (System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
-            this.btnUpravPredpoklPrichPlatby.ImageOptions.Image = Resources.NoveIkony.Upravit16;
+            this.btnUpravPredpoklPrichPlatby.ImageOptions.Image = My.Resources.NoveIkony.Upravit16;
             this.btnUpravPredpoklPrichPlatby.Location = new System.Drawing.Point(0, 136);
             this.btnUpravPredpoklPrichPlatby.Margin = new System.Windows.Forms.Padding(0, 4, 0, 4);
             this.btnUpravPredpoklPrichPlatby.Name = "btnUpravPredpoklPrichPlatby";

@@ -7,6 +7,7 @@ using DS.Base.Entity;
 using DS.GUI.Entity;
 using DS.GUI.Forms;
 using Insolvence.Klient.Entity;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;

@@ -20,6 +20,7 @@ using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using SU.Base.Entity;
 using SU.GUI.Formulare;
 using System;

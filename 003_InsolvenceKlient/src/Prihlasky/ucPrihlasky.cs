@@ -1,5 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using Insolvence.Klient.Entity;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using Insolvence.Klient.View;
 using System;
 using System.Collections.Generic;

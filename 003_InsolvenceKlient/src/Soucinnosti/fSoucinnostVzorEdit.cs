@@ -8,6 +8,7 @@ using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Osoby;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -10,7 +10,7 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Interface;
-using Obecne.GUI.Opravneni.DatoveSchranky;
+using static Obecne.GUI.Opravneni.DatoveSchranky;
 using Obecne.GUI.Tridy;
 using System;
 using System.Collections.Generic;

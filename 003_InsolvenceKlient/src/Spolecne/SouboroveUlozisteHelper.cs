@@ -6,6 +6,7 @@ using System.IO;
 using SU.GUI.Tridy;
 using SU.GUI.Entity;
 using Insolvence.Klient.Entity;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using Obecne.GUI.Entity;
 using DS.GUI.Entity;
 using Katastr.Base.Entity;

@@ -699,7 +699,7 @@ namespace Insolvence.Klient.UvodniOkno
                     // The count uses the same start date as the tab in preparation, so the tile
                     // number matches the rows that tab shows. That tab control must already exist
                     // on the main window when this runs.
-                    return KorespondenceView.NacistPocetPodleKriterii(EKorespondence.EKorespondenceFiltr.KorespondenceVPriprave, _uvodniOkno.ucKorespVPriprave.ZobrazitOdDatumu, dbcl);
+                    return KorespondenceView.NacistPocetPodleKriterii(EKorespondence.EKorespondenceFiltr.VPriprave, _uvodniOkno.ucKorespVPriprave.ZobrazitOdDatumu, dbcl);
                 },
                 "Nastala chyba databáze při načítání počtu korespondence v přípravě.",
                 pocetKorespVPriprave
@@ -716,7 +716,7 @@ namespace Insolvence.Klient.UvodniOkno
                 tileKorespVyresena,
                 () =>
                 {
-                    return KorespondenceView.NacistPocetPodleKriterii(EKorespondence.EKorespondenceFiltr.KorespondenceVyresena, _uvodniOkno.ucKorespVyresena.ZobrazitOdDatumu, dbcl);
+                    return KorespondenceView.NacistPocetPodleKriterii(EKorespondence.EKorespondenceFiltr.Vyresena, _uvodniOkno.ucKorespVyresena.ZobrazitOdDatumu, dbcl);
                 },
                 "Nastala chyba databáze při načítání počtu vyřešené korespondence.",
                 pocetKorespVyresena

@@ -10,6 +10,7 @@ using ISIR.Base;
 using ISIR.IRIS;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
+using ESpisBase = Obecne.GUI.Entity.ESpisBase;
 using Obecne.GUI.Kalendar;
 using System.Security.Policy;
 using System.Windows.Forms;

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Navigation;
 using Obecne.GUI.Entity;
+using ESpisBase = Obecne.GUI.Entity.ESpisBase;
 using Obecne.GUI.Interface;
 using ISIR.IRIS;
 using ISIR.Base;

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Tridy.Sdilene;
+using static Obecne.GUI.Tridy.Sdilene;
 using Obecne.GUI.Tridy.Vyhledavani;
 using Obecne.GUI.Tridy.DataKonfigurace;
 using System.ComponentModel.DataAnnotations;

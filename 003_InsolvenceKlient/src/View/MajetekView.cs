@@ -2,7 +2,7 @@
 using Database;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Tridy;
-using Insolvence.Klient.UvodniOkno.ucTabMajetek;
+using static Insolvence.Klient.UvodniOkno.ucTabMajetek;
 using Insolvence.Klient.ZalozTabMajetek;
 using Insolvence.Klient.ZalozTabMajetek.FrmoulareMajetku;
 using ISIR.IRIS.Entity;

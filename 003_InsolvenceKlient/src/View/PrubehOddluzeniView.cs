@@ -1,6 +1,6 @@
 using System.Data.SqlClient;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.ESpis;
+using static Insolvence.Klient.Entity.ESpis;
 using Obecne.Base.Entity;
 
 namespace Insolvence.Klient.View

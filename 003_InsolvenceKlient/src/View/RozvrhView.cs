@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Database;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.ESpis;
+using static Insolvence.Klient.Entity.ESpis;
 using Obecne.Base.Entity;
 
 namespace Insolvence.Klient.View

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using DS.Base;
 using DS.Base.Entity;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.ESpis;
+using static Insolvence.Klient.Entity.ESpis;
 using ISIR.IRIS.Entity;
 using Obecne.Base.Entity;
 

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using Database;
 using DatovaSchranka.Klient.Entity;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.ESpis;
+using static Insolvence.Klient.Entity.ESpis;
 using Insolvence.Klient.Interface;
 using ISIR.IRIS.Entity;
 using Obecne.Base.Entity;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Database;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.ESpis;
+using static Insolvence.Klient.Entity.ESpis;
 using Obecne.Base.Entity;
 
 namespace Insolvence.Klient.View

@@ -26,12 +26,7 @@ namespace Insolvence.Klient.MCP.Nastroje
         private const int MaximalniPocetPolozekVysledku = 200;
         private const string NazevNastrojeHledani = "iris_entity_search_v1";
         private const string NazevNastrojeNacteni = "iris_entity_get_v1";
-        private static readonly MostOddluzeni Most;
-        private static readonly MostPohledavky MostPohl;
-        private static readonly MostKatastru MostKat;
         private const int MaximalniDelkaTextu = 2000;
-        private static readonly IReadOnlyDictionary<string, IObecnyAdapterEntity> AdapteryInterni;
-        private static readonly IReadOnlyDictionary<string, IObecnyAdapterEntity> AdapteryExterni;
         /// <summary>
         /// The date is formatted with the invariant culture, so output does not depend on the
         /// user's regional settings.

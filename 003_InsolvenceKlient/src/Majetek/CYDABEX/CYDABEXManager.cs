@@ -427,10 +427,10 @@ namespace Insolvence.Klient.Majetek.CYDABEX
 
                 SpisyZmeneneAVytvoreneVASIS(spisyCYDABEXZmenene);
 
-                List<Insolvence.Klient.Majetek.Spis> spisyDBZmenene;
+                List<Insolvence.Klient.Majetek.CYDABEX.Spis> spisyDBZmenene;
                 try
                 {
-                    spisyDBZmenene = Insolvence.Klient.Majetek.Spis.NacistPodleSpravceKSynchronizaci(_spravce.IdSpravce, _casPosledniSynchronizace);
+                    spisyDBZmenene = Insolvence.Klient.Majetek.CYDABEX.Spis.NacistPodleSpravceKSynchronizaci(_spravce.IdSpravce, _casPosledniSynchronizace);
                     if (_worker.CancellationPending) return;
                 }
                 catch (Exception ex)
@@ -469,7 +469,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                         try
                         {
                             var spisIR = ESpis.NacistProSpisovouZnacku(spisS.PlnaSpisovaZnacka);
-                            Insolvence.Klient.Majetek.Spis.VytvoritDoDB(spisS, _spravce.IdSpravce, spisIR?.IdSpis);
+                            Insolvence.Klient.Majetek.CYDABEX.Spis.VytvoritDoDB(spisS, _spravce.IdSpravce, spisIR?.IdSpis);
                         }
                         catch (Exception ex)
                         {
@@ -488,7 +488,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
         {
             var jeV = false;
 
-            var spisDB = Insolvence.Klient.Majetek.Spis.NacistPodleGuid(spisS.SynchronizacniId);
+            var spisDB = Insolvence.Klient.Majetek.CYDABEX.Spis.NacistPodleGuid(spisS.SynchronizacniId);
             if (spisDB != null)
             {
                 jeV = true;
@@ -520,7 +520,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             return jeV;
         }
 
-        private static void SpisyOdstranitKonflikty(List<SyncService.Spis> spisyCYDABEXZmenene, List<Insolvence.Klient.Majetek.Spis> spisyDBZmenene)
+        private static void SpisyOdstranitKonflikty(List<SyncService.Spis> spisyCYDABEXZmenene, List<Insolvence.Klient.Majetek.CYDABEX.Spis> spisyDBZmenene)
         {
             foreach (var spisS in spisyCYDABEXZmenene)
             {
@@ -532,7 +532,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             }
         }
 
-        private void SpisyZmeneneAVytvoreneLokalne(List<Insolvence.Klient.Majetek.Spis> spisyDBZmenene)
+        private void SpisyZmeneneAVytvoreneLokalne(List<Insolvence.Klient.Majetek.CYDABEX.Spis> spisyDBZmenene)
         {
             if (_worker.CancellationPending) return;
             var index = 0;
@@ -613,10 +613,10 @@ namespace Insolvence.Klient.Majetek.CYDABEX
 
                 PolozkyZmeneneAVytvoreneVASIS(polozkyCYDABEXZmenene);
 
-                List<Insolvence.Klient.Majetek.MajetkovaPolozka> polozkyDBZmenene;
+                List<Insolvence.Klient.Majetek.CYDABEX.MajetkovaPolozka> polozkyDBZmenene;
                 try
                 {
-                    polozkyDBZmenene = Insolvence.Klient.Majetek.MajetkovaPolozka.NacistPodleSpravceKSynchronizaci(_spravce.IdSpravce, _casPosledniSynchronizace);
+                    polozkyDBZmenene = Insolvence.Klient.Majetek.CYDABEX.MajetkovaPolozka.NacistPodleSpravceKSynchronizaci(_spravce.IdSpravce, _casPosledniSynchronizace);
                     if (_worker.CancellationPending) return;
                 }
                 catch (Exception ex)
@@ -656,7 +656,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                             // The parent case is looked up by the item's case guid. If that case
                             // is not in the database, the call fails and the item is reported and
                             // skipped.
-                            MajetkovaPolozka.VytvoritDoDB(polozkaS, Insolvence.Klient.Majetek.Spis.NacistPodleGuid(polozkaS.IdSpis).IdSpis, Silent);
+                            MajetkovaPolozka.VytvoritDoDB(polozkaS, Insolvence.Klient.Majetek.CYDABEX.Spis.NacistPodleGuid(polozkaS.IdSpis).IdSpis, Silent);
                         }
                         catch (Exception ex)
                         {
@@ -675,7 +675,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
         {
             var jeV = false;
 
-            var polozkaDB = Insolvence.Klient.Majetek.MajetkovaPolozka.NacistPodleGuid(polozkaS.SynchronizacniId);
+            var polozkaDB = Insolvence.Klient.Majetek.CYDABEX.MajetkovaPolozka.NacistPodleGuid(polozkaS.SynchronizacniId);
             if (polozkaDB != null)
             {
                 jeV = true;
@@ -706,7 +706,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             return jeV;
         }
 
-        private static void PolozkyOdstranitKonflikty(List<SyncService.MajetkovaPolozka> polozkyCYDABEXZmenene, List<Insolvence.Klient.Majetek.MajetkovaPolozka> polozkyDBZmenene)
+        private static void PolozkyOdstranitKonflikty(List<SyncService.MajetkovaPolozka> polozkyCYDABEXZmenene, List<Insolvence.Klient.Majetek.CYDABEX.MajetkovaPolozka> polozkyDBZmenene)
         {
             foreach (var polozkaS in polozkyCYDABEXZmenene)
             {
@@ -718,7 +718,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             }
         }
 
-        private void PolozkyZmeneneAVytvoreneLokalne(List<Insolvence.Klient.Majetek.MajetkovaPolozka> polozkyDBZmenene)
+        private void PolozkyZmeneneAVytvoreneLokalne(List<Insolvence.Klient.Majetek.CYDABEX.MajetkovaPolozka> polozkyDBZmenene)
         {
             if (_worker.CancellationPending) return;
 
@@ -827,7 +827,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     }
                 }
 
-                var cydabexSpisId = Insolvence.Klient.Majetek.Spis.PublikovatIrisNaCydabex(idRizeni);
+                var cydabexSpisId = Insolvence.Klient.Majetek.CYDABEX.Spis.PublikovatIrisNaCydabex(idRizeni);
                 // A null id means the case was not published, so its items are not sent either.
                 if (cydabexSpisId == null) return;
 

@@ -11,6 +11,7 @@ using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using Obecne.GUI.Formulare;
 using System;
 using System.Collections.Generic;

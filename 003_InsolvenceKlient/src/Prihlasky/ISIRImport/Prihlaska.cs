@@ -14,6 +14,7 @@ using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using SU.Base.Tridy;
 using SU.GUI.Entity;
 using SU.GUI.Tridy;
