@@ -229,6 +229,7 @@ namespace SU.Base.Entity
             EvidenceDokumentu,
             VideoPrezkum,
             Objednavky,
+            VidetelneDatoveSchranky,
         }
     }
 

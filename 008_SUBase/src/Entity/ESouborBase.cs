@@ -70,7 +70,8 @@ namespace SU.Base.Entity
             ObnovenZkose,
             VysypanZKose,
             Neznamy,
-            Ostatni
+            Ostatni,
+            ExportSouboru
         }
         /// <summary>
         /// Vyvolá událost, která informuje o tom, že se uskutečnila změna souboru.

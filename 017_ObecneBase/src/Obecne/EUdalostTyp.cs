@@ -368,7 +368,6 @@ namespace Obecne
         ND_CHYBA_PRI_NACITANI_PRAVNICH_FOREM_Z_DB,
         ND_NEPODARILOSE_PRIHLASKY_VERITELE_NAJIT,
         NacistaniEmailNastaveni,
-        NacistenSoubor,
         Nacitani,
         NacitaniBankovnichProfilu,
         NacitaniDS,
@@ -899,5 +898,7 @@ namespace Obecne
         uzivatelNelzeNacist_82,
         zaznam,
         zobrazeni,
+        /// <summary>Načtení souboru z úložiště se u souboru eviduje jako jeho otevření.</summary>
+        NacistenSoubor = SouborOtevren,
     }
 }

@@ -33,6 +33,14 @@ namespace DevExpress.Utils
         }
     }
 
+    /// <summary>An image collection that several controls share; its images are in ImageSource.</summary>
+    public class SharedImageCollection : Component
+    {
+        public SharedImageCollection() { }
+        public SharedImageCollection(IContainer container) { container?.Add(this); }
+        public ImageCollection ImageSource { get; } = new ImageCollection();
+    }
+
     public class Images : IEnumerable
     {
         internal readonly List<KeyValuePair<string, Image>> List = new List<KeyValuePair<string, Image>>();
@@ -47,6 +55,7 @@ namespace DevExpress.Utils
             while (List.Count <= index) List.Add(new KeyValuePair<string, Image>("", null));
             List[index] = new KeyValuePair<string, Image>(name, List[index].Value);
         }
+        public int IndexOf(Image image) => List.FindIndex(p => p.Value == image);
         public void Clear() => List.Clear();
         public IEnumerator GetEnumerator() { foreach (var p in List) yield return p.Value; }
     }

@@ -267,7 +267,7 @@ namespace DevExpress.XtraTreeList
             view.BeginUpdate();
             view.Nodes.Clear();
             all.Clear(); Nodes.List.Clear();
-            view.ImageList = SelectImageList as ImageList ?? (SelectImageList is ImageCollection ic ? ToImageList(ic) : null);
+            view.ImageList = SelectImageList as ImageList ?? ((SelectImageList as ImageCollection ?? (SelectImageList as SharedImageCollection)?.ImageSource) is ImageCollection ic ? ToImageList(ic) : null);
             var keys = new Dictionary<string, object>();
             foreach (var r in records) { var k = ValueOf(r, KeyFieldName); if (k != null && k != DBNull.Value) keys[k.ToString()] = r; }
             var byParent = records.ToLookup(r => { var p = ValueOf(r, ParentFieldName); return p == null || p == DBNull.Value || !keys.ContainsKey(p.ToString()) || SameValue(p, ValueOf(r, KeyFieldName)) ? null : p.ToString(); });

@@ -206,7 +206,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             if (index < 0) return null;
             if (Gallery.Images is ImageList il && index < il.Images.Count) return il.Images[index];
-            if (Gallery.Images is ImageCollection ic && index < ic.Images.Count) return ic.Images[index];
+            if ((Gallery.Images as ImageCollection ?? (Gallery.Images as SharedImageCollection)?.ImageSource) is ImageCollection ic && index < ic.Images.Count) return ic.Images[index];
             return null;
         }
     }
