@@ -4,18 +4,10 @@ namespace Insolvence.Klient.Datasety {
     /// <summary>
     ///Represents a strogly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsTiskNovy")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsTiskNovy : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SPV_TISK_NOVYDataTable : global::System.Data.TypedTableBase<SPV_TISK_NOVYRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

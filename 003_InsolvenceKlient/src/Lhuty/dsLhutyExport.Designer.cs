@@ -997,7 +997,7 @@ namespace Insolvence.Klient.Lhuty.dsLhutyExportTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(dsLhutyExport.SPV_LHUTY_EXPORT_OUTLOOKDataTable dataTable, global::System.Nullable<int> id_lhuta, global::System.Nullable<System.DateTime> od, global::System.Nullable<System.DateTime> @do, global::System.Nullable<int> id_uzivatel, global::System.Nullable<int> omezen_na_pobocky_id, global::System.Nullable<string> pocitac, global::System.Nullable<string> kalendar) {
+        public virtual int Fill(dsLhutyExport.SPV_LHUTY_EXPORT_OUTLOOKDataTable dataTable, global::System.Nullable<int> id_lhuta, global::System.Nullable<System.DateTime> od, global::System.Nullable<System.DateTime> @do, global::System.Nullable<int> id_uzivatel, global::System.Nullable<int> omezen_na_pobocky_id, string pocitac, string kalendar) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((id_lhuta.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((int)(id_lhuta.Value));
@@ -1029,17 +1029,17 @@ namespace Insolvence.Klient.Lhuty.dsLhutyExportTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
-            if ((pocitac.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(pocitac.Value));
-            }
-            else {
+            if ((pocitac == null)) {
                 this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
-            if ((kalendar.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(kalendar.Value));
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(pocitac));
+            }
+            if ((kalendar == null)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(kalendar));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -1052,7 +1052,7 @@ namespace Insolvence.Klient.Lhuty.dsLhutyExportTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual dsLhutyExport.SPV_LHUTY_EXPORT_OUTLOOKDataTable GetData(global::System.Nullable<int> id_lhuta, global::System.Nullable<System.DateTime> od, global::System.Nullable<System.DateTime> @do, global::System.Nullable<int> id_uzivatel, global::System.Nullable<int> omezen_na_pobocky_id, global::System.Nullable<string> pocitac, global::System.Nullable<string> kalendar) {
+        public virtual dsLhutyExport.SPV_LHUTY_EXPORT_OUTLOOKDataTable GetData(global::System.Nullable<int> id_lhuta, global::System.Nullable<System.DateTime> od, global::System.Nullable<System.DateTime> @do, global::System.Nullable<int> id_uzivatel, global::System.Nullable<int> omezen_na_pobocky_id, string pocitac, string kalendar) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((id_lhuta.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((int)(id_lhuta.Value));
@@ -1084,17 +1084,17 @@ namespace Insolvence.Klient.Lhuty.dsLhutyExportTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
-            if ((pocitac.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(pocitac.Value));
-            }
-            else {
+            if ((pocitac == null)) {
                 this.Adapter.SelectCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
-            if ((kalendar.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(kalendar.Value));
+            else {
+                this.Adapter.SelectCommand.Parameters[6].Value = ((string)(pocitac));
+            }
+            if ((kalendar == null)) {
+                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[7].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[7].Value = ((string)(kalendar));
             }
             dsLhutyExport.SPV_LHUTY_EXPORT_OUTLOOKDataTable dataTable = new dsLhutyExport.SPV_LHUTY_EXPORT_OUTLOOKDataTable();
             this.Adapter.Fill(dataTable);

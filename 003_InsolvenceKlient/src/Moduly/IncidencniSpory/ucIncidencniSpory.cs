@@ -546,7 +546,7 @@ namespace Insolvence.Klient.Moduly.IncidencniSpory
             // colDatumUcinnostRozhodnuti
             // 
             this.colDatumUcinnostRozhodnuti.Caption = "Účinnost rozhodnutí";
-            this.colDatumUcinnostRozhodnuti.FieldName = "datumucinnost_rozhodnuti";
+            this.colDatumUcinnostRozhodnuti.FieldName = "datum_ucinnost_rozhodnuti";
             this.colDatumUcinnostRozhodnuti.Name = "colDatumUcinnostRozhodnuti";
             // 
             // colZmenaProtiPrezkumu
