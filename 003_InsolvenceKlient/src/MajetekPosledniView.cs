@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using IxlaTo.Entity;
 using Database;
 using ISIR.Base;
 using ISIR.IRIS.Tridy;

@@ -743,7 +743,7 @@ namespace Insolvence.Klient
 		/// Po skončení práce s rozpoznáváním bankovních operací je potřeba zavřít i okno s nastavením
 		/// </summary>
 		/// <param name="frm"></param>
-		public void UzavriFormularAVratFocusNaPuvodniFormular(FormBase frm, frmSouhrnVysledku souhrnVysledku)
+		public void UzavriFormularAVratFocusNaPuvodniFormular(FormBase frm, frmSouhrnVysledku souhrnVysledku = null)
 		{
 			if (souhrnVysledku is null)
 			{

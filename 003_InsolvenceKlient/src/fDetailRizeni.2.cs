@@ -23,6 +23,7 @@ using Obecne.GUI.Poznamky;
 using Obecne.GUI.Entity;
 
 using static Obecne.GUI.Entity.ESeznamUdostBase;
+using Insolvence.Klient.Poznamky;
 
 
 namespace Insolvence.Klient

@@ -14,15 +14,6 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.ICS;
 using Insolvence.Klient.ICS.Entity;
 using Insolvence.Klient.Mcp;
-using IR.GUI.Kniha_Ucastniku.Formulare;
-using IR.GUI.Kniha_Ucastniku.Formulare.Akce;
-using IR.GUI.Kniha_Ucastniku.Formulare.Majetek;
-using IR.GUI.Kniha_Ucastniku.Formulare.Report;
-using IR.GUI.Kniha_Ucastniku.Tridy;
-using IR.GUI.Kniha_Ucastniku.Tridy.Bank;
-using IR.GUI.Kniha_Ucastniku.Tridy.Schranky;
-using IR.GUI.Kniha_Ucastniku.Tridy.Udalosti;
-using IR.GUI.Spis.Formulare;
 
 namespace Insolvence.Klient
 {

@@ -8,10 +8,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Obecne;
 using Obecne.GUI;
-using IRIS.Resources;
 using Obecne.GUI.Formulare;
 using DevExpress.XtraGrid;
-using ISIR_IS;
 using ISIR.IRIS;
 
 namespace Insolvence.Klient

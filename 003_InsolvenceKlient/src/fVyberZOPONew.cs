@@ -13,6 +13,7 @@ using static Insolvence.Klient.EZopoNastaveni;
 using Insolvence.Klient.Spis;
 using Obecne.GUI.Controls;
 using Obecne.GUI.Entity;
+using static Obecne.GUI.Entity.ELhutaBase;
 using Obecne.GUI.Tridy;
 
 namespace Insolvence.Klient

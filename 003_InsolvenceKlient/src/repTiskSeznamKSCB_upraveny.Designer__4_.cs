@@ -108,7 +108,6 @@ namespace Insolvence.Klient {
         private DevExpress.XtraReports.UI.XRLabel Pohledavka_Text;
 		private DevExpress.XtraReports.UI.XRLabel lbl_pohledavky;
 		private DevExpress.XtraReports.UI.FormattingRule Objeveni_pohledavky;
-        private DevExpress.XtraReports.UI.XRTable XrTable_zajistena;
 		private DevExpress.XtraReports.UI.XRTableRow XrTableRow1;
 		private DevExpress.XtraReports.UI.XRTableCell XrTableCell1;
 		private DevExpress.XtraReports.UI.XRTableCell XrTableCell29;

@@ -5,7 +5,6 @@ using Insolvence.Klient.Datasety;
 using DevExpress.XtraPrinting;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using Katastr.Klient;
 
 
 namespace Insolvence.Klient

@@ -199,7 +199,7 @@ namespace Insolvence.Klient
 
                 // Announces the deletion to every listener, including this panel, which reloads
                 // through PoznamkaZmenena.
-                EPoznamkaBase.RaisePoznamkaZmenena(this, new EPoznamkaBase.PoznamkaZmenenaEventArgs(smazat?.Id, smazat?.IdSpis, EPoznamkaBase.TypZmeny.Smazana));
+                EPoznamkaBase.RaisePoznamkaZmenena(this, new EPoznamkaBase.PoznamkaZmenenaEventArgs(smazat?.Id, smazat?.IdSpis, EPoznamkaBase.TypZmeny.Smazani));
             }
             catch (Exception ex)
             {

@@ -7,7 +7,6 @@ using System.Linq;
 using Database;
 using Insolvence.Klient.FPB.Mapping;
 using Insolvence.Klient.FPB.RequestResponse;
-using Without_Protobuf;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Entity;

@@ -1,7 +1,5 @@
 using ISIR.Service;
 using Insolvence.Klient.Tridy;
-using Katastr.Klient.ISKN;
-using Rozluc;
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;

@@ -31,7 +31,6 @@ using Microsoft.Win32;
 using System.Text.Json;
 using System.IO.MemoryMappedFiles;
 using OBSWebsocketDotNet;
-using OBSWebsocketDotNet.Communication;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Runtime.InteropServices;

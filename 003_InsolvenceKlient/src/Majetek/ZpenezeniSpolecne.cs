@@ -22,7 +22,6 @@ using ISIR.IRIS.Sprava.SpadoveInfrastruktura;
 using Insolvence.Klient.Sporeni.MajetekCast;
 using DevExpress.XtraPrinting.Export;
 using System.ServiceModel.Channels;
-using IRIS_Report;
 
 namespace Insolvence.Klient.Majetek
 {

@@ -10,7 +10,6 @@ using Insolvence.Klient.Struktury;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 
-using Platby;
 
 namespace Insolvence.Klient.Tridy
 {

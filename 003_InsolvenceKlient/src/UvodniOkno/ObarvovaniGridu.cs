@@ -20,7 +20,6 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using Obecne.GUI.DockPanel;
 using Obecne.GUI.FilterMenu;
-using Units;
  
 
 namespace Insolvence.Klient.UvodniOkno

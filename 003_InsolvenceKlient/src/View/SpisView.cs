@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Database;
-using DatovaSchranka.Klient.Entity;
 using Insolvence.Klient.Entity;
 using static Insolvence.Klient.Entity.ESpis;
 using Insolvence.Klient.Interface;

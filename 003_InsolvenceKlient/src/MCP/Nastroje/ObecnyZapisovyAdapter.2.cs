@@ -14,7 +14,7 @@ internal interface IObecnyZapisovyAdapter
     /// The fields arrive as a list of name and value pairs, so one name may appear more than once.
     /// Values come as text whatever their TypPoleZapisu.
     /// </summary>
-    PripravenyObecnyZapis Pripravit(McpKontext kontext, int idSpisu, IReadOnlyList<(string nazev_pole, string hodnota)> zadanaPole);
+    PripravenyObecnyZapis Pripravit(McpKontext kontext, int idSpisu, IReadOnlyList<(string Nazev, string Hodnota)> zadanaPole);
 }
 
 /// <summary>

@@ -15,7 +15,6 @@ using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 using Database;
-using Khronos;
 
 namespace Insolvence.Klient.Majetek.CYDABEX
 {
