@@ -4,9 +4,7 @@ using System.Data;
 
 namespace Insolvence.Klient
 {
-    using Enumy;
     using Entity;
-    using GUI;
     using Insolvence.Klient.Interface;
 
     /// <summary>

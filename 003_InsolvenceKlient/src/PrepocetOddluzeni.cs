@@ -1,7 +1,5 @@
 using Database;
-using Insolvence.Base;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.KodneSeznamy;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -11,9 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.ICS;
-using Insolvence.Klient.ICS.Entity;
-using Insolvence.Klient.Mcp;
 
 namespace Insolvence.Klient
 {

@@ -8,7 +8,6 @@ using ISIR.Base;
 using ISIR.Base.Controls;
 using ISIR.IRIS;
 using ISIR.IRIS.Entity;
-using Insolvence.Klient.ISIR;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Oddluzeni;
 using Insolvence.Klient.Opravneni;

@@ -30,7 +30,6 @@ using ISIR.Base;
 using ISIR.IRIS;
 using SU.Base.Enums;
 using static ISIR.IRIS.ISIRIRISService;
-using Insolvence.Klient.Entity.Moduly.IncidencniSpory;
 using Insolvence.Klient.Moduly.IncidencniSpory;
 using ISIR.Base.Interface;
 using SU.Base.Interface;

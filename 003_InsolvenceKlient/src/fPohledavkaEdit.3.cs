@@ -12,7 +12,6 @@ using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Interface;
-using Insolvence.Klient.Config;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Prihlasky;
 using Insolvence.Klient.Datasety;

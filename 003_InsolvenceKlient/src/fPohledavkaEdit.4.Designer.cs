@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository.Drawers;
 using DevExpress.XtraTreeList;
 using ISIR.IRIS;
-using Insolvence.Klient.Objekty;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Interface;
 using DevExpress.XtraEditors.DXErrorProvider;

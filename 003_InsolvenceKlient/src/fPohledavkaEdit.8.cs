@@ -1,7 +1,6 @@
 #region using
 
 using System.Diagnostics;
-using Insolvence.Klient.DS;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Interface;

@@ -1,9 +1,4 @@
-using Insolvence.Klient.Data;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.PomocneTridy;
-using Insolvence.Klient.UI.Spis.Rizeni.Priloha;
-using Insolvence.Klient.UI.Spis.Veritel;
-using Insolvence.PomocneTridy.SpravceFunkci;
 using ISIR.Base.UloziStav;
 using Obecne.Base;
 using Obecne.GUI.Validace;

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Entity.Enums;
 using Insolvence.Klient.Tridy;
 using Obecne.Base;
 using Obecne.GUI.Controls;

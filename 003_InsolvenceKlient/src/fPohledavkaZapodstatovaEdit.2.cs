@@ -18,7 +18,6 @@ using Insolvence.Klient.Majetek;
 using Insolvence.Klient.Moduly.Finance;
 using Insolvence.Klient.Prihlasky;
 using Insolvence.Klient.Spolecne;
-using Insolvence.Klient.Sql;
 using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;

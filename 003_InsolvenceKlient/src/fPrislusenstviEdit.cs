@@ -3,7 +3,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Insolvence.Serializace;
 using Obecne;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;

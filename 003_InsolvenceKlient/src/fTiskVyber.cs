@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Insolvence.Klient.Datasety;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Trida;
 using DevExpress.XtraReports.UI;
 using Obecne;
 using Obecne.Base;

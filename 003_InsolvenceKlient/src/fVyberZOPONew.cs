@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Database;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Reporty;
 using Insolvence.Klient.Tridy;
 using SU.Base.Entity;
 using static Insolvence.Klient.EZopoNastaveni;

@@ -1,4 +1,3 @@
-using Insolvence.Entity.Majetek;
 
 namespace Insolvence.Klient
 {

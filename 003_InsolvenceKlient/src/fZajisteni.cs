@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Insolvence.Entity.Majetek;
 using Obecne.GUI.Tridy;
 
 #endregion

@@ -5,7 +5,6 @@ using Obecne.GUI.Formulare;
 
 using Insolvence.Klient.Entity;
 using Obecne.Base;
-using Insolvence.Base;
 using Insolvence.Klient.Oddluzeni;
 using ESpis = Insolvence.Klient.Entity.ESpis;
 using DevExpress.XtraEditors;

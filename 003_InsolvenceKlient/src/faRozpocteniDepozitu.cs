@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
 using Obecne.GUI.Formulare;
 using Insolvence.Klient;
-using Insolvence.Core.Objekty;
 using Obecne.GUI.Tridy;
 using Insolvence.Klient.Entity;
 

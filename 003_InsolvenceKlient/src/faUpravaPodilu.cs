@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Columns;
-using Insolvence.Klient.Controls;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.My.Resources;
 using System;

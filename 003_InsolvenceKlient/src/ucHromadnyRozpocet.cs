@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using Insolvence.Klient.Data.Objekty.Transakce;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.My.Resources;
 using static Insolvence.Klient.Opravneni.Oddluzeni;

@@ -10,11 +10,8 @@ using System.Linq;
 using Obecne.GUI.Formulare;
 using SU.Base;
 using Database;
-using Insolvence.Klient.GUI.Zpenezeni;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Insolvence.Klient.Majetek;
-using Insolvence.Klient.Exporty;
-using Insolvence.IRIS.Klient;
 using EFormularTyp = Insolvence.Klient.Entity.ECiselnikPrilohaFormulare.EFormular;
 
 namespace Insolvence.Klient

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Interface;
-using Insolvence.Klient.OracleBridge;
 using Insolvence.Klient.Tridy;
 using Obecne.Base;
 using Obecne.GUI;

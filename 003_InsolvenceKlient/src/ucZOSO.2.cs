@@ -3,8 +3,6 @@ using DevExpress.XtraGrid.Columns;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.PdfExport;
 using Insolvence.Klient.PdfExport.XmlVzory;
-using Insolvence.Klient.S01Export;
-using Insolvence.Klient.SDK;
 using Insolvence.Klient.Spis;
 using Insolvence.Klient.Tridy;
 using Obecne.Base;

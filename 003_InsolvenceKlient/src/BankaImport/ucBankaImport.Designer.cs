@@ -9,8 +9,6 @@ namespace Insolvence.Klient.BankaImport
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraPrinting;
     using Insolvence.Klient.Entity;
-    using Insolvence.Klient.Entity.DS;
-    using Insolvence.Klient.Formulare;
     using Insolvence.Klient.Tridy;
     using Obecne.GUI.Formulare;
     using SU = Obecne.Base;

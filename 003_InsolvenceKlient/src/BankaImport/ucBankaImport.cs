@@ -7,10 +7,7 @@ namespace Insolvence.Klient.BankaImport
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using Insolvence.Klient.Entity;
-    using Insolvence.Klient.Entity.DS;
-    using Insolvence.Klient.Formulare;
     using Insolvence.Klient.Interface;
-    using Insolvence.Klient.Services;
     using Insolvence.Klient.Tridy;
     using Obecne.GUI.Formulare;
     using Obecne.GUI.Interface.Forms;

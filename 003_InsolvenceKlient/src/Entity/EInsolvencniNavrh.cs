@@ -1,8 +1,5 @@
 using Database;
-using Insolvence.Klient.CRM.Admin;
 using Insolvence.Klient.PdfExport.XmlVzory;
-using Insolvence.Klient.Records.Katastr.KatastrGovCz.Entity;
-using Insolvence.Klient.Services.Files;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -8,7 +8,6 @@ using Obecne.Base;
 using ISIR.IRIS.Entity;
 using Database;
 using System.Data.SqlClient;
-using Insolvence.Klient.ProgramovaRozhrani;
 using Insolvence.Klient.Tridy;
 
 namespace Insolvence.Klient.Entity

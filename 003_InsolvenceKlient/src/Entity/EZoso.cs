@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Filtering;
 using Insolvence.Klient.PdfExport;
 using Insolvence.Klient.PdfExport.XmlVzory;
-using Insolvence.Klient.SU;
 using Insolvence.Klient.Tridy;
 using System;
 using System.ComponentModel;

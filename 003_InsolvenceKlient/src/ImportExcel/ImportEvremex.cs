@@ -6,11 +6,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using Insolvence.Klient.Rozhrani;
 using System.Text.RegularExpressions;
-using Insolvence.Klient.Tridy.DataSet;
 using Obecne.GUI.Nastaveni;
-using Insolvence.Klient.Tridy.IRIS;
 
 namespace Insolvence.Klient.ImportExcel
 {

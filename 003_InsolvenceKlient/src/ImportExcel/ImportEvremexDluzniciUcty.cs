@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.IO;
-using Insolvence.Klient.Rozhrani;
-using Insolvence.Klient.Tridy.DataSet;
 using Obecne.GUI.Nastaveni;
-using Insolvence.Klient.Tridy.IRIS;
 
 namespace Insolvence.Klient.ImportExcel
 {

@@ -1,8 +1,4 @@
-using Insolvence.Klient.Reporty;
-using Insolvence.Klient.Slovniky;
 using Insolvence.Klient.Tridy;
-using Insolvence.Klient.Formulare;
-using Insolvence.Klient.UserControls;
 using Obecne;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;

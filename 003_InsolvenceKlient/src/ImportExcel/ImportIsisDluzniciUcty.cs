@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using OfficeOpenXml;
-using Insolvence.Klient.Data;
 using Insolvence.Klient.Tridy;
 using Obecne.GUI.Formulare;
 

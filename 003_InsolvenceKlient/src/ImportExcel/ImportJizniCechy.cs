@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using OfficeOpenXml;
 using Insolvence.Klient.Tridy;
-using Insolvence.Klient.Data;
 using Obecne.GUI.Formulare;
 using System.Text.RegularExpressions;
 using System.Linq;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Insolvence.Klient.Tridy;
-using Insolvence.Klient.Tridy.Plateb;
 using ISIR;
 using ISIR.Part.Class;
 using Obecne;

@@ -1,4 +1,3 @@
-using Insolvence.Klient.Data;
 using Insolvence.Klient.Tridy;
 using Obecne.GUI.Formulare;
 using System;

@@ -1,6 +1,4 @@
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.MenicData;
-using Insolvence.Klient.Reporty.Majetek.Zpenezeni;
 using Insolvence.Klient.Tridy;
 using Insolvence.Klient.View;
 using Obecne.Base;

@@ -11,7 +11,6 @@ using Chranene_Obydli.Struktury;
 using Obecne.Base;
 using Chranene_Obydli.Tridy;
 using Obecne.GUI.Formulare;
-using Chranene_Obydli.Enumy;
 
 namespace Insolvence.Klient.Majetek
 {

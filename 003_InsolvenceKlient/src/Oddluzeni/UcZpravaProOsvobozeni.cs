@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Evidence;
 using Insolvence.Klient.PdfExport;
 using Insolvence.Klient.PdfExport.XmlVzory.ZOO;
 using static Insolvence.Klient.PdfExport.XmlVzory.ZOO.ELZOO;

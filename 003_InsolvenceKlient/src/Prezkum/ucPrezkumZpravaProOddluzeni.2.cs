@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Insolvence.Klient.PdfExport.XmlVzory;
-using Insolvence.Klient.Prihlaska.Beh;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Spis;
 

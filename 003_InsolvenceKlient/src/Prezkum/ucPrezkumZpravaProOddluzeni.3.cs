@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Obecne.Base;
 using Insolvence.Klient.Spolecne;
 using Insolvence.Klient.Spis;
-using Insolvence.Klient.Report;
 using Obecne.GUI.Korespondence;
 using Obecne.GUI.Interface;
 

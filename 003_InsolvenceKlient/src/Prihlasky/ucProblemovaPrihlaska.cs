@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Views.Grid;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Ridici;
 using Insolvence.Klient.View;
 using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;

@@ -2,7 +2,6 @@ using Database;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using e = Obecne.GUI.Tridy.Enumy;
-using Insolvence.Base.Klient.Text;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

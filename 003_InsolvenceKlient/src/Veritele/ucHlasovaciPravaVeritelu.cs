@@ -1,5 +1,4 @@
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Formulare.Prezkum.Dluznik;
 using Obecne;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;

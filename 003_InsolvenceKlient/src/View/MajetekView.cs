@@ -3,8 +3,6 @@ using Database;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Tridy;
 using static Insolvence.Klient.UvodniOkno.ucTabMajetek;
-using Insolvence.Klient.ZalozTabMajetek;
-using Insolvence.Klient.ZalozTabMajetek.FrmoulareMajetku;
 using ISIR.IRIS.Entity;
 using ISIR.IRIS.GUI.Tridy;
 using Obecne.Base.Entity;

@@ -6,7 +6,6 @@ using Database;
 using Insolvence.Klient;
 using Insolvence.Klient.Tridy;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.SynchronizaceIsir;
 using Insolvence.Klient.Interface;
 using System.Data;
 

@@ -7,7 +7,6 @@ using Chranene_Obydli.Struktury;
 using DS.Base.Entity;
 using DS.GUI.Entity;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.GUI.Seznamy_Udalosti_Evidence;
 using Insolvence.Klient.MCP;
 using ISIR.IRIS.Entity;
 using Katastr.Base.Entity;

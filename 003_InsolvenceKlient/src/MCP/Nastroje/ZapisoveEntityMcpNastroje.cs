@@ -6,7 +6,6 @@ using System.Globalization;
 
 using System.Linq;
 
-using Insolvence.Klient.MCP.ZpracovaniDat.Obecne;
 
 using Mcp.Contracts.Nastroje;
 

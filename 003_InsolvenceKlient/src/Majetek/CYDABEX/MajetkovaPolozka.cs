@@ -14,7 +14,6 @@ namespace Insolvence.Klient.Majetek.CYDABEX
 
     using DevExpress.XtraBars.Alerter;
 
-    using Insolvence.Klient.Majetek.Formulare;
     using Insolvence.Klient.My.Resources;
     using Insolvence.Klient.SyncService;
 

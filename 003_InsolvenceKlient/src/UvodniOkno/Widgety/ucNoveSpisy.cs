@@ -3,7 +3,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Insolvence.Klient.Tridy.Schranka;
 using ISIR.IRIS;
 using ISIR.IRIS.DAL;
 using Obecne;

@@ -1,8 +1,5 @@
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Insolvence.Oddluzeni;
-using Insolvence.Oddluzeni.VyplatniListina;
-using Insolvence.Tridy;
 using DevExpress.Utils;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
