@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using Insolvence.Klient.Properties;
 using DevExpress.XtraReports;
-using Insolvence.DS;
 
 namespace Insolvence.Klient
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using Insolvence.Klient.CustomReports;
 using Insolvence.Klient.Datasety;
 using DevExpress.XtraPrinting;
 using System.Data.Sql;

@@ -1092,8 +1092,8 @@ namespace Insolvence.Klient.Majetek
                     "domu {3} + Počet převodů v roce {4} * průměrná velikost domu {5}) / (Počet převodů v roce {6} + Počet převodů v roce {7} + Počet převodů v roce {8})" +
                     " = ({9} * {10} + {11} * {12} + {13} * {14} ) / ({15} + {16} + {17}) = {18}", vypocet.Prevody.Item1, vypocet.Prevody.Item1, vypocet.Prevody.Item4, vypocet.Prevody.Item4,
                     vypocet.Prevody.Item7, vypocet.Prevody.Item7, vypocet.Prevody.Item1, vypocet.Prevody.Item4, vypocet.Prevody.Item7, vypocet.Prevody.Item2, vypocet.Prevody.Item3,
-                    vypocet.Prevody.Item5, vypocet.Prevody.Item6, vypocet.Prevody.Rest.Item1, vypocet.Prevody.Rest.Item2,
-                    vypocet.Prevody.Item2, vypocet.Prevody.Item5, vypocet.Prevody.Rest.Item1, vypocet.KoeficientVelikostiDomu);
+                    vypocet.Prevody.Item5, vypocet.Prevody.Item6, vypocet.Prevody.Item8.Item1, vypocet.Prevody.Item8.Item2,
+                    vypocet.Prevody.Item2, vypocet.Prevody.Item5, vypocet.Prevody.Item8.Item1, vypocet.KoeficientVelikostiDomu);
                 }
                 lblDumCena.Text = vypocet.KoeficientCenyDomu.ToString("c");
                 lblDumHodnota.Text = vypocet.StatistickaHodnotaDomu.ToString("c");
