@@ -705,7 +705,7 @@ namespace Insolvence.Klient.Kamera
         int sirka = picNahled.Size.Width / 30;
         int vyska = picNahled.Size.Height / 15;
         lblTestovaciNahravka.Font = new System.Drawing.Font("Tahoma", sirka < vyska ? sirka : vyska);
-        lblTestovaciNahravka.Location = new Point((picNahled.Size.Width - lblTestovaciNahravka.Size.Width) / 2, (picNahled.Size.Height - lblTestovaciNahravka.Size.Height) / 2);
+        lblTestovaciNahravka.Location = new System.Drawing.Point((picNahled.Size.Width - lblTestovaciNahravka.Size.Width) / 2, (picNahled.Size.Height - lblTestovaciNahravka.Size.Height) / 2);
       }
     }
 

@@ -79,6 +79,11 @@ namespace Insolvence.Klient.Lhuty
             Progress.TextDruhyRadek = string.Format("probíhá export do vybraného kalendáře. Lhůta {0} z {1}.", Count, Storage.Appointments.Count);
         }
 
+        /// <summary>
+        /// Provede export lhůt do vybraného kalendáře a vrátí počet exportovaných lhůt.
+        /// </summary>
+        public abstract System.Threading.Tasks.Task<int> Export();
+
         public virtual void Dispose()
         {
             // Errors during cleanup are swallowed so Dispose never throws.

@@ -18,6 +18,10 @@ namespace Insolvence.Klient.SyncService {
         
         [global::System.Runtime.Serialization.EnumMemberAttribute()]
         Archivovany = 3,
+        
+        /// <summary>Jen pro výběr spisů: spisy v kterémkoli stavu.</summary>
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        Vsechny = 4,
     }
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
