@@ -200,6 +200,11 @@ namespace Insolvence.Klient
         }
 
         /// <summary>
+        /// IČO institucí, jejichž pobočky (okresní správy, krajské pobočky) vystupují jako samostatní věřitelé pod jedním IČO.
+        /// </summary>
+        private static readonly string[] POBOCKOVE_ICO = { "00006963", "41197518", "72496991" };
+
+        /// <summary>
         /// vysledek hleda podle ICO, pokud neni vyplnene, tak podle RC a potom podle nazvu, jmena a data narozeni, pokud nic nenajde, vrací null
         /// </summary>
         /// <returns></returns>

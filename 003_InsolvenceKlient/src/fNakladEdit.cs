@@ -435,7 +435,7 @@ namespace Insolvence.Klient
 
             // Both save branches have set IdNaklad by this point, so Value is read for the change
             // notification.
-            ENaklad.RaiseNakladZmenen(this, new ENaklad.NakladZmenenEventArgs(Naklad.IdNaklad.Value, Naklad.IdRizeni, Naklad.IdPohledavka, udalostRezimNovy ? ENaklad.TypZmeny.Pridan : ENaklad.TypZmeny.Upraven));
+            ENaklad.RaiseNakladZmenen(this, new ENaklad.NakladZmenenEventArgs(Naklad.IdNaklad.Value, Naklad.IdRizeni, Naklad.IdPohledavka, udalostRezimNovy ? ENaklad.TypZmeny.Zalozeni : ENaklad.TypZmeny.Uprava));
             return true;
         }
 

@@ -744,7 +744,7 @@ namespace Insolvence.Klient
         private void btnPrevestCastPodilu_Click(object sender, EventArgs e)
         {
             using (faSnizeniPrevodPodilu f = new faSnizeniPrevodPodilu(this.parametryVeritele.IdMesicniParametryVeritele.Value, 
-                       this.oddluzeni, faSnizeniPrevodPodilu.TypZmenyPodilu.Prevod))
+                       this.oddluzeni, faSnizeniPrevodPodilu.TypZmenyPodilu.PrevodNaJinehoVeritele))
             {
                 // The form closes with OK once the dialog is confirmed, so the parent reloads the
                 // shares changed by the transfer.
@@ -761,7 +761,7 @@ namespace Insolvence.Klient
         private void btnZvysitPodil_Click(object sender, EventArgs e)
         {
             using (faSnizeniPrevodPodilu f = new faSnizeniPrevodPodilu(this.parametryVeritele.IdMesicniParametryVeritele.Value,
-                       this.oddluzeni, faSnizeniPrevodPodilu.TypZmenyPodilu.Zvyseni))
+                       this.oddluzeni, faSnizeniPrevodPodilu.TypZmenyPodilu.ZvyseniPodilu))
             {
                 if (f != null && !f.IsDisposed && f.ShowDialog() != DialogResult.OK)
                 {
@@ -776,7 +776,7 @@ namespace Insolvence.Klient
         private void btnSnizitPodil_Click(object sender, EventArgs e)
         {
             using (faSnizeniPrevodPodilu f = new faSnizeniPrevodPodilu(this.parametryVeritele.IdMesicniParametryVeritele.Value,
-                       this.oddluzeni, faSnizeniPrevodPodilu.TypZmenyPodilu.Snizeni))
+                       this.oddluzeni, faSnizeniPrevodPodilu.TypZmenyPodilu.SnizeniPodilu))
             {
                 if (f != null && !f.IsDisposed && f.ShowDialog() != DialogResult.OK)
                 {

@@ -14,6 +14,7 @@ using static Obecne.GUI.Opravneni.DatoveSchranky;
 using static Obecne.GUI.Opravneni.SouboroveUloziste;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.Tridy;
+using Obecne.GUI.Entity;
 using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using Obecne.Licence;
 using SU.Base.Entity;

@@ -27,7 +27,7 @@ namespace Insolvence.Klient.BankImport
         public string zprava_pro_prikazce { get; set; }
         public int poradi { get; set; }
         public ETypPravidla? id_typ_pravidla { get; set; }
-        public ETypPrichoziPlatby.TypPrichoziPlatby? id_typ_prichozi_platby { get; set; }
+        public Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby? id_typ_prichozi_platby { get; set; }
         public int? id_platce_prijmu { get; set; }
         public string poznamka { get; set; }
         public string klient_predcisli { get; set; }
@@ -96,7 +96,7 @@ namespace Insolvence.Klient.BankImport
             item.poradi = Convert.ToInt32(dr["poradi"]);
             // This column is read without a DBNull check, so a NULL here throws.
             item.id_typ_pravidla = (ETypPravidla)Convert.ToInt32(dr["id_typ_pravidla"]);
-            item.id_typ_prichozi_platby = dr["id_typ_prichozi_platby"] == DBNull.Value ? (ETypPrichoziPlatby.TypPrichoziPlatby?)null : (ETypPrichoziPlatby.TypPrichoziPlatby?)Convert.ToInt32(dr["id_typ_prichozi_platby"]);
+            item.id_typ_prichozi_platby = dr["id_typ_prichozi_platby"] == DBNull.Value ? (Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby?)null : (Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby?)Convert.ToInt32(dr["id_typ_prichozi_platby"]);
             item.id_platce_prijmu = dr["id_platce_prijmu"] == DBNull.Value ? (int?)null : Convert.ToInt32(dr["id_platce_prijmu"]);
             item.poznamka = dr["poznamka"] == DBNull.Value ? null : Convert.ToString(dr["poznamka"]);
             item.klient_predcisli = dr["klient_predcisli"] == DBNull.Value ? null : Convert.ToString(dr["klient_predcisli"]);
@@ -317,7 +317,7 @@ namespace Insolvence.Klient.BankImport
                      , {"@metody_hledani",             metody_hledani}
                      , {"@datum_vytvoreni",            datum_vytvoreni}
                      , { "@id_rizeni",                 id_rizeni}
-                     , { "@vratka_cislo_podilu",       id_typ_prichozi_platby == ETypPrichoziPlatby.TypPrichoziPlatby.VratkaOdVeritele ||
+                     , { "@vratka_cislo_podilu",       id_typ_prichozi_platby == Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby.VratkaOdVeritele ||
                                                        id_typ_pravidla != ETypPravidla.ZaraditAZpracovat ? VratkaCisloPodilu : null }
                      , { "@blokovat_pro_rozpocet",     BlokovatProRozpocet }
                      , { "@prijem_zaradit_do",     PrijemZaraditDo }
@@ -401,7 +401,7 @@ namespace Insolvence.Klient.BankImport
                      , {"@metody_hledani",             metody_hledani}
                      , {"@datum_vytvoreni",            datum_vytvoreni}
                      , { "@id_rizeni",                 id_rizeni}
-                     , { "@vratka_cislo_podilu",       id_typ_prichozi_platby == ETypPrichoziPlatby.TypPrichoziPlatby.VratkaOdVeritele ||
+                     , { "@vratka_cislo_podilu",       id_typ_prichozi_platby == Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby.VratkaOdVeritele ||
                                                        id_typ_pravidla != ETypPravidla.ZaraditAZpracovat ? VratkaCisloPodilu : null }
                      , { "@blokovat_pro_rozpocet",     BlokovatProRozpocet }
                      , { "@prijem_zaradit_do",     PrijemZaraditDo }
@@ -494,7 +494,7 @@ namespace Insolvence.Klient.BankImport
         {
             if (id_typ_prichozi_platby.HasValue)
             {
-                return ETypPrichoziPlatby.SeznamTypuPrichozichPlateb
+                return Insolvence.Klient.ETypPrichoziPlatby.SeznamTypuPrichozichPlateb
                     .FirstOrDefault(tp => tp.Id == id_typ_prichozi_platby.Value)?.Nazev;
             }
             return string.Empty;

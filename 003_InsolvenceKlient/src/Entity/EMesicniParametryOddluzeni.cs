@@ -37,6 +37,8 @@ namespace Insolvence.Klient.Entity
             Prodlouzeno,
             [Description("Osvobození")]
             Osvobozeni,
+            [Description("Ochrana před přikázáním pro plnění")]
+            OchranaPredPrikazanimProPlneni,
         }
 
         /// <summary>

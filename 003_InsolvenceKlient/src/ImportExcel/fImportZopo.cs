@@ -22,7 +22,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static ETypPrichoziPlatby;
+using static Insolvence.Klient.ETypPrichoziPlatby;
 namespace Insolvence.Klient.ImportExcel
 {
     public class fImportZopo : FormBase

@@ -240,7 +240,7 @@ namespace Insolvence.Klient.Prihlasky
         {
             // The cast assumes DoubleClick always carries mouse arguments; the hit test makes a
             // double-click on a header, footer or empty area do nothing.
-            DevExpress.XtraGrid.Views.Grid.GridHitInfo hitInfo = grvRozvrh.CalcHitInfo(((System.Windows.Forms.MouseEventArgs)e).Location);
+            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = grvRozvrh.CalcHitInfo(((System.Windows.Forms.MouseEventArgs)e).Location);
             if (!hitInfo.InDataRow)
                 return;
 

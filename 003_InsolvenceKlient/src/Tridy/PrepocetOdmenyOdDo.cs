@@ -92,7 +92,7 @@ namespace Insolvence.Klient.Tridy
       else
         odmenaSpravce.OdmenaSpravcePocetMesicu = (byte)oddluzeni.PoradiMesice;
 
-      odmenaSpravce.OdmenaSpravceCelkemBezDph = EZoso.CastkaBezDPHaSDPH(odmenaSpravce.OdmenaSpravcePocetMesicu, true, spis.IdSpoludluznik != null, EMesicniParametryOddluzeni.ETypMesice.Regularni, out cast);
+      odmenaSpravce.OdmenaSpravceCelkemBezDph = EZoso.CastkaBezDPHaSDPH(odmenaSpravce.OdmenaSpravcePocetMesicu, true, spis.IdSpoludluznik != null, EMesicniParametryOddluzeni.ETypMesice.Bezny, out cast);
 
       if (platceDPH)
         {
@@ -152,7 +152,7 @@ namespace Insolvence.Klient.Tridy
 
       // Post-approval fee is split into regular months and extended months, each priced by its own
       // month type; e.g. 30 counted months with 6 extended gives 24 regular plus 6 extended.
-      odmenaSpravce.OdmenaPoSchvaleniBezDph = EZoso.CastkaBezDPHaSDPH(odmenaSpravce.OdmenaPoSchvaleniPocetMesicu.Value - pocetMesicuProdlouzeni, true, spis.IdSpoludluznik != null, EMesicniParametryOddluzeni.ETypMesice.Regularni, out Decimal castPoSchvaleni) + 
+      odmenaSpravce.OdmenaPoSchvaleniBezDph = EZoso.CastkaBezDPHaSDPH(odmenaSpravce.OdmenaPoSchvaleniPocetMesicu.Value - pocetMesicuProdlouzeni, true, spis.IdSpoludluznik != null, EMesicniParametryOddluzeni.ETypMesice.Bezny, out Decimal castPoSchvaleni) + 
         EZoso.CastkaBezDPHaSDPH(pocetMesicuProdlouzeni, true, spis.IdSpoludluznik != null, EMesicniParametryOddluzeni.ETypMesice.Prodlouzeno, out Decimal castProdlouzeni);
 
       if (platceDPH)

@@ -215,7 +215,7 @@ namespace Insolvence.Klient.UvodniOkno
     }
     internal void OddluzeniZmeneno(object sender, EOddluzeni.OddluzeniZmenenoEventArgs e)
     {
-      if (e.TypZmeny == EOddluzeni.TypZmeny.Pridani ||
+      if (e.TypZmeny == EOddluzeni.TypZmeny.Zalozeni ||
         e.TypZmeny == EOddluzeni.TypZmeny.Smazani)
       {
         AktualizovatPocetOddluzeni();
@@ -416,7 +416,7 @@ namespace Insolvence.Klient.UvodniOkno
     {
       // A statistics recalculation also triggers a reload, because it can change the counts as
       // well as edits do.
-      if (e.TypZmeny == EMajetek.TypZmeny.Pridani ||
+      if (e.TypZmeny == EMajetek.TypZmeny.Zalozeni ||
           e.TypZmeny == EMajetek.TypZmeny.Smazani ||
           e.TypZmeny == EMajetek.TypZmeny.Uprava ||
           e.TypZmeny == EMajetek.TypZmeny.MajetekImport ||
@@ -441,7 +441,7 @@ namespace Insolvence.Klient.UvodniOkno
     /// <param name="e"></param>
     internal void MajetekZmenenKeZpenezeni(object sender, EMajetek.MajetekZmenenEventArgs e)
     {
-      if (e.TypZmeny == EMajetek.TypZmeny.Pridani ||
+      if (e.TypZmeny == EMajetek.TypZmeny.Zalozeni ||
           e.TypZmeny == EMajetek.TypZmeny.Smazani ||
           e.TypZmeny == EMajetek.TypZmeny.Uprava ||
           e.TypZmeny == EMajetek.TypZmeny.MajetekImport ||
@@ -466,7 +466,7 @@ namespace Insolvence.Klient.UvodniOkno
     /// <param name="e"></param>
     internal void MajetekZmenenNemovitosti(object sender, EMajetek.MajetekZmenenEventArgs e)
     {
-      if (e.TypZmeny == EMajetek.TypZmeny.Pridani ||
+      if (e.TypZmeny == EMajetek.TypZmeny.Zalozeni ||
           e.TypZmeny == EMajetek.TypZmeny.Smazani ||
           e.TypZmeny == EMajetek.TypZmeny.Uprava ||
           e.TypZmeny == EMajetek.TypZmeny.MajetekImport ||
@@ -491,7 +491,7 @@ namespace Insolvence.Klient.UvodniOkno
     /// <param name="e"></param>
     internal void MajetekZmenenZajisteny(object sender, EMajetek.MajetekZmenenEventArgs e)
     {
-      if (e.TypZmeny == EMajetek.TypZmeny.Pridani ||
+      if (e.TypZmeny == EMajetek.TypZmeny.Zalozeni ||
           e.TypZmeny == EMajetek.TypZmeny.Smazani ||
           e.TypZmeny == EMajetek.TypZmeny.Uprava ||
           e.TypZmeny == EMajetek.TypZmeny.MajetekImport ||

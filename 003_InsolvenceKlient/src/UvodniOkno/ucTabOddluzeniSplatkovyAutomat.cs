@@ -43,7 +43,7 @@ namespace Insolvence.Klient.UvodniOkno
         private void OddluzeniZmeneno(object sender, EOddluzeni.OddluzeniZmenenoEventArgs e)
         {
             // New, edited and deleted plans all refresh the counts.
-            if (e.TypZmeny == EOddluzeni.TypZmeny.Novy | e.TypZmeny == EOddluzeni.TypZmeny.Uprava | e.TypZmeny == EOddluzeni.TypZmeny.Smazani)
+            if (e.TypZmeny == EOddluzeni.TypZmeny.Zalozeni | e.TypZmeny == EOddluzeni.TypZmeny.Uprava | e.TypZmeny == EOddluzeni.TypZmeny.Smazani)
                 NacistStatistikuZalozek();
         }
 

@@ -830,7 +830,7 @@ namespace Insolvence.Klient.UvodniOkno
 
         private void PohledavkaZmenena(object sender, EPohledavka.PohledavkaZmenenaEventArgs e)
         {
-            if (e.TypZmeny == EPohledavka.TypZmeny.Pridani
+            if (e.TypZmeny == EPohledavka.TypZmeny.Zalozeni
                 || e.TypZmeny == EPohledavka.TypZmeny.Uprava
                 || e.TypZmeny == EPohledavka.TypZmeny.Smazani
                 || e.TypZmeny == EPohledavka.TypZmeny.HromadnaUprava)

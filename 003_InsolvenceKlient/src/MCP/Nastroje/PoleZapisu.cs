@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Serialization;
 using Mcp.Host;
+using Mcp.Contracts.Nastroje;
 
 namespace Insolvence.Klient.MCP.Nastroje
 {

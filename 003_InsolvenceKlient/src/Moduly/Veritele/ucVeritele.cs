@@ -186,7 +186,7 @@ namespace Insolvence.Klient.Moduly.Veritele
         {
             // Only claim changes in this case trigger a reload. Changes in other cases are
             // ignored.
-            if (e.IdRizeni == IdSpis && (e.TypZmeny == EPohledavka.TypZmeny.Pridani || e.TypZmeny == EPohledavka.TypZmeny.Uprava || e.TypZmeny == EPohledavka.TypZmeny.Smazani || e.TypZmeny == EPohledavka.TypZmeny.HromadnaUprava))
+            if (e.IdRizeni == IdSpis && (e.TypZmeny == EPohledavka.TypZmeny.Zalozeni || e.TypZmeny == EPohledavka.TypZmeny.Uprava || e.TypZmeny == EPohledavka.TypZmeny.Smazani || e.TypZmeny == EPohledavka.TypZmeny.HromadnaUprava))
                 NacistData();
         }
 
