@@ -471,13 +471,13 @@ namespace Insolvence.Klient
             }
 
             ucKVyplaceni1.ZobrazitMesicOddluzeni(Aktualni);
-            xtpOddStavUctu.Controls.NastavitPristup();
+            Omezeni.NastavitPristup(xtpOddStavUctu.Controls);
 
             // BackColor is set again after the panel has updated, so the final colour depends only
             // on whether the shown month is the current one.
             ucPlatebniPrikazySpis1.cmbMesic.BackColor = Aktualni ? System.Drawing.Color.White : System.Drawing.Color.FromArgb(255, 240, 240);
 
-            xtpPlatebniPrikazy.Controls.NastavitPristup();
+            Omezeni.NastavitPristup(xtpPlatebniPrikazy.Controls);
         }
 
         internal void VybranyMesic_CustomColumnSort(object sender, CustomColumnSortEventArgs e)

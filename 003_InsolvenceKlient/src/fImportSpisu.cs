@@ -451,7 +451,7 @@ namespace Insolvence.Klient
             Entity.ESpis.RaiseSpisZmenen(this, new(spis.IdSpis, Obecne.GUI.Entity.ESpisBase.TypZmeny.ZmenitInfo));
             if (spis.Oddluzeni != null)
             {
-                Entity.EOddluzeni.RaiseOddluzeniZmeneno(this, new Entity.EOddluzeni.OddluzeniZmenenoEventArgs(Entity.EOddluzeni.TypZmeny.Upravit, spis.Oddluzeni.Id, spis.IdSpis.Value));
+                EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Uprava, spis.Oddluzeni.Id, spis.IdSpis.Value));
             }
 
             Msg.Informace($"Import souboru proběhl úspěšně.{Environment.NewLine}Spis byl přiřazen preferovanému správci.");

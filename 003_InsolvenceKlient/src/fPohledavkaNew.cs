@@ -23,8 +23,8 @@ namespace Insolvence.Klient
         #region privátní proměnné
 
         private ESpis _spis;
-        private Entity.EBankovniSpojeni? _bankovniSpojeni;
-        private Entity.EBankovniUcet? _bankovniUcet;
+        private EBankovniSpojeni? _bankovniSpojeni;
+        private EBankovniUcet? _bankovniUcet;
         private bool _otevriZnovu;
         private readonly bool _kopie;
         private bool _nacitam;
@@ -214,7 +214,7 @@ namespace Insolvence.Klient
                     btnBankovniSpojeni.Enabled = true;
                     // For a copy, the source claim's bank details are loaded here. The branches
                     // below may replace them when a new filing number is given.
-                    _bankovniSpojeni = pohledavka.IdBankovniSpojeni == null ? null : Entity.EBankovniSpojeni.Nacist((int)pohledavka.IdBankovniSpojeni);
+                    _bankovniSpojeni = pohledavka.IdBankovniSpojeni == null ? null : EBankovniSpojeni.Nacist((int)pohledavka.IdBankovniSpojeni);
                     if (noveCisloPrihlaskyKopie.HasValue)
                     {
                         var existujiciPrihlaska = Entity.EPrihlaska.NacistPodlePoradi((int)spis.IdSpis, (int)noveCisloPrihlaskyKopie);
@@ -262,7 +262,7 @@ namespace Insolvence.Klient
 
                 // The account is loaded only when there are bank details that point to an account.
                 // Otherwise it stays null.
-                _bankovniUcet = _bankovniSpojeni == null || _bankovniSpojeni.IdBankovniUcet == null ? null : Entity.EBankovniUcet.Nacist((int)_bankovniSpojeni.IdBankovniUcet);
+                _bankovniUcet = _bankovniSpojeni == null || _bankovniSpojeni.IdBankovniUcet == null ? null : EBankovniUcet.Nacist((int)_bankovniSpojeni.IdBankovniUcet);
 
                 // The data sources, copy flag and case are set before the refresh and combo
                 // loading below, which run against them. In design mode none of this runs and
@@ -465,7 +465,7 @@ namespace Insolvence.Klient
                 // PoradiPrihlasky must have a value here, because the cast throws on null.
                 if (existujiciPrihlaska == null || !EPohledavka.NacistPodlePrihlasky((int)existujiciPrihlaska.IdPrihlaska).Any(p => p.IdVeritel == _pohledavka.IdVeritel))
                 {
-                    Entity.EBankovniSpojeni.Smazat(_pohledavka.IdBankovniSpojeni.Value);
+                    EBankovniSpojeni.Smazat(_pohledavka.IdBankovniSpojeni.Value);
                 }
             }
 

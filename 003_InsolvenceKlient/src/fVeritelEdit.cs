@@ -201,7 +201,7 @@ namespace Insolvence.Klient
             this.panelUcOsoba.BeginInit();
             this.panelUcOsoba.SuspendLayout();
             this.xtpBankovniUcty.SuspendLayout();
-            this.bsVeritel.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsVeritel).BeginInit();
             this.luePravniForma.Properties.BeginInit();
             base.SuspendLayout();
             this.xtpAdresy.Size = new System.Drawing.Size(0x235, 0x161);
@@ -338,7 +338,7 @@ namespace Insolvence.Klient
             this.panelUcOsoba.EndInit();
             this.panelUcOsoba.ResumeLayout(false);
             this.xtpBankovniUcty.ResumeLayout(false);
-            this.bsVeritel.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bsVeritel).EndInit();
             this.luePravniForma.Properties.EndInit();
             base.ResumeLayout(false);
         }

@@ -106,7 +106,7 @@ namespace Insolvence.Klient
             }
             
             // Only rows that pass the current grid filter and have the action box ticked are paid.
-            List<OddluzeniHromadneVyplaceniView> oddluzeni = grvVyplatit.OdfiltrovaneRadkyGridu<OddluzeniHromadneVyplaceniView>().Where(o => o.ProvestAkci).ToList();
+            List<OddluzeniHromadneVyplaceniView> oddluzeni = Obecne.GUI.Grid.GridHelper.OdfiltrovaneRadkyGridu<OddluzeniHromadneVyplaceniView>(grvVyplatit).Where(o => o.ProvestAkci).ToList();
 
             if (!oddluzeni.Any())
             {

@@ -172,7 +172,7 @@ namespace Insolvence.Klient
             // Cleared so that a result window from an earlier run is not activated after this one.
             _frmVysledek = null;
             // Only rows left by the grid filter that are also ticked for the action are processed.
-            var spisy = grvRozpocet.OdfiltrovaneRadkyGridu<OddluzeniHromadnyRozpocetView>().Where(oddluzeni => oddluzeni.ProvestAkci).ToList();
+            var spisy = Obecne.GUI.Grid.GridHelper.OdfiltrovaneRadkyGridu<OddluzeniHromadnyRozpocetView>(grvRozpocet).Where(oddluzeni => oddluzeni.ProvestAkci).ToList();
             if (!spisy.Any())
             {
                 Msg.Informace("Nejsou vybrána žádná oddlužení k rozpočtení.");

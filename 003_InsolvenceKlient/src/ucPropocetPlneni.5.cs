@@ -11,7 +11,7 @@ using Obecne.Base;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
-using static Insolvence.Klient.Entity.OddluzeniPropocet;
+
 using static Obecne.GUI.Entity.Uzivatel;
 using ISIR.IRIS.Entity;
 

@@ -30,7 +30,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static Insolvence.Klient.Entity.OddluzeniPropocet;
+using Insolvence.Klient.Interface;
 using Insolvence.Klient;
 using DevExpress.XtraEditors;
 

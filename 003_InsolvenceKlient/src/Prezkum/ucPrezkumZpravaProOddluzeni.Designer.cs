@@ -138,7 +138,7 @@ namespace Insolvence.Klient.Prezkum
             ((System.ComponentModel.ISupportInitialize)gcPotencialDluznika).BeginInit();
             gcPotencialDluznika.SuspendLayout();
             calcPrumernaVyseSplatky.Properties.BeginInit();
-            bsZprava.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)bsZprava).BeginInit();
             ((System.ComponentModel.ISupportInitialize)gcOcekavanyVytezek).BeginInit();
             gcOcekavanyVytezek.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)gcPrispevkyNaSplatky).BeginInit();
@@ -1574,7 +1574,7 @@ namespace Insolvence.Klient.Prezkum
             gcPotencialDluznika.ResumeLayout(false);
             gcPotencialDluznika.PerformLayout();
             calcPrumernaVyseSplatky.Properties.EndInit();
-            bsZprava.EndInit();
+            ((System.ComponentModel.ISupportInitialize)bsZprava).EndInit();
             ((System.ComponentModel.ISupportInitialize)gcOcekavanyVytezek).EndInit();
             gcOcekavanyVytezek.ResumeLayout(false);
             gcOcekavanyVytezek.PerformLayout();

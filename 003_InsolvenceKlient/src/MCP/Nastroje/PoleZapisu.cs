@@ -95,34 +95,34 @@ namespace Insolvence.Klient.MCP.Nastroje
 
         internal Func<int?, IReadOnlyList<McpPovolenaHodnota>> PovoleneHodnoty { get; }
 
-        internal static PoleZapisu Text(string nazev, string popis, bool povinne, int? maximalniDelka = null, string vychozi = null)
+        internal static PoleZapisu Text(string nazev, string popis, bool vyzadovano, int? maximalniDelka = null, string vychoziHodnota = null)
         {
-            return new PoleZapisu(nazev, popis, TypPoleZapisu.Text, povinne, maximalniDelka, vychozi, null);
+            return new PoleZapisu(nazev, popis, TypPoleZapisu.Text, vyzadovano, maximalniDelka, vychoziHodnota, null);
         }
 
-        internal static PoleZapisu Datum(string nazev, string popis, bool povinne, string vychozi = null)
+        internal static PoleZapisu Datum(string nazev, string popis, bool vyzadovano, string vychoziHodnota = null)
         {
-            return new PoleZapisu(nazev, popis, TypPoleZapisu.Datum, povinne, null, vychozi, null);
+            return new PoleZapisu(nazev, popis, TypPoleZapisu.Datum, vyzadovano, null, vychoziHodnota, null);
         }
 
-        internal static PoleZapisu Bool(string nazev, string popis, bool povinne, string vychozi = null)
+        internal static PoleZapisu Bool(string nazev, string popis, bool vyzadovano, string vychoziHodnota = null)
         {
-            return new PoleZapisu(nazev, popis, TypPoleZapisu.Bool, povinne, null, vychozi, null);
+            return new PoleZapisu(nazev, popis, TypPoleZapisu.Bool, vyzadovano, null, vychoziHodnota, null);
         }
 
-        internal static PoleZapisu Cislo(string nazev, string popis, bool povinne, string vychozi = null)
+        internal static PoleZapisu Cislo(string nazev, string popis, bool vyzadovano, string vychoziHodnota = null)
         {
-            return new PoleZapisu(nazev, popis, TypPoleZapisu.Cislo, povinne, null, vychozi, null);
+            return new PoleZapisu(nazev, popis, TypPoleZapisu.Cislo, vyzadovano, null, vychoziHodnota, null);
         }
 
-        internal static PoleZapisu Kod(string nazev, string popis, bool povinne, Func<int?, IReadOnlyList<McpPovolenaHodnota>> povoleneHodnoty, string vychozi = null)
+        internal static PoleZapisu Kod(string nazev, string popis, bool vyzadovano, Func<int?, IReadOnlyList<McpPovolenaHodnota>> povoleneHodnoty, string vychoziHodnota = null)
         {
-            return new PoleZapisu(nazev, popis, TypPoleZapisu.Kod, povinne, null, vychozi, povoleneHodnoty);
+            return new PoleZapisu(nazev, popis, TypPoleZapisu.Kod, vyzadovano, null, vychoziHodnota, povoleneHodnoty);
         }
 
-        internal static PoleZapisu Uzivatel(string nazev, string popis, bool povinne, Func<int?, IReadOnlyList<McpPovolenaHodnota>> povoleneHodnoty, string vychozi = null)
+        internal static PoleZapisu Uzivatel(string nazev, string popis, bool vyzadovano, Func<int?, IReadOnlyList<McpPovolenaHodnota>> povoleneHodnoty, string vychoziHodnota = null)
         {
-            return new PoleZapisu(nazev, popis, TypPoleZapisu.Uzivatel, povinne, null, vychozi, povoleneHodnoty);
+            return new PoleZapisu(nazev, popis, TypPoleZapisu.Uzivatel, vyzadovano, null, vychoziHodnota, povoleneHodnoty);
         }
 
         internal string TypNazev
