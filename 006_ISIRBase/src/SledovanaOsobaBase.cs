@@ -163,10 +163,10 @@ namespace ISIR.Base
             Neznamy,
             Ostatni,
             PrepocetStatistiky,
-            Pridani = Zalozeni,
-            Editovana = Uprava,
             Aktualizace,
-            Zadna
+            Zadna,
+            Pridani = Zalozeni,
+            Editovana = Uprava
         }
     }
 }
