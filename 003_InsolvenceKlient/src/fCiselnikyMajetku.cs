@@ -117,7 +117,7 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
-                Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba_Databaze, "Nastala chyba při načítání obsahu číselníku majetku pro spis.", ex, m_id_rizeni, informace: $"TABULKA:{m_vybrana_tabulka}, ID RIZENI:{m_id_rizeni}");
+                Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba_Databaze, "Nastala chyba při načítání obsahu číselníku majetku pro spis.", ex, m_id_rizeni, dalsiData: $"TABULKA:{m_vybrana_tabulka}, ID RIZENI:{m_id_rizeni}");
                 // On failure the method returns before restoring, so the grid keeps whatever it
                 // showed before.
                 return;
@@ -192,7 +192,7 @@ namespace Insolvence.Klient
                 }
                 catch (Exception ex)
                 {
-                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Zaznam_Vytvoren, "Nastala chyba při ukládání nové položky číselníku majetku do databáze.", ex, m_id_rizeni, informace: $"TABULKA:{m_vybrana_tabulka}, ID RIZENI:{m_id_rizeni}, NAZEV:{text_nove_polozky}");
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Zaznam_Vytvoren, "Nastala chyba při ukládání nové položky číselníku majetku do databáze.", ex, m_id_rizeni, dalsiData: $"TABULKA:{m_vybrana_tabulka}, ID RIZENI:{m_id_rizeni}, NAZEV:{text_nove_polozky}");
                 }
             }
             else
@@ -257,7 +257,7 @@ namespace Insolvence.Klient
                     }
                     catch (Exception ex)
                     {
-                        Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Zmena_Dat, "Nastala chyba při ukládání změněné položky číselníku majetku do databáze.", ex, m_id_rizeni, informace: $"TABULKA:{m_vybrana_tabulka}, ID:{id}, NAZEV:{text_polozky_po}");
+                        Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Zmena_Dat, "Nastala chyba při ukládání změněné položky číselníku majetku do databáze.", ex, m_id_rizeni, dalsiData: $"TABULKA:{m_vybrana_tabulka}, ID:{id}, NAZEV:{text_polozky_po}");
                     }
                 }
                 else
@@ -312,7 +312,7 @@ namespace Insolvence.Klient
                 }
                 else
                 {
-                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Smazani, "Nastal neočekávaný stav při ověřování počtu použití položky.", null, m_id_rizeni, informace: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Smazani, "Nastal neočekávaný stav při ověřování počtu použití položky.", null, m_id_rizeni, dalsiData: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
                     return;
                 }
 
@@ -335,7 +335,7 @@ namespace Insolvence.Klient
                 }
                 catch (Exception ex)
                 {
-                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Smazani, $"Nastala chyba při ověřování použití položky číselníku. Položka nebyla odstraněna.", ex, m_id_rizeni, informace: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Smazani, $"Nastala chyba při ověřování použití položky číselníku. Položka nebyla odstraněna.", ex, m_id_rizeni, dalsiData: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
                     return;
                 }
 
@@ -360,7 +360,7 @@ namespace Insolvence.Klient
                 }
                 catch (Exception ex)
                 {
-                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Smazani, "Nastala databázová chyba při odstraňování záznamu z číselníku.", ex, m_id_rizeni, informace: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Informace_Smazani, "Nastala databázová chyba při odstraňování záznamu z číselníku.", ex, m_id_rizeni, dalsiData: $"TABULKA:{m_vybrana_tabulka}, ID:{id}");
                 }
             }
             NacistData_Ciselnik();

@@ -606,7 +606,7 @@ namespace Insolvence.Klient
                 catch (Exception ex)
                 {
                     this.Cursor = Cursors.Default;
-                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.NeznamaChyba, "Nastala chyba při načítání seznamu uzavřených měsíců oddlužení (pro přepínání zobrazených dat).", ex, idRizeni: IdRizeni, pozadavek: string.Format("ID AKTUALNI MESIC:{0}", IdAktualniMesic));
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.NeznamaChyba, "Nastala chyba při načítání seznamu uzavřených měsíců oddlužení (pro přepínání zobrazených dat).", ex, idRizeni: IdRizeni, dalsiData: string.Format("ID AKTUALNI MESIC:{0}", IdAktualniMesic));
                 }
             }
             else

@@ -70,7 +70,7 @@ namespace Insolvence.Klient
                 // The detail shows the export date of the first selected case only, not of the
                 // case that failed.
                 fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba,
-                    "Nepodařilo se smazat datum exportu.", ex, dalsiUdaje: string.Format("DATUM EXPORTU:{0}", oddluzeniKExportu.First()?.DatumExportu));
+                    "Nepodařilo se smazat datum exportu.", ex, dalsiData: string.Format("DATUM EXPORTU:{0}", oddluzeniKExportu.First()?.DatumExportu));
             }
         }
 

@@ -542,7 +542,7 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DB_Chyba, $"Nastala chyba při načítání seznamu věřitelských podílů v oddlužení.", ex, idSpis: _spis.IdSpis, popis: $"ID ODDLUZENI:{m_id_oddluzeni}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DB_Chyba, $"Nastala chyba při načítání seznamu věřitelských podílů v oddlužení.", ex, idRizeni: _spis.IdSpis, dalsiData: $"ID ODDLUZENI:{m_id_oddluzeni}");
                 return;
             }
             if (grvPodily.IsDataRow(topRowIndex))

@@ -152,7 +152,7 @@ namespace Insolvence.Klient
       {
         fChyboveHlaseni.ZobrazitDialog(
             EUdalostTyp.NACTENI_OMEZENYCH_SPISU_SA, "Nepodařilo se načíst spisy, které je možné hromadně zpracovávat.",
-            exp: ex, errormessage: $"ID MESICE:{_vybranyMesic?.Id}");
+            ex: ex, dalsiData: $"ID MESICE:{_vybranyMesic?.Id}");
       }
     }
 
@@ -179,7 +179,7 @@ namespace Insolvence.Klient
         // without selecting anything.
         this.Mesice.Properties.DataSource = null;
         fChyboveHlaseni.ZobrazitDialog(
-            EUdalostTyp.NACTENI_ROKU_SA, "Nepodařilo se načíst seznam měsíců, ve kterých je možné použít splátkový automat.", exp: exception);
+            EUdalostTyp.NACTENI_ROKU_SA, "Nepodařilo se načíst seznam měsíců, ve kterých je možné použít splátkový automat.", ex: exception);
       }
     }
 

@@ -343,7 +343,7 @@ namespace Insolvence.Klient
                 }
                 catch (Exception ors)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaNapraceNaDisku, "Nepodařilo se vytvořit soubor na disk.", ors, idSpisu:IdSpisu);
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaNapraceNaDisku, "Nepodařilo se vytvořit soubor na disk.", ors, idRizeni:IdSpisu);
                     return false;
                 }
             }

@@ -49,7 +49,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             catch (Exception ex)
             {
-                Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(parChyba: Obecne.EUdalostTyp.Chyba, parHlaseni: "Při importu souboru ZOPO došlo k neočekávané chybě, zkontrolujte prosím formát souboru.", parException: ex);
+                Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(typ: Obecne.EUdalostTyp.Chyba, popis: "Při importu souboru ZOPO došlo k neočekávané chybě, zkontrolujte prosím formát souboru.", ex: ex);
             }
             return null;
         }
@@ -207,7 +207,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             catch (Exception ex)
             {
-                Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(parChyba: Obecne.EUdalostTyp.Chyba, parHlaseni: "Při importu souboru ZOPO došlo k neočekávané chybě, zkontrolujte prosím formát souboru.", parException: ex);
+                Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(typ: Obecne.EUdalostTyp.Chyba, popis: "Při importu souboru ZOPO došlo k neočekávané chybě, zkontrolujte prosím formát souboru.", ex: ex);
             }
             return null;
         }

@@ -68,7 +68,7 @@ namespace Insolvence.Klient.ImportExcel
                         }
                         catch (Exception ex)
                         {
-                            fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba, $"Nepodařilo se importovat soubor {soubor.Nazev} do Souborového úložiště.", ex, idSpis: idSpis);
+                            fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba, $"Nepodařilo se importovat soubor {soubor.Nazev} do Souborového úložiště.", ex, idRizeni: idSpis);
                         }
                     }
                     // The upload returns an exception instead of throwing it. It is rethrown so
@@ -92,7 +92,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba, $"Nepodařilo se importovat soubory do Souborového úložiště.", ex, idSpis: idSpis);
+                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba, $"Nepodařilo se importovat soubory do Souborového úložiště.", ex, idRizeni: idSpis);
             }
         }
 

@@ -172,7 +172,7 @@ namespace Insolvence.Klient.Navrh
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZapisChyba, $"Nastala databázová chyba při odstraňování dovednosti '{navrhDovednost.TypDovednosti.Value.GetDescription()}'.", ex, idSpis:InsolvencniNavrh.IdSpis);
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZapisChyba, $"Nastala databázová chyba při odstraňování dovednosti '{navrhDovednost.TypDovednosti.Value.GetDescription()}'.", ex, idRizeni:InsolvencniNavrh.IdSpis);
                 }
             }
         }

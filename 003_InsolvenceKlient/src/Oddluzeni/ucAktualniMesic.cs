@@ -169,7 +169,7 @@ public class ucAktualniMesic : ucGridBase
 	public override void ShowError(Exception ex, bool silent)
 	{
 		fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.AktualizaceGrafickehoRozhrani, "Nastala chyba při načítání měsíčního předhledu v detailu spisu.", ex,
-		Spis.IdSpis, details: $"ID ZOBRAZENY MESIC:{_detailRizeni.IdZobrazenyMesic}");
+		Spis.IdSpis, dalsiData: $"ID ZOBRAZENY MESIC:{_detailRizeni.IdZobrazenyMesic}");
 	}
 
 	private void grvOddAktualniMesic_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)

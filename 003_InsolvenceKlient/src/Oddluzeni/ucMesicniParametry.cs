@@ -61,7 +61,7 @@ namespace Insolvence.Klient.Oddluzeni
         public override void ShowError(Exception ex, bool silent)
         {
             fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NacitaniDat, "Nastala chyba při načítání seznamu měsíčních parametrů v detailu spisu.", ex, this.Spis.IdSpis,
-                parametry: string.Format("ID ODDLUZENI:{0}", _detailRizeni.IdOddluzeni));
+                dalsiData: string.Format("ID ODDLUZENI:{0}", _detailRizeni.IdOddluzeni));
         }
 
         public void UpravitMesicniParametry()
@@ -80,7 +80,7 @@ namespace Insolvence.Klient.Oddluzeni
                 }
                 catch (Exception)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NacitaniZaznamu, "Nastala chyba při načítání ID parametrů měsíce z databáze. Nelze pokračovat.", null, this.Spis.IdSpis, parametry: string.Format("ID MESICE:{0}", IdMesice));
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NacitaniZaznamu, "Nastala chyba při načítání ID parametrů měsíce z databáze. Nelze pokračovat.", null, this.Spis.IdSpis, dalsiData: string.Format("ID MESICE:{0}", IdMesice));
                     return;
                 }
 

@@ -363,7 +363,7 @@ namespace Insolvence.Klient.Oddluzeni
             catch (Exception exc)
             {
                 Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DetailRizeniZ_ZmenaPlanovaneMesicniSplatky,
-                    "Nastala chyba při ukládání plánované měsíční splátky do databáze.",exc,idRizeni: _idRizeni, message:null);
+                    "Nastala chyba při ukládání plánované měsíční splátky do databáze.",exc,idRizeni: _idRizeni, dalsiData:null);
             }
             
             EOddluzeni.RaiseOddluzeniZmeneno(this,

@@ -132,7 +132,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 						// The rollback undoes only the database, so the in-memory order is put
 						// back by hand to match it.
 						podaniPohledavka.Poradi = puvodniPoradi;
-						fChyboveHlaseni.ZobrazitDialog( EUdalostTyp.eChyba, "Nastala databázová chyba při přečíslovávání pohledávek pro podání přihlášky.", ex, idSpis: this.IdSpis, tag: $"ID PODANI PRIHLASKY: {this.PodaniPohledavka.IdPodaniPrihlasky}" );
+						fChyboveHlaseni.ZobrazitDialog( EUdalostTyp.eChyba, "Nastala databázová chyba při přečíslovávání pohledávek pro podání přihlášky.", ex, idRizeni: this.IdSpis, dalsiData: $"ID PODANI PRIHLASKY: {this.PodaniPohledavka.IdPodaniPrihlasky}" );
 						return;
 					}
 				}

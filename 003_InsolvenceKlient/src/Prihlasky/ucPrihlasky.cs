@@ -66,7 +66,7 @@ namespace Insolvence.Klient.Prihlasky
                     catch (Exception ex)
                     {
                         fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.VypocetInikovaciLhutyPrihlasekPohledavek,
-                            "Nepodařilo se načíst lhůtu pro podání přihlášek.", ex, idSpis: IdSpis);
+                            "Nepodařilo se načíst lhůtu pro podání přihlášek.", ex, idRizeni: IdSpis);
                     }
                 }
                 return _lhutaPodaniPrihlasekPohledavek;
@@ -135,7 +135,7 @@ namespace Insolvence.Klient.Prihlasky
         public override void ShowError(Exception ex, bool silent)
         {
             fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.NacteniSeznamuPohledavek,
-                "Nastala chyba při načítání seznamu incidenčních sporů v detailu spisu.", ex, idSpis: IdSpis);
+                "Nastala chyba při načítání seznamu incidenčních sporů v detailu spisu.", ex, idRizeni: IdSpis);
         }
 
         private void PrihlaskaKonverzeZmenena(object sender, DS.Base.Entity.EPrihlaskaKonverze.PrihlaskaKonverzeZmenenaEventArgs e)
@@ -1047,7 +1047,7 @@ namespace Insolvence.Klient.Prihlasky
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ZobrazeniPohlavEditace, @"Nastala chyba při vyhledávání pohledávky dle čísla přihlášky/pohledávky v databázi.", ex, idSpis: IdSpis);
+                    fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ZobrazeniPohlavEditace, @"Nastala chyba při vyhledávání pohledávky dle čísla přihlášky/pohledávky v databázi.", ex, idRizeni: IdSpis);
                     return;
                 }
 
@@ -1088,7 +1088,7 @@ namespace Insolvence.Klient.Prihlasky
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.VystupDoExcelu, "Nastala chyba při exportu pohledávek do Excelu.", ex, idSpis: IdSpis);
+                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.VystupDoExcelu, "Nastala chyba při exportu pohledávek do Excelu.", ex, idRizeni: IdSpis);
             }
         }
 
@@ -1146,7 +1146,7 @@ namespace Insolvence.Klient.Prihlasky
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.VyberSkupinyVeritelu, "Nastala chyba při načítání seznamu pohledávek v detailu spisu.", ex, idSpis: IdSpis);
+                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.VyberSkupinyVeritelu, "Nastala chyba při načítání seznamu pohledávek v detailu spisu.", ex, idRizeni: IdSpis);
             }
         }
 
@@ -1176,7 +1176,7 @@ namespace Insolvence.Klient.Prihlasky
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ZructVyberuSkupinyVeritelu, "Nastala chyba při načítání seznamu pohledávek v detailu spisu.", ex, idSpis: IdSpis);
+                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ZructVyberuSkupinyVeritelu, "Nastala chyba při načítání seznamu pohledávek v detailu spisu.", ex, idRizeni: IdSpis);
             }
         }
 

@@ -183,7 +183,7 @@ namespace Insolvence.Klient.Soucinnosti
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SoucinnostVzorUprava, "Nepodařilo se uložit změnu vzoru součinnosti.", ex, parametry: $"ID SOUCINNOST VZOR:{_vzor.IdSoucinnostVzor}");
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SoucinnostVzorUprava, "Nepodařilo se uložit změnu vzoru součinnosti.", ex, dalsiData: $"ID SOUCINNOST VZOR:{_vzor.IdSoucinnostVzor}");
                     return;
                 }
             }
@@ -200,7 +200,7 @@ namespace Insolvence.Klient.Soucinnosti
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SoucinnostVzorVytvoreni, "Nepodařilo se vytvořit nový vzor součinnost.", ex, parametry: $"ID SOUCINNOST VZOR:{_vzor.IdSoucinnostVzor}");
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SoucinnostVzorVytvoreni, "Nepodařilo se vytvořit nový vzor součinnost.", ex, dalsiData: $"ID SOUCINNOST VZOR:{_vzor.IdSoucinnostVzor}");
                     return;
                 }
             }

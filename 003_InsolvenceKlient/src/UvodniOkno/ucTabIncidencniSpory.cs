@@ -141,7 +141,7 @@ namespace Insolvence.Klient.UvodniOkno
                 {
                     dbConn.RollbackTransaction();
                     Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ChybaOdstraneniIncidencnihoSporu, "Nastala databázová chyba při odstraňování incidenčního sporu.",
-                        ex, additionalInfo: $"ID INCIDENCNIHO SPORU:{sporToDelete.IdIncidencniSpor}");
+                        ex, dalsiData: $"ID INCIDENCNIHO SPORU:{sporToDelete.IdIncidencniSpor}");
                 }
             }
 
