@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using Katastr.GUI.Komponenty.Customers.Jednotlivci;
-using Katastr.GUI.Komponenty.Customers.Vlastnici;
 using ISIR.IRIS.Formulare.EIrisOut;
 using System;
 using System.ComponentModel;
@@ -13,7 +11,6 @@ using Obecne.GUI.Tridy;
 using DevExpress.XtraGrid.Columns;
 using DS.GUI.Tridy;
 using DevExpress.XtraEditors.Repository;
-using Katastr.GUI.Komponenty.InformaceOProvedenich;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Majetek;
-using Insolvence.Klient.Spolecne;
 using Katastr.GUI.Tridy;
 using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;

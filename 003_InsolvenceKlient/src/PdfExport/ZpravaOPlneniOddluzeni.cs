@@ -10,7 +10,6 @@ using ISIR.Base;
 using SU.GUI.Entity;
 using Obecne.GUI.Entity;
 using ISIR.IRIS.GUI.Entity;
-using Katastr.GUI.Entity;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.PdfExport.XmlVzory;
 using Insolvence.Klient.PdfExport.Zpravy;

@@ -18,7 +18,7 @@ namespace Insolvence.Klient.Spolecne
         /// <summary>
         /// Vytvoří majetek z LV, z LV jako celku nebo z jeho jednotlivých položek
         /// </summary>
-        public static void VytvoritMajetek(EListVlastnictvi lv, bool vytvoritZLV, int idSpis, bool dotazOtevrit)
+        public static void VytvoritMajetek(EListVlastnictvi lv, bool vytvoritZLV, int idSpis, bool dotazOtevrit = false)
         {
             // A sheet that already has an asset can be processed again only after the user
             // confirms, and a repeat run creates new items.

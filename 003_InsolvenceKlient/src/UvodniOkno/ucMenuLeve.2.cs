@@ -1,7 +1,6 @@
 using Database;
 using DevExpress.XtraEditors;
 using ISIR.Base;
-using Katastr.GUI.Formulare.Nemovitost;
 using ISIR.IRIS;
 using Obecne;
 using Obecne.Base.Entity;
