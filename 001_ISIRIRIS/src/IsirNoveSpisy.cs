@@ -583,7 +583,8 @@ namespace ISIR.IRIS
             Neznamy,
             Ostatni,
             NalezenyNove,
-            PrepocetStatistiky
+            PrepocetStatistiky,
+            Import, ImportCizi, Archivace, PrevzitCizi, Aktualizace
     }
 
         public delegate void NoveSpisyEventHandler(object sender, NoveSpisyZmenenyEventArgs e);

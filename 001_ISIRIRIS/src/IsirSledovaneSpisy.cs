@@ -6,7 +6,6 @@ using Obecne;
 using System.Windows.Forms;
 using System.ComponentModel;
 using ISIR.Base.UpdatedIsirService;
-using ISIR.IRIS.V60.Ciselniky.DAL;
 using ISIR.Base;
 using ISIR.IRIS.DAL;
 using System.Collections.Generic;
@@ -14,12 +13,8 @@ using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using Obecne.GUI;
-using ISIR.IRIS.Dao;
-using ISIR.IRIS.Identifikatory;
 using Obecne.Licence;
 using DevExpress.LookAndFeel;
-using ISIR.IRIS.V60.DAL;
-using ISIR.Base.SpolecnaSpisovaZnackaWebService;
 
 
 
@@ -48,7 +43,8 @@ namespace ISIR.IRIS
 		
 		public enum TypZmeny
 		{
-			Zalozeni=0, Uprava, Smazani, Neznamy, Ostatni, PridaniDoSledovani, OdebraniZeSledovani, ProbehliAktualizace, PrepocetStatistiky
+			Zalozeni=0, Uprava, Smazani, Neznamy, Ostatni, PridaniDoSledovani, OdebraniZeSledovani, ProbehliAktualizace, PrepocetStatistiky,
+			Pozastaveni, Import
 		}
 
 		private int _pocetRizeni = -1;
@@ -208,7 +204,7 @@ namespace ISIR.IRIS
 				if (_zobrazovatVarovani && !silent)
 				{
 					fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SledovaneSpisyPridaniDoSledovani, "Nepodařilo se přidat spisovou značku '" + spisovaZnacka + "' do sledování.",
-						err, additionalInfo: "SPISOVA ZNACKA:" + spisovaZnacka);
+						err, dalsiData: "SPISOVA ZNACKA:" + spisovaZnacka);
 					if (_zobrazovatVarovani && _zobrazovatDotazVarovani)
 					{
 						DialogResult r =
@@ -314,7 +310,7 @@ namespace ISIR.IRIS
 			catch (Exception err)
 			{
 				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.SledovaneSpisyOdebraniZeSledovani,
-					"Nepodařilo se odstranit spis ze sledování.", err, additionalInfo: "SPISOVA ZNACKA:" + spisovaZnacka);
+					"Nepodařilo se odstranit spis ze sledování.", err, dalsiData: "SPISOVA ZNACKA:" + spisovaZnacka);
 			}
 		}
 

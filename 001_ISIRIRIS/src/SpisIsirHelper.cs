@@ -1,5 +1,6 @@
 using Database;
 using ISIR.Base;
+using UpdatedIsirService = ISIR.Base.UpdatedIsirService;
 using Obecne.GUI.Entity;
 using System;
 using System.Collections.Generic;
@@ -634,7 +635,7 @@ namespace ISIR.IRIS
 						}
 						else
 						{
-							Obecne.EUdalost.ZapsatProblem(Obecne.EUdalostTyp.NaplneniDatabazi, "Nepodařilo se aktualizovat události spisu " + rizeni.SpisDluznika.PlnaSpisovaZnacka, null, ex);
+							Obecne.EUdalost.ZapsatProblem(Obecne.EUdalostTyp.NaplneniDatabazi, "Nepodařilo se aktualizovat události spisu " + rizeni.SpisDluznika.PlnaSpisovaZnacka, null, ex: ex);
 						}
 					}
 				}

@@ -98,7 +98,7 @@ namespace ISIR.IRIS.Forms
             {
                 Cursor = Cursors.Default;
                 fChyboveHlaseni.ZobrazitDialog((EUdalostTyp)551, "Nepodařilo se přidat spis(y) do sledování.", ex,
-                    properties: "POCET VYBRANYCH:" + selRows.Length);
+                    dalsiData: "POCET VYBRANYCH:" + selRows.Length);
             }
 
             ProvedenyZmeny = true;
@@ -172,7 +172,7 @@ namespace ISIR.IRIS.Forms
             {
                 Cursor = Cursors.Default;
                 fChyboveHlaseni.ZobrazitDialog((EUdalostTyp)552, "Nepodařilo se odebrat spis(y) ze sledování.", ex, 
-                    properties: "POCET VYBRANYCH:" + selRows.Length);
+                    dalsiData: "POCET VYBRANYCH:" + selRows.Length);
             }
 
             Cursor = Cursors.Default;
@@ -247,7 +247,7 @@ namespace ISIR.IRIS.Forms
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialogBezOdeslani((EUdalostTyp)549, "Nepodařilo se načíst sledované spisy! Zkuste zavřít a opětovně otevřít toto okno.", ex, 
-                    properties: "ID SKUPINY:" + idSkupina);
+                    dalsiData: "ID SKUPINY:" + idSkupina);
                 // On a load error the old rows and the old selection stay as they were.
                 return;
             }
