@@ -320,7 +320,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             _backgroundWorkerResult = (SouborMajetkovePolozky)e.Result;
         }
 
-        public void SmazatZDBaCYDABEX(bool silent)
+        public void SmazatZDBaCYDABEX(bool silent = false)
         {
             SyncService.SyncServiceClient sluzba = CYDABEXManager.GetInstance.Sluzba;
             CYDABEXManager.OveritPripojitKeSluzbe(ref sluzba, this.MajetkovaPolozka.Spis.IdSpravce, silent);
