@@ -271,6 +271,8 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny {
 
             private global::System.Data.DataColumn columnid_prihlasky;
 
+            private global::System.Data.DataColumn columnporadi_veritele;
+
             private global::System.Data.DataColumn columnporadi_prihlasky;
 
             private global::System.Data.DataColumn columnporadi_naroku;
@@ -331,6 +333,14 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny {
             public global::System.Data.DataColumn id_prihlaskyColumn {
                 get {
                     return this.columnid_prihlasky;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public global::System.Data.DataColumn poradi_veriteleColumn {
+                get {
+                    return this.columnporadi_veritele;
                 }
             }
 
@@ -459,10 +469,11 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
-            public SPV_TISK_PM_POHLRow AddSPV_TISK_PM_POHLRow(int id_prihlasky, int poradi_prihlasky, int poradi_naroku, string duvod_vzniku, decimal jistina, decimal prislusenstvi, decimal celkem, decimal vyse_zajisteni, decimal vyse_nezajisteni, decimal vyk_pro_castku, decimal spravce_popira_ve_vysi, decimal spravce_nepopira) {
+            public SPV_TISK_PM_POHLRow AddSPV_TISK_PM_POHLRow(int id_prihlasky, int poradi_veritele, int poradi_prihlasky, int poradi_naroku, string duvod_vzniku, decimal jistina, decimal prislusenstvi, decimal celkem, decimal vyse_zajisteni, decimal vyse_nezajisteni, decimal vyk_pro_castku, decimal spravce_popira_ve_vysi, decimal spravce_nepopira) {
                 SPV_TISK_PM_POHLRow rowSPV_TISK_PM_POHLRow = ((SPV_TISK_PM_POHLRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         id_prihlasky,
+                        poradi_veritele,
                         poradi_prihlasky,
                         poradi_naroku,
                         duvod_vzniku,
@@ -497,6 +508,7 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             internal void InitVars() {
                 this.columnid_prihlasky = base.Columns["id_prihlasky"];
+                this.columnporadi_veritele = base.Columns["poradi_veritele"];
                 this.columnporadi_prihlasky = base.Columns["poradi_prihlasky"];
                 this.columnporadi_naroku = base.Columns["poradi_naroku"];
                 this.columnduvod_vzniku = base.Columns["duvod_vzniku"];
@@ -515,6 +527,8 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny {
             private void InitClass() {
                 this.columnid_prihlasky = new global::System.Data.DataColumn("id_prihlasky", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_prihlasky);
+                this.columnporadi_veritele = new global::System.Data.DataColumn("poradi_veritele", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnporadi_veritele);
                 this.columnporadi_prihlasky = new global::System.Data.DataColumn("poradi_prihlasky", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnporadi_prihlasky);
                 this.columnporadi_naroku = new global::System.Data.DataColumn("poradi_naroku", typeof(int), null, global::System.Data.MappingType.Element);
@@ -690,6 +704,22 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny {
                 }
                 set {
                     this[this.tableSPV_TISK_PM_POHL.id_prihlaskyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public int poradi_veritele {
+                get {
+                    try {
+                        return ((int)(this[this.tableSPV_TISK_PM_POHL.poradi_veriteleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'poradi_veritele\' in table \'SPV_TISK_PM_POHL\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSPV_TISK_PM_POHL.poradi_veriteleColumn] = value;
                 }
             }
 
@@ -879,6 +909,18 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             public void Setid_prihlaskyNull() {
                 this[this.tableSPV_TISK_PM_POHL.id_prihlaskyColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public bool Isporadi_veriteleNull() {
+                return this.IsNull(this.tableSPV_TISK_PM_POHL.poradi_veriteleColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public void Setporadi_veriteleNull() {
+                this[this.tableSPV_TISK_PM_POHL.poradi_veriteleColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1175,6 +1217,7 @@ namespace Insolvence.Klient.Sestavy.PohledavkySouhrny.dsSouhrnPMPohledavkyTableA
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "SPV_TISK_PM_POHL";
             tableMapping.ColumnMappings.Add("id_prihlasky", "id_prihlasky");
+            tableMapping.ColumnMappings.Add("poradi_veritele", "poradi_veritele");
             tableMapping.ColumnMappings.Add("poradi_prihlasky", "poradi_prihlasky");
             tableMapping.ColumnMappings.Add("poradi_naroku", "poradi_naroku");
             tableMapping.ColumnMappings.Add("duvod_vzniku", "duvod_vzniku");
