@@ -208,7 +208,7 @@ namespace Insolvence.Klient
         /// vysledek hleda podle ICO, pokud neni vyplnene, tak podle RC a potom podle nazvu, jmena a data narozeni, pokud nic nenajde, vrací null
         /// </summary>
         /// <returns></returns>
-        internal static EVeritel NacistPodleIdetifikace(string nazev, string jmeno, string ico, string rc, DateTime? datumNarozeni)
+        internal static EVeritel NacistPodleIdetifikace(string nazev, string jmeno, string ico = null, string rc = null, DateTime? datumNarozeni = null)
         {
             EVeritel vysledek = null;
             if (!string.IsNullOrWhiteSpace(ico)) //pokud je ico vyplnene

@@ -1078,7 +1078,7 @@ namespace Insolvence.Klient
         /// <param name="seznamOperaciDavka">Seznam operací v dávce.</param>
         /// <param name="hledatJenDatoveDuplicity">Hledat pouze duplicity v datech.</param>
         /// <returns></returns>
-        public static List<EBankovniOperace> DetekujDuplicityBankovnichOperaci(List<EBankovniOperace> testovanySeznamOperaci, List<EBankovniOperace> seznamOperaciDavka, bool hledatJenDatoveDuplicity = false)
+        public static List<EBankovniOperace> DetekujDuplicityBankovnichOperaci(List<EBankovniOperace> testovanySeznamOperaci, List<EBankovniOperace> seznamOperaciDavka = null, bool hledatJenDatoveDuplicity = false)
         {
             // The database search range spans only the dates of the tested operations.
             DateTime datumNejstarsiOperace = ManazerBankovnichOperaci.NajdiNejmensiDatumBankovnichOperaci(testovanySeznamOperaci);

@@ -421,7 +421,7 @@ namespace Insolvence.Klient
 			}
 		}
 
-		private void NastavitEditaciStanovisko(object sender)
+		private void NastavitEditaciStanovisko(object sender = null)
 		{
 			if (sender != null && sender is Control)
 			{

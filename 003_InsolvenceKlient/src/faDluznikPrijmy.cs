@@ -48,7 +48,7 @@ namespace Insolvence.Klient
         /// <summary>
         /// Konstruktor
         /// </summary>
-        public faDluznikPrijmy(int? idRizeni, int idDluznik, int? idSpoludluznik) : this()
+        public faDluznikPrijmy(int? idRizeni, int idDluznik, int? idSpoludluznik = null) : this()
         {
             _idRizeni = idRizeni;
             _idDluznik = idDluznik;

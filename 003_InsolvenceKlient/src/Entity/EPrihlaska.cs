@@ -170,7 +170,7 @@ namespace Insolvence.Klient.Entity
         /// <param name="datumDoruceni">Datum doručení přihlášky</param>
         /// <param name="dbcl">DB spojení, pomocí kterého se tato metoda provede. Je-li NULL, provede se metoda pomocí samostatného spojení.</param>
         /// <returns>Vytvořená přihláška</returns>
-        public static EPrihlaska Vytvorit(int idSpis, int? poradiPrihlasky, DateTime? datumDoruceni, DB dbcl = null)
+        public static EPrihlaska Vytvorit(int idSpis, int? poradiPrihlasky, DateTime? datumDoruceni = null, DB dbcl = null)
         {
             // The filing is inserted before its conversion is deleted, and no
             // delivery-into-database date is passed here, so that column is stored as NULL.

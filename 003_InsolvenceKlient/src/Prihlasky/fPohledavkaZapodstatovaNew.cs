@@ -33,7 +33,7 @@ namespace Insolvence.Klient.Prihlasky
         /// idVeritele preselects a creditor; null leaves the creditor unselected and the
         /// required-field rule then blocks saving until one is chosen.
         /// </summary>
-        public fPohledavkaZapodstatovaNew(EPohledavka.ESkupinaPohledavky skupina, ESpis spis, int? idVeritele)
+        public fPohledavkaZapodstatovaNew(EPohledavka.ESkupinaPohledavky skupina, ESpis spis, int? idVeritele = null)
         {
             InitializeComponent();
 

@@ -17,15 +17,3 @@ internal interface IObecnyZapisovyAdapter
     PripravenyObecnyZapis Pripravit(McpKontext kontext, int idSpisu, IReadOnlyList<(string Nazev, string Hodnota)> zadanaPole);
 }
 
-/// <summary>
-/// Implicit values starting at 0, so Text is the default.
-/// </summary>
-internal enum TypPoleZapisu
-{
-    Text,
-    Datum,
-    Bool,
-    Cislo,
-    Kod,
-    Uzivatel
-}

@@ -99,25 +99,25 @@ namespace Insolvence.Klient.MCP.Nastroje
         }
 
         /// <summary>
-        /// Vytvoří adaptér pro zápis vázaný na spis. <paramref name="maPristupKRizeni"/>
+        /// Vytvoří adaptér pro zápis vázaný na spis. <paramref name="lzeZapisovatKRizeni"/>
         /// dostává ID uživatele a ID spisu.
         /// </summary>
         internal static ObecnyZapisovyAdapter<TNavrh> VytvoreniVazaneNaSpis(
-            string popisDomeny,
-            IReadOnlyList<PoleZapisu> pole,
-            Func<bool> maOpravneni,
-            Func<int, int, bool> maPristupKRizeni,
+            string popisNastroje,
+            IReadOnlyList<PoleZapisu> poleZapisu,
+            Func<bool> jeOpravneni,
+            Func<int, int, bool> lzeZapisovatKRizeni,
             Func<HodnotyPoli, int, int, TNavrh> sestavit,
-            Func<TNavrh, string> nadpis,
+            Func<TNavrh, string> shrnuti,
             Func<TNavrh, IReadOnlyList<McpRadekNahledu>> nahled,
-            Func<TNavrh, string> detailAuditu,
+            Func<TNavrh, string> logNahledu,
             Func<TNavrh, int> provest,
-            string nazevOperace,
-            string klicOperace = null)
+            string kategorieAuditu,
+            string detailAuditu = null)
         {
             return new ObecnyZapisovyAdapter<TNavrh>(
-                popisDomeny, pole, maOpravneni, maPristupKRizeni, sestavit, nadpis, nahled, detailAuditu,
-                provest, nazevOperace, klicOperace);
+                popisNastroje, poleZapisu, jeOpravneni, lzeZapisovatKRizeni, sestavit, shrnuti, nahled, logNahledu,
+                provest, kategorieAuditu, detailAuditu);
         }
 
         public string PopisDomeny => _popisDomeny;

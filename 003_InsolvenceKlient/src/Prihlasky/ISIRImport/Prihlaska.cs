@@ -71,7 +71,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
         /// <param name="sender">Předává se do událostí</param>
         /// <param name="idSpis">ID spisu</param>
         /// <param name="dbcl">Paramater pro transakci</param>
-        public static void KonvertovatPrihlasky(IEnumerable<PrihlaskaKonverzeView> prihlasky, object sender, int? idSpis, DB dbcl = null)
+        public static void KonvertovatPrihlasky(IEnumerable<PrihlaskaKonverzeView> prihlasky, object sender, int? idSpis = null, DB dbcl = null)
         {
             var kUspokojeni = NacistKUspokojeni();
 
