@@ -242,7 +242,7 @@ namespace Insolvence.Klient.UvodniOkno
     internal void RizeniZmenenoAktivni(object sender, ESpisBase.SpisZmenenEventArgs e)
     {
       // Adding, editing or deleting can move a proceeding in or out of the active list.
-      if (e.TypZmeny == ESpisBase.TypZmeny.Pridani ||
+      if (e.TypZmeny == ESpisBase.TypZmeny.Vytvoreni ||
           e.TypZmeny == ESpisBase.TypZmeny.Smazani ||
           e.TypZmeny == ESpisBase.TypZmeny.Uprava)
       {
@@ -265,7 +265,7 @@ namespace Insolvence.Klient.UvodniOkno
     /// <param name="e"></param>
     internal void RizeniZmenenoArchivni(object sender, ESpisBase.SpisZmenenEventArgs e)
     {
-      if (e.TypZmeny == ESpisBase.TypZmeny.Pridani ||
+      if (e.TypZmeny == ESpisBase.TypZmeny.Vytvoreni ||
           e.TypZmeny == ESpisBase.TypZmeny.Smazani ||
           e.TypZmeny == ESpisBase.TypZmeny.Uprava)
       {
@@ -285,7 +285,7 @@ namespace Insolvence.Klient.UvodniOkno
     internal void KorespondenceZmenenaVPriprave(object sender, EKorespondence.KorespondenceZmenenaEventArgs e)
     {
       // Assignment is included because it can move correspondence into or out of this list.
-      if (e.TypZmeny == EKorespondence.TypZmeny.Pridani ||
+      if (e.TypZmeny == EKorespondence.TypZmeny.Zalozeni ||
           e.TypZmeny == EKorespondence.TypZmeny.Smazani ||
           e.TypZmeny == EKorespondence.TypZmeny.Uprava ||
           e.TypZmeny == EKorespondence.TypZmeny.Prirazeni)
@@ -299,7 +299,7 @@ namespace Insolvence.Klient.UvodniOkno
     }
     internal void KorespondenceZmenenaVyresene(object sender, EKorespondence.KorespondenceZmenenaEventArgs e)
     {
-      if (e.TypZmeny == EKorespondence.TypZmeny.Pridani ||
+      if (e.TypZmeny == EKorespondence.TypZmeny.Zalozeni ||
           e.TypZmeny == EKorespondence.TypZmeny.Smazani ||
           e.TypZmeny == EKorespondence.TypZmeny.Uprava ||
           e.TypZmeny == EKorespondence.TypZmeny.Prirazeni)

@@ -1,6 +1,7 @@
 using Database;
 using DS.Base.Enumy;
 using ISIR.IRIS;
+using Insolvence.Klient.BankaExport;
 using Insolvence.Klient.Ciselniky;
 using Insolvence.Klient.Spolecne;
 using Obecne;

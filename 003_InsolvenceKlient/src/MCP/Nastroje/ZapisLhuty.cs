@@ -234,7 +234,7 @@ internal static class ZapisLhuty
 		}
 
 		McpUiVlakno.Spustit(() => ELhutaBase.RaiseLhutaZmenena(null,
-			new ELhutaBase.LhutaZmenenaEventArgs(idLhuty, navrh.IdSpisu, null, ELhutaBase.TypZmeny.Vytvorena, (ELhutaBase.ETypLhuty)navrh.IdTypuLhuty)));
+			new ELhutaBase.LhutaZmenenaEventArgs(idLhuty, navrh.IdSpisu, null, ELhutaBase.TypZmeny.Zalozeni, (ELhutaBase.ETypLhuty)navrh.IdTypuLhuty)));
 
 		return idLhuty;
 	}

@@ -113,7 +113,7 @@ internal static class ZapisPoznamkySpisu
 		// Raised only after commit and on the UI thread, so open editors refresh to data that
 		// actually exists.
 		McpUiVlakno.Spustit(() => EPoznamkaBase.RaisePoznamkaZmenena(null,
-			new EPoznamkaBase.PoznamkaZmenenaEventArgs(poznamka.Id, navrh.IdSpisu, EPoznamkaBase.TypZmeny.Pridana)));
+			new EPoznamkaBase.PoznamkaZmenenaEventArgs(poznamka.Id, navrh.IdSpisu, EPoznamkaBase.TypZmeny.Vytvoreni)));
 
 		return poznamka.Id.Value;
 	}
