@@ -313,7 +313,7 @@ namespace Insolvence.Klient
         /// Creates a new case for a known debtor, optionally prefilled from an ISIR file. m_id
         /// stays null, so the later branch and case access checks never run for it.
         /// </summary>
-        public fRizeniEdit(SpisIsir spisIsir, int idDluznik, int? idSpoludluznik, bool zalozenoZeSledovanychSubjektu)
+        public fRizeniEdit(SpisIsir spisIsir, int idDluznik, int? idSpoludluznik, bool zalozenoZeSledovanychSubjektu = false)
         {
             InitializeComponent();
 

@@ -41,7 +41,7 @@ namespace Insolvence.Klient.UvodniOkno
 
         public override object LoadData(bool silent, object parameters)
         {
-            return Spis.NacistVsechny();
+            return Majetek.CYDABEX.Spis.NacistVsechny();
         }
 
         public override void AfterLoadData()

@@ -184,7 +184,7 @@ namespace Insolvence.Klient.UvodniOkno
             // 
             // bsSpisy
             // 
-            bsSpisy.DataSource = typeof(View.ManazerOddluzeniView);
+            bsSpisy.DataSource = typeof(Insolvence.Klient.View.ManazerOddluzeniView);
             // 
             // grvManagerSpisu
             // 
