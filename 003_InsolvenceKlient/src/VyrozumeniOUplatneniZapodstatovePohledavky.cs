@@ -95,7 +95,7 @@ namespace Insolvence.Klient
             }
             catch (System.ServiceModel.CommunicationObjectFaultedException)
             {
-                Formulare.Msg.Informace($"Pro danou spisovou značku {rizeni.SpisovaZnacka} nebyl nalezen žádný spis." + Environment.NewLine +
+                Obecne.GUI.Formulare.Msg.Informace($"Pro danou spisovou značku {rizeni.SpisovaZnacka} nebyl nalezen žádný spis." + Environment.NewLine +
                                         $"Insolvenční správce proto nebude ve formuláři vyplněn.");
                 return null;
             }
@@ -129,7 +129,7 @@ namespace Insolvence.Klient
             {
                 // With no administrator appointed, an object that only has its switch flag set is
                 // returned.
-                Formulare.Msg.Informace($"Insolvenční správce nebyl doposud ustanoven. Ve formuláři proto nebude vyplněn.");
+                Obecne.GUI.Formulare.Msg.Informace($"Insolvenční správce nebyl doposud ustanoven. Ve formuláři proto nebude vyplněn.");
             }
 
             return insolvencniSpravce;
@@ -180,7 +180,7 @@ namespace Insolvence.Klient
             // field gets whatever empty values give, and the user is only informed.
             EBankovniUcet ucet = EBankovniUcet.NacistVseProOsobu(podepisuje.IdOsoba.Value).FirstOrDefault();
             if (string.IsNullOrWhiteSpace(ucet?.CisloUctu))
-                Formulare.Msg.Informace("Podepisující správce nemá vyplněné číslo účtu. Ve formuláři proto nebude účet uveden.");
+                Obecne.GUI.Formulare.Msg.Informace("Podepisující správce nemá vyplněné číslo účtu. Ve formuláři proto nebude účet uveden.");
 
             if (!string.IsNullOrWhiteSpace(spravce.Jmeno))
             {

@@ -55,12 +55,12 @@ namespace Insolvence.Klient.Entity
             }
             // Calls not coming from EventRaiser are also stored in the database, keyed by the
             // declaring type and method of the current frame.
-            if ((sender == null || !(sender is Base.Tridy.EventRaiser)))
+            if ((sender == null || !(sender is Obecne.Base.Tridy.EventRaiser)))
             {
                 // A frame created with no argument points at this method, so the stored names are
                 // always those of RaisePrilohaFormulareZmenena itself.
                 StackFrame sourceFrame = new StackFrame();
-                Base.Tridy.EventRaiser.SerializovatDoDB(e, sourceFrame.GetMethod().DeclaringType.FullName, sourceFrame.GetMethod().Name);
+                Obecne.Base.Tridy.EventRaiser.SerializovatDoDB(e, sourceFrame.GetMethod().DeclaringType.FullName, sourceFrame.GetMethod().Name);
             }
         }
 

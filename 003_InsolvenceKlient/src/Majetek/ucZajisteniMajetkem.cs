@@ -78,7 +78,7 @@ namespace Insolvence.Klient.Majetek
 
         public override void ShowError(Exception ex, bool silent)
         {
-            Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaProcesu_Aplikace, "Nastala chyba při načítání seznamu majetků zajišťující pohledávku z databáze.", ex, _pohledavka.IdSpis);
+            Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaProcesu_Aplikace, "Nastala chyba při načítání seznamu majetků zajišťující pohledávku z databáze.", ex, _pohledavka.IdSpis);
         }
 
         private void ucMenu_AktualizovatSeznam()
@@ -198,7 +198,7 @@ namespace Insolvence.Klient.Majetek
             }
 
             // The default button is No, so pressing Enter does not remove the security.
-            if (Formulare.Msg.DotazAnoNe($"Opravdu chcete zrušit zajištění pohledávky majetkem '{pohledavkaZajisteni.MajetekNazev}'?", "Odebrání zajištění majetkem", Formulare.PredvoleneTlacitko.Ne) != DialogResult.Yes)
+            if (Obecne.GUI.Formulare.Msg.DotazAnoNe($"Opravdu chcete zrušit zajištění pohledávky majetkem '{pohledavkaZajisteni.MajetekNazev}'?", "Odebrání zajištění majetkem", Formulare.PredvoleneTlacitko.Ne) != DialogResult.Yes)
             {
                 return;
             }
@@ -221,14 +221,14 @@ namespace Insolvence.Klient.Majetek
                     catch (Exception ex)
                     {
                         db.RollbackTransaction();
-                        Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaDatabaze_Odstraneni, "Nastala databázová chyba při odebírání zajištění majetkem.", ex, _pohledavka.IdSpis, string.Format("ID MAJETKU:{0}, ID POHLEDAVKY:{1}", pohledavkaZajisteni.IdMajetek, pohledavkaZajisteni.IdPohledavka));
+                        Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaDatabaze_Odstraneni, "Nastala databázová chyba při odebírání zajištění majetkem.", ex, _pohledavka.IdSpis, string.Format("ID MAJETKU:{0}, ID POHLEDAVKY:{1}", pohledavkaZajisteni.IdMajetek, pohledavkaZajisteni.IdPohledavka));
                         return;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaDatabaze_Odstraneni, "Nastala databázová chyba při odebírání zajištění majetkem.", ex, _pohledavka.IdSpis, string.Format("ID MAJETKU:{0}, ID POHLEDAVKY:{1}", pohledavkaZajisteni.IdMajetek, pohledavkaZajisteni.IdPohledavka));
+                Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaDatabaze_Odstraneni, "Nastala databázová chyba při odebírání zajištění majetkem.", ex, _pohledavka.IdSpis, string.Format("ID MAJETKU:{0}, ID POHLEDAVKY:{1}", pohledavkaZajisteni.IdMajetek, pohledavkaZajisteni.IdPohledavka));
                 return;
             }
             // The removal is logged only after the commit succeeded; both error paths return

@@ -55,7 +55,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                 }
                 catch (Exception ex)
                 {
-                    Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba,
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba,
                         "Nepodařilo se načíst z databáze statistiku importů / konverzí přihlášek", ex);
                 }
                 finally
