@@ -334,7 +334,7 @@ namespace Insolvence.Klient.Prihlasky
             Entity.EPohledavka.RaiseZapodstatoveZmeneno(sender, new Entity.EPohledavka.ZapodstatoveZmenenoEventArgs(novaPohledavka.IdSpis, novaPohledavka.IdPohledavka, Entity.EPohledavka.TypZmeny.Zalozeni));
             // The copy is already saved at this point, so cancelling the edit form leaves it in
             // place, as the button tooltip warns.
-            Insolvence.Klient.Prihlasky.fPohledavkaZapodstatovaEdit.ZobrazitPohledavku(pohledavka: novaPohledavka);
+            Insolvence.Klient.fPohledavkaZapodstatovaEdit.ZobrazitPohledavku(pohledavka: novaPohledavka);
         }
 
         #endregion

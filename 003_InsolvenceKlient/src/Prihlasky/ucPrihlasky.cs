@@ -370,7 +370,7 @@ namespace Insolvence.Klient.Prihlasky
             {
                 // The form is shown modeless. Any exception while creating or showing it is
                 // reported as a still-open earlier window.
-                Prihlasky.fPohledavkaNew frm = new Prihlasky.fPohledavkaNew(new EPohledavka()
+                fPohledavkaNew frm = new fPohledavkaNew(new EPohledavka()
                 {
                     Skupina = EPohledavka.ESkupinaPohledavky.PrihlaskaPohledavek,
                     IdSpis = IdSpis
@@ -484,7 +484,7 @@ namespace Insolvence.Klient.Prihlasky
                         var prihlaska = EPrihlaska.Nacist((int)grvPohledavky.GetFocusedRowCellValue(colIdPrihlaska));
 
                         //Provést otevření formuláře pro vytvoření, předat jí vytvořenou pohledávky, parent form
-                        Prihlasky.fPohledavkaNew formular = new Prihlasky.fPohledavkaNew(pohledavka, prihlaska, Spis as ESpis, true, cisloPrihlaskyNew);
+                        fPohledavkaNew formular = new fPohledavkaNew(pohledavka, prihlaska, Spis as ESpis, true, cisloPrihlaskyNew);
 
                         formular.lblKopie.Visible = true;
                         formular.Show();
@@ -996,7 +996,7 @@ namespace Insolvence.Klient.Prihlasky
                 // The dialog is keyed by claim form number, so any claim of that form opens the
                 // same details.
                 var cisloPrihlasky = (int)grvPohledavky.GetFocusedRowCellValue(colPoradiPrihlasky);
-                using (Prihlasky.fTiskoveDetaily frm = new Prihlasky.fTiskoveDetaily(IdSpis, cisloPrihlasky))
+                using (fTiskoveDetaily frm = new fTiskoveDetaily(IdSpis, cisloPrihlasky))
                 {
                     if (frm != null && !frm.IsDisposed) frm.ShowDialog();
                 }
@@ -1259,7 +1259,7 @@ namespace Insolvence.Klient.Prihlasky
                 }
                 else if (e.ClickedItem.Name == miPohlImport.Name)
                 {
-                    using (Prihlasky.fImportKonkurs frmImportPohledavek = new Prihlasky.fImportKonkurs(IdSpis))
+                    using (fImportKonkurs frmImportPohledavek = new fImportKonkurs(IdSpis))
                         frmImportPohledavek.ShowDialog();
 
                     // The grid reloads however the import dialog was closed.
