@@ -205,7 +205,7 @@ namespace Insolvence.Klient.Prezkum
                     ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.SoucinnostAPouceniDluznika)?.IdLhuta;
                     
                 dtpPohovorSDluznikem.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.PohovorSDluznikem)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.UvodniPohovorSDluznikem)?.IdLhuta;
 
                 dtpProhlidkaObydli.Tag =
                     ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.ProhlidkaObydli)?.IdLhuta;
@@ -214,34 +214,34 @@ namespace Insolvence.Klient.Prezkum
                     ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.SoupisMajetkovePodstaty)?.IdLhuta;
 
                 dtpSoucinnostExecutora.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.SoucinnostExecutora)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.VyzadaniSoucinnostiExekutora)?.IdLhuta;
 
                 dtpOdeslanoHlaseniRozdilMP.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.OdeslanoHlaseniRozdilMP)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.OznameniRozdiluVSoupisuMP)?.IdLhuta;
 
                 dtpSeznamPohledavek.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.SeznamPohledavek)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.VyhotoveniSeznamuPrihlasenychPohledavek)?.IdLhuta;
 
                 dtpZpusobNahlizeniDoSpisu.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.MistoAZpusobNahlizeni)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.OznameniZpusobuNahlizeniDoSpisu)?.IdLhuta;
 
                 dtpOznameniOKonaniPrezkumu.Tag =
                     ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.OznameniOKonaniPrezkumu)?.IdLhuta;
 
                 dtpZpravaOOddluzeni.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.ZpravaOOddluzeni)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.VyhotoveniZpravyProOddluzeni)?.IdLhuta;
 
                 dtpPrezkumUSpravce.Tag =
                     ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.PrezkumUSpravce)?.IdLhuta;
 
                 dtpZpravaOPrezkumu.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.ZpravaOPrezkumu)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.VyhotoveniZpravyOPrezkumu)?.IdLhuta;
 
                 dtpVyrozumeniPoprenychVeritelu.Tag =
                     ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.VyrozumeniPoprenychVeritelu)?.IdLhuta;
 
                 dtpOdeslanaZpravaOPrezkumu.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.OdeslanaZpravaOPrezkumu)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.OdeslaniZpravyOPrezkumu)?.IdLhuta;
 
                 // Only date editors placed directly in scPrezkum are filled. Editors without a
                 // deadline keep their empty value and their enabled create button.
@@ -334,19 +334,19 @@ namespace Insolvence.Klient.Prezkum
         private ELhutaBase.ETypLhuty? VratTypLhutyPodleTlacitka(DateEdit tlacitko)
         {
             if (tlacitko.Name == dtpSoucinnostAPouceniDluznika.Name) return ELhutaBase.ETypLhuty.SoucinnostAPouceniDluznika;
-            else if (tlacitko.Name == dtpPohovorSDluznikem.Name) return ELhutaBase.ETypLhuty.PohovorSDluznikem;
+            else if (tlacitko.Name == dtpPohovorSDluznikem.Name) return ELhutaBase.ETypLhuty.UvodniPohovorSDluznikem;
             else if (tlacitko.Name == dtpProhlidkaObydli.Name) return ELhutaBase.ETypLhuty.ProhlidkaObydli;
             else if (tlacitko.Name == dtpSoupisMajetkovePodstaty.Name) return ELhutaBase.ETypLhuty.SoupisMajetkovePodstaty;
-            else if (tlacitko.Name == dtpSoucinnostExecutora.Name) return ELhutaBase.ETypLhuty.SoucinnostExecutora;
-            else if (tlacitko.Name == dtpOdeslanoHlaseniRozdilMP.Name) return ELhutaBase.ETypLhuty.OdeslanoHlaseniRozdilMP;
-            else if (tlacitko.Name == dtpSeznamPohledavek.Name) return ELhutaBase.ETypLhuty.SeznamPohledavek;
-            else if (tlacitko.Name == dtpZpusobNahlizeniDoSpisu.Name) return ELhutaBase.ETypLhuty.MistoAZpusobNahlizeni;
+            else if (tlacitko.Name == dtpSoucinnostExecutora.Name) return ELhutaBase.ETypLhuty.VyzadaniSoucinnostiExekutora;
+            else if (tlacitko.Name == dtpOdeslanoHlaseniRozdilMP.Name) return ELhutaBase.ETypLhuty.OznameniRozdiluVSoupisuMP;
+            else if (tlacitko.Name == dtpSeznamPohledavek.Name) return ELhutaBase.ETypLhuty.VyhotoveniSeznamuPrihlasenychPohledavek;
+            else if (tlacitko.Name == dtpZpusobNahlizeniDoSpisu.Name) return ELhutaBase.ETypLhuty.OznameniZpusobuNahlizeniDoSpisu;
             else if (tlacitko.Name == dtpOznameniOKonaniPrezkumu.Name) return ELhutaBase.ETypLhuty.OznameniOKonaniPrezkumu;
-            else if (tlacitko.Name == dtpZpravaOOddluzeni.Name) return ELhutaBase.ETypLhuty.ZpravaOOddluzeni;
+            else if (tlacitko.Name == dtpZpravaOOddluzeni.Name) return ELhutaBase.ETypLhuty.VyhotoveniZpravyProOddluzeni;
             else if (tlacitko.Name == dtpPrezkumUSpravce.Name) return ELhutaBase.ETypLhuty.PrezkumUSpravce;
-            else if (tlacitko.Name == dtpZpravaOPrezkumu.Name) return ELhutaBase.ETypLhuty.ZpravaOPrezkumu;
+            else if (tlacitko.Name == dtpZpravaOPrezkumu.Name) return ELhutaBase.ETypLhuty.VyhotoveniZpravyOPrezkumu;
             else if (tlacitko.Name == dtpVyrozumeniPoprenychVeritelu.Name) return ELhutaBase.ETypLhuty.VyrozumeniPoprenychVeritelu;
-            else if (tlacitko.Name == dtpOdeslanaZpravaOPrezkumu.Name) return ELhutaBase.ETypLhuty.OdeslanaZpravaOPrezkumu;
+            else if (tlacitko.Name == dtpOdeslanaZpravaOPrezkumu.Name) return ELhutaBase.ETypLhuty.OdeslaniZpravyOPrezkumu;
 
             return null;
         }

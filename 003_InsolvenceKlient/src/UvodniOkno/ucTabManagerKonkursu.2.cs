@@ -93,7 +93,7 @@ namespace Insolvence.Klient.UvodniOkno
                     case (int)ETypLhuty.KontrolaProvedena:
                         view.KontrolaProvedena = ZvolLhutuKZobrazeni(Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(idRizeni, idTypuLhuty).ToList());
                         break;
-                    case (int)ETypLhuty.ZaplaceniPohledavekDoMajetkovePodstaty:
+                    case (int)ETypLhuty.Zaplaceno:
                         view.ZaplaceniPohledavekDoMajetkovePodstaty = ZvolLhutuKZobrazeni(Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(idRizeni, idTypuLhuty).ToList());
                         break;
                     case (int)ETypLhuty.PodaniKonecneZpravy:

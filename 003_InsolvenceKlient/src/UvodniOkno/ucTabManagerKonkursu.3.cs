@@ -277,175 +277,175 @@ namespace Insolvence.Klient.UvodniOkno
                     hitInfo.Column.Name == colPrezkumneJednaniStav.Name)
                 {
                     lhuta = spis.PrezkumneJednani;
-                    typ = ELhutaBase.ETypLhuty.JINE5_PREZKUMNE_JEDNANI;
+                    typ = ELhutaBase.ETypLhuty.PrezkumneJednani;
                 }
                 else if (hitInfo.Column.Name == colDatumJednaniSouduOd.Name ||
                     hitInfo.Column.Name == colDatumJednaniSouduSplneno.Name ||
                     hitInfo.Column.Name == colDatumJednaniSouduStav.Name)
                 {
                     lhuta = spis.DatumJednaniSoudu;
-                    typ = ELhutaBase.ETypLhuty.DATUM_JEDNANI_SOUDU;
+                    typ = ELhutaBase.ETypLhuty.DatumJednaniSoudu;
                 }
                 else if (hitInfo.Column.Name == colZpravaOProvedenemRozvrhovemUsneseniOd.Name ||
                     hitInfo.Column.Name == colZpravaOProvedenemRozvrhovemUsneseniSplneno.Name ||
                     hitInfo.Column.Name == colZpravaOProvedenemRozvrhovemUsneseniStav.Name)
                 {
                     lhuta = spis.ZpravaOProvedenemRozvrhovemUsneseni;
-                    typ = ELhutaBase.ETypLhuty.JINE43_ZPRAVA_O_PROVEDENEM_ROZVRHOVEM_USNESENI;
+                    typ = ELhutaBase.ETypLhuty.ZpravaOProvedenemRozvrhovemUsneseni;
                 }
                 else if (hitInfo.Column.Name == colLhutaProPodaniIncidencniZalobyOd.Name ||
                     hitInfo.Column.Name == colLhutaProPodaniIncidencniZalobySplneno.Name ||
                     hitInfo.Column.Name == colLhutaProPodaniIncidencniZalobyStav.Name)
                 {
                     lhuta = spis.LhutaProPodaniIncidencniZaloby;
-                    typ = ELhutaBase.ETypLhuty.ZALOBA;
+                    typ = ELhutaBase.ETypLhuty.DatumPodaniZaloby;
                 }
                 else if (hitInfo.Column.Name == colZvlastniPrezkumneJednaniOd.Name ||
                     hitInfo.Column.Name == colZvlastniPrezkumneJednaniSplneno.Name ||
                     hitInfo.Column.Name == colZvlastniPrezkumneJednaniStav.Name)
                 {
                     lhuta = spis.ZvlastniPrezkumneJednani;
-                    typ = ELhutaBase.ETypLhuty.JINE41_ZVLASTNI_PREZKUM_JEDNANI;
+                    typ = ELhutaBase.ETypLhuty.ZvlastniPrezkumneJednani;
                 }
                 else if (hitInfo.Column.Name == colRozhovorSDluznikemOd.Name ||
                     hitInfo.Column.Name == colRozhovorSDluznikemSplneno.Name ||
                     hitInfo.Column.Name == colRozhovorSDluznikemStav.Name)
                 {
                     lhuta = spis.RozhovorSDluznikem;
-                    typ = ELhutaBase.ETypLhuty.ROZHOVOR_S_DLUZNIKEM;
+                    typ = ELhutaBase.ETypLhuty.RozhovorSDluznikem;
                 }
                 else if (hitInfo.Column.Name == colSoupisMajetkovePodstatyOd.Name ||
                     hitInfo.Column.Name == colSoupisMajetkovePodstatySplneno.Name ||
                     hitInfo.Column.Name == colSoupisMajetkovePodstatyStav.Name)
                 {
                     lhuta = spis.SoupisMajetkovePodstaty;
-                    typ = ELhutaBase.ETypLhuty.SOUPIS_MAJETKOVE_PODSTATY;
+                    typ = ELhutaBase.ETypLhuty.SoupisMajetkovePodstaty;
                 }
                 else if (hitInfo.Column.Name == colPrevzetiSpisuOd.Name ||
                     hitInfo.Column.Name == colPrevzetiSpisuSplneno.Name ||
                     hitInfo.Column.Name == colPrevzetiSpisuStav.Name)
                 {
                     lhuta = spis.PrevzetiSpisu;
-                    typ = ELhutaBase.ETypLhuty.JINE48_SPRAVCE_UKONCIL_PREVZETI_SPISU;
+                    typ = ELhutaBase.ETypLhuty.PrevzetiSpisu;
                 }
                 else if (hitInfo.Column.Name == colVyzadaniPokynuOd.Name ||
                     hitInfo.Column.Name == colVyzadaniPokynuSplneno.Name ||
                     hitInfo.Column.Name == colVyzadaniPokynuStav.Name)
                 {
                     lhuta = spis.VyzadaniPokynu;
-                    typ = ELhutaBase.ETypLhuty.JINE49_SPRAVCE_VYZADAL_POKYNY;
+                    typ = ELhutaBase.ETypLhuty.VyzadaniPokynu;
                 }
                 else if (hitInfo.Column.Name == colZadaniPojisteniOd.Name ||
                     hitInfo.Column.Name == colZadaniPojisteniSplneno.Name ||
                     hitInfo.Column.Name == colZadaniPojisteniStav.Name)
                 {
                     lhuta = spis.ZadaniPojisteni;
-                    typ = ELhutaBase.ETypLhuty.JINE50_SPRAVCE_ZADAL_O_POJISTENI;
+                    typ = ELhutaBase.ETypLhuty.ZadaniPojisteni;
                 }
                 else if (hitInfo.Column.Name == colZadaniZnaleckehoPosudkuOd.Name ||
                     hitInfo.Column.Name == colZadaniZnaleckehoPosudkuSplneno.Name ||
                     hitInfo.Column.Name == colZadaniZnaleckehoPosudkuStav.Name)
                 {
                     lhuta = spis.ZadaniZnaleckehoPosudku;
-                    typ = ELhutaBase.ETypLhuty.JINE51_SPRAVCE_ZADAL_O_ZNALECKY_POSUDEK;
+                    typ = ELhutaBase.ETypLhuty.ZadaniZnaleckehoPosudku;
                 }
                 else if (hitInfo.Column.Name == colZahajeniZpenezeniOd.Name ||
                     hitInfo.Column.Name == colZahajeniZpenezeniSplneno.Name ||
                     hitInfo.Column.Name == colZahajeniZpenezeniStav.Name)
                 {
                     lhuta = spis.ZahajeniZpenezeni;
-                    typ = ELhutaBase.ETypLhuty.JINE52_SPRAVCE_ZAHAJIL_ZPENEZOVANI;
+                    typ = ELhutaBase.ETypLhuty.ZahajeniZpenezeni;
                 }
                 else if (hitInfo.Column.Name == colSdeleniSplneniParagraf313Od.Name ||
                     hitInfo.Column.Name == colSdeleniSplneniParagraf313Splneno.Name ||
                     hitInfo.Column.Name == colSdeleniSplneniParagraf313Stav.Name)
                 {
                     lhuta = spis.SdeleniSplneniParagraf313;
-                    typ = ELhutaBase.ETypLhuty.JINE53_SPRAVCE_SDELIL_ZPENEZOVANI;
+                    typ = ELhutaBase.ETypLhuty.SdeleniSplneniParagraf313;
                 }
                 else if (hitInfo.Column.Name == colNavrhRozvrhovehoUsneseniOd.Name ||
                     hitInfo.Column.Name == colNavrhRozvrhovehoUsneseniSlneno.Name ||
                     hitInfo.Column.Name == colNavrhRozvrhovehoUsneseniStav.Name)
                 {
                     lhuta = spis.NavrhRozvrhovehoUsneseni;
-                    typ = ELhutaBase.ETypLhuty.NAVRH_ROZVRHOVEHO_USNESENI;
+                    typ = ELhutaBase.ETypLhuty.NavrhRozvrhovehoUsneseni;
                 }
                 else if (hitInfo.Column.Name == colVyzvyKZaplaceniPohledavekOd.Name ||
                     hitInfo.Column.Name == colVyzvyKZaplaceniPohledavekSplneno.Name ||
                     hitInfo.Column.Name == colVyzvyKZaplaceniPohledavekStav.Name)
                 {
                     lhuta = spis.VyzvyKZaplaceniPohledavek;
-                    typ = ELhutaBase.ETypLhuty.JINE35_KE_ZPENEZOVACIMU_PRICHAZI_VICE_VYZEV_K_PLATBE;
+                    typ = ELhutaBase.ETypLhuty.VyzvyKZaplaceniPohledavek;
                 }
                 else if (hitInfo.Column.Name == colZalobyKZaplaceniPohledavekOd.Name ||
                     hitInfo.Column.Name == colZalobyKZaplaceniPohledavekSplneno.Name ||
                     hitInfo.Column.Name == colZalobyKZaplaceniPohledavekStav.Name)
                 {
                     lhuta = spis.ZalobyKZaplaceniPohledavek;
-                    typ = ELhutaBase.ETypLhuty.JINE36_UVEDENE_ZALOBY_KE_ZPENEZOVACIMU_PRICHAZI_NEUHRAZENE_POHLEDAVKY;
+                    typ = ELhutaBase.ETypLhuty.ZalobyKZaplaceniPohledavek;
                 }
                 else if (hitInfo.Column.Name == colZaplaceniPohledavekDoMajetkovePodstatyOd.Name ||
                     hitInfo.Column.Name == colZaplaceniPohledavekDoMajetkovePodstatySplneno.Name ||
                     hitInfo.Column.Name == colZaplaceniPohledavekDoMajetkovePodstatyStav.Name)
                 {
                     lhuta = spis.ZaplaceniPohledavekDoMajetkovePodstaty;
-                    typ = ELhutaBase.ETypLhuty.JINE37_ZAPLACENI_POHLEDAVEK_DO_MAJETKOVE_PODSTATY;
+                    typ = ELhutaBase.ETypLhuty.Zaplaceno;
                 }
                 else if (hitInfo.Column.Name == colOdeslanoNaProvozovnuOd.Name ||
                     hitInfo.Column.Name == colOdeslanoNaProvozovnuSplneno.Name ||
                     hitInfo.Column.Name == colOdeslanoNaProvozovnuStav.Name)
                 {
                     lhuta = spis.OdeslanoNaProvozovnu;
-                    typ = ELhutaBase.ETypLhuty.JINE39_ODESLANO_NA_PROVOZOVNU;
+                    typ = ELhutaBase.ETypLhuty.OdeslanoNaProvozovnu;
                 }
                 else if (hitInfo.Column.Name == colKontrolaProvedenaTermin.Name ||
                     hitInfo.Column.Name == colKontrolaProvedenaStav.Name ||
                     hitInfo.Column.Name == colKontrolaProvedenaSplneno.Name)
                 {
                     lhuta = spis.KontrolaProvedena;
-                    typ = ELhutaBase.ETypLhuty.JINE40_PROVEST_KONTROLU_MAJETKU;
+                    typ = ELhutaBase.ETypLhuty.KontrolaProvedena;
                 }
                 else if (hitInfo.Column.Name == colPodaniKonecneZpravyTermin.Name ||
                     hitInfo.Column.Name == colPodaniKonecneZpravyStav.Name ||
                     hitInfo.Column.Name == colPodaniKonecneZpravySplneno.Name)
                 {
                     lhuta = spis.PodaniKonecneZpravy;
-                    typ = ELhutaBase.ETypLhuty.PODANI_KONECNE_ZPRAVY;
+                    typ = ELhutaBase.ETypLhuty.PodaniKonecneZpravy;
                 }
                 else if (hitInfo.Column.Name == colJednaniOKonecneZpraveTermin.Name ||
                     hitInfo.Column.Name == colJednaniOKonecneZpraveStav.Name ||
                     hitInfo.Column.Name == colJednaniOKonecneZpraveSplneno.Name)
                 {
                     lhuta = spis.JednaniOKonecneZprave;
-                    typ = ELhutaBase.ETypLhuty.JINE42_JEDNANI_O_KONECNE_ZPRAVE;
+                    typ = ELhutaBase.ETypLhuty.JednaniOKonecneZprave;
                 }
                 else if (hitInfo.Column.Name == colKontrolaPripaduTermin.Name ||
                     hitInfo.Column.Name == colKontrolaPripaduStav.Name ||
                     hitInfo.Column.Name == colKontrolaPripaduSplneno.Name)
                 {
                     lhuta = spis.KontrolaPripadu;
-                    typ = ELhutaBase.ETypLhuty.JINE44_KONTROLA_PRIPADU;
+                    typ = ELhutaBase.ETypLhuty.KontrolaPripadu;
                 }
                 else if (hitInfo.Column.Name == colNavrhNaVydaniVytezkuZpenezeniTermin.Name ||
                     hitInfo.Column.Name == colNavrhNaVydaniVytezkuZpenezeniStav.Name ||
                     hitInfo.Column.Name == colNavrhNaVydaniVytezkuZpenezeniSplneno.Name)
                 {
                     lhuta = spis.NavrhNaVydaniVytezkuZpenezeni;
-                    typ = ELhutaBase.ETypLhuty.JINE45_NAVRH_NA_VYDANI_VYTEZKU_ZE_ZPENEZENI;
+                    typ = ELhutaBase.ETypLhuty.NavrhNaVydaniVytezkuZpenezeni;
                 }
                 else if (hitInfo.Column.Name == colPrvniZpravaSpravceTermin.Name ||
                     hitInfo.Column.Name == colPrvniZpravaSpravceStav.Name ||
                     hitInfo.Column.Name == colPrvniZpravaSpravceSplneno.Name)
                 {
                     lhuta = spis.PrvniZpravaSpravce;
-                    typ = ELhutaBase.ETypLhuty.PRVNI_ZPRAVA_O_VYSLEDCICH_SPRAVCE;
+                    typ = ELhutaBase.ETypLhuty.PrvniZpravaSpravce;
                 }
                 else if (hitInfo.Column.Name == colZpravaOStavuRizeniTermin.Name ||
                     hitInfo.Column.Name == colZpravaOStavuRizeniStav.Name ||
                     hitInfo.Column.Name == colZpravaOStavuRizeniSplneno.Name)
                 {
                     lhuta = spis.ZpravaOStavuRizeni;
-                    typ = ELhutaBase.ETypLhuty.JINE46_MELI_BYSTE_KONTROLOVAT_STAV_RIZENI;
+                    typ = ELhutaBase.ETypLhuty.ZpravaOStavuRizeni;
                 }
                 else if (hitInfo.Column.Name == colSpisovaZnacka.Name ||
                     hitInfo.Column.Name == colVlastniZnacka.Name ||

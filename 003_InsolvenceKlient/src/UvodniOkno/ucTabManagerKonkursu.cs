@@ -129,7 +129,7 @@ namespace Insolvence.Klient.UvodniOkno
                 e.IdTypuLhuty == ELhutaBase.ETypLhuty.NavrhRozvrhovehoUsneseni ||
                 e.IdTypuLhuty == ELhutaBase.ETypLhuty.VyzvyKZaplaceniPohledavek ||
                 e.IdTypuLhuty == ELhutaBase.ETypLhuty.ZalobyKZaplaceniPohledavek ||
-                e.IdTypuLhuty == ELhutaBase.ETypLhuty.ZaplaceniPohledavekDoMajetkovePodstaty ||
+                e.IdTypuLhuty == ELhutaBase.ETypLhuty.Zaplaceno ||
                 e.IdTypuLhuty == ELhutaBase.ETypLhuty.OdeslanoNaProvozovnu ||
                 e.IdTypuLhuty == ELhutaBase.ETypLhuty.KontrolaProvedena ||
                 e.IdTypuLhuty == ELhutaBase.ETypLhuty.PodaniKonecneZpravy ||
@@ -198,7 +198,7 @@ namespace Insolvence.Klient.UvodniOkno
                     ELhutaBase.ETypLhuty.DatumJednaniSoudu,
                     ELhutaBase.ETypLhuty.VyzvyKZaplaceniPohledavek,
                     ELhutaBase.ETypLhuty.ZalobyKZaplaceniPohledavek,
-                    ELhutaBase.ETypLhuty.ZaplaceniPohledavekDoMajetkovePodstaty,
+                    ELhutaBase.ETypLhuty.Zaplaceno,
                     ELhutaBase.ETypLhuty.OdeslanoNaProvozovnu,
                     ELhutaBase.ETypLhuty.KontrolaProvedena,
                     ELhutaBase.ETypLhuty.JednaniOKonecneZprave,
@@ -340,7 +340,7 @@ namespace Insolvence.Klient.UvodniOkno
                 lhuty.Where(lh => lh.IdTypuLhuty.HasValue && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.ZalobyKZaplaceniPohledavek).ToList());
 
             rizeni.ZaplaceniPohledavekDoMajetkovePodstaty = ZvolLhutuKZobrazeni(
-                lhuty.Where(lh => lh.IdTypuLhuty.HasValue && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.ZaplaceniPohledavekDoMajetkovePodstaty).ToList());
+                lhuty.Where(lh => lh.IdTypuLhuty.HasValue && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.Zaplaceno).ToList());
 
             rizeni.OdeslanoNaProvozovnu = ZvolLhutuKZobrazeni(
                 lhuty.Where(lh => lh.IdTypuLhuty.HasValue && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.OdeslanoNaProvozovnu).ToList());

@@ -153,10 +153,10 @@ namespace Insolvence.Klient.UvodniOkno
                 case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.OdeslaniZpravyOPrezkumu:
                     spis.OdeslaniZpravyOPrezkumu = lhuta;
                     break;
-                case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniPrihlasekPohledavek:
+                case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.LhutaProPodaniPrihlasekPohledavek:
                     spis.PodaniPrihlasekPohledavek = lhuta;
                     break;
-                case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.SchvaleniSplatkovehoKalendare:
+                case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.SchvaleniSsplatkovehoKalendare:
                     spis.SchvaleniSplatkovehoKalendare = lhuta;
                     break;
             }
