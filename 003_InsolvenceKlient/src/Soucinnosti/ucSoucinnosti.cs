@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.Formulare;
 using ISIR.IRIS.Entity;
 using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
