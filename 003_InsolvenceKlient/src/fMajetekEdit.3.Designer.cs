@@ -61,7 +61,7 @@ namespace Insolvence.Klient
             uctxtDuvodVylouceni.PovinnaPolozka = null;
             uctxtDuvodVylouceni.Size = new System.Drawing.Size(635, 20);
             uctxtDuvodVylouceni.TabIndex = 54;
-            uctxtDuvodVylouceni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SpisMajetekDuvodVylouceni;
+            uctxtDuvodVylouceni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.MajetekDuvodVylouceni;
             uctxtDuvodVylouceni.Tooltip = "";
             uctxtDuvodVylouceni.ZobrazitScrollBar = false;
             uctxtDuvodVylouceni.ZvetseniPovoleno = true;
@@ -71,7 +71,7 @@ namespace Insolvence.Klient
             uctxtPrava.PovinnaPolozka = null;
             uctxtPrava.Size = new System.Drawing.Size(635, 20);
             uctxtPrava.TabIndex = 53;
-            uctxtPrava.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SpisMajetekPrava;
+            uctxtPrava.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.MajetekPrava;
             uctxtPrava.Tooltip = "";
             uctxtPrava.ZobrazitScrollBar = false;
             uctxtPrava.ZvetseniPovoleno = true;
@@ -81,7 +81,7 @@ namespace Insolvence.Klient
             uctxtDuvodVyneti.PovinnaPolozka = null;
             uctxtDuvodVyneti.Size = new System.Drawing.Size(635, 20);
             uctxtDuvodVyneti.TabIndex = 52;
-            uctxtDuvodVyneti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SpisMajetekDuvodVyneti;
+            uctxtDuvodVyneti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.MajetekDuvodVyneti;
             uctxtDuvodVyneti.Tooltip = "";
             uctxtDuvodVyneti.ZobrazitScrollBar = false;
             uctxtDuvodVyneti.ZvetseniPovoleno = true;
@@ -91,7 +91,7 @@ namespace Insolvence.Klient
             uctxtDuvodSoupisu.PovinnaPolozka = null;
             uctxtDuvodSoupisu.Size = new System.Drawing.Size(635, 20);
             uctxtDuvodSoupisu.TabIndex = 51;
-            uctxtDuvodSoupisu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SpisMajetekDuvodSoupisu;
+            uctxtDuvodSoupisu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.MajetekDuvodSoupisu;
             uctxtDuvodSoupisu.Tooltip = "";
             uctxtDuvodSoupisu.ZobrazitScrollBar = false;
             uctxtDuvodSoupisu.ZvetseniPovoleno = true;
@@ -101,7 +101,7 @@ namespace Insolvence.Klient
             uctxtPopis.PovinnaPolozka = null;
             uctxtPopis.Size = new System.Drawing.Size(834, 71);
             uctxtPopis.TabIndex = 50;
-            uctxtPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SpisMajetekPopis;
+            uctxtPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.MajetekPopis;
             uctxtPopis.Tooltip = "";
             uctxtPopis.ZobrazitScrollBar = false;
             uctxtPopis.ZvetseniPovoleno = true;

@@ -144,7 +144,7 @@ namespace Insolvence.Klient
             this.uctxtTextPodminky.PovinnaPolozka = null;
             this.uctxtTextPodminky.Size = new System.Drawing.Size(597, 50);
             this.uctxtTextPodminky.TabIndex = 16;
-            this.uctxtTextPodminky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodminenaPohledavka;
+            this.uctxtTextPodminky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaTextPodminky;
             this.uctxtTextPodminky.Tooltip = "";
             this.uctxtTextPodminky.ZobrazitScrollBar = true;
             this.uctxtTextPodminky.ZvetseniPovoleno = true;
@@ -255,7 +255,7 @@ namespace Insolvence.Klient
             this.uctxtZpusobZajisteni.PovinnaPolozka = null;
             this.uctxtZpusobZajisteni.Size = new System.Drawing.Size(627, 20);
             this.uctxtZpusobZajisteni.TabIndex = 28;
-            this.uctxtZpusobZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpusobZajisteni;
+            this.uctxtZpusobZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaZpusobZajisteni;
             this.uctxtZpusobZajisteni.Tooltip = "";
             this.uctxtZpusobZajisteni.ZobrazitScrollBar = false;
             this.uctxtZpusobZajisteni.ZvetseniPovoleno = true;
@@ -266,7 +266,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodZajisteni.PovinnaPolozka = null;
             this.uctxtDuvodZajisteni.Size = new System.Drawing.Size(627, 70);
             this.uctxtDuvodZajisteni.TabIndex = 11;
-            this.uctxtDuvodZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodZajisteni;
+            this.uctxtDuvodZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodZajisteni;
             this.uctxtDuvodZajisteni.Tooltip = "";
             this.uctxtDuvodZajisteni.ZobrazitScrollBar = true;
             this.uctxtDuvodZajisteni.ZvetseniPovoleno = true;

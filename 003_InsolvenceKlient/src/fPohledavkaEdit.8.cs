@@ -173,7 +173,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodVykonatelnosti.PovinnaPolozka = null;
             this.uctxtDuvodVykonatelnosti.Size = new System.Drawing.Size(411, 20);
             this.uctxtDuvodVykonatelnosti.TabIndex = 27;
-            this.uctxtDuvodVykonatelnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ProButtonDuvodVykonatelnosti;
+            this.uctxtDuvodVykonatelnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodVykonatelnosti;
             this.uctxtDuvodVykonatelnosti.Tooltip = "";
             this.uctxtDuvodVykonatelnosti.ZobrazitScrollBar = false;
             this.uctxtDuvodVykonatelnosti.ZvetseniPovoleno = true;
@@ -301,7 +301,7 @@ namespace Insolvence.Klient
             this.uctxtDalsiOkolnosti.PovinnaPolozka = null;
             this.uctxtDalsiOkolnosti.Size = new System.Drawing.Size(854, 20);
             this.uctxtDalsiOkolnosti.TabIndex = 29;
-            this.uctxtDalsiOkolnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ProButtonDalsiOkolnosti;
+            this.uctxtDalsiOkolnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDalsiOkolnosti;
             this.uctxtDalsiOkolnosti.Tooltip = "";
             this.uctxtDalsiOkolnosti.ZobrazitScrollBar = false;
             this.uctxtDalsiOkolnosti.ZvetseniPovoleno = true;
@@ -315,7 +315,7 @@ namespace Insolvence.Klient
             this.uctxtZpusobPodrizeni.PovinnaPolozka = null;
             this.uctxtZpusobPodrizeni.Size = new System.Drawing.Size(627, 20);
             this.uctxtZpusobPodrizeni.TabIndex = 28;
-            this.uctxtZpusobPodrizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ProButtonZpusobPodrizeni;
+            this.uctxtZpusobPodrizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaZpusobPodrizeni;
             this.uctxtZpusobPodrizeni.Tooltip = "";
             this.uctxtZpusobPodrizeni.ZobrazitScrollBar = false;
             this.uctxtZpusobPodrizeni.ZvetseniPovoleno = true;
@@ -328,7 +328,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodVznikuPrislusenstvi.PovinnaPolozka = null;
             this.uctxtDuvodVznikuPrislusenstvi.Size = new System.Drawing.Size(625, 41);
             this.uctxtDuvodVznikuPrislusenstvi.TabIndex = 27;
-            this.uctxtDuvodVznikuPrislusenstvi.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ProButtonDuvodVznikuPrislusenstvi;
+            this.uctxtDuvodVznikuPrislusenstvi.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodVznikuPrislusenstvi;
             this.uctxtDuvodVznikuPrislusenstvi.Tooltip = "";
             this.uctxtDuvodVznikuPrislusenstvi.ZobrazitScrollBar = true;
             this.uctxtDuvodVznikuPrislusenstvi.ZvetseniPovoleno = true;
@@ -341,7 +341,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodVznikuPohledavky.PovinnaPolozka = null;
             this.uctxtDuvodVznikuPohledavky.Size = new System.Drawing.Size(627, 90);
             this.uctxtDuvodVznikuPohledavky.TabIndex = 26;
-            this.uctxtDuvodVznikuPohledavky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ProButtonDuvodVzniku;
+            this.uctxtDuvodVznikuPohledavky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodVznikuPohledavky;
             this.uctxtDuvodVznikuPohledavky.Tooltip = "";
             this.uctxtDuvodVznikuPohledavky.ZobrazitScrollBar = true;
             this.uctxtDuvodVznikuPohledavky.ZvetseniPovoleno = true;

@@ -201,7 +201,7 @@ namespace Insolvence.Klient
 			this.uctxtDuvodPopreniDluznik.PovinnaPolozka = null;
 			this.uctxtDuvodPopreniDluznik.Size = new System.Drawing.Size(824, 108);
 			this.uctxtDuvodPopreniDluznik.TabIndex = 74;
-			this.uctxtDuvodPopreniDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Stanovisko_dluznika_duvod_popreni_sporovan_mimo_prihlasku;
+			this.uctxtDuvodPopreniDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodPopreniDluznik;
 			this.uctxtDuvodPopreniDluznik.Tooltip = "";
 			this.uctxtDuvodPopreniDluznik.ZobrazitScrollBar = true;
 			this.uctxtDuvodPopreniDluznik.ZvetseniPovoleno = true;
@@ -252,7 +252,7 @@ namespace Insolvence.Klient
 			this.uctxtDuvodPopreniSpravce.PovinnaPolozka = null;
 			this.uctxtDuvodPopreniSpravce.Size = new System.Drawing.Size(816, 72);
 			this.uctxtDuvodPopreniSpravce.TabIndex = 69;
-			this.uctxtDuvodPopreniSpravce.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Stanovisko_spravce_duvod_popreni_sporovan_mimo_prihlasku;
+			this.uctxtDuvodPopreniSpravce.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodPopreniSpravce;
 			this.uctxtDuvodPopreniSpravce.Tooltip = "";
 			this.uctxtDuvodPopreniSpravce.ZobrazitScrollBar = true;
 			this.uctxtDuvodPopreniSpravce.ZvetseniPovoleno = true;

@@ -1975,7 +1975,7 @@ namespace Insolvence.Klient
             this.uctxtDalsiOkolnosti.PovinnaPolozka = null;
             this.uctxtDalsiOkolnosti.Size = new System.Drawing.Size(624, 20);
             this.uctxtDalsiOkolnosti.TabIndex = 29;
-            this.uctxtDalsiOkolnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00004_MoznostiPoPodrizeni;
+            this.uctxtDalsiOkolnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDalsiOkolnosti;
             this.uctxtDalsiOkolnosti.Tooltip = "";
             this.uctxtDalsiOkolnosti.ZobrazitScrollBar = false;
             this.uctxtDalsiOkolnosti.ZvetseniPovoleno = true;
@@ -1989,7 +1989,7 @@ namespace Insolvence.Klient
             this.uctxtZpusobPodrizeni.PovinnaPolozka = null;
             this.uctxtZpusobPodrizeni.Size = new System.Drawing.Size(624, 20);
             this.uctxtZpusobPodrizeni.TabIndex = 28;
-            this.uctxtZpusobPodrizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00003_ZpusobPodrizeni;
+            this.uctxtZpusobPodrizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaZpusobPodrizeni;
             this.uctxtZpusobPodrizeni.Tooltip = "";
             this.uctxtZpusobPodrizeni.ZobrazitScrollBar = false;
             this.uctxtZpusobPodrizeni.ZvetseniPovoleno = true;
@@ -2003,7 +2003,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodVykonatelnosti.PovinnaPolozka = null;
             this.uctxtDuvodVykonatelnosti.Size = new System.Drawing.Size(472, 20);
             this.uctxtDuvodVykonatelnosti.TabIndex = 27;
-            this.uctxtDuvodVykonatelnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00002_DuvodVykonatelnosti;
+            this.uctxtDuvodVykonatelnosti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodVykonatelnosti;
             this.uctxtDuvodVykonatelnosti.Tooltip = "";
             this.uctxtDuvodVykonatelnosti.ZobrazitScrollBar = false;
             this.uctxtDuvodVykonatelnosti.ZvetseniPovoleno = true;
@@ -2016,7 +2016,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodVznikuPrislusenstvi.PovinnaPolozka = null;
             this.uctxtDuvodVznikuPrislusenstvi.Size = new System.Drawing.Size(625, 20);
             this.uctxtDuvodVznikuPrislusenstvi.TabIndex = 26;
-            this.uctxtDuvodVznikuPrislusenstvi.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00001_DuvodVzniku;
+            this.uctxtDuvodVznikuPrislusenstvi.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodVznikuPrislusenstvi;
             this.uctxtDuvodVznikuPrislusenstvi.Tooltip = "";
             this.uctxtDuvodVznikuPrislusenstvi.ZobrazitScrollBar = false;
             this.uctxtDuvodVznikuPrislusenstvi.ZvetseniPovoleno = true;
@@ -2029,7 +2029,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodVznikuPohledavky.PovinnaPolozka = null;
             this.uctxtDuvodVznikuPohledavky.Size = new System.Drawing.Size(625, 20);
             this.uctxtDuvodVznikuPohledavky.TabIndex = 25;
-            this.uctxtDuvodVznikuPohledavky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00007_DuvodVznikuPohledavky;
+            this.uctxtDuvodVznikuPohledavky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodVznikuPohledavky;
             this.uctxtDuvodVznikuPohledavky.Tooltip = "";
             this.uctxtDuvodVznikuPohledavky.ZobrazitScrollBar = false;
             this.uctxtDuvodVznikuPohledavky.ZvetseniPovoleno = true;
@@ -2042,7 +2042,7 @@ namespace Insolvence.Klient
             this.uctxtZpusobZajisteni.PovinnaPolozka = null;
             this.uctxtZpusobZajisteni.Size = new System.Drawing.Size(779, 20);
             this.uctxtZpusobZajisteni.TabIndex = 12;
-            this.uctxtZpusobZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00008_DuvodZpusobZajisteni;
+            this.uctxtZpusobZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaZpusobZajisteni;
             this.uctxtZpusobZajisteni.Tooltip = "";
             this.uctxtZpusobZajisteni.ZobrazitScrollBar = false;
             this.uctxtZpusobZajisteni.ZvetseniPovoleno = true;
@@ -2055,7 +2055,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodZajisteni.PovinnaPolozka = null;
             this.uctxtDuvodZajisteni.Size = new System.Drawing.Size(882, 30);
             this.uctxtDuvodZajisteni.TabIndex = 10;
-            this.uctxtDuvodZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00009_ZpusobZajisteni;
+            this.uctxtDuvodZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodZajisteni;
             this.uctxtDuvodZajisteni.Tooltip = "";
             this.uctxtDuvodZajisteni.ZobrazitScrollBar = true;
             this.uctxtDuvodZajisteni.ZvetseniPovoleno = true;
@@ -2068,7 +2068,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodPopreniSpravce.PovinnaPolozka = null;
             this.uctxtDuvodPopreniSpravce.Size = new System.Drawing.Size(857, 20);
             this.uctxtDuvodPopreniSpravce.TabIndex = 8;
-            this.uctxtDuvodPopreniSpravce.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00013_SpravceDuvodPopreni;
+            this.uctxtDuvodPopreniSpravce.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodPopreniSpravce;
             this.uctxtDuvodPopreniSpravce.Tooltip = "";
             this.uctxtDuvodPopreniSpravce.ZobrazitScrollBar = false;
             this.uctxtDuvodPopreniSpravce.ZvetseniPovoleno = true;
@@ -2082,7 +2082,7 @@ namespace Insolvence.Klient
             this.uctxtPopisPodminky.PovinnaPolozka = null;
             this.uctxtPopisPodminky.Size = new System.Drawing.Size(638, 33);
             this.uctxtPopisPodminky.TabIndex = 17;
-            this.uctxtPopisPodminky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00010_TextPodminky;
+            this.uctxtPopisPodminky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaTextPodminky;
             this.uctxtPopisPodminky.Tooltip = "";
             this.uctxtPopisPodminky.ZobrazitScrollBar = true;
             this.uctxtPopisPodminky.ZvetseniPovoleno = true;
@@ -2095,7 +2095,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodPopreniDluznik.PovinnaPolozka = null;
             this.uctxtDuvodPopreniDluznik.Size = new System.Drawing.Size(857, 20);
             this.uctxtDuvodPopreniDluznik.TabIndex = 8;
-            this.uctxtDuvodPopreniDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.A00012_DluznikDuvodPopreni;
+            this.uctxtDuvodPopreniDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodPopreniDluznik;
             this.uctxtDuvodPopreniDluznik.Tooltip = "";
             this.uctxtDuvodPopreniDluznik.ZobrazitScrollBar = false;
             this.uctxtDuvodPopreniDluznik.ZvetseniPovoleno = true;

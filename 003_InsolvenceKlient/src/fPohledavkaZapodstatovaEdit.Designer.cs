@@ -485,7 +485,7 @@ namespace Insolvence.Klient {
             this.uctxtZpusobPodrizeni.PovinnaPolozka = null;
             this.uctxtZpusobPodrizeni.Size = new System.Drawing.Size(577, 27);
             this.uctxtZpusobPodrizeni.TabIndex = 59;
-            this.uctxtZpusobPodrizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpusobPodrizeni;
+            this.uctxtZpusobPodrizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaZpusobPodrizeni;
             this.uctxtZpusobPodrizeni.Tooltip = "";
             this.uctxtZpusobPodrizeni.ZobrazitScrollBar = false;
             this.uctxtZpusobPodrizeni.ZvetseniPovoleno = true;
@@ -547,7 +547,7 @@ namespace Insolvence.Klient {
             this.uctxtTextPodminky.PovinnaPolozka = null;
             this.uctxtTextPodminky.Size = new System.Drawing.Size(577, 34);
             this.uctxtTextPodminky.TabIndex = 54;
-            this.uctxtTextPodminky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.TextPodminky;
+            this.uctxtTextPodminky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaTextPodminky;
             this.uctxtTextPodminky.Tooltip = "";
             this.uctxtTextPodminky.ZobrazitScrollBar = true;
             this.uctxtTextPodminky.ZvetseniPovoleno = true;
@@ -675,7 +675,7 @@ namespace Insolvence.Klient {
             this.uctxtDuvodZajisteni.PovinnaPolozka = null;
             this.uctxtDuvodZajisteni.Size = new System.Drawing.Size(577, 67);
             this.uctxtDuvodZajisteni.TabIndex = 42;
-            this.uctxtDuvodZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodZajisteni;
+            this.uctxtDuvodZajisteni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaDuvodZajisteni;
             this.uctxtDuvodZajisteni.Tooltip = "";
             this.uctxtDuvodZajisteni.ZobrazitScrollBar = true;
             this.uctxtDuvodZajisteni.ZvetseniPovoleno = true;
@@ -767,7 +767,7 @@ namespace Insolvence.Klient {
             this.uctxtDuvodVznikuPohledavky.PovinnaPolozka = null;
             this.uctxtDuvodVznikuPohledavky.Size = new System.Drawing.Size(614, 72);
             this.uctxtDuvodVznikuPohledavky.TabIndex = 34;
-            this.uctxtDuvodVznikuPohledavky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodVzniku;
+            this.uctxtDuvodVznikuPohledavky.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaZapodstatovaDuvodVzniku;
             this.uctxtDuvodVznikuPohledavky.Tooltip = "";
             this.uctxtDuvodVznikuPohledavky.ZobrazitScrollBar = true;
             this.uctxtDuvodVznikuPohledavky.ZvetseniPovoleno = true;
@@ -1039,7 +1039,7 @@ namespace Insolvence.Klient {
             this.uctxtSpravceDuvodPopreni.PovinnaPolozka = null;
             this.uctxtSpravceDuvodPopreni.Size = new System.Drawing.Size(822, 48);
             this.uctxtSpravceDuvodPopreni.TabIndex = 96;
-            this.uctxtSpravceDuvodPopreni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SpravceDuvodPopreni;
+            this.uctxtSpravceDuvodPopreni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PohledavkaZapodstatovaDuvodPopreni;
             this.uctxtSpravceDuvodPopreni.Tooltip = "";
             this.uctxtSpravceDuvodPopreni.ZobrazitScrollBar = true;
             this.uctxtSpravceDuvodPopreni.ZvetseniPovoleno = true;

@@ -473,7 +473,7 @@ namespace Insolvence.Klient
             this.uctxtZduvodneniZalohy.PovinnaPolozka = null;
             this.uctxtZduvodneniZalohy.Size = new System.Drawing.Size(462, 47);
             this.uctxtZduvodneniZalohy.TabIndex = 57;
-            this.uctxtZduvodneniZalohy.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.VysledovkaOsvcZdovodneniZalohyODD;
+            this.uctxtZduvodneniZalohy.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.OSVCPrijemZduvodneniZalohy;
             this.uctxtZduvodneniZalohy.Tooltip = "";
             this.uctxtZduvodneniZalohy.ZobrazitScrollBar = true;
             this.uctxtZduvodneniZalohy.ZvetseniPovoleno = true;
@@ -508,7 +508,7 @@ namespace Insolvence.Klient
             this.uctxtPoznamka.PovinnaPolozka = null;
             this.uctxtPoznamka.Size = new System.Drawing.Size(516, 83);
             this.uctxtPoznamka.TabIndex = 60;
-            this.uctxtPoznamka.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DluznikPrijmyARaVyporadaniD5;
+            this.uctxtPoznamka.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrijemDluznikaPoznamka;
             this.uctxtPoznamka.Tooltip = "";
             this.uctxtPoznamka.ZobrazitScrollBar = true;
             this.uctxtPoznamka.ZvetseniPovoleno = true;

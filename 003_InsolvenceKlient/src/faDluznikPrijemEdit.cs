@@ -281,9 +281,9 @@ namespace Insolvence.Klient
                 // A non-null case type other than an insolvency petition selects the ODD text set.
                 // No case at all falls back to the petition variant.
                 if (_typSpisuNejnovejsihoKdeJeDluznik.HasValue && _typSpisuNejnovejsihoKdeJeDluznik.Value != ESpis.ETypSpisu.InsolvencniNavrh)
-                    uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.VysledovkaOsvcZdovodneniZalohyODD;
+                    uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.OSVCPrijemZduvodneniZalohy;
                 else
-                    uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.VysledovkaOsvcZdovodneniZalohy;
+                    uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.OSVCPrijemZduvodneniZalohy;
                 chkZakladniCastkaZPrijmuOSVC.Enabled = true;
                 txtVyseZisku.Enabled = true;
                 lblCastka.Text = "Zálohová splátka";
@@ -299,9 +299,9 @@ namespace Insolvence.Klient
                 {
                     uctxtZduvodneniZalohy.Enabled = true;
                     if (_typSpisuNejnovejsihoKdeJeDluznik.HasValue && _typSpisuNejnovejsihoKdeJeDluznik.Value != ESpis.ETypSpisu.InsolvencniNavrh)
-                        uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.DluznikPrijmyRodinaZduvodneniZalohyODD;
+                        uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.OSVCPrijemZduvodneniZalohy;
                     else
-                        uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.DluznikPrijmyRodinaZduvodneniZalohy;
+                        uctxtZduvodneniZalohy.TagPreddefinovanyText = EPreddefinovanyText.ETag.OSVCPrijemZduvodneniZalohy;
                     lblZduvodneniZalohy.Enabled = true;
                     lblZduvodneniZalohy.Text = uctxtZduvodneniZalohy.TagPreddefinovanyText.GetDescription();
                 }

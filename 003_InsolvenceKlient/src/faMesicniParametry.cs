@@ -1321,7 +1321,7 @@ namespace Insolvence.Klient
             this.uctxtPoznamka.PovinnaPolozka = null;
             this.uctxtPoznamka.Size = new Size(316, 44);
             this.uctxtPoznamka.TabIndex = 89;
-            this.uctxtPoznamka.TagPreddefinovanyText = EPreddefinovanyText.ETag.MesicniParametryOddluzeni;
+            this.uctxtPoznamka.TagPreddefinovanyText = EPreddefinovanyText.ETag.PoznamkaMesicniParametry;
             this.uctxtPoznamka.Tooltip = "";
             this.uctxtPoznamka.ZobrazitScrollBar = true;
             this.uctxtPoznamka.ZvetseniPovoleno = true;

@@ -419,7 +419,7 @@ namespace Insolvence.Klient
 			this.uctxtKomentarOdmena.PovinnaPolozka = null;
 			this.uctxtKomentarOdmena.Size = new System.Drawing.Size(853, 55);
 			this.uctxtKomentarOdmena.TabIndex = 33;
-			this.uctxtKomentarOdmena.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaOdmenaKomentar;
+			this.uctxtKomentarOdmena.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZOdmenaKomentar;
 			this.uctxtKomentarOdmena.Tooltip = "";
 			this.uctxtKomentarOdmena.ZobrazitScrollBar = true;
 			this.uctxtKomentarOdmena.ZvetseniPovoleno = true;
@@ -442,7 +442,7 @@ namespace Insolvence.Klient
 			this.uctxtDuvodNeuhrazeni.PovinnaPolozka = null;
 			this.uctxtDuvodNeuhrazeni.Size = new System.Drawing.Size(853, 55);
 			this.uctxtDuvodNeuhrazeni.TabIndex = 31;
-			this.uctxtDuvodNeuhrazeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaDuvodNeuhrazeni;
+			this.uctxtDuvodNeuhrazeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZDuvodNeuhrazeni;
 			this.uctxtDuvodNeuhrazeni.Tooltip = "";
 			this.uctxtDuvodNeuhrazeni.ZobrazitScrollBar = true;
 			this.uctxtDuvodNeuhrazeni.ZvetseniPovoleno = true;
@@ -781,7 +781,7 @@ namespace Insolvence.Klient
 			this.uctxtKomentarPlneniZajistenymVeritelum.PovinnaPolozka = null;
 			this.uctxtKomentarPlneniZajistenymVeritelum.Size = new System.Drawing.Size(853, 55);
 			this.uctxtKomentarPlneniZajistenymVeritelum.TabIndex = 28;
-			this.uctxtKomentarPlneniZajistenymVeritelum.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaPlneniZajistenymVeritelum;
+			this.uctxtKomentarPlneniZajistenymVeritelum.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZKomentarPlneniZajistenymVeritelum;
 			this.uctxtKomentarPlneniZajistenymVeritelum.Tooltip = "";
 			this.uctxtKomentarPlneniZajistenymVeritelum.ZobrazitScrollBar = true;
 			this.uctxtKomentarPlneniZajistenymVeritelum.ZvetseniPovoleno = true;
@@ -804,7 +804,7 @@ namespace Insolvence.Klient
 			this.uctxtKomentarNaRoven.PovinnaPolozka = null;
 			this.uctxtKomentarNaRoven.Size = new System.Drawing.Size(853, 55);
 			this.uctxtKomentarNaRoven.TabIndex = 26;
-			this.uctxtKomentarNaRoven.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaPohledavkyNaRoven;
+			this.uctxtKomentarNaRoven.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZKomentarPohledavkyNaRoven;
 			this.uctxtKomentarNaRoven.Tooltip = "";
 			this.uctxtKomentarNaRoven.ZobrazitScrollBar = true;
 			this.uctxtKomentarNaRoven.ZvetseniPovoleno = true;
@@ -819,7 +819,7 @@ namespace Insolvence.Klient
 			this.uctxtKomentarPohledavkyZapodstatove.PovinnaPolozka = null;
 			this.uctxtKomentarPohledavkyZapodstatove.Size = new System.Drawing.Size(853, 55);
 			this.uctxtKomentarPohledavkyZapodstatove.TabIndex = 25;
-			this.uctxtKomentarPohledavkyZapodstatove.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaPohledavkyZapodstatove;
+			this.uctxtKomentarPohledavkyZapodstatove.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZKomentarPohledavkyZapodstatove;
 			this.uctxtKomentarPohledavkyZapodstatove.Tooltip = "";
 			this.uctxtKomentarPohledavkyZapodstatove.ZobrazitScrollBar = true;
 			this.uctxtKomentarPohledavkyZapodstatove.ZvetseniPovoleno = true;
@@ -850,7 +850,7 @@ namespace Insolvence.Klient
 			this.uctxtShrnuti.PovinnaPolozka = null;
 			this.uctxtShrnuti.Size = new System.Drawing.Size(853, 136);
 			this.uctxtShrnuti.TabIndex = 19;
-			this.uctxtShrnuti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaShrnuti;
+			this.uctxtShrnuti.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZKomentarShrnuti;
 			this.uctxtShrnuti.Tooltip = "";
 			this.uctxtShrnuti.ZobrazitScrollBar = true;
 			this.uctxtShrnuti.ZvetseniPovoleno = true;
@@ -865,7 +865,7 @@ namespace Insolvence.Klient
 			this.uctxtZajistenyMajetekKomentar.PovinnaPolozka = null;
 			this.uctxtZajistenyMajetekKomentar.Size = new System.Drawing.Size(853, 55);
 			this.uctxtZajistenyMajetekKomentar.TabIndex = 17;
-			this.uctxtZajistenyMajetekKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaZajistenyMajetek;
+			this.uctxtZajistenyMajetekKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZKomentarKZajistenemuMajetku;
 			this.uctxtZajistenyMajetekKomentar.Tooltip = "";
 			this.uctxtZajistenyMajetekKomentar.ZobrazitScrollBar = true;
 			this.uctxtZajistenyMajetekKomentar.ZvetseniPovoleno = true;
@@ -880,7 +880,7 @@ namespace Insolvence.Klient
 			this.uctxtNezajistenyMajetekKomentar.PovinnaPolozka = null;
 			this.uctxtNezajistenyMajetekKomentar.Size = new System.Drawing.Size(853, 55);
 			this.uctxtNezajistenyMajetekKomentar.TabIndex = 14;
-			this.uctxtNezajistenyMajetekKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaNezajistenyMajetek;
+			this.uctxtNezajistenyMajetekKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZKomentarKNezajistenemuMajetku;
 			this.uctxtNezajistenyMajetekKomentar.Tooltip = "";
 			this.uctxtNezajistenyMajetekKomentar.ZobrazitScrollBar = true;
 			this.uctxtNezajistenyMajetekKomentar.ZvetseniPovoleno = true;
@@ -895,7 +895,7 @@ namespace Insolvence.Klient
 			this.uctxtKomentarNeukonceneSpory.PovinnaPolozka = null;
 			this.uctxtKomentarNeukonceneSpory.Size = new System.Drawing.Size(853, 30);
 			this.uctxtKomentarNeukonceneSpory.TabIndex = 10;
-			this.uctxtKomentarNeukonceneSpory.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KonecnaZpravaIncidencniSpory;
+			this.uctxtKomentarNeukonceneSpory.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZKomentarNeukonceneSpory;
 			this.uctxtKomentarNeukonceneSpory.Tooltip = "";
 			this.uctxtKomentarNeukonceneSpory.ZobrazitScrollBar = true;
 			this.uctxtKomentarNeukonceneSpory.ZvetseniPovoleno = true;

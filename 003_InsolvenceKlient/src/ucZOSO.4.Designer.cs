@@ -112,7 +112,7 @@ namespace Insolvence.Klient
             this.uctxtDuvodNeuhrazeniZalohy.PovinnaPolozka = null;
             this.uctxtDuvodNeuhrazeniZalohy.Size = new System.Drawing.Size(850, 68);
             this.uctxtDuvodNeuhrazeniZalohy.TabIndex = 247;
-            this.uctxtDuvodNeuhrazeniZalohy.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodNeuhrazeni;
+            this.uctxtDuvodNeuhrazeniZalohy.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodNeuhrazeniZalohy;
             this.uctxtDuvodNeuhrazeniZalohy.Tooltip = "";
             this.uctxtDuvodNeuhrazeniZalohy.ZobrazitScrollBar = true;
             this.uctxtDuvodNeuhrazeniZalohy.ZvetseniPovoleno = true;
@@ -479,7 +479,7 @@ namespace Insolvence.Klient
             this.uctxtPriznaniOduvodneni.PovinnaPolozka = this.DxValidationProvider1;
             this.uctxtPriznaniOduvodneni.Size = new System.Drawing.Size(853, 68);
             this.uctxtPriznaniOduvodneni.TabIndex = 246;
-            this.uctxtPriznaniOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.TextDoporuceni2Zopo;
+            this.uctxtPriznaniOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOPrubehPriznaniOduvodneni;
             this.uctxtPriznaniOduvodneni.Tooltip = "";
             this.uctxtPriznaniOduvodneni.ZobrazitScrollBar = true;
             this.uctxtPriznaniOduvodneni.ZvetseniPovoleno = true;
@@ -494,7 +494,7 @@ namespace Insolvence.Klient
             this.uctxtRozhodnutiOduvodneni.PovinnaPolozka = null;
             this.uctxtRozhodnutiOduvodneni.Size = new System.Drawing.Size(855, 68);
             this.uctxtRozhodnutiOduvodneni.TabIndex = 245;
-            this.uctxtRozhodnutiOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.TextDoporuceni1Zopo;
+            this.uctxtRozhodnutiOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOPrubehRozhodnutiOduvodneni;
             this.uctxtRozhodnutiOduvodneni.Tooltip = "";
             this.uctxtRozhodnutiOduvodneni.ZobrazitScrollBar = true;
             this.uctxtRozhodnutiOduvodneni.ZvetseniPovoleno = true;
@@ -509,7 +509,7 @@ namespace Insolvence.Klient
             this.uctxtOduvodneniNeplneni.PovinnaPolozka = null;
             this.uctxtOduvodneniNeplneni.Size = new System.Drawing.Size(853, 70);
             this.uctxtOduvodneniNeplneni.TabIndex = 244;
-            this.uctxtOduvodneniNeplneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.OduvodneniPripadnehoNeplneni;
+            this.uctxtOduvodneniNeplneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOPrubehOduvodneniNeplneni;
             this.uctxtOduvodneniNeplneni.Tooltip = "";
             this.uctxtOduvodneniNeplneni.ZobrazitScrollBar = true;
             this.uctxtOduvodneniNeplneni.ZvetseniPovoleno = true;
@@ -524,7 +524,7 @@ namespace Insolvence.Klient
             this.uctxtTextZopo.PovinnaPolozka = this.DxValidationProvider1;
             this.uctxtTextZopo.Size = new System.Drawing.Size(853, 68);
             this.uctxtTextZopo.TabIndex = 243;
-            this.uctxtTextZopo.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.TextZopo;
+            this.uctxtTextZopo.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOPrubehZprava;
             this.uctxtTextZopo.Tooltip = "";
             this.uctxtTextZopo.ZobrazitScrollBar = true;
             this.uctxtTextZopo.ZvetseniPovoleno = true;

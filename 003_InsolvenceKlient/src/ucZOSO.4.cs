@@ -111,7 +111,7 @@ namespace Insolvence.Klient
 			this.uctxtZpenezenoVseOduvodneni.PovinnaPolozka = null;
 			this.uctxtZpenezenoVseOduvodneni.Size = new System.Drawing.Size(852, 67);
 			this.uctxtZpenezenoVseOduvodneni.TabIndex = 242;
-			this.uctxtZpenezenoVseOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZOSOZpenezenoVseOduvodneni;
+			this.uctxtZpenezenoVseOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOZpenezenoVseOduvodneni;
 			this.uctxtZpenezenoVseOduvodneni.Tooltip = "";
 			this.uctxtZpenezenoVseOduvodneni.ZobrazitScrollBar = true;
 			this.uctxtZpenezenoVseOduvodneni.ZvetseniPovoleno = true;

@@ -928,7 +928,7 @@ namespace Insolvence.Klient.Majetek
       this.uctxtPopis.PovinnaPolozka = null;
       this.uctxtPopis.Size = new System.Drawing.Size(446, 37);
       this.uctxtPopis.TabIndex = 160;
-      this.uctxtPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Zpenezeni;
+      this.uctxtPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpeneseniKomentarTisk;
       this.uctxtPopis.Tooltip = "Slouží k vlastním poznámkám, které se nikam nepropisují.";
       this.uctxtPopis.ZobrazitScrollBar = true;
       this.uctxtPopis.ZvetseniPovoleno = true;
@@ -943,7 +943,7 @@ namespace Insolvence.Klient.Majetek
       this.uctxtZpenezeniKomentarTisk.PovinnaPolozka = null;
       this.uctxtZpenezeniKomentarTisk.Size = new System.Drawing.Size(713, 23);
       this.uctxtZpenezeniKomentarTisk.TabIndex = 168;
-      this.uctxtZpenezeniKomentarTisk.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Zpenezeni;
+      this.uctxtZpenezeniKomentarTisk.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpeneseniKomentarTisk;
       this.uctxtZpenezeniKomentarTisk.Tooltip = "";
       this.uctxtZpenezeniKomentarTisk.ZobrazitScrollBar = true;
       this.uctxtZpenezeniKomentarTisk.ZvetseniPovoleno = true;

@@ -94,7 +94,7 @@ namespace Insolvence.Klient.Navrh
             this.ucPreddefinovanyTextMemoEdit1.PovinnaPolozka = null;
             this.ucPreddefinovanyTextMemoEdit1.Size = new System.Drawing.Size(315, 145);
             this.ucPreddefinovanyTextMemoEdit1.TabIndex = 11;
-            this.ucPreddefinovanyTextMemoEdit1.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Navrh_PopisDovednosti;
+            this.ucPreddefinovanyTextMemoEdit1.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiPopis;
             this.ucPreddefinovanyTextMemoEdit1.Tooltip = "";
             this.ucPreddefinovanyTextMemoEdit1.ZobrazitScrollBar = true;
             this.ucPreddefinovanyTextMemoEdit1.ZvetseniPovoleno = true;

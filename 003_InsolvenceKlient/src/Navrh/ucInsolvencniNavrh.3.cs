@@ -486,7 +486,7 @@ namespace Insolvence.Klient.Navrh
             this.memPrijmyMinulePopis.PovinnaPolozka = null;
             this.memPrijmyMinulePopis.Size = new System.Drawing.Size(1002, 133);
             this.memPrijmyMinulePopis.TabIndex = 231;
-            this.memPrijmyMinulePopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Priznani_PopisPrijmu;
+            this.memPrijmyMinulePopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhPrijmyMinulePopis;
             this.memPrijmyMinulePopis.Tooltip = resources.GetString("memPrijmyMinulePopis.Tooltip");
             this.memPrijmyMinulePopis.ZobrazitScrollBar = true;
             this.memPrijmyMinulePopis.ZvetseniPovoleno = true;
@@ -623,7 +623,7 @@ namespace Insolvence.Klient.Navrh
             this.memOkolnostiPopis.PovinnaPolozka = null;
             this.memOkolnostiPopis.Size = new System.Drawing.Size(1005, 144);
             this.memOkolnostiPopis.TabIndex = 230;
-            this.memOkolnostiPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Oddluzeni_DrivejsiOkolnosti;
+            this.memOkolnostiPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhOkolnostiPopis;
             this.memOkolnostiPopis.Tooltip = resources.GetString("memOkolnostiPopis.Tooltip");
             this.memOkolnostiPopis.ZobrazitScrollBar = true;
             this.memOkolnostiPopis.ZvetseniPovoleno = true;
@@ -745,7 +745,7 @@ namespace Insolvence.Klient.Navrh
             this.memDuvodUpadku.PovinnaPolozka = null;
             this.memDuvodUpadku.Size = new System.Drawing.Size(811, 111);
             this.memDuvodUpadku.TabIndex = 227;
-            this.memDuvodUpadku.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Insolvence_DuvodyUpadku;
+            this.memDuvodUpadku.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDuvodUpadku;
             this.memDuvodUpadku.Tooltip = "Uveďte důvody, které vedly dlužníka k úpadku a ke kterým by měl soud přihlédnout " +
     "při stanovení jiné, než zákonem určené splátky.";
             this.memDuvodUpadku.ZobrazitScrollBar = true;
@@ -763,7 +763,7 @@ namespace Insolvence.Klient.Navrh
             this.memDuvodSnizeni.PovinnaPolozka = null;
             this.memDuvodSnizeni.Size = new System.Drawing.Size(811, 119);
             this.memDuvodSnizeni.TabIndex = 226;
-            this.memDuvodSnizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Insolvence_DuvodySnizeni;
+            this.memDuvodSnizeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDuvodSnizeni;
             this.memDuvodSnizeni.Tooltip = "Uveďte důvody, ke kterým by soud měl přihlédnout při stanovení jiné, než zákonem" +
     " určené splátky.";
             this.memDuvodSnizeni.ZobrazitScrollBar = true;
@@ -781,7 +781,7 @@ namespace Insolvence.Klient.Navrh
             this.memVyseNeboUrceni.PovinnaPolozka = null;
             this.memVyseNeboUrceni.Size = new System.Drawing.Size(811, 119);
             this.memVyseNeboUrceni.TabIndex = 225;
-            this.memVyseNeboUrceni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Insolvence_HodnotaSplatek;
+            this.memVyseNeboUrceni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhVyseNeboUrceni;
             this.memVyseNeboUrceni.Tooltip = "Uveďte navrhovanou výši měsíčních splátek v Kč, nebo jiný způsob jejich určení.";
             this.memVyseNeboUrceni.ZobrazitScrollBar = true;
             this.memVyseNeboUrceni.ZvetseniPovoleno = true;
@@ -865,7 +865,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.PovinnaPolozka = null;
             this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.Size = new System.Drawing.Size(743, 33);
             this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.TabIndex = 18;
-            this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_NejvyzamejsiZamestnaniDluzniku;
+            this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiPredchozi;
             this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.Tooltip = "";
             this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.ZobrazitScrollBar = true;
             this.uctxtNejvyznamnejsiZamestnaniSpoludluznik.ZvetseniPovoleno = true;
@@ -882,7 +882,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtDovednostiDalsiFaktorySpoludluznik.PovinnaPolozka = null;
             this.uctxtDovednostiDalsiFaktorySpoludluznik.Size = new System.Drawing.Size(743, 38);
             this.uctxtDovednostiDalsiFaktorySpoludluznik.TabIndex = 20;
-            this.uctxtDovednostiDalsiFaktorySpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_DalsiFaktoryDluznikaSpoludluznik;
+            this.uctxtDovednostiDalsiFaktorySpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiDalsiFaktory;
             this.uctxtDovednostiDalsiFaktorySpoludluznik.Tooltip = "";
             this.uctxtDovednostiDalsiFaktorySpoludluznik.ZobrazitScrollBar = true;
             this.uctxtDovednostiDalsiFaktorySpoludluznik.ZvetseniPovoleno = true;
@@ -899,7 +899,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtPopisVzdelaniSpoludluznik.PovinnaPolozka = null;
             this.uctxtPopisVzdelaniSpoludluznik.Size = new System.Drawing.Size(743, 32);
             this.uctxtPopisVzdelaniSpoludluznik.TabIndex = 17;
-            this.uctxtPopisVzdelaniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_PopisVzdelani;
+            this.uctxtPopisVzdelaniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiVzdelani;
             this.uctxtPopisVzdelaniSpoludluznik.Tooltip = "";
             this.uctxtPopisVzdelaniSpoludluznik.ZobrazitScrollBar = true;
             this.uctxtPopisVzdelaniSpoludluznik.ZvetseniPovoleno = true;
@@ -937,7 +937,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtDojizdetDoZamestnaniSpoludluznik.PovinnaPolozka = null;
             this.uctxtDojizdetDoZamestnaniSpoludluznik.Size = new System.Drawing.Size(743, 57);
             this.uctxtDojizdetDoZamestnaniSpoludluznik.TabIndex = 19;
-            this.uctxtDojizdetDoZamestnaniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_DojizdetDoZamestnani;
+            this.uctxtDojizdetDoZamestnaniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiDojizdet;
             this.uctxtDojizdetDoZamestnaniSpoludluznik.Tooltip = "";
             this.uctxtDojizdetDoZamestnaniSpoludluznik.ZobrazitScrollBar = true;
             this.uctxtDojizdetDoZamestnaniSpoludluznik.ZvetseniPovoleno = true;
@@ -1005,7 +1005,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtDovednostiDalsiFaktory.PovinnaPolozka = null;
             this.uctxtDovednostiDalsiFaktory.Size = new System.Drawing.Size(733, 38);
             this.uctxtDovednostiDalsiFaktory.TabIndex = 10;
-            this.uctxtDovednostiDalsiFaktory.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_DalsiFaktoryDluznikaSpoludluznik;
+            this.uctxtDovednostiDalsiFaktory.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiDalsiFaktory;
             this.uctxtDovednostiDalsiFaktory.Tooltip = "";
             this.uctxtDovednostiDalsiFaktory.ZobrazitScrollBar = true;
             this.uctxtDovednostiDalsiFaktory.ZvetseniPovoleno = true;
@@ -1047,7 +1047,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtDojizdetDoZamestnani.PovinnaPolozka = null;
             this.uctxtDojizdetDoZamestnani.Size = new System.Drawing.Size(732, 57);
             this.uctxtDojizdetDoZamestnani.TabIndex = 9;
-            this.uctxtDojizdetDoZamestnani.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_DojizdetDoZamestnani;
+            this.uctxtDojizdetDoZamestnani.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiDojizdet;
             this.uctxtDojizdetDoZamestnani.Tooltip = "";
             this.uctxtDojizdetDoZamestnani.ZobrazitScrollBar = true;
             this.uctxtDojizdetDoZamestnani.ZvetseniPovoleno = true;
@@ -1073,7 +1073,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtNejvyznamnejsiZamestnani.PovinnaPolozka = null;
             this.uctxtNejvyznamnejsiZamestnani.Size = new System.Drawing.Size(733, 33);
             this.uctxtNejvyznamnejsiZamestnani.TabIndex = 8;
-            this.uctxtNejvyznamnejsiZamestnani.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_NejvyzamejsiZamestnaniDluzniku;
+            this.uctxtNejvyznamnejsiZamestnani.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiPredchozi;
             this.uctxtNejvyznamnejsiZamestnani.Tooltip = "";
             this.uctxtNejvyznamnejsiZamestnani.ZobrazitScrollBar = true;
             this.uctxtNejvyznamnejsiZamestnani.ZvetseniPovoleno = true;
@@ -1090,7 +1090,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtPopisVzdelani.PovinnaPolozka = null;
             this.uctxtPopisVzdelani.Size = new System.Drawing.Size(733, 32);
             this.uctxtPopisVzdelani.TabIndex = 7;
-            this.uctxtPopisVzdelani.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Vzdelani_PopisVzdelani;
+            this.uctxtPopisVzdelani.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDovednostiVzdelani;
             this.uctxtPopisVzdelani.Tooltip = "";
             this.uctxtPopisVzdelani.ZobrazitScrollBar = true;
             this.uctxtPopisVzdelani.ZvetseniPovoleno = true;
@@ -1169,7 +1169,7 @@ namespace Insolvence.Klient.Navrh
             this.uctxtZavaznyPrislibParagraf391Zduvodneni.PovinnaPolozka = null;
             this.uctxtZavaznyPrislibParagraf391Zduvodneni.Size = new System.Drawing.Size(805, 123);
             this.uctxtZavaznyPrislibParagraf391Zduvodneni.TabIndex = 243;
-            this.uctxtZavaznyPrislibParagraf391Zduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Prijmy_Zduvodneni;
+            this.uctxtZavaznyPrislibParagraf391Zduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZavaznyPrislibParagraf391Zduvodneni;
             this.uctxtZavaznyPrislibParagraf391Zduvodneni.Tooltip = "";
             this.uctxtZavaznyPrislibParagraf391Zduvodneni.ZobrazitScrollBar = true;
             this.uctxtZavaznyPrislibParagraf391Zduvodneni.ZvetseniPovoleno = true;
@@ -1448,7 +1448,7 @@ namespace Insolvence.Klient.Navrh
             this.memDuvody.PovinnaPolozka = null;
             this.memDuvody.Size = new System.Drawing.Size(802, 119);
             this.memDuvody.TabIndex = 218;
-            this.memDuvody.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_DrivejsiRizeni_Duvody;
+            this.memDuvody.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDuvody;
             this.memDuvody.Tooltip = "Důvody zvláštního zřetele hodné pro povolení oddlužení je nutné tvrdit pro každé d" +
     "řívější insolvenční řízení dlužníka zvlášť.";
             this.memDuvody.ZobrazitScrollBar = true;
@@ -1535,7 +1535,7 @@ namespace Insolvence.Klient.Navrh
             this.memDalsiSkutecnostiPopis.PovinnaPolozka = null;
             this.memDalsiSkutecnostiPopis.Size = new System.Drawing.Size(787, 138);
             this.memDalsiSkutecnostiPopis.TabIndex = 196;
-            this.memDalsiSkutecnostiPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.Tiskopis_Insolvence_PopisSkutecnosti;
+            this.memDalsiSkutecnostiPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.InsolvencniNavrhDalsiSkutecnosti;
             this.memDalsiSkutecnostiPopis.Tooltip = "Je-li dlužník v úpadku ve formě platební neschopnosti, stručně popište, z čeho je" +
     " tato skutečnost vyvozena. V případě předlužení stručně popište další relevantní" +
     " skutečnosti osvědčující úpadek.";

@@ -2145,7 +2145,7 @@ public class ucAktualniMesic : ucGridBase
 		this.ucTxtAktualniMesicPoznamka.PovinnaPolozka = null;
 		this.ucTxtAktualniMesicPoznamka.Size = new System.Drawing.Size(445, 64);
 		this.ucTxtAktualniMesicPoznamka.TabIndex = 24;
-		this.ucTxtAktualniMesicPoznamka.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.NemovitostPoznamkaText;
+		this.ucTxtAktualniMesicPoznamka.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.AktualniMesicPoznamka;
 		this.ucTxtAktualniMesicPoznamka.Tooltip = "Poznámka uživatele ke spisu nebo oddlužení (netiskne se)";
 		this.ucTxtAktualniMesicPoznamka.ZobrazitScrollBar = true;
 		this.ucTxtAktualniMesicPoznamka.ZvetseniPovoleno = true;

@@ -300,7 +300,7 @@ namespace Insolvence.Klient.Oddluzeni
             this.uctxtVyuctovaniKomentar.PovinnaPolozka = null;
             this.uctxtVyuctovaniKomentar.Size = new System.Drawing.Size(852, 68);
             this.uctxtVyuctovaniKomentar.TabIndex = 248;
-            this.uctxtVyuctovaniKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ucZpravaProOsvobozeni_uctxtVyuctovaniKomentar;
+            this.uctxtVyuctovaniKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOVyuctovaniKomentar;
             this.uctxtVyuctovaniKomentar.Tooltip = "";
             this.uctxtVyuctovaniKomentar.ZobrazitScrollBar = true;
             this.uctxtVyuctovaniKomentar.ZvetseniPovoleno = true;
@@ -331,7 +331,7 @@ namespace Insolvence.Klient.Oddluzeni
             this.uctxtDuvodNeuhrazeni.PovinnaPolozka = null;
             this.uctxtDuvodNeuhrazeni.Size = new System.Drawing.Size(847, 54);
             this.uctxtDuvodNeuhrazeni.TabIndex = 242;
-            this.uctxtDuvodNeuhrazeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ucZpravaProOsvobozeni_uctxtDuvodNeuhrazeni;
+            this.uctxtDuvodNeuhrazeni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodNeuhrazeniZalohy;
             this.uctxtDuvodNeuhrazeni.Tooltip = "";
             this.uctxtDuvodNeuhrazeni.ZobrazitScrollBar = true;
             this.uctxtDuvodNeuhrazeni.ZvetseniPovoleno = true;

@@ -525,7 +525,7 @@ namespace Insolvence.Klient.Oddluzeni
             this.uctxtDoporuceniSpravce.PovinnaPolozka = null;
             this.uctxtDoporuceniSpravce.Size = new System.Drawing.Size(852, 68);
             this.uctxtDoporuceniSpravce.TabIndex = 245;
-            this.uctxtDoporuceniSpravce.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZPOSTextDoporuceni;
+            this.uctxtDoporuceniSpravce.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOPrubehRozhodnutiOduvodneni;
             this.uctxtDoporuceniSpravce.Tooltip = "";
             this.uctxtDoporuceniSpravce.ZobrazitScrollBar = true;
             this.uctxtDoporuceniSpravce.ZvetseniPovoleno = true;
@@ -542,7 +542,7 @@ namespace Insolvence.Klient.Oddluzeni
             this.uctxtOduvodneniNeplneni.PovinnaPolozka = null;
             this.uctxtOduvodneniNeplneni.Size = new System.Drawing.Size(852, 70);
             this.uctxtOduvodneniNeplneni.TabIndex = 244;
-            this.uctxtOduvodneniNeplneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.OduvodneniNeplneni;
+            this.uctxtOduvodneniNeplneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOPrubehOduvodneniNeplneni;
             this.uctxtOduvodneniNeplneni.Tooltip = "";
             this.uctxtOduvodneniNeplneni.ZobrazitScrollBar = true;
             this.uctxtOduvodneniNeplneni.ZvetseniPovoleno = true;
@@ -558,7 +558,7 @@ namespace Insolvence.Klient.Oddluzeni
             this.uctxtTextZpos.PovinnaPolozka = null;
             this.uctxtTextZpos.Size = new System.Drawing.Size(852, 68);
             this.uctxtTextZpos.TabIndex = 243;
-            this.uctxtTextZpos.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZPOSTextZpos;
+            this.uctxtTextZpos.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOPrubehZprava;
             this.uctxtTextZpos.Tooltip = "";
             this.uctxtTextZpos.ZobrazitScrollBar = true;
             this.uctxtTextZpos.ZvetseniPovoleno = true;

@@ -362,7 +362,7 @@ namespace Insolvence.Klient.Oddluzeni
             this.uctxtZpenezenoVseOduvodneni.PovinnaPolozka = null;
             this.uctxtZpenezenoVseOduvodneni.Size = new System.Drawing.Size(857, 67);
             this.uctxtZpenezenoVseOduvodneni.TabIndex = 242;
-            this.uctxtZpenezenoVseOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ucZpravaProOsvobozeni;
+            this.uctxtZpenezenoVseOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.KZZOSOZpenezenoVseOduvodneni;
             this.uctxtZpenezenoVseOduvodneni.Tooltip = "";
             this.uctxtZpenezenoVseOduvodneni.ZobrazitScrollBar = true;
             this.uctxtZpenezenoVseOduvodneni.ZvetseniPovoleno = true;

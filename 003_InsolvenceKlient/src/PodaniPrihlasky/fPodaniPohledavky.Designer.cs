@@ -339,7 +339,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 			this.uctxtCiziMenaZpusobVypoctu.PovinnaPolozka = null;
 			this.uctxtCiziMenaZpusobVypoctu.Size = new System.Drawing.Size( 354, 21 );
 			this.uctxtCiziMenaZpusobVypoctu.TabIndex = 31;
-			this.uctxtCiziMenaZpusobVypoctu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ePodaniPohledavkyCiziMenaZpusobVypoctu;
+			this.uctxtCiziMenaZpusobVypoctu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodaniPrihlaskyCiziMenaZpusob;
 			this.uctxtCiziMenaZpusobVypoctu.Tooltip = "";
 			this.uctxtCiziMenaZpusobVypoctu.ZobrazitScrollBar = false;
 			this.uctxtCiziMenaZpusobVypoctu.ZvetseniPovoleno = true;
@@ -353,7 +353,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 			this.uctxtPodminenaPopis.PovinnaPolozka = null;
 			this.uctxtPodminenaPopis.Size = new System.Drawing.Size( 525, 21 );
 			this.uctxtPodminenaPopis.TabIndex = 30;
-			this.uctxtPodminenaPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ePodaniPohledavkyPodminenaPopis;
+			this.uctxtPodminenaPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodaniPrihlaskyPodminenaPopis;
 			this.uctxtPodminenaPopis.Tooltip = "";
 			this.uctxtPodminenaPopis.ZobrazitScrollBar = false;
 			this.uctxtPodminenaPopis.ZvetseniPovoleno = true;
@@ -367,7 +367,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 			this.uctxtPenezitaVycisleni.PovinnaPolozka = null;
 			this.uctxtPenezitaVycisleni.Size = new System.Drawing.Size( 525, 20 );
 			this.uctxtPenezitaVycisleni.TabIndex = 29;
-			this.uctxtPenezitaVycisleni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ePodaniPohledavkyPenezitaVycisleni;
+			this.uctxtPenezitaVycisleni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodaniPrihlaskyPenezitaVycisleni;
 			this.uctxtPenezitaVycisleni.Tooltip = "";
 			this.uctxtPenezitaVycisleni.ZobrazitScrollBar = false;
 			this.uctxtPenezitaVycisleni.ZvetseniPovoleno = true;
@@ -438,7 +438,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 			this.uctxtPodrizenaPopis.PovinnaPolozka = null;
 			this.uctxtPodrizenaPopis.Size = new System.Drawing.Size( 525, 20 );
 			this.uctxtPodrizenaPopis.TabIndex = 22;
-			this.uctxtPodrizenaPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ePodaniPohledavkyPodrizenaPopis;
+			this.uctxtPodrizenaPopis.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodaniPrihlaskyPodrizeniPopis;
 			this.uctxtPodrizenaPopis.Tooltip = "";
 			this.uctxtPodrizenaPopis.ZobrazitScrollBar = false;
 			this.uctxtPodrizenaPopis.ZvetseniPovoleno = true;
@@ -508,7 +508,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 			this.uctxtVykonatelnostDle.PovinnaPolozka = null;
 			this.uctxtVykonatelnostDle.Size = new System.Drawing.Size( 400, 20 );
 			this.uctxtVykonatelnostDle.TabIndex = 16;
-			this.uctxtVykonatelnostDle.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ePodaniPohledavkyVykonatelnostDle;
+			this.uctxtVykonatelnostDle.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodaniPrihlaskyVykonatelnostDle;
 			this.uctxtVykonatelnostDle.Tooltip = "";
 			this.uctxtVykonatelnostDle.ZobrazitScrollBar = false;
 			this.uctxtVykonatelnostDle.ZvetseniPovoleno = true;
@@ -626,7 +626,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 			this.ucPreddefinovanyTextMemoEdit2.PovinnaPolozka = null;
 			this.ucPreddefinovanyTextMemoEdit2.Size = new System.Drawing.Size( 619, 21 );
 			this.ucPreddefinovanyTextMemoEdit2.TabIndex = 5;
-			this.ucPreddefinovanyTextMemoEdit2.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ePodaniPohledavkyDalsiOkolnosti;
+			this.ucPreddefinovanyTextMemoEdit2.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodaniPrihlaskyPohledavkaDalsiOkolnosti;
 			this.ucPreddefinovanyTextMemoEdit2.Tooltip = "";
 			this.ucPreddefinovanyTextMemoEdit2.ZobrazitScrollBar = false;
 			this.ucPreddefinovanyTextMemoEdit2.ZvetseniPovoleno = true;
@@ -640,7 +640,7 @@ namespace Insolvence.Klient.PodaniPrihlasky {
 			this.ucPreddefinovanyTextMemoEdit1.PovinnaPolozka = null;
 			this.ucPreddefinovanyTextMemoEdit1.Size = new System.Drawing.Size( 619, 24 );
 			this.ucPreddefinovanyTextMemoEdit1.TabIndex = 4;
-			this.ucPreddefinovanyTextMemoEdit1.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ePodaniPohledavkyDuvodVzniku;
+			this.ucPreddefinovanyTextMemoEdit1.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PodaniPrihlaskyPohledavkaDuvodVzniku;
 			this.ucPreddefinovanyTextMemoEdit1.Tooltip = "";
 			this.ucPreddefinovanyTextMemoEdit1.ZobrazitScrollBar = false;
 			this.ucPreddefinovanyTextMemoEdit1.ZvetseniPovoleno = true;

@@ -214,7 +214,7 @@ namespace Insolvence.Klient.Prezkum
             this.memoKomentar.PovinnaPolozka = null;
             this.memoKomentar.Size = new System.Drawing.Size(876, 130);
             this.memoKomentar.TabIndex = 32;
-            this.memoKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.JednaniSDluznikem;
+            this.memoKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumJednaniSDluznikemKomentar;
             this.memoKomentar.Tooltip = resources.GetString("memoKomentar.Tooltip");
             this.memoKomentar.ZobrazitScrollBar = true;
             this.memoKomentar.ZvetseniPovoleno = true;

@@ -305,7 +305,7 @@ namespace Insolvence.Klient.Prezkum
 			this.memoKomentarZpravaOPrezkumu.Name = "memoKomentarZpravaOPrezkumu";
 			this.memoKomentarZpravaOPrezkumu.Size = new System.Drawing.Size(797, 56);
 			this.memoKomentarZpravaOPrezkumu.TabIndex = 0;
-			this.memoKomentarZpravaOPrezkumu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpravaOPrezkumuKomentar;
+			this.memoKomentarZpravaOPrezkumu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumZpravaOPrezkumuKomentar;
 			this.memoKomentarZpravaOPrezkumu.Tooltip = "";
 			this.memoKomentarZpravaOPrezkumu.ZobrazitScrollBar = true;
 			this.memoKomentarZpravaOPrezkumu.ZvetseniPovoleno = true;
@@ -411,7 +411,7 @@ namespace Insolvence.Klient.Prezkum
 			this.uctxtSoupisMPVysvetleniZmen.Name = "uctxtSoupisMPVysvetleniZmen";
 			this.uctxtSoupisMPVysvetleniZmen.Size = new System.Drawing.Size(528, 35);
 			this.uctxtSoupisMPVysvetleniZmen.TabIndex = 26;
-			this.uctxtSoupisMPVysvetleniZmen.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SoupisMPVysvetleniZmen;
+			this.uctxtSoupisMPVysvetleniZmen.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumVysvetleniZmenMP;
 			this.uctxtSoupisMPVysvetleniZmen.Tooltip = "";
 			this.uctxtSoupisMPVysvetleniZmen.ZobrazitScrollBar = true;
 			this.uctxtSoupisMPVysvetleniZmen.ZvetseniPovoleno = true;
@@ -426,7 +426,7 @@ namespace Insolvence.Klient.Prezkum
 			this.uctxtSoupisMPKomentar.Name = "uctxtSoupisMPKomentar";
 			this.uctxtSoupisMPKomentar.Size = new System.Drawing.Size(674, 36);
 			this.uctxtSoupisMPKomentar.TabIndex = 24;
-			this.uctxtSoupisMPKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.SoupisMPKomentar;
+			this.uctxtSoupisMPKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumKomentarKSoupisuMP;
 			this.uctxtSoupisMPKomentar.Tooltip = "";
 			this.uctxtSoupisMPKomentar.ZobrazitScrollBar = true;
 			this.uctxtSoupisMPKomentar.ZvetseniPovoleno = true;

@@ -307,7 +307,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtZhodnoceni.PovinnaPolozka = null;
             uctxtZhodnoceni.Size = new System.Drawing.Size(669, 35);
             uctxtZhodnoceni.TabIndex = 118;
-            uctxtZhodnoceni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_OduvodneniNavrhuMesicniSplatky;
+            uctxtZhodnoceni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZPPOOduvodneniNavrzeneVyseSplatky;
             uctxtZhodnoceni.Tooltip = "";
             uctxtZhodnoceni.ZobrazitScrollBar = true;
             uctxtZhodnoceni.ZvetseniPovoleno = true;
@@ -374,7 +374,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtOcekavanyVytezekKomentar.PovinnaPolozka = null;
             uctxtOcekavanyVytezekKomentar.Size = new System.Drawing.Size(667, 35);
             uctxtOcekavanyVytezekKomentar.TabIndex = 250;
-            uctxtOcekavanyVytezekKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpravaPrezkumJednani_OcekavanyVytezekKomentar;
+            uctxtOcekavanyVytezekKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumOcekavanyVytezekZpenezeni;
             uctxtOcekavanyVytezekKomentar.Tooltip = "";
             uctxtOcekavanyVytezekKomentar.ZobrazitScrollBar = true;
             uctxtOcekavanyVytezekKomentar.ZvetseniPovoleno = true;
@@ -411,7 +411,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtPrispevkyNaSplatkyKomentar.PovinnaPolozka = null;
             uctxtPrispevkyNaSplatkyKomentar.Size = new System.Drawing.Size(667, 35);
             uctxtPrispevkyNaSplatkyKomentar.TabIndex = 248;
-            uctxtPrispevkyNaSplatkyKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrispevkyNaSplatkyKomentar;
+            uctxtPrispevkyNaSplatkyKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DarTretiOsobaVyjadreniSpravce;
             uctxtPrispevkyNaSplatkyKomentar.Tooltip = "";
             uctxtPrispevkyNaSplatkyKomentar.ZobrazitScrollBar = true;
             uctxtPrispevkyNaSplatkyKomentar.ZvetseniPovoleno = true;
@@ -435,7 +435,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtZavaznyPrislibParagraf391Zduvodneni.PovinnaPolozka = null;
             uctxtZavaznyPrislibParagraf391Zduvodneni.Size = new System.Drawing.Size(615, 70);
             uctxtZavaznyPrislibParagraf391Zduvodneni.TabIndex = 246;
-            uctxtZavaznyPrislibParagraf391Zduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.OduvodneniZavaznyPrislib;
+            uctxtZavaznyPrislibParagraf391Zduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZavaznyPrislibParagraf391Zduvodneni;
             uctxtZavaznyPrislibParagraf391Zduvodneni.Tooltip = "";
             uctxtZavaznyPrislibParagraf391Zduvodneni.ZobrazitScrollBar = true;
             uctxtZavaznyPrislibParagraf391Zduvodneni.ZvetseniPovoleno = true;
@@ -528,7 +528,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtNavrhJineSplatkyKomentarSpoludluznik.PovinnaPolozka = null;
             uctxtNavrhJineSplatkyKomentarSpoludluznik.Size = new System.Drawing.Size(667, 38);
             uctxtNavrhJineSplatkyKomentarSpoludluznik.TabIndex = 106;
-            uctxtNavrhJineSplatkyKomentarSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_NavrhJineSplatkyKomentarDluznik;
+            uctxtNavrhJineSplatkyKomentarSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumNavrhJineSplatkyKomentar;
             uctxtNavrhJineSplatkyKomentarSpoludluznik.Tooltip = "";
             uctxtNavrhJineSplatkyKomentarSpoludluznik.ZobrazitScrollBar = true;
             uctxtNavrhJineSplatkyKomentarSpoludluznik.ZvetseniPovoleno = true;
@@ -543,7 +543,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDuvodNavrhuSpoludluznik.PovinnaPolozka = null;
             uctxtDuvodNavrhuSpoludluznik.Size = new System.Drawing.Size(667, 38);
             uctxtDuvodNavrhuSpoludluznik.TabIndex = 105;
-            uctxtDuvodNavrhuSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_DuvodNavrhuDluznik;
+            uctxtDuvodNavrhuSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumDuvodNavrhu;
             uctxtDuvodNavrhuSpoludluznik.Tooltip = "";
             uctxtDuvodNavrhuSpoludluznik.ZobrazitScrollBar = true;
             uctxtDuvodNavrhuSpoludluznik.ZvetseniPovoleno = true;
@@ -558,7 +558,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtOpatreniSpoludLuznik.PovinnaPolozka = null;
             uctxtOpatreniSpoludLuznik.Size = new System.Drawing.Size(667, 38);
             uctxtOpatreniSpoludLuznik.TabIndex = 104;
-            uctxtOpatreniSpoludLuznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_OpatreniDLuznik;
+            uctxtOpatreniSpoludLuznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumOpatreni;
             uctxtOpatreniSpoludLuznik.Tooltip = "";
             uctxtOpatreniSpoludLuznik.ZobrazitScrollBar = true;
             uctxtOpatreniSpoludLuznik.ZvetseniPovoleno = true;
@@ -573,7 +573,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtZpusobUrceniSpoludluznik.PovinnaPolozka = null;
             uctxtZpusobUrceniSpoludluznik.Size = new System.Drawing.Size(667, 38);
             uctxtZpusobUrceniSpoludluznik.TabIndex = 103;
-            uctxtZpusobUrceniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpusobUrceniNovaVyseSplatek;
+            uctxtZpusobUrceniSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumZpusobUrceni;
             uctxtZpusobUrceniSpoludluznik.Tooltip = "";
             uctxtZpusobUrceniSpoludluznik.ZobrazitScrollBar = true;
             uctxtZpusobUrceniSpoludluznik.ZvetseniPovoleno = true;
@@ -588,7 +588,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDuvodyJineVyseSpoludluznik.PovinnaPolozka = null;
             uctxtDuvodyJineVyseSpoludluznik.Size = new System.Drawing.Size(667, 36);
             uctxtDuvodyJineVyseSpoludluznik.TabIndex = 102;
-            uctxtDuvodyJineVyseSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodyPlneniJineVyse;
+            uctxtDuvodyJineVyseSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumDuvodyJineVyse;
             uctxtDuvodyJineVyseSpoludluznik.Tooltip = "";
             uctxtDuvodyJineVyseSpoludluznik.ZobrazitScrollBar = true;
             uctxtDuvodyJineVyseSpoludluznik.ZvetseniPovoleno = true;
@@ -603,7 +603,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDuvodyUpadkuSpoludluznik.PovinnaPolozka = null;
             uctxtDuvodyUpadkuSpoludluznik.Size = new System.Drawing.Size(667, 35);
             uctxtDuvodyUpadkuSpoludluznik.TabIndex = 101;
-            uctxtDuvodyUpadkuSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodyUpadkuDluznika;
+            uctxtDuvodyUpadkuSpoludluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumDuvodyUpadku;
             uctxtDuvodyUpadkuSpoludluznik.Tooltip = "";
             uctxtDuvodyUpadkuSpoludluznik.ZobrazitScrollBar = true;
             uctxtDuvodyUpadkuSpoludluznik.ZvetseniPovoleno = true;
@@ -861,7 +861,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtSepisovatelNavrhu.PovinnaPolozka = null;
             uctxtSepisovatelNavrhu.Size = new System.Drawing.Size(669, 40);
             uctxtSepisovatelNavrhu.TabIndex = 115;
-            uctxtSepisovatelNavrhu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_NavrhOddluzeniZpracovatel;
+            uctxtSepisovatelNavrhu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZPPOSepisovatelInsolvencnihoNavrhu;
             uctxtSepisovatelNavrhu.Tooltip = "";
             uctxtSepisovatelNavrhu.ZobrazitScrollBar = true;
             uctxtSepisovatelNavrhu.ZvetseniPovoleno = true;
@@ -914,7 +914,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDalsiSdeleni.PovinnaPolozka = null;
             uctxtDalsiSdeleni.Size = new System.Drawing.Size(669, 42);
             uctxtDalsiSdeleni.TabIndex = 110;
-            uctxtDalsiSdeleni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_DalsiSdeleni;
+            uctxtDalsiSdeleni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumDalsiSdeleni;
             uctxtDalsiSdeleni.Tooltip = "";
             uctxtDalsiSdeleni.ZobrazitScrollBar = true;
             uctxtDalsiSdeleni.ZvetseniPovoleno = true;
@@ -930,7 +930,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtPoradenstviPoskytovatel.PovinnaPolozka = null;
             uctxtPoradenstviPoskytovatel.Size = new System.Drawing.Size(669, 35);
             uctxtPoradenstviPoskytovatel.TabIndex = 109;
-            uctxtPoradenstviPoskytovatel.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_PoradenstviPoskytovatel;
+            uctxtPoradenstviPoskytovatel.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumSocPoradPoskytovatel;
             uctxtPoradenstviPoskytovatel.Tooltip = "";
             uctxtPoradenstviPoskytovatel.ZobrazitScrollBar = true;
             uctxtPoradenstviPoskytovatel.ZvetseniPovoleno = true;
@@ -946,7 +946,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDoporuceniSpravceOduvodneni.PovinnaPolozka = null;
             uctxtDoporuceniSpravceOduvodneni.Size = new System.Drawing.Size(669, 35);
             uctxtDoporuceniSpravceOduvodneni.TabIndex = 108;
-            uctxtDoporuceniSpravceOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_DoporuceniSpravceOduvodneni;
+            uctxtDoporuceniSpravceOduvodneni.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumSocPoradDuvod;
             uctxtDoporuceniSpravceOduvodneni.Tooltip = "";
             uctxtDoporuceniSpravceOduvodneni.ZobrazitScrollBar = true;
             uctxtDoporuceniSpravceOduvodneni.ZvetseniPovoleno = true;
@@ -962,7 +962,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtOkolnostiBraniciOddluzeniKomentar.PovinnaPolozka = null;
             uctxtOkolnostiBraniciOddluzeniKomentar.Size = new System.Drawing.Size(669, 35);
             uctxtOkolnostiBraniciOddluzeniKomentar.TabIndex = 107;
-            uctxtOkolnostiBraniciOddluzeniKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSpravaOkolnostBranici_OduvodneniOkolnosti;
+            uctxtOkolnostiBraniciOddluzeniKomentar.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumOkolnostiZduvodneni;
             uctxtOkolnostiBraniciOddluzeniKomentar.Tooltip = "";
             uctxtOkolnostiBraniciOddluzeniKomentar.ZobrazitScrollBar = true;
             uctxtOkolnostiBraniciOddluzeniKomentar.ZvetseniPovoleno = true;
@@ -1232,7 +1232,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtNavrhJineSplatkyKomentarDluznik.PovinnaPolozka = null;
             uctxtNavrhJineSplatkyKomentarDluznik.Size = new System.Drawing.Size(667, 38);
             uctxtNavrhJineSplatkyKomentarDluznik.TabIndex = 105;
-            uctxtNavrhJineSplatkyKomentarDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_NavrhJineSplatkyKomentarDluznik;
+            uctxtNavrhJineSplatkyKomentarDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumNavrhJineSplatkyKomentar;
             uctxtNavrhJineSplatkyKomentarDluznik.Tooltip = "";
             uctxtNavrhJineSplatkyKomentarDluznik.ZobrazitScrollBar = true;
             uctxtNavrhJineSplatkyKomentarDluznik.ZvetseniPovoleno = true;
@@ -1247,7 +1247,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDuvodNavrhu.PovinnaPolozka = null;
             uctxtDuvodNavrhu.Size = new System.Drawing.Size(667, 38);
             uctxtDuvodNavrhu.TabIndex = 104;
-            uctxtDuvodNavrhu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_DuvodNavrhuDluznik;
+            uctxtDuvodNavrhu.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumDuvodNavrhu;
             uctxtDuvodNavrhu.Tooltip = "";
             uctxtDuvodNavrhu.ZobrazitScrollBar = true;
             uctxtDuvodNavrhu.ZvetseniPovoleno = true;
@@ -1262,7 +1262,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtOpatreniDLuznik.PovinnaPolozka = null;
             uctxtOpatreniDLuznik.Size = new System.Drawing.Size(667, 38);
             uctxtOpatreniDLuznik.TabIndex = 103;
-            uctxtOpatreniDLuznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_OpatreniDLuznik;
+            uctxtOpatreniDLuznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumOpatreni;
             uctxtOpatreniDLuznik.Tooltip = "";
             uctxtOpatreniDLuznik.ZobrazitScrollBar = true;
             uctxtOpatreniDLuznik.ZvetseniPovoleno = true;
@@ -1277,7 +1277,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtZpusobUrceniDluznik.PovinnaPolozka = null;
             uctxtZpusobUrceniDluznik.Size = new System.Drawing.Size(667, 38);
             uctxtZpusobUrceniDluznik.TabIndex = 102;
-            uctxtZpusobUrceniDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.ZpusobUrceniNovaVyseSplatek;
+            uctxtZpusobUrceniDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumZpusobUrceni;
             uctxtZpusobUrceniDluznik.Tooltip = "";
             uctxtZpusobUrceniDluznik.ZobrazitScrollBar = true;
             uctxtZpusobUrceniDluznik.ZvetseniPovoleno = true;
@@ -1292,7 +1292,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDuvodyJineVyseDluznik.PovinnaPolozka = null;
             uctxtDuvodyJineVyseDluznik.Size = new System.Drawing.Size(667, 38);
             uctxtDuvodyJineVyseDluznik.TabIndex = 101;
-            uctxtDuvodyJineVyseDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodyPlneniJineVyse;
+            uctxtDuvodyJineVyseDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumDuvodyJineVyse;
             uctxtDuvodyJineVyseDluznik.Tooltip = "";
             uctxtDuvodyJineVyseDluznik.ZobrazitScrollBar = true;
             uctxtDuvodyJineVyseDluznik.ZvetseniPovoleno = true;
@@ -1307,7 +1307,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtDuvodyUpadkuDluznik.PovinnaPolozka = null;
             uctxtDuvodyUpadkuDluznik.Size = new System.Drawing.Size(667, 35);
             uctxtDuvodyUpadkuDluznik.TabIndex = 100;
-            uctxtDuvodyUpadkuDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.DuvodyUpadkuDluznika;
+            uctxtDuvodyUpadkuDluznik.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumDuvodyUpadku;
             uctxtDuvodyUpadkuDluznik.Tooltip = "";
             uctxtDuvodyUpadkuDluznik.ZobrazitScrollBar = true;
             uctxtDuvodyUpadkuDluznik.ZvetseniPovoleno = true;
@@ -1500,7 +1500,7 @@ namespace Insolvence.Klient.Prezkum
             uctxtNeplatneUkony.PovinnaPolozka = null;
             uctxtNeplatneUkony.Size = new System.Drawing.Size(667, 57);
             uctxtNeplatneUkony.TabIndex = 100;
-            uctxtNeplatneUkony.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.BeznaRozbocenostSprava_Neplatnosti;
+            uctxtNeplatneUkony.TagPreddefinovanyText = Obecne.GUI.Entity.EPreddefinovanyText.ETag.PrezkumUkonyDluznika;
             uctxtNeplatneUkony.Tooltip = "";
             uctxtNeplatneUkony.ZobrazitScrollBar = true;
             uctxtNeplatneUkony.ZvetseniPovoleno = true;
