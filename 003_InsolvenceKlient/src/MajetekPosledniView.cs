@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using Database;
 using ISIR.Base;
-using ISIR.IRIS.Tridy;
 
 namespace Insolvence.Klient
 {

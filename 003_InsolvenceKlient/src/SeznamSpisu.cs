@@ -4,7 +4,6 @@ using Insolvence.Klient.Tridy;
 using ISIR.IRIS.Entity;
 using Obecne;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.GsxDokumenty;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,7 +13,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Database;
-using Obecne.GUI.EForm;
 using Obecne.GUI.Tridy;
 
 namespace Insolvence.Klient

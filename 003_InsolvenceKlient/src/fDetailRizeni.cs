@@ -19,23 +19,14 @@ using DevExpress.XtraTab;
 using Insolvence.Klient.Entity;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Korespondence;
-using Obecne.GUI.Obecne;
 using Obecne.GUI.ObecneOdeslani;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraEditors;
-using Obecne.GUI.Tridy.Tisk;
 using SU.GUI.Controls;
-using Obecne.GUI.Tridy.Servisni;
 using ISIR.Base;
 using ISIR.IRIS;
-using SU.Base.Enums;
 using static ISIR.IRIS.ISIRIRISService;
 using Insolvence.Klient.Moduly.IncidencniSpory;
-using ISIR.Base.Interface;
-using SU.Base.Interface;
-using SU.Base.Helper;
-using SU.Base.StatusOceneni;
-using ISIR.Base.BusObj;
 
 // ReSharper disable LocalizableElement
 

@@ -10,7 +10,6 @@ using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Osoby;
-using Obecne.GUI.Sebrane;
 using Obecne.GUI.Tridy;
 
 namespace Insolvence.Klient {

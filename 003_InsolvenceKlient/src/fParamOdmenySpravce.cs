@@ -8,7 +8,6 @@ using Obecne;
 using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Pomocne;
 using Obecne.GUI.Tridy;
 using System;
 using System.ComponentModel;

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 using System;
-using Obecne.GUI.Validace;
-using Obecne.GUI.Komponenty;
-using Obecne.GUI.Tisky;
 using Insolvence.Klient.My.Resources;
 
 namespace Insolvence.Klient

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ISIR.IRIS.Formulare.EIrisOut;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -21,7 +20,6 @@ using Obecne.GUI.Formulare;
 using Obecne.GUI.Interface;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraSpellChecker;
-using ISIR.IRIS.Objekty;
 
 namespace Insolvence.Klient
 {

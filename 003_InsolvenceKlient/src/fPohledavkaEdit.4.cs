@@ -16,7 +16,6 @@ using Insolvence.Klient.Tridy;
 using Obecne;
 using Obecne.Base;
 using Obecne.Base.Entity;
-using Obecne.GUI.Bindings;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Interface;
 using Obecne.GUI.Tridy;

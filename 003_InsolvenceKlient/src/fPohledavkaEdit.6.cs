@@ -5,7 +5,6 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.Prihlasky;
 using Obecne.Base;
 using Obecne.GUI.Controls;
-using Obecne.GUI.Dialogy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Interface;

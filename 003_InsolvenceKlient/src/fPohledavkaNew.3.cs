@@ -1,7 +1,5 @@
 using Insolvence.Klient.Entity;
-using ISIR.Base.UloziStav;
 using Obecne.Base;
-using Obecne.GUI.Validace;
 using System.Windows.Forms;
 
 namespace Insolvence.Klient

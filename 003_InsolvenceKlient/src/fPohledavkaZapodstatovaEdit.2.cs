@@ -6,7 +6,6 @@ using DevExpress.XtraTab;
 using Obecne;
 using Obecne.Base;
 using Obecne.GUI;
-using Obecne.GUI.Adresy;
 using Obecne.GUI.Controls;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;

@@ -23,23 +23,15 @@ using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
-using Obecne.GUI.Forms;
 using Obecne.GUI.Opravneni;
-using Obecne.GUI.Opravneni.Spisy;
 using SU.Base;
 using SU.Base.Entity;
-using SU.GUI.Formulare;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using Insolvence.Klient.Spisy;
 using Insolvence.Klient.Spisy.Forms;
 using Insolvence.Klient.Spisy.Forms.Advokat;
 using Insolvence.Klient.Spisy.Forms.Smlouvy;
-using Obecne.GUI.Entity.Soubory;
-using Obecne.GUI.Entity.Tisk;
-using Obecne.GUI.Forms.Advokat;
 using Obecne.Licence;
-using SU.Base.SkkBunka;
-using SU.Base.UkonPostup;
 using Insolvence.Klient.Spisy.Forms.Spoludluznici;
 using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations;
@@ -53,13 +45,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using DS.GUI.Entity;
 using Katastr.Base.Entity;
-using Katastr.Base.Entity.AEO;
-using Katastr.Base.Entity.AEO.Cast;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Opravneni.Skkbunka;
-using SU.Base.EntityVazba;
-using SU.GUI.Formular;
-using SU.GUI.Opravneni;
 
 namespace Insolvence.Klient
 {

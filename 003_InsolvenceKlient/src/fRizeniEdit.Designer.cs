@@ -17,7 +17,6 @@ using Obecne.GUI.Tridy;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using Database;
-using DS.GUI.Formulare;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Controls;
 using Insolvence.Klient.UvodniOkno;

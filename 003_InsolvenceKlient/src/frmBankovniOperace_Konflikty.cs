@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using ISIR.IRIS.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Tridy.Extension;
 using static Obecne.GUI.Tridy.Sdilene;
 
 namespace Insolvence.Klient

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using ISIR.Base;
 using ISIR.IRIS.Entity;
-using ISIR.IRIS.Entity.Combo;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Interface;
 using Insolvence.Klient.Struktury;

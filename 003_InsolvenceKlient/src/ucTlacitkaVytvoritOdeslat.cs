@@ -20,7 +20,6 @@ using Obecne.Licence;
 using SU.Base.Entity;
 using SU.GUI.Entity;
 using SU.GUI.Tridy;
-using SU.GUI.Tridy.Filtry;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

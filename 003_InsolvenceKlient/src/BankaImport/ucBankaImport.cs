@@ -10,7 +10,6 @@ namespace Insolvence.Klient.BankaImport
     using Insolvence.Klient.Interface;
     using Insolvence.Klient.Tridy;
     using Obecne.GUI.Formulare;
-    using Obecne.GUI.Interface.Forms;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

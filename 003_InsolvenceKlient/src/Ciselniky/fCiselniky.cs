@@ -8,7 +8,6 @@ using SU.GUI.Controls;
 using SU.GUI.Tridy;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Obecne.GUI.Copak;
 using Obecne.Licence;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Insolvence.Klient.Entity;

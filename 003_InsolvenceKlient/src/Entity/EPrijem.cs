@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
 using Database;
-using Insolvence.Klient.FPB.Mapping;
-using Insolvence.Klient.FPB.RequestResponse;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Entity;

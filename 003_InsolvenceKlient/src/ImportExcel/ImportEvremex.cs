@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.Text.RegularExpressions;
-using Obecne.GUI.Nastaveni;
 
 namespace Insolvence.Klient.ImportExcel
 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.IO;
-using Obecne.GUI.Nastaveni;
 
 namespace Insolvence.Klient.ImportExcel
 {

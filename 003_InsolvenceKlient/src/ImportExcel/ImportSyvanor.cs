@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Insolvence.Klient.Tridy;
 using ISIR;
-using ISIR.Part.Class;
 using Obecne;
 using Obecne.Base;
 using Obecne.GUI;

@@ -1,4 +1,3 @@
-using ISIR.Service;
 using Insolvence.Klient.Tridy;
 using System;
 using System.Linq;

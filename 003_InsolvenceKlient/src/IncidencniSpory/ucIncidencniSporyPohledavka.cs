@@ -6,7 +6,6 @@ using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
 using Obecne;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Obecne.GUI.Identifikace;
 using Obecne.GUI.Formulare;
 using Insolvence.Klient.Entity;
 using System.ServiceModel;

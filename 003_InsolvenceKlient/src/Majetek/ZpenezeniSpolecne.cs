@@ -9,10 +9,8 @@ using Obecne;
 using Obecne.Base;
 using Obecne.GUI.Formulare;
 using DevExpress.XtraPrinting;
-using ISIR.IRIS.IRIS_DS_Base;
 using Insolvence.Klient.Tridy;
 using ISIR;
-using ISIR.IRIS.Sprava.SpadoveInfrastruktura;
 using DevExpress.XtraPrinting.Export;
 using System.ServiceModel.Channels;
 

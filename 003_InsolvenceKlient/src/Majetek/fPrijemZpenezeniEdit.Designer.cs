@@ -1,4 +1,3 @@
-using Obecne.GUI.Controls.EditaceUserControls.PopisaneEditTextBoxy;
 
 namespace Insolvence.Klient.Majetek {
     partial class fPrijemZpenezeniEdit {

@@ -16,7 +16,6 @@ using Insolvence.Klient.View;
 using Obecne;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Splash;
 using Obecne.GUI.Tridy;
 
 namespace Insolvence.Klient.Majetek

@@ -15,7 +15,6 @@ using Obecne.GUI;
 using Obecne.GUI.Controls;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Reporting;
 using Insolvence.Klient.Spis;
 using Insolvence.Klient.Prezkum;
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using ISIR.IRIS.Struktury;
 using Obecne.GUI.Formulare;
 using System.Windows.Forms;
 

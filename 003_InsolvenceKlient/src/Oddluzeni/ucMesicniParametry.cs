@@ -5,7 +5,6 @@ using Obecne;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
-using Obecne.GUI.PrehledHesel;
 using SU.Base.Entity;
 using System;
 using System.Collections.Generic;

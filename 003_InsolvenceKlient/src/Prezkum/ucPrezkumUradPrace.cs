@@ -22,7 +22,6 @@ using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
 using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using SU.Base.Entity;
-using SU.GUI.Formulare;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

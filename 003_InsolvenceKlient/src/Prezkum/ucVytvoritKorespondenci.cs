@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Insolvence.Klient.Entity;
 using Obecne.GUI.Interface;
-using Obecne.GUI.Klienti;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Korespondence;
-using Obecne.GUI.Editory;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.Spolecne;
 using Insolvence.Klient.Spolecne;
 using static Insolvence.Klient.Entity.ENastaveniPrezkumu;
 

@@ -19,11 +19,8 @@ using SU.GUI.Controls;
 using DS.Base.Entity;
 using Obecne.Base.Entity;
 using Obecne.Licence;
-using Obecne.GUI.DatovyObal;
 using DS.GUI.Forms;
 using SU.Base.Tridy;
-using SU.Base.Kontroly;
-using SU.GUI.Kontroly;
 using Obecne.GUI.Tridy;
 
 namespace Insolvence.Klient.Spolecne

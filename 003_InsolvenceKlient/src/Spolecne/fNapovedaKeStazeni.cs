@@ -5,7 +5,6 @@ using Obecne.GUI.Formulare;
 using DevExpress.XtraEditors;
 using Obecne.Licence;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.DatovyObal;
 using System.Diagnostics;
 using Obecne.Base.ALEX;
 using Obecne.Base.Licence;

@@ -9,15 +9,11 @@ using Newtonsoft.Json.Linq;
 using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.GUI;
-using Obecne.GUI.ComboBox;
-using Obecne.GUI.Controls.ucStavRizeni;
 using Obecne.GUI.Grid;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using Obecne.GUI.DockPanel;
-using Obecne.GUI.FilterMenu;
  
 
 namespace Insolvence.Klient.UvodniOkno

@@ -6,7 +6,6 @@ using Obecne;
 using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
-using Obecne.GUI.IO;
 using Obecne.GUI.Interface;
 using Obecne.GUI.Opravneni;
 using Obecne.GUI.Tridy;
@@ -18,11 +17,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using System.Drawing;
-using DS.Base.KOMUNIKACE.WCF;
 using System.Windows;
-using DS.TS.GUI.Formulare.DS.Odeslani;
-using DS.TS.GUI.Formulare.DS;
-using Obecne.GUI.Formulare.Helpers;
 
 namespace Insolvence.Klient.UvodniOkno
 {

@@ -9,7 +9,6 @@ using ISIR.IRIS;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using ESpisBase = Obecne.GUI.Entity.ESpisBase;
-using Obecne.GUI.Kalendar;
 using System.Security.Policy;
 using System.Windows.Forms;
 using Tridy = Obecne.GUI.Tridy;

@@ -1,5 +1,4 @@
 using Database;
-using DS.Base.Enumy;
 using ISIR.IRIS;
 using Insolvence.Klient.BankaExport;
 using Insolvence.Klient.Ciselniky;

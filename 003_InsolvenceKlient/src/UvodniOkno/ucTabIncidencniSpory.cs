@@ -1,8 +1,5 @@
 using Database;
 using Obecne.GUI.Grid;
-using Obecne.GUI.Grid.Settings;
-using Obecne.GUI.Profile;
-using Obecne.GUI.Tridy.Exceptions;
 using Obecne.GUI.Tridy;
 using System;
 using System.ComponentModel;

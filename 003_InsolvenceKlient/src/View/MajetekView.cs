@@ -4,7 +4,6 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.Tridy;
 using static Insolvence.Klient.UvodniOkno.ucTabMajetek;
 using ISIR.IRIS.Entity;
-using ISIR.IRIS.GUI.Tridy;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Tridy;

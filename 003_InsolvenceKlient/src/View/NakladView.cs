@@ -3,7 +3,6 @@ using Database;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Tridy;
 using ISIR.IRIS.Entity;
-using ISIR.IRIS.GUI.Tridy;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using System;

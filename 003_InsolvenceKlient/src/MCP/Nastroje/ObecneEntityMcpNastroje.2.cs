@@ -16,7 +16,6 @@ using Obecne.Base.Entity;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Korespondence;
-using Obecne.GUI.Seznam_EmailuOdeslanych;
 using SU.Base;
 using SU.GUI;
 

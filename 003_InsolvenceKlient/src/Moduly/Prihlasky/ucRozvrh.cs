@@ -8,7 +8,6 @@ using DevExpress.XtraReports.UI;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Prihlasky;
 using Obecne.Base.Entity;
-using Obecne.GUI.Extenze;
 using Obecne.GUI.Formulare;
 using SU.Base.Entity;
 

@@ -4,7 +4,6 @@ using Insolvence.Klient.Moduly.Prezkum.Kamera;
 using Obecne;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Widgety.Nastaveni;
 using SU.Base.Entity;
 using SU.GUI.Tridy;
 using System;

@@ -10,7 +10,6 @@ using Obecne;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Widgety.Nastaveni;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
