@@ -3043,11 +3043,11 @@ BEGIN
 END
 GO
 
--- Spisy pro datové schránky: spis, pobočka, osoba dlužníka a referent; ukončené a zrušené spisy jsou archivní.
+-- Spisy pro datové schránky: spis, pobočka, osoba dlužníka a referent; ukončené, zrušené a skartované spisy jsou archivní.
 CREATE VIEW [dbo].[V_DS_SEZNAM_SPISU]
 AS
 SELECT r.id, r.id_pobocka, r.spisova_znacka, d.id_osoba AS id_osoba_spisu, r.zvyrazneni, u.jmeno AS referent, r.id_referenta AS id_referent,
-	CAST(CASE WHEN r.id_stavu IN (4, 5) THEN 1 ELSE 0 END AS bit) AS archivni
+	CAST(CASE WHEN r.id_stavu IN (4, 5, 8) THEN 1 ELSE 0 END AS bit) AS archivni
 FROM tbl_rizeni r
 LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
 LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
@@ -3105,6 +3105,226 @@ BEGIN
 	DECLARE @soubor nvarchar(400) = @databaze + N'_' + CONVERT(nvarchar(8), GETDATE(), 112) + N'_' + REPLACE(CONVERT(nvarchar(8), GETDATE(), 108), N':', N'') + N'.bak';
 	DECLARE @nazev nvarchar(128) = LEFT(@databaze + N' - ' + ISNULL(@typ, N''), 128);
 	BACKUP DATABASE @databaze TO DISK = @soubor WITH NAME = @nazev;
+END
+GO
+
+-- Založení (bez @id) nebo uložení spisu; @i vrací id spisu.
+CREATE PROCEDURE [dbo].[SP_ULOZ_RIZENI]
+	@spisova_znacka nvarchar(max) = NULL,
+	@vlastni_znacka nvarchar(max) = NULL,
+	@id_soudu int = NULL,
+	@id_soudce int = NULL,
+	@id_spravce int = NULL,
+	@id_podepisuje int = NULL,
+	@id_dluznika int = NULL,
+	@id_spoludluznika int = NULL,
+	@id_stavu int = NULL,
+	@id_typ_rizeni int = NULL,
+	@predcisli nvarchar(max) = NULL,
+	@cislo_uctu nvarchar(max) = NULL,
+	@kod_banky nvarchar(max) = NULL,
+	@poslano_soudu datetime = NULL,
+	@poznamka nvarchar(max) = NULL,
+	@zvyrazneni int = NULL,
+	@zobrazit_v_man_konkursu bit = NULL,
+	@podani_prihlasky bit = NULL,
+	@pr_veritele_pocet int = NULL,
+	@pr_veritele_celkem decimal(18,2) = NULL,
+	@pr_veritele_vyber nvarchar(max) = NULL,
+	@prijmy_dluzniku_korespondence decimal(18,2) = NULL,
+	@nezabavitelna decimal(18,2) = NULL,
+	@vyzivne decimal(18,2) = NULL,
+	@vyz_osoby_popis nvarchar(max) = NULL,
+	@popis_majetku_dluzniku nvarchar(max) = NULL,
+	@popis_bydleni_nakladu nvarchar(max) = NULL,
+	@dat_schranka nvarchar(max) = NULL,
+	@id_pobocka int = NULL,
+	@id_referenta int = NULL,
+	@usneseni_o_upadku int = NULL,
+	@id int = NULL,
+	@i int OUTPUT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	IF @id IS NULL
+	BEGIN
+		INSERT INTO tbl_rizeni (spisova_znacka, vlastni_znacka, id_soudu, id_soudce, id_spravce, id_podepisuje, id_dluznika, id_spoludluznika, id_stavu, id_typ_rizeni, predcisli, cislo_uctu, kod_banky, poslano_soudu, poznamka, zvyrazneni, zobrazit_v_man_konkursu, podani_prihlasky, pr_veritele_pocet, pr_veritele_celkem, pr_veritele_vyber, prijmy_dluzniku_korespondence, nezabavitelna, vyzivne, vyz_osoby_popis, popis_majetku_dluzniku, popis_bydleni_nakladu, dat_schranka, id_pobocka, id_referenta, usneseni_o_upadku)
+		VALUES (@spisova_znacka, @vlastni_znacka, @id_soudu, @id_soudce, @id_spravce, @id_podepisuje, @id_dluznika, @id_spoludluznika, @id_stavu, @id_typ_rizeni, @predcisli, @cislo_uctu, @kod_banky, @poslano_soudu, @poznamka, @zvyrazneni, @zobrazit_v_man_konkursu, @podani_prihlasky, @pr_veritele_pocet, @pr_veritele_celkem, @pr_veritele_vyber, @prijmy_dluzniku_korespondence, @nezabavitelna, @vyzivne, @vyz_osoby_popis, @popis_majetku_dluzniku, @popis_bydleni_nakladu, @dat_schranka, @id_pobocka, @id_referenta, @usneseni_o_upadku);
+		SET @i = CAST(SCOPE_IDENTITY() AS int);
+	END
+	ELSE
+	BEGIN
+		UPDATE tbl_rizeni SET spisova_znacka = @spisova_znacka, vlastni_znacka = @vlastni_znacka, id_soudu = @id_soudu, id_soudce = @id_soudce, id_spravce = @id_spravce, id_podepisuje = @id_podepisuje, id_dluznika = @id_dluznika, id_spoludluznika = @id_spoludluznika, id_stavu = @id_stavu, id_typ_rizeni = @id_typ_rizeni, predcisli = @predcisli, cislo_uctu = @cislo_uctu, kod_banky = @kod_banky, poslano_soudu = @poslano_soudu, poznamka = @poznamka, zvyrazneni = @zvyrazneni, zobrazit_v_man_konkursu = @zobrazit_v_man_konkursu, podani_prihlasky = @podani_prihlasky, pr_veritele_pocet = @pr_veritele_pocet, pr_veritele_celkem = @pr_veritele_celkem, pr_veritele_vyber = @pr_veritele_vyber, prijmy_dluzniku_korespondence = @prijmy_dluzniku_korespondence, nezabavitelna = @nezabavitelna, vyzivne = @vyzivne, vyz_osoby_popis = @vyz_osoby_popis, popis_majetku_dluzniku = @popis_majetku_dluzniku, popis_bydleni_nakladu = @popis_bydleni_nakladu, dat_schranka = @dat_schranka, id_pobocka = @id_pobocka, id_referenta = @id_referenta, usneseni_o_upadku = @usneseni_o_upadku
+		WHERE id = @id;
+		SET @i = @id;
+	END
+END
+GO
+
+-- Řádky seznamu spisů: spis s dlužníkem, soudem, správcem, stavem, typem, lhůtami a souhrny.
+CREATE VIEW [dbo].[V_SEZNAM_RIZENI]
+AS
+SELECT r.id AS id_rizeni, r.id_dluznika, r.id_spoludluznika, r.id_pobocka, r.id_soudu, r.id_spravce, r.id_podepisuje,
+	r.spisova_znacka, r.vlastni_znacka, CAST(CASE WHEN r.id_spoludluznika IS NULL THEN 0 ELSE 1 END AS bit) AS ma_spoludluznika,
+	r.zvyrazneni, r.pocet_prihlasek, r.pocet_veritelu, r.celkova_vyse, r.zajistena_vyse,
+	ISNULL(r.pocet_majetku, 0) AS pocet_majetku, ISNULL(r.cena_nemoviteho_majetku, 0) AS cena_nemoviteho_majetku,
+	NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'') AS ucet_rizeni, r.poznamka,
+	sd.CeleJmeno AS soudce, u.jmeno AS referent_jmeno,
+	CASE r.id_stavu WHEN 1 THEN N'Evidence pohledávek' WHEN 2 THEN N'Příprava rozvrhu' WHEN 3 THEN N'Vypořádávání' WHEN 4 THEN N'Ukončeno'
+		WHEN 5 THEN N'Zrušeno' WHEN 6 THEN N'Pozastaveno' WHEN 7 THEN N'Přezkum' WHEN 8 THEN N'Skartace' ELSE N'' END AS rizeni_stav,
+	tr.nazev AS rizeni_typ, lp.[do] AS lhuta_prezkum, lu.[do] AS lhuta_upadek,
+	CAST(CASE WHEN EXISTS (SELECT 1 FROM atbl_oddluzeni o WHERE o.id_rizeni = r.id) THEN 1 ELSE 0 END AS bit) AS OddZalozeno,
+	ISNULL(r.podani_prihlasky, 0) AS podani_prihlasky, r.datum_importu_z_banky,
+	CAST(CASE WHEN r.id_stavu IN (4, 5, 8) THEN 1 ELSE 0 END AS bit) AS archivni,
+	dbo.FKratkaJmenaDluzniku(r.id) AS dluznici
+FROM tbl_rizeni r
+LEFT OUTER JOIN tbl_soudce sd ON r.id_soudce = sd.Id
+LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
+LEFT OUTER JOIN cis_typ_rizeni tr ON r.id_typ_rizeni = tr.id
+LEFT OUTER JOIN tbl_lhuta lp ON r.id_lhuta_prezkum = lp.id
+LEFT OUTER JOIN tbl_lhuta lu ON r.id_lhuta_upadek = lu.id
+GO
+
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_RIZENI]
+	@id_uzivatele int = NULL,
+	@archivni bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT * FROM V_SEZNAM_RIZENI v
+	WHERE v.archivni = ISNULL(@archivni, 0)
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+	ORDER BY v.spisova_znacka;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_RIZENI_HLEDANI]
+	@id_uzivatele int = NULL,
+	@archivni bit = 0,
+	@hledany_text nvarchar(max) = NULL,
+	@hledana_znacka nvarchar(max) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT * FROM V_SEZNAM_RIZENI v
+	WHERE v.archivni = ISNULL(@archivni, 0)
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+		AND (ISNULL(@hledany_text, N'') = N''
+			OR v.spisova_znacka LIKE N'%' + @hledany_text + N'%' OR v.spisova_znacka = @hledana_znacka
+			OR v.vlastni_znacka LIKE N'%' + @hledany_text + N'%' OR v.dluznici LIKE N'%' + @hledany_text + N'%')
+	ORDER BY v.spisova_znacka;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_RIZENI_RADEK]
+	@id_spis int,
+	@id_uzivatele int = NULL,
+	@archivni bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT * FROM V_SEZNAM_RIZENI v
+	WHERE v.id_rizeni = @id_spis
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1);
+END
+GO
+
+-- Lhůty se spisem, osobou dlužníka, uživatelem, typem a příznakem upomínky.
+CREATE PROCEDURE [dbo].[SPV_LHUTY]
+	@id_uzivatel_lhuta int = NULL,
+	@vcetne_splnenych bit = 1,
+	@pouze_urgentni bit = 0,
+	@datum_od datetime = NULL,
+	@datum_do datetime = NULL,
+	@id_uzivatel_omezeny int = NULL,
+	@id_rizeni int = NULL,
+	@IdSpis int = NULL,
+	@IdLhuta int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT l.id, l.id_rizeni, l.id_typu_lhuty, l.id_pohledavky, l.od, l.[do], l.popis, l.poznamka, l.splneno, l.datum_splneni,
+		l.id_uzivatele, l.interni, l.nutno_splnit, l.urgentni, l.id_provazaneho_objektu, l.typ_provazaneho_objektu, l.id_udalost_vytvoreni,
+		r.id AS id_spis, r.spisova_znacka, r.id_pobocka, r.id_typ_rizeni, r.zvyrazneni, d.id_osoba AS id_osoba_potomek,
+		u.jmeno AS uzivatel, t.nazev AS typ_lhuty,
+		CAST(CASE WHEN EXISTS (SELECT 1 FROM tbl_lhuta_upominka lu WHERE lu.id_lhuta = l.id) THEN 1 ELSE 0 END AS bit) AS upominka
+	FROM tbl_lhuta l
+	LEFT OUTER JOIN tbl_rizeni r ON l.id_rizeni = r.id
+	LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+	LEFT OUTER JOIN tbl_uzivatel u ON l.id_uzivatele = u.id
+	LEFT OUTER JOIN cis_typ_lhuty t ON l.id_typu_lhuty = t.id
+	WHERE (@id_uzivatel_lhuta IS NULL OR l.id_uzivatele = @id_uzivatel_lhuta)
+		AND (ISNULL(@vcetne_splnenych, 1) = 1 OR ISNULL(l.splneno, 0) = 0)
+		AND (ISNULL(@pouze_urgentni, 0) = 0 OR l.urgentni = 1)
+		AND (@datum_od IS NULL OR l.[do] >= @datum_od)
+		AND (@datum_do IS NULL OR l.[do] <= @datum_do)
+		AND (@id_uzivatel_omezeny IS NULL OR l.id_rizeni IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatel_omezeny, l.id_rizeni) = 1)
+		AND (@id_rizeni IS NULL OR l.id_rizeni = @id_rizeni)
+		AND (@IdSpis IS NULL OR l.id_rizeni = @IdSpis)
+		AND (@IdLhuta IS NULL OR l.id = @IdLhuta)
+	ORDER BY l.[do];
+END
+GO
+
+-- Dnešní nesplněné lhůty uživatele: dlužník, popis lhůty, spisová značka.
+CREATE PROCEDURE [dbo].[SPV_LHUTY_DNESNI]
+	@id_uzivatel int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT dbo.FKratkaJmenaDluzniku(l.id_rizeni) AS nazev, l.popis, r.spisova_znacka
+	FROM tbl_lhuta l
+	LEFT OUTER JOIN tbl_rizeni r ON l.id_rizeni = r.id
+	WHERE l.id_uzivatele = @id_uzivatel AND ISNULL(l.splneno, 0) = 0 AND CAST(l.[do] AS date) = CAST(GETDATE() AS date)
+	ORDER BY l.[do];
+END
+GO
+
+-- Naposledy otevřené spisy uživatele.
+CREATE PROCEDURE [dbo].[SPV_POSLEDNI_RIZENI]
+	@idUzivatel int,
+	@pocetSpisu int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT TOP (ISNULL(@pocetSpisu, 10)) r.id AS id_rizeni, o.datum_otevreni, r.spisova_znacka, r.zvyrazneni, r.celkova_vyse,
+		tr.nazev AS typ_rizeni, r.id_dluznika AS id_potomek
+	FROM (SELECT id_rizeni, MAX(datum_otevreni) AS datum_otevreni FROM tbl_rizeni_otevreni WHERE id_uzivatel = @idUzivatel GROUP BY id_rizeni) o
+	INNER JOIN tbl_rizeni r ON o.id_rizeni = r.id
+	LEFT OUTER JOIN cis_typ_rizeni tr ON r.id_typ_rizeni = tr.id
+	ORDER BY o.datum_otevreni DESC;
+END
+GO
+
+-- Záhlaví detailu spisu.
+CREATE PROCEDURE [dbo].[SPV_RIZENI_INFO]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT r.id_typ_rizeni, r.spisova_znacka, r.vlastni_znacka, r.zvyrazneni, r.id_dluznika, dbo.FKratkyNazevDluznika(r.id_dluznika) AS dluznik,
+		CAST(CASE WHEN r.id_spoludluznika IS NULL THEN 0 ELSE 1 END AS bit) AS ma_spoludluznika, r.id_spoludluznika,
+		dbo.FKratkyNazevDluznika(r.id_spoludluznika) AS spoludluznik
+	FROM tbl_rizeni r
+	WHERE r.id = @id_rizeni;
+END
+GO
+
+-- Lhůty nového spisu z typů lhůt, které se vkládají samy: auto_vlozeni určuje, od kterého data
+-- spisu (@d1…@d7, @d20, @d31) se lhůta počítá, referencni_odstup_dni počet dní od něj.
+CREATE PROCEDURE [dbo].[SP_ZALOZ_LHUTY]
+	@id_rizeni int,
+	@d1 datetime = NULL, @d2 datetime = NULL, @d3 datetime = NULL, @d4 datetime = NULL, @d5 datetime = NULL,
+	@d6 datetime = NULL, @d7 datetime = NULL, @d20 datetime = NULL, @d31 datetime = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	INSERT INTO tbl_lhuta (id_rizeni, id_typu_lhuty, od, [do], popis, interni, nutno_splnit, splneno)
+	SELECT @id_rizeni, t.id, d.datum, DATEADD(day, ISNULL(TRY_CAST(t.referencni_odstup_dni AS int), 0), d.datum), t.nazev,
+		ISNULL(t.interni, 0), ISNULL(t.nutno_splnit, 0), 0
+	FROM cis_typ_lhuty t
+	INNER JOIN (VALUES (1, @d1), (2, @d2), (3, @d3), (4, @d4), (5, @d5), (6, @d6), (7, @d7), (20, @d20), (31, @d31)) d (k, datum) ON t.auto_vlozeni = d.k
+	WHERE d.datum IS NOT NULL AND ISNULL(t.skryt, 0) = 0;
 END
 GO
 
