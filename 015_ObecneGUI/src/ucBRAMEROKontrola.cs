@@ -45,7 +45,7 @@ namespace Obecne.GUI
         public override void ShowError(Exception ex, bool silent)
         {
             fChyboveHlaseni.ZobrazitDialog(
-                Eu.NacitaniSeznamuOsobBrameroDatabaze,
+                EUdalostTyp.NacitaniSeznamuOsobBrameroDatabaze,
                 "Nepodařilo se načíst z databáze seznam osob v agendách s rozdílnými údaji dle BRAMERO.",
                 ex);
         }
@@ -208,7 +208,7 @@ namespace Obecne.GUI
                 else
                 {
                     fChyboveHlaseni.ZobrazitDialog(
-                        Eu.AgendyOpravaDuplicit, "Nepodařilo se aktualizovat údaje osob dle BRAMERO.", e.Error);
+                        EUdalostTyp.AgendyOpravaDuplicit, "Nepodařilo se aktualizovat údaje osob dle BRAMERO.", e.Error);
                 }
             }
             else
@@ -241,7 +241,7 @@ namespace Obecne.GUI
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(
-                    Eu.IgnorovaniUdajuBramero, "Nepodařilo se nastavit ignorování rozdílů v údajích osob.", ex);
+                    EUdalostTyp.IgnorovaniUdajuBramero, "Nepodařilo se nastavit ignorování rozdílů v údajích osob.", ex);
             }
             // Reloads even after a failure, so the grid shows what was actually stored.
             NacistData();
@@ -264,7 +264,7 @@ namespace Obecne.GUI
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(
-                    Eu.IgnorovaniUdajuBramero, "Nepodařilo se zrušit ignorované rozdíly v údajích osob.", ex);
+                    EUdalostTyp.IgnorovaniUdajuBramero, "Nepodařilo se zrušit ignorované rozdíly v údajích osob.", ex);
             }
             NacistData();
         }

@@ -367,10 +367,10 @@ namespace Obecne.GUI.AI
 
                 using (var fm = new fZadatCisloInt(
                     nadpis: "Změna limitu kreditů uživatele",
-                    text: "Zadejte nový měsíční limit kreditů pro uživatele:",
+                    popis: "Zadejte nový měsíční limit kreditů pro uživatele:",
                     vychoziHodnota: uzivatel.AIChatMesicniLimitKreditu,
-                    minimalniHodnota: 0,
-                    maximalniHodnota: _nastaveni.ChatMesicniLimit * 10))
+                    minHodnota: 0,
+                    maxHodnota: _nastaveni.ChatMesicniLimit * 10))
                 {
                     if (fm.ShowDialog() != DialogResult.OK)
                     {
@@ -674,7 +674,7 @@ namespace Obecne.GUI.AI
         {
             var nastaveni = McpNastaveni.Nacist(Obecne.Base.Tridy.Sdilene.Configuration);
             var povolenoRegistr = McpNastaveni.JePovolenoVRegistru();
-            var pouzitPovolen = EUzivatel.MaOpravneni(Opravneni.AI.MCP.Pouzit, logovat: false);
+            var pouzitPovolen = EUzivatel.MaOpravneni(Opravneni.AI.MCP.Pouzit, zobrazitFormular: false);
             // Integration counts as enabled only when the licence, the configuration and the
             // registry all allow it. The "starts after restart" text also needs the user's use
             // permission.

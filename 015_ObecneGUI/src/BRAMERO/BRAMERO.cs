@@ -144,7 +144,7 @@ namespace Obecne.GUI.BRAMERO
 			}
 			catch( Exception error )
 			{
-				fChyboveHlaseni.ZobrazitDialog( EUdalostTyp.Chyba, "Nepodařilo se vyhledat osobu podle IČO.", error, note: "ICO: " + ico );
+				fChyboveHlaseni.ZobrazitDialog( EUdalostTyp.Chyba, "Nepodařilo se vyhledat osobu podle IČO.", error, dalsiData: "ICO: " + ico );
 			}
 
 			// Reached only after an error has been shown. A null from PodleIcoPrivate is returned

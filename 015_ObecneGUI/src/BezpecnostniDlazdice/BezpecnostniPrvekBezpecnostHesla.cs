@@ -27,7 +27,7 @@ namespace Obecne.GUI.BezpecnostniDlazdice
         {
             // Only edits, deletions and additions of users trigger a recount. The change event is
             // raised only when the state actually differs.
-            if (e.TypZmeny == Entity.EUzivatel.TypZmeny.Uprava || e.TypZmeny == Entity.EUzivatel.TypZmeny.Smazani || e.TypZmeny == Entity.EUzivatel.TypZmeny.Pridani)
+            if (e.TypZmeny == Entity.EUzivatel.TypZmeny.Uprava || e.TypZmeny == Entity.EUzivatel.TypZmeny.Smazani || e.TypZmeny == Entity.EUzivatel.TypZmeny.Vytvoreni)
             {
                 EStav? stavOrig = Stav;
                 Stav = SpocitatAktualniStav();

@@ -3,6 +3,7 @@ using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Tridy;
 using System;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.BezpecnostniDlazdice
 {

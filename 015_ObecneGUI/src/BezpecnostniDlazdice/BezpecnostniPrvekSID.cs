@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics;
-using static Obecne.GUI.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 using Timer = System.Timers.Timer;
 
 namespace Obecne.GUI.BezpecnostniDlazdice

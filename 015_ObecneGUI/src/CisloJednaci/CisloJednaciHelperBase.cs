@@ -46,7 +46,7 @@ namespace Obecne.GUI.CisloJednaci
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NacteniNastaveniCJ, "Nepodařilo se načíst nastavení čísla jednacího.", ex, idParent: null, $"ID CISLO JEDNACI: {_cisloJednaci?.IdCisloJednaci}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NacteniNastaveniCJ, "Nepodařilo se načíst nastavení čísla jednacího.", ex, idRizeni: null, $"ID CISLO JEDNACI: {_cisloJednaci?.IdCisloJednaci}");
                 return null;
             }
         }
@@ -73,7 +73,7 @@ namespace Obecne.GUI.CisloJednaci
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UlozeniNastaveniCJ, "Nepodařilo se uložit nastavení čísla jednacího.", ex, idParent: null, $"ID CISLO JEDNACI: {cisloJednaci.IdCisloJednaci}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UlozeniNastaveniCJ, "Nepodařilo se uložit nastavení čísla jednacího.", ex, idRizeni: null, $"ID CISLO JEDNACI: {cisloJednaci.IdCisloJednaci}");
                 return false; // algoritmus vygenerování čísla nemůže pokračovat
             }
         }

@@ -22,6 +22,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using ICSharpCode.SharpZipLib.Zip;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Entity
 {
@@ -673,7 +674,7 @@ namespace Obecne.GUI.Entity
                     EUdalostTyp.ZpracovaniUdaju,
                     $"Nepodařilo se označit korespondenci jako {(vyresena ? "vyřešenou" : "nevyřešenou")}.",
                     ex,
-                    strDetail: $"ID KORESPONDENCE: {idKorespondence}, NASTAVOVANA HODNOTA VYRESENI: {vyresena}");
+                    dalsiData: $"ID KORESPONDENCE: {idKorespondence}, NASTAVOVANA HODNOTA VYRESENI: {vyresena}");
             }
         }
 
@@ -890,7 +891,7 @@ namespace Obecne.GUI.Entity
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.GenerovaniKorespondence,
                         $"Nepodařilo se nahradit značku '{znacka}' za hodnotu.{Environment.NewLine}!!! Odstraňte tuto značku ze Vzoru Korespondence !!!",
-                        ex, spisovaZnacka: Spis?.IdSpis);
+                        ex, idRizeni: Spis?.IdSpis);
                     // The unresolved marker is written back unchanged. It stays visible in the
                     // document, and UlozitDokument will then store znacky_nahrazeny as false.
                     return "<<" + znacka + ">>";

@@ -186,6 +186,42 @@ namespace Obecne.GUI.Entity
         }
 
         /// <summary>
+        /// Id odeslaného objektu (datové zprávy, souboru nebo korespondence) podle ZdrojOdeslani.
+        /// </summary>
+        public long? IdObjektu => IdDatovaZpravaZdroj ?? IdSouborZdroj ?? IdKorespondenceZdroj;
+
+        /// <summary>
+        /// Uloží změny existujícího záznamu (datum odeslání jen u záznamu bez události, jako při vytvoření).
+        /// </summary>
+        public void Ulozit(Database.DB dbcl = null)
+        {
+            string SQL = @"UPDATE tbl_odeslani SET id_udalost = @idUdalost, id_soubor_zdroj = @idSouborZdroj, id_korespondence_zdroj = @idKorespondenceZdroj,
+                           id_datova_zprava_zdroj = @idDatovaZpravaZdroj, id_datova_zprava_cil = @idDatovaZpravaCil, id_dopis_cil = @idDopisCil, zpusob_odeslani = @zpusobOdeslani,
+                           systemove = @systemove, poznamka = @poznamka, datum_odeslani = @datumOdeslani, email_cil = @emailCil WHERE id_odeslani = @id";
+
+            DBParametry parameters = new DBParametry()
+            {
+                { "@id", IdOdeslani },
+                { "@idUdalost", IdUdalost },
+                { "@idSouborZdroj", IdSouborZdroj },
+                { "@idKorespondenceZdroj", IdKorespondenceZdroj },
+                { "@idDatovaZpravaZdroj", IdDatovaZpravaZdroj },
+                { "@idDatovaZpravaCil", IdDatovaZpravaCil },
+                { "@idDopisCil", IdDODopisCil },
+                { "@zpusobOdeslani", ZpusobOdeslani },
+                { "@systemove", Systemove },
+                { "@poznamka", Poznamka },
+                { "@datumOdeslani", (IdUdalost == null) ? DatumOdeslani : null },
+                { "@emailCil", EmailCil }
+            };
+
+            if (dbcl == null)
+                DB.ExecuteNonQuery(SQL, parameters);
+            else
+                dbcl.ExecuteNonQuery(SQL, parameters);
+        }
+
+        /// <summary>
         /// Does nothing for a record that was never saved.
         /// </summary>
         public void Smazat(Database.DB dbcl = null)

@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using Obecne.Base.Tridy;
 using Obecne.Databaze;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Entity
 {

@@ -30,6 +30,8 @@ using static Obecne.GUI.Tridy.ExportHelper;
 using Obecne.Licence;
 using Formatting = System.Xml.Formatting;
 using SU.Base.Entity;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 
 namespace Obecne.GUI.Formulare
 {

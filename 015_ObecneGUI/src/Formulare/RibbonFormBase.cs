@@ -2,6 +2,7 @@ using DevExpress.XtraBars.Ribbon;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Tridy;
 using System.ComponentModel;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Formulare
 {

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Formulare
 {

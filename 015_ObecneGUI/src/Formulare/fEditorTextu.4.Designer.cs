@@ -47,7 +47,7 @@ namespace Obecne.GUI.Formulare
             // 
             // btnUlozit
             // 
-            this.btnUlozit.ImageOptions.Image = global::Obecne.GUI.Formulare.Ikony.Ok32;
+            this.btnUlozit.ImageOptions.Image = global::Obecne.GUI.Ikony.Ok32;
             this.btnUlozit.Location = new System.Drawing.Point(154, 6);
             this.btnUlozit.Name = "btnUlozit";
             this.btnUlozit.Size = new System.Drawing.Size(90, 36);
@@ -61,7 +61,7 @@ namespace Obecne.GUI.Formulare
             this.btnZavrit.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnZavrit.Appearance.Options.UseFont = true;
             this.btnZavrit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnZavrit.ImageOptions.Image = global::Obecne.GUI.Formulare.Ikony.Zavrit32;
+            this.btnZavrit.ImageOptions.Image = global::Obecne.GUI.Ikony.Zavrit32;
             this.btnZavrit.Location = new System.Drawing.Point(1034, 6);
             this.btnZavrit.Name = "btnZavrit";
             this.btnZavrit.Size = new System.Drawing.Size(90, 36);
@@ -71,7 +71,7 @@ namespace Obecne.GUI.Formulare
             // 
             // btnUlozitDOCX
             // 
-            this.btnUlozitDOCX.ImageOptions.Image = global::Obecne.GUI.Formulare.Ikony.SouborDocx32;
+            this.btnUlozitDOCX.ImageOptions.Image = global::Obecne.GUI.Ikony.SouborDocx32;
             this.btnUlozitDOCX.Location = new System.Drawing.Point(407, 6);
             this.btnUlozitDOCX.Name = "btnUlozitDOCX";
             this.btnUlozitDOCX.Size = new System.Drawing.Size(142, 36);
@@ -81,7 +81,7 @@ namespace Obecne.GUI.Formulare
             // 
             // btnNacistDOCX
             // 
-            this.btnNacistDOCX.ImageOptions.Image = global::Obecne.GUI.Formulare.Ikony.Nacist32;
+            this.btnNacistDOCX.ImageOptions.Image = global::Obecne.GUI.Ikony.Nacist32;
             this.btnNacistDOCX.Location = new System.Drawing.Point(256, 6);
             this.btnNacistDOCX.Name = "btnNacistDOCX";
             this.btnNacistDOCX.Size = new System.Drawing.Size(145, 36);
@@ -91,7 +91,7 @@ namespace Obecne.GUI.Formulare
             // 
             // btnPodepsat
             // 
-            this.btnPodepsat.ImageOptions.Image = global::Obecne.GUI.Formulare.Ikony.Podpis32;
+            this.btnPodepsat.ImageOptions.Image = global::Obecne.GUI.Ikony.Podpis32;
             this.btnPodepsat.Location = new System.Drawing.Point(561, 6);
             this.btnPodepsat.Name = "btnPodepsat";
             this.btnPodepsat.Size = new System.Drawing.Size(145, 36);
@@ -107,7 +107,7 @@ namespace Obecne.GUI.Formulare
             this.btnUlozitAZavrit.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnUlozitAZavrit.Appearance.Options.UseFont = true;
             this.btnUlozitAZavrit.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnUlozitAZavrit.ImageOptions.Image = global::Obecne.GUI.Formulare.Ikony.Ok32;
+            this.btnUlozitAZavrit.ImageOptions.Image = global::Obecne.GUI.Ikony.Ok32;
             this.btnUlozitAZavrit.Location = new System.Drawing.Point(13, 6);
             this.btnUlozitAZavrit.Name = "btnUlozitAZavrit";
             this.btnUlozitAZavrit.Size = new System.Drawing.Size(135, 36);
@@ -120,7 +120,7 @@ namespace Obecne.GUI.Formulare
             this.btnUlozeno.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnUlozeno.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btnUlozeno.Appearance.Options.UseFont = true;
-            this.btnUlozeno.ImageOptions.Image = global::Obecne.GUI.Formulare.Ikony.Ulozeno32;
+            this.btnUlozeno.ImageOptions.Image = global::Obecne.GUI.Ikony.Ulozeno32;
             this.btnUlozeno.Location = new System.Drawing.Point(154, 6);
             this.btnUlozeno.Name = "btnUlozeno";
             this.btnUlozeno.Size = new System.Drawing.Size(90, 36);

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.Utils.Taskbar.Core;
 using DevExpress.XtraEditors;
 using Obecne.GUI.Tridy;
-using static Obecne.GUI.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 
 namespace Obecne.GUI.Formulare;
 

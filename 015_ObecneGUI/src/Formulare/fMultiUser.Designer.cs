@@ -63,7 +63,7 @@ namespace Obecne.GUI.Formulare
             // 
             // picDatabase
             // 
-            this.picDatabase.EditValue = Obecne.GUI.Tridy.Ikony.Databaze64;
+            this.picDatabase.EditValue = global::Obecne.GUI.Ikony.Databaze64;
             this.picDatabase.Location = new System.Drawing.Point(12, 12);
             this.picDatabase.Name = "picDatabase";
             this.picDatabase.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;

@@ -13,6 +13,7 @@ using Obecne.GUI.Opravneni;
 using Obecne.GUI.Tridy;
 using Obecne.Base.ALEX;
 using System.Diagnostics;
+using Nastaveni = Obecne.GUI.Opravneni.Nastaveni;
 
 namespace Obecne.GUI.Formulare;
 
@@ -76,7 +77,7 @@ public partial class fNovinky : FormBase
 				Msg.DotazAnoNeVarovani("Chystáte se stáhnout verzi, která vyžaduje aktualizaci databáze," + Environment.NewLine +
 									   "pro niž nemáte oprávnění, jelikož nejste uživatel v roli Admin." + Environment.NewLine +
 									   "Pokud tuto aktualizaci nainstalujete, nebudete moci pracovat!" + Environment.NewLine +
-									   "Opravdu chcete pokračovat?", "Opravdu stáhnout aktualizaci", defaultButton: PredvoleneTlacitko.Druhe) == DialogResult.No) return;
+									   "Opravdu chcete pokračovat?", "Opravdu stáhnout aktualizaci", tlacitko: PredvoleneTlacitko.Druhe) == DialogResult.No) return;
 		}
 		lblVelikost.Visible = true;
 		pbStahovani.Visible = true;
@@ -115,7 +116,7 @@ public partial class fNovinky : FormBase
 		{
 			fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ProblemSouboru,
 										  "Došlo k chybě během stahování souboru aktualizace. Spusťte prosím stahování aktualizace později.",
-										  ex, additionalData: _verze != null && _verze.VerzeAplikace != null ? $"Chyba při stahování aktualizace verze: {_verze.VerzeAplikace}" : String.Empty);
+										  ex, dalsiData: _verze != null && _verze.VerzeAplikace != null ? $"Chyba při stahování aktualizace verze: {_verze.VerzeAplikace}" : String.Empty);
 		}
 	}
 	private void DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
@@ -132,7 +133,7 @@ public partial class fNovinky : FormBase
 		{
 			fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ProblemSouboru,
 										  "Došlo k chybě během stahování souboru aktualizace. Spusťte prosím stahování aktualizace později.",
-										  e.Error, additionalData: _verze != null && _verze.VerzeAplikace != null ? $"Chyba při stahování aktualizace verze: {_verze.VerzeAplikace}" : String.Empty);
+										  e.Error, dalsiData: _verze != null && _verze.VerzeAplikace != null ? $"Chyba při stahování aktualizace verze: {_verze.VerzeAplikace}" : String.Empty);
 			Close();
 			return;
 		}

@@ -10,7 +10,7 @@ namespace Obecne.GUI.Formulare
     /// </summary>
     public partial class fZadatText : FormBase
     {
-        public fZadatText(string nadpis, string popis, string vychoziHodnota, int maxDelka, bool jeHeslo = false, bool povolitPrazdny = false)
+        public fZadatText(string nadpis, string popis, string vychoziHodnota = "", int maxDelka = 0, bool jeHeslo = false, bool povolitPrazdny = false)
         {
             InitializeComponent();
             Text = nadpis;

@@ -15,6 +15,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Grid
 {

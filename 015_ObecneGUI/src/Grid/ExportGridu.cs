@@ -10,6 +10,8 @@ using Obecne.Base;
 using Obecne.Base.Tridy;
 using Diagnostics = System.Diagnostics;
 using DevExpress.Export;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
+using SouborHelper = Obecne.Base.Tridy.SouborHelper;
 
 namespace Obecne.GUI.Grid;
 

@@ -181,16 +181,16 @@ namespace Obecne.GUI.Korespondence
                 {
                     if (skupina.IdSkupina != null)
                     {
-                        skupina.Ulozit(cnn: cnn);
-                        EKorespondenceSkupina.RaiseSkupinaZmenena(this, new EKorespondenceSkupina.SkupinaZmenenaEventArgs(skupina.IdSkupina, EKorespondence.TypZmeny.Edit));
+                        skupina.Ulozit(context: cnn);
+                        EKorespondenceSkupina.RaiseSkupinaZmenena(this, new EKorespondenceSkupina.SkupinaZmenenaEventArgs(skupina.IdSkupina, EKorespondence.TypZmeny.Uprava));
                     }
                     else
                     {
                         // After creating, the form switches to edit mode and stays open so
                         // recipients can be added.
-                        skupina.Vytvorit(cnn: cnn);
+                        skupina.Vytvorit(context: cnn);
                         NastavitZobrazeni(false);
-                        EKorespondenceSkupina.RaiseSkupinaZmenena(this, new EKorespondenceSkupina.SkupinaZmenenaEventArgs(skupina.IdSkupina, EKorespondence.TypZmeny.Add));
+                        EKorespondenceSkupina.RaiseSkupinaZmenena(this, new EKorespondenceSkupina.SkupinaZmenenaEventArgs(skupina.IdSkupina, EKorespondence.TypZmeny.Zalozeni));
                         DialogResult = DialogResult.None;
                     }
 

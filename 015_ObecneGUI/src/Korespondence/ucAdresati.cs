@@ -152,7 +152,7 @@ namespace Obecne.GUI.Korespondence
 			Entity.EKorespondenceSkupinaAdresat.Smazat(idSkupinaAdresat);
 			// Raising the change event is what refreshes this list (and any other subscribed
 			// panel) after the delete; the delete itself does not reload anything.
-			Entity.EKorespondenceSkupinaAdresat.RaiseSkupinaAdresatZmenen(this, new Entity.EKorespondenceSkupinaAdresat.SkupinaAdresatZmenenaEventArgs(null, Entity.EKorespondence.TypZmeny.VYMAZAT, null));
+			Entity.EKorespondenceSkupinaAdresat.RaiseSkupinaAdresatZmenen(this, new Entity.EKorespondenceSkupinaAdresat.SkupinaAdresatZmenenaEventArgs(null, Entity.EKorespondence.TypZmeny.Smazani, null));
 		}
 
 		protected override void Dispose(bool disposing)

@@ -262,7 +262,7 @@ namespace Obecne.GUI.Korespondence
                 else if (e.RowHandle != view.FocusedRowHandle)
                 {
                     string[] sloupce = new string[] { colSpisovaZnacka.Name, colDluznikCeleJmeno.Name };
-                    var barva = ((KorespondenceView)grvKorespondence.GetRow(e.RowHandle)).Zvyrazeni;
+                    object barva = ((KorespondenceView)grvKorespondence.GetRow(e.RowHandle)).Zvyrazeni;
                     // Zvyrazeni holds an ARGB integer; null and DBNull both mean no highlight, and
                     // any other type would fail the cast below.
                     if (sloupce.Contains(e.Column.Name) && barva != null && barva != DBNull.Value)

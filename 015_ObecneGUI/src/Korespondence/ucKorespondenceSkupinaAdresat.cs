@@ -76,7 +76,7 @@ namespace Obecne.GUI.Korespondence
                 {
                     _skupinaAdresat.Ulozit();
                     EKorespondenceSkupinaAdresat.RaiseSkupinaAdresatZmenen(
-                    this, new EKorespondenceSkupinaAdresat.SkupinaAdresatZmenenaEventArgs(_skupinaAdresat.IdSkupinaAdresat, EKorespondence.TypZmeny.Upravena));
+                    this, new EKorespondenceSkupinaAdresat.SkupinaAdresatZmenenaEventArgs(_skupinaAdresat.IdSkupinaAdresat, EKorespondence.TypZmeny.Uprava));
                 }
                 else
                 {
@@ -84,7 +84,7 @@ namespace Obecne.GUI.Korespondence
                     // Raised after Vytvorit so the event carries the id the new group has just
                     // been given.
                     EKorespondenceSkupinaAdresat.RaiseSkupinaAdresatZmenen(
-                    this, new EKorespondenceSkupinaAdresat.SkupinaAdresatZmenenaEventArgs(_skupinaAdresat.IdSkupinaAdresat, EKorespondence.TypZmeny.Vytvorena));
+                    this, new EKorespondenceSkupinaAdresat.SkupinaAdresatZmenenaEventArgs(_skupinaAdresat.IdSkupinaAdresat, EKorespondence.TypZmeny.Zalozeni));
                 }
             }
             catch (Exception ex)

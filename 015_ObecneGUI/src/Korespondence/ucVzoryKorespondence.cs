@@ -10,6 +10,7 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Opravneni;
 using Obecne.GUI.Tridy;
+using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 
 namespace Obecne.GUI.Korespondence
 {
@@ -193,7 +194,7 @@ namespace Obecne.GUI.Korespondence
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NetUiSeznamSmazat, "Nastala chyba při odstraňování vzoru korespondence z databáze.", ex, eParametr1: "ID VZORU:" + idVzoru.ToString());
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NetUiSeznamSmazat, "Nastala chyba při odstraňování vzoru korespondence z databáze.", ex, dalsiData: "ID VZORU:" + idVzoru.ToString());
                 }
             }
 
@@ -219,7 +220,7 @@ namespace Obecne.GUI.Korespondence
                 }
                 catch (Exception ex)
                 {
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NetUiPostupNacteni, "Nastala chyba při načítání textového obsahu vzoru korespondence. Nelze pokračovat.", ex, eParametr1: "ID VZORU:" + idVzoru.ToString());
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NetUiPostupNacteni, "Nastala chyba při načítání textového obsahu vzoru korespondence. Nelze pokračovat.", ex, dalsiData: "ID VZORU:" + idVzoru.ToString());
                     // Stops here so the editor is never opened with empty content after a failed
                     // load.
                     return;

@@ -295,7 +295,7 @@ namespace Obecne.GUI.Lhuty
                         return;
                 }
 
-                ELhutaBase.TypZmeny typZmeny = _lhuta.IdLhuta == null ? ELhutaBase.TypZmeny.Novy : ELhutaBase.TypZmeny.Uprava;
+                ELhutaBase.TypZmeny typZmeny = _lhuta.IdLhuta == null ? ELhutaBase.TypZmeny.Zalozeni : ELhutaBase.TypZmeny.Uprava;
                 if (UlozData(typZmeny))
                     DialogResult = DialogResult.OK;
                 else
@@ -361,7 +361,7 @@ namespace Obecne.GUI.Lhuty
                         // back together with the deadline.
                         UlozitUpominku(_lhuta.IdLhuta.Value, dbcl);
                     }
-                    else if (typZmeny == ELhutaBase.TypZmeny.Novy)
+                    else if (typZmeny == ELhutaBase.TypZmeny.Zalozeni)
                     {
                         // Always creates at least one deadline. With repetition on, it keeps
                         // adding copies until the shifted start passes the repetition end date.
@@ -409,7 +409,7 @@ namespace Obecne.GUI.Lhuty
                     }
                     catch { }
 
-                    if (typZmeny == ELhutaBase.TypZmeny.Novy)
+                    if (typZmeny == ELhutaBase.TypZmeny.Zalozeni)
                     {
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FLhutyEdit_UlozData_Vytvoreni,
                                 "Nepodařilo se vytvořit lhůtu.",

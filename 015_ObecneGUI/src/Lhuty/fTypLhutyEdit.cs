@@ -240,7 +240,7 @@ namespace Obecne.GUI.Lhuty
         {
             // A type not linked to a case file cannot be limited to a case type, so the flag and
             // the chosen type are reset.
-            if ((ELhutaVzor.ELhutaVazbaNaSpis)lueVazbaNaSpis.EditValue == ELhutaVzor.ELhutaVazbaNaSpis.NeniVazana)
+            if ((ELhutaVzor.ELhutaVazbaNaSpis)lueVazbaNaSpis.EditValue == ELhutaVzor.ELhutaVazbaNaSpis.BezSpisu)
             {
                 chkOmezitTypSpisu.Enabled = cmbTypRizeni.Enabled = chkOmezitTypSpisu.Checked = _lhutaVzor.OmezitTypSpisu = false;
                 cmbTypRizeni.EditValue = _lhutaVzor.IdTypuSpisu = null;

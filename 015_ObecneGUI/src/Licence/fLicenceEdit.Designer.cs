@@ -36,7 +36,7 @@ namespace Obecne.GUI.Licence
             // btnAktualizovatLicenci
             // 
             this.btnAktualizovatLicenci.AccessibleDescription = "default";
-            this.btnAktualizovatLicenci.ImageOptions.Image = global::Ikony.Ok32;
+            this.btnAktualizovatLicenci.ImageOptions.Image = global::Obecne.GUI.Ikony.Ok32;
             this.btnAktualizovatLicenci.Location = new System.Drawing.Point(12, 61);
             this.btnAktualizovatLicenci.Name = "btnAktualizovatLicenci";
             this.btnAktualizovatLicenci.Size = new System.Drawing.Size(110, 36);
@@ -65,7 +65,7 @@ namespace Obecne.GUI.Licence
             // 
             this.btnStorno.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnStorno.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnStorno.ImageOptions.Image = global::Ikony.Storno32;
+            this.btnStorno.ImageOptions.Image = global::Obecne.GUI.Ikony.Storno32;
             this.btnStorno.Location = new System.Drawing.Point(188, 61);
             this.btnStorno.Name = "btnStorno";
             this.btnStorno.Size = new System.Drawing.Size(90, 36);

@@ -95,7 +95,7 @@ namespace Obecne.GUI.MCP
 		/// </summary>
 		public void ZamitnoutZeZvenku()
 		{
-			Dokoncit(McpRozhodnutiZapisu.Zamitnout);
+			Dokoncit(McpRozhodnutiZapisu.Zamitnuto);
 		}
 
 		private void timerOdpocet_Tick(object sender, EventArgs e)
@@ -114,7 +114,7 @@ namespace Obecne.GUI.MCP
 			// during construction.
 			if (timeSpan <= TimeSpan.Zero)
 			{
-				Dokoncit(McpRozhodnutiZapisu.Zamitnout);
+				Dokoncit(McpRozhodnutiZapisu.Zamitnuto);
 			}
 		}
 
@@ -122,12 +122,12 @@ namespace Obecne.GUI.MCP
 		{
 			// The remember option counts only when the checkbox is shown, i.e. when the request
 			// allows remembering.
-			Dokoncit((chkNeptatSe.Visible && chkNeptatSe.Checked) ? McpRozhodnutiZapisu.UlozitAZapamatovat : McpRozhodnutiZapisu.Ulozit);
+			Dokoncit((chkNeptatSe.Visible && chkNeptatSe.Checked) ? McpRozhodnutiZapisu.PotvrzenoANeptatSe : McpRozhodnutiZapisu.Potvrzeno);
 		}
 
 		private void btnZamitnout_Click(object sender, EventArgs e)
 		{
-			Dokoncit(McpRozhodnutiZapisu.Zamitnout);
+			Dokoncit(McpRozhodnutiZapisu.Zamitnuto);
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace Obecne.GUI.MCP
 		{
 			timerOdpocet.Stop();
 			Rozhodnuti = rozhodnuti;
-			base.DialogResult = ((rozhodnuti != McpRozhodnutiZapisu.Zamitnout) ? DialogResult.OK : DialogResult.Cancel);
+			base.DialogResult = ((rozhodnuti != McpRozhodnutiZapisu.Zamitnuto) ? DialogResult.OK : DialogResult.Cancel);
 			Close();
 		}
 

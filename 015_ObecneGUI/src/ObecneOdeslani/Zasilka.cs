@@ -22,6 +22,7 @@ using System.Windows.Forms;
 using Database;
 using Nastaveni = Obecne.GUI.Tridy.Nastaveni;
 using static Obecne.GUI.Tridy.Sdilene;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 namespace Obecne.GUI.ObecneOdeslani
 {
     public class Zasilka : ICloneable
@@ -230,7 +231,7 @@ namespace Obecne.GUI.ObecneOdeslani
                 // Files already held in a module are reused rather than uploaded again. They are
                 // linked to the e-mail only if they have no link yet, and they get the
                 // sent-e-mails label only once.
-                if (p.Soubor != null && p.Soubor.Modul != EKonfiguraceBase.EModul.Nezarazeno)
+                if (p.Soubor != null)
                 {
                     if (p.Soubor.IdProvazanehoObjektu == null)
                     {
@@ -291,7 +292,7 @@ namespace Obecne.GUI.ObecneOdeslani
             {
                 // A single change notification for the whole case is sent, not one per file. It is
                 // raised even when every upload failed.
-                ESouborBase.RaiseSouborZmenen(null, new ESouborBase.SouborZmenenEventArgs(null, idSpis, ESouborBase.TypZmeny.Vytvorit));
+                ESouborBase.RaiseSouborZmenen(null, new ESouborBase.SouborZmenenEventArgs(null, idSpis, ESouborBase.TypZmeny.Vytvoreni));
             }
 
             if (neulozeneNazvy.Any())
@@ -361,6 +362,43 @@ namespace Obecne.GUI.ObecneOdeslani
             foreach (var p in Prilohy)
             {
                 EUdalost.ZapsatInformaci(EUdalostTyp.PrilohaVlozenaDoDatoveZpravy, $"Příloha '{p.Nazev}' byla vložena do konceptu datové zprávy.", IdSpis, $"ID OBJEKT:{p.IdObjekt},TYP OBJEKT:{p.TypObjekt},ID ZPRAVY:{id}");
+            }
+        }
+
+        /// <summary>
+        /// Odešle přílohy Dopisem Online; adresáta, službu a soubory upraví uživatel ve formuláři dopisu.
+        /// </summary>
+        public void OdeslatDopisOnline()
+        {
+            if (!EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.DopisOnline.Zasilka.Odeslat))
+                return;
+
+            var nastaveni = DONacistNastaveni(IdSpis);
+            if (nastaveni == null)
+                return;
+
+            var dopis = new Base.DopisOnline.Dopis();
+            dopis.typods = Dopis.EAdresaOdesilatel.StandardniOdesilatel;
+            if (!NacistOdesilatele(dopis, IdSpis))
+                return;
+
+            using (var fDopis = new DopisOnline.fDopisEdit(dopis, Prilohy, IdSpis ?? 0))
+            {
+                if (fDopis.ShowDialog() != DialogResult.OK || !ValidaceAdresyOdesilatele(dopis))
+                    return;
+
+                Base.DopisOnline.Zakazka zakazka = null;
+                EDODopis edopis = null;
+                try
+                {
+                    OdeslatDO(ref zakazka, ref edopis, dopis, nastaveni);
+                }
+                catch (Base.DopisOnline.LoginNotFoundException ex)
+                {
+                    throw new Exception("Nepodařilo se připojit ke službe Dopis Online, přihlašovací údaje nejsou platné.", ex);
+                }
+
+                LogovatOdeslani(edopis, fDopis.Soubory);
             }
         }
 

@@ -211,7 +211,7 @@ namespace Obecne.GUI.ObecneOdeslani
                     using (var db = new Database.DB(true))
                     {
                         // The event is logged first, because the new record needs its id.
-                        _odeslani.IdUdalost = EUdalost.ZapsatInformaci((EUdalostTyp)UdalostCID.VytvoreniZaznamuOOdeslani, "Přidán záznam o odeslání.", _idSpisu, null).Id;
+                        _odeslani.IdUdalost = EUdalost.ZapsatInformaci(EUdalostTyp.VytvoreniZaznamuOOdeslani, "Přidán záznam o odeslání.", _idSpisu, null).Id;
                         if (_odeslani.ZpusobOdeslani == EOdeslaniTypCil.DopisOnline || _odeslani.ZpusobOdeslani == EOdeslaniTypCil.Epodatelna)
                         {
                             // The letter is created before the send record is written, so the
@@ -252,11 +252,11 @@ namespace Obecne.GUI.ObecneOdeslani
             catch (Exception ex)
             {
                 if (_odeslani.IdOdeslani == null)
-                    fChyboveHlaseni.ZobrazitDialog((EUdalostTyp)UdalostCID.VytvoreniZaznamuOOdeslani, "Nepodařilo se vytvořit záznam o odeslání.", ex, _idSpisu,
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.VytvoreniZaznamuOOdeslani, "Nepodařilo se vytvořit záznam o odeslání.", ex, _idSpisu,
                         null,
                         null);
                 else
-                    fChyboveHlaseni.ZobrazitDialog((EUdalostTyp)UdalostCID.UpraveniZaznamuOOdeslani, "Nepodařilo se uložit změny záznamu o odeslání.", ex, _idSpisu,
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpraveniZaznamuOOdeslani, "Nepodařilo se uložit změny záznamu o odeslání.", ex, _idSpisu,
                               $"ID {_odeslani.ZdrojOdeslani.Value.GetDescription().ToUpper()}:{_odeslani.IdObjektu}",
                               null);
                 // On failure the dialog stays open so the user can retry or cancel.
@@ -272,7 +272,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog((EUdalostTyp)UdalostCID.PokusOOtevreniDatoveZpravyObecneho, "Nepodařilo se otevřít datovou zprávu.", ex, _idSpisu, null, null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.PokusOOtevreniDatoveZpravyObecneho, "Nepodařilo se otevřít datovou zprávu.", ex, _idSpisu, null, null);
             }
         }
 
@@ -284,7 +284,7 @@ namespace Obecne.GUI.ObecneOdeslani
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog((EUdalostTyp)UdalostCID.PokusOOtevreniPodacihosListku, "Nepodařilo se otevřít podací lístek.", ex, _idSpisu, null, null);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.PokusOOtevreniPodacihosListku, "Nepodařilo se otevřít podací lístek.", ex, _idSpisu, null, null);
             }
         }
         #endregion

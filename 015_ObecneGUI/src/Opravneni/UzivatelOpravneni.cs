@@ -62,7 +62,7 @@ namespace Obecne.GUI.Opravneni
                 if (_uzivatel == null)
                 {
                     // Loaded on first access and cached once non-null.
-                    _uzivatel = Obecne.GUI.Entity.EUzivatel.Nacist(IdUzivatel);
+                    _uzivatel = global::Obecne.GUI.Entity.EUzivatel.Nacist(IdUzivatel);
                 }
                 return _uzivatel;
             }

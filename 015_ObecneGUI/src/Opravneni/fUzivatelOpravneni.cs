@@ -501,7 +501,7 @@ namespace Obecne.GUI.Opravneni
 	//
 	//bsUzivatele
 	//
-	this.bsUzivatele.DataSource = typeof(Obecne.GUI.Entity.EUzivatel);
+	this.bsUzivatele.DataSource = typeof(global::Obecne.GUI.Entity.EUzivatel);
 	//
 	//LabelControl2
 	//

@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Osoby
 {
@@ -136,9 +137,9 @@ namespace Obecne.GUI.Osoby
                 }
 
                 if (pridavam)
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DatabazovaChybaAdresaPridaniAdresy, "Nepodařilo se vytvořit adresu." + remark, ex, other: $"ID OSOBA:{Adresa.IdOsoba}");
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DatabazovaChybaAdresaPridaniAdresy, "Nepodařilo se vytvořit adresu." + remark, ex, dalsiData: $"ID OSOBA:{Adresa.IdOsoba}");
                 else
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DatabazovaChybaAdresaUpravaAdresy, "Nepodařilo se upravit adresu." + remark, ex, other: $"ID ADRESA:{Adresa.IdAdresa}");
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DatabazovaChybaAdresaUpravaAdresy, "Nepodařilo se upravit adresu." + remark, ex, dalsiData: $"ID ADRESA:{Adresa.IdAdresa}");
 
                 // None keeps the dialog open with the entered data, so the user can correct it and
                 // retry.

@@ -183,7 +183,7 @@ namespace Obecne.GUI.Osoby
                     {
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OsobaUlozeniChyba_863,
                             $"Nepodařilo se uložit změny osoby '{Osoba.CeleJmeno}' typu '{Osoba.TypOsoba.GetDescription()}'",
-                            ex, additionalInfo: $"ID OSOBA:{Osoba.IdOsoba}");
+                            ex, dalsiData: $"ID OSOBA:{Osoba.IdOsoba}");
                         return false;
                     }
                 }

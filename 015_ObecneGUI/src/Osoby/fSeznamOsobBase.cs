@@ -15,6 +15,7 @@ using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 // ReSharper disable once CheckNamespace
 namespace Obecne.GUI.Osoby
@@ -63,7 +64,7 @@ namespace Obecne.GUI.Osoby
 			if (Sdilene.Design || LicenseManager.UsageMode == LicenseUsageMode.Designtime)
 				return;
 			
-			Registr.ObnovitLayoutGridu(this, grvSeznamOsob, (EUdalost.ETypUdalosti?) null);
+			Registr.ObnovitLayoutGridu(this, grvSeznamOsob, null);
 
 			// A throwaway instance of the concrete entity type is created only to read its Druh
 			// and TypOsoba, which decide which buttons are visible.
@@ -185,7 +186,7 @@ namespace Obecne.GUI.Osoby
 					EUdalostTyp.UpravaOsoby,
 					"Nepodařilo se upravit osobu '" + oEntita?.CeleJmeno + "' typu '" + oEntita?.TypOsoba.GetDescription() + "'.",
 					ex,
-					extra: $"ID OSOBA:{oEntita?.IdOsoba}");
+					dalsiData: $"ID OSOBA:{oEntita?.IdOsoba}");
 			}
 		}
 		#endregion
@@ -248,7 +249,7 @@ namespace Obecne.GUI.Osoby
 					EUdalostTyp.SmazaniOsoby,
 					"Nepodařilo se smazat osobu '" + oEntita?.CeleJmeno + "' typu '" + oEntita?.TypOsoba.GetDescription() + "'.",
 					ex,
-					extra: $"ID OSOBA:{oEntita?.IdOsoba}");
+					dalsiData: $"ID OSOBA:{oEntita?.IdOsoba}");
 			}
 		}
 		#endregion
@@ -428,7 +429,7 @@ namespace Obecne.GUI.Osoby
 								EUdalostTyp.SpolecneOperace,
 								"Nepodařilo se sloučit osobu " + to_merge.CeleJmeno + " typu " + to_merge.TypOsoba.GetDescription() +
 								" s osobou " + osoba.CeleJmeno + ".", ex,
-								extra: $"ID OSOBA DUPLICITNI:{to_merge.IdOsoba}, ID POTOMEK DUPLICITNI:{to_merge.IdPotomek}, ID OSOBA:{osoba.IdOsoba}, ID POTOMEK:{osoba.IdPotomek}");
+								dalsiData: $"ID OSOBA DUPLICITNI:{to_merge.IdOsoba}, ID POTOMEK DUPLICITNI:{to_merge.IdPotomek}, ID OSOBA:{osoba.IdOsoba}, ID POTOMEK:{osoba.IdPotomek}");
 							numberOfDuplicates++;
 
 							continue;

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Osoby
 {
@@ -35,7 +36,7 @@ namespace Obecne.GUI.Osoby
                 }
 
                 //povinný telefon
-                dxValidationProvider1.SetValidationRule(txtTelefon, new EOsobaTelefon.TelefonValidationRule(false));
+                dxValidationProvider1.SetValidationRule(txtTelefon, new TelefonValidationRule(false));
 
                 Omezeni.NastavitPristup(Controls);
             }
@@ -102,7 +103,7 @@ namespace Obecne.GUI.Osoby
                     catch (Exception ex)
                     {
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.TelefonVytvoreni, "Nepodařilo se vytvořit telefon.", ex,
-                            udalostDetail: $"ID OSOBA:{osobaTelefon.IdOsoba}");
+                            dalsiData: $"ID OSOBA:{osobaTelefon.IdOsoba}");
                     }
                 }
                 else
@@ -116,7 +117,7 @@ namespace Obecne.GUI.Osoby
                     catch (Exception ex)
                     {
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.TelefonUprava, "Nepodařilo se upravit telefon.", ex,
-                            udalostDetail: $"ID OSOBA TELEFON:{osobaTelefon.IdOsobaTelefon}");
+                            dalsiData: $"ID OSOBA TELEFON:{osobaTelefon.IdOsobaTelefon}");
                     }
                 }
 

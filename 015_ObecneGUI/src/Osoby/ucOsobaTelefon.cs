@@ -51,7 +51,7 @@ namespace Obecne.GUI.Osoby
                 EUdalostTyp.OsobaTelefonNacist,
                 "Nepodařilo se načíst telefonní spojení osoby.",
                 ex,
-                extraData: $"ID OSOBA:{Osoba.IdOsoba}");
+                dalsiData: $"ID OSOBA:{Osoba.IdOsoba}");
         }
 
         public override void AfterLoadData()
@@ -85,7 +85,7 @@ namespace Obecne.GUI.Osoby
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OsobaTelefonPridat, "Nepodařilo se přidat osobě nový telefon.", ex, extraData: $"ID OSOBA:{Osoba.IdOsoba}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OsobaTelefonPridat, "Nepodařilo se přidat osobě nový telefon.", ex, dalsiData: $"ID OSOBA:{Osoba.IdOsoba}");
             }
         }
 
@@ -126,7 +126,7 @@ namespace Obecne.GUI.Osoby
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OsobaTelefonUpravit, "Nepodařilo se upravit telefon.", ex, extraData: $"ID OSOBA TELEFON:{centrum?.IdOsobaTelefon}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OsobaTelefonUpravit, "Nepodařilo se upravit telefon.", ex, dalsiData: $"ID OSOBA TELEFON:{centrum?.IdOsobaTelefon}");
             }
         }
 
@@ -162,7 +162,7 @@ namespace Obecne.GUI.Osoby
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OsobaTelefonSmazat, "Nepodařilo se smazat telefon.", ex, extraData: $"ID OSOBA TELEFON:{telefon?.IdOsobaTelefon}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OsobaTelefonSmazat, "Nepodařilo se smazat telefon.", ex, dalsiData: $"ID OSOBA TELEFON:{telefon?.IdOsobaTelefon}");
             }
         }
 

@@ -85,7 +85,7 @@ namespace Obecne.GUI.Poznamky
         private void PoznamkaZmenena(object sender, EPoznamkaBase.PoznamkaZmenenaEventArgs e)
         {
             // pokud byla ze stejného spisu, tak aktualizujeme seznam, pokud se změnila, smazala nebo byla uložena
-            if (e.IdSpis == this.IdSpis && (e.TypZmeny == EPoznamkaBase.TypZmeny.Zmeneni || e.TypZmeny == EPoznamkaBase.TypZmeny.Smazani || e.TypZmeny == EPoznamkaBase.TypZmeny.Ulozeni))
+            if (e.IdSpis == this.IdSpis && (e.TypZmeny == EPoznamkaBase.TypZmeny.Vytvoreni || e.TypZmeny == EPoznamkaBase.TypZmeny.Smazani || e.TypZmeny == EPoznamkaBase.TypZmeny.Ulozeni))
             {
                 this.NacistData();
             }
@@ -214,7 +214,7 @@ namespace Obecne.GUI.Poznamky
         private void grvPoznamky_DoubleClick(object sender, EventArgs e)
         {
             // A double-click on the header, filter row or empty area must not open a note.
-            if (!GridHelper.JeKlikVRadku(this.grvPoznamky, this.grdPoznamky))
+            if (!GridHelper.JeKlikVRadku(this.grvPoznamky, this.grdPoznamky, Control.MousePosition))
             {
                 return;
             }

@@ -49,7 +49,7 @@ namespace Obecne.GUI.Tridy
                 }
 
                 EUdalost.ZapsatSystemovyProblem(EUdalostTyp.NastalaChyba, "Nastala chyba při reakci na globální změnu.", ex,
-                    popis: "NAZEV ENTITY:" + e.NazevEntity + "," + Environment.NewLine + "NAZEV EVENTU:" + e.NazevEventu + "," +
+                    eUdalostParametry: "NAZEV ENTITY:" + e.NazevEntity + "," + Environment.NewLine + "NAZEV EVENTU:" + e.NazevEventu + "," +
                            Environment.NewLine + "EVENT ARGS:" + xml);
             }
         }

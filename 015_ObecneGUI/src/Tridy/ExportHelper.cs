@@ -24,7 +24,7 @@ namespace Obecne.GUI.Tridy
                 case Export.PDF:
                     // Every product except ProToniqueClinic exports PDF/A-3a; this set option also
                     // stays on the printing system for later exports.
-                    var soulad = Produkt != Obecne.Base.ALEX.SkupinaProduktu.ProToniqueClinic;
+                    var soulad = Sdilene.Produkt != Obecne.Base.ALEX.SkupinaProduktu.ProToniqueClinic;
                     if (soulad)
                     {
                         // The option is set before the dialog, so the dialog shows PDF/A-3a

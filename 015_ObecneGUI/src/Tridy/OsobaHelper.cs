@@ -19,7 +19,7 @@ namespace Obecne.GUI.Tridy
             catch (Exception exSave)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZapisVZmenenaOsoba, $"Nepodařilo se uložit změny osoby '{osoba.CeleJmeno}' typu '{osoba.TypOsobaText}'.",
-                    exSave, popis: String.Format("ID OSOBA:{0}", osoba.IdOsoba));
+                    exSave, dalsiData: String.Format("ID OSOBA:{0}", osoba.IdOsoba));
             }
         }
 

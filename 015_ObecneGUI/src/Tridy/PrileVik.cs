@@ -70,7 +70,7 @@ namespace Obecne.GUI.Tridy
         {
             // In the designer nothing is configured, so no dictionary files are touched at design
             // time.
-            if (Design || LicenseManager.UsageMode == LicenseUsageMode.Designtime) return;
+            if (Sdilene.Design || LicenseManager.UsageMode == LicenseUsageMode.Designtime) return;
 
             Culture = new CultureInfo("cs-CZ");
             ParentContainer = null;

@@ -1,6 +1,6 @@
 namespace Obecne.GUI.Tridy
 {
-    public static partial class Sdilene
+    public partial class Sdilene
     {
         /// <summary>
         /// Záložka detailu spisu, na které se spis otevře. Části programu znají záložky pod více jmény;

@@ -12,6 +12,12 @@ namespace Obecne.GUI.Tridy
         /// <summary>Sestava se vzhledy programu; program ji nastaví při startu.</summary>
         public static Assembly SkinAssembly { get; set; }
 
+        /// <summary>Správce vzhledů DevExpress (tentýž pro celý program).</summary>
+        public static DevExpress.Skins.SkinManager Default => DevExpress.Skins.SkinManager.Default;
+
+        /// <summary>Formuláře budou kreslit rámeček podle vzhledu.</summary>
+        public static void EnableFormSkins() => DevExpress.Skins.SkinManager.EnableFormSkins();
+
         public SkinManager()
         {
             if (SkinAssembly != null)

@@ -19,7 +19,7 @@ using Obecne.Base.Entity;
 
 namespace Obecne.GUI.Tridy
 {
-    public static class StartAplikace
+    public static partial class StartAplikace
     {
         public static void GrafickeNastaveni(Assembly vlastniAssembly = null)
         {
@@ -168,7 +168,7 @@ namespace Obecne.GUI.Tridy
                     }
 
                     EUdalost.ZapsatSystemovyZaznam(EUdalostTyp.NekritickaChybaKodu, "Načtena velikost a stav hlavního okna z registru.",
-                        popis: $"VELIKOST:{Sdilene.UvodniOkno.Width}x{Sdilene.UvodniOkno.Height}, STAV:{(int) Sdilene.UvodniOkno.WindowState}");
+                        data: $"VELIKOST:{Sdilene.UvodniOkno.Width}x{Sdilene.UvodniOkno.Height}, STAV:{(int) Sdilene.UvodniOkno.WindowState}");
                 }
                 else
                 {

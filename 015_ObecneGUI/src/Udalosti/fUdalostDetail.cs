@@ -381,7 +381,7 @@ namespace Obecne.GUI.Udalosti
 
 					// The user is loaded by id rather than bound, because the event holds only the
 					// user id; a null result means no such user, shown as a placeholder.
-					EUzivatel uzivatel = EUzivatel.Nacist(udalost.IdUzivatele);
+					EUzivatel uzivatel = EUzivatel.Nacist(udalost.IdUzivatele ?? 0);
 					if (uzivatel is not null)
 					{
 						txtUzivatel.Text = uzivatel.JmenoALogin;

@@ -78,7 +78,7 @@ namespace Obecne.GUI.Udalosti
             ((System.ComponentModel.ISupportInitialize)(this.GroupControl1)).BeginInit();
             this.GroupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtUzivatelId.Properties)).BeginInit();
-            this.bsUdalost.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsUdalost)).BeginInit();
             this.SuspendLayout();
             // 
             // picUrovenUdalosti
@@ -454,7 +454,7 @@ namespace Obecne.GUI.Udalosti
             this.GroupControl1.ResumeLayout(false);
             this.GroupControl1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtUzivatelId.Properties)).EndInit();
-            this.bsUdalost.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsUdalost)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

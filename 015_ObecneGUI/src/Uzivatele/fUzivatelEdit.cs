@@ -117,7 +117,7 @@ namespace Obecne.GUI.Uzivatele
                 catch (Exception ex)
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UzivatelVytvoren, "Nepodařilo se vytvořit nového uživatele.",
-                              ex, noveOddeleni: $"ID Uzivatel:{u?.IdUzivatel}");
+                              ex, dalsiData: $"ID Uzivatel:{u?.IdUzivatel}");
                 }
             }
             else
@@ -131,7 +131,7 @@ namespace Obecne.GUI.Uzivatele
                             // Unblocking in this product group is allowed only while the
                             // user-count check passes. Otherwise the save is abandoned with
                             // nothing written.
-                            if (!UzivatelHelper.ZkontrolovatPocetUzivateluDordanex())
+                            if (!UzivatelHelper.ZkontrolovatPocetUzivateluDidanet(null, true))
                                 return; // Musí se vrátit a nemůže dále pokračovat.
                         }
                     }
@@ -182,7 +182,7 @@ namespace Obecne.GUI.Uzivatele
                 catch (Exception ex)
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UzivatelUpraven, "Nepodařilo se upravit uživatele.",
-                              ex, noveOddeleni: $"ID Uzivatel:{u?.IdUzivatel}");
+                              ex, dalsiData: $"ID Uzivatel:{u?.IdUzivatel}");
                 }
             }
         }

@@ -174,7 +174,7 @@ namespace Obecne.GUI.Uzivatele
 			catch (Exception ex)
 			{
 				// pobocka stays null if loading failed, hence the null-conditional access.
-				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Pobocka_Uprava, "Nepodařilo se upravit údaje pobočky.", ex, debugInfo: String.Format("ID POBOCKA:{0}", pobocka?.IdPobocka));
+				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Pobocka_Uprava, "Nepodařilo se upravit údaje pobočky.", ex, dalsiData: String.Format("ID POBOCKA:{0}", pobocka?.IdPobocka));
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace Obecne.GUI.Uzivatele
 			}
 			catch (Exception ex)
 			{
-				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Pobocka_Smazana, String.Format("Nastala databázová chyba při odstraňování pobočky '{0}'.", pobocka.CeleJmeno), ex, debugInfo: "ID POBOCKY:" + pobocka.IdPobocka.Value.ToString());
+				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Pobocka_Smazana, String.Format("Nastala databázová chyba při odstraňování pobočky '{0}'.", pobocka.CeleJmeno), ex, dalsiData: "ID POBOCKY:" + pobocka.IdPobocka.Value.ToString());
 			}
 		}
 		#endregion

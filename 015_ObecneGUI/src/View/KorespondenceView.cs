@@ -11,6 +11,7 @@ using System.Data;
 using System.Linq;
 using static Obecne.GUI.Entity.EKorespondence;
 using static Obecne.GUI.Entity.EKorespondenceSkupinaAdresatBase;
+using ALEX = Obecne.Base.ALEX;
 
 namespace Obecne.GUI.View
 {

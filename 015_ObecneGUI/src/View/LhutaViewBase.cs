@@ -7,6 +7,7 @@ using Obecne.Base;
 using Obecne.Base.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Entity;
+using ALEX = Obecne.Base.ALEX;
 
 namespace Obecne.GUI.View
 {

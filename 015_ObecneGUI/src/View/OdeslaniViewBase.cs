@@ -8,6 +8,7 @@ using Obecne.Base.Tridy;
 using Obecne.Databaze;
 using Obecne.GUI.Entity;
 using static Obecne.Base.Entity.EOdeslaniBase;
+using ALEX = Obecne.Base.ALEX;
 
 namespace Obecne.GUI.View
 {

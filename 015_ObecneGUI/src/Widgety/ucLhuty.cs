@@ -95,7 +95,7 @@ namespace Obecne.GUI.Widgety {
         public override Object LoadData(Boolean silent, Object parameters) {
             (Int32? idUzivatel, Boolean splnene, DateTime obdobiOd, DateTime obdobiDo) = ((Int32?, Boolean, DateTime, DateTime))parameters;
 
-            return LhutaViewBase.NacistVse(idUzivatel, splneno: splnene, odDepa: false, odData: obdobiOd, doData: obdobiDo);
+            return LhutaViewBase.NacistVse(idUzivatel, vcetneSplnenych: splnene, pouzeUrgentni: false, datumOd: obdobiOd, datumDo: obdobiDo);
         }
 
         public override void ShowError(Exception ex, Boolean silent) {

@@ -36,7 +36,7 @@ namespace Obecne.GUI.Widgety
 
 			if (!Sdilene.Design && LicenseManager.UsageMode != LicenseUsageMode.Designtime)
 			{
-				grdPosledniSpisy.NastavitZobrazeniGriduBezFiltru(grvPosledniSpisy);
+				GridHelper.NastavitZobrazeniGriduBezFiltru(grdPosledniSpisy, grvPosledniSpisy);
 				grdPosledniSpisy.UseEmbeddedNavigator = false;
 				// Static event: Dispose removes this handler so a closed panel is no longer
 				// reloaded or kept reachable.

@@ -30,6 +30,25 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         public string HtmlText { get => Text; set => Text = value; }
 
+        bool closeBox = true;
+        /// <summary>Whether the caption has the close button; without it the window class has no close command (CS_NOCLOSE).</summary>
+        [DefaultValue(true)]
+        public bool CloseBox
+        {
+            get => closeBox;
+            set { if (closeBox == value) return; closeBox = value; if (IsHandleCreated) RecreateHandle(); }
+        }
+
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                CreateParams cp = base.CreateParams;
+                if (!closeBox) cp.ClassStyle |= 0x200;
+                return cp;
+            }
+        }
+
         /// <summary>The painter of the caption; made once by CreateFormBorderPainter.</summary>
         protected FormPainter FormPainter => formPainter ?? (formPainter = CreateFormBorderPainter());
         protected virtual FormPainter CreateFormBorderPainter() => new FormPainter(this, LookAndFeel);

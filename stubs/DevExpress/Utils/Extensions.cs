@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress component suite: helper extensions of controls.
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils.Extensions
@@ -14,6 +15,16 @@ namespace DevExpress.Utils.Extensions
                 action(c);
                 ForEachChildControl(c, action);
             }
+        }
+    }
+
+    public static class CollectionExtensions
+    {
+        /// <summary>Runs the action on every item of the sequence, in order.</summary>
+        public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+        {
+            foreach (T item in source)
+                action(item);
         }
     }
 }

@@ -334,7 +334,7 @@ namespace Obecne.Licence
             Base.Licence.NoveLicenceBase.RaiseLicenceAktualizovany(sender, e);
 
             // zpráva nemá být odeslána z instance, která byla zahájena přijetín odaleké zprávy
-            if (sender == null || !(sender is Obecne.GUI.Tridy.EventRaiser))
+            if (sender == null || !(sender is Obecne.Base.Tridy.EventRaiser))
             {
                 // A new StackFrame() is this method's own frame, so the method name and type
                 // stored are those of RaiseLicenceAktualizovany.

@@ -1,6 +1,6 @@
 using Obecne.Base.ALEX;
 using Obecne.GUI.Formulare;
-using static Obecne.GUI.Tridy.Sdilene;
+using static Obecne.Base.Tridy.Sdilene;
 
 using System;
 using System.Diagnostics;

@@ -18,6 +18,8 @@ using DevExpress.XtraSplashScreen;
 using Sdilene = Obecne.GUI.Tridy.Sdilene;
 using Version = System.Version;
 using System.Linq;
+using AktualizaceDatabaze = Obecne.GUI.Tridy.AktualizaceDatabaze;
+using StartAplikace = Obecne.GUI.Tridy.StartAplikace;
 
 namespace Obecne.Prihlasovani
 {

@@ -14,6 +14,7 @@ using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Prihlasovani;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 #endregion
 

@@ -16,6 +16,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors.DXErrorProvider;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.ObecneOdeslani.DopisOnline
 {
@@ -132,7 +133,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DopisOnlineNacteniAdresOsoby, $"Nepodařilo se načíst adresy osoby '{osoba?.CeleJmeno}'.", ex, idPripadu: null, $"ID OSOBA:{osoba?.IdOsoba}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DopisOnlineNacteniAdresOsoby, $"Nepodařilo se načíst adresy osoby '{osoba?.CeleJmeno}'.", ex, idRizeni: null, $"ID OSOBA:{osoba?.IdOsoba}");
             }
             finally
             {
@@ -230,7 +231,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DopisOnlinePrirazeniAdresy, $"Nepodařilo se přiřadit adresu '{adresa?.CelaAdresa}' do dopisu jako adresáta.", ex, idPripadu: null, $"ID OSOBA:{adresa?.IdAdresa}");
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DopisOnlinePrirazeniAdresy, $"Nepodařilo se přiřadit adresu '{adresa?.CelaAdresa}' do dopisu jako adresáta.", ex, idRizeni: null, $"ID OSOBA:{adresa?.IdAdresa}");
             }
         }
 
@@ -357,7 +358,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DopisOnlineNacteniSouboruZDisku, "Nepodařilo se z disku načíst soubory.", ex, idPripadu: _idSpisu);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DopisOnlineNacteniSouboruZDisku, "Nepodařilo se z disku načíst soubory.", ex, idRizeni: _idSpisu);
             }
             finally
             {
@@ -453,7 +454,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
 
             foreach (var soubor in soubory)
             {
-                DOSouborView document = new DOSouborView(soubor.Nazev, TypTiskuSouboru(), Convert.ToBase64String(soubor.Obsah), Soubory.Count + 1, Priloha.ETypObjekt.Soubor, soubor.IdSouborWeb, soubor.EvidencniCisloSouboru);
+                DOSouborView document = new DOSouborView(soubor.Nazev, TypTiskuSouboru(), Convert.ToBase64String(soubor.Obsah), Soubory.Count + 1, Priloha.ETypObjekt.Soubor, soubor.IdSoubor, soubor.CisloPrilohy);
                 Soubory.Add(document);
             }
             grdSoubor.RefreshDataSource();

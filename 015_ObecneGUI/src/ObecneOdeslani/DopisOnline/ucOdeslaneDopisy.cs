@@ -185,7 +185,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.PriNacitaniOdeslaniSelhal, "Nepodařilo se načíst záznam o odeslání.", ex, spisID: view.IdSpis);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.PriNacitaniOdeslaniSelhal, "Nepodařilo se načíst záznam o odeslání.", ex, idRizeni: view.IdSpis);
             }
         }
 

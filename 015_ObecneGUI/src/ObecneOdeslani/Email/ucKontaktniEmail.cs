@@ -12,6 +12,7 @@ using Obecne.GUI.Entity;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.ObecneOdeslani.Email
 {
@@ -51,9 +52,9 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 			{
 				EUdalost.ZapsatAReportovatProblem(EUdalostTyp.TridaVyjimka, "Nepodařilo se vykonat události navázané na změnu kontaktního e-mailu.", ex);
 			}
-			// Only a sender that is not an Obecne.GUI.Tridy.EventRaiser, including null, causes
+			// Only a sender that is not an Obecne.Base.Tridy.EventRaiser, including null, causes
 			// the arguments to be written to the database.
-			if (sender == null || !(sender is Obecne.GUI.Tridy.EventRaiser))
+			if (sender == null || !(sender is Obecne.Base.Tridy.EventRaiser))
 			{
 				// A parameterless StackFrame is this method, so the stored names are
 				// ucKontaktniEmail and RaiseKontaktniEmailZmenen.

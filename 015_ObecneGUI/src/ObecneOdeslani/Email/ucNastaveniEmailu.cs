@@ -9,6 +9,7 @@ using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.ObecneOdeslani.Email
 {
@@ -124,7 +125,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Nastaveni, "Nepodařilo se uložit nastavení pro odesílání e-mailů.", ex,
-                    poznamka1: $@"ID EMAIL NASTAVENI:{emailNastaveni.IdEmailNastaveni}");
+                    dalsiData: $@"ID EMAIL NASTAVENI:{emailNastaveni.IdEmailNastaveni}");
             }
         }
 
@@ -187,14 +188,14 @@ namespace Obecne.GUI.ObecneOdeslani.Email
                 // The name and ID come from the object in memory, which is still usable after
                 // Smazat.
                 EUdalost.ZapsatInformaci(EUdalostTyp.NastaveniUpravit, "Odstraněno nastavení e-mailu '" + emailNastaveni.Nazev + "'.", null,
-                    poznamka1: $@"ID EMAIL NASTAVENI:{emailNastaveni.IdEmailNastaveni}");
+                    eUdalostParametry: $@"ID EMAIL NASTAVENI:{emailNastaveni.IdEmailNastaveni}");
 
                 NacistData();
             }
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, "Nepodařilo se smazat nastavení e-mailu.", ex,
-                    poznamka1: $@"ID EMAIL NASTAVENI:{emailNastaveni.IdEmailNastaveni}");
+                    dalsiData: $@"ID EMAIL NASTAVENI:{emailNastaveni.IdEmailNastaveni}");
             }
         }
 

@@ -11,6 +11,7 @@ using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Obecne.GUI.Osoby.Kontrola
 {

@@ -33,6 +33,14 @@ namespace Obecne.Base.Entity
             Zasifrovany = Sifrovany,
         }
 
+        /// <summary>Zda je e-mail nový, nebo odpověď či přeposlání jiného e-mailu.</summary>
+        public enum ETypOdpovediEmailu : byte
+        {
+            [Description("Nový")] Novy = 0,
+            [Description("Odpověď")] Odpoved = 1,
+            [Description("Přeposlání")] Preposlani = 2,
+        }
+
         public enum ETypZmeny
         {
             Pridano = 0,

@@ -31,12 +31,12 @@ namespace Obecne.Base.Entity
             [Description("Pobočka")] Pobocka = 5,
             [Description("Další správce")] DalsiSpravce = 6,
             [Description("Plátce příjmu")] PlatcePrijmu = 7,
-            [Description("Instituce")] Instituce = 8,
+            [Description("Instituce"), Tabulka("tbl_instituce")] Instituce = 8,
             [Description("Uživatel")] USER = 9,
             [Description("Pracovník")] COMMON_OSOBA_V_MODULU = 10,
             [Description("Klient")] Klient = 11,
             [Description("Exekutor")] Exekutor = 12,
-            [Description("Úřad")] Urad = 13,
+            [Description("Úřad"), Tabulka("tbl_instituce")] Urad = 13,
             [Description("Finanční úřad")] Finance = 14,
             [Description("Doručení")] Doruceni = 15,
             [Description("Poskytovatel dotace")] DotacePoskytovatel = 16,
@@ -187,7 +187,7 @@ namespace Obecne.Base.Entity
 
         private List<EAdresa> _adresy;
         [XmlIgnore]
-        public List<EAdresa> Adresy => _adresy ?? (_adresy = IdOsoba == null ? new List<EAdresa>() : EAdresa.NacistVsePodleOsoby(IdOsoba.Value));
+        public List<EAdresa> Adresy { get => _adresy ?? (_adresy = IdOsoba == null ? new List<EAdresa>() : EAdresa.NacistVsePodleOsoby(IdOsoba.Value)); set => _adresy = value; }
 
         [XmlIgnore]
         public EAdresa TrvalaAdresa => Adresy.FirstOrDefault(a => a.Typ == EAdresa.ETyp.TRVALE);
@@ -201,7 +201,7 @@ namespace Obecne.Base.Entity
 
         private List<EOsobaEmail> _emaily;
         [XmlIgnore]
-        public List<EOsobaEmail> Emaily => _emaily ?? (_emaily = IdOsoba == null ? new List<EOsobaEmail>() : EOsobaEmail.NacistVsePodleOsoby(IdOsoba.Value));
+        public List<EOsobaEmail> Emaily { get => _emaily ?? (_emaily = IdOsoba == null ? new List<EOsobaEmail>() : EOsobaEmail.NacistVsePodleOsoby(IdOsoba.Value)); set => _emaily = value; }
 
         private EOsobaEmail _primarniEmail;
         /// <summary>Primární e-mail osoby (bez primárního první); lze nastavit jiný, např. na kopii osoby.</summary>
@@ -214,14 +214,14 @@ namespace Obecne.Base.Entity
 
         private List<EOsobaSchranka> _datoveSchranky;
         [XmlIgnore]
-        public List<EOsobaSchranka> DatoveSchranky => _datoveSchranky ?? (_datoveSchranky = IdOsoba == null ? new List<EOsobaSchranka>() : EOsobaSchranka.NacistVsePodleOsoby(IdOsoba.Value));
+        public List<EOsobaSchranka> DatoveSchranky { get => _datoveSchranky ?? (_datoveSchranky = IdOsoba == null ? new List<EOsobaSchranka>() : EOsobaSchranka.NacistVsePodleOsoby(IdOsoba.Value)); set => _datoveSchranky = value; }
 
         [XmlIgnore]
         public EOsobaSchranka PrimarniSchranka => DatoveSchranky.FirstOrDefault(s => s.Primarni);
 
         private List<EOsobaTelefon> _telefony;
         [XmlIgnore]
-        public List<EOsobaTelefon> Telefony => _telefony ?? (_telefony = IdOsoba == null ? new List<EOsobaTelefon>() : EOsobaTelefon.NacistVsePodleOsoby(IdOsoba.Value));
+        public List<EOsobaTelefon> Telefony { get => _telefony ?? (_telefony = IdOsoba == null ? new List<EOsobaTelefon>() : EOsobaTelefon.NacistVsePodleOsoby(IdOsoba.Value)); set => _telefony = value; }
 
         [XmlIgnore]
         public EOsobaTelefon PrimarniTelefon => Telefony.OrderByDescending(t => t.Primarni).FirstOrDefault();

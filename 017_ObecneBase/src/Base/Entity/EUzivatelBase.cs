@@ -22,7 +22,7 @@ namespace Obecne.Base.Entity
         public string Sul { get; set; }
         public string Jmeno { get; set; }
         public ERole Role { get; set; }
-        public bool SouhlasHostingEula { get; set; }
+        public DateTime? SouhlasHostingEULA { get; set; }
         public bool OmezenNaPobocky { get; set; }
         public bool Zablokovany { get; set; }
         public DateTime? PosledniPrihlaseni { get; set; }
@@ -46,7 +46,7 @@ namespace Obecne.Base.Entity
             Sul = row["sul"] == DBNull.Value ? null : (string)row["sul"];
             Jmeno = row["jmeno"] == DBNull.Value ? null : (string)row["jmeno"];
             Role = (ERole)Convert.ToInt32(row["role"]);
-            SouhlasHostingEula = row["souhlas_hosting_eula"] != DBNull.Value && (bool)row["souhlas_hosting_eula"];
+            SouhlasHostingEULA = row["souhlas_hosting_eula"] == DBNull.Value ? null : (DateTime?)row["souhlas_hosting_eula"];
             OmezenNaPobocky = (bool)row["omezen_na_pobocky"];
             Zablokovany = (bool)row["zablokovany"];
             PosledniPrihlaseni = row["posledni_prihlaseni"] == DBNull.Value ? null : (DateTime?)row["posledni_prihlaseni"];

@@ -18,7 +18,7 @@ namespace Obecne.Base.Tridy
         /// první jiný záznam.
         /// </summary>
         /// <returns>Záznam, který se tím stal primárním, jinak null.</returns>
-        public static IPrimarni NastavitPrimarni(List<IPrimarni> zaznamy, int idZmeneny)
+        public static IPrimarni NastavitPrimarni(this List<IPrimarni> zaznamy, int idZmeneny)
         {
             IPrimarni zmeneny = zaznamy.FirstOrDefault(z => z.IdEntity == idZmeneny);
 

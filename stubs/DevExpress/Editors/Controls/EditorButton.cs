@@ -43,6 +43,12 @@ namespace DevExpress.XtraEditors.Controls
                   shortcut, appearance, null, null, null, toolTip, tag, superTip, ToolTipAnchor.Default)
         { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
+            AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption, width, enabled, visible, isLeft, new EditorButtonImageOptions { Location = imageLocation, Image = image },
+                  shortcut, appearance, appearanceHovered, appearancePressed, appearanceDisabled, toolTip, tag, superTip, ToolTipAnchor.Default)
+        { }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image) : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, null, null, "", null, null, false) { }
         public EditorButton(object tag, ButtonPredefines kind) : this(kind) { Tag = tag; }
 

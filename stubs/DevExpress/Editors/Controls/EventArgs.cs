@@ -55,8 +55,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
 
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
-
     public class ClosedEventArgs : EventArgs
     {
         public ClosedEventArgs(PopupCloseMode closeMode) { CloseMode = closeMode; }
@@ -80,4 +78,9 @@ namespace DevExpress.XtraEditors.Controls
         public CheckState OldValue { get; }
     }
     public delegate void ItemCheckingEventHandler(object sender, ItemCheckingEventArgs e);
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 }

@@ -59,7 +59,7 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowScrollOnMouseWheel { get; set; }
         public DefaultBoolean AllowZoomOnMouseWheel { get; set; }
         public DefaultBoolean AllowZoom { get; set; }
-        public float ZoomAccelerationFactor { get; set; } = 1;
+        public double ZoomAccelerationFactor { get; set; } = 1;
         public int ZoomPercent { get; set; } = 100;
         public Padding Padding { get; set; }
         public PictureEditErrorImageOptions ErrorImageOptions { get; } = new PictureEditErrorImageOptions();
@@ -211,6 +211,8 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
         public RadioGroupItem(object value, string description, bool enabled, object tag) : this(value, description, enabled) { Tag = tag; }
+        public RadioGroupItem(object value, string description, bool enabled, object tag, string name) : this(value, description, enabled, tag) { Name = name; }
+        public string Name { get; set; }
         public object Value { get; set; }
         public string Description { get; set; } = "";
         public bool Enabled { get; set; } = true;
