@@ -114,7 +114,7 @@ namespace Insolvence.Klient
 
                     // Data messages are loaded only when the DS module is selected. Without it,
                     // files bound to data messages keep their links.
-                    if (listModulu.Contains(EKonfiguraceBase.EModul.DS))
+                    if (listModulu.Contains(EKonfiguraceBase.EModul.DatoveSchranky))
                     {
                         spis.DatoveZpravy = ExportImportRizeni.EZpravaExportImport.NacistVseProExport((int)spis.IdSpis, dbcl);
                         // Drops files bound to a data message that is not in the exported set, so

@@ -209,7 +209,7 @@ namespace Insolvence.Klient
 
                 zprava.IdSpis = spis.IdSpis;
                 zprava.Prectena = true;
-                (zprava as EZpravaBase).OdeslanoEmailem = EZpravaBase.EOdeslanoEmailem.Ne;
+                (zprava as EZpravaBase).OdeslanoEmailem = EZpravaBase.EOdeslanoEmailem.Neodeslano;
                 if (zprava.IdSouborDodejka.HasValue)
                 {
                     // Replaces the export file id with the id of the file already created in this

@@ -291,7 +291,7 @@ namespace Insolvence.Klient
 
                             // Raised after commit, so listeners only hear about messages that were
                             // really removed.
-                            EZprava.RaiseZpravaZmenena(zpravaSpisu, new ZpravaZmenenaEventArgs(zpravaSpisu.Id, zpravaSpisu.IdSpis, null, null, TypZmeny.Presunuta));
+                            EZprava.RaiseZpravaZmenena(zpravaSpisu, new ZpravaZmenenaEventArgs(zpravaSpisu.Id, zpravaSpisu.IdSpis, null, null, TypZmeny.Smazani));
                         }
                     }
                 }
@@ -328,7 +328,7 @@ namespace Insolvence.Klient
                             else
                             {
                                 // pokud je soubor v modulu spisu, tak vyřadím reference z jiných dokumentů, abych nemohl chytit na souboru FK 547
-                                if (souborSpisu.Modul == SU.Base.Entity.EKonfiguraceBase.EModul.SpisyDokumenty)
+                                if (souborSpisu.Modul == SU.Base.Entity.EKonfiguraceBase.EModul.EvidenceDokumentu)
                                 {
                                     // These two statements run outside any transaction, so they
                                     // stay applied even if the storage deletion that follows
@@ -416,7 +416,7 @@ namespace Insolvence.Klient
             _progressSkartace.ShowDialog();
 
             // The change event is raised whether or not the deletion succeeded.
-            ESpis.RaiseSpisZmenen(null, new ESpisBase.SpisZmenenEventArgs(_idSpis, ESpisBase.TypZmeny.Skartace, false));
+            ESpis.RaiseSpisZmenen(null, new ESpisBase.SpisZmenenEventArgs(_idSpis, ESpisBase.TypZmeny.Smazani, false));
             return _smazaniDatVDBProbehlo;
         }
 
@@ -582,13 +582,13 @@ namespace Insolvence.Klient
             // The false/true flag picks active or recycled items; the next method appends recycled
             // items to these lists, so this one must run first.
             _souborySpisu = ESoubor.NacistVsePodleRizeni(_idSpis, false).Cast<ESouborBase>().ToList();
-            _zpravySpisu = EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.Vse, null, _idSpis, false);
+            _zpravySpisu = EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.Vsechny, null, _idSpis, false);
         }
 
         void DonacteniSouboruVUlozistiZKose()
         {
             _souborySpisu.AddRange(ESoubor.NacistVsePodleRizeni(_idSpis, true).Cast<ESouborBase>().ToList());
-            _zpravySpisu.AddRange(EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.Vse, null, _idSpis, true));
+            _zpravySpisu.AddRange(EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.Vsechny, null, _idSpis, true));
         }
 
     }

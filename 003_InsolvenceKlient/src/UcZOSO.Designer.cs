@@ -567,7 +567,7 @@ namespace Insolvence.Klient
             this.UcVytvoritOdeslat1.NaplnitZasilkuPrilohami = null;
             this.UcVytvoritOdeslat1.PoOdeslaniDS = null;
             this.UcVytvoritOdeslat1.Size = new System.Drawing.Size(206, 36);
-            this.UcVytvoritOdeslat1.Stitek = SU.Base.Entity.EStitekSystemovy.NaOsvobozeniZpenezeniMajetku;
+            this.UcVytvoritOdeslat1.Stitek = SU.Base.Entity.EStitekSystemovy.ZpravaOSplneniOddluzeni;
             this.UcVytvoritOdeslat1.StitkySU = null;
             this.UcVytvoritOdeslat1.TabIndex = 250;
             this.UcVytvoritOdeslat1.Ulozit = null;

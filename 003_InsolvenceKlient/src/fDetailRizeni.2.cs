@@ -199,7 +199,7 @@ namespace Insolvence.Klient
         {
             // Only edits of the case shown in this window reload it; other kinds of change and
             // other cases are ignored.
-            if (e.TypZmeny == ESpisBase.TypZmeny.Editace)
+            if (e.TypZmeny == ESpisBase.TypZmeny.Uprava)
             {
                 if (e.IdSpis == Spis.IdSpis)
                 {
@@ -301,7 +301,7 @@ namespace Insolvence.Klient
                     // Other windows learn from this event that this case's detail window has
                     // closed; it is raised only when the user closes the window, not for other
                     // close reasons.
-                    ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.FormularZavren, false));
+                    ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.Ostatni, false));
                 }
             }
             catch (Exception ex)

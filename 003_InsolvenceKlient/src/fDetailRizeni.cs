@@ -495,7 +495,7 @@ namespace Insolvence.Klient
             this.Spis.ZaznamenatOtevreni();
             // Announces the case as updated so other open windows refresh, which also picks up the
             // opening recorded just above.
-            ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.Aktualizace));
+            ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.Uprava));
 
             this.Cursor = Cursors.Default;
 

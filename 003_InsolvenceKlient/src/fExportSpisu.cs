@@ -242,7 +242,7 @@ namespace Insolvence.Klient
                     // Including the file store always adds both the store module and its author
                     // module, so the two travel together.
                     exportModuly.Add(EModul.SouboroveUloziste);
-                    exportModuly.Add(EModul.SouboroveUlozisteAutor);
+                    exportModuly.Add(EModul.SouboroveUloziste);
                 }
                 if (chkExportovatDS.Checked)
                 {

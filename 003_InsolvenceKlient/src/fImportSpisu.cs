@@ -208,7 +208,7 @@ namespace Insolvence.Klient
                 }
                 else
                 {
-                    if (_spis.Soubory.Any(s => s.Modul == EKonfiguraceBase.EModul.SouborovyManager || s.Modul == EKonfiguraceBase.EModul.Hromadny))
+                    if (_spis.Soubory.Any(s => s.Modul == EKonfiguraceBase.EModul.SouboroveUloziste || s.Modul == EKonfiguraceBase.EModul.SouboroveUloziste))
                     {
                         if (!Obecne.GUI.Entity.EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Nahrat))
                         {
@@ -223,7 +223,7 @@ namespace Insolvence.Klient
                     // question is never asked again after the 14-day question.
                     if (zadneDatoveZpravy == null)
                     {
-                        if (_spis.Soubory.Any(s => s.Modul == EKonfiguraceBase.EModul.DatovaSchranka))
+                        if (_spis.Soubory.Any(s => s.Modul == EKonfiguraceBase.EModul.DatoveSchranky))
                         {
                             if (!NoveLicence.DatoveSchranky.Platna(false))
                             {
@@ -239,7 +239,7 @@ namespace Insolvence.Klient
                 {
                     if ((bool)vsechnySoubory)
                     {
-                        _spis.Soubory = _spis.Soubory.Where(s => s.Modul != EKonfiguraceBase.EModul.SouborovyManager && s.Modul != EKonfiguraceBase.EModul.Hromadny).ToList();
+                        _spis.Soubory = _spis.Soubory.Where(s => s.Modul != EKonfiguraceBase.EModul.SouboroveUloziste && s.Modul != EKonfiguraceBase.EModul.SouboroveUloziste).ToList();
                     }
                     else
                     {
@@ -250,7 +250,7 @@ namespace Insolvence.Klient
                 {
                     if ((bool)zadneDatoveZpravy)
                     {
-                        _spis.Soubory = _spis.Soubory.Where(s => s.Modul != EKonfiguraceBase.EModul.DatovaSchranka).ToList();
+                        _spis.Soubory = _spis.Soubory.Where(s => s.Modul != EKonfiguraceBase.EModul.DatoveSchranky).ToList();
                         // Data messages are cleared together with their data-box files, so no
                         // message remains that refers to a file that is not imported.
                         _spis.DatoveZpravy = null;
@@ -448,7 +448,7 @@ namespace Insolvence.Klient
             var spis = result.Spis;
             var helper = result.Helper;
 
-            Entity.ESpis.RaiseSpisZmenen(this, new(spis.IdSpis, Obecne.GUI.Entity.ESpisBase.TypZmeny.ZmenitInfo));
+            Entity.ESpis.RaiseSpisZmenen(this, new(spis.IdSpis, Obecne.GUI.Entity.ESpisBase.TypZmeny.Uprava));
             if (spis.Oddluzeni != null)
             {
                 EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Uprava, spis.Oddluzeni.Id, spis.IdSpis.Value));

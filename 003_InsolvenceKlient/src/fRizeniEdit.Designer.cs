@@ -278,7 +278,7 @@ namespace Insolvence.Klient
 
             DS.Base.Entity.EPrihlaskaKonverze.PriraditSpis(m_id.Value, IRIS_Funkce.FormatovatSpisovouZnacku(plnaSpisovaZnacka, false, true));
             ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(m_id,
-                jdeOVlozeniNovehoSpisu ? ESpisBase.TypZmeny.PridatSpis : ESpisBase.TypZmeny.Prepsat,
+                jdeOVlozeniNovehoSpisu ? ESpisBase.TypZmeny.Vytvoreni : ESpisBase.TypZmeny.Uprava,
                 false));
             if (jdeOVlozeniNovehoSpisu)
             {

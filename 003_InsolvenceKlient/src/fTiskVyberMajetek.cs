@@ -229,7 +229,7 @@ namespace Insolvence.Klient
             XtraReport rep = PripravitSestavu(typSestavy);
             if ((rep != null))
             {
-                using (fNahledTisku fm = new fNahledTisku("Soupis majetkové podstaty", m_id_rizeni, new List<SU.Base.Entity.EStitekSystemovy> { SU.Base.Entity.EStitekSystemovy.Soupis_Majetkove_Podstaty }))
+                using (fNahledTisku fm = new fNahledTisku("Soupis majetkové podstaty", m_id_rizeni, new List<SU.Base.Entity.EStitekSystemovy> { SU.Base.Entity.EStitekSystemovy.SoupisMajetkovePodstaty }))
                 {
                     fm.DocumentSource = rep;
                     fm.ShowDialog();

@@ -283,7 +283,7 @@ namespace Insolvence.Klient
                 EnumHelper.GetDescription(_obdobiTypMesice.TypMesice.Value) + "' oddlužení na '" + (_obdobiTypMesice.IdMesiceOd != null ? EMesic.NacistNazev(_obdobiTypMesice.IdMesiceOd.Value) : "") + "' - '" + (_obdobiTypMesice.IdMesiceDo != null ? EMesic.NacistNazev(_obdobiTypMesice.IdMesiceDo.Value) : "") + "'.",
                 _spis.IdSpis, null);
 
-            EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.SpecialniObdobiOddluzovani, _obdobiTypMesice.IdOddluzeni, _spis.IdSpis.Value));
+            EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Uprava, _obdobiTypMesice.IdOddluzeni, _spis.IdSpis.Value));
             EOddluzeni.RaisePreruseniOddluzeniZmeneno(this, new EOddluzeni.PreruseniOddluzeniZmenenoEventArgs(_obdobiTypMesice.IdOddluzeni));
             return (zmeny: true, chyba: porusitIntegritu);
         }

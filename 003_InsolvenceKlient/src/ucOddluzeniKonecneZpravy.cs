@@ -61,10 +61,10 @@ namespace Insolvence.Klient
                 {
                     // Bankruptcy-type cases keep only the final report tile enabled.
                     case ESpis.ETypSpisu.Konkurs:
-                    case ESpis.ETypSpisu.KonkursNaMajetek:
-                    case ESpis.ETypSpisu.KonkursNaMajetek2008:
-                    case ESpis.ETypSpisu.KonkursManzelu:
-                    case ESpis.ETypSpisu.KonkursNaPozustalost:
+                    case ESpis.ETypSpisu.NepatrnyKonkurs:
+                    case ESpis.ETypSpisu.Likvidace:
+                    case ESpis.ETypSpisu.Reorganizace:
+                    case ESpis.ETypSpisu.Moratorium:
                         this.TileZPOS.Enabled = false;
                         this.TileZOSO.Enabled = false;
                         break;

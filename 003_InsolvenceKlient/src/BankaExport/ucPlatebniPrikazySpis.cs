@@ -121,7 +121,7 @@ namespace Insolvence.Klient.BankaExport
             }
         }
 
-        private static List<ESpis.ETypSpisu> _typyProZobrazeni = new List<ESpis.ETypSpisu>() { ESpis.ETypSpisu.Liberacni, ESpis.ETypSpisu.Oddluzeni };
+        private static List<ESpis.ETypSpisu> _typyProZobrazeni = new List<ESpis.ETypSpisu>() { ESpis.ETypSpisu.OddluzeniZpenezenim, ESpis.ETypSpisu.Oddluzeni };
 
         private void ucPlatebniPrikazySpis_Load(object sender, EventArgs e)
         {
@@ -955,7 +955,7 @@ namespace Insolvence.Klient.BankaExport
         private void SpisZmenen(object sender, ESpisBase.SpisZmenenEventArgs e)
         {
             // Only a calendar edit of this case changes which month controls are visible.
-            if (_idSpis == e.IdSpis && e.TypZmeny == ESpisBase.TypZmeny.UpravenSpisEditaceKalendare)
+            if (_idSpis == e.IdSpis && e.TypZmeny == ESpisBase.TypZmeny.Uprava)
             {
                 NastavZobrazeniDleTypuRizeni();
             }

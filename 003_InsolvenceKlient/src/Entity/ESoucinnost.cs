@@ -248,7 +248,7 @@ namespace Insolvence.Klient.Entity
             zprava.Predmet = "XMLCBASOUC";
             zprava.SpisovaZnackaOdesilatele = spis.SpisovaZnacka;
             zprava.SpisovaZnackaPrijemce = spis.SpisovaZnacka;
-            zprava.StavOdchozi = EZpravaBase.EStavOdchozi.Nova;
+            zprava.StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena;
             // Must match the single attachment added below.
             zprava.PocetPriloh = 1;
 
@@ -268,7 +268,7 @@ namespace Insolvence.Klient.Entity
 
             Ulozit();
             // Listeners are told of an edit, not a new record, because the row already exists.
-            RaiseSoucinnostZmenena(this, new SoucinnostZmenenaEventArgs(IdSoucinnost, IdSpis, TypZmeny.Editace));
+            RaiseSoucinnostZmenena(this, new SoucinnostZmenenaEventArgs(IdSoucinnost, IdSpis, TypZmeny.Uprava));
         }
 
         /// <summary>

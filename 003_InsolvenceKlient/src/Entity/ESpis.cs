@@ -385,32 +385,32 @@ namespace Insolvence.Klient.Entity
                 switch (TypSpisu)
                 {
                     case ETypSpisu.Oddluzeni:
-                        if (IdSpoludluznik == null) return EKorespondenceSkupina.ETypSpisu.SingleOddluzeni;
-                        else return EKorespondenceSkupina.ETypSpisu.RodinneOddluzeni;
+                        if (IdSpoludluznik == null) return EKorespondenceSkupina.ETypSpisu.OddluzeniSamostatne;
+                        else return EKorespondenceSkupina.ETypSpisu.OddluzeniManzele;
                     case ETypSpisu.Konkurs:
                         if ((IdSpoludluznik == null))
                         {
                             // A debtor that cannot be loaded gives a null kind, which is not
                             // Fyzicka and so falls into the business group.
                             EOsoba.EDruh? idDluzniku = Dluznik?.Druh;
-                            if (idDluzniku != EOsoba.EDruh.Fyzicka) return EKorespondenceSkupina.ETypSpisu.Podnikatel;
-                            else return EKorespondenceSkupina.ETypSpisu.Konkurs;
+                            if (idDluzniku != EOsoba.EDruh.Fyzicka) return EKorespondenceSkupina.ETypSpisu.KonkursPO;
+                            else return EKorespondenceSkupina.ETypSpisu.KonkursSamostatny;
                         }
-                        else return EKorespondenceSkupina.ETypSpisu.PodnikatelHusbandWife;
+                        else return EKorespondenceSkupina.ETypSpisu.KonkursManzele;
                     case ETypSpisu.InsolvencniNavrh:
                         if ((IdSpoludluznik == null))
                         {
                             EOsoba.EDruh? idDluzniku = Dluznik?.Druh;
-                            if (idDluzniku != EOsoba.EDruh.Fyzicka) return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhPrimyPodnikatel;
-                            else return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhFO;
+                            if (idDluzniku != EOsoba.EDruh.Fyzicka) return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhPO;
+                            else return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhSamostatny;
                         }
-                        else return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhPrimyPodnikatelHusbandWife;
+                        else return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhManzele;
                     case ETypSpisu.Likvidace:
                         return EKorespondenceSkupina.ETypSpisu.Likvidace;
                     // Every other type, including reorganisation and moratorium, has no
                     // correspondence group of its own.
                     default:
-                        return EKorespondenceSkupina.ETypSpisu.Nenadefinovany;
+                        return EKorespondenceSkupina.ETypSpisu.Nevybrano;
                 }
             }
         }
@@ -1255,7 +1255,7 @@ namespace Insolvence.Klient.Entity
             // Raised with a null sender and null case so listeners treat it as a change to cases
             // in general; it is skipped when the procedure throws, because the catch returns
             // first.
-            ESpisBase.RaiseSpisZmenen(null, new ESpisBase.SpisZmenenEventArgs(null, ESpisBase.TypZmeny.Editace, false));
+            ESpisBase.RaiseSpisZmenen(null, new ESpisBase.SpisZmenenEventArgs(null, ESpisBase.TypZmeny.Uprava, false));
         }
 
         internal DateTime? DatumPrezkumu()

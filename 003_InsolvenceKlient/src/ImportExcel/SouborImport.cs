@@ -45,7 +45,7 @@ namespace Insolvence.Klient.ImportExcel
                             souborObsah.Soubor.Vytvoreno = soubor.Vytvoreno;
                             souborObsah.Soubor.Poznamka = "Identifikator Optim '" + soubor.identifikator + "'";
                             souborObsah.Soubor.IdSpis = idSpis;
-                            souborObsah.Soubor.Modul = SU.Base.Entity.EKonfiguraceBase.EModul.Insolvence;
+                            souborObsah.Soubor.Modul = SU.Base.Entity.EKonfiguraceBase.EModul.SouboroveUloziste;
                             if (!string.IsNullOrWhiteSpace(soubor.Kategorie))
                             {
                                 souborObsah.Soubor.StitkyBase.Add(ZiskatStitek(stitky, soubor.Kategorie));

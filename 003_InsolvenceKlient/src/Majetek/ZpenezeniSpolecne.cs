@@ -63,7 +63,7 @@ namespace Insolvence.Klient.Majetek
                 if (pohledavka is null)
                 {
                     var predObnovou = EPohledavka.Nacist(idPohledavka, _context);
-                    throw new PrepocetZpenezeniException("Pohledávka '" + predObnovou.CisloPrihlasky + "' je zajištěná majetkem z tohoto zpeněžení, ale není ve stavu '" + EnumHelper.GetDescription(EStavPohledavky.PopiratZajisteniTimtoUrcenim) + "'. Výpočet se neprovede.");
+                    throw new PrepocetZpenezeniException("Pohledávka '" + predObnovou.CisloPrihlasky + "' je zajištěná majetkem z tohoto zpeněžení, ale není ve stavu '" + EnumHelper.GetDescription(EStavPohledavky.KUspokojeni) + "'. Výpočet se neprovede.");
                 }
 
                 var naklady = nakladySpisu.Where(n => n.IdPohledavka.HasValue && n.IdPohledavka.Value == idPohledavka).Sum(n2 => n2.CastkaSDPH);

@@ -255,7 +255,7 @@ namespace Insolvence.Klient.Majetek
                 if (pohledavka == null)
                 {
                     EPohledavka pohledavka2 = EPohledavka.Nacist(naklad.IdPohledavka.Value);
-                    throw new PrepocetZpenezeniException($"Pohledávka '{pohledavka2.CisloPrihlasky}' připojená k uspokojení ve výši '{naklad.CastkaSDPH:c2}' není ve stavu '{EnumHelper.GetDescription(EStavPohledavky.Popreno)}'. Nelze přepočítat výsledek zpeněžení.");
+                    throw new PrepocetZpenezeniException($"Pohledávka '{pohledavka2.CisloPrihlasky}' připojená k uspokojení ve výši '{naklad.CastkaSDPH:c2}' není ve stavu '{EnumHelper.GetDescription(EStavPohledavky.KUspokojeni)}'. Nelze přepočítat výsledek zpeněžení.");
                 }
                 naklad.Pohledavka = pohledavka;
             }

@@ -632,7 +632,7 @@ public class ucAktualniMesic : ucGridBase
 		_detailRizeni.NacistData_Oddluzeni();
 		_detailRizeni.ucOddluzeniStav1.ucMesicniParametry1.NacistData();
 		_detailRizeni.ucKVyplaceni1.UcPrednostniPlatbyNaUctu1.NacistData();
-		ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(Spis.IdSpis, ESpisBase.TypZmeny.EvidencePrijetePlatby));
+		ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(Spis.IdSpis, ESpisBase.TypZmeny.Uprava));
 		if (Msg.DotazAnoNe("Byly rozpočteny přijaté platby. Chcete rovnou přejít k vyplácení věřitelů?", "Rozpočteny platby") == DialogResult.Yes)
 		{
 			_detailRizeni.xtcDetailRizeni.SelectedTabPage = _detailRizeni.xtpOddStavUctu;

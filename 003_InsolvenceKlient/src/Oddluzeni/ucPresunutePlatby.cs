@@ -162,7 +162,7 @@ namespace Insolvence.Klient.Oddluzeni
                         // The recalculation has to run after the save, otherwise the per-month
                         // totals would still count the payment in the later month; listeners are
                         // then told the whole case changed.
-                        EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Celkove, _detailRizeni.IdOddluzeni, Spis.IdSpis.Value));
+                        EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Uprava, _detailRizeni.IdOddluzeni, Spis.IdSpis.Value));
 
                         //Zapsat událost
                         EUdalost.ZapsatInformaci(EUdalostTyp.UPRAVA_Uprava, $"Přesun přijaté platby ve výši {castka:c2} zpět z měsíce {staryMesic} do měsíce {novyMesic}.", Spis.IdSpis);
@@ -233,7 +233,7 @@ namespace Insolvence.Klient.Oddluzeni
 
                     //Přepočituje částky v DB na jednotlivých měsících a opět je zobrazí ve správném měsíci
                     EOddluzeni.PrepocitatStatistiku(_detailRizeni.IdOddluzeni);
-                    EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Celkove, _detailRizeni.IdOddluzeni, Spis.IdSpis.Value));
+                    EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Uprava, _detailRizeni.IdOddluzeni, Spis.IdSpis.Value));
 
                     //Zapsat událost
                     EUdalost.ZapsatInformaci(EUdalostTyp.SMAZANI_Smazani, $"Odstraněna přesunutá příchozí platba typu '{popis}', ve výši {castka:c2}, v měsíci {nazevMesice}.", Spis.IdSpis,

@@ -136,7 +136,7 @@ namespace Insolvence.Klient.Oddluzeni
             _detailRizeni.ucKVyplaceni1.ucRozpoctyVeritelum1.NacistData();
             _detailRizeni.NacistData_Oddluzeni();
             _detailRizeni.ucOddluzeniStav1.ucMesicniParametry1.NacistData();
-            Obecne.GUI.Entity.ESpisBase.RaiseSpisZmenen(this, new Obecne.GUI.Entity.ESpisBase.SpisZmenenEventArgs(Spis.IdSpis, Obecne.GUI.Entity.ESpisBase.TypZmeny.Oddluzeni, false));
+            Obecne.GUI.Entity.ESpisBase.RaiseSpisZmenen(this, new Obecne.GUI.Entity.ESpisBase.SpisZmenenEventArgs(Spis.IdSpis, Obecne.GUI.Entity.ESpisBase.TypZmeny.Uprava, false));
         }
 
         /// <summary>

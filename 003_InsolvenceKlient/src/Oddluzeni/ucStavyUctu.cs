@@ -169,7 +169,7 @@ namespace Insolvence.Klient.Oddluzeni
             // This point is also reached when a zero or negative amount was rejected, so the
             // change event and the refreshes run even though nothing was paid.
             EOddluzeni.RaiseOddluzeniZmeneno(this,
-                new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.UkoncenoCteniZOddluzeni, _detailRizeni.IdOddluzeni, base.Spis.IdSpis.Value));
+                new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Uprava, _detailRizeni.IdOddluzeni, base.Spis.IdSpis.Value));
             NacistData();
             _detailRizeni.ucPlatebniPrikazySpis1.NacistData();
             _detailRizeni.NacistData_Oddluzeni();

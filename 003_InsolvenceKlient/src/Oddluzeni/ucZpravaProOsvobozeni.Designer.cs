@@ -342,7 +342,7 @@ namespace Insolvence.Klient.Oddluzeni
             UcVytvoritOdeslat1.NaplnitZasilkuPrilohami = null;
             UcVytvoritOdeslat1.PoOdeslaniDS = null;
             UcVytvoritOdeslat1.Size = new System.Drawing.Size(206, 36);
-            UcVytvoritOdeslat1.Stitek = SU.Base.Entity.EStitekSystemovy.OznameniOZmeneUdajuOSplatkach;
+            UcVytvoritOdeslat1.Stitek = SU.Base.Entity.EStitekSystemovy.ZpravaProOsvobozeni;
             UcVytvoritOdeslat1.StitkySU = null;
             UcVytvoritOdeslat1.TabIndex = 250;
             UcVytvoritOdeslat1.Ulozit = null;
@@ -483,7 +483,7 @@ namespace Insolvence.Klient.Oddluzeni
             UcPrilohyFormulare1.Name = "UcPrilohyFormulare1";
             UcPrilohyFormulare1.NazevTabulky = null;
             UcPrilohyFormulare1.Size = new System.Drawing.Size(854, 200);
-            UcPrilohyFormulare1.StitekSU = SU.Base.Entity.EStitekSystemovy.OznameniOZmeneUdajuOSplatkach;
+            UcPrilohyFormulare1.StitekSU = SU.Base.Entity.EStitekSystemovy.ZpravaProOsvobozeni;
             UcPrilohyFormulare1.TabIndex = 233;
             UcPrilohyFormulare1.TlacitkaOdeslani = UcVytvoritOdeslat1;
             UcPrilohyFormulare1.TypFormulare = Insolvence.Klient.Entity.ECiselnikPrilohaFormulare.EFormular.ZpravaProOsvobozeni;

@@ -209,7 +209,7 @@ namespace Insolvence.Klient.Prezkum
 		{
 			zprava.Prilohy = new List<EPrilohaZpravy>();
 			zprava.Predmet = "Zpráva o přezkumu";
-			zprava.StavOdchozi = EZpravaBase.EStavOdchozi.Koncept;
+			zprava.StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena;
 
 			// This stays empty if loading the shipment fails. The message then falls back to a
 			// draft below, instead of the error stopping the run.
@@ -262,7 +262,7 @@ namespace Insolvence.Klient.Prezkum
 						Msg.Informace("Zpráva bude uložena jako koncept.");
 					}
 					rovnouOdeslat = false;
-					zprava.StavOdchozi = EZpravaBase.EStavOdchozi.Koncept;
+					zprava.StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena;
 				}
 			}
 			
@@ -317,7 +317,7 @@ namespace Insolvence.Klient.Prezkum
 					}
 
 					rovnouOdeslat = false;
-					zprava.StavOdchozi = EZpravaBase.EStavOdchozi.Koncept;
+					zprava.StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena;
 				}
 			}
 
@@ -353,7 +353,7 @@ namespace Insolvence.Klient.Prezkum
 					}
 
 					rovnouOdeslat = false;
-					zprava.StavOdchozi = EZpravaBase.EStavOdchozi.Koncept;
+					zprava.StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena;
 				}
 			}
 		}
@@ -371,7 +371,7 @@ namespace Insolvence.Klient.Prezkum
 					{
 						// The message is first saved as a draft and only then switched to the
 						// sending state. Sending is never set on an unsaved message.
-						zprava.NastavitStavOdchozi(EZpravaBase.EStavOdchozi.Odesilat, false);
+						zprava.NastavitStavOdchozi(EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani, false);
 						Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.Vytvoreni, "Datová zpráva '" +
 																					  zprava.Predmet +
 																					  "' byla uložena k odeslání.", zprava.IdSpis);

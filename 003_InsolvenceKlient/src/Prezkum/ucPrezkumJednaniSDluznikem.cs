@@ -299,7 +299,7 @@ namespace Insolvence.Klient.Prezkum
                 return;
             }
 
-            Kamera.KameraHelper.VlozitVideo(Spis, ofdVideo, "Jednání s dlužníkem", data.MistoPodpisuDluznik, SU.Base.Entity.EStitekSystemovy.Jednani_s_dluznikem);
+            Kamera.KameraHelper.VlozitVideo(Spis, ofdVideo, "Jednání s dlužníkem", data.MistoPodpisuDluznik, SU.Base.Entity.EStitekSystemovy.JednaniSDluznikem);
         }
 
         private void miNahratOkno_Click(object sender, EventArgs e)

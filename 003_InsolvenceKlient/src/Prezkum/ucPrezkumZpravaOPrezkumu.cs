@@ -306,7 +306,7 @@ namespace Insolvence.Klient.Prezkum
 				return;
 			}
 
-			KameraHelper.VlozitVideo(Spis, ofdVideo, "Přezkumné jednání", podpisy.MistoPodpisu, EStitekSystemovy.PrezkumVideo);
+			KameraHelper.VlozitVideo(Spis, ofdVideo, "Přezkumné jednání", podpisy.MistoPodpisu, EStitekSystemovy.PrezkumneJednani);
 		}
 
         private void miNahratOkno_Click(object sender, EventArgs e)

@@ -1416,7 +1416,7 @@ namespace Insolvence.Klient.Prihlasky
                     EZprava noveDatovaZprava = new EZprava
                     {
                         IdDSPrijemce = EVeritel.Nacist(idVeritel).PrimarniSchranka.DatovaSchranka,
-                        StavOdchozi = EZprava.EStavOdchozi.Rozpracovano,
+                        StavOdchozi = EZprava.EStavOdchozi.OdchoziVytvorena,
                         IdSpis = IdSpis,
                         IdPobocka = Spis.IdPobocka,
                         SpisovaZnackaOdesilatele = Spis.SpisovaZnacka,

@@ -43,14 +43,14 @@ namespace Insolvence.Klient.Soucinnosti
 
         // Once past the Nova state the recipient and data box are locked; unhooking the handler
         // stops the primary-box auto-selection from overwriting the stored IdOsobaSchranka.
-        if (soucinnost.Stav != ESoucinnostBase.EStav.Nova)
+        if (soucinnost.Stav != ESoucinnostBase.EStav.Vytvoreno)
         {
           lueOsoba.ReadOnly = true;
           lueDatovaSchranka.ReadOnly = true;
           lueOsoba.Properties.EditValueChanged -= new EventHandler(lueOsoba_Properties_EditValueChanged);
         }
 
-        if (soucinnost.Stav == ESoucinnostBase.EStav.Odeslana)
+        if (soucinnost.Stav == ESoucinnostBase.EStav.Odeslano)
         {
           memUcty.Visible = true;
           // Widens the form by the memo plus its left margin on both sides, e.g. 298 + 300 + 2*3 =
@@ -188,7 +188,7 @@ namespace Insolvence.Klient.Soucinnosti
           // Vytvorit returns the stored entity, whose IdSoucinnost is read because the edited
           // instance may still lack one.
           var ulozenaSoucinnost = _soucinnost.Vytvorit();
-          ESoucinnostBase.RaiseSoucinnostZmenena(this, new ESoucinnostBase.SoucinnostZmenenaEventArgs(ulozenaSoucinnost.IdSoucinnost.Value, ulozenaSoucinnost.IdSpis, ESoucinnostBase.TypZmeny.Novy));
+          ESoucinnostBase.RaiseSoucinnostZmenena(this, new ESoucinnostBase.SoucinnostZmenenaEventArgs(ulozenaSoucinnost.IdSoucinnost.Value, ulozenaSoucinnost.IdSpis, ESoucinnostBase.TypZmeny.Zalozeni));
         }
         catch (Exception ex)
         {

@@ -105,7 +105,7 @@ namespace Insolvence.Klient.Soucinnosti
             var soucinnost = new ESoucinnost()
             {
                 IdSpis = IdSpis,
-                Stav = ESoucinnost.EStav.NovyDokument,
+                Stav = ESoucinnost.EStav.Vytvoreno,
                 Identifikator = Guid.NewGuid()
             };
             try
@@ -164,7 +164,7 @@ namespace Insolvence.Klient.Soucinnosti
 
             // Only unsent requests (NovyDokument) may be deleted. One sent row in the selection
             // blocks the whole deletion.
-            if (vybrane.Any(s => s.Stav != ESoucinnost.EStav.NovyDokument))
+            if (vybrane.Any(s => s.Stav != ESoucinnost.EStav.Vytvoreno))
             {
                 Msg.Informace("Odeslané součinnosti nelze smazat.");
                 return;
@@ -177,7 +177,7 @@ namespace Insolvence.Klient.Soucinnosti
                 try
                 {
                     ESoucinnost.Smazat(soucinnost.IdSoucinnost.Value);
-                    ESoucinnost.RaiseSoucinnostZmenena(this, new ESoucinnost.SoucinnostZmenenaEventArgs(soucinnost.IdSoucinnost, IdSpis, ESoucinnost.TypZmeny.Smazana));
+                    ESoucinnost.RaiseSoucinnostZmenena(this, new ESoucinnost.SoucinnostZmenenaEventArgs(soucinnost.IdSoucinnost, IdSpis, ESoucinnost.TypZmeny.Smazani));
                 }
                 catch (Exception ex)
                 {
@@ -201,14 +201,14 @@ namespace Insolvence.Klient.Soucinnosti
                         IdOsoba = vzorSoucinnost.IdOsoba,
                         IdOsobaSchranka = vzorSoucinnost.IdOsobaSchranka,
                         IdSpis = IdSpis,
-                        Stav = ESoucinnost.EStav.NovyDokument,
+                        Stav = ESoucinnost.EStav.Vytvoreno,
                         Identifikator = Guid.NewGuid()
                     };
 
                     eSoucinnost.Vytvorit();
                 }
 
-                ESoucinnost.RaiseSoucinnostZmenena(this, new ESoucinnost.SoucinnostZmenenaEventArgs(null, IdSpis, ESoucinnost.TypZmeny.Vytvorena));
+                ESoucinnost.RaiseSoucinnostZmenena(this, new ESoucinnost.SoucinnostZmenenaEventArgs(null, IdSpis, ESoucinnost.TypZmeny.Zalozeni));
             }
             catch (Exception ex) 
             {
@@ -245,7 +245,7 @@ namespace Insolvence.Klient.Soucinnosti
 
             // Sending is all or nothing at selection level: any row that is no longer NovyDokument
             // cancels the action before anything is sent.
-            if (vybrane.Any(s => s.Stav != ESoucinnost.EStav.NovyDokument))
+            if (vybrane.Any(s => s.Stav != ESoucinnost.EStav.Vytvoreno))
             {
                 Msg.Informace("K odeslání vyberte jen doposud neodeslané součinnosti.");
                 return;

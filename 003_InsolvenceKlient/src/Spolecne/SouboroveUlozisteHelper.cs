@@ -187,7 +187,7 @@ namespace Insolvence.Klient.Spolecne
                 // With an id, only that one message is listed.
                 if (idProvazanehoObjektu == null)
                 {
-                    zpravy = EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.VcetneSmazanych, null, idRizeni, false);
+                    zpravy = EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.Vsechny, null, idRizeni, false);
                 }
                 else
                 {

@@ -161,7 +161,7 @@ namespace Insolvence.Klient.UvodniOkno
 					// The recipient may end up null if the primary box was removed after the menu
 					// opened; the draft still opens.
 					zprava.IdDSPrijemce = EOsobaSchranka.NacistPrimarniPodleOsoby(spis.Dluznik.IdOsoba.Value)?.DatovaSchranka;
-					zprava.StavOdchozi = DSZprava.EStavOdchozi.Koncept;
+					zprava.StavOdchozi = DSZprava.EStavOdchozi.OdchoziVytvorena;
 					zprava.IdSpis = spis.IdSpis;
 					zprava.IdPobocka = spis.IdPobocka;
 					zprava.SpisovaZnackaOdesilatele = spis.SpisovaZnacka;

@@ -37,7 +37,7 @@ namespace Insolvence.Klient.UvodniOkno
       // count is loaded using the date limit currently set on the received-messages grid, so the
       // tile matches that grid's filter.
       AktualizovatPocet(tileKorespDSPrijata, () => DS.GUI.Entity.EZprava.NacistPocetPodleKriterii(
-        DS.GUI.Entity.EZprava.FiltrZpravy.PrijateDatovyBoxyKLidem,
+        DS.GUI.Entity.EZprava.FiltrZpravy.Prijate,
         _uvodniOkno.ucDSPrijate1.ZobrazitOdDatumu, null, false, dbcl), "Nastala chyba databáze při načítání počtu přijatých datových zpráv.", pocetKorespDSPrijata);
 
     }
@@ -313,24 +313,24 @@ namespace Insolvence.Klient.UvodniOkno
     {
       switch (e.TypZmeny)
       {
-        case EZpravaBase.TypZmeny.Vytvorena:
+        case EZpravaBase.TypZmeny.Vytvoreni:
           // A new message affects the drafts count only when it is created as a draft. The casts
           // let the nullable state be compared with the enum.
-          if ((int?)e.NovyStav == (int)EZpravaBase.EStavOdchozi.Koncept)
+          if ((int?)e.NovyStav == (int)EZpravaBase.EStavOdchozi.OdchoziVytvorena)
           {
             AktualizovatPocetKorespDSKoncepty();
           }
           break;
-        case EZpravaBase.TypZmeny.Podpis:
+        case EZpravaBase.TypZmeny.Uprava:
           // Signing changes the drafts count only when the message left the draft state or the
           // sending-in-progress state.
-          if ((int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.Koncept ||
-            (int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.ProbihaOdesilani)
+          if ((int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.OdchoziVytvorena ||
+            (int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani)
           {
             AktualizovatPocetKorespDSKoncepty();
           }
           break;
-        case EZpravaBase.TypZmeny.EOdesilani:
+        case EZpravaBase.TypZmeny.StavOdchoziZmenen:
           // Only a real change of state during sending affects the count. An event with the same
           // old and new state is ignored.
           if ((int?)e.PuvodniStav != (int?)e.NovyStav)
@@ -353,22 +353,22 @@ namespace Insolvence.Klient.UvodniOkno
     {
       switch (e.TypZmeny)
       {
-        case EZpravaBase.TypZmeny.Vytvorena:
+        case EZpravaBase.TypZmeny.Vytvoreni:
           // New messages count toward sent messages only when they are created straight into the
           // queue.
-          if ((int?)e.NovyStav == (int)EZpravaBase.EStavOdchozi.Fronta)
+          if ((int?)e.NovyStav == (int)EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani)
           {
             AktualizovatPocetKorespDSOdeslane();
           }
           break;
-        case EZpravaBase.TypZmeny.Podpis:
-          if ((int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.Fronta ||
-            (int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.ProbihaOdesilani)
+        case EZpravaBase.TypZmeny.Uprava:
+          if ((int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani ||
+            (int?)e.PuvodniStav == (int)EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani)
           {
             AktualizovatPocetKorespDSOdeslane();
           }
           break;
-        case EZpravaBase.TypZmeny.EOdesilani:
+        case EZpravaBase.TypZmeny.StavOdchoziZmenen:
           if ((int?)e.PuvodniStav != (int?)e.NovyStav)
           {
             AktualizovatPocetKorespDSOdeslane();
@@ -387,7 +387,7 @@ namespace Insolvence.Klient.UvodniOkno
     internal void ZpravaZmenenaPrijate(object sender, EZpravaBase.ZpravaZmenenaEventArgs e)
     {
       // Only a download adds received messages, so other message changes leave this tile alone.
-      if (e.TypZmeny == EZpravaBase.TypZmeny.EStahnuta)
+      if (e.TypZmeny == EZpravaBase.TypZmeny.Vytvoreni)
       {
         AktualizovatPocetKorespDSPrijate();
       }

@@ -99,10 +99,10 @@ namespace Insolvence.Klient.UvodniOkno
         {
             // Only these change types reload the list. Any other change to a case leaves the grid
             // as it is.
-            if (e.TypZmeny == ESpisBase.TypZmeny.ZmenaZvyrazneni ||
-                e.TypZmeny == ESpisBase.TypZmeny.SmazaniSpisu ||
-                e.TypZmeny == ESpisBase.TypZmeny.UlozeniNovehoSpisu ||
-                e.TypZmeny == ESpisBase.TypZmeny.UlozeniSpisu)
+            if (e.TypZmeny == ESpisBase.TypZmeny.Obarveni ||
+                e.TypZmeny == ESpisBase.TypZmeny.Smazani ||
+                e.TypZmeny == ESpisBase.TypZmeny.Vytvoreni ||
+                e.TypZmeny == ESpisBase.TypZmeny.Uprava)
             {
                 this.NacistData(false);
             }

@@ -62,10 +62,10 @@ namespace Insolvence.Klient.UvodniOkno
         {
             switch (e.TypZmeny)
             {
-                case Obecne.GUI.Entity.ESpisBase.TypZmeny.Odstranen:
-                case Obecne.GUI.Entity.ESpisBase.TypZmeny.Zmenen:
-                case Obecne.GUI.Entity.ESpisBase.TypZmeny.Pridan:
-                case Obecne.GUI.Entity.ESpisBase.TypZmeny.StavZmenen:
+                case Obecne.GUI.Entity.ESpisBase.TypZmeny.Smazani:
+                case Obecne.GUI.Entity.ESpisBase.TypZmeny.Uprava:
+                case Obecne.GUI.Entity.ESpisBase.TypZmeny.Vytvoreni:
+                case Obecne.GUI.Entity.ESpisBase.TypZmeny.Ostatni:
                     NacistData();
                     break;
             }

@@ -81,9 +81,9 @@ namespace Insolvence.Klient.UvodniOkno
         {
             switch(e.TypZmeny)
             {
-                case ESpisBase.TypZmeny.UpravaAZprostredkovaniJednat:
-                case ESpisBase.TypZmeny.UpravaAZprostredkovaniNeJednat:
-                case ESpisBase.TypZmeny.UpravaAZprostredkovaniNew:
+                case ESpisBase.TypZmeny.Uprava:
+                case ESpisBase.TypZmeny.Obarveni:
+                case ESpisBase.TypZmeny.Vytvoreni:
                     // Without a case id the affected row is unknown, so the full list is reloaded.
                     if(e.IdSpis != null)
                     {

@@ -50,7 +50,7 @@ namespace Insolvence.Klient.UvodniOkno
         private void RizeniZmeneno(object sender, ESpisBase.SpisZmenenEventArgs e)
         {
             // Of the case changes, only closing one refreshes the counts.
-            if (e.TypZmeny == ESpisBase.TypZmeny.Uzavrit)
+            if (e.TypZmeny == ESpisBase.TypZmeny.Uprava)
                 NacistStatistikuZalozek();
         }
 

@@ -797,7 +797,7 @@ namespace Insolvence.Klient.UvodniOkno
 
         private void RizeniZmeneno(object sender, ESpisBase.SpisZmenenEventArgs e)
         {
-            if (e.TypZmeny != ESpisBase.TypZmeny.Smazani && e.TypZmeny != ESpisBase.TypZmeny.HromadnaUprava)
+            if (e.TypZmeny != ESpisBase.TypZmeny.Smazani && e.TypZmeny != ESpisBase.TypZmeny.Neznamy)
             {
                 if (e.IdSpis != null)
                 {
@@ -809,11 +809,11 @@ namespace Insolvence.Klient.UvodniOkno
                             PridatRadku((int)e.IdSpis);
                             break;
                         case ESpisBase.TypZmeny.Uprava:
-                        case ESpisBase.TypZmeny.Zapis:
-                        case ESpisBase.TypZmeny.Aktivace:
+                        case ESpisBase.TypZmeny.Obarveni:
+                        case ESpisBase.TypZmeny.Otevreni:
                             AktualizovatRadku(e.IdSpis);
                             break;
-                        case ESpisBase.TypZmeny.Architektura:
+                        case ESpisBase.TypZmeny.Ostatni:
                             OdebratRadku((int)e.IdSpis);
                             break;
                     }

@@ -59,8 +59,8 @@ namespace Insolvence.Klient.View
 
             return Database.DB.ExecuteAndParseReaderStatic(SQL, ParseRow, new Database.DBParametry
             {
-                { "@stavPrijate", ESoucinnostBase.EStav.Prijato },
-                { "@stavNeprijate", ESoucinnostBase.EStav.OdeslanoCekaNaOdpoved},
+                { "@stavPrijate", ESoucinnostBase.EStav.OdpovedNalezeno },
+                { "@stavNeprijate", ESoucinnostBase.EStav.Odeslano},
                 { "@dodaniOd", dodaniOd },{ "@odeslanoOd", odeslanoOd }, 
                 { "@odeslanoDo", odeslanoDo }});
         }

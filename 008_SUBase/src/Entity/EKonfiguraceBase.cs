@@ -230,6 +230,11 @@ namespace SU.Base.Entity
             VideoPrezkum,
             Objednavky,
             VidetelneDatoveSchranky,
+            // Soubory modulů, které se při exportu, importu a skartaci spisu přeskakují
+            Mcp,
+            IT,
+            Komise,
+            ReceniVyberovaRizeni,
         }
     }
 

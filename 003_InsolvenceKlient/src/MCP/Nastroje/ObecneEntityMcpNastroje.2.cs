@@ -1397,7 +1397,7 @@ namespace Insolvence.Klient.MCP.Nastroje
                 ["data_box_messages"] = ObecnyAdapterEntity<EZprava>.VazanoNaSpisSHledanim(
                     "Zprávy datových schránek přiřazené ke spisu (odeslané, přijaté, koncepty): metadata bez obsahu a příloh.",
                     id => EZprava.Nacist(id),
-                    idSpis => EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.VsechnyZpravy, null, idSpis, false),
+                    idSpis => EZprava.NacistVsePodleKriterii(EZprava.FiltrZpravy.Vsechny, null, idSpis, false),
                     e => e.Id,
                     e => e.IdSpis,
                     e => e.Predmet ?? "Zpráva datové schránky",

@@ -54,9 +54,9 @@ namespace Insolvence.Klient.Moduly.Prezkum
             {
                 // NEUZNAMO is left out of each list because it stands for an unset value, which
                 // the lookup refuses.
-                this.lueRegion.Properties.DataSource = EnumHelper.GetEnumsWithDescription<EDluznik.ERegion>().Where(r => (EDluznik.ERegion)r.Value != EDluznik.ERegion.NEUZNAMO).ToList();
-                this.lueVzdelani.Properties.DataSource = EnumHelper.GetEnumsWithDescription<EDluznik.EVzdelani>().Where(r => (EDluznik.EVzdelani)r.Value != EDluznik.EVzdelani.NEUZNAMO).ToList();
-                this.lueObor.Properties.DataSource = EnumHelper.GetEnumsWithDescription<EDluznik.EOborCinnost>().Where(r => (EDluznik.EOborCinnost)r.Value != EDluznik.EOborCinnost.NEUZNAMO).ToList();
+                this.lueRegion.Properties.DataSource = EnumHelper.GetEnumsWithDescription<EDluznik.ERegion>().Where(r => (EDluznik.ERegion)r.Value != EDluznik.ERegion.Nevyplneno).ToList();
+                this.lueVzdelani.Properties.DataSource = EnumHelper.GetEnumsWithDescription<EDluznik.EVzdelani>().Where(r => (EDluznik.EVzdelani)r.Value != EDluznik.EVzdelani.Nevyplneno).ToList();
+                this.lueObor.Properties.DataSource = EnumHelper.GetEnumsWithDescription<EDluznik.EOborCinnost>().Where(r => (EDluznik.EOborCinnost)r.Value != EDluznik.EOborCinnost.Nevyplneno).ToList();
             }
         }
 
@@ -64,7 +64,7 @@ namespace Insolvence.Klient.Moduly.Prezkum
         {
             // An already chosen region is kept, and a region is guessed only when an address
             // exists.
-            if (this.Dluznik.Region != EDluznik.ERegion.NEUZNAMO || this.Dluznik.TrvalaAdresa == null)
+            if (this.Dluznik.Region != EDluznik.ERegion.Nevyplneno || this.Dluznik.TrvalaAdresa == null)
                 return;
 
             string kraj = null;
@@ -132,9 +132,9 @@ namespace Insolvence.Klient.Moduly.Prezkum
             {
                 // All five parameters are required. Without any one of them no lookup is made and
                 // the current values stay as they are.
-                if (_oborCinnost == EDluznik.EOborCinnost.NEUZNAMO ||
-                    _region == EDluznik.ERegion.NEUZNAMO ||
-                    _vzdelani == EDluznik.EVzdelani.NEUZNAMO ||
+                if (_oborCinnost == EDluznik.EOborCinnost.Nevyplneno ||
+                    _region == EDluznik.ERegion.Nevyplneno ||
+                    _vzdelani == EDluznik.EVzdelani.Nevyplneno ||
                     !_datumNarozeni.HasValue ||
                     string.IsNullOrWhiteSpace(_pohlavi))
                     return;
@@ -261,13 +261,13 @@ namespace Insolvence.Klient.Moduly.Prezkum
             ? (DateTime?)null
             : (DateTime)this.deDatumNarozeni.EditValue;
         public EDluznik.EOborCinnost _oborCinnost => this.lueObor.EditValue == null || this.lueObor.EditValue == DBNull.Value
-            ? EDluznik.EOborCinnost.NEUZNAMO
+            ? EDluznik.EOborCinnost.Nevyplneno
             : (EDluznik.EOborCinnost)this.lueObor.EditValue;
         public EDluznik.ERegion _region => this.lueRegion.EditValue == null || this.lueRegion.EditValue == DBNull.Value
-            ? EDluznik.ERegion.NEUZNAMO
+            ? EDluznik.ERegion.Nevyplneno
             : (EDluznik.ERegion)this.lueRegion.EditValue;
         public EDluznik.EVzdelani _vzdelani => this.lueVzdelani.EditValue == null || this.lueVzdelani.EditValue == DBNull.Value
-            ? EDluznik.EVzdelani.NEUZNAMO
+            ? EDluznik.EVzdelani.Nevyplneno
             : (EDluznik.EVzdelani)this.lueVzdelani.EditValue;
         /// <summary>
         /// The percentile is a float because the workbook headers may hold fractional percentiles.

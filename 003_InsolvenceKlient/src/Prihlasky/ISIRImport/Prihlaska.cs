@@ -643,7 +643,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
 
                     _pohledavka = new EPohledavka(prihlaska,
                         _veritel.IdVeritel ?? throw new ArgumentNullException("_veritel.IdVeritel"),
-                        _cisloVeritele, cislo, EStavPohledavky.Prihlasena, true);
+                        _cisloVeritele, cislo, EStavPohledavky.PredPrezkumem, true);
                     NastaveniVychozichHodnot();
                     _pohledavka.IdBankovniSpojeni = idBankovniSpojeni;
                     try

@@ -71,7 +71,7 @@ namespace Insolvence.Klient.UvodniOkno.Widgety
         /// </summary>
         private void SoucinnostZmenena(object sender, DS.Base.Entity.ESoucinnostBase.SoucinnostZmenenaEventArgs e)
         {
-            if (e.TypZmeny == DS.Base.Entity.ESoucinnostBase.TypZmeny.Upravena)
+            if (e.TypZmeny == DS.Base.Entity.ESoucinnostBase.TypZmeny.Uprava)
             {
                 this.NacistData();
             }
