@@ -303,9 +303,9 @@ namespace Insolvence.Klient
             if (chkZobrazitVManazeruKonkursu.Checked && !zobrazitVManazeruKonkursu)
             {
                 var zakladniDatum = Convert.ToDateTime(dtpPrezkumneJednani.EditValue).AddHours(9); //z přezkumného jednání vzniknou lhůty
-                ZalozitLhutuDleNastaveni(EL.ETypLhuty.ManazerKonkursu_DatovaZprava, zakladniDatum.AddDays(90));
-                ZalozitLhutuDleNastaveni(EL.ETypLhuty.ManazerKonkursu_Vyplaceni, zakladniDatum.AddDays(180));
-                ZalozitLhutuDleNastaveni(EL.ETypLhuty.ManazerKonkursu_PrvniVyplacka, zakladniDatum.AddDays(1));
+                ZalozitLhutuDleNastaveni(EL.ETypLhuty.ZpravaOStavuRizeni, zakladniDatum.AddDays(90));
+                ZalozitLhutuDleNastaveni(EL.ETypLhuty.NavrhNaVydaniVytezkuZpenezeni, zakladniDatum.AddDays(180));
+                ZalozitLhutuDleNastaveni(EL.ETypLhuty.PrvniZpravaSpravce, zakladniDatum.AddDays(1));
             }
         }
 
@@ -323,7 +323,7 @@ namespace Insolvence.Klient
 
             var vzor = ELV.Nacist(typLhuty);
 
-            if (vzor.AutoVlozeni == ELV.ETypVlozeni.Vzdy)
+            if (vzor.AutoVlozeni == ELV.ETypVlozeni.Automaticky)
             {
                 using (var db = new DB(true))
                 {
@@ -341,7 +341,7 @@ namespace Insolvence.Klient
                     }
                 }
             }
-            else if (vzor.AutoVlozeni == ELV.ETypVlozeni.Dotazat && Msg.DotazAnoNe($"Přejete si vytvořit lhůtu '{EnumHelper.GetDescription(typLhuty)}'?", "Vytvořit lhůtu", PredvoleneTlacitko.Druhe) == DialogResult.Yes)
+            else if (vzor.AutoVlozeni == ELV.ETypVlozeni.NaDotaz && Msg.DotazAnoNe($"Přejete si vytvořit lhůtu '{EnumHelper.GetDescription(typLhuty)}'?", "Vytvořit lhůtu", PredvoleneTlacitko.Druhe) == DialogResult.Yes)
             {
                 EL lhuta = new EL()
                 {

@@ -164,7 +164,7 @@ namespace Insolvence.Klient
             // _spis must be loaded before NastavitJeNovela2024NaZOPO, which reads its
             // administrator.
             _spis = ESpis.Nacist(Oddluzeni.IdRizeni);
-            ELhutaBase lhuta = ELhutaBase.NacistPodleSpisuATypu(Oddluzeni.IdRizeni, (int)ETypLhuty.Oddluzeni).FirstOrDefault();
+            ELhutaBase lhuta = ELhutaBase.NacistPodleSpisuATypu(Oddluzeni.IdRizeni, (int)ETypLhuty.SchvaleniOddluzeni).FirstOrDefault();
             // Whether the 2024 rules apply is decided from the start of the debt-relief term. If
             // there is no such term, null is passed.
             jeNovela2024 = IRIS_Funkce.JeNovela2024(lhuta?.Od);
@@ -500,12 +500,12 @@ namespace Insolvence.Klient
                     // 3-year and the 5-year variant.
                     if (jeNovela2024)
                     {
-                        ceOMU.EditValue = KorekceOMU100ProcentNepodrizene(vypocetOMU.SpocitatProMesic(idAktualnihoMesice, mesicni, true, VypocetOMU.EPocitat3Nebo5Let.Puvodnim));
+                        ceOMU.EditValue = KorekceOMU100ProcentNepodrizene(vypocetOMU.SpocitatProMesic(idAktualnihoMesice, mesicni, true, VypocetOMU.EPocitat3Nebo5Let.PodlePoctuMesicuOddluzeni));
                     }
                     else
                     {
-                        ceOMU5Let.EditValue = KorekceOMU100ProcentNepodrizene(vypocetOMU.SpocitatProMesic(idAktualnihoMesice, mesicni, false, VypocetOMU.EPocitat3Nebo5Let._5Let));
-                        ceOMU.EditValue = KorekceOMU100ProcentNepodrizene(vypocetOMU.SpocitatProMesic(idAktualnihoMesice, mesicni, false, VypocetOMU.EPocitat3Nebo5Let._3Roky));
+                        ceOMU5Let.EditValue = KorekceOMU100ProcentNepodrizene(vypocetOMU.SpocitatProMesic(idAktualnihoMesice, mesicni, false, VypocetOMU.EPocitat3Nebo5Let.Pocitat5Let));
+                        ceOMU.EditValue = KorekceOMU100ProcentNepodrizene(vypocetOMU.SpocitatProMesic(idAktualnihoMesice, mesicni, false, VypocetOMU.EPocitat3Nebo5Let.Pocitat3Roky));
                     }
                 }
                 // Under the old rules a justification is needed only when the recommendation is

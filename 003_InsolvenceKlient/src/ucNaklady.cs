@@ -460,7 +460,7 @@ namespace Insolvence.Klient
 
             // Yes picks the estate-claim group and No the group ranked equal to estate claims; the
             // enum value is carried as an int and cast back when the dialog is built.
-            int idPohledavky = konverze == DialogResult.Yes ? (int)EPohledavka.ESkupinaPohledavky.Zapodstatova : (int)EPohledavka.ESkupinaPohledavky.ProstavujiSePohledavkamZPM;
+            int idPohledavky = konverze == DialogResult.Yes ? (int)EPohledavka.ESkupinaPohledavky.Zapodstatova : (int)EPohledavka.ESkupinaPohledavky.NaRovenZapodstatovym;
 
             // PŘED OTEVŘENÍM FORMULÁŘE PRO VYTVOŘENÍ NOVÉ POHLEDÁVKY TŘEBA NAČÍST DALŠÍ DATA Z DB
 

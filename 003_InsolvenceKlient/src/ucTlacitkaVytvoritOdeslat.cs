@@ -443,7 +443,7 @@ namespace Insolvence.Klient
                 var soubor = ESoubor.Nacist(IdVytvorenySoubor.Value);
 
                 // The success action and message run only when the send call returns true.
-                if (VytvoritZasilku(soubor).OdeslatDatovouZpravou(Zasilka.EPredvolenyTypPrijemce.Urad, rovnouOdeslat))
+                if (VytvoritZasilku(soubor).OdeslatDatovouZpravou(Zasilka.EPredvolenyTypPrijemce.Soud, rovnouOdeslat))
                 {
                     PoOdeslaniDS?.Invoke();
                     Msg.Informace("Datová zpráva byla předána k odeslání.");
@@ -468,7 +468,7 @@ namespace Insolvence.Klient
             var priloha = new Priloha();
             priloha.Nazev = soubor.Nazev;
             priloha.IdObjekt = IdVytvorenySoubor.Value;
-            priloha.TypObjekt = Priloha.ETypObjekt.SouborSUlozisti;
+            priloha.TypObjekt = Priloha.ETypObjekt.Soubor;
 
             using (MemoryStream fs = new MemoryStream())
             {

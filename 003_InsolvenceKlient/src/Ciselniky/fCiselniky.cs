@@ -129,7 +129,7 @@ namespace Insolvence.Klient.Ciselniky
                 case ECiselnik.VybranaZalozka.Stitky:
                     xtcCiselniky.SelectedTabPage = tabStitky;
                     break;
-                case ECiselnik.VybranaZalozka.TypyPoznamek:
+                case ECiselnik.VybranaZalozka.PoznamkyTypyUdaje:
                     xtcCiselniky.SelectedTabPage = tabTypyPoznamek;
                     break;
             }

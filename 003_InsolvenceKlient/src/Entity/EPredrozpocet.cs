@@ -56,7 +56,7 @@ namespace Insolvence.Klient.Entity
         {
             get
             {
-                return TypMesice != EMesicniParametryOddluzeni.ETypMesice.produkcniPauza;
+                return TypMesice != EMesicniParametryOddluzeni.ETypMesice.Preruseno;
             }
         }
 

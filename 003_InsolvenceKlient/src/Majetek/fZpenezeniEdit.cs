@@ -585,7 +585,7 @@ namespace Insolvence.Klient.Majetek
       }
 
       // Toggle between locked and in progress, then save immediately so the new state is stored.
-      Zpenezeni.Stav = Zpenezeni.Stav == EStav.ZpenzeniZablokovano ? EStav.ZpenzeniRozpracovano : EStav.ZpenzeniZablokovano;
+      Zpenezeni.Stav = Zpenezeni.Stav == EStav.ZpenzeniZablokovano ? EStav.ZpenzeniVPriprave : EStav.ZpenzeniZablokovano;
       UlozitData();
 
       EUdalost.ZapsatInformaci(EUdalostTyp.ZpenezeniZablokovanoNeboOdblokovano, $"Zpeněžení s pořadím '{Zpenezeni.Poradi}' bylo {(Zpenezeni.Stav == EStav.ZpenzeniZablokovano ? "zablokováno" : "odblokováno")}.", Zpenezeni.IdSpis);

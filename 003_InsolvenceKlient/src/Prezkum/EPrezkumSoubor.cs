@@ -276,7 +276,7 @@ namespace Insolvence.Klient.Prezkum
 			if(prezkumSoubory.Any())
 			{
 				var prilohy = EFormularPriloha.NacistDleTypu(zprava.IdSpis.Value,
-															 ECiselnikPrilohaFormulare.EFormular.Prezkum_odpovednost_OZV_DS);
+															 ECiselnikPrilohaFormulare.EFormular.ZpravaProOddluzeniAOPrerzkumu);
 				VlozitPrilohy(ref zprava, ref rovnouOdeslat, prezkumSoubory, prilohy);
 			}
 			else

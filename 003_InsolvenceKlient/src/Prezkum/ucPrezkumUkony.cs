@@ -202,7 +202,7 @@ namespace Insolvence.Klient.Prezkum
                 // and editing.
                 var lhuty = ELhutaBase.NacistVsePodleSpisu(Spis);
                 dtpSoucinnostAPouceniDluznika.Tag =
-                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.SoucinnostAPouceniDluznika)?.IdLhuta;
+                    ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.VyrozumeniDluznika)?.IdLhuta;
                     
                 dtpPohovorSDluznikem.Tag =
                     ELhutaBase.ZvolLhutuKZobrazeni(lhuty, ELhutaBase.ETypLhuty.UvodniPohovorSDluznikem)?.IdLhuta;
@@ -333,7 +333,7 @@ namespace Insolvence.Klient.Prezkum
         /// </summary>
         private ELhutaBase.ETypLhuty? VratTypLhutyPodleTlacitka(DateEdit tlacitko)
         {
-            if (tlacitko.Name == dtpSoucinnostAPouceniDluznika.Name) return ELhutaBase.ETypLhuty.SoucinnostAPouceniDluznika;
+            if (tlacitko.Name == dtpSoucinnostAPouceniDluznika.Name) return ELhutaBase.ETypLhuty.VyrozumeniDluznika;
             else if (tlacitko.Name == dtpPohovorSDluznikem.Name) return ELhutaBase.ETypLhuty.UvodniPohovorSDluznikem;
             else if (tlacitko.Name == dtpProhlidkaObydli.Name) return ELhutaBase.ETypLhuty.ProhlidkaObydli;
             else if (tlacitko.Name == dtpSoupisMajetkovePodstaty.Name) return ELhutaBase.ETypLhuty.SoupisMajetkovePodstaty;

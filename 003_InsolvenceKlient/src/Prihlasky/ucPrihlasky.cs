@@ -164,7 +164,7 @@ namespace Insolvence.Klient.Prihlasky
             {
                 // Only a newly created claim form is handled. Its rows are patched in place
                 // instead of reloading the grid.
-                if (e.TypZmeny == EPrihlaska.TypZmeny.Zalozeni)
+                if (e.TypZmeny == EPrihlaska.TypZmeny.Uprava)
                 {
                     AktualizovatRadky(e.IdPrihlaska, e.PoradiPrihlasky);
                 }
@@ -595,7 +595,7 @@ namespace Insolvence.Klient.Prihlasky
                         NacistData();
                         // The event is raised after this panel has reloaded, so other listeners
                         // update too. This panel's own handler reloads once more.
-                        DS.Base.Entity.EPrihlaskaKonverze.RaisEPrihlaskaKonverzeZmenena(sender, new DS.Base.Entity.EPrihlaskaKonverze.PrihlaskaKonverzeZmenenaEventArgs(id, IdSpis, DS.Base.Entity.EPrihlaskaKonverze.TypZmeny.PrihlaskaZmazana));
+                        DS.Base.Entity.EPrihlaskaKonverze.RaisEPrihlaskaKonverzeZmenena(sender, new DS.Base.Entity.EPrihlaskaKonverze.PrihlaskaKonverzeZmenenaEventArgs(id, IdSpis, DS.Base.Entity.EPrihlaskaKonverze.TypZmeny.Smazani));
 
                     }
                     catch (Exception ex)

@@ -185,7 +185,7 @@ namespace Insolvence.Klient.UvodniOkno
     internal void SledovaneSpisyZmeneny(object sender, IsirSledovaneSpisy.SledovaneSpisyZmenenyEventArgs e)
     {
       // Edits, deletions, pauses and imports of watched case files can change the event count.
-      if (e.TypZmeny == IsirSledovaneSpisy.TypZmeny.Upraveni ||
+      if (e.TypZmeny == IsirSledovaneSpisy.TypZmeny.Uprava ||
         e.TypZmeny == IsirSledovaneSpisy.TypZmeny.Smazani ||
         e.TypZmeny == IsirSledovaneSpisy.TypZmeny.Pozastaveni ||
         e.TypZmeny == IsirSledovaneSpisy.TypZmeny.Import)
@@ -202,7 +202,7 @@ namespace Insolvence.Klient.UvodniOkno
       // Only adding, removing or loading from the register changes the number of watched subjects.
       if (e.TypZmeny == SledovanaOsobaBase.TypZmeny.Pridani ||
         e.TypZmeny == SledovanaOsobaBase.TypZmeny.Smazani ||
-        e.TypZmeny == SledovanaOsobaBase.TypZmeny.NacteniZeRejstriku)
+        e.TypZmeny == SledovanaOsobaBase.TypZmeny.Aktualizace)
       {
         AktualizovatPocetSledovanychSubjektu();
       }
@@ -286,7 +286,7 @@ namespace Insolvence.Klient.UvodniOkno
       if (e.TypZmeny == EKorespondence.TypZmeny.Zalozeni ||
           e.TypZmeny == EKorespondence.TypZmeny.Smazani ||
           e.TypZmeny == EKorespondence.TypZmeny.Uprava ||
-          e.TypZmeny == EKorespondence.TypZmeny.Prirazeni)
+          e.TypZmeny == EKorespondence.TypZmeny.Uprava)
       {
         AktualizovatPocetKorespondenceVPriprave();
       }
@@ -300,7 +300,7 @@ namespace Insolvence.Klient.UvodniOkno
       if (e.TypZmeny == EKorespondence.TypZmeny.Zalozeni ||
           e.TypZmeny == EKorespondence.TypZmeny.Smazani ||
           e.TypZmeny == EKorespondence.TypZmeny.Uprava ||
-          e.TypZmeny == EKorespondence.TypZmeny.Prirazeni)
+          e.TypZmeny == EKorespondence.TypZmeny.Uprava)
       {
         AktualizovatPocetKorespondenceVyresene();
       }

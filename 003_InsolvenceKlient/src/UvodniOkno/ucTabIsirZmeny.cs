@@ -326,7 +326,7 @@ public partial class ucTabIsirZmeny : ucGridBase
         ObnovitVseAsync();
         // Other listeners are told the events were refreshed. A null case argument means no single
         // case is meant.
-        IsirSledovaneSpisy.RaiseSledovaneSpisyZmeneny(this, new IsirSledovaneSpisy.SledovaneSpisyZmenenyEventArgs(null, IsirSledovaneSpisy.TypZmeny.AktualizovatUdalosti));
+        IsirSledovaneSpisy.RaiseSledovaneSpisyZmeneny(this, new IsirSledovaneSpisy.SledovaneSpisyZmenenyEventArgs(null, IsirSledovaneSpisy.TypZmeny.ProbehliAktualizace));
     }
 
     #endregion

@@ -144,7 +144,7 @@ namespace Insolvence.Klient.UvodniOkno
                 case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PrezkumneJednani:
                 // The review report deadline shares the review hearing column, as the band tooltip
                 // says.
-                case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PrezkumZprava:
+                case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.VyhotoveniZpravyOPrezkumu:
                     spis.PrezkumneJednani = lhuta;
                     break;
                 case Obecne.GUI.Entity.ELhutaBase.ETypLhuty.ProhlidkaObydli:

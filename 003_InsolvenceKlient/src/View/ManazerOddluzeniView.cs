@@ -22,7 +22,7 @@ namespace Insolvence.Klient.View
         /// Deadline kinds fetched in one batch for all listed cases; a kind missing here leaves its
         /// property null on every row.
         /// </summary>
-        internal static List<ELhutaBase.ETypLhuty> TYPY_LHUT { get; private set; } = new List<ELhutaBase.ETypLhuty>() { ELhutaBase.ETypLhuty.RozhodnutiSouduOUpadku, ELhutaBase.ETypLhuty.PrezkumneJednani, ELhutaBase.ETypLhuty.PredpokladanyTerminPrezkumuVeritelemPopreno, ELhutaBase.ETypLhuty.ProhlidkaObydli, ELhutaBase.ETypLhuty.OdeslaniZpravyOPrezkumu, ELhutaBase.ETypLhuty.LhutaProPodaniPrihlasekPohledavek, ELhutaBase.ETypLhuty.SchvaleniSsplatkovehoKalendare };
+        internal static List<ELhutaBase.ETypLhuty> TYPY_LHUT { get; private set; } = new List<ELhutaBase.ETypLhuty>() { ELhutaBase.ETypLhuty.RozhodnutiSouduOUpadku, ELhutaBase.ETypLhuty.PrezkumneJednani, ELhutaBase.ETypLhuty.PrezkumUSpravce, ELhutaBase.ETypLhuty.ProhlidkaObydli, ELhutaBase.ETypLhuty.OdeslaniZpravyOPrezkumu, ELhutaBase.ETypLhuty.LhutaProPodaniPrihlasekPohledavek, ELhutaBase.ETypLhuty.SchvaleniSsplatkovehoKalendare };
         public int IdSpis { get; set; }
 
         public int IdDluznik { get; set; }
@@ -88,7 +88,7 @@ namespace Insolvence.Klient.View
             spis.RozhodnutiSouduOUpadku = ZvolLhutuKZobrazeni(nacteneLhuty.Where(lh => PatriDoSpisuAMaTyp(lh, spis) && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.RozhodnutiSouduOUpadku));
             // The review hearing slot also accepts the expected review date for a creditor-denied
             // claim, and the earliest of either kind is shown.
-            spis.PrezkumneJednani = ZvolLhutuKZobrazeni(nacteneLhuty.Where(lh => PatriDoSpisuAMaTyp(lh, spis) && (lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.PrezkumneJednani || lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.PredpokladanyTerminPrezkumuVeritelemPopreno)));
+            spis.PrezkumneJednani = ZvolLhutuKZobrazeni(nacteneLhuty.Where(lh => PatriDoSpisuAMaTyp(lh, spis) && (lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.PrezkumneJednani || lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.PrezkumUSpravce)));
             spis.ProhlidkaObydli = ZvolLhutuKZobrazeni(nacteneLhuty.Where(lh => PatriDoSpisuAMaTyp(lh, spis) && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.ProhlidkaObydli));
             spis.OdeslaniZpravyOPrezkumu = ZvolLhutuKZobrazeni(nacteneLhuty.Where(lh => PatriDoSpisuAMaTyp(lh, spis) && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.OdeslaniZpravyOPrezkumu));
             spis.PodaniPrihlasekPohledavek = ZvolLhutuKZobrazeni(nacteneLhuty.Where(lh => PatriDoSpisuAMaTyp(lh, spis) && lh.IdTypuLhuty.Value == (int)ELhutaBase.ETypLhuty.LhutaProPodaniPrihlasekPohledavek));

@@ -75,7 +75,7 @@ namespace Insolvence.Klient.Moduly.Finance
         {
             // Only events for this case reload the list, and only for the change types listed
             // here; other types are ignored.
-            if (e.IdRizeni == this.IdSpis && (e.TypZmeny == Insolvence.Klient.Entity.EPrijem.TypZmeny.Nezmeneno || e.TypZmeny == Insolvence.Klient.Entity.EPrijem.TypZmeny.Uprava
+            if (e.IdRizeni == this.IdSpis && (e.TypZmeny == Insolvence.Klient.Entity.EPrijem.TypZmeny.Vytvoreni || e.TypZmeny == Insolvence.Klient.Entity.EPrijem.TypZmeny.Uprava
                 || e.TypZmeny == Insolvence.Klient.Entity.EPrijem.TypZmeny.Smazani)  )
             {
                 NacistData();

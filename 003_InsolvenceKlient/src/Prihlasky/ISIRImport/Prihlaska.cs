@@ -100,7 +100,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                 {
                     idPrihlaskaKonverze = prihlasky.First().IdPrihlaskaKonverze;
                 }
-                EPrihlaskaKonverze.RaisEPrihlaskaKonverzeZmenena(sender, new (idPrihlaskaKonverze, idSpis, EPrihlaskaKonverze.TypZmeny.Zmena));
+                EPrihlaskaKonverze.RaisEPrihlaskaKonverzeZmenena(sender, new (idPrihlaskaKonverze, idSpis, EPrihlaskaKonverze.TypZmeny.Konvertovana));
             }
 
             if (ps.Any())
