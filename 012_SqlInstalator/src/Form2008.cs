@@ -43,7 +43,7 @@ namespace SqlInstalator {
 			// Upgrading asks the user to confirm that no one is connected. Creating a new database
 			// does not ask.
 			if ( !this.vytvorit ) {
-				if ( Obecne.GUI.Formulare.Msg.DotazAnoNeVarovani( "Ujistěte se, že k databázi nejsou připojeni žádní uživatelé! Aktualizace by mohla způsobit ztrátu jejich dat. Chcete pokračovat?" ) == DialogResult.Yes ) {
+				if ( Obecne.GUI.Formulare.Msg.DotazAnoNeVarovani( "Ujistěte se, že k databázi nejsou připojeni žádní uživatelé! Aktualizace by mohla způsobit ztrátu jejich dat. Chcete pokračovat?", this.Text ) == DialogResult.Yes ) {
 					this.ZmenitStav( false );
 					var PripojeniThread = new System.Threading.Thread( this.Provest );
 					PripojeniThread.Start();
@@ -234,7 +234,7 @@ namespace SqlInstalator {
 			// Asks for confirmation unless the wizard has finished. The "Ukončit" text check still
 			// asks even after finishing.
 			if ( !this.dokonceno || this.StornoButton.Text == "Ukončit" ) {
-				if ( Obecne.GUI.Formulare.Msg.DotazAnoNe( "Opravdu chcete ukončit průvodce instalací databáze?" ) == DialogResult.Yes ) {
+				if ( Obecne.GUI.Formulare.Msg.DotazAnoNe( "Opravdu chcete ukončit průvodce instalací databáze?", this.Text ) == DialogResult.Yes ) {
 					Application.Exit();
 				}
 			}
@@ -377,7 +377,7 @@ namespace SqlInstalator {
 						this.StornoButton.Text = "Dokončit";
 						this.dokonceno = true;
 						this.NastaveniLabel.Enabled = false;
-						return Obecne.GUI.Tridy.AktualizaceDatabaze.Stav.DatabazeExistuje;
+						return Obecne.GUI.Tridy.AktualizaceDatabaze.Stav.Smazat;
 					}
 					else if ( verze < verzeInstalatoru ) {
 						this.VerzeLabel.Text += "\n\nDatabázi je možno aktualizovat na verzi " + verzeInstalatoru;
@@ -436,7 +436,7 @@ namespace SqlInstalator {
 			// SQL login against a local server, matching SqlRadioButton_CheckedChanged.
 			if ( this.SqlRadioButton.Checked && Obecne.Databaze.DB.IsLocalhost( this.GetVybranyServer() ) ) this.HesloTextBox.Enabled = true;
 
-			return Obecne.GUI.Tridy.AktualizaceDatabaze.Stav.OK;
+			return Obecne.GUI.Tridy.AktualizaceDatabaze.Stav.Nic;
 		}
 
 		private void listBox1_MouseDoubleClick( object sender, MouseEventArgs e ) {
@@ -448,8 +448,8 @@ namespace SqlInstalator {
 		}
 
 		private void SmazatButton_Click( object sender, EventArgs e ) {
-			if ( Obecne.GUI.Formulare.Msg.DotazAnoNeVarovani( "Smazání databáze je nevratný proces, při kterém bude databáze odstraněna včetně všech dat. Opravdu chcete databazi smazat?" ) == DialogResult.Yes ) {
-				if ( Obecne.GUI.Formulare.Msg.DotazAnoNeVarovani( "Opravdu chcete databázi smazat?" ) == DialogResult.Yes ) {
+			if ( Obecne.GUI.Formulare.Msg.DotazAnoNeVarovani( "Smazání databáze je nevratný proces, při kterém bude databáze odstraněna včetně všech dat. Opravdu chcete databazi smazat?", this.Text ) == DialogResult.Yes ) {
+				if ( Obecne.GUI.Formulare.Msg.DotazAnoNeVarovani( "Opravdu chcete databázi smazat?", this.Text ) == DialogResult.Yes ) {
 					this.ZmenitStav( false );
 					var PripojeniThread = new System.Threading.Thread( this.SmazatDatabazi );
 					PripojeniThread.Start();

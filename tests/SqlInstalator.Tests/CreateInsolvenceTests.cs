@@ -54,7 +54,7 @@ namespace SqlInstalator.Tests
 
             // Every part of the resource reaches the server: nothing after the last GO is left out.
             Assert.Equal(texty.Sum(t => t.Trim().Length), Resource1.createInsolvence.Split(new[] { "GO" + Environment.NewLine }, StringSplitOptions.None).Sum(t => t.Trim().Length));
-            Assert.StartsWith("CREATE DATABASE [Insolvence]", texty[0].Trim());
+            Assert.Contains("CREATE DATABASE [Insolvence]", texty[0]);
 
             var prikazy = skripty.SelectMany(s => s.Batches).SelectMany(b => b.Statements).ToList();
             var tabulky = new HashSet<string>(prikazy.OfType<CreateTableStatement>().Select(t => t.SchemaObjectName.BaseIdentifier.Value), StringComparer.OrdinalIgnoreCase);

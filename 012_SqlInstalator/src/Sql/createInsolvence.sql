@@ -682,7 +682,7 @@ CREATE TABLE [dbo].[cis_typ_lhuty] (
 	[nazev] nvarchar(255) NULL,
 	[auto_vlozeni] tinyint NULL,
 	[id_referencni_lhuty] int NULL,
-	[referencni_odstup_dni] nvarchar(255) NULL,
+	[referencni_odstup_dni] int NULL,
 	[interni] bit NULL DEFAULT (0),
 	[nutno_splnit] bit NULL DEFAULT (0),
 	[vazba_na_spis] tinyint NULL,
@@ -2924,6 +2924,130 @@ INSERT INTO [dbo].[tbl_info] DEFAULT VALUES;
 INSERT INTO [dbo].[tbl_ident] DEFAULT VALUES;
 GO
 
+-- Typy lhůt, na které program odkazuje svými čísly (výčet ETypLhuty): vkládají se jen ručně,
+-- se spisem, bez omezení typu spisu.
+SET IDENTITY_INSERT [dbo].[cis_typ_lhuty] ON;
+INSERT INTO [dbo].[cis_typ_lhuty] ([id], [nazev], [auto_vlozeni], [interni], [nutno_splnit], [vazba_na_spis], [omezit_typ_spisu], [skryt])
+SELECT v.id, v.nazev, 0, 0, 0, 1, 0, 0 FROM (VALUES
+	(0, N'Ostatni'),
+	(1, N'Podani insolvencniho navrhu'),
+	(2, N'Rozhodnuti soudu oupadku'),
+	(3, N'Ucinek rozhodnuti oupadku'),
+	(4, N'Lhuta pro podani prihlasek pohledavek'),
+	(5, N'Prezkumne jednani'),
+	(6, N'Prvni schuze veritelu'),
+	(7, N'Podani seznamu pohledavek spravcem'),
+	(8, N'Lhuta pro predani seznamu majetku azavazku spravci dluznikem'),
+	(9, N'Lhuta pro podani navrhu na reorganizaci'),
+	(10, N'Druha schuze veritelu'),
+	(11, N'Lhuta pro podani upraveneho seznamu pohledavek'),
+	(12, N'Podani konecne zpravy'),
+	(14, N'Navrh rozvrhoveho usneseni'),
+	(15, N'Prvni splatka oddluzeni'),
+	(16, N'Rozhodnuti ooddluzeni'),
+	(17, N'Zahajeni moratoria'),
+	(18, N'Ukonceni moratoria'),
+	(19, N'Zahajeni reorganizace'),
+	(20, N'Usneseni oprohlaseni konkursu'),
+	(21, N'Povolen ireorganizace'),
+	(22, N'Povoleni ooddluzeni'),
+	(23, N'Schvaleni oddluzeni'),
+	(24, N'Schvaleni rreorganizacniho planu'),
+	(25, N'Lhuta pro podani incidencni zaloby'),
+	(26, N'Datum podani zaloby'),
+	(27, N'Datum jednani soudu'),
+	(28, N'Datum ucinnosti rozhodnuti'),
+	(31, N'Schvaleni ssplatkoveho kalendare'),
+	(32, N'Rozhovor sdluznikem'),
+	(33, N'Zadosti osoucinnosti'),
+	(34, N'1. zpráva správce'),
+	(35, N'Vyzvy kzaplaceni pohledavek'),
+	(36, N'Zaloby kzaplaceni pohledavek'),
+	(37, N'Zaplaceno'),
+	(38, N'Soupis majetkove podstaty'),
+	(39, N'Odeslano na provozovnu'),
+	(40, N'Kontrola provedena'),
+	(41, N'Zvlastni prezkumne jednani'),
+	(42, N'Jednani okonecne zprave'),
+	(43, N'Zprava oprovedenem rozvrhovem usneseni'),
+	(44, N'Kontrola pripadu'),
+	(45, N'Navrh na vydani vytezku zpenezeni'),
+	(46, N'Zpráva o stavu řízení'),
+	(47, N'Předání na oddělení zpeněžování'),
+	(48, N'Převzetí spisu'),
+	(49, N'Vyžádání pokynu'),
+	(50, N'Zadání pojištění'),
+	(51, N'Zadání znaleckého posudku'),
+	(52, N'Zahájení zpeněžení'),
+	(53, N'Sdělení splnění § 313'),
+	(54, N'Vyrozumění dlužníka (součinnost + poučení)'),
+	(55, N'Úvodní pohovor s dlužníkem'),
+	(56, N'Prohlídka obydlí / bydliště'),
+	(57, N'Vyžádání součinosti exekutora'),
+	(58, N'Vyhotovení soupisu majetku'),
+	(59, N'Oznámení rozdílu v soupisu MP'),
+	(60, N'Vyhotovení seznamu přihlášených pohledávek'),
+	(61, N'Oznámení způsobu nahlížení do spisu'),
+	(62, N'Odeslání zprávy o přezkumu'),
+	(63, N'Oznámení dlužníkovi o konání přezkumu u správce'),
+	(64, N'Přezkum u správce'),
+	(65, N'Vyhotovení zprávy o přezkumu'),
+	(66, N'Vyhotovení zprávy pro oddlužení'),
+	(67, N'Vyrozumění popřených věřitelů'),
+	(101, N'První kontakt'),
+	(102, N'První schůzka'),
+	(103, N'Schůzka s klientem'),
+	(104, N'Schůzka se zástupcem'),
+	(105, N'Platnost souhlasu zástupce'),
+	(106, N'Odeslat zprávu NPI'),
+	(107, N'Odeslat zprávu škole'),
+	(108, N'Vyžádat souhlas zástupce'),
+	(109, N'Ambulantní konzultace'),
+	(110, N'Stáž'),
+	(111, N'Vydat doporučení ke zkoušce'),
+	(112, N'Vydat doporučení k přijímacímu pohovoru'),
+	(113, N'Terénní konzultace'),
+	(114, N'Návštěva školy'),
+	(115, N'Kontrola spisu'),
+	(116, N'Vytvoření statistických sestav'),
+	(117, N'Odeslání statistických sestav'),
+	(118, N'Kontrolní vyšetření'),
+	(119, N'Terapie'),
+	(120, N'Reedukace'),
+	(121, N'Pravidelná péče'),
+	(122, N'Nové posouzení SVP'),
+	(123, N'Zpracování žádosti'),
+	(201, N'Dovolená'),
+	(202, N'Nemoc'),
+	(2001, N'Vydání usnesení o likvidaci'),
+	(2002, N'Přijetí usnesení o likvidaci'),
+	(2003, N'Žádost o doložku právní moci'),
+	(2004, N'Přijetí usnesení s doložkou o právní moci'),
+	(2005, N'Nabytí právní moci jmenování likvidátora'),
+	(2006, N'Zveřejnění v obchodním věstníku'),
+	(2007, N'Potvrzení 1 o zveřejnění v OV'),
+	(2008, N'Potvrzení 2 o zveřejnění v OV'),
+	(2009, N'Přihláška do DIS'),
+	(2010, N'Podání DPPO'),
+	(2011, N'Zrušení registrací k daním'),
+	(2012, N'DPPO'),
+	(2013, N'Žádost o souhlas s výmazem z VR'),
+	(2014, N'Zrušení živnosti'),
+	(2015, N'Konečná zpráva o likvidaci + přílohy'),
+	(2016, N'Návrh na výmaz z VR'),
+	(2017, N'Přijetí usnesení o výmazu'),
+	(2018, N'Vyplacení odměny likvidátora'),
+	(2019, N'Vyplacení náhrady hotových výdajů likvidátora'),
+	(9999, N'Lhůta bez typu')) v (id, nazev);
+SET IDENTITY_INSERT [dbo].[cis_typ_lhuty] OFF;
+
+-- Měsíce pro oddlužení (cis_mesic): leden 2000 až prosinec 2060.
+WITH m AS (SELECT 0 AS n UNION ALL SELECT n + 1 FROM m WHERE n < 731)
+INSERT INTO [dbo].[cis_mesic] ([mesic], [rok], [nazev])
+SELECT n % 12 + 1, 2000 + n / 12, CAST(n % 12 + 1 AS nvarchar(2)) + N'/' + CAST(2000 + n / 12 AS nvarchar(4)) FROM m
+OPTION (MAXRECURSION 1000);
+GO
+
 CREATE FUNCTION [dbo].[FSestavKratkeJmeno] (@titul_pred nvarchar(max), @jmeno nvarchar(max), @nazev nvarchar(max), @titul_za nvarchar(max))
 RETURNS nvarchar(max)
 AS
@@ -3310,8 +3434,9 @@ BEGIN
 END
 GO
 
--- Lhůty nového spisu z typů lhůt, které se vkládají samy: auto_vlozeni určuje, od kterého data
--- spisu (@d1…@d7, @d20, @d31) se lhůta počítá, referencni_odstup_dni počet dní od něj.
+-- Lhůty nového spisu k datům z formuláře spisu: @dN je datum lhůty typu N (podání návrhu, rozhodnutí
+-- o úpadku, jeho účinek, přihlášky, přezkumné jednání, schůze věřitelů, seznam pohledávek, konkurs,
+-- splátkový kalendář); spis odkazuje na lhůty úpadku, přezkumu a seznamu.
 CREATE PROCEDURE [dbo].[SP_ZALOZ_LHUTY]
 	@id_rizeni int,
 	@d1 datetime = NULL, @d2 datetime = NULL, @d3 datetime = NULL, @d4 datetime = NULL, @d5 datetime = NULL,
@@ -3320,11 +3445,49 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO tbl_lhuta (id_rizeni, id_typu_lhuty, od, [do], popis, interni, nutno_splnit, splneno)
-	SELECT @id_rizeni, t.id, d.datum, DATEADD(day, ISNULL(TRY_CAST(t.referencni_odstup_dni AS int), 0), d.datum), t.nazev,
-		ISNULL(t.interni, 0), ISNULL(t.nutno_splnit, 0), 0
+	SELECT @id_rizeni, t.id, d.datum, DATEADD(minute, 15, d.datum), t.nazev, ISNULL(t.interni, 0), ISNULL(t.nutno_splnit, 0), 0
+	FROM (VALUES (1, @d1), (2, @d2), (3, @d3), (4, @d4), (5, @d5), (6, @d6), (7, @d7), (20, @d20), (31, @d31)) d (typ, datum)
+	INNER JOIN cis_typ_lhuty t ON t.id = d.typ
+	WHERE d.datum IS NOT NULL
+		AND NOT EXISTS (SELECT 1 FROM tbl_lhuta l WHERE l.id_rizeni = @id_rizeni AND l.id_typu_lhuty = d.typ);
+	UPDATE tbl_rizeni SET
+		id_lhuta_upadek = (SELECT MAX(id) FROM tbl_lhuta WHERE id_rizeni = @id_rizeni AND id_typu_lhuty = 2),
+		id_lhuta_prezkum = (SELECT MAX(id) FROM tbl_lhuta WHERE id_rizeni = @id_rizeni AND id_typu_lhuty = 5),
+		id_lhuta_seznam = (SELECT MAX(id) FROM tbl_lhuta WHERE id_rizeni = @id_rizeni AND id_typu_lhuty = 7)
+	WHERE id = @id_rizeni;
+END
+GO
+
+-- Vzory lhůt s názvem referenční lhůty; vazba na spis 0 = bez spisu, 1 = se spisem, 2 = obojí.
+CREATE PROCEDURE [dbo].[SPV_TYPY_LHUT]
+	@id_typu_spisu int = NULL,
+	@vazba_na_spis bit = NULL,
+	@pouze_neskryte bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT t.id, t.nazev, t.auto_vlozeni, t.id_referencni_lhuty, t.referencni_odstup_dni, t.interni, t.nutno_splnit, t.vazba_na_spis,
+		t.id_typu_spisu, t.omezit_typ_spisu, t.skryt, rt.nazev AS nazev_referencni_lhuty
 	FROM cis_typ_lhuty t
-	INNER JOIN (VALUES (1, @d1), (2, @d2), (3, @d3), (4, @d4), (5, @d5), (6, @d6), (7, @d7), (20, @d20), (31, @d31)) d (k, datum) ON t.auto_vlozeni = d.k
-	WHERE d.datum IS NOT NULL AND ISNULL(t.skryt, 0) = 0;
+	LEFT OUTER JOIN cis_typ_lhuty rt ON t.id_referencni_lhuty = rt.id
+	WHERE (@vazba_na_spis IS NULL OR t.vazba_na_spis = 2 OR t.vazba_na_spis = CASE WHEN @vazba_na_spis = 1 THEN 1 ELSE 0 END)
+		AND (@id_typu_spisu IS NULL OR ISNULL(t.omezit_typ_spisu, 0) = 0 OR t.id_typu_spisu = @id_typu_spisu)
+		AND (ISNULL(@pouze_neskryte, 0) = 0 OR ISNULL(t.skryt, 0) = 0)
+	ORDER BY t.nazev;
+END
+GO
+
+-- Celé jméno dlužníka spisu.
+CREATE PROCEDURE [dbo].[SPV_HLAVNI_OSOBA_NAZEV]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT dbo.FSestavCeleJmeno(o.titul_pred, o.jmeno, o.nazev, o.titul_za)
+	FROM tbl_rizeni r
+	INNER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+	INNER JOIN tbl_osoba o ON d.id_osoba = o.id_osoba
+	WHERE r.id = @id;
 END
 GO
 
