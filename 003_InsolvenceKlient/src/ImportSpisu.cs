@@ -1152,7 +1152,7 @@ namespace Insolvence.Klient
                 new IsirSledovaneSpisy().PridatSledovanySpis(spis.SpisovaZnacka, true, false, false);
             }
 
-            IsirNoveSpisy.OdebratSpis(Tridy.IRIS_Funkce.FormatovatSpisovouZnacku(spis.SpisovaZnacka, formatHTML: false, bezOvereni: true));
+            IsirNoveSpisy.OdebratSpis(Tridy.IRIS_Funkce.FormatovatSpisovouZnacku(spis.SpisovaZnacka));
             EPrihlaskaKonverze.PriraditSpis(spis.IdSpis.Value, spis.KratkaSpisovaZnacka);
         }
     }

@@ -240,7 +240,7 @@ namespace Insolvence.Klient
             // empty list after offering the error detail.
             if (bankacFormat.Status != "Import OK")
             {
-                if (Msg.DotazAnoNe(bankacFormat.Status + Environment.NewLine + "Chcete zobrazit detail chyby?") == DialogResult.Yes)
+                if (Msg.DotazAnoNe(bankacFormat.Status + Environment.NewLine + "Chcete zobrazit detail chyby?", null) == DialogResult.Yes)
                 {
                     string textChyb = "";
                     foreach (string tmpText in bankacFormat.lstChyby)

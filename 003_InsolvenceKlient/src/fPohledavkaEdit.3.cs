@@ -185,9 +185,9 @@ namespace Insolvence.Klient
             }
 
             if (!PohledavkaSpolecne.UlozitData(
-                                 ulozitPuvodni: ulozitPuvodniSpojeni,
-                                 ulozitPoSmazaniSpojeni: ulozitPoMazani,
-                                 ulozitPuvodniSpojeniProadresare: false,
+                                 zmenaVeriteleVynulovatBankovniSpojeni: ulozitPuvodniSpojeni,
+                                 zmenaVeritelePonechatBankovniSpojeni: ulozitPoMazani,
+                                 zmenaPrihlasky: false,
                                  Pohledavka,
                                  ref _puvodniPohledavka,
                                  ref _bankovniSpojeni,
@@ -762,9 +762,9 @@ namespace Insolvence.Klient
             {
                 // A changed claim type is saved straight away; if saving fails the form is closed.
                 if (!PohledavkaSpolecne.UlozitData(
-                                     ulozitPuvodni: false,
-                                     ulozitPoSmazaniSpojeni: false,
-                                     ulozitPuvodniSpojeniProadresare: false,
+                                     zmenaVeriteleVynulovatBankovniSpojeni: false,
+                                     zmenaVeritelePonechatBankovniSpojeni: false,
+                                     zmenaPrihlasky: false,
                                      Pohledavka,
                                      ref _puvodniPohledavka,
                                      ref _bankovniSpojeni,

@@ -41,7 +41,7 @@ namespace Insolvence.Klient
                             // as ended or cancelled while its payment rules still exist.
                             e.Cancel = true;
                             Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Obsluha,
-                                    "Nepodařilo se smazat bankovní pravidla.", ex, m_id: m_id);
+                                    "Nepodařilo se smazat bankovní pravidla.", ex, idRizeni: m_id);
                         }
                         finally
                         {

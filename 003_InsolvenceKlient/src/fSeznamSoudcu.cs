@@ -148,8 +148,8 @@ namespace Insolvence.Klient
                 // deletion.
                 if (Msg.DotazAnoNe(String.Format("Opravdu chcete smazat soudce '{0}'?",
                                                  sJmeno),
-                                   sPopisek: "Potvrzení smazání",
-                                   ePredvybrane: PredvoleneTlacitko.Button2) != DialogResult.Yes) return;
+                                   nadpis: "Potvrzení smazání",
+                                   tlacitko: PredvoleneTlacitko.Button2) != DialogResult.Yes) return;
 
                 try // vlastní smazání soudce
                 {

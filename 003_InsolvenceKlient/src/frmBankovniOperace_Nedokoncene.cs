@@ -76,7 +76,7 @@ public class frmBankovniOperace_Nedokoncene : Obecne.GUI.Formulare.FormBase
 			CtrlBankovniOperace1.nerozpoznaneBO = new List<EBankovniOperace>();
 			CtrlBankovniOperace1.rozpoznaneBO = new List<EBankovniOperace>();
 			m_vysledek = new VysledekRozpoznaniBO();
-			CtrlBankovniOperace1.LoadGrids(0, 0, forceCreateDataSource: true);
+			CtrlBankovniOperace1.LoadGrids(0, 0);
 			return;
 		}
 		else
@@ -126,7 +126,7 @@ public class frmBankovniOperace_Nedokoncene : Obecne.GUI.Formulare.FormBase
 				// or is null when the form has no parent.
 				var frm = new frmBankovniOperace_Konflikty() { konfliktniBO = m_vysledek.BankovniOperace_Konflikty, vysledek = m_vysledek, nacistForm = (frmBankovniOperace_Nacist)ParentForm };
 				frm.ShowDialog();
-				CtrlBankovniOperace1.LoadGrids(nep, zpr, forceCreateDataSource: true);
+				CtrlBankovniOperace1.LoadGrids(nep, zpr);
 			}
 		}
 		// Saving is enabled only after a batch has loaded and recognised without error.
@@ -177,7 +177,7 @@ public class frmBankovniOperace_Nedokoncene : Obecne.GUI.Formulare.FormBase
 		int nep = CtrlBankovniOperace1.grvBO_Nezpracovane.FocusedRowHandle, zpr = CtrlBankovniOperace1.grvBO_Zpracovane.FocusedRowHandle;
 		var frm = new frmBankovniOperace_Konflikty() { konfliktniBO = m_vysledek.BankovniOperace_Konflikty, vysledek = m_vysledek, nacistForm = (frmBankovniOperace_Nacist)ParentForm };
 		frm.ShowDialog();
-		CtrlBankovniOperace1.LoadGrids(nep, zpr, forceCreateDataSource: true);
+		CtrlBankovniOperace1.LoadGrids(nep, zpr);
 	}
 
 	private void btnPravidlaRozpoznavani_Click(object sender, EventArgs e)
@@ -203,7 +203,7 @@ public class frmBankovniOperace_Nedokoncene : Obecne.GUI.Formulare.FormBase
 		// BankovniOperace_Nerozpoznane.
 		CtrlBankovniOperace1.nerozpoznaneBO.AddRange(m_vysledek.BankovniOperace_Konflikty);
 		CtrlBankovniOperace1.rozpoznaneBO = m_vysledek.BankovniOperace_Rozpoznane;
-		CtrlBankovniOperace1.LoadGrids(0, 0, forceCreateDataSource: true);
+		CtrlBankovniOperace1.LoadGrids(0, 0);
 	}
 
     internal DevExpress.XtraEditors.SimpleButton btnStorno;

@@ -266,9 +266,9 @@ namespace Insolvence.Klient
                         // The event is written after the commit, so it is logged only for cases
                         // that were paid.
                         EUdalost.ZapsatInformaci(EUdalostTyp.VytvoreniSplatkovehoPrikazu,
-                            message: $"Vytvořeny platební příkazy pro všechny věřitele v měsíci {EMesic.Nacist(item.IdAktualniMesic).Nazev}.{Environment.NewLine}Počet platebních příkazů: {pocetVyplacenych} v celkové částce {vyplaceneCelkem.ToString("C")}",
-                            idSpisu: item.IdSpis,
-                            data: $"ID ODDLUZENI:{item.IdOddluzeni}"
+                            text: $"Vytvořeny platební příkazy pro všechny věřitele v měsíci {EMesic.Nacist(item.IdAktualniMesic).Nazev}.{Environment.NewLine}Počet platebních příkazů: {pocetVyplacenych} v celkové částce {vyplaceneCelkem.ToString("C")}",
+                            spis: item.IdSpis,
+                            eUdalostParametry: $"ID ODDLUZENI:{item.IdOddluzeni}"
                             );
 
                         result.PocetZpracovanych++;

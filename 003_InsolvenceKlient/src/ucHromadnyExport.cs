@@ -200,7 +200,7 @@ namespace Insolvence.Klient
 
         protected override void OtevritSpis(int idSpisu)
         {
-            RizeniFormManager.OtevritDetail(idSpisu, zalozkaSpisu: EZalozkaSpisu.DataOddluzeni);
+            RizeniFormManager.OtevritDetail(idSpisu, zalozka: EZalozkaSpisu.DataOddluzeni);
         }
 
         #endregion

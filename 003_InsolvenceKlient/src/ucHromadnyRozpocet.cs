@@ -274,7 +274,7 @@ namespace Insolvence.Klient
                     try
                     {
                         var mesicniParametryOddluzeni = EMesicniParametryOddluzeni.NacistPodleMesiceOddluzeni(spis.IdOddluzeni, spis.IdAktualniMesic);
-                        predrozpocet = EPredrozpocet.NavrhPredrozpoctu(idSpisy: spis.IdSpis, idOddluzeni: spis.IdOddluzeni, spis.IdAktualniMesic, spis.PoradiMesice, typMesice: mesicniParametryOddluzeni.TypMesice);
+                        predrozpocet = EPredrozpocet.NavrhPredrozpoctu(id_rizeni: spis.IdSpis, id_oddluzeni: spis.IdOddluzeni, spis.IdAktualniMesic, spis.PoradiMesice, typMesice: mesicniParametryOddluzeni.TypMesice);
                         predrozpocet.SilentMode = true;
                         predrozpocet.PrepocitatPredrozpocet();
                         predrozpocet.Provest(dbconn);

@@ -62,7 +62,7 @@ namespace Insolvence.Klient
 				&& (!Zmeneno
 					|| Obecne.GUI.Formulare.Msg.DotazAnoNe(
 						"Provedli jste změny na záložce 'Konečná zpráva'. Mají se provedené změny uložit?",
-						DotazTitulek: "Uložit změny v Konečné zprávě") != DialogResult.Yes))
+						nadpis: "Uložit změny v Konečné zprávě") != DialogResult.Yes))
 			{
 				Zmeneno = false;
 				return (false, zprava);
@@ -196,9 +196,9 @@ namespace Insolvence.Klient
 		private void btnObnovit_Click(object sender, EventArgs e)
 		{
 			if (Obecne.GUI.Formulare.Msg.DotazAnoNe(
-				Zprava: "Všechna uložená data na záložce Konečná zpráva budou odstraněna, chcete pokračovat?",
-				DotazTitulek: "Odstranění dat Konečné zprávy",
-				Predvolene: PredvoleneTlacitko.TretiVoleno) == DialogResult.Yes)
+				msg: "Všechna uložená data na záložce Konečná zpráva budou odstraněna, chcete pokračovat?",
+				nadpis: "Odstranění dat Konečné zprávy",
+				tlacitko: PredvoleneTlacitko.Treti) == DialogResult.Yes)
 			{
 				if (!(bsKonecnaZprava.DataSource is EKonecnaZprava entity))
 					return;

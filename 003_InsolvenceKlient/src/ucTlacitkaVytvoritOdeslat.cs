@@ -230,11 +230,11 @@ namespace Insolvence.Klient
                     // gets only Stitek.
                     if ((StitkySU?.Any()).Value)
                     {
-                        IdVytvorenySoubor = Uloziste.SouboroveUloziste.Vytvorit(ms, $"{(string.IsNullOrWhiteSpace(nazevSouboru) ? _defaultNazevSouboru : nazevSouboru)}.pdf", DateTime.Now, StitkySU, idSpisu: IdSpisu);
+                        IdVytvorenySoubor = Uloziste.SouboroveUloziste.Vytvorit(ms, $"{(string.IsNullOrWhiteSpace(nazevSouboru) ? _defaultNazevSouboru : nazevSouboru)}.pdf", DateTime.Now, StitkySU, idRizeni: IdSpisu);
                     }
                     else
                     {
-                        IdVytvorenySoubor = Uloziste.SouboroveUloziste.Vytvorit(ms, $"{(string.IsNullOrWhiteSpace(nazevSouboru) ? _defaultNazevSouboru : nazevSouboru)}.pdf", DateTime.Now, new List<EStitekSystemovy> { Stitek }, idSpisu: IdSpisu);
+                        IdVytvorenySoubor = Uloziste.SouboroveUloziste.Vytvorit(ms, $"{(string.IsNullOrWhiteSpace(nazevSouboru) ? _defaultNazevSouboru : nazevSouboru)}.pdf", DateTime.Now, new List<EStitekSystemovy> { Stitek }, idRizeni: IdSpisu);
                     }
                 }
 

@@ -1903,7 +1903,7 @@ namespace Insolvence.Klient.Entity {
             }
         }
 
-        internal static List<EPohledavka> NacistVsePodleRizeni(int idSpis, bool skupinaPrihlasky, bool skupinaZapodstatove, DB dbcl = null) {
+        internal static List<EPohledavka> NacistVsePodleRizeni(int idSpis, bool skupinaPrihlasky = true, bool skupinaZapodstatove = true, DB dbcl = null) {
             string commandText;
             // If both flags are set, every claim in the file is returned. If only
             // skupinaZapodstatove is set, only rows without an application are returned. In every

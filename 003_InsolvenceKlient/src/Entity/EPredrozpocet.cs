@@ -857,7 +857,7 @@ namespace Insolvence.Klient.Entity
                             // to the paid part. A suffix of 12 characters is added when it fits in
                             // 50; otherwise the text is cut to 50. A remainder that is itself
                             // partial keeps its identifier.
-                            EPrednostniPlatby.Vytvorit(IdOddluzeni, IdMesice, prd.Castka - prd.Uspokojit, prd.Predcisli, prd.CisloUctu, prd.KodBanky, prd.Vs, prd.Ks, prd.Ss, idTypu: prd.IdTypuPravidelnePlatby.Value, identifikator: prd.Castecna ? prd.Identifikator : (prd.Identifikator == null || prd.Identifikator.Length + 12 < 50 ? prd.Identifikator + " - rozděleno" : (prd.Identifikator + " - rozděleno").Substring(0, 50)), idMesiceVzniku: prd.IdMesiceVzniku, overitVyplaceni: true, zapocitatVCenovou: false, predatVLikvidaci: false, vyseDlServiser: 0, vyhotovitPrikaz: prd.Vyplacet, idMesiceVyplaceni: null, blokovatProRozpocet: prd.BlokovatProRozpocet, context: dbcl);
+                            EPrednostniPlatby.Vytvorit(IdOddluzeni, IdMesice, prd.Castka - prd.Uspokojit, prd.Predcisli, prd.CisloUctu, prd.KodBanky, prd.Vs, prd.Ks, prd.Ss, prd.IdPredrozpoctu, idTypuPravPlatby: prd.IdTypuPravidelnePlatby.Value, identifikator: prd.Castecna ? prd.Identifikator : (prd.Identifikator == null || prd.Identifikator.Length + 12 < 50 ? prd.Identifikator + " - rozděleno" : (prd.Identifikator + " - rozděleno").Substring(0, 50)), idMesiceVzniku: prd.IdMesiceVzniku, castecna: true, rozpocitat: false, rozdelit: false, uspokojit: 0, vyplacet: prd.Vyplacet, idMesiceVyplaceni: null, blokovatProRozpocet: prd.BlokovatProRozpocet, context: dbcl);
                             prd.Castka = prd.Uspokojit;
                         }
                         mesic = EMesic.Nacist((int)prd.IdMesiceVzniku);
@@ -885,7 +885,7 @@ namespace Insolvence.Klient.Entity
                     {
                         // A deposit top-up is recorded as a priority payment of the deposit type,
                         // tied to this run, with a payment order.
-                        EPrednostniPlatby.Vytvorit(IdOddluzeni, IdMesice, RezervaPohyb, null, null, null, null, null, null, Id, idTypu: ETypPravidelnePlatby.ETypPrednostniPlatby.DeponaceZalohyNaOdmenu, identifikator: EnumHelper.GetDescription(ETypPravidelnePlatby.ETypPrednostniPlatby.DeponaceZalohyNaOdmenu), idMesiceVzniku: IdMesice, overitVyplaceni: false, zapocitatVCenovou: false, predatVLikvidaci: false, vyseDlServiser: 0, vyhotovitPrikaz: true, idMesiceVyplaceni: IdMesice, blokovatProRozpocet: false, context: dbcl);
+                        EPrednostniPlatby.Vytvorit(IdOddluzeni, IdMesice, RezervaPohyb, null, null, null, null, null, null, Id, idTypuPravPlatby: ETypPravidelnePlatby.ETypPrednostniPlatby.DeponaceZalohyNaOdmenu, identifikator: EnumHelper.GetDescription(ETypPravidelnePlatby.ETypPrednostniPlatby.DeponaceZalohyNaOdmenu), idMesiceVzniku: IdMesice, castecna: false, rozpocitat: false, rozdelit: false, uspokojit: 0, vyplacet: true, idMesiceVyplaceni: IdMesice, blokovatProRozpocet: false, context: dbcl);
                         Rezerva.Stav = Rezerva.Stav + RezervaPohyb;
                         Rezerva.Ulozit(dbcl);
 

@@ -61,7 +61,7 @@ namespace Insolvence.Klient.ImportExcel
                     var zopoSpisovaZnacka = PosledniList.Cells[2, 2].Value;
                     if (zopoSpisovaZnacka != null)
                     {
-                        Spis.SpisovaZnacka = IRIS_Funkce.FormatovatSpisovouZnacku(zopoSpisovaZnacka.ToString().Trim(), jenLinuxovyFormat: true, kontrolovatSpolecneJmeni: false);
+                        Spis.SpisovaZnacka = IRIS_Funkce.FormatovatSpisovouZnacku(zopoSpisovaZnacka.ToString().Trim());
                     }
                     else
                     {
@@ -106,7 +106,7 @@ namespace Insolvence.Klient.ImportExcel
                                 Match groups = Regex.Match(bunka1.ToString().Trim(), "insolvenční řízení (.*)[ ]*-[ ]*(.*)");
                                 if (groups.Success && groups.Groups.Count == 3)
                                 {
-                                    string sz = IRIS_Funkce.FormatovatSpisovouZnacku(groups.Groups[1].Value, jenLinuxovyFormat: true, kontrolovatSpolecneJmeni: false);
+                                    string sz = IRIS_Funkce.FormatovatSpisovouZnacku(groups.Groups[1].Value);
                                     // A "+" in the formatted number, or the debtor's own number,
                                     // is not stored as a co-debtor.
                                     if (!sz.Contains("+") && sz != Spis.SpisovaZnacka)

@@ -117,7 +117,7 @@ namespace Insolvence.Klient.ImportExcel
                     var zopoSpisovaZnacka = PosledniList.Cells[2, 2].Value;
                     if (zopoSpisovaZnacka != null)
                     {
-                        Spis.SpisovaZnacka = IRIS_Funkce.FormatovatSpisovouZnacku(zopoSpisovaZnacka.ToString().Trim(), jenLinuxovyFormat: true, kontrolovatSpolecneJmeni: false);
+                        Spis.SpisovaZnacka = IRIS_Funkce.FormatovatSpisovouZnacku(zopoSpisovaZnacka.ToString().Trim());
                     }
                     else
                     {

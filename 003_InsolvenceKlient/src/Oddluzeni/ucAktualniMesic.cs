@@ -356,7 +356,7 @@ public class ucAktualniMesic : ucGridBase
 		this.ddbRozpocet.Text = "&Rozpočet" + Environment.NewLine + mesicNazev;
 		// Without edit permission the note stays read-only even while the schedule buttons are
 		// enabled.
-		if (!EUzivatel.MaOpravneni(ZakladniNastaveni.Upravit, _idOddluzeni, akceptovatPrazdneOpravneni: false, byloVeKodu: false))
+		if (!EUzivatel.MaOpravneni(ZakladniNastaveni.Upravit, _idOddluzeni))
 		{
 			ucTxtAktualniMesicPoznamka.Enabled = false;
 		}
@@ -800,7 +800,7 @@ public class ucAktualniMesic : ucGridBase
 						eMesicniParametryOddluzeni.TypMesice = EObdobiTypMesice.VratTypMesice(eMesicniParametryOddluzeni.IdMesice, obdobiTypMesice, eOddluzeniFull.IdMesiceSpusteniSplatkovehoKalendare);
 						typMesiceNaKonci = eMesicniParametryOddluzeni.TypMesice;
 						eMesicniParametryOddluzeni.Vytvorit(dB);
-						new PrepocetOddluzeni(_idOddluzeni, dB).PrepocetCastek(prepocistPrichozi: false, pouzitVratkaOdVeritelePrichoziPlatba: true);
+						new PrepocetOddluzeni(_idOddluzeni, dB).PrepocetCastek(false, false);
 						eOddluzeniFull = EOddluzeniFull.Nacist(_idOddluzeni, dB);
 						ESpis eSpis = ESpis.Nacist(eOddluzeniFull.IdRizeni, dB);
 						bool novela2024 = IRIS_Funkce.JeNovela2024(Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(_detailRizeni.IdRizeni, 1).FirstOrDefault()?.Od);
@@ -1009,7 +1009,7 @@ public class ucAktualniMesic : ucGridBase
 						}
 						EPrednostniPlatby.VytvoritPrednostniPlatbuZPravidelne(pravidelnaPlatba, _detailRizeni.IdAktualniMesic, EMesic.NacistNazev(_detailRizeni.IdAktualniMesic), dB);
 					}
-					new PrepocetOddluzeni(_idOddluzeni, dB).PrepocetCastek(prepocistPrichozi: true, pouzitVratkaOdVeritelePrichoziPlatba: true);
+					new PrepocetOddluzeni(_idOddluzeni, dB).PrepocetCastek(true, false);
 					dB.CommitTransaction();
 					EUdalost.ZapsatInformaci(EUdalostTyp.SpusteniSplatkovehoKalendare, "Spuštěn splátkový kalendář. " + textPrednostnichPlateb, Spis.IdSpis);
 				}

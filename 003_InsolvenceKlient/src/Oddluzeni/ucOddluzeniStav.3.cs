@@ -260,7 +260,7 @@ namespace Insolvence.Klient.Oddluzeni
 
                     // Only the expected creditor satisfaction amounts are recalculated here; other
                     // amounts are left as they are.
-                    prepocet.PrepocetCastek(omuJen: true);
+                    prepocet.PrepocetCastek(false, true);
 
                     db.CommitTransaction();
                 }
@@ -338,8 +338,7 @@ namespace Insolvence.Klient.Oddluzeni
                     staraHodnota,
                     minHodnota,
                     null,
-                    format: calcPlanovanaMesicniSplatka.Properties.DisplayFormat.FormatString,
-                    zobrazitVsechnoDesetinnaMista: true
+                    maska: calcPlanovanaMesicniSplatka.Properties.DisplayFormat.FormatString
                 ))
             {
                 if (form.ShowDialog() != DialogResult.OK)

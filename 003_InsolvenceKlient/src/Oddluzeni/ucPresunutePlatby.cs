@@ -221,7 +221,7 @@ namespace Insolvence.Klient.Oddluzeni
                         return;
                     }
                     if (Msg.DotazAnoNe($"Opravdu chcete smazat přesunutou příchozí platbu typu '{popis}', ve výši {castka:c2}?", "Potvrzení smazání",
-                        predvolene: PredvoleneTlacitko.Tlacitko2) != DialogResult.Yes) return;
+                        tlacitko: PredvoleneTlacitko.Tlacitko2) != DialogResult.Yes) return;
 
                     // The month named in the log is the one after the current month, where moved
                     // payments live, matching the +1 used when loading.

@@ -179,7 +179,7 @@ namespace Insolvence.Klient.Prezkum
             // prompt, and answering No discards the edits. In both cases Zmeneno is cleared so the
             // question is not asked again.
             if (dotazNaUlozeni && (!Zmeneno || Obecne.GUI.Formulare.Msg.DotazAnoNe("Provedl jste změny na záložce 'Jednání s dlužníkem'. Mají se provedené změny uložit?",
-                titulek: "Uložit změny v jednání s dlužníkem")
+                nadpis: "Uložit změny v jednání s dlužníkem")
                 != DialogResult.Yes))
             {
                 Zmeneno = false;

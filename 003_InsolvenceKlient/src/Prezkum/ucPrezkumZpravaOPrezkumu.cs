@@ -146,7 +146,7 @@ namespace Insolvence.Klient.Prezkum
 		private void NacistObsahUc(ucPrezkumSouborObsluha ucObsluha, List<EPrezkumSoubor> prezkumSoubory, List<ESoubor> souborySpisu)
 		{
 			ucObsluha.NastavitObsah(
-				prezkumSouboru: prezkumSoubory.FirstOrDefault(ps => ps.IdStitek == (int)ucObsluha.Stitek),
+				prezkumSoubor: prezkumSoubory.FirstOrDefault(ps => ps.IdStitek == (int)ucObsluha.Stitek),
 				moznostiVyberu: souborySpisu.Where(s => s.Stitky.Any(a => a.Typ == ucObsluha.Stitek)).ToList(),
 				ucOddil: this);
 		}
@@ -158,7 +158,7 @@ namespace Insolvence.Klient.Prezkum
 
 		private void ddbOdeslat_Click(object sender, EventArgs e)
 		{
-			EPrezkumSoubor.OdeslatDS(this.IdSpis, odeslatRovnou: false);
+			EPrezkumSoubor.OdeslatDS(this.IdSpis, rovnouOdeslat: false);
 		}
 
 		private void ddbOdeslat_ArrowButtonClick(object sender, EventArgs e)
@@ -170,12 +170,12 @@ namespace Insolvence.Klient.Prezkum
 		{
 			// Vytvorit koncept
 
-			EPrezkumSoubor.OdeslatDS(this.IdSpis, odeslatRovnou: false);
+			EPrezkumSoubor.OdeslatDS(this.IdSpis, rovnouOdeslat: false);
 		}
 
 		private void miRovnouOdeslat_Click(object sender, EventArgs e)
 		{
-			EPrezkumSoubor.OdeslatDS(this.IdSpis, odeslatRovnou: true);
+			EPrezkumSoubor.OdeslatDS(this.IdSpis, rovnouOdeslat: true);
 		}
 
 		private void btnUlozit_Click(object sender, EventArgs e)

@@ -32,7 +32,7 @@ namespace Insolvence.Klient.Prihlasky
             // are not available.
             if (!Sdilene.Design && LicenseManager.UsageMode != LicenseUsageMode.Designtime)
             {
-                GridHelper.NastavitZobrazeniGridu(this.grdPohledavkaZapodstatova, this.grvPohledavkaZapodstatova, obsah: "pohledávky", exportovat: false);
+                GridHelper.NastavitZobrazeniGridu(this.grdPohledavkaZapodstatova, this.grvPohledavkaZapodstatova, nazevPolozky: "pohledávky");
             }
         }
 
@@ -288,7 +288,7 @@ namespace Insolvence.Klient.Prihlasky
             if (Msg.DotazAnoNe("Opravdu chcete vytvořit kopii pohledávky? Vytvořená kopie bude mít nové pořadí pohledávky a rovnou se uloží. Následně se otevře formulář pro úpravu pohledávky.", "Potvrzení vytvoření kopie a její úpravy") != DialogResult.Yes)
                 return;
 
-            EPohledavka novaPohledavka = Insolvence.Klient.Entity.EPohledavka.VytvorKopiiHodnotProFormularZapodstatova(pohledavka: pohledavka);
+            EPohledavka novaPohledavka = Insolvence.Klient.Entity.EPohledavka.VytvorKopiiHodnotProFormularZapodstatova(pohledavkaPuvodni: pohledavka);
 
             try
             {

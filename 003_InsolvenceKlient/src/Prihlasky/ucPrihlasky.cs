@@ -458,7 +458,7 @@ namespace Insolvence.Klient.Prihlasky
                         var cisloPrihlaskyOld = (int)grvPohledavky.GetFocusedRowCellValue(colPoradiPrihlasky);
                         // Numbers accepted are 1 to 100000. The old number is read first to reject
                         // an unchanged choice.
-                        using (var frm = new fZadatCisloInt("Zadejte číslo přihlášky, ke které se přiřadí kopie pohledávky.", "Číslo přihlášky", min: 1, max: 100000))
+                        using (var frm = new fZadatCisloInt("Zadejte číslo přihlášky, ke které se přiřadí kopie pohledávky.", "Číslo přihlášky", null, 1, 100000))
                         {
                             if (frm.ShowDialog() != DialogResult.OK)
                             {

@@ -16,7 +16,7 @@ namespace Obecne.GUI.Formulare
     public class fZadatCisloDecimal : FormBase
     {
 
-        public fZadatCisloDecimal(string nadpis, string popis, decimal? vychoziHodnota, decimal? minHodnota, decimal? maxHodnota, string maska = null, bool procenta = false)
+        public fZadatCisloDecimal(string nadpis, string popis, decimal? vychoziHodnota, decimal? minHodnota = null, decimal? maxHodnota = null, string maska = null, bool procenta = false)
         {
             InitializeComponent();
             this.Text = nadpis;
