@@ -181,7 +181,7 @@ namespace Insolvence.Klient
             {
                 if (_oddluzeni.IdMesicVytvoreniPodrizenychPodilu.HasValue == false)
                 {
-                    uspokojeniVeritelu = Insolvence.Klient.Entity.EMesicniParametryVeritele.UspokojeniVeritelu(MesicniParametryVeritele);
+                    uspokojeniVeritelu = Insolvence.Klient.Entity.EMesicniParametryVeritele.UspokojeniVeritelu(MesicniParametryVeritele, false);
                 }
                 else
                 {

@@ -339,7 +339,7 @@ namespace Insolvence.Klient
                                 pouzitExportator = true;
                             }                     
 
-                            exportator.PridatSpisDoExportu(oddluzeniDotaz.IdSpis, oddluzeniDotaz.IdAktualniMesic);
+                            exportator.PridatSpisDoExportu(oddluzeniDotaz.IdSpis, oddluzeniDotaz.IdAktualniMesic, false);
 
                             // Each case gets its own file, so it is closed at once. Resetting the
                             // exporter and the flag makes the next case open a new file with a new

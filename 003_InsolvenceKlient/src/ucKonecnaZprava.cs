@@ -175,7 +175,7 @@ namespace Insolvence.Klient
 					entity.MistoPodpisu = Prezkum.PrezkumManager.NacistMistoPodpisuV(Spis, true);
 
 				bsKonecnaZprava.DataSource = entity;
-				UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, EFormularTyp.KonecnaZprava);
+				UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, EFormularTyp.KonecnaZprava, null);
 				// Binding the entity raises EditValueChanged handlers that set Zmeneno, so the
 				// flag is cleared after binding.
 				Zmeneno = false;

@@ -487,7 +487,7 @@ namespace Insolvence.Klient.Navrh
 
                         //vytvorit přílohy
                         EFormularPriloha.PridatDefaultniPrilohyFormulare(navrh.IdSpis,
-                                                                          ECiselnikPrilohaFormulare.EFormular.InsolvencniNavrh);
+                                                                          ECiselnikPrilohaFormulare.EFormular.InsolvencniNavrh, null);
                     }
 
                     // Signature date and place are filled only when empty, so values already saved
@@ -496,7 +496,7 @@ namespace Insolvence.Klient.Navrh
                         navrh.DatumPodpisu = DateTime.Today;
 
                     if (string.IsNullOrWhiteSpace(navrh.MistoPodpisu))
-                        navrh.MistoPodpisu = PrezkumManager.NacistMistoPodpisuV(Spis);
+                        navrh.MistoPodpisu = PrezkumManager.NacistMistoPodpisuV(Spis, true);
 
                     bsNavrh.DataSource = navrh;
 
@@ -518,7 +518,7 @@ namespace Insolvence.Klient.Navrh
                     ucNavrhDovednost2.InsolvencniNavrh = navrh;
                     ucNavrhDovednost2.NacistData(false, null);
 
-                    UcPrilohy1.NastavitDataATypZobrazeni(navrh.IdSpis, ECiselnikPrilohaFormulare.EFormular.InsolvencniNavrh);
+                    UcPrilohy1.NastavitDataATypZobrazeni(navrh.IdSpis, ECiselnikPrilohaFormulare.EFormular.InsolvencniNavrh, null);
 
 
                     // Binding the data and loading the sections can raise EditValueChanged, which
@@ -606,7 +606,7 @@ namespace Insolvence.Klient.Navrh
         private void btnPropocetPlneniOddluzeni_Click(object sender, EventArgs e)
         {
             // The calculation form is modal and is disposed when it closes.
-            using (var frm=new faPropocetPlneniOddluzeni(IdSpis))
+            using (var frm=new faPropocetPlneniOddluzeni(IdSpis, 0))
             {
                 frm.ShowDialog();
             }

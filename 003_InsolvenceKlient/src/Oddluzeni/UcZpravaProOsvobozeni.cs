@@ -228,7 +228,7 @@ namespace Insolvence.Klient.Oddluzeni
       lueDoporuceniSpravce.Properties.DataSource = EnumHelper.GetEnumsWithDescription<EDoporuceni>();
       ccbeDuvodyZruseni.Properties.SetFlags(typeof(EDuvodZruseni));
 
-      UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, ECiselnikPrilohaFormulare.EFormular.ZpravaProOsvobozeni);
+      UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, ECiselnikPrilohaFormulare.EFormular.ZpravaProOsvobozeni, null);
 
       // The save button is wired before loading, so it is available even when the load later
       // disables the panel.

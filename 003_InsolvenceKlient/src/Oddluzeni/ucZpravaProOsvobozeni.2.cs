@@ -54,7 +54,7 @@ namespace Insolvence.Klient.Oddluzeni
 
       // The remaining-unpaid check runs before the null check on _zpos and reads _spravce
       // directly, unlike the other handlers that use Spravce?.
-      if(!PrepocetOdmenyOdDo.ValidaceVyseNeuhrazenoZbyva(_zpos, false, _spravce.PlatceDPH ?? true))
+      if(!PrepocetOdmenyOdDo.ValidaceVyseNeuhrazenoZbyva(_zpos, false, _spravce.PlatceDPH ?? true, false))
       {
         chyba = true;
         return (false, chyba);

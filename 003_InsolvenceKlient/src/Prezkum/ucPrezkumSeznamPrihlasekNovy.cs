@@ -89,7 +89,7 @@ namespace Insolvence.Klient.Prezkum
                 var prezkum = EPrezkum.NacistProRizeni(IdSpis);
                 bsPrezkumSeznamPrihlasek.DataSource = prezkum;
 
-                UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, ECiselnikPrilohaFormulare.EFormular.SeznamPrihlasenychPohledavek);
+                UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, ECiselnikPrilohaFormulare.EFormular.SeznamPrihlasenychPohledavek, null);
                 // Binding the loaded record raises EditValueChanged on the bound editors, so the
                 // flag is reset after binding.
                 Zmeneno = false;

@@ -32,7 +32,7 @@ namespace Insolvence.Klient.Spolecne
             // A new updater is created on every call, so the handler is never attached twice to
             // the same instance.
             db.OnDatabaseUpdated += db_DatabaseUpdated;
-            bool databazeAktualni = db.AktualizovatDatabazi();
+            bool databazeAktualni = db.AktualizovatDatabazi(true);
             db.VypnutiDebugLogovani();
             return databazeAktualni;
         }

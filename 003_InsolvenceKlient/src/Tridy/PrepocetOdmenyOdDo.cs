@@ -187,7 +187,7 @@ namespace Insolvence.Klient.Tridy
     // claim-review fee rate.
     DateTime limit = limitZdroja?.Od ?? DateTime.Now;
 
-    odmenaSpravce.OdmenaPrezkumVyse = SOdmenaSpravce.SpoctiOdmenuZaPrihlasky(odmenaSpravce.OdmenaPrezkumPocetPohledavek ?? 0, limit, spis.TypSpisu);
+    odmenaSpravce.OdmenaPrezkumVyse = SOdmenaSpravce.SpoctiOdmenuZaPrihlasky(odmenaSpravce.OdmenaPrezkumPocetPohledavek ?? 0, limit, spis.TypSpisu, platceDPH);
 
     // Before the 2024 amendment there is no separate pre-approval fee; the whole fee sits in the
     // post-approval row.

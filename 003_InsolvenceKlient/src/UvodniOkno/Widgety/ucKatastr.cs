@@ -218,7 +218,7 @@ namespace Insolvence.Klient.UvodniOkno.Widgety
                         // Only selected rows reach this loop, so this always marks the sheet as
                         // resolved.
                         lv.Vyreseno = selectedProperty.Vybrano;
-                        lv.Ulozit();
+                        lv.Ulozit(null);
                     }
                 }
                 catch (Exception ex)
