@@ -3491,3 +3491,239 @@ BEGIN
 END
 GO
 
+-- Majetek všech spisů, které uživatel smí vidět, s číselníky, spisem a jeho osobami; nejvýše jeden filtr.
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_MAJETKU_VSECHEN]
+	@id_uzivatel int = NULL,
+	@pouze_zajisteny bit = NULL,
+	@id_stavu int = NULL,
+	@id_kategorie int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT m.id, m.id_rizeni, m.nazev, m.popis, m.cena_odhadni, m.datum_prodeje, m.naklady_na_prodej, m.prodano_za, m.poradi,
+		ISNULL(m.podilove_vlastnictvi, 0) AS podilove_vlastnictvi, m.datum_soupisu, ISNULL(m.tvori_predmet_zajisteni, 0) AS tvori_predmet_zajisteni,
+		m.souhlas_zpusob, m.souhlas_prodej, m.k_uspokojeni, m.vymera, m.id_prodejce, m.id_katastralni_uzemi, m.obec, m.list_vlastnictvi,
+		k.nazev AS kategorie, k.poradi AS kategorie_poradi, pk.nazev AS podkategorie, t.nazev AS typ, ISNULL(s.nazev, N'') AS stav,
+		ku.nazev_uzemi, r.spisova_znacka, r.vlastni_znacka, r.id_soudu, r.id_dluznika, r.id_spoludluznika, r.id_pobocka,
+		ISNULL(sp.nazev_podle_licence, N'') AS spravce, sd.CeleJmeno AS soudce, u.jmeno AS referent, tr.nazev AS rizeni_typ
+	FROM tbl_majetek m
+	INNER JOIN tbl_rizeni r ON m.id_rizeni = r.id
+	LEFT OUTER JOIN cis_kategorie_maj k ON m.id_kategorie = k.id
+	LEFT OUTER JOIN cis_podkategorie_maj pk ON m.id_podkategorie = pk.id
+	LEFT OUTER JOIN cis_typ_maj t ON m.id_typ = t.id
+	LEFT OUTER JOIN cis_stav_maj s ON m.id_stavu = s.id
+	LEFT OUTER JOIN cis_katastralni_uzemi ku ON m.id_katastralni_uzemi = ku.katastralni_uzemi
+	LEFT OUTER JOIN tbl_spravce sp ON r.id_spravce = sp.id_spravce
+	LEFT OUTER JOIN tbl_soudce sd ON r.id_soudce = sd.Id
+	LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
+	LEFT OUTER JOIN cis_typ_rizeni tr ON r.id_typ_rizeni = tr.id
+	WHERE (@id_uzivatel IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatel, r.id) = 1)
+		AND (ISNULL(@pouze_zajisteny, 0) = 0 OR m.tvori_predmet_zajisteni = 1)
+		AND (@id_stavu IS NULL OR m.id_stavu = @id_stavu)
+		AND (@id_kategorie IS NULL OR m.id_kategorie = @id_kategorie)
+	ORDER BY r.spisova_znacka, m.poradi;
+END
+GO
+
+-- Přečíslování majetku spisu podle dosavadního pořadí (1, 2, 3 …).
+CREATE PROCEDURE [dbo].[SP_PRECISLUJ_MAJETEK]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	WITH c AS (SELECT poradi, ROW_NUMBER() OVER (ORDER BY poradi, id) AS nove FROM tbl_majetek WHERE id_rizeni = @id_rizeni)
+	UPDATE c SET poradi = nove;
+END
+GO
+
+-- Posun pohledávky zajištěné majetkem v pořadí o jedno místo výš nebo níž (výměna s vedlejší).
+CREATE PROCEDURE [dbo].[SP_MAJETEK_NAHORU]
+	@id_majetku int,
+	@poradi int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE kon_majetek_pohledavka SET poradi = CASE WHEN poradi = @poradi THEN @poradi - 1 ELSE @poradi END
+	WHERE id_majetku = @id_majetku AND poradi IN (@poradi, @poradi - 1) AND @poradi > 1;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SP_MAJETEK_DOLU]
+	@id_majetku int,
+	@poradi int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	IF EXISTS (SELECT 1 FROM kon_majetek_pohledavka WHERE id_majetku = @id_majetku AND poradi = @poradi + 1)
+		UPDATE kon_majetek_pohledavka SET poradi = CASE WHEN poradi = @poradi THEN @poradi + 1 ELSE @poradi END
+		WHERE id_majetku = @id_majetku AND poradi IN (@poradi, @poradi + 1);
+END
+GO
+
+-- Pohledávky zajištěné majetkem v pořadí uspokojení.
+CREATE PROCEDURE [dbo].[SPV_POHLEDAVKY_ZAJISTENE_MAJETKEM]
+	@id_majetku int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT k.id_majetku, k.id_pohledavky, k.poradi, k.datum, p.poradi_veritele, pr.poradi_prihlasky, p.poradi_naroku,
+		dbo.FKratkeJmenoVeritele(p.id_veritele) AS nazev
+	FROM kon_majetek_pohledavka k
+	INNER JOIN tbl_pohledavka p ON k.id_pohledavky = p.id
+	LEFT OUTER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+	WHERE k.id_majetku = @id_majetku
+	ORDER BY k.poradi;
+END
+GO
+
+-- Popření pohledávky jiným věřitelem.
+CREATE PROCEDURE [dbo].[SPV_POPRENI_JINYM_VERITELEM]
+	@id_pohledavky int = NULL,
+	@id_veritele int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT pj.id, pj.id_pohledavky, pj.id_veritele, dbo.FKratkeJmenoVeritele(pj.id_veritele) AS veritel,
+		pj.popira_pravost, pj.popira_poradi, pj.popira_vysi, pj.popira_ve_vysi, pj.duvod_popreni
+	FROM tbl_popreni_jinym_veritelem pj
+	WHERE (@id_pohledavky IS NULL OR pj.id_pohledavky = @id_pohledavky)
+		AND (@id_veritele IS NULL OR pj.id_veritele = @id_veritele);
+END
+GO
+
+-- Výběr pohledávek spisu obrácený (bez @id_pohledavka) nebo přepnutý u jedné pohledávky.
+CREATE PROCEDURE [dbo].[SP_INVERZE_VYBERU_POHLEDAVEK]
+	@id_rizeni int,
+	@id_pohledavka int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @vybrane TABLE (id_pohledavka int);
+	INSERT INTO @vybrane SELECT id_pohledavka FROM tbl_pohledavka_vyber WHERE id_rizeni = @id_rizeni AND (@id_pohledavka IS NULL OR id_pohledavka = @id_pohledavka);
+	DELETE FROM tbl_pohledavka_vyber WHERE id_rizeni = @id_rizeni AND id_pohledavka IN (SELECT id_pohledavka FROM @vybrane);
+	INSERT INTO tbl_pohledavka_vyber (id_rizeni, id_pohledavka)
+	SELECT @id_rizeni, p.id FROM tbl_pohledavka p
+	WHERE p.id_spis = @id_rizeni AND (@id_pohledavka IS NULL OR p.id = @id_pohledavka)
+		AND p.id NOT IN (SELECT id_pohledavka FROM @vybrane);
+END
+GO
+
+-- Id další (nebo s @predchozi = 1 předchozí) pohledávky téhož spisu podle pořadí věřitele a nároku.
+CREATE PROCEDURE [dbo].[SP_ID_DALSI_POHLEDAVKY]
+	@id int,
+	@predchozi bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @spis int, @pv int, @pn int;
+	SELECT @spis = id_spis, @pv = ISNULL(poradi_veritele, 0), @pn = ISNULL(poradi_naroku, 0) FROM tbl_pohledavka WHERE id = @id;
+	IF ISNULL(@predchozi, 0) = 0
+		SELECT TOP (1) id FROM tbl_pohledavka WHERE id_spis = @spis
+			AND (ISNULL(poradi_veritele, 0) > @pv OR (ISNULL(poradi_veritele, 0) = @pv AND (ISNULL(poradi_naroku, 0) > @pn OR (ISNULL(poradi_naroku, 0) = @pn AND id > @id))))
+		ORDER BY poradi_veritele, poradi_naroku, id;
+	ELSE
+		SELECT TOP (1) id FROM tbl_pohledavka WHERE id_spis = @spis
+			AND (ISNULL(poradi_veritele, 0) < @pv OR (ISNULL(poradi_veritele, 0) = @pv AND (ISNULL(poradi_naroku, 0) < @pn OR (ISNULL(poradi_naroku, 0) = @pn AND id < @id))))
+		ORDER BY poradi_veritele DESC, poradi_naroku DESC, id DESC;
+END
+GO
+
+-- Souhrny spisu uložené u spisu: přihlášky, věřitelé a přihlášené částky; majetek a cena nemovitostí
+-- (kategorie 2 = nemovitosti); datum posledního importu z banky.
+CREATE PROCEDURE [dbo].[SP_PREPOCTI_STATISTIKU_POHLEDAVKY]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE r SET
+		pocet_prihlasek = (SELECT COUNT(*) FROM tbl_prihlaska WHERE id_rizeni = r.id),
+		pocet_veritelu = (SELECT COUNT(DISTINCT id_veritele) FROM tbl_pohledavka WHERE id_spis = r.id),
+		celkova_vyse = (SELECT ISNULL(SUM(celkem), 0) FROM tbl_pohledavka WHERE id_spis = r.id),
+		zajistena_vyse = (SELECT ISNULL(SUM(vyse_zajisteni), 0) FROM tbl_pohledavka WHERE id_spis = r.id)
+	FROM tbl_rizeni r WHERE r.id = @id;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SP_PREPOCTI_STATISTIKU_MAJETEK]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE r SET
+		pocet_majetku = (SELECT COUNT(*) FROM tbl_majetek WHERE id_rizeni = r.id),
+		cena_nemoviteho_majetku = (SELECT ISNULL(SUM(cena_odhadni), 0) FROM tbl_majetek WHERE id_rizeni = r.id AND id_kategorie = 2)
+	FROM tbl_rizeni r WHERE r.id = @id;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SP_PREPOCTI_DATUM_IMPORTU_Z_BANKY]
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE r SET datum_importu_z_banky = (SELECT MAX(datum_operace) FROM tbl_bankovni_operace WHERE id_rizeni = r.id)
+	FROM tbl_rizeni r;
+END
+GO
+
+-- Uživatelé a jejich právo na spis.
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_UZIVATELU_K_RIZENI]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT u.id, u.jmeno, dbo.FMaUzivatelPravoNaRizeni(u.id, @id_rizeni) AS pravo
+	FROM tbl_uzivatel u
+	ORDER BY u.jmeno;
+END
+GO
+
+-- Rozvrh spisu s věřiteli.
+CREATE PROCEDURE [dbo].[SPV_ROZVRH]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT ro.id, ro.id_rizeni, ro.id_veritele, (SELECT MIN(poradi_veritele) FROM tbl_pohledavka WHERE id_spis = ro.id_rizeni AND id_veritele = ro.id_veritele) AS poradi_veritele,
+		dbo.FKratkeJmenoVeritele(ro.id_veritele) AS veritel, ro.celkova_vyse, ro.vyse_naroku, ro.proc_podilu, ro.castecny_rozvrh, ro.konecny_rozvrh,
+		CASE WHEN ISNULL(ro.konecny_rozvrh, 0) <> 0 THEN 2 WHEN ISNULL(ro.castecny_rozvrh, 0) <> 0 THEN 1 ELSE 0 END AS rozvrh_typ
+	FROM tbl_rozvrh ro
+	WHERE ro.id_rizeni = @id_rizeni
+	ORDER BY poradi_veritele;
+END
+GO
+
+-- Úprava nároku věřitele v rozvrhu a přepočet podílů.
+CREATE PROCEDURE [dbo].[SP_UPRAV_ROZVRH]
+	@id_rizeni int,
+	@id_veritele int = NULL,
+	@vyse_naroku decimal(18,2) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	IF @id_veritele IS NOT NULL
+		UPDATE tbl_rozvrh SET vyse_naroku = @vyse_naroku WHERE id_rizeni = @id_rizeni AND id_veritele = @id_veritele;
+	DECLARE @celkem decimal(18,2) = (SELECT SUM(vyse_naroku) FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni);
+	UPDATE tbl_rozvrh SET proc_podilu = CASE WHEN ISNULL(@celkem, 0) = 0 THEN 0 ELSE vyse_naroku * 100 / @celkem END WHERE id_rizeni = @id_rizeni;
+END
+GO
+
+-- Nejvíce zastoupení věřitelé napříč spisy.
+CREATE PROCEDURE [dbo].[SPV_PREHLED_VERITELU]
+	@top int = 100
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT TOP (ISNULL(@top, 100)) p.id_veritele, dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel,
+		(SELECT TOP (1) LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'') + N', ' + ISNULL(a.psc, N'') + N' ' + ISNULL(a.mesto, N'')))
+			FROM tbl_veritel v INNER JOIN tbl_adresa a ON a.id_osoba = v.id_osoba WHERE v.id_veritel = p.id_veritele ORDER BY a.id_adresa) AS adresa,
+		(SELECT o.ico FROM tbl_veritel v INNER JOIN tbl_osoba o ON v.id_osoba = o.id_osoba WHERE v.id_veritel = p.id_veritele) AS ic,
+		COUNT(DISTINCT p.id_spis) AS pocet_rizeni,
+		STUFF((SELECT DISTINCT N', ' + r.spisova_znacka FROM tbl_pohledavka p2 INNER JOIN tbl_rizeni r ON p2.id_spis = r.id WHERE p2.id_veritele = p.id_veritele FOR XML PATH(N'')), 1, 2, N'') AS spisove_znacky,
+		ISNULL(SUM(p.celkem), 0) AS celkem
+	FROM tbl_pohledavka p
+	WHERE p.id_veritele IS NOT NULL
+	GROUP BY p.id_veritele
+	ORDER BY COUNT(DISTINCT p.id_spis) DESC, SUM(p.celkem) DESC;
+END
+GO
+
