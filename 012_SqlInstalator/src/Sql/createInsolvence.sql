@@ -1679,7 +1679,7 @@ CREATE TABLE [dbo].[tbl_lhuta] (
 );
 
 CREATE TABLE [dbo].[tbl_lhuta_google] (
-	[id_google] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[id_google] nvarchar(255) NULL,
 	[id_lhuta] int NULL,
 	[nazev_google_kalendare] nvarchar(255) NULL
 );
@@ -3724,6 +3724,182 @@ BEGIN
 	WHERE p.id_veritele IS NOT NULL
 	GROUP BY p.id_veritele
 	ORDER BY COUNT(DISTINCT p.id_spis) DESC, SUM(p.celkem) DESC;
+END
+GO
+
+-- Uložení lhůty: @id = 0 založí novou; vrací id lhůty.
+CREATE PROCEDURE [dbo].[SPS_LHUTA]
+	@id int = 0,
+	@id_typu_lhuty int = NULL,
+	@id_rizeni int = NULL,
+	@id_pohledavky int = NULL,
+	@id_provazaneho_objektu int = NULL,
+	@typ_provazaneho_objektu tinyint = NULL,
+	@popis nvarchar(max) = NULL,
+	@od datetime = NULL,
+	@do datetime = NULL,
+	@nutno_splnit bit = 0,
+	@urgentni bit = 0,
+	@splneno bit = 0,
+	@datum_splneni datetime = NULL,
+	@id_uzivatele int = NULL,
+	@poznamka nvarchar(max) = NULL,
+	@interni bit = 0,
+	@id_udalost_vytvoreni bigint = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	IF ISNULL(@id, 0) = 0
+	BEGIN
+		INSERT INTO tbl_lhuta (id_typu_lhuty, id_rizeni, id_pohledavky, id_provazaneho_objektu, typ_provazaneho_objektu, popis, od, [do],
+			nutno_splnit, urgentni, splneno, datum_splneni, id_uzivatele, poznamka, interni, id_udalost_vytvoreni)
+		VALUES (@id_typu_lhuty, @id_rizeni, @id_pohledavky, @id_provazaneho_objektu, @typ_provazaneho_objektu, @popis, @od, @do,
+			@nutno_splnit, @urgentni, @splneno, @datum_splneni, @id_uzivatele, @poznamka, @interni, @id_udalost_vytvoreni);
+		SET @id = CAST(SCOPE_IDENTITY() AS int);
+	END
+	ELSE
+		UPDATE tbl_lhuta SET id_typu_lhuty = @id_typu_lhuty, id_rizeni = @id_rizeni, id_pohledavky = @id_pohledavky,
+			id_provazaneho_objektu = @id_provazaneho_objektu, typ_provazaneho_objektu = @typ_provazaneho_objektu, popis = @popis, od = @od, [do] = @do,
+			nutno_splnit = @nutno_splnit, urgentni = @urgentni, splneno = @splneno, datum_splneni = @datum_splneni, id_uzivatele = @id_uzivatele,
+			poznamka = @poznamka, interni = @interni, id_udalost_vytvoreni = ISNULL(@id_udalost_vytvoreni, id_udalost_vytvoreni)
+		WHERE id = @id;
+	SELECT @id;
+END
+GO
+
+-- Nastavení widgetu uživatele (klíč a hodnota), založí se nebo přepíše.
+CREATE PROCEDURE [dbo].[SPS_WIDGET_NASTAVENI]
+	@id_uzivatel int,
+	@widget nvarchar(255),
+	@klic nvarchar(255),
+	@hodnota nvarchar(255) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE tbl_widget_nastaveni SET hodnota = @hodnota WHERE id_uzivatel = @id_uzivatel AND widget = @widget AND klic = @klic;
+	IF @@ROWCOUNT = 0
+		INSERT INTO tbl_widget_nastaveni (id_uzivatel, widget, klic, hodnota) VALUES (@id_uzivatel, @widget, @klic, @hodnota);
+END
+GO
+
+-- Událost Google kalendáře k lhůtě (jedna na lhůtu a kalendář).
+CREATE PROCEDURE [dbo].[SPS_GOOGLE_ID_LHUTY]
+	@id_lhuta int = NULL,
+	@id_google nvarchar(255) = NULL,
+	@nazev_google_kalendare nvarchar(255) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DELETE FROM tbl_lhuta_google WHERE id_lhuta = @id_lhuta AND nazev_google_kalendare = @nazev_google_kalendare;
+	INSERT INTO tbl_lhuta_google (id_lhuta, id_google, nazev_google_kalendare) VALUES (@id_lhuta, @id_google, @nazev_google_kalendare);
+END
+GO
+
+-- Tiskové detaily přihlášky (stanoviska, další okolnosti, výsledek přezkumu).
+CREATE PROCEDURE [dbo].[SPS_PRIHLASKA_TISK_DETAIL]
+	@id_rizeni int,
+	@poradi_prihlasky int,
+	@stanovisko_dluznika nvarchar(255) = NULL,
+	@stanovisko_spravce nvarchar(255) = NULL,
+	@dalsi_okolnosti nvarchar(255) = NULL,
+	@vysledek_prezkumu nvarchar(max) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE tbl_prihlaska_tisk_detail SET stanovisko_dluznika = @stanovisko_dluznika, stanovisko_spravce = @stanovisko_spravce,
+		dalsi_okolnosti = @dalsi_okolnosti, vysledek_prezkumu = @vysledek_prezkumu
+	WHERE id_rizeni = @id_rizeni AND poradi_prihlasky = @poradi_prihlasky;
+	IF @@ROWCOUNT = 0
+		INSERT INTO tbl_prihlaska_tisk_detail (id_rizeni, poradi_prihlasky, stanovisko_dluznika, stanovisko_spravce, dalsi_okolnosti, vysledek_prezkumu)
+		VALUES (@id_rizeni, @poradi_prihlasky, @stanovisko_dluznika, @stanovisko_spravce, @dalsi_okolnosti, @vysledek_prezkumu);
+END
+GO
+
+-- Smazání majetku spisu s jeho vazbami na pohledávky.
+CREATE PROCEDURE [dbo].[SPD_TBL_MAJETEK]
+	@id_majetku int,
+	@id_spis int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DELETE FROM kon_majetek_pohledavka WHERE id_majetku = @id_majetku;
+	DELETE FROM tbl_pohledavka_majetek WHERE id_majetek = @id_majetku;
+	DELETE FROM tbl_majetek WHERE id = @id_majetku AND (@id_spis IS NULL OR id_rizeni = @id_spis);
+END
+GO
+
+-- Smazání rozvrhu spisu.
+CREATE PROCEDURE [dbo].[SPD_SMAZ_ROZVRH]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DELETE FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni;
+	DELETE FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni;
+END
+GO
+
+-- Spojení řízení (spis manželů): spis odkazuje na připojený spis (id_pripojene), ten zpět (id_pripojeno_k).
+CREATE PROCEDURE [dbo].[SP_PRIPOJENI_INFO]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @znacka nvarchar(max) = (SELECT r2.spisova_znacka FROM tbl_rizeni r INNER JOIN tbl_rizeni r2 ON r2.id = ISNULL(r.id_pripojene, r.id_pripojeno_k) WHERE r.id = @id);
+	SELECT CASE WHEN @znacka IS NULL THEN N'Řízení není spojeno.' ELSE N'Řízení je spojeno s řízením ' + @znacka + N'.' END;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SP_PRIPOJ_RIZENI_PODLE_ZNACKY]
+	@idr1 int,
+	@znacka nvarchar(255)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @idr2 int = (SELECT TOP (1) id FROM tbl_rizeni WHERE spisova_znacka = @znacka AND id <> @idr1);
+	IF @idr2 IS NULL
+	BEGIN
+		RAISERROR (N'Řízení se spisovou značkou %s nebylo nalezeno.', 16, 1, @znacka);
+		RETURN;
+	END
+	UPDATE tbl_rizeni SET id_pripojene = @idr2 WHERE id = @idr1;
+	UPDATE tbl_rizeni SET id_pripojeno_k = @idr1 WHERE id = @idr2;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SP_ODPOJIT_RIZENI]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE tbl_rizeni SET id_pripojeno_k = NULL WHERE id_pripojeno_k = @id OR id = (SELECT id_pripojene FROM tbl_rizeni WHERE id = @id);
+	UPDATE tbl_rizeni SET id_pripojene = NULL WHERE id = @id OR id_pripojene = @id;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SPV_JMENA_SPOJENYCH_DLUZNIKU]
+	@id int,
+	@jmeno1 nvarchar(255) OUTPUT,
+	@jmeno2 nvarchar(255) OUTPUT
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT @jmeno1 = LEFT(dbo.FKratkyNazevDluznika(r.id_dluznika), 255), @jmeno2 = LEFT(dbo.FKratkyNazevDluznika(r2.id_dluznika), 255)
+	FROM tbl_rizeni r LEFT OUTER JOIN tbl_rizeni r2 ON r2.id = ISNULL(r.id_pripojene, r.id_pripojeno_k)
+	WHERE r.id = @id;
+END
+GO
+
+-- Spisy, které lze ke spisu připojit (nespojené, jiné než on sám).
+CREATE PROCEDURE [dbo].[SPV_RIZENI_KE_SPOJENI]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT r.id, r.spisova_znacka, dbo.FKratkyNazevDluznika(r.id_dluznika) AS dluznik
+	FROM tbl_rizeni r
+	WHERE r.id <> @id AND r.id_pripojene IS NULL AND r.id_pripojeno_k IS NULL
+	ORDER BY r.spisova_znacka;
 END
 GO
 
