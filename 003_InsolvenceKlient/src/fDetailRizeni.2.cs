@@ -22,7 +22,6 @@ using Obecne.GUI.Poznamky;
 
 using Obecne.GUI.Entity;
 
-using static Obecne.GUI.Entity.ESeznamUdostBase;
 using Insolvence.Klient.Poznamky;
 
 

@@ -25,7 +25,6 @@ using DevExpress.XtraEditors;
 using SU.GUI.Controls;
 using ISIR.Base;
 using ISIR.IRIS;
-using static ISIR.IRIS.ISIRIRISService;
 using Insolvence.Klient.Moduly.IncidencniSpory;
 
 // ReSharper disable LocalizableElement

@@ -18,7 +18,7 @@ namespace Insolvence.Klient
     {
         bool _nacteno = false;
         Entity.ESpis _spis;
-        Entity.EVerze _verze;
+        EVerze _verze;
         DateTime _datumExportu;
         const int MAX_NENALEZENYCH_SOUBORU = 20;
 

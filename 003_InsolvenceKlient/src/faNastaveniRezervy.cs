@@ -33,7 +33,7 @@ namespace Insolvence.Klient
 
             // The starting balance can be edited only by users holding this permission; for others
             // it stays read-only as set in the designer.
-            if (Obecne.GUI.Entity.EUzivatel.MaOpravneni(Oddluzeni.DeponaceNaOdmenuSpravce.UpravitPocatecniStav, 0, false, false))
+            if (Obecne.GUI.Entity.EUzivatel.MaOpravneni(Opravneni.Oddluzeni.DeponaceNaOdmenuSpravce.UpravitPocatecniStav, 0, false, false))
             {
                 clePocatecniStav.Properties.ReadOnly = false;
             }

@@ -31,6 +31,8 @@ namespace Insolvence.Klient
         }
         #endregion
         private readonly TypZmenyPodilu m_typ_zmeny;
+        /// <summary>Během konstrukce formuláře (před vytvořením okna) se přepočty z událostí editorů neprovádějí.</summary>
+        private bool IsInitializing => !IsHandleCreated;
 
         private EOddluzeniFull _oddluzeni
         { get; set; }

@@ -17,7 +17,6 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static ISIR.IRIS.DataSetISIR;
 using Obecne;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;

@@ -144,9 +144,9 @@ namespace Insolvence.Klient
 
         private void PrepocitatOdmenuZaPrihlasky()
         {
-            // The fee for claims depends on the date the creditors' status was delivered. Without
+            // The fee for claims depends on the filing date of the insolvency petition. Without
             // such a record the current date is used.
-            var stavyVeritelu = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(Spis.IdSpis.Value, (int)EnumLhuta.ELhutaBaseTyp.DoruceniStavuVeritelu);
+            var stavyVeritelu = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(Spis.IdSpis.Value, (int)Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniInsolvencnihoNavrhu);
             var doruceniStavuVeritelu = stavyVeritelu.FirstOrDefault()?.Od ?? DateTime.Now;
             calcOdmenaPrihlasky.EditValue = SOdmenaSpravce.SpoctiOdmenuZaPrihlasky(Convert.ToInt32(SpinPocetPrihlasek.Value), doruceniStavuVeritelu, Spis.TypSpisu, PlatceDPH);
         }

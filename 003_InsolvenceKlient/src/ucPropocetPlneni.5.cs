@@ -12,7 +12,6 @@ using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
 
-using static Obecne.GUI.Entity.Uzivatel;
 using ISIR.IRIS.Entity;
 
 #pragma warning disable CS0618 // Type or member is obsolete

@@ -22,10 +22,10 @@ namespace Insolvence.Klient
             String hlaska = String.Empty;
             try
             {
-                // Only the first deadline record of the Povodni type counts. Its Od date is
+                // Only the first deadline record of the petition filing type counts. Its Od date is
                 // treated as the filing date of the insolvency petition and decides which legal
                 // regime the form follows.
-                var lhutaBase = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(IdSpis, (int)EBalicekTyp.Povodni).FirstOrDefault();
+                var lhutaBase = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(IdSpis, (int)Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniInsolvencnihoNavrhu).FirstOrDefault();
                 // This flag drives almost every branch below: the offered relief outcomes, which
                 // fee blocks are enabled, and which validation rules apply.
                 _predNovelou2024 = !IRIS_Funkce.JeNovela2024(lhutaBase?.Od);

@@ -21,7 +21,7 @@ namespace Insolvence.Klient
             InitializeComponent();
 
             // Grid setup is skipped in the designer, where no data or parent form exist.
-            if (Tridy.Sdilene.Design == false && (LicenseManager.UsageMode != LicenseUsageMode.Designtime))
+            if (Obecne.GUI.Tridy.Sdilene.Design == false && (LicenseManager.UsageMode != LicenseUsageMode.Designtime))
             {
                 GridHelper.NastavitZobrazeniGriduBezFiltru(this.grdZmenyODITA, this.grvZmenyODITA, "Změny v distribuční tabulce");
             }
@@ -41,9 +41,9 @@ namespace Insolvence.Klient
 
         private void ucZmenyODITA_Load(object sender, EventArgs e)
         {
-            if (Tridy.Sdilene.Design == false && (LicenseManager.UsageMode != LicenseUsageMode.Designtime))
+            if (Obecne.GUI.Tridy.Sdilene.Design == false && (LicenseManager.UsageMode != LicenseUsageMode.Designtime))
             {
-                Tridy.Omezeni.NastavitPristup(Controls);
+                Obecne.GUI.Tridy.Omezeni.NastavitPristup(Controls);
                 NacistData(false, null);
                 ucMenu.AktualizovatSeznam += ucMenu_AktualizovatSeznam;
             }

@@ -172,7 +172,7 @@ namespace Insolvence.Klient.BankaImport
         }
         private int _idOddluzeni { get { return ((fDetailRizeni)this.ParentForm).IdOddluzeni; } }
         private int _idSpis { get { return ((Obecne.GUI.Interface.IFormSpis)this.ParentForm).Spis.IdSpis.Value; } }
-        internal Insolvence.Klient.BankaImport.ctrlBankovniOperace ucTabBankImport;
+        internal Insolvence.Klient.ctrlBankovniOperace ucTabBankImport;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private PanelControl pcButtony;
         private SimpleButton btnVytvoritPrijem;

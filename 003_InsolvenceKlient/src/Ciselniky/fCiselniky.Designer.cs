@@ -63,7 +63,7 @@ namespace Insolvence.Klient.Ciselniky
             this.UcTypyLhutCiselnik1 = new Obecne.GUI.Lhuty.ucCiselnikTypyLhut();
             this.xtcCiselniky = new DevExpress.XtraTab.XtraTabControl();
             this.tabBankovniProfil = new DevExpress.XtraTab.XtraTabPage();
-            this.UcCiselnikBankovniProfil1 = new Insolvence.Klient.Ciselniky.ucCiselnikBankovniProfil();
+            this.UcCiselnikBankovniProfil1 = new Insolvence.Klient.ucCiselnikBankovniProfil();
             this.ucStavyMajetku1 = new Insolvence.Klient.Ciselniky.ucStavyMajetku();
             this.tabTypMajetku = new DevExpress.XtraTab.XtraTabPage();
             this.tabPrilohyFormularu = new DevExpress.XtraTab.XtraTabPage();

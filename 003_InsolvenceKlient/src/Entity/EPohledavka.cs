@@ -3009,7 +3009,7 @@ namespace Insolvence.Klient.Entity {
             try {
                 // The deadline lookup is wrapped because its failure is shown to the user as an
                 // error dialog and treated as "not after the deadline".
-                lhutaPodaniPrihlasek = ELhutaBase.NacistPodleSpisuATypu(idSpis, ELhutaTypLhuty.DatumPodaniPrihlaseky).FirstOrDefault();
+                lhutaPodaniPrihlasek = ELhutaBase.NacistPodleSpisuATypu(idSpis, (int)ELhutaBase.ETypLhuty.LhutaProPodaniPrihlasekPohledavek).FirstOrDefault();
             } catch (Exception ex) {
                 Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ObecneChybyUI, "Nepodařilo se načíst datum pro podání přihlášek.", ex, idSpis);
                 return false;

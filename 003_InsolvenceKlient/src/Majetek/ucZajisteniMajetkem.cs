@@ -198,7 +198,7 @@ namespace Insolvence.Klient.Majetek
             }
 
             // The default button is No, so pressing Enter does not remove the security.
-            if (Obecne.GUI.Formulare.Msg.DotazAnoNe($"Opravdu chcete zrušit zajištění pohledávky majetkem '{pohledavkaZajisteni.MajetekNazev}'?", "Odebrání zajištění majetkem", Formulare.PredvoleneTlacitko.Ne) != DialogResult.Yes)
+            if (Obecne.GUI.Formulare.Msg.DotazAnoNe($"Opravdu chcete zrušit zajištění pohledávky majetkem '{pohledavkaZajisteni.MajetekNazev}'?", "Odebrání zajištění majetkem", Obecne.GUI.Formulare.PredvoleneTlacitko.Ne) != DialogResult.Yes)
             {
                 return;
             }

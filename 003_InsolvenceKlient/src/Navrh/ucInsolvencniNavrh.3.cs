@@ -30,7 +30,7 @@ namespace Insolvence.Klient.Navrh
             this.TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.pnlAkce = new DevExpress.XtraEditors.PanelControl();
             this.btnZavrit = new DevExpress.XtraEditors.SimpleButton();
-            this.UcVytvoritOdeslat1 = new Insolvence.Klient.Navrh.ucTlacitkaVytvoritOdeslat();
+            this.UcVytvoritOdeslat1 = new Insolvence.Klient.ucTlacitkaVytvoritOdeslat();
             this.DxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.lueNejvyssiVzdelani = new DevExpress.XtraEditors.LookUpEdit();
             this.bsNavrh = new System.Windows.Forms.BindingSource(this.components);
@@ -60,7 +60,7 @@ namespace Insolvence.Klient.Navrh
             this.lblSekceZahranicniVeritele = new DevExpress.XtraEditors.LabelControl();
             this.chbZahranicniVeritele = new DevExpress.XtraEditors.CheckEdit();
             this.pnlZahranicniVeritel = new System.Windows.Forms.Panel();
-            this.UcZavazkyZahranicni1 = new Insolvence.Klient.Spis.ucZavazky();
+            this.UcZavazkyZahranicni1 = new Insolvence.Klient.Navrh.ucZavazky();
             this.pnlNavrhJinaSplatkaCelyOddil = new DevExpress.XtraEditors.PanelControl();
             this.chbNavrhJinaSplatka = new DevExpress.XtraEditors.CheckEdit();
             this.pnlNavrhJinaSplatka = new System.Windows.Forms.Panel();
@@ -129,7 +129,7 @@ namespace Insolvence.Klient.Navrh
             this.lblSouhrnZavazku = new DevExpress.XtraEditors.LabelControl();
             this.lblHodnotaMajetku = new DevExpress.XtraEditors.LabelControl();
             this.pcZavazkyGrid = new DevExpress.XtraEditors.PanelControl();
-            this.UcZavazky1 = new Insolvence.Klient.Spis.ucZavazky();
+            this.UcZavazky1 = new Insolvence.Klient.Navrh.ucZavazky();
             this.lblDalsiSkutecnostiPopis = new DevExpress.XtraEditors.LabelControl();
             this.lblDluznikFormaUpadku = new DevExpress.XtraEditors.LabelControl();
             this.LabelControl10 = new DevExpress.XtraEditors.LabelControl();

@@ -32,7 +32,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static Insolvence.Klient.Entity.ETypPravidelnePlatby;
-using static Obecne.GUI.Formulare.FormulareBase;
 
 
 

@@ -40,7 +40,7 @@ namespace Insolvence.Klient.Oddluzeni
 
             int idMesicPocatekEvidence = 0;
 
-            using (Insolvence.Klient.Oddluzeni.faVolbaPocatecnihoMesice f = new faVolbaPocatecnihoMesice(_idRizeni, _idOddluzeni))
+            using (Insolvence.Klient.faVolbaPocatecnihoMesice f = new faVolbaPocatecnihoMesice(_idRizeni, _idOddluzeni))
             {
                 if (f != null && !f.IsDisposed)
                 {

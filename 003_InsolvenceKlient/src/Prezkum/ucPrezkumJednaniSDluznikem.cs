@@ -60,7 +60,7 @@ namespace Insolvence.Klient.Prezkum
         /// </summary>
         private void ZobrazeniProVerzi2019()
         {
-            var lhuta = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(IdSpis, Obecne.GUI.Entity.ELhutaBaseTyp.RozhodnutiOUpadku).FirstOrDefault();
+            var lhuta = Obecne.GUI.Entity.ELhutaBase.NacistPodleSpisuATypu(IdSpis, (int)Obecne.GUI.Entity.ELhutaBase.ETypLhuty.RozhodnutiSouduOUpadku).FirstOrDefault();
             // The 2024 amendment is judged by the start of the first period of type
             // RozhodnutiOUpadku. The checkbox is only disabled, so a value already stored stays
             // bound and saved.

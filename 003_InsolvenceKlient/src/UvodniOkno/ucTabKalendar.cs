@@ -1,7 +1,6 @@
 using Database;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
-using e = Obecne.GUI.Tridy.Enumy;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using Database;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using ISIR.IRIS.Entity;
-using I = Obecne.GUI.Tridy.Internationalize;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Tridy;
 using Obecne.Base.Entity;
