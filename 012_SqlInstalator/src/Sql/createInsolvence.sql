@@ -3903,3 +3903,112 @@ BEGIN
 END
 GO
 
+-- Věřitelé spisu se součty jejich pohledávek (přihlášeno, zajištění, výsledek přezkumu, uspokojení)
+-- a podíly na nezajištěných částkách spisu v procentech.
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_VERITELU]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @nezajisteno decimal(18,2), @spravce_nezaj decimal(18,2), @zjisteno_nezaj decimal(18,2);
+	SELECT @nezajisteno = SUM(ISNULL(vyse_nezajisteni, 0)), @spravce_nezaj = SUM(ISNULL(vyse_nezajisteni, 0) - ISNULL(spravce_popira_ve_vysi, 0)),
+		@zjisteno_nezaj = SUM(ISNULL(prezkum_bez_prava_ve_vysi, 0))
+	FROM tbl_pohledavka WHERE id_spis = @id_rizeni;
+	SELECT p.id_veritele, COUNT(*) AS pocet, ISNULL(MIN(p.poradi_veritele), 0) AS poradi_veritele,
+		ISNULL(SUM(p.celkem), 0) AS celkem, ISNULL(SUM(p.jistina), 0) AS jistina, ISNULL(SUM(p.prislusenstvi), 0) AS prislusenstvi,
+		ISNULL(SUM(p.vyse_zajisteni), 0) AS zajisteno, ISNULL(SUM(p.vyse_nezajisteni), 0) AS nezajisteno,
+		ISNULL(SUM(CASE WHEN p.vykonavatelnost = 1 THEN p.celkem END), 0) AS vykonatelne,
+		ISNULL(SUM(CASE WHEN p.povaha_podminena = 1 THEN p.celkem END), 0) AS podminene,
+		CAST(NULL AS decimal(18,2)) AS nesplatne, CAST(NULL AS decimal(18,2)) AS totozne,
+		ISNULL(SUM(p.dluznik_popira_ve_vysi), 0) AS dluznik_popira, ISNULL(SUM(p.spravce_popira_ve_vysi), 0) AS spravce_popira,
+		ISNULL(SUM(CASE WHEN p.neprezkoumava_se = 1 THEN p.celkem END), 0) AS neprezkoumava_se,
+		ISNULL(SUM(p.prezkum_nezjistena_ve_vysi), 0) AS nezjisteno,
+		ISNULL(SUM(CASE WHEN EXISTS (SELECT 1 FROM tbl_vyzva v WHERE v.id_pohledavky = p.id AND ISNULL(v.vyresena, 0) = 0) THEN p.celkem END), 0) AS ve_vyzve,
+		ISNULL(SUM(p.prezkum_s_pravem_ve_vysi), 0) AS zjisteno_zaj, ISNULL(SUM(p.prezkum_bez_prava_ve_vysi), 0) AS zjisteno_nezaj,
+		ISNULL(SUM(p.uspokojit_s_pravem), 0) AS k_uspokojeni_zaj, ISNULL(SUM(p.uspokojit_bez_prava), 0) AS k_uspokojeni_nezaj,
+		ISNULL(SUM(p.uspokojeno_celkem), 0) AS uspokojeno_celkem, ISNULL(SUM(p.uspokojeno_zaj), 0) AS uspokojeno_zaj, ISNULL(SUM(p.uspokojeno_nez), 0) AS uspokojeno_nezaj,
+		CAST(CASE WHEN ISNULL(@nezajisteno, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.vyse_nezajisteni, 0)) * 100 / @nezajisteno END AS float) AS nezajisteno_proc,
+		CAST(CASE WHEN ISNULL(@spravce_nezaj, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.vyse_nezajisteni, 0) - ISNULL(p.spravce_popira_ve_vysi, 0)) * 100 / @spravce_nezaj END AS float) AS spravce_nezaj_proc,
+		CAST(CASE WHEN ISNULL(@zjisteno_nezaj, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.prezkum_bez_prava_ve_vysi, 0)) * 100 / @zjisteno_nezaj END AS float) AS zjisteno_nezaj_proc
+	FROM tbl_pohledavka p
+	WHERE p.id_spis = @id_rizeni AND p.id_veritele IS NOT NULL
+	GROUP BY p.id_veritele
+	ORDER BY poradi_veritele;
+END
+GO
+
+-- Pohledávky spisu: sloupce pohledávky a k nim věřitel, přihláška, stanoviska, přezkumné jednání
+-- a výběr; zpětvzetí jako částky (popření správcem a přihláška po přezkumu) místo příznaků pohledávky.
+CREATE VIEW [dbo].[V_SEZNAM_POHLEDAVEK]
+AS
+SELECT
+	p.[id_veritele], p.[cislo_prihlasky], p.[id], p.[id_bankovni_spojeni], p.[id_spis], p.[id_prihlaska], p.[skupina], p.[druh],
+	p.[id_adresy_veritele], p.[id_zastupce], p.[id_adresy_zastupce], p.[zastupce], p.[id_stavu], p.[id_typu], p.[id_prezkum_zvlastni],
+	p.[poradi_veritele], p.[poradi_naroku], p.[jistina], p.[prislusenstvi], p.[zpusob_vypoctu_prislusenstvi], p.[celkem], p.[duvod_vzniku],
+	p.[vyse_zajisteni], p.[vyse_nezajisteni], p.[duvod_zajisteni], p.[zpusob_zajisteni], p.[datum_vzniku_zajisteni], p.[vykonavatelnost],
+	p.[vyk_pro_castku], p.[vyk_duvod], p.[povaha_podminena], p.[povaha_rozvazovaci], p.[text_podminky], p.[povaha_podrizena],
+	p.[zpusob_podrizeni], p.[povaha_nepenezita], p.[vycisleni], p.[cizi_mena], p.[prepocet], p.[dalsi_okolnosti], p.[sloucene_pole],
+	p.[zalozeno_dne], p.[dluznik_se_nevyjadril], p.[dluznik_popira_pravost], p.[dluznik_popira_poradi], p.[dluznik_poradi_dle_dluznika],
+	p.[dluznik_popira_vysi], p.[dluznik_popira_ve_vysi], p.[dluznik_duvod_popreni], p.[datum_podpisu_dluznika], p.[spravce_se_nevyjadril],
+	p.[spravce_popira_pravost], p.[spravce_popira_poradi], p.[spravce_poradi_dle_spravce], p.[spravce_popira_vysi],
+	p.[spravce_popira_ve_vysi], p.[spravce_duvod_popreni], p.[duvod_vyzvy], p.[spec_poperneho_ukonu], p.[podpis_ins_spravce],
+	p.[prezkum_s_pravem_ve_vysi], p.[prezkum_bez_prava_ve_vysi], p.[prezkum_nezjistena_ve_vysi], p.[prezkum_vyloucena_ve_vysi],
+	p.[prezkum_se_nevyjadril], p.[prezkum_popira_pravost], p.[prezkum_popira_poradi], p.[prezkum_popira_nepodrizenost],
+	p.[prezkum_nepodrizenost_v_castce], p.[prezkum_popira_zajisteni], p.[prezkum_popira_vykonatelnost], p.[prezkum_popira_vysi],
+	p.[prezkum_popira_ve_vysi], p.[prezkum_distr_schema_vyplacet], p.[prezkum_distr_schema_deponovat], p.[vysledek_prezkumu],
+	p.[datum_podpisu], p.[uspokojeni_vyse_naroku], p.[uspokojeni_zbyva], p.[ve_vyzve], p.[neprezkoumava_se], p.[seznam_prihlasek_upravil],
+	p.[zpetvzeti_popreni_spravcem], p.[neprihlizi_ode_dne], p.[vysledek_sporu_zapsal], p.[vysledek_sporu_zapsal_dne], p.[pohl_sporna_ve_vysi],
+	p.[uspokojeno_zaj], p.[uspokojeno_nez], p.[uspokojeno_zaj_proc], p.[uspokojeno_nez_proc], p.[uspokojeno_celkem],
+	p.[zpetvzeti_popreni_spravcem_zaj], p.[zpetvzeti_popreni_spravcem_nez], p.[zpetvzeti_prihlasky_ch], p.[zpetvzeti_prihlasky_po_pr_ch],
+	p.[zpetvzeti_prihlasky_po_pr_zaj], p.[zpetvzeti_prihlasky_po_pr_nez], p.[zpetvzeti_prihlasky_po_pr_dat],
+	p.[zpetvzeti_popreni_spravcem_dat], p.[zaloba_nepodana_ch], p.[incidencni_spor], p.[datum_podani_zaloby], p.[cislo_jednaci],
+	p.[ve_sporu_urceno_ch], p.[ve_sporu_urceno_zaj], p.[ve_sporu_urceno_nez], p.[ve_sporu_urceno_odmitnuto], p.[ve_sporu_urceno_dat],
+	p.[vysledek_ins_sporu], p.[urceno_ve_sporu], p.[pohl_zjistena_ve_vysi], p.[pohl_zjistena_od_dne], p.[uspokojit_bez_prava],
+	p.[uspokojit_s_pravem], p.[uspokojit_nezjisteno], p.[vyse_podminena], p.[nesplatna_ch], p.[nesplatna_ve_vysi], p.[duplicitni_ve_vysi],
+	p.[duplicitni_k_pr], p.[duplicitni_k_po], p.[duplicitni_k_id], p.[duplicitni_znacka], p.[vyk_datum], p.[importovano],
+	p.[podrizena_prihlaseno], 
+	dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel, ISNULL(pr.poradi_prihlasky, 0) AS poradi_prihlasky,
+	CAST(CASE WHEN ISNULL(p.importovano, 0) = 1 THEN 1 ELSE 0 END AS int) AS k_importu,
+	td.stanovisko_dluznika AS stanovisko_dluznik, td.stanovisko_spravce AS stanovisko_spravce,
+	pj.datum_zahajeni AS datum_prezkumneho_jednani,
+	ISNULL(p.prezkum_s_pravem_ve_vysi, 0) + ISNULL(p.prezkum_bez_prava_ve_vysi, 0) AS zjisteno_celkem,
+	ISNULL(p.zpetvzeti_popreni_spravcem_zaj, 0) + ISNULL(p.zpetvzeti_popreni_spravcem_nez, 0) AS zpetvzeti_popreni,
+	ISNULL(p.zpetvzeti_prihlasky_po_pr_zaj, 0) + ISNULL(p.zpetvzeti_prihlasky_po_pr_nez, 0) AS zpetvzeti_prihlasky,
+	p.id_typu AS typ_pohl,
+	CAST(CASE WHEN EXISTS (SELECT 1 FROM tbl_pohledavka_vyber v WHERE v.id_pohledavka = p.id) THEN 1 ELSE 0 END AS bit) AS vyber
+FROM tbl_pohledavka p
+LEFT OUTER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+LEFT OUTER JOIN tbl_prihlaska_tisk_detail td ON td.id_rizeni = p.id_spis AND td.poradi_prihlasky = pr.poradi_prihlasky
+OUTER APPLY (SELECT TOP (1) datum_zahajeni FROM tbl_jednani_s_dluznikem WHERE id_rizeni = p.id_spis ORDER BY datum_zahajeni DESC) pj
+GO
+
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_POHLEDAVEK]
+	@id_rizeni int,
+	@datum_prezkumu datetime = NULL,
+	@id_prihlaska int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.*
+	FROM V_SEZNAM_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND (@id_prihlaska IS NULL OR v.id_prihlaska = @id_prihlaska)
+	ORDER BY v.poradi_prihlasky, v.poradi_naroku;
+END
+GO
+
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_POHLEDAVEK_RADEK]
+	@id_rizeni int,
+	@datum_prezkumu datetime = NULL,
+	@id_pohledavka int = NULL,
+	@poradi_prihlasky int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.*
+	FROM V_SEZNAM_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND (@id_pohledavka IS NULL OR v.id = @id_pohledavka)
+		AND (@poradi_prihlasky IS NULL OR v.poradi_prihlasky = @poradi_prihlasky)
+	ORDER BY v.poradi_naroku;
+END
+GO
+
