@@ -4012,3 +4012,34 @@ BEGIN
 END
 GO
 
+-- Události ISIR spisu, které brání rozpočtu.
+CREATE PROCEDURE [dbo].[SPV_UDALOSTI_BRANICI_ROZPOCTU]
+	@kratka_spisova_znacka nvarchar(450)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT u.IdUdalost, u.KratkaSpisovaZnacka, u.TypUdalosti, u.Dokument, u.Cas, u.Oddil, u.PoradiVOddilu, u.DatumPravniMoci, ISNULL(u.Vyrizeno, 0) AS Vyrizeno
+	FROM tbl_isir_udalosti u
+	WHERE u.KratkaSpisovaZnacka = @kratka_spisova_znacka AND u.BraniciVRozpoctu = 1
+	ORDER BY u.Cas;
+END
+GO
+
+-- Spisy programu, které se v ISIR nesledují (nearchivní, se spisovou značkou).
+CREATE PROCEDURE [dbo].[SPV_ISIR_NESLEDOVANE_SPISY]
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT r.id, r.spisova_znacka, r.spisova_znacka AS PlnaSpisovaZnacka, r.kratka_spisova_znacka,
+		o.titul_pred AS dluznik_titul_pred, o.jmeno AS dluznik_jmeno, o.nazev AS dluznik_nazev, o.titul_za AS dluznik_titul_za, o.ico AS dluznik_ic,
+		s.nazev_podle_licence AS spravce
+	FROM tbl_rizeni r
+	LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+	LEFT OUTER JOIN tbl_osoba o ON d.id_osoba = o.id_osoba
+	LEFT OUTER JOIN tbl_spravce s ON r.id_spravce = s.id_spravce
+	WHERE ISNULL(r.spisova_znacka, N'') <> N'' AND ISNULL(r.id_stavu, 0) NOT IN (4, 5, 8)
+		AND NOT EXISTS (SELECT 1 FROM tbl_isir_sledovane_spisy ss WHERE ss.KratkaSpisovaZnacka = r.kratka_spisova_znacka OR ss.PlnaSpisovaZnacka = r.spisova_znacka)
+	ORDER BY r.spisova_znacka;
+END
+GO
+
