@@ -56,7 +56,7 @@ namespace Insolvence.Klient
         /// share-number order. Returns how many were paid and the total paid. Both are zero when
         /// nothing qualifies.
         /// </summary>
-        public static (int, decimal) VyplatitVsechnyVeritele(EOddluzeniFull oddluzeni, ISIR.IRIS.Entity.EDluznik dluznik, DB context)
+        public static (int Pocet, decimal VyplacenoCelkem) VyplatitVsechnyVeritele(EOddluzeniFull oddluzeni, ISIR.IRIS.Entity.EDluznik dluznik, DB context)
         {
             int pocetVeritelu = 0;
             decimal celkovaCastka = 0;

@@ -184,7 +184,7 @@ namespace Insolvence.Klient
 
                 // A debt discharge case without a created discharge (IdOddluzeni 0) offers to
                 // create it as soon as the window is shown.
-                if (Spis.TypSpisu == ESpis.ETypSpisu.Oddluzeni && IdOddluzeni == 0)
+                if (((ESpis)Spis).TypSpisu == ESpis.ETypSpisu.Oddluzeni && IdOddluzeni == 0)
                 {
                     if (Msg.DotazAnoNe("Ještě nebylo založeno oddlužení." + Environment.NewLine + "Chcete ho nyní založit?", "Založit oddlužení") == DialogResult.Yes)
                     {

@@ -456,9 +456,9 @@ namespace Insolvence.Klient
 
             Msg.Informace($"Import souboru proběhl úspěšně.{Environment.NewLine}Spis byl přiřazen preferovanému správci.");
 
-            if (helper.Soubory.Any(s => s.Chyba != null))
+            if (helper.Soubory.Any(s => s.ex != null))
             {
-                var chybySoubory = helper.Soubory.Where(s => s.Chyba != null).Select(s => s.Soubor).Select(s => $"Nazev: {s.Nazev}, Pořadové číslo: {s.Cislo}, Modul: {s.Modul}");
+                var chybySoubory = helper.Soubory.Where(s => s.ex != null).Select(s => s.soubor).Select(s => $"Nazev: {s.Nazev}, Pořadové číslo: {s.Cislo}, Modul: {s.Modul}");
                 var chybaHlaska = "Při importu se některé soubory nepodařilo nahrát.";
 
                 // At most MAX_NENALEZENYCH_SOUBORU (20) file names are listed. With 25 failures,
@@ -466,7 +466,7 @@ namespace Insolvence.Klient
                 Msg.Varovani(chybaHlaska + $":{Environment.NewLine}{string.Join(Environment.NewLine, chybySoubory.Take(MAX_NENALEZENYCH_SOUBORU))}" + (chybySoubory.Count() <= MAX_NENALEZENYCH_SOUBORU ? string.Empty : $"{Environment.NewLine}a dalších {chybySoubory.Count() - MAX_NENALEZENYCH_SOUBORU} souborů..."));
                 // Only the first file error is reported as the exception, but the names of all
                 // failed files are attached as text.
-                Obecne.EUdalost.ZapsatAReportovatProblem(Obecne.EUdalostTyp.NahraniSouboru, chybaHlaska, helper.Soubory.First(s => s.Chyba != null).Chyba, spis.IdSpis, string.Join(Environment.NewLine, chybySoubory));
+                Obecne.EUdalost.ZapsatAReportovatProblem(Obecne.EUdalostTyp.NahraniSouboru, chybaHlaska, helper.Soubory.First(s => s.ex != null).ex, spis.IdSpis, string.Join(Environment.NewLine, chybySoubory));
             }
 
             this.DialogResult = System.Windows.Forms.DialogResult.OK;

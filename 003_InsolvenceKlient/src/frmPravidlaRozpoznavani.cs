@@ -158,7 +158,7 @@ namespace Insolvence.Klient
             }
 			
 			// "No" is the default button, and the rule is deleted only on an explicit "Yes".
-			if (Msg.DotazAnoNe($"Opravdu smazat pravidlo {pravidlo.IdBankovniOperace} dlužníka {nazevDluznika}?", "Smazání pravidla", PredvoleneTlacitko.BtnNe) != DialogResult.Yes)
+			if (Msg.DotazAnoNe($"Opravdu smazat pravidlo {pravidlo.id} dlužníka {nazevDluznika}?", "Smazání pravidla", PredvoleneTlacitko.BtnNe) != DialogResult.Yes)
 			{
 				return;
 			}

@@ -466,9 +466,9 @@ namespace Insolvence.Klient
             #region dotaceni technicke
             #region Novela 2024
 
-            // The start of the agreement-settlement period decides whether the 2024 amendment
-            // rules apply. With no such period, null is passed to the check.
-            ELhutaBase lhuta = ELhutaBase.NacistPodleSpisuATypu(Spis.IdSpis.Value, ELhutaBase.ETypLhety.VyporadaniDohod).FirstOrDefault();
+            // The filing date of the insolvency petition decides whether the 2024 amendment
+            // rules apply. With no such date, null is passed to the check.
+            ELhutaBase lhuta = ELhutaBase.NacistPodleSpisuATypu(Spis.IdSpis.Value, (int)ELhutaBase.ETypLhuty.PodaniInsolvencnihoNavrhu).FirstOrDefault();
             _jeNovela2024 = IRIS_Funkce.JeNovela2024(lhuta?.Od);
             if (_jeNovela2024)
                 chkZapocistPrihlasky.Checked = OddluzeniPropocet.OdmenaPrihlaskyDoms;

@@ -352,12 +352,11 @@ namespace Insolvence.Klient
         void ZobrazeniDleOddluzeniSplaceno()
         {
             // The subordinated and unsubordinated estimates apply to every outcome except
-            // Odst1PismenoA, Odst4, Odst6 and Odst7. Nevyplneno is not excluded, so an unfilled
+            // Odst1PismenoA, Odst4 and Odst6. Nevyplneno is not excluded, so an unfilled
             // outcome still shows them.
             var zobrazitPodrizenych = (Convert.ToByte(lueOddluzeniSplneno.EditValue) != (int)EZoso.EOddluzeniSplneno.Odst1PismenoA &&
                                         Convert.ToByte(lueOddluzeniSplneno.EditValue) != (int)EZoso.EOddluzeniSplneno.Odst4 &&
-                                        Convert.ToByte(lueOddluzeniSplneno.EditValue) != (int)EZoso.EOddluzeniSplneno.Odst6 &&
-                                        Convert.ToByte(lueOddluzeniSplneno.EditValue) != (int)EZoso.EOddluzeniSplneno.Odst7);
+                                        Convert.ToByte(lueOddluzeniSplneno.EditValue) != (int)EZoso.EOddluzeniSplneno.Odst6);
 
             lblBezPodrizenych.Enabled = zobrazitPodrizenych;
             lblVcetnePodrizenych.Enabled = zobrazitPodrizenych;

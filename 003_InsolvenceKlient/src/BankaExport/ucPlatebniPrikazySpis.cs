@@ -391,10 +391,10 @@ namespace Insolvence.Klient.BankaExport
             BasePlatba objExport = ExportHelper.VytvorInstanciPodleProfilu(profil);
 
             //Jméno se neřeší tak jako název, ale je povoleno pouze jednoduché jméno, kvůli rozpomátování SEPA
-            string exportCisloUctuProNazevSouboru = objExport.OdstranitNonAlfanumZnaky(objExport.OdstranitDiakritiku(Spis.Dluznik.Nazev)).Trim().ToUpper();
+            string exportCisloUctuProNazevSouboru = objExport.OdstranitNonAlfanumZnaky(objExport.OdstranitDiakritiku(((ESpis)Spis).Dluznik.Nazev)).Trim().ToUpper();
             string exportJmenoUctuProNazevSouboru = string.Empty;
-            if (!string.IsNullOrWhiteSpace(Spis.Dluznik.Jmeno))
-                exportJmenoUctuProNazevSouboru = objExport.OdstranitNonAlfanumZnaky(objExport.OdstranitDiakritiku(Spis.Dluznik.Jmeno)).Trim().ToUpper();
+            if (!string.IsNullOrWhiteSpace(((ESpis)Spis).Dluznik.Jmeno))
+                exportJmenoUctuProNazevSouboru = objExport.OdstranitNonAlfanumZnaky(objExport.OdstranitDiakritiku(((ESpis)Spis).Dluznik.Jmeno)).Trim().ToUpper();
 
             // The profile is loaded again at this point so the instance saved below holds the
             // latest stored values. This includes any edits made in the profile dialog above. Its

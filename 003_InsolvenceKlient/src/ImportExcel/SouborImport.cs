@@ -1,3 +1,4 @@
+using Obecne;
 using Obecne.GUI.Tridy;
 using Obecne.GUI.Formulare;
 namespace Insolvence.Klient.ImportExcel

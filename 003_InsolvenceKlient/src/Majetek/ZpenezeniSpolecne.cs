@@ -50,7 +50,7 @@ namespace Insolvence.Klient.Majetek
         /// id found in the security list. Every secured claim must be in the passed claim list,
         /// otherwise the calculation is stopped.
         /// </summary>
-        public static (decimal, List<PohledavkaZbyvaUspokojit>) ZajisteniVeritele(DB _context,
+        public static (decimal uspokojitZajistenehoVeritele, List<PohledavkaZbyvaUspokojit> rozdeleni) ZajisteniVeritele(DB _context,
             List<ENaklad> nakladySpisu, List<EPohledavka> _pohledavky, List<EPohledavkaZajisteni> _seznamPohledavkaZajisteni)
         {
             decimal zajisteniVeritele = 0;
@@ -95,7 +95,7 @@ namespace Insolvence.Klient.Majetek
             return (zajisteniVeritele, rozdeleni);
         }
 
-        public static (decimal, decimal) ZajisteniVeriteleVypocetOdmenySpravce(decimal prijem, decimal zajisteniVeritele, bool platceDPH)
+        public static (decimal uspokojitZajistenehoVeritele, decimal odmena) ZajisteniVeriteleVypocetOdmenySpravce(decimal prijem, decimal zajisteniVeritele, bool platceDPH)
         {
             // The fee is worked out from the full secured amount first. If secured amount plus fee
             // fits into the income, both are returned unchanged.
@@ -297,7 +297,7 @@ namespace Insolvence.Klient.Majetek
         /// Returns the amount for creditors and the trustee's fee for unsecured creditors. The fee
         /// already paid through OdmenaSpravceZpenezeniNezajisteny claims is taken off both results.
         /// </summary>
-        public static (decimal, decimal) VeriteleVypocetOdmenySpravce(decimal prijemZpenezeni, List<PohledavkyPoradiVRozvhu> seznamProRozvrh, List<EPohledavka> pohledavky,
+        public static (decimal uspokojitVeritel, decimal odmena) VeriteleVypocetOdmenySpravce(decimal prijemZpenezeni, List<PohledavkyPoradiVRozvhu> seznamProRozvrh, List<EPohledavka> pohledavky,
             List<ENaklad> naklady, decimal jizUspokojenoVTomtoZpenezeni, ESpis.ETypSpisu typSpisu, bool platceDPH)
         {
             var typOdmeny = typSpisu == ESpis.ETypSpisu.Oddluzeni ? SOdmenaSpravce.ETypOdmeny.NezajistenyPriSplatkach : SOdmenaSpravce.ETypOdmeny.Nezajisteny;

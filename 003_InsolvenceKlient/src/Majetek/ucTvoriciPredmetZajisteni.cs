@@ -59,7 +59,7 @@ namespace Insolvence.Klient.Majetek
 
         public override object LoadData(bool silent, object parameters)
         {
-            return View.PredmetZajisteniView.NacistVse();
+            return Insolvence.Klient.View.PredmetZajisteniView.NacistVse();
         }
 
         public override void ShowError(Exception ex, bool silent)

@@ -254,7 +254,7 @@ namespace Insolvence.Klient.Oddluzeni
 
       // Only the first deadline of this type is used; its start date is the insolvency petition
       // filing date, which is required later by the amendment check.
-      var hluta = ELhutaBase.NacistPodleSpisuATypu(IdSpis, ELhutaBase.eLhuta.ElhutaSIRIvUpravneni).FirstOrDefault();
+      var hluta = ELhutaBase.NacistPodleSpisuATypu(IdSpis, (int)ELhutaBase.ETypLhuty.PodaniInsolvencnihoNavrhu).FirstOrDefault();
       if (hluta?.Od == null)
         upozorneni = "Není vyplněno datum podání insolvenčního návrhu. Zadejte datum podání insolvenčního návrhu ve vlastnostech spisu a pak znovu otevřete spis.";
 

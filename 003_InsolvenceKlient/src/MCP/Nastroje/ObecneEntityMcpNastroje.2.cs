@@ -243,8 +243,7 @@ namespace Insolvence.Klient.MCP.Nastroje
                     e => new (string, string)[]
                     {
                         ("prijemci", e.Prijemci ?? string.Empty),
-                        ("odpovedetNa", e.OdpovedetNa ?? string.Empty),
-                        ("datumOdeslani", Datum(e.DatumOdeslani)),
+                        ("datumOdeslani", Datum(e.Datum)),
                         ("stav", Obecne.Base.EnumHelper.GetDescription(e.Stav)),
                         ("popisChyby", Text(e.PopisChyby)),
                         ("stavPriloh", Obecne.Base.EnumHelper.GetDescription(e.StavPriloh)),
@@ -581,7 +580,7 @@ namespace Insolvence.Klient.MCP.Nastroje
 
                 ["institutions"] = ObecnyAdapterEntity<Obecne.Base.Entity.EInstituce>.GlobalniAdresar(
                     "Adresář institucí (úřady, banky, pojišťovny a další).",
-                    id => Obecne.Base.Entity.EInstituce.Nacist(id),
+                    id => Obecne.Base.Entity.EInstituce.NacistVse().FirstOrDefault(i => i.IdInstituce == id),
                     () => Obecne.Base.Entity.EInstituce.NacistVse(),
                     e => e.IdInstituce.GetValueOrDefault(),
                     e => e.CeleJmeno,
