@@ -33,7 +33,7 @@ namespace Insolvence.Klient
             _bankovniSpojeni = _pohledavka.IdBankovniSpojeni == null ? null : EBankovniSpojeni.Nacist(_pohledavka.IdBankovniSpojeni.Value);
             _bankovniUcet = _bankovniSpojeni == null ? null : EBankovniUcet.Nacist(_bankovniSpojeni.IdBankovniUcet.Value);
 
-            using (var f = new fUcetVeriteleProPrihlasku(_pohledavka.IdSpis, idPrihlaska: null, bankovniSpojeni: _bankovniSpojeni, bankovniUcet: _bankovniUcet, dluznik: _spis.Dluznik, idOsobaVeritel: EVeritel.Nacist(_pohledavka.IdVeritel.Value).IdOsoba.Value))
+            using (var f = new fUcetVeriteleProPrihlasku(_pohledavka.IdSpis, poradiPrihlasky: null, bankovniSpojeni: _bankovniSpojeni, bankovniUcet: _bankovniUcet, dluznik: _spis.Dluznik, idOsoby: EVeritel.Nacist(_pohledavka.IdVeritel.Value).IdOsoba.Value))
             {
                 if (f.ShowDialog() == DialogResult.OK)
                 {
@@ -150,14 +150,14 @@ namespace Insolvence.Klient
                         // The same account details are reused if the new creditor already owns an
                         // account with them. Otherwise a new account record is created for that
                         // person, so the account's owner always matches the link's owner.
-                        EBankovniUcet bankovniUcetPodleUctu = EBankovniUcet.NacistPodleUctu(predcisli: p, cislo: c, kodBanky: k, iban: iban, idOsoba: _bankovniSpojeni.IdOsoba.Value);
+                        EBankovniUcet bankovniUcetPodleUctu = EBankovniUcet.NacistPodleUctu(predcisli: p, cisloUctu: c, kodBanky: k, IBAN: iban, idOsoba: _bankovniSpojeni.IdOsoba.Value);
                         if (bankovniUcetPodleUctu == null)
                         {
                             _bankovniSpojeni.IdBankovniUcet = EBankovniUcet.Vytvorit(predcisli: bankovniUcet.Predcisli,
-                                                                                     cislo: bankovniUcet.CisloUctu,
+                                                                                     cisloUctu: bankovniUcet.CisloUctu,
                                                                                      kodBanky: bankovniUcet.KodBanky,
                                                                                      iban: bankovniUcet.IBAN,
-                                                                                     pojmenovaniUctu: null,
+                                                                                     bic: bankovniUcet.BIC,
                                                                                      idOsoba: _bankovniSpojeni.IdOsoba.Value).Id;
                         }
                         else
@@ -165,7 +165,7 @@ namespace Insolvence.Klient
                             _bankovniSpojeni.IdBankovniUcet = bankovniUcetPodleUctu.Id; //aby se používal již existující bankovní účet
                         }
 
-                        using (var f = new fUcetVeriteleProPrihlasku(_prihlaska.IdRizeni, _prihlaska.PoradiPrihlasky.Value, bankovniSpojeni: _bankovniSpojeni, bankovniUcet: null, dluznik: _spis.Dluznik, idOsobaVeritel: EVeritel.Nacist(_pohledavka.IdVeritel.Value).IdOsoba.Value))
+                        using (var f = new fUcetVeriteleProPrihlasku(_prihlaska.IdRizeni, _prihlaska.PoradiPrihlasky.Value, bankovniSpojeni: _bankovniSpojeni, bankovniUcet: null, dluznik: _spis.Dluznik, idOsoby: EVeritel.Nacist(_pohledavka.IdVeritel.Value).IdOsoba.Value))
                         {
                             if (f.ShowDialog() == DialogResult.OK)
                             {
