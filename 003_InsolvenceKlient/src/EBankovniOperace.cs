@@ -206,7 +206,7 @@ namespace Insolvence.Klient
                     // both cases.
                     whereSentence += separator + " " + param.Key.Replace("@", "") + "  " + (param.Value.Item1 == null ? "IS NULL" : "= " + param.Key);
                     separator = " AND ";
-                    @params[param.Key] = param.Value;
+                    @params.Add(param);
                 }
             }
 

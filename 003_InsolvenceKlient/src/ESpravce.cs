@@ -226,6 +226,20 @@ public class ESpravce : EOsoba
 
     #endregion
 
+    /// <summary>
+    /// Správce nemá vlastní vazby, které by se při sloučení duplicitních osob převáděly.
+    /// </summary>
+    protected override void SloucitRelacePotomka(EOsoba duplicitniOsoba, DB context)
+    {
+    }
+
+    /// <summary>
+    /// Správce nemá vlastní vazby, které by se před smazáním osoby odstraňovaly.
+    /// </summary>
+    protected override void SmazatRelacePotomka(DB context)
+    {
+    }
+
     #region UlozitPotomka, VytvoritPotomka
 
     protected override void UlozitPotomka(DB context)

@@ -448,7 +448,7 @@ namespace Insolvence.Klient
                         IdUzivatelVytvoril = Sdilene.PrihlasenyUzivatel.IdUzivatel
                     };
 
-                    using (var formPoznamka = new fPoznamkaEdit(nova))
+                    using (var formPoznamka = new Poznamky.fPoznamkaEdit(nova))
                         formPoznamka.ShowDialog();
 
                 }

@@ -212,7 +212,7 @@ namespace Insolvence.Klient
 
                     EPrichoziPlatbySeznam = EPrichoziPlatby.NacistProOddluzeni(IdOddluzeni);
                     EPrednostniPlatbySeznam = EPrednostniPlatby.NacistProOddluzeni(IdOddluzeni);
-                    EMesicniParametryOddluzeni EMesOddParametry = EMesicniParametryOddluzeni.NacistPodleOddluzeni(IdOddluzeni);
+                    var EMesOddParametry = EMesicniParametryOddluzeni.NacistPodleOddluzeni(IdOddluzeni);
 
                     // The amendment check uses the start date of the first deadline of type 1 for
                     // the case. When no such deadline exists, a null date is passed in.

@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 
 namespace Insolvence.Klient
 {
-    public class fImportSpisu : FormBase
+    public partial class fImportSpisu : FormBase
     {
         bool _nacteno = false;
         Entity.ESpis _spis;

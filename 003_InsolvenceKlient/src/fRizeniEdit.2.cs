@@ -309,7 +309,7 @@ namespace Insolvence.Klient
             using (SqlConnection connection = Database.DB.GetConnection())
             {
                 SpV_SPOJENE_NAROKYTableAdapter1.Connection = connection;
-                SpV_SPOJENE_NAROKYTableAdapter1.Fill(DsNarokySpojenychVeritelu1.SPV_SPOJENE_NAROKY, m_id);
+                SpV_SPOJENE_NAROKYTableAdapter1.Fill(DsNarokySpojenychVeritelu1.SPV_SPOJENE_NAROKY, m_id.Value);
             }
             if (grvNarokyVeritelu.IsDataRow(TopRowIndex))
                 grvNarokyVeritelu.TopRowIndex = TopRowIndex;

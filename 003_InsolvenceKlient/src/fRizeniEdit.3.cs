@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Insolvence.Klient;
 using Insolvence.Klient.Entity;
 using static Insolvence.Klient.Entity.ESpis;
-using Insolvence.Klient.Entity.ESpis.ZasobovaciFronta;
 using Insolvence.Klient.Prihlasky;
 using ISIR.Base;
 using ISIR.Base.Forms;

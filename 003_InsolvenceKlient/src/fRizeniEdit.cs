@@ -437,7 +437,7 @@ namespace Insolvence.Klient
                     DsSeznamRizeniKeSpojeni1.Clear();
                     // m_id is null for a new case. For an existing case, it is passed so the
                     // procedure can return the cases that can be joined to this one.
-                    adapter.Fill(DsSeznamRizeniKeSpojeni1.SPV_RIZENI_KE_SPOJENI, m_id);
+                    adapter.Fill(DsSeznamRizeniKeSpojeni1.SPV_RIZENI_KE_SPOJENI, m_id.Value);
                     cmbSpisovaZnacka.Properties.DataSource = DsSeznamRizeniKeSpojeni1.SPV_RIZENI_KE_SPOJENI;
                 }
 

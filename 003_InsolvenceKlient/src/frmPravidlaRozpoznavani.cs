@@ -181,7 +181,7 @@ namespace Insolvence.Klient
 
                 using (var frm = new frmPravidlaRozpoznavani_Edit2())
 				{
-					frm.id_pravidla = (long)el.id;
+					frm.id_pravidla = el.id;
                     // The list is reloaded only when the editor returns OK. A cancelled edit
                     // leaves the grid as it is.
                     if (frm.ShowDialog() != DialogResult.OK) return;
@@ -217,7 +217,7 @@ namespace Insolvence.Klient
 
             using (var frm = new frmPravidlaRozpoznavani_Edit2())
             {
-                frm.id_pravidla = (long)el.id;
+                frm.id_pravidla = el.id;
                 if (frm.ShowDialog() != DialogResult.OK) return;
             }
 

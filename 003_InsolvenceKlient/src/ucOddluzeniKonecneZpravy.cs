@@ -47,7 +47,7 @@ namespace Insolvence.Klient
             get
             {
                 // Requires the parent form to implement IFormSpis; the cast throws otherwise.
-                return ((IFormSpis)ParentForm).Spis;
+                return (ESpis)((IFormSpis)ParentForm).Spis;
             }
         }
 

@@ -329,7 +329,7 @@ namespace Insolvence.Klient
             this.UcPrilohyFormulare1.TabIndex = 233;
             this.UcPrilohyFormulare1.TlacitkaOdeslani = this.UcVytvoritOdeslat1;
             this.UcPrilohyFormulare1.TypFormulare = Insolvence.Klient.Entity.ECiselnikPrilohaFormulare.EFormular.ZpravaOSplneniOddluzeni;
-            this.UcPrilohyFormulare1.ZmenaVysky = default(System.Nullable<int>);
+            this.UcPrilohyFormulare1.ZmenaVysky = null;
             // 
             // gcVyuctovaniDetail
             // 

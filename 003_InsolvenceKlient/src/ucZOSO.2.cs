@@ -229,7 +229,7 @@ namespace Insolvence.Klient
                     ZobrazeniDleDatumuUpadkuANavrhu(spis.PoslanoSoudu.Value, lhutaBase.Od.Value);
                 }
 
-                UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, ECiselnikPrilohaFormulare.EFormular.ZpravaOSplneniOddluzeni);
+                UcPrilohyFormulare1.NastavitDataATypZobrazeni(IdSpis, ECiselnikPrilohaFormulare.EFormular.ZpravaOSplneniOddluzeni, null);
             }
             catch (System.ArithmeticException exception)
             {

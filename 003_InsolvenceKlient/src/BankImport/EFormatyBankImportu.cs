@@ -121,7 +121,7 @@ namespace Insolvence.Klient.BankImport
                                         (para.Value.Item1 == null ? ("IS NULL") : ("= " + para.Key));
 
                     prefix = " AND ";
-                    parametry[para.Key] = para.Value;
+                    parametry.Add(para);
                 }
             }
             // vlastni where pro snadny upgrade

@@ -196,7 +196,7 @@ namespace Insolvence.Klient.BankImport
 					// parameter is still copied into dbParams.
 					whereStr += conditionStr + " " + item.Key.Replace("@", "") + "  " + (item.Value.Item1 == null ? "IS NULL" : "= " + item.Key);
 					conditionStr = " AND ";
-					dbParams[item.Key] = item.Value;
+					dbParams.Add(item);
 				}
 			}
 

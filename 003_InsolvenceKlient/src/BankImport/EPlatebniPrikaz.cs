@@ -203,7 +203,7 @@ namespace Insolvence.Klient.BankImport
 
                     // The parameter is still added for an IS NULL condition even though the query
                     // does not reference it.
-                    @params[kvp.Key] = kvp.Value;
+                    @params.Add(kvp);
                 }
             }
 

@@ -211,7 +211,7 @@ namespace Insolvence.Klient.BankImport
 
                     // The parameters are copied into a fresh collection, so the caller's
                     // whereParams is not changed.
-                    parametry[item.Key] = item.Value;
+                    parametry.Add(item);
                 }
             }
 

@@ -151,7 +151,7 @@ namespace Insolvence.Klient.BankImport
                     sep = " AND ";
                     // The parameter is still copied even in the IS NULL branch; the query then
                     // simply does not use it.
-                    p[par.Key] = par.Value;
+                    p.Add(par);
                 }
             }
             if (whereString != null)

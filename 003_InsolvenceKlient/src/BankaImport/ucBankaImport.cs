@@ -142,7 +142,7 @@ namespace Insolvence.Klient.BankaImport
             // on data rows.
             if (!this.ucTabBankImport.grvBO_Zpracovane.IsDataRow(this.ucTabBankImport.grvBO_Zpracovane.FocusedRowHandle)) return null;
             EBankovniOperace oBankOpe = (EBankovniOperace)this.ucTabBankImport.grvBO_Zpracovane.GetFocusedRow();
-            if (oBankOpe.IdTypBankovniOperace != EBankovniOperace.TypBankovniOperace.Prijata)
+            if (oBankOpe.IdTypBankovniOperace != TypBankovniOperace.Prichozi)
             {
                 Msg.Informace("Aktuálně vybraná bankovní transakce není příchozí do banky.");
                 return null;

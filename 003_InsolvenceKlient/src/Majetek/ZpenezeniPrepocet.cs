@@ -137,7 +137,7 @@ namespace Insolvence.Klient.Majetek
                                 EBankovniSpojeni.Smazat(naklad.Pohledavka.IdBankovniSpojeni.Value, _context);
                             }
 
-                            _pohledavky.Remove(p => p.IdPohledavka == naklad.Pohledavka.IdPohledavka);
+                            _pohledavky.RemoveAll(p => p.IdPohledavka == naklad.Pohledavka.IdPohledavka);
                         }
                         else
                         {
@@ -152,7 +152,7 @@ namespace Insolvence.Klient.Majetek
             // being enumerated.
             foreach (ENaklad naklad in smazat)
             {
-                _naklady.Remove(n => n.IdNaklad == naklad.IdNaklad);
+                _naklady.RemoveAll(n => n.IdNaklad == naklad.IdNaklad);
             }
         }
 

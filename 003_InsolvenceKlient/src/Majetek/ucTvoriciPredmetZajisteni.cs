@@ -82,7 +82,7 @@ namespace Insolvence.Klient.Majetek
             }
             if (e.Column.Name == this.colVyreseno.Name)
             {
-                var predmetZajisteni = (View.PredmetZajisteniView) this.grvPredmetZajisteni.GetRow(e.RowHandle);
+                var predmetZajisteni = (Insolvence.Klient.View.PredmetZajisteniView) this.grvPredmetZajisteni.GetRow(e.RowHandle);
 
                 EMajetekTvoriciPredmetZajisteni item;
                 try
@@ -136,7 +136,7 @@ namespace Insolvence.Klient.Majetek
                 return;
             }
 
-            var predmetZajisteni = (this.grvPredmetZajisteni.GetFocusedRow() as View.PredmetZajisteniView);
+            var predmetZajisteni = (this.grvPredmetZajisteni.GetFocusedRow() as Insolvence.Klient.View.PredmetZajisteniView);
             // Opens the case file of the focused asset by its case id.
             RizeniFormManager.OtevritDetail(predmetZajisteni.IdSpis);
         }

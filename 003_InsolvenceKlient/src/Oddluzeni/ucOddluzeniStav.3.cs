@@ -148,7 +148,7 @@ namespace Insolvence.Klient.Oddluzeni
                 EUdalost.ZapsatInformaci(EUdalostTyp.DetailRizeniZ_ZmenaNastaveniOMUPredepsaneZaklohyNaOdmenu,
                     $"Změna, započtení deponace zálohy na odměnu do výpočtu očekávané míry uspokojení, na hodnotu {chkZalohaPocitatDoUspokojeni.Checked}.",
                     _idRizeni,
-                    text: $"ID ODDLUZENI:{_idOddluzeni}");
+                    eUdalostParametry: $"ID ODDLUZENI:{_idOddluzeni}");
             }
             catch (Exception exc)
             {
@@ -178,7 +178,7 @@ namespace Insolvence.Klient.Oddluzeni
                 EUdalost.ZapsatInformaci(EUdalostTyp.DetailRizeniZ_ZmenaNastaveniOMUPredepsaneZaklohyNaOdmenu,
                     $"Změna, započtení deponace zálohy na odměnu do výpočtu očekávané míry uspokojení, na hodnotu {chkZalohaPocitatDoUspokojeni.Checked}.",
                     _idRizeni,
-                    text: $"ID ODDLUZENI:{_idOddluzeni}");
+                    eUdalostParametry: $"ID ODDLUZENI:{_idOddluzeni}");
             }
             catch (Exception exc)
             {
@@ -206,7 +206,7 @@ namespace Insolvence.Klient.Oddluzeni
                 EUdalost.ZapsatInformaci(EUdalostTyp.DetailRizeniZ_ZmenaNastaveniOMUDlePrijmu,
                     $"Změna, počítání očekávané míry uspokojení dle příjmů, na hodnotu {chkOmuDlePrijmu.Checked}.",
                     _idRizeni,
-                    text: $"ID ODDLUZENI:{_idOddluzeni}");
+                    eUdalostParametry: $"ID ODDLUZENI:{_idOddluzeni}");
             }
             catch (Exception exc)
             {
@@ -310,7 +310,7 @@ namespace Insolvence.Klient.Oddluzeni
                 return;
             }
             
-            using (var f = new faObdobiTypyMesicu(_idOddluzeni, _detailRizeni.IdMesiceSpusteniSplatkovehoKalendare.Value, _detailRizeni.Spis))
+            using (var f = new faObdobiTypyMesicu(_idOddluzeni, _detailRizeni.IdMesiceSpusteniSplatkovehoKalendare.Value, (ESpis)_detailRizeni.Spis))
             {
                 f.ShowDialog();
             }

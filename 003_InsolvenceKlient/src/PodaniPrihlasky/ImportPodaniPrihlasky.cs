@@ -442,7 +442,7 @@ namespace Insolvence.Klient.PodaniPrihlasky
                 if (string.IsNullOrWhiteSpace(ta.Psc)) ta.Psc = " ";
                 ta.Typ = EAdresa.ETyp.TRVALA;
                 ta.IdOsoba = veritel.IdOsoba;
-                veritel.TrvalaAdresa = ta;
+                veritel.Adresy.Add(ta);
                 veritel.TrvalaAdresa.Vytvorit(dbcl);
 
                 var ka = new EAdresa();
@@ -461,7 +461,7 @@ namespace Insolvence.Klient.PodaniPrihlasky
                 // lze vyplnit pouze v pripade ze budou vyplneny atributy : mesto, cisloPopisne a psc
                 if (!string.IsNullOrWhiteSpace(ka.CisloPopisne) && !string.IsNullOrWhiteSpace(ka.Mesto) && !string.IsNullOrWhiteSpace(ka.Psc))
                 {
-                    veritel.KorespondencniAdresa = ka;
+                    veritel.Adresy.Add(ka);
                     veritel.KorespondencniAdresa.Vytvorit(dbcl);
                 }
 

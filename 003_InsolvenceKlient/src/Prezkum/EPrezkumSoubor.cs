@@ -276,7 +276,7 @@ namespace Insolvence.Klient.Prezkum
 			if(prezkumSoubory.Any())
 			{
 				var prilohy = EFormularPriloha.NacistDleTypu(zprava.IdSpis.Value,
-															 ECiselnikPrilohaFormulare.EFormular.ZpravaProOddluzeniAOPrerzkumu);
+															 ECiselnikPrilohaFormulare.EFormular.ZpravaProOddluzeniAOPrerzkumu, null);
 				VlozitPrilohy(ref zprava, ref rovnouOdeslat, prezkumSoubory, prilohy);
 			}
 			else

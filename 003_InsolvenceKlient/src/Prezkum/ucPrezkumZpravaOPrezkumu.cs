@@ -107,7 +107,7 @@ namespace Insolvence.Klient.Prezkum
 
 					// Both a missing date and DateTime.MinValue count as unset and get a default
 					// date for this case and case type.
-					if (prezkumPodpisy.DatumPodpisu is null or DateTime.MinValue)
+					if (prezkumPodpisy.DatumPodpisu is null || prezkumPodpisy.DatumPodpisu == DateTime.MinValue)
 					{
 						prezkumPodpisy.DatumPodpisu = PrezkumManager.NacistDatumPodpisu(IdSpis, IdTypRizeni);
 					}
@@ -147,8 +147,8 @@ namespace Insolvence.Klient.Prezkum
 		{
 			ucObsluha.NastavitObsah(
 				prezkumSoubor: prezkumSoubory.FirstOrDefault(ps => ps.IdStitek == (int)ucObsluha.Stitek),
-				moznostiVyberu: souborySpisu.Where(s => s.Stitky.Any(a => a.Typ == ucObsluha.Stitek)).ToList(),
-				ucOddil: this);
+				soubory: souborySpisu.Where(s => s.Stitky.Any(a => a.Typ == ucObsluha.Stitek)).ToList(),
+				ucZmeneno: this);
 		}
 
 		private void control_EditValueChanged(object sender, EventArgs e)

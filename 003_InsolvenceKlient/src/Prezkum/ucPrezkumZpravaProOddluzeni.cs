@@ -140,7 +140,7 @@ namespace Insolvence.Klient.Prezkum
 
     private ESpis Spis
     {
-      get { return ((fDetailRizeni)ParentForm).Spis; }
+      get { return (ESpis)((fDetailRizeni)ParentForm).Spis; }
     }
 
     private int IdSpis => ((fDetailRizeni)ParentForm).IdRizeni;

@@ -252,7 +252,7 @@ namespace Insolvence.Klient.Spolecne
                 ((Obecne.GUI.Entity.EUzivatel)bsUzivatel.DataSource).Ulozit();
                 // The reminder settings are saved from the instance bound at construction,
                 // including any subject and body edits made through the reminder buttons.
-                ELhutaUpominkaNastaveni.Ulozit(_lhutaUpominkaNastaveni);
+                _lhutaUpominkaNastaveni.Ulozit();
                 Close();
             }
             catch (Exception ex)

@@ -49,7 +49,7 @@ namespace Insolvence.Klient.MCP.Nastroje
             return hodnota?.ToString() ?? string.Empty;
         }
 
-        private static string Popis<T>(T? hodnota) where T : struct
+        private static string Popis<T>(T? hodnota) where T : struct, Enum
         {
             return hodnota.HasValue ? EnumHelper.GetDescription(hodnota.Value) : string.Empty;
         }

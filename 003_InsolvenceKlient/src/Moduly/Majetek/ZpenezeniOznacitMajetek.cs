@@ -313,7 +313,7 @@ namespace Insolvence.Klient.Moduly.Majetek
                 ENaklad.Smazat(idNaklad, this._context);
                 // Removing from the caller's list keeps later sums and the recalculation
                 // consistent with the database.
-                uspokojeniPohledavky.Remove(u => u.IdNaklad == idNaklad);
+                uspokojeniPohledavky.RemoveAll(u => u.IdNaklad == idNaklad);
             }
 
             // Any amount left over means the round held less than the asset's share of the claim.
