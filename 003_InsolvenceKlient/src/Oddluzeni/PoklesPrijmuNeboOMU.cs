@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using ETypPrichoziPlatby = Insolvence.Klient.Entity.ECiselnikTypPrichoziPlatby;
+using ETypPrichoziPlatby = Insolvence.Klient.ETypPrichoziPlatby;
 
 namespace Insolvence.Klient.Oddluzeni
 {
