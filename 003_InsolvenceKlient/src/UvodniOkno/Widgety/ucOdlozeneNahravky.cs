@@ -5,6 +5,7 @@ using Obecne;
 using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
 using SU.Base.Entity;
+using SU.GUI.Entity;
 using SU.GUI.Tridy;
 using System;
 using System.Collections.Generic;
