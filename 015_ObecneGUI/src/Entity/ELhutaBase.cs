@@ -736,6 +736,15 @@ namespace Obecne.GUI.Entity
         #endregion
 
         /// <summary>
+        /// Typ řízení (id v cis_typ_rizeni, stejná čísla jako typ spisu programu).
+        /// </summary>
+        public enum ETypRizeni
+        {
+            /// <summary>Řízení před rozhodnutím o úpadku (nerozhodnuto).</summary>
+            RizeniDoUpadku = 5,
+        }
+
+        /// <summary>
         /// These values are stored in id_typu_lhuty and joined into SQL as integers. Members with
         /// no explicit value take the previous value plus one, so ZpravaOStavuRizeni is 46,
         /// PrvniSchuzka 102 and PrijetiUsneseniOLikvidaci 2002. Inserting or reordering a member
@@ -831,6 +840,11 @@ namespace Obecne.GUI.Entity
             VyhotoveniZpravyProOddluzeni,
             [System.ComponentModel.Description("Vyrozumění popřených věřitelů")]
             VyrozumeniPoprenychVeritelu,
+            // lhůty zakládané podle údajů insolvenčního rejstříku
+            PripomenoutiROZ = 68,
+            PodaniPrihlasek2 = 69,
+            PodaniPrihlasek3 = 70,
+            PrihlaskaProtiRozhodnuti = 71,
             [System.ComponentModel.Description("První kontakt")]
             PrvniKontakt = 101,
             [System.ComponentModel.Description("První schůzka")]
