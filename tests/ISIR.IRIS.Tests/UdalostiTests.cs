@@ -10,6 +10,12 @@ namespace ISIR.IRIS.Tests
     /// </summary>
     public class UdalostiTests
     {
+        /// <summary>Převod události služby na řádek tbl_isir_udalosti (chráněná metoda sledovaných spisů).</summary>
+        private class SledovaneSpisy : IsirSledovaneSpisy
+        {
+            public static DAL.UdalostVDb Prevest(Udalosti udalost) => ConvertToLocal(udalost);
+        }
+
         [Theory]
         // typ události sám brání rozpočtu
         [InlineData("Přihláška pohledávky", "P12", true)]
@@ -30,7 +36,7 @@ namespace ISIR.IRIS.Tests
                 Cas = cas, Dokument = "https://isir.example/dokument/1", VedlejsiDokument = true, DatumPravniMoci = cas.Date
             };
 
-            var mistni = IsirSledovaneSpisy.ConvertToLocal(udalost);
+            var mistni = SledovaneSpisy.Prevest(udalost);
 
             Assert.Equal(branici, mistni.BraniciVRozpoctu);
             Assert.Equal(4711, mistni.IdUdalost);
