@@ -54,6 +54,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public ConditionValidationRule() { }
         public ConditionValidationRule(ConditionOperator conditionOperator, object value1) { ConditionOperator = conditionOperator; Value1 = value1; }
         public ConditionValidationRule(ConditionOperator conditionOperator, object value1, object value2) : this(conditionOperator, value1) { Value2 = value2; }
+        public ConditionValidationRule(string name, ConditionOperator conditionOperator, object value1, object value2) : this(conditionOperator, value1, value2) { }
         public ConditionOperator ConditionOperator { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
