@@ -54,5 +54,11 @@ namespace Obecne.GUI.Tridy
         public static bool NeotviratSouboryPoExportu { get; set; }
 
         public static bool DebugLogovani { get; set; }
+
+        /// <summary>Dokumenty PDF otevírat na druhém monitoru.</summary>
+        public static bool PDFOteviratNaDruhemMonitoru { get; set; }
+
+        /// <summary>Popis běhového prostředí .NET, ve kterém program běží (např. ".NET Framework 4.8.9032.0").</summary>
+        public static string VerzeNainstalovanehoDotNet => System.Runtime.InteropServices.RuntimeInformation.FrameworkDescription;
     }
 }

@@ -50,6 +50,14 @@ namespace Obecne.Base.Entity
         /// <summary>Hodnota parametru @typ procedury SP_ZALOHUJ (popis důvodu zálohy).</summary>
         public static string TypZalohy(ETypZalohy typ) => typ.GetDescription();
 
+        /// <summary>Uloží zapnutí zálohování (tabulka má jediný řádek) a ohlásí změnu nastavení.</summary>
+        public void Ulozit()
+        {
+            DB.ExecuteNonQueryStatic("IF EXISTS (SELECT 1 FROM tbl_zalohovani) UPDATE tbl_zalohovani SET zapnuto = @zapnuto ELSE INSERT INTO tbl_zalohovani (zapnuto) VALUES (@zapnuto)",
+                new DBParametry { { "@zapnuto", Zapnuto } });
+            ZalohovaniZmeneno?.Invoke(this, new ZalohovaniZmenenoEventArgs(TypZmeny.Uprava));
+        }
+
         public static EZalohovani Nacist()
         {
             EZalohovani zalohovani = DB.ExecuteAndParseReaderStatic("SELECT TOP 1 zapnuto, volne_misto_gb, kapacita_disku_gb FROM tbl_zalohovani",
