@@ -538,7 +538,7 @@ namespace Insolvence.Klient.PdfExport {
                 // A file number is built only when one is entered. It is formatted as "court
                 // senate INS number / year" before it is passed to the file-number filler.
                 if (!string.IsNullOrWhiteSpace(drivejsiRizeniXml.SpisovaZnacka)) {
-                    rizeniXml.spisznacka = SpolecneCasti.VyplnitSpisovouZnacku(Klient.Tridy.IRIS_Funkce.FormatovatSpisovouZnacku(drivejsiRizeniXml.SZSoud + " " + drivejsiRizeniXml.SZSenat + " INS " + drivejsiRizeniXml.SZCislo + " / " + drivejsiRizeniXml.SZRok, true));
+                    rizeniXml.spisznacka = SpolecneCasti.VyplnitSpisovouZnacku(Klient.Tridy.IRIS_Funkce.FormatovatSpisovouZnacku(drivejsiRizeniXml.SZSoud + " " + drivejsiRizeniXml.SZSenat + " INS " + drivejsiRizeniXml.SZCislo + " / " + drivejsiRizeniXml.SZRok), true);
                 }
                 rizeniXml.zahranicni = new NNPODrivejsi_rizeniRizeniZahranicni();
                 rizeniXml.zahranicni.switchSpecified = true;

@@ -32,13 +32,13 @@ namespace Insolvence.Klient.PdfExport
                 ESpis spis = ESpis.Nacist(idRizeni, null);
                 switch (typDokumentu)
                 {
-                    case EStitekSystemovy.ISIR_Seznam_pohledavek:
+                    case EStitekSystemovy.SeznamPrihlasenychPohledavek:
                         {
                             cestaSablony = "Seznam_prihl_pohledavek.pdf";
                             SerializovatXmlTridu<XmlVzory.ELSEPP>(SeznamPrihlasenychPohledavek.GenerovatSeznamPrihlasenychPohledavek(idRizeni), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Soupis_majetkove_podstaty:
+                    case EStitekSystemovy.SoupisMajetkovePodstaty:
                         {
                             cestaSablony = "Soupis_majetkove_podstaty.pdf";
                             // The generator may change the output file name through the ref
@@ -46,7 +46,7 @@ namespace Insolvence.Klient.PdfExport
                             SerializovatXmlTridu<XmlVzory.Soupis_majetkove_podstaty>(SoupisMajetkovePodstaty.Generovat(idRizeni, ref nazevSouboru), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Zprava_o_predluzeni_oddluzeni:
+                    case EStitekSystemovy.ZpravaProOddluzeni:
                         {
                             // Picks the 2024 amendment template or the 2019 one by the start of
                             // the first deadline of type 1. When there is no such deadline, null
@@ -63,37 +63,37 @@ namespace Insolvence.Klient.PdfExport
                             }
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Zprava_o_splneni_oddluzeni:
+                    case EStitekSystemovy.ZpravaOSplneniOddluzeni:
                         {
                             cestaSablony = "Zprava_o_splneni_oddluzeni.pdf";
                             SerializovatXmlTridu<XmlVzory.ELZPSO>(ZpravaOSplneniOddluzeni.Generovat(idRizeni), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Konecna_zprava:
+                    case EStitekSystemovy.KonecnaZprava:
                         {
                             cestaSablony = "Konecna_zprava.pdf";
                             SerializovatXmlTridu<XmlVzory.ELKOZP>(KonecnaZprava.Generovat(idRizeni), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Zprava_o_oddluzeni:
+                    case EStitekSystemovy.ZOPO:
                         {
                             cestaSablony = "Zprava_o_plneni_oddluzeni.pdf";
                             SerializovatXmlTridu<XmlVzory.ELZOPO>(ZpravaOPlneniOddluzeni.Generovat(idRizeni, ref nazevSouboru), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Vyrozumeni:
+                    case EStitekSystemovy.PohledavkaZaSepis:
                         {
                             cestaSablony = "Vyrozumeni_o_uplatneni_pohledavky.pdf";
                             SerializovatXmlTridu<XmlVzory.ELVUPP>(VyrozumeniOUplatneniZapodstatovePohledavky.Generovat(idRizeni), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Navrh:
+                    case EStitekSystemovy.Insolvence_NavrhFO:
                         {
                             cestaSablony = "Povoleni_oddluzeni.pdf";
                             SerializovatXmlTridu<XmlVzory.NNPO>(InsolvencniNavrh.Generovat(idRizeni), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.IRIS_Prihlaska_pohledavky:
+                    case EStitekSystemovy.PrihlaskaPohledavky:
                         {
                             cestaSablony = "Prihlaska_pohledavky.pdf";
                             // For a claim application, dalsiData must carry a boxed int. Null or
@@ -101,7 +101,7 @@ namespace Insolvence.Klient.PdfExport
                             SerializovatXmlTridu<ELPP>(PrihlaskaPohledavky.Generovat((int)dalsiData), temporaryStream);
                             break;
                         }
-                    case EStitekSystemovy.ISIR_Zprava_pro_osvobozeni:
+                    case EStitekSystemovy.ZpravaProOsvobozeni:
                         {
                             cestaSablony = "Zprava_pro_osvobozeni.pdf";
                             SerializovatXmlTridu<XmlVzory.ZOO.ELZOO>(ZpravaProOsvobozeni.Generovat(idRizeni), temporaryStream);
@@ -120,7 +120,7 @@ namespace Insolvence.Klient.PdfExport
                 // This static flag is process-wide and stays set after the call. It lets PdfReader
                 // open templates protected by an owner password, which would otherwise be rejected
                 // as encrypted.
-                PdfReader.unethicalreading = true; // aby se nevyhazivala výjimka že se jedná o šifrovaný soubor
+                PdfReader.AllowOpenWithFullPermissions = true; // aby se nevyhazivala výjimka že se jedná o šifrovaný soubor
 
                 using (FileStream fs = File.OpenRead(cestaSablony))
                 using (PdfReader pdfReader = new PdfReader(fs))

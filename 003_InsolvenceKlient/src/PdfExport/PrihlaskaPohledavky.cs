@@ -71,13 +71,13 @@ namespace Insolvence.Klient.PdfExport
             {
                 // The switch is set on the outer debtor block, which is why the block is passed in
                 // alongside the record.
-                dluznikForm.fo_po_switch = EFOPO.fo;
+                dluznikForm.fo_po_switch = EFOPO.FO;
                 dluznikTemp = VyplnitFyzickaOsoba(dluznik);
             }
             //PRÁVNICKÁ OSOBA
             else
             {
-                dluznikForm.fo_po_switch = EFOPO.po;
+                dluznikForm.fo_po_switch = EFOPO.PO;
                 dluznikTemp = VyplnitPravnickaOsoba(dluznik);
             }
             // Contact and addresses are filled the same way for both person kinds.
@@ -140,12 +140,12 @@ namespace Insolvence.Klient.PdfExport
             // or ID number; without any of them generation stops with a message naming the person.
             if (!string.IsNullOrWhiteSpace(veritel.RodneCislo) || veritel.DatumNarozeni != null)
             {
-                veritelType.fo_po_switch = EFOPO.fo;
+                veritelType.fo_po_switch = EFOPO.FO;
                 veritelType.osoba = VyplnitFyzickaOsoba(veritel);
             }
             else if(!string.IsNullOrWhiteSpace(veritel.Ico))
             {
-                veritelType.fo_po_switch = EFOPO.po;
+                veritelType.fo_po_switch = EFOPO.PO;
                 veritelType.osoba = VyplnitPravnickaOsoba(veritel);
             }
             else

@@ -10,10 +10,13 @@ using Database;
 using Insolvence.Klient.Entity;
 using ISIR.IRIS.Entity;
 using Insolvence.Klient.PdfExport.XmlVzory;
-using Insolvence.Klient.PdfExport.XmlVzory.Common;
 
 namespace Insolvence.Klient.PdfExport
 {
+    using Majetek = XmlVzory.Majetek;
+    using Prihlasky = XmlVzory.Prihlasky;
+    using EDruhMajetku = XmlVzory.EDruhMajetku;
+
     public class SeznamPrihlasenychPohledavek
     {
         private enum ETypPohledavek : byte
@@ -111,7 +114,7 @@ namespace Insolvence.Klient.PdfExport
             lsepp.generovane_prilohy = VyplnitgenerovanePrilohy(lsepp.Priloha_nezajistena, lsepp.Priloha_zajistena,
                 lsepp.priloha_par_53, lsepp.priloha_nezarazena, hlasovaciPravoVeritele);
 
-            lsepp.listinne_prilohy = SpolecneCasti.VyplnitListinnePrilohy(idSpis, ECiselnikPrilohaFormulare.EFormular.PreskumnyListNezajisteneNeboTypZajistenePohledavky);
+            lsepp.listinne_prilohy = SpolecneCasti.VyplnitListinnePrilohy(idSpis, ECiselnikPrilohaFormulare.EFormular.SeznamPrihlasenychPohledavek);
             return lsepp;
         }
 
@@ -133,7 +136,7 @@ namespace Insolvence.Klient.PdfExport
         /// </summary>
         private static IEnumerable<EPohledavka> NacistPohledavky(int IdSpis, EPrezkum prezkum, IEnumerable<EPrezkumZvlastni> zvlastniPrezkumy)
         {
-            IEnumerable<EPohledavka> vsechnyPohledavky = EPohledavka.NacistVsePodleRizeniSPrihlaskami(IdSpis, true).Where(p => p.TypPohledavky == EPohledavka.ETypPohledavky.Nezajistena ||
+            IEnumerable<EPohledavka> vsechnyPohledavky = EPohledavka.NacistVsePodleRizeniSPrihlaskami(IdSpis, true, false).Where(p => p.TypPohledavky == EPohledavka.ETypPohledavky.Nezajistena ||
                 p.TypPohledavky == EPohledavka.ETypPohledavky.ZajistenaJinak || p.TypPohledavky == EPohledavka.ETypPohledavky.ZajistenaMajetkem);
             IEnumerable<EPohledavka> pohledavky;
             if (!prezkum.ZvlastniPrezkumneJednani)

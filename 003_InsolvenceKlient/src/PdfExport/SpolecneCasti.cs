@@ -1,5 +1,4 @@
 using ISIR.IRIS.Entity;
-using ISIR.IRIS.GUI;
 using Insolvence.Klient.Entity;
 using Obecne.Base.Entity;
 using System;
@@ -536,6 +535,29 @@ namespace Insolvence.Klient.PdfExport
         internal static DS.Base.Tridy.Osoba VyplnitOsobu(ESpravce spravce)
         {
             return new DS.Base.Tridy.Osoba { ico = spravce.Ico, jmeno = spravce.Jmeno, prijmeni = spravce.Nazev, titul_pred = spravce.TitulPred, titul_za = spravce.TitulZa };
+        }
+
+        /// <summary>
+        /// Vyplní osobu insolvenčního správce: bez křestního jména jako právnickou osobu (firma),
+        /// jinak jako fyzickou osobu; adresa a kontakt u obou.
+        /// </summary>
+        internal static XmlVzory.FOPOOsoba VyplnitSpravce(ESpravce spravce)
+        {
+            XmlVzory.FOPOOsoba osoba;
+            if (string.IsNullOrWhiteSpace(spravce.Jmeno))
+            {
+                osoba = new XmlVzory.Pravnicka_osoba { firma = VyplnitFirmu(spravce) };
+            }
+            else
+            {
+                osoba = new XmlVzory.Fyzicka_osoba
+                {
+                    osobni_udaje = new DS.Base.Tridy.osobni_udajeType { datum_narozeni = spravce.DatumNarozeni, osoba = VyplnitOsobu(spravce) }
+                };
+            }
+            osoba.adresa = VyplnitAdresu(spravce);
+            osoba.kontakt = VyplnitKontakt(spravce);
+            return osoba;
         }
 
         internal static DS.Base.Tridy.adresaType VyplnitAdresu(EOsoba osoba)

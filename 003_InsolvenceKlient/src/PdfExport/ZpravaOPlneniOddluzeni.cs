@@ -4,16 +4,12 @@ using System.Linq;
 using System.Text;
 
 using Insolvence;
-using Insolvence.XmlVzory;
 using Database;
 using ISIR.Base;
 using SU.GUI.Entity;
 using Obecne.GUI.Entity;
-using ISIR.IRIS.GUI.Entity;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.PdfExport.XmlVzory;
-using Insolvence.Klient.PdfExport.Zpravy;
-using Insolvence.Klient.PdfExport.XmlVzory.Podformulare;
 using ISIR.IRIS.Entity;
 using Insolvence.Klient.View;
 using Insolvence.Klient.Tridy;
@@ -376,7 +372,7 @@ namespace Insolvence.Klient.PdfExport
             }
 
             //Vypocet OMU
-            var vypocetOmu = new Insolvence.Klient.Tridy.VypocetOMU(oddluzeni);
+            var vypocetOmu = new VypocetOMU(oddluzeni);
             double omu5Let = 0;
             if (zopoNastaveni.OMU5LetRucne != null)
             {
@@ -387,7 +383,7 @@ namespace Insolvence.Klient.PdfExport
             {
                 // Once subordinate shares exist, the non-subordinate claims are treated as fully
                 // satisfied, so the rate is 1, which is shown as 100.
-                omu5Let = oddluzeni.IdMesicVytvoreniPodrizenychPodilu == null ? (double)vypocetOmu.SpocitatProMesic(zopoNastaveni.IdMesiceDo, false, VypocetOMU.EPocitat3Nebo5Let.Let5) : 1;
+                omu5Let = oddluzeni.IdMesicVytvoreniPodrizenychPodilu == null ? (double)vypocetOmu.SpocitatProMesic(zopoNastaveni.IdMesiceDo, false, VypocetOMU.EPocitat3Nebo5Let.Pocitat5Let) : 1;
             }
 
             // pred novelou 2019 pojem mira uspokojeni postihovan/nepostihovan
@@ -406,7 +402,7 @@ namespace Insolvence.Klient.PdfExport
                 }
                 else
                 {
-                    omu3Roky = oddluzeni.IdMesicVytvoreniPodrizenychPodilu == null ? (double)vypocetOmu.SpocitatProMesic(zopoNastaveni.IdMesiceDo, false, VypocetOMU.EPocitat3Nebo5Let.Let3) : 1;
+                    omu3Roky = oddluzeni.IdMesicVytvoreniPodrizenychPodilu == null ? (double)vypocetOmu.SpocitatProMesic(zopoNastaveni.IdMesiceDo, false, VypocetOMU.EPocitat3Nebo5Let.Pocitat3Roky) : 1;
                 }
 
                 zpravaSpravce.mira_uspokojeni_ocekavana_3 = KorekceOMU(Math.Round(omu3Roky * 100, 4));
@@ -423,7 +419,7 @@ namespace Insolvence.Klient.PdfExport
                 {
                     // Under the 2024 rules the rate is always calculated and there is no shortcut
                     // to 1 for subordinate shares.
-                    omu3Roky = (double)vypocetOmu.SpocitatProMesic(zopoNastaveni.IdMesiceDo, true, VypocetOMU.EPocitat3Nebo5Let.Any);
+                    omu3Roky = (double)vypocetOmu.SpocitatProMesic(zopoNastaveni.IdMesiceDo, true, VypocetOMU.EPocitat3Nebo5Let.PodlePoctuMesicuOddluzeni);
                 }
                 // The required rate is stored as a fraction. For example, 0.3 becomes 30.
                 zpravaSpravce.mira_uspokojeni_predpoklad = Math.Round(Convert.ToDouble(oddluzeni.PozadovanaMiraUspokojeni) * 100, 4);
@@ -824,7 +820,7 @@ namespace Insolvence.Klient.PdfExport
             // comment marks it as the extension recommendation.
             if (zpravaSpravce.spravce_doporucuje == 4) //prodlouzeni
             {
-                Insolvence.Klient.Tridy.VypocetOMU vypocetOmu = new Insolvence.Klient.Tridy.VypocetOMU(oddluzeni);
+                VypocetOMU vypocetOmu = new VypocetOMU(oddluzeni);
                 // The rate is recalculated over the plan extended by the requested length. The
                 // length text adds that extension to the months beyond the 36th.
                 double omu = (double)vypocetOmu.SpocitatProMesic(zopoNastaveni.IdMesiceDo, null, zpravaSpravce.delka_prodlouzeni);

@@ -34,7 +34,7 @@ namespace Insolvence.Klient.PdfExport
 			// The date of the monthly collective-notice deadline decides whether the case falls
 			// under the 2024 amendment. If there is no such deadline, lhuta is null here, and the
 			// call lhuta.Od.Value below fails even though the amendment check accepts null.
-			var lhuta = ELhutaBase.NacistPodleSpisuATypu( idSpis, (int) ELhutaTyp.ERhutaTyp.OddluzeniHromadnyOznamMesicni).FirstOrDefault() ;
+			var lhuta = ELhutaBase.NacistPodleSpisuATypu( idSpis, (int) ELhutaBase.ETypLhuty.PodaniInsolvencnihoNavrhu).FirstOrDefault() ;
 			// Every branch below that depends on the amendment reads this flag, so it must be set
 			// before the report parts are filled in.
 			predNovelou2024 = !IRIS_Funkce.JeNovela2024( lhuta?.Od );
@@ -403,7 +403,7 @@ namespace Insolvence.Klient.PdfExport
 				podminky.vydani_vytezku = zoso.VydaniVytezkuZajistenym.Value;
 				podminky.skonc_inc_sporu = zoso.SkonceniIncidencnichSporu.Value;
 
-				if (zoso.SkonceniIncidencnichSporu.Value == ESkonceniIncidencnichSporu.BylySkonceny)
+				if (zoso.SkonceniIncidencnichSporu.Value == EZoso.EAnoNeNenastalo.Ano)
 				{
 					if (!zoso.VysledkyIncidencnichSporu.HasValue)
 					{

@@ -11,7 +11,7 @@ namespace Insolvence.Klient.PdfExport
     using System.Text;
     using Obecne;
     using static Insolvence.Klient.Entity.EPohledavka;
-    using ETypPrichoziPlatby = Insolvence.Klient.Entity.ETypPrichoziPlatby;
+    using ETypPrichoziPlatby = Insolvence.Klient.ETypPrichoziPlatby;
 
     public class ZpravaProOddluzeniAOPrezkumu
     {
@@ -58,7 +58,7 @@ namespace Insolvence.Klient.PdfExport
             {
                 elzppo.zprava_pro_oddluzeni = VyplnitZpravaProOddluzeni(spis, oddluzeniPropocet);
             }
-            elzppo.listinne_prilohy = SpolecneCasti.VyplnitListinnePrilohy(idSpis, ECiselnikPrilohaFormulare.EFormular.ZpravaProOddluzeniAOPrezkumu);
+            elzppo.listinne_prilohy = SpolecneCasti.VyplnitListinnePrilohy(idSpis, ECiselnikPrilohaFormulare.EFormular.ZpravaProOddluzeniAOPrerzkumu);
             elzppo.podpis = SpolecneCasti.VyplnitPodpisNovyTyp(spis, prezkum.DatumPodpisu, prezkum.MistoPodpisu);
             return elzppo;
         }

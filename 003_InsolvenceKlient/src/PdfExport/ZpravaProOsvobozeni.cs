@@ -6,16 +6,17 @@ using Insolvence.Klient.PdfExport.XmlVzory;
 using System.Web;
 using DevExpress.Utils.Extensions;
 using ISIR;
-using ISIR.ElektronickySpis;
-using ISIR.FunkceProISIS;
 using Insolvence.Klient.Entity;
 using Obecne.Base;
 using Obecne.GUI;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Formulare;
 using Insolvence.Klient.PdfExport.XmlVzory.ZOO;
-using Insolvence.Klient.ProcesyISIR.Odesilani.ProcesOdmitnutiPrePojisteni;
-using Insolvence.Replikator;
+using PrubehRizeni = Insolvence.Klient.PdfExport.XmlVzory.ZOO.PrubehRizeni;
+using DluznikPlnil = Insolvence.Klient.PdfExport.XmlVzory.ZOO.DluznikPlnil;
+using Vyuctovani = Insolvence.Klient.PdfExport.XmlVzory.ZOO.Vyuctovani;
+using DetailVyuctovani = Insolvence.Klient.PdfExport.XmlVzory.ZOO.DetailVyuctovani;
+using ShrnutiRizeni = Insolvence.Klient.PdfExport.XmlVzory.ZOO.ShrnutiRizeni;
 
 namespace Insolvence.Klient.PdfExport
 {

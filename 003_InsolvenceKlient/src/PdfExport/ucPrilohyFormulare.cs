@@ -19,7 +19,7 @@ using Obecne.GUI.Formulare;
 using Obecne.GUI.Grid;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Zobrazovac;
+using Scanner = SU.GUI.Tridy.Scanner;
 using Obecne.Licence;
 using SU.Base.Entity;
 using SU.Base.Tridy;
@@ -214,7 +214,7 @@ namespace Insolvence.Klient.PdfExport
 				{
 					// Only a deleted or modified file can invalidate a linked attachment. Newly
 					// created files are ignored.
-					if (e.TypZmeny == SU.Base.Entity.ESouborBase.TypZmeny.Smazany || e.TypZmeny == SU.Base.Entity.ESouborBase.TypZmeny.Upraveny)
+					if (e.TypZmeny == SU.Base.Entity.ESouborBase.TypZmeny.VysypanZKose || e.TypZmeny == SU.Base.Entity.ESouborBase.TypZmeny.Uprava)
 					{
 						NacistData(false, null);
 					}

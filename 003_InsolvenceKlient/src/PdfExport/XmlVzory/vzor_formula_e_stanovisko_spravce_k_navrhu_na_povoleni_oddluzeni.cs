@@ -77,6 +77,18 @@ namespace Insolvence.Klient.PdfExport.XmlVzory
         [XmlEnum("2")]
         [Description("Nevydat")]
         Nevydat,
+
+        [XmlEnum("ANO")]
+        [Description("Ano")]
+        ANO,
+
+        [XmlEnum("NE")]
+        [Description("Ne")]
+        NE,
+
+        [XmlEnum("NEVYPLNENO")]
+        [Description("Nevyplněno")]
+        NEVYPLNENO,
     }
 
     /// <summary>

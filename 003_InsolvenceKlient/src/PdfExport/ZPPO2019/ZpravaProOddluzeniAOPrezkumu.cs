@@ -1,8 +1,12 @@
 using DS.Base.Tridy;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.PdfExport.Rizeni.Prezkum;
 using Insolvence.Klient.PdfExport.XmlVzory;
 using Insolvence.Klient.PdfExport.XmlVzory.ZPPO2019;
+using ELZPPO = Insolvence.Klient.PdfExport.XmlVzory.ZPPO2019.ELZPPO;
+using EDruhPrispevovatele = Insolvence.Klient.PdfExport.XmlVzory.ZPPO2019.EDruhPrispevovatele;
+using EStanoviskoSpravce = Insolvence.Klient.PdfExport.XmlVzory.ZPPO2019.EStanoviskoSpravce;
+using EVyseUrceni = Insolvence.Klient.PdfExport.XmlVzory.ZPPO2019.EVyseUrceni;
+using EVyjadreniSpravce = Insolvence.Klient.PdfExport.XmlVzory.ZPPO2019.EVyjadreniSpravce;
 using ISIR.IRIS.Entity;
 using System;
 using System.Collections.Generic;
@@ -49,7 +53,7 @@ namespace Insolvence.Klient.PdfExport.ZPPO2019
 			zaznamOJednani.zaznam_o_jednani = VyplnitZaznamJednani(spis, jednaniSDluznikem);
 			if (oddluzeniPropocet != null)
 				zaznamOJednani.zprava_pro_oddluzeni = VyplnitZpravaProOddluzeni(spis, oddluzeniPropocet);
-			zaznamOJednani.listinne_prilohy = SpolecneCasti.VyplnitListinnePrilohy(idSpis, ECiselnikPrilohaFormulare.EFormular.Zpo);
+			zaznamOJednani.listinne_prilohy = SpolecneCasti.VyplnitListinnePrilohy(idSpis, ECiselnikPrilohaFormulare.EFormular.ZpravaProOddluzeniAOPrerzkumu);
 			zaznamOJednani.podpis = SpolecneCasti.VyplnitPodpisNovyTyp(spis, prezkumneJednani.DatumPodpisu, prezkumneJednani.MistoPodpisu);
 
 			return zaznamOJednani;
