@@ -6,7 +6,7 @@ namespace DS.Base.Enum
     /// </summary>
     public enum EUdalostTypEnum
     {
-        VytvorenaPrilohaDatoveZpravyVDatabazi = Obecne.EUdalostTyp.DatovaSchranka,
-        SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi = Obecne.EUdalostTyp.DatovaChyba
+        VytvorenaPrilohaDatoveZpravyVDatabazi = Obecne.EUdalostTyp.VytvorenaPrilohaDatoveZpravyVDatabazi,
+        SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi = Obecne.EUdalostTyp.SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi
     }
 }

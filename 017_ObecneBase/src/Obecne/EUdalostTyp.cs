@@ -905,6 +905,8 @@ namespace Obecne
         uzivatelNelzeNacist_82,
         zaznam,
         zobrazeni,
+        VytvorenaPrilohaDatoveZpravyVDatabazi,
+        SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi,
         /// <summary>Načtení souboru z úložiště se u souboru eviduje jako jeho otevření.</summary>
         NacistenSoubor = SouborOtevren,
     }
