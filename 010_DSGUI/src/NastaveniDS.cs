@@ -83,7 +83,7 @@ namespace DS.GUI
                             {
                                 // If loading fails, the error is shown and sc stays null, yet the
                                 // edit form is still opened with it.
-                                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.OvereniDS, "Nepodařilo se načíst datovou schránku z databáze.", ex);
+                                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.OvereniDS, "Nepodařilo se načíst datovou schránku z databáze.", ex);
                             }
                             using (fSchrankaEdit schEdit = new fSchrankaEdit(sc))
                             {
@@ -115,7 +115,7 @@ namespace DS.GUI
             }
             catch (Exception e)
             {
-                EUdalost.ZapsatProblem((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.OvereniDS, "Nepodařilo se načíst znepřístupněné datové schránky z databáze.", ex: e);
+                EUdalost.ZapsatProblem((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.OvereniDS, "Nepodařilo se načíst znepřístupněné datové schránky z databáze.", ex: e);
                 return;
             }
             // Checking for an empty list first means no dialog opens when there is nothing to
@@ -159,7 +159,7 @@ namespace DS.GUI
             catch (Exception e)
             {
                 // Unlike the box notice, a load failure here is both logged and reported.
-                EUdalost.ZapsatAReportovatProblem((Obecne.EUdalostTyp) DS.Base.EUdalostTyp.NedorucitelneDS,
+                EUdalost.ZapsatAReportovatProblem((Obecne.EUdalostTyp) DS.Base.Enum.EUdalostTypEnum.NedorucitelneDS,
                     "Nepodařilo se načíst nedoručitelné datové zprávy z databáze.", e);
                 return;
             }

@@ -162,6 +162,40 @@ namespace DS.GUI.Entity
         }
 
         /// <summary>
+        /// Ověří přihlašovací údaje plného nebo omezeného loginu přihlášením do ISDS: login musí patřit
+        /// k zadanému ID datové schránky. Na požádání pak načte z ISDS expiraci hesla. Chybu oznámí
+        /// uživateli a vrátí false.
+        /// </summary>
+        internal bool OveritPrihlasovaciUdaje(bool plnyLogin, bool aktualizovatExpiraciHesla)
+        {
+            var login = plnyLogin ? "datové schránky" : "pověřené osoby";
+            try
+            {
+                if (!OveritSpravnostZadanehoIDDS(plnyLogin))
+                {
+                    Msg.Varovani($"Přihlašovací údaje {login} nepatří k datové schránce s ID '{IdDS}'.");
+                    return false;
+                }
+                if (aktualizovatExpiraciHesla)
+                {
+                    AktualizovatExpiraciHesla(plnyLogin);
+                }
+                return true;
+            }
+            catch (System.ServiceModel.Security.MessageSecurityException)
+            {
+                // ISDS odmítne přihlášení (HTTP 401): chybné jméno nebo heslo.
+                Msg.Varovani($"Nepodařilo se přihlásit do ISDS s přihlašovacími údaji {login}. Zkontrolujte jméno a heslo.");
+                return false;
+            }
+            catch (Exception ex)
+            {
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DSUlozeniSchranky, $"Nepodařilo se ověřit přihlašovací údaje {login} v ISDS.", ex, dalsiData: "ID DATOVE SCHRANKY:" + IdDS);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Vyhledáva datovou schránku podle jejího ID. 
         /// Vrací první nalezenou datovou schránku.
         /// </summary>

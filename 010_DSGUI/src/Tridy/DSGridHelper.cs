@@ -114,7 +114,7 @@ namespace DS.GUI.Tridy
             }
             catch (Exception e)
             {
-                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.DsEditaceFormulare, "Nastala chyba při vytváření nové datové zprávy.", e);
+                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.DsEditaceFormulare, "Nastala chyba při vytváření nové datové zprávy.", e);
             }
             finally
             {
@@ -150,7 +150,7 @@ namespace DS.GUI.Tridy
             }
             catch (Exception e)
             {
-                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp) DS.Base.EUdalostTyp.DsEditaceFormulare, "Nastala chyba při vytváření nové datové zprávy.", e);
+                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp) DS.Base.Enum.EUdalostTypEnum.DsEditaceFormulare, "Nastala chyba při vytváření nové datové zprávy.", e);
             }
             finally
             {
@@ -187,7 +187,7 @@ namespace DS.GUI.Tridy
             }
             catch (Exception e)
             {
-                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.SmazaniDS, "Nastala chyba při smazání datové zprávy.", e);
+                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.SmazaniDS, "Nastala chyba při smazání datové zprávy.", e);
             }
 
         }
@@ -221,7 +221,7 @@ namespace DS.GUI.Tridy
             }
             catch (Exception e)
             {
-                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.PresunutiDoKoseDS, "Nepodařilo se přesunout vybranou datovou zprávu do koše.", e);
+                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.PresunutiDoKoseDS, "Nepodařilo se přesunout vybranou datovou zprávu do koše.", e);
             }
         }
 

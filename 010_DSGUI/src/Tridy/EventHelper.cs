@@ -49,12 +49,12 @@ namespace DS.GUI.Tridy
                 }
                 catch (Exception xmlEx)
                 {
-                    EUdalost.ZapsatSystemovyProblem((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.DsEventHelperSerializace, "Při neúspěšném vyvolání události se během logování chyby nepodařilo serializovat objekt původního EventArgs do XML.", xmlEx);
+                    EUdalost.ZapsatSystemovyProblem((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.DsEventHelperSerializace, "Při neúspěšném vyvolání události se během logování chyby nepodařilo serializovat objekt původního EventArgs do XML.", xmlEx);
                     
                 }
 
 
-                EUdalost.ZapsatSystemovyProblem( (Obecne.EUdalostTyp) DS.Base.EUdalostTyp.DsEventHelper, "Nastala chyba při reakci na globální změnu." , ex,
+                EUdalost.ZapsatSystemovyProblem( (Obecne.EUdalostTyp) DS.Base.Enum.EUdalostTypEnum.DsEventHelper, "Nastala chyba při reakci na globální změnu." , ex,
                     eUdalostParametry: "NAZEV ENTITY:" + e.NazevEntity + "," + Environment.NewLine +"NAZEV EVENTU:" + e.NazevEventu + "," + Environment.NewLine + "EVENT ARGS:" + eventRozaliseArgumets);
             }
 

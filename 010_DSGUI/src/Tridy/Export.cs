@@ -62,7 +62,7 @@ namespace DS.GUI.Tridy
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.DsExport, "Nastala chyba při exportu odeslaných datových zprav.", ex);
+                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.DsExport, "Nastala chyba při exportu odeslaných datových zprav.", ex);
             }
         }
 
@@ -135,7 +135,7 @@ namespace DS.GUI.Tridy
             if (e.Error != null)
             {
                 // chyba
-                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.EUdalostTyp.DsExport, "Nastala chyba při exportu odeslaných datových zprav.", e.Error);
+                fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.DsExport, "Nastala chyba při exportu odeslaných datových zprav.", e.Error);
             }
             else
             {
