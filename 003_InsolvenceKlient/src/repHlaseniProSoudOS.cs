@@ -16,12 +16,12 @@ namespace Insolvence.Klient
         public repHlaseniProSoudOS(int idSpisu, EZopoNastaveni zopoNastaveni)
         {
             InitializeComponent();
-            ESpis spis = ESpis.Nacist(idSpisu);
+            Entity.ESpis spis = Entity.ESpis.Nacist(idSpisu);
             lblSpisovaZnacka.Text = spis.SpisovaZnacka;
             lblDluznik.Text = spis.Dluznik?.CeleJmeno;
             lblSoud.Text = spis.Soud?.CeleJmeno;
             lblSpravce.Text = spis.Spravce?.CeleJmeno;
-            lblObdobi.Text = String.Format("{0} – {1}", EMesic.NacistNazev(zopoNastaveni.IdMesiceOd), EMesic.NacistNazev(zopoNastaveni.IdMesiceDo));
+            lblObdobi.Text = String.Format("{0} – {1}", Entity.EMesic.NacistNazev(zopoNastaveni.IdMesiceOd), Entity.EMesic.NacistNazev(zopoNastaveni.IdMesiceDo));
             lblPodpis.Text = String.Format("V {0} dne {1:d.M.yyyy}", zopoNastaveni.PodpisMisto, zopoNastaveni.DatumPodpisu);
         }
 

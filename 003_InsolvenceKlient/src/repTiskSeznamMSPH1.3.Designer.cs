@@ -292,7 +292,7 @@ namespace Insolvence.Klient
             this.Margins = (DevExpress.Drawing.DXMargins) new Margins(127, 124, 127, 127);
             this.PageHeight = 2970;
             this.PageWidth = 2100;
-            this.PaperKind = (DevExpress.Drawing.Printing.DXPaperKind) PaperKind.A4;
+            this.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
             this.ReportUnit = DevExpress.XtraReports.UI.ReportUnit.TenthsOfAMillimeter;
             this.SnapGridSize = 31.75f;
             this.SnappingMode = DevExpress.XtraReports.UI.SnappingMode.None;
