@@ -269,7 +269,7 @@ namespace ISIR.IRIS
 								var cas = datumPodaniPrihlasek.AddHours(9);
 								var dokonceni = cas.AddMinutes(15);
 
-								ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PripomenoutiROZ, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PripomenoutiROZ, dbIrisNew)?.Nazev, cas: cas, cas_do: dokonceni, db: dbIrisNew);
+								ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PripomenoutiROZ, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PripomenoutiROZ, dbIrisNew)?.Nazev, null, cas, dokonceni, null, dbIrisNew);
 							}
 
 							if (rizeni.id_typ_rizeni != (int)ELhutaBase.ETypRizeni.RizeniDoUpadku)
@@ -282,11 +282,11 @@ namespace ISIR.IRIS
 								DateTime dokonceni = cas.AddMinutes(15);
 								if (!ELhutaBase.ExistujeLhuta(rizeni.id, ELhutaBase.ETypLhuty.PodaniPrihlasek2, dbIrisNew))
 								{
-									ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniPrihlasek2, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PodaniPrihlasek2, dbIrisNew)?.Nazev, cas: cas, cas_do: dokonceni, db: dbIrisNew);
+									ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniPrihlasek2, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PodaniPrihlasek2, dbIrisNew)?.Nazev, null, cas, dokonceni, null, dbIrisNew);
 								}
 								if (!ELhutaBase.ExistujeLhuta(rizeni.id, ELhutaBase.ETypLhuty.PodaniPrihlasek3, dbIrisNew))
 								{
-									ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniPrihlasek3, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PodaniPrihlasek3, dbIrisNew)?.Nazev, cas: cas, cas_do: dokonceni, db: dbIrisNew);
+									ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PodaniPrihlasek3, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PodaniPrihlasek3, dbIrisNew)?.Nazev, null, cas, dokonceni, null, dbIrisNew);
 								}
 							}
 						}
@@ -315,7 +315,7 @@ namespace ISIR.IRIS
 							{
 								if (!ELhutaBase.ExistujeLhuta(rizeni.id, ELhutaBase.ETypLhuty.PrihlaskaProtiRozhodnuti, dbIrisNew))
 								{
-									ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PrihlaskaProtiRozhodnuti, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PrihlaskaProtiRozhodnuti, dbIrisNew)?.Nazev, cas: cas, cas_do: dokonceni, db: dbIrisNew);
+									ELhutaBase.VytvoritSUdalosti(Obecne.GUI.Entity.ELhutaBase.ETypLhuty.PrihlaskaProtiRozhodnuti, rizeni.id, null, null, ELhutaVzor.Nacist(ELhutaBase.ETypLhuty.PrihlaskaProtiRozhodnuti, dbIrisNew)?.Nazev, null, cas, dokonceni, null, dbIrisNew);
 								}
 							}
 						}
