@@ -219,6 +219,22 @@ namespace Insolvence.Klient.Entity {
         private int? _idZastupce;
         private DateTime? _zalozenoDne;
         private bool _importovano;
+
+        public EPohledavka() { }
+
+        /// <summary>
+        /// Pohledávka přihlášky: přihláška (a s ní spis), věřitel a jeho pořadí, pořadí pohledávky,
+        /// stav a příznak importu (ten jinak nastavuje jen načtení z databáze).
+        /// </summary>
+        public EPohledavka(EPrihlaska prihlaska, int idVeritel, int? poradiVeritele, int poradiPohledavky, EStavPohledavky stav, bool importovano) {
+            Prihlaska = prihlaska;
+            IdSpis = prihlaska.IdRizeni;
+            IdVeritel = idVeritel;
+            PoradiVeritele = poradiVeritele;
+            PoradiPohledavky = poradiPohledavky;
+            Stav = stav;
+            Importovano = importovano;
+        }
         private EVeritel _veritel;
         private EVeritel _zastupce;
         private EPrihlaska _prihlaska;

@@ -6,11 +6,12 @@ using Insolvence.Klient.Entity;
 using Obecne;
 using Obecne.Base.Tridy;
 using SouborHelper = Obecne.Base.Tridy.SouborHelper;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.ObecneOdeslani;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.WindowsForms;
 using OpenCvSharp;
 using SU.Base.Entity;
 using SU.Base.Tridy;
@@ -318,7 +319,7 @@ namespace Insolvence.Klient.Kamera
                         {
                             soubor.StitkyBase.Add(new EStitekBase { Id = (int)stitek });
                             soubor.Ulozit(false);
-                            ESouborBase.RaiseSouborZmenen(null, new ESouborBase.SouborZmenenEventArgs(soubor.IdSoubor, soubor.IdSpis, ESouborBase.TypZmeny.Editovan));
+                            ESouborBase.RaiseSouborZmenen(null, new ESouborBase.SouborZmenenEventArgs(soubor.IdSoubor, soubor.IdSpis, ESouborBase.TypZmeny.Uprava));
                         }
                     }
                 }
@@ -394,7 +395,7 @@ namespace Insolvence.Klient.Kamera
                 SpisovaZnackaOdesilatele = zasilka.SpisovaZnacka,
                 SpisovaZnackaPrijemce = zasilka.SpisovaZnacka,
                 Predmet = nazevSouboru + " - kontrolní součet",
-                StavOdchozi = EZpravaBase.EStavOdchozi.Nova,
+                StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena,
                 IdSpis = idSpis
             };
 

@@ -111,16 +111,16 @@ namespace Insolvence.Klient.Kamera
                 }
                 string typnahravka;
                 SU.Base.Entity.EStitekSystemovy stitek;
-                // Any label other than _21_PrezkumneJednani is treated as _22_JednaniSDluznikem.
-                if (pole[1] == SU.Base.Entity.EStitekSystemovy._21_PrezkumneJednani.ToString())
+                // Any label other than PrezkumneJednani is treated as JednaniSDluznikem.
+                if (pole[1] == SU.Base.Entity.EStitekSystemovy.PrezkumneJednani.ToString())
                 {
                     typnahravka = KameraHelper.PREZKUMNE_JEDNANI_TEXT;
-                    stitek = SU.Base.Entity.EStitekSystemovy._21_PrezkumneJednani;
+                    stitek = SU.Base.Entity.EStitekSystemovy.PrezkumneJednani;
                 }
                 else
                 {
                     typnahravka = KameraHelper.JEDNANI_S_DLUZNIKEM_TEXT;
-                    stitek = SU.Base.Entity.EStitekSystemovy._22_JednaniSDluznikem;
+                    stitek = SU.Base.Entity.EStitekSystemovy.JednaniSDluznikem;
                 }
                 var idKontSoucet = int.Parse(pole[2]);
                 var spis = Insolvence.Klient.Entity.ESpis.Nacist(int.Parse(pole[0]));
@@ -140,9 +140,9 @@ namespace Insolvence.Klient.Kamera
 
             if (idSpis != null)
             {
-                // Only IRIS-module files linked to a checksum count as stored recordings.
+                // Only recording-module files linked to a checksum count as stored recordings.
                 // IdProvazanehoObjektu and Vznik are assumed to be set.
-                foreach (var soubor in ESoubor.NacistVsePodleRizeni(idSpis.Value).Where(s => s.Modul == SU.Base.Entity.EKonfiguraceBase.EModul.IRIS && s.TypProvazanehoObjektu == ETypProvazanehoObjektuIRIS.KontrolniSoucet))
+                foreach (var soubor in ESoubor.NacistVsePodleRizeni(idSpis.Value).Where(s => s.Modul == SU.Base.Entity.EKonfiguraceBase.EModul.VideoPrezkum && s.TypProvazanehoObjektu == ETypProvazanehoObjektuIRIS.KontrolniSoucet))
                 {
                     var nahravka = new Nahravka
                     {

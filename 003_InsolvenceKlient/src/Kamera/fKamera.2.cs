@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraWaitForm;
-using Insolvence.Server;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Obecne.Base.Tridy;
@@ -257,6 +256,42 @@ namespace Insolvence.Klient.Kamera
 		private static void StahnoutOBS_DownloadProgressChanged(object? sender, DownloadProgressChangedEventArgs e)
 		{
 			ProgressHandler.RaiseReportProgress(e.BytesReceived, e.TotalBytesToReceive);
+		}
+
+		/// <summary>
+		/// Po stažení nahradí soubory programu obsahem archivu (složka config uživatele zůstane)
+		/// a archiv smaže; chybu předá přes _chybaInstalaceObsVyjimka a zavře průběh stahování.
+		/// </summary>
+		private void StahnoutOBS_RunWorkerCompleted(object? sender, System.ComponentModel.AsyncCompletedEventArgs e)
+		{
+			string cestaSouboruObsZip = Path.Combine(Directory.GetParent(ObsNastaveni.CESTA_OBS).FullName, "obs.zip");
+			try
+			{
+				if (e.Error != null) throw e.Error;
+				if (e.Cancelled) throw new OperationCanceledException("Stahování OBS Studio bylo přerušeno.");
+
+				SmazatObsObsahKromeConfigu();
+				using (System.IO.Compression.ZipArchive archiv = System.IO.Compression.ZipFile.OpenRead(cestaSouboruObsZip))
+				{
+					foreach (System.IO.Compression.ZipArchiveEntry polozka in archiv.Entries)
+					{
+						string cil = Path.GetFullPath(Path.Combine(ObsNastaveni.CESTA_OBS, polozka.FullName));
+						if (!cil.StartsWith(Path.GetFullPath(ObsNastaveni.CESTA_OBS), StringComparison.OrdinalIgnoreCase)) continue;
+						if (string.IsNullOrEmpty(polozka.Name)) { Directory.CreateDirectory(cil); continue; }
+						Directory.CreateDirectory(Path.GetDirectoryName(cil));
+						System.IO.Compression.ZipFileExtensions.ExtractToFile(polozka, cil, true);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				_chybaInstalaceObsVyjimka = ex;
+			}
+			finally
+			{
+				if (File.Exists(cestaSouboruObsZip)) File.Delete(cestaSouboruObsZip);
+				ZavritProgress();
+			}
 		}
 
 		private static void SmazatObsObsahKromeConfigu()

@@ -1,11 +1,9 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using Insolvence.Klient.Obrazovna;
 using System.Runtime.InteropServices;
 using OpenCvSharp;
 using System.Collections.Generic;
-using Insolvence.Klient.Vec;
 using Obecne;
 using Obecne.GUI.Formulare;
 using OBSWebsocketDotNet;

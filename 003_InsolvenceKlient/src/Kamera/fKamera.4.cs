@@ -9,23 +9,19 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DirectShowLib;
-using Insolvence.Base.Databaze;
-using Insolvence.Base.Systemove;
-using ISIR.Base.Entity.Systemove;
 using Newtonsoft.Json.Linq;
 using Obecne;
 using Obecne.Base.Tridy;
 using Obecne.GUI.Formulare;
 using Obecne.GUI.Tridy;
-using Obecne.GUI.Formulare.Nastaveni;
+using Sdilene = Obecne.GUI.Tridy.Sdilene;
+using SouborHelper = Obecne.Base.Tridy.SouborHelper;
 using OBSWebsocketDotNet;
 using OpenCvSharp;
 using OpenCvSharp.Extensions;
-using ISIR.Base.Entity;
 using static SU.Base.Entity.EStitekSystemovy;
 using static System.Windows.Forms.DialogResult;
 using System.Drawing;
-using Insolvence.Base.Validace;
 using DevExpress.XtraEditors.Filtering;
 using SU.Base.Entity;
 using SU.GUI.Tridy;
@@ -522,7 +518,7 @@ namespace Insolvence.Klient.Kamera
         _progressForm = new ProgressForm(() =>
         {
           _cancelRequested = true;
-        }, $"probíhá obnova spojení s kamerou.", allowCancellation: false);
+        }, $"probíhá obnova spojení s kamerou.", skrytStornoButton: true);
 
         _progressForm.ShowDialog();
         return;
@@ -596,7 +592,7 @@ namespace Insolvence.Klient.Kamera
       // Waits up to 60 for OBS to finish writing the file before it is processed.
       KameraHelper.PockatNaOBS(cestaSoubortemVideo, 60);
 
-      KameraHelper.ZpracovatVideo(cestaSoubortemVideo, _nazevSouboru, _stitek, Spis, _mistoPodpisuV);
+      KameraHelper.ZpracovatVideo(cestaSoubortemVideo, _nazevSouboru, _stitek, Spis, _mistoPodpisuV, false);
     }
 
     /// <summary>
@@ -628,15 +624,15 @@ namespace Insolvence.Klient.Kamera
             var parts = soubor.Name.Replace(soubor.Extension, string.Empty).Split('_');
             EStitekSystemovy stitek;
             // Any label other than review hearing is treated as a debtor meeting.
-            if (parts[1] == EStitekSystemovy.NahrávkaPřezkumnéhoJednání.ToString())
+            if (parts[1] == EStitekSystemovy.PrezkumneJednani.ToString())
             {
               nazevPodani = "Přezkumné jednání";
-              stitek = EStitekSystemovy.NahrávkaPřezkumnéhoJednání;
+              stitek = EStitekSystemovy.PrezkumneJednani;
             }
             else
             {
               nazevPodani = "Jednání s dlužníkem";
-              stitek = EStitekSystemovy.NahrávkaJednáníSDlužníkem;
+              stitek = EStitekSystemovy.JednaniSDluznikem;
             }
 
             if (Msg.DotazAnoNe("Přejete si nyní uložit do Souborového úložiště " + Environment.NewLine +
@@ -653,7 +649,7 @@ namespace Insolvence.Klient.Kamera
               {
                 idSoubor = Uloziste.VideoPrezkum.VytvoritAsync("nahrávka se ukládá do Souborového úložiště.", fs, $"{nazevPodani}{soubor.Extension}",
                   DateTime.Now, new List<EStitekSystemovy> { stitek },
-                  idVec: _idSpis, idl: idl, typVazbyOM: ETypProvazanehoObjektuIRIS.KontrolniSoucet);
+                  idRizeni: _idSpis, idProvazanehoObjektu: idl, typProvazanehoObjektu: ETypProvazanehoObjektuIRIS.KontrolniSoucet);
               }
               // Moving the file out of the working folder stops it being offered again on the next
               // start.

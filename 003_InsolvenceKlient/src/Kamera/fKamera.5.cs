@@ -149,7 +149,7 @@ namespace Insolvence.Klient.Kamera
             }
             catch (Exception ex)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.KameraNastaveni, "Nepodařilo se uložit nastavení vybrané kamery do registrů.", ex, idSpis: _idSpis);
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.KameraNastaveni, "Nepodařilo se uložit nastavení vybrané kamery do registrů.", ex, idRizeni: _idSpis);
             }
         }
 

@@ -295,7 +295,7 @@ namespace Insolvence.Klient.Kamera
             // 
             // bsMikrofony
             // 
-            this.bsMikrofony.DataSource = typeof(Insolvence.VstupniZarizeni);
+            this.bsMikrofony.DataSource = typeof(VstupniZarizeni);
             // 
             // grvMikrofonPravy
             // 
@@ -368,7 +368,7 @@ namespace Insolvence.Klient.Kamera
             // 
             // bsKamery
             // 
-            this.bsKamery.DataSource = typeof(Insolvence.VstupniZarizeni);
+            this.bsKamery.DataSource = typeof(VstupniZarizeni);
             // 
             // grvKameraPrava
             // 

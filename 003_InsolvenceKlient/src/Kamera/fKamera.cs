@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DS.GUI.Entity;
-using Insolvence.Base.Entity;
+using ESpis = Insolvence.Klient.Entity.ESpis;
 using Obecne.GUI;
 using Obecne.GUI.Formulare;
 using Obecne.Base.Tridy;
@@ -21,7 +21,6 @@ using SU.GUI.Forms;
 using Obecne;
 using DirectShowLib;
 using System.Diagnostics;
-using Insolvence.Klient.Properties;
 using NAudio.CoreAudioApi;
 using System.IO;
 using System.Security.Policy;
@@ -51,7 +50,7 @@ namespace Insolvence.Klient.Kamera
         private string _videoNazev;
         internal ESpis Spis;
         private string _nazevSouboru => _prezkum ? "Přezkumné jednání" : "Jednání s dlužníkem";
-        private EStitekSystemovy _stitek => _prezkum ? EStitekSystemovy.PrezkumneJednani : EStitekSystemovy.JednaniSDluzni;
+        private EStitekSystemovy _stitek => _prezkum ? EStitekSystemovy.PrezkumneJednani : EStitekSystemovy.JednaniSDluznikem;
         private bool _prezkum;
         private bool _nahraniOkna;
         private string _mistoPodpisuV;
@@ -353,7 +352,7 @@ namespace Insolvence.Klient.Kamera
         private void NacistOknaDoComba()
         {
             NacistOknaZOBS();
-            var dataSource = _okna.Select(o => new y<string, string>(((JObject)o)["itemName"]?.ToString(), ((JObject)o)["itemValue"]?.ToString())).ToList();
+            var dataSource = _okna.Select(o => new { itemName = ((JObject)o)["itemName"]?.ToString(), itemValue = ((JObject)o)["itemValue"]?.ToString() }).ToList();
             cmbOkna.Properties.DataSource = dataSource;
         }
 

@@ -303,7 +303,7 @@ namespace Insolvence.Klient.Lhuty
             _googleSynchronizer.DatumOd = dtpDatumOd.DateTime;
             _googleSynchronizer.DatumDo = dtpDatumDo.DateTime;
             _googleSynchronizer.Progress =
-                new Obecne.GUI.Formulare.ProgressForm(null, "probíhá export do vybraného kalendáře.", false);
+                new Obecne.GUI.Formulare.ProgressForm((System.ComponentModel.BackgroundWorker)null, "probíhá export do vybraného kalendáře.", false);
             // The export task is started before the modal progress dialog opens, so it runs while
             // ShowDialog blocks this handler. The count is awaited only after the dialog returns,
             // and a negative result shows no summary message.

@@ -194,6 +194,10 @@ namespace DS.Base.Tridy
     [System.SerializableAttribute()]
     public enum EPohledavkaTyp
     {
-        HLAVNI
+        HLAVNI,
+        // druhy pohledávky přihlášky pro export formuláře
+        ZAJISTENA_MAJETKEM_DLUZNIKA, NEZAJISTENA_FORMULARE, NEZAJISTENA_JEDNOTLIVE,
+        // druhy pohledávky přihlášky čtené při konverzi přihlášek z ISIR
+        NezajistenaJEDNOTLIVA, HromadnaNezajistena, ZajistenaMajetkemDluznika, NezajistenaMajetkemDluznika, ZajistenaNejenMajetkemDluznika, UspokojovanaPouzeZMajetkuPoskytnutehoKZzajisteni
     }
 }

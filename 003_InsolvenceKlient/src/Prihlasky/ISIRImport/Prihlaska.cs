@@ -291,7 +291,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
             {
                 var veritel = new EVeritel();
                 FOPOOsobaType osoba = v.osoba;
-                if (v.fo_po_switch == EFOPO.FyzickaOsoba)
+                if (v.fo_po_switch == EFOPO.FO)
                 {
                     FyzickaOsoba fo = (FyzickaOsoba)osoba;
                     veritel.TitulPred = fo.osobni_udaje.osoba.titul_pred;
@@ -491,7 +491,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
             {
                 EVeritel veritel = null;
                 string nazevVeritele;
-                if (veritelType.fo_po_switch == EFOPO.FyzickaOsoba)
+                if (veritelType.fo_po_switch == EFOPO.FO)
                 {
                     osobni_udajeType ou = ((FyzickaOsoba)veritelType.osoba).osobni_udaje;
                     veritel = EVeritel.NacistPodleIdetifikace(ou?.osoba.prijmeni, ou?.osoba.jmeno, ou.osoba.ico,

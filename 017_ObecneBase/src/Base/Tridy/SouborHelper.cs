@@ -31,5 +31,14 @@ namespace Obecne.Base.Tridy
                 return kod == 32 || kod == 33;
             }
         }
+
+        /// <summary>
+        /// Volné a celkové místo (v celých GB) na disku se zadanou cestou.
+        /// </summary>
+        public static (int volneGB, int celkemGB) GetDiskFreeSpace(string cesta)
+        {
+            var disk = new DriveInfo(cesta);
+            return ((int)(disk.AvailableFreeSpace / (1024L * 1024 * 1024)), (int)(disk.TotalSize / (1024L * 1024 * 1024)));
+        }
     }
 }

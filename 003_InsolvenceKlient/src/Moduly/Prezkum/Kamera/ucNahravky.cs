@@ -10,7 +10,7 @@ using Obecne.GUI.Grid;
 using Obecne.GUI.Tridy;
 using SUGUITridy = SU.GUI.Tridy.Uloziste;
 using SU.Base.Entity;
-using SU.GUI.Tridy.Uloziste;
+using static SU.GUI.Tridy.Uloziste;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -141,7 +141,7 @@ namespace Insolvence.Klient.Moduly.Prezkum.Kamera
             var focusovanaNahravka = grvNahravky.GetFocusedRow() as Nahravka;
 
             // Guards against a repeated click on a recording already in the file store.
-            if (focusovanaNahravka.Stav != Nahravka.EStav.NahranaDoSouboroveho)
+            if (focusovanaNahravka.Stav != Nahravka.EStav.Ulozeno)
             {
                 try
                 {
@@ -179,7 +179,7 @@ namespace Insolvence.Klient.Moduly.Prezkum.Kamera
             {
                 var focusovanaNahravka = grvNahravky.GetFocusedRow() as Nahravka;
 
-                if (focusovanaNahravka.Stav == Nahravka.EStav.NahranaDoSouboroveho)
+                if (focusovanaNahravka.Stav == Nahravka.EStav.Ulozeno)
                 {
                     // oteviraci mechanismus přes SOUBOR
                     SUGUITridy.VideoPrezkum.Otevrit(focusovanaNahravka.Soubor);
