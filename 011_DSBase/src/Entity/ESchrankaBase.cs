@@ -463,6 +463,59 @@ namespace DS.Base.Entity
         }
 
         /// <summary>
+        /// Vyhledá datové schránky v ISDS (ISDSSearch2) podle textu omezeného na IČO, ID schránky,
+        /// adresu nebo cokoli; vrací stranu strana po VELIKOST_STRANKY záznamech, celkem je počet všech nalezených.
+        /// </summary>
+        protected List<ENalezenaSchranka> VyhledatSchrankuNaISDS(string text, DateTime? datumNarozeni, out uint celkem, EOmezitVyhledani omezeni, int strana)
+        {
+            ISDS.DataBoxSearch.tISDSSearchOutput vysledek;
+            using (var client = VytvoritKlientaSluzby<ISDS.DataBoxSearch.DataBoxSearchPortTypeClient, ISDS.DataBoxSearch.DataBoxSearchPortType>())
+            {
+                vysledek = client.ISDSSearch2(new ISDS.DataBoxSearch.tISDSSearchInput
+                {
+                    searchText = text,
+                    searchType = omezeni switch
+                    {
+                        EOmezitVyhledani.IC => ISDS.DataBoxSearch.tISDSSearchInputSearchType.ICO,
+                        EOmezitVyhledani.IdDS => ISDS.DataBoxSearch.tISDSSearchInputSearchType.DBID,
+                        EOmezitVyhledani.Adresa => ISDS.DataBoxSearch.tISDSSearchInputSearchType.ADDRESS,
+                        _ => ISDS.DataBoxSearch.tISDSSearchInputSearchType.GENERAL
+                    },
+                    searchScope = ISDS.DataBoxSearch.tISDSSearchInputSearchScope.ALL,
+                    page = strana,
+                    pageSize = VELIKOST_STRANKY
+                });
+            }
+            return PrevestNalezeneSchranky(vysledek, datumNarozeni, out celkem);
+        }
+
+        /// <summary>
+        /// Převede odpověď ISDSSearch2 na nalezené schránky. Stav jiný než OK vyhodí ISDSException s kódem
+        /// ISDS (např. 1153, 1154: nic nenalezeno). Se zadaným datem narození vynechá schránky s jiným známým datem narození.
+        /// </summary>
+        protected static List<ENalezenaSchranka> PrevestNalezeneSchranky(ISDS.DataBoxSearch.tISDSSearchOutput vysledek, DateTime? datumNarozeni, out uint celkem)
+        {
+            if (vysledek.dbStatus.dbStatusCode != VYSLEDEK_SLUZBY_OK)
+            {
+                throw new ISDS.ISDSException(int.Parse(vysledek.dbStatus.dbStatusCode), vysledek.dbStatus.dbStatusMessage);
+            }
+            celkem = vysledek.totalCount;
+            List<ENalezenaSchranka> schranky = new List<ENalezenaSchranka>();
+            foreach (ISDS.DataBoxSearch.tdbResult r in vysledek.dbResults ?? new ISDS.DataBoxSearch.tdbResult[0])
+            {
+                if (datumNarozeni.HasValue && r.dbBiDate.HasValue && r.dbBiDate.Value.Date != datumNarozeni.Value.Date)
+                    continue;
+                System.Enum.TryParse(r.dbType, out Obecne.Base.Entity.EOsobaSchranka.ETypSchranky typ);
+                schranky.Add(new ENalezenaSchranka
+                {
+                    DatovaSchranka = r.dbID, Typ = typ, Nazev = r.dbName, Adresa = r.dbAddress, Datumnarozeni = r.dbBiDate,
+                    IC = r.dbICO, PovysenaNaOVM = r.dbEffectiveOVM, MoznostiOdeslani = r.dbSendOptions
+                });
+            }
+            return schranky;
+        }
+
+        /// <summary>
         /// Builds, authenticates and opens a service client. The first call fixes PouzitPlnyLogin
         /// for the lifetime of this instance; uplnePrihlaseni only overrides which login is used
         /// for this one client and never changes the stored choice.

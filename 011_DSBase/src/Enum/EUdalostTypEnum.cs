@@ -7,6 +7,14 @@ namespace DS.Base.Enum
     public enum EUdalostTypEnum
     {
         VytvorenaPrilohaDatoveZpravyVDatabazi = Obecne.EUdalostTyp.VytvorenaPrilohaDatoveZpravyVDatabazi,
-        SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi = Obecne.EUdalostTyp.SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi
+        SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi = Obecne.EUdalostTyp.SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi,
+        OvereniDS = Obecne.EUdalostTyp.NacitaniDatovychSchranek,
+        NedorucitelneDS = Obecne.EUdalostTyp.DSNedorucitelneZpravy,
+        DsEventHelperSerializace = Obecne.EUdalostTyp.LogovaniSelhaloSerializaceVEventRaiseru,
+        DsEventHelper = Obecne.EUdalostTyp.SelhaniVyvolaniUdalosti,
+        DsExport = Obecne.EUdalostTyp.neuspesnyExportDS_741,
+        DsEditaceFormulare = Obecne.EUdalostTyp.EditaceFormulare,
+        SmazaniDS = Obecne.EUdalostTyp.SmazaniDatoveZpravyZDatabaze,
+        PresunutiDoKoseDS = Obecne.EUdalostTyp.DSPresunutiDoKose
     }
 }

@@ -907,6 +907,8 @@ namespace Obecne
         zobrazeni,
         VytvorenaPrilohaDatoveZpravyVDatabazi,
         SelhalaAktualizaceUdajuPrilohyVeZpraveVDatabazi,
+        DSNedorucitelneZpravy,
+        DSPresunutiDoKose,
         /// <summary>Načtení souboru z úložiště se u souboru eviduje jako jeho otevření.</summary>
         NacistenSoubor = SouborOtevren,
     }
