@@ -1,0 +1,52 @@
+using System.IO;
+using System.Linq;
+using Insolvence.Klient.Entity;
+using Insolvence.Klient.ImportExcel.Konkursy;
+using OfficeOpenXml;
+using Xunit;
+
+namespace Insolvence.Klient.Tests
+{
+    public class ImportKonkursuTests
+    {
+        private static string Sesit(params object[][] radky)
+        {
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
+            using (var package = new ExcelPackage())
+            {
+                var list = package.Workbook.Worksheets.Add("List1");
+                for (int r = 0; r < radky.Length; r++)
+                    for (int c = 0; c < radky[r].Length; c++)
+                        list.Cells[r + 1, c + 1].Value = radky[r][c];
+                package.SaveAs(new FileInfo(soubor));
+            }
+            return soubor;
+        }
+
+        [Fact]
+        public void RadkyPohledavekSeSeskupiDoPrihlasekPodleCislaAVeritelPrevezmeUcet()
+        {
+            string veritele = Sesit(
+                new object[] { "CisloVeritele", "Nazev", "ICO", "Ucet" },
+                new object[] { "1", "Banka a.s.", "12345678", "19-2000145399/800" });
+            string prihlasky = Sesit(
+                new object[] { "Cislo prihlasky", "CisloVeritele", "Veritel", "CisloPohledavky", "CelkovaVyse", "SpravcePopiraVysi", "SpravcePopiraVeVysi", "TypPohledavky", "Poznamka" },
+                new object[] { 1, 1, "Banka a.s.", 1, 1000.5, "ano", 100, "nezajištěná", "doručeno pozdě" },
+                new object[] { 1, 1, "Banka a.s.", 2, "2 500,25", "ne", null, "zajištěná majetkem", null },
+                new object[] { 2, 1, "Banka a.s.", 1, 300, null, null, null, null });
+
+            var parser = new Parser(prihlasky, veritele, 7);
+
+            Assert.Equal(new[] { 1, 2 }, parser.Prihlasky.Select(p => p.CisloPrihlasky));
+            var prvni = parser.Prihlasky[0];
+            Assert.Equal(new[] { 1000.5m, 2500.25m }, prvni.Pohledavky.Select(p => p.CelkovaVyse));
+            Assert.True(prvni.Pohledavky[0].SpravcePopiraVysi);
+            Assert.Equal(100m, prvni.Pohledavky[0].SpravcePopiraVeVysi);
+            Assert.Equal(new[] { "doručeno pozdě" }, prvni.Poznamky);
+            Assert.Equal(EPohledavka.ETypPohledavky.ZajistenaMajetkem, Parser.UrcitTyp(prvni.Pohledavky[1]));
+            Assert.Equal(EPohledavka.ETypPohledavky.Nezajistena, Parser.UrcitTyp(prvni.Pohledavky[0]));
+            var ucet = parser.Veritele.Single().BankovniSpojeni;
+            Assert.Equal(new[] { "19", "2000145399", "0800" }, new[] { ucet.Predcisli, ucet.CisloUctu, ucet.KodBanky });
+        }
+    }
+}

@@ -1,0 +1,4 @@
+using Xunit;
+
+// Testy mění sdílený stav programu (přihlášený uživatel, registr), proto neběží souběžně.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
