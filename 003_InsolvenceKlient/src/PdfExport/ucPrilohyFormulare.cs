@@ -522,7 +522,7 @@ namespace Insolvence.Klient.PdfExport
 		private void btnDisk_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
 			if (!NoveLicence.SouboroveUloziste.Platna(true)
-				|| !EUzivatel.MaOpravneni(Opravneni.SouboroveUloziste.Soubor.Nahrat, 0, true))
+				|| !EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Nahrat, 0, true))
 			{
 				return;
 			}
@@ -584,7 +584,7 @@ namespace Insolvence.Klient.PdfExport
 		private void btnSU_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
 			if (!NoveLicence.SouboroveUloziste.Platna(true)
-				|| !EUzivatel.MaOpravneni(Opravneni.SouboroveUloziste.Soubor.Otevrit, 0, true))
+				|| !EUzivatel.MaOpravneni(Obecne.GUI.Opravneni.SouboroveUloziste.Soubor.Otevrit, 0, true))
 			{
 				return;
 			}

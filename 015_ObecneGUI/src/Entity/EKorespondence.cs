@@ -51,7 +51,8 @@ namespace Obecne.GUI.Entity
             /// This value is never stored in the database; RaiseKorespondenceZmenena returns before
             /// saving it.
             /// </summary>
-            PrepocetStatistiky = 5
+            PrepocetStatistiky = 5,
+            Priřazení = 6
         }
 
         /// <summary>

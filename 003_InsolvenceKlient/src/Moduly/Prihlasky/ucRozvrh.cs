@@ -9,6 +9,7 @@ using Insolvence.Klient.Entity;
 using Insolvence.Klient.Prihlasky;
 using Obecne.Base.Entity;
 using Obecne.GUI.Formulare;
+using dsRozvrhTableAdapters = Insolvence.Klient.Prihlasky.dsRozvrhTableAdapters;
 using SU.Base.Entity;
 
 namespace Insolvence.Klient.Moduly.Prihlasky;

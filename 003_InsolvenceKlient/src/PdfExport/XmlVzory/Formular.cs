@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
@@ -331,7 +331,39 @@ namespace Insolvence.Klient.PdfExport.XmlVzory
     [XmlTypeAttribute(AnonymousType = true)]
     public partial class FormularPohledavkaPopirani
     {
+        [XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
+        public FormularPohledavkaPopiraniPopira_poradi Popira_poradi;
 
+        [XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
+        public FormularPohledavkaPopiraniPoradi_skutecne Poradi_skutecne;
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public partial class FormularPohledavkaPopiraniPopira_poradi
+    {
+        [XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
+        public string Poradi_ins;
+
+        [XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
+        public string Poradi_dluz;
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    public partial class FormularPohledavkaPopiraniPoradi_skutecne
+    {
+        [XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
+        public string Poradi_skutecne_ins;
+
+        [XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
+        public string Poradi_skutecne_dluz;
     }
 
     [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
