@@ -1651,7 +1651,7 @@ CREATE TABLE [dbo].[tbl_korespondence_skupina_adresat] (
 	[id_adresa] int NULL,
 	[id_email] int NULL,
 	[id_schranka] int NULL,
-	[zpusob_komunikace] nvarchar(255) NULL,
+	[zpusob_komunikace] tinyint NULL,
 	[predmet] nvarchar(255) NULL,
 	[text_emailu] nvarchar(max) NULL,
 	[do_zpusob_odeslani] int NULL,
@@ -2372,8 +2372,8 @@ CREATE TABLE [dbo].[tbl_prihlaska_priloha] (
 );
 
 CREATE TABLE [dbo].[tbl_prihlaska_tisk_detail] (
-	[stanovisko_dluznika] nvarchar(255) NULL,
-	[stanovisko_spravce] nvarchar(255) NULL,
+	[stanovisko_dluznika] nvarchar(max) NULL,
+	[stanovisko_spravce] nvarchar(max) NULL,
 	[dalsi_okolnosti] nvarchar(255) NULL,
 	[vysledek_prezkumu] nvarchar(max) NULL,
 	[id_rizeni] int NULL,
@@ -2604,7 +2604,7 @@ CREATE TABLE [dbo].[tbl_rozvrh] (
 	[id_veritele] int NULL,
 	[celkova_vyse] decimal(18,2) NULL,
 	[vyse_naroku] decimal(18,2) NULL,
-	[proc_podilu] decimal(18,2) NULL,
+	[proc_podilu] decimal(18,10) NULL,
 	[castecny_rozvrh] decimal(18,2) NULL,
 	[konecny_rozvrh] decimal(18,2) NULL
 );
@@ -2612,16 +2612,16 @@ CREATE TABLE [dbo].[tbl_rozvrh] (
 CREATE TABLE [dbo].[tbl_rozvrh_info] (
 	[id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[id_rizeni] int NULL,
-	[rozvrh_pripraven] nvarchar(255) NULL,
+	[rozvrh_pripraven] int NULL,
 	[castecny_rozvrh] decimal(18,2) NULL,
-	[c_maj_odhad] nvarchar(255) NULL,
-	[c_maj_zpenez] nvarchar(255) NULL,
-	[c_extra] nvarchar(255) NULL,
+	[c_maj_odhad] decimal(18,2) NULL,
+	[c_maj_zpenez] decimal(18,2) NULL,
+	[c_extra] decimal(18,2) NULL,
 	[c_celk_vyse] decimal(18,2) NULL,
-	[c_proc_usp] nvarchar(255) NULL,
-	[castka_castecny] datetime NULL,
+	[c_proc_usp] decimal(18,10) NULL,
+	[castka_castecny] decimal(18,2) NULL,
 	[odmena_spravce_castecny] decimal(18,2) NULL,
-	[k_rozpocteni_castecny] nvarchar(255) NULL
+	[k_rozpocteni_castecny] decimal(18,2) NULL
 );
 
 CREATE TABLE [dbo].[tbl_skupina_maj] (
@@ -2914,6 +2914,29 @@ CREATE TABLE [dbo].[tbl_zprava_pro_uzivatele] (
 	[obsah] nvarchar(255) NULL,
 	[priorita] int NULL,
 	[platnost_do] datetime NULL
+);
+
+-- Nároky věřitelů spojených řízení: jeden věřitel (osoba) na dvojici spisů, s částkami přihlášenými
+-- v každém spisu a totožně přihlášenou (společnou) částí; naplní SP_SPOJENE_NAROKY_REFRESH,
+-- společnou část mění SPS_SPOLECNA_CAST (@id = id řádku), čte SPV_SPOJENE_NAROKY.
+CREATE TABLE [dbo].[tbl_spojene_naroky] (
+	[id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[id_rizeni_1] int NULL,
+	[id_rizeni_2] int NULL,
+	[id_osoba] int NULL,
+	[id_veritele] int NULL,
+	[castka_1] decimal(18,2) NULL,
+	[castka_2] decimal(18,2) NULL,
+	[spolecna_cast] decimal(18,2) NULL
+);
+
+-- Položky kalendáře Outlooku k lhůtám: jedna na lhůtu, počítač a kalendář (zapisuje SPS_OUTLOOK_ID_LHUTY,
+-- čte SPV_LHUTY_EXPORT_OUTLOOK).
+CREATE TABLE [dbo].[tbl_lhuta_outlook] (
+	[id_outlook] int NULL,
+	[id_lhuta] int NULL,
+	[nazev_pocitace] nvarchar(255) NULL,
+	[nazev_kalendare] nvarchar(255) NULL
 );
 GO
 
@@ -3219,16 +3242,21 @@ BEGIN
 END
 GO
 
--- Záloha databáze do výchozí složky záloh serveru.
+-- Záloha databáze do výchozí složky záloh serveru; s @rozdilova = 1 rozdílová (změny od poslední plné zálohy).
 CREATE PROCEDURE [dbo].[SP_ZALOHUJ]
 	@databaze nvarchar(128),
-	@typ nvarchar(100)
+	@typ nvarchar(100),
+	@rozdilova bit = 0
 AS
 BEGIN
 	SET NOCOUNT ON;
-	DECLARE @soubor nvarchar(400) = @databaze + N'_' + CONVERT(nvarchar(8), GETDATE(), 112) + N'_' + REPLACE(CONVERT(nvarchar(8), GETDATE(), 108), N':', N'') + N'.bak';
+	DECLARE @soubor nvarchar(400) = @databaze + N'_' + CONVERT(nvarchar(8), GETDATE(), 112) + N'_' + REPLACE(CONVERT(nvarchar(8), GETDATE(), 108), N':', N'')
+		+ CASE WHEN @rozdilova = 1 THEN N'_rozdilova' ELSE N'' END + N'.bak';
 	DECLARE @nazev nvarchar(128) = LEFT(@databaze + N' - ' + ISNULL(@typ, N''), 128);
-	BACKUP DATABASE @databaze TO DISK = @soubor WITH NAME = @nazev;
+	IF @rozdilova = 1
+		BACKUP DATABASE @databaze TO DISK = @soubor WITH DIFFERENTIAL, NAME = @nazev;
+	ELSE
+		BACKUP DATABASE @databaze TO DISK = @soubor WITH NAME = @nazev;
 END
 GO
 
@@ -4043,3 +4071,1548 @@ BEGIN
 END
 GO
 
+-- Tiskové sestavy pohledávek, pohledávky zajištěné majetkem a nároky věřitelů spojených řízení.
+
+-- Adresa osoby jedním řádkem (ulice čp/čo, PSČ obec): zadaná adresa, jinak první adresa osoby.
+CREATE FUNCTION [dbo].[FAdresaOsoby] (@id_osoba int, @id_adresa int)
+RETURNS nvarchar(max)
+AS
+BEGIN
+	RETURN (SELECT TOP (1) LTRIM(RTRIM(ISNULL(a.ulice, ISNULL(a.cast_obce, N''))
+			+ CASE WHEN ISNULL(a.cislo_popisne, N'') = N'' THEN N'' ELSE N' ' + a.cislo_popisne END
+			+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END))
+			+ N', ' + LTRIM(RTRIM(ISNULL(a.psc, N'') + N' ' + ISNULL(a.mesto, N'')))
+		FROM tbl_adresa a
+		WHERE (@id_adresa IS NOT NULL AND a.id_adresa = @id_adresa) OR (@id_adresa IS NULL AND a.id_osoba = @id_osoba)
+		ORDER BY a.typ, a.id_adresa);
+END
+GO
+
+-- Stanovisko (dlužníka, správce, přezkumu) k pohledávce jako věta z příznaků popření.
+CREATE FUNCTION [dbo].[FStanovisko] (@nevyjadril bit, @popira_pravost bit, @popira_vysi bit, @popira_poradi bit)
+RETURNS nvarchar(255)
+AS
+BEGIN
+	IF ISNULL(@nevyjadril, 0) = 1 RETURN N'Nevyjádřil se.';
+	RETURN CASE WHEN ISNULL(@popira_pravost, 0) = 1 THEN N'Popírá pravost' ELSE N'Nepopírá pravost' END
+		+ CASE WHEN ISNULL(@popira_vysi, 0) = 1 THEN N', popírá výši' ELSE N', nepopírá výši' END
+		+ CASE WHEN ISNULL(@popira_poradi, 0) = 1 THEN N', popírá pořadí.' ELSE N', nepopírá pořadí.' END;
+END
+GO
+
+-- Pohledávky pro tisk seznamů: pohledávka se spisem (soud, dlužníci, správce, soudce), věřitelem,
+-- přihláškou a jejími tiskovými detaily, stanovisky a částkami odvozenými z popření a přezkumu.
+-- Popřená částka je při popření pravosti celá pohledávka.
+CREATE VIEW [dbo].[V_TISK_POHLEDAVEK]
+AS
+SELECT p.id, p.id_spis, p.id_prihlaska, p.id_veritele, p.id_stavu, p.id_typu, r.spisova_znacka,
+	dbo.FSestavCeleJmeno(soo.titul_pred, soo.jmeno, soo.nazev, soo.titul_za) AS soud, dbo.FAdresaOsoby(so.id_osoba, NULL) AS soud_adresa,
+	dbo.FKratkyNazevDluznika(r.id_dluznika) AS dluznik_prvni, dbo.FKratkaJmenaDluzniku(r.id) AS dluznici,
+	dbo.FSestavCeleJmeno(o1.titul_pred, o1.jmeno, o1.nazev, o1.titul_za) AS dluznik_jmeno, dbo.FAdresaOsoby(d1.id_osoba, NULL) AS dluznik_adresa,
+	dbo.FSestavCeleJmeno(o2.titul_pred, o2.jmeno, o2.nazev, o2.titul_za) AS spoludluznik_jmeno, dbo.FAdresaOsoby(d2.id_osoba, NULL) AS spoludluznik_adresa,
+	NULLIF(LTRIM(RTRIM(ISNULL(d1.statutar_jmeno, N'') + N' ' + ISNULL(d1.statutar_prijmeni, N''))), N'') AS statutar,
+	sp.nazev_podle_licence AS spravce, sp.podpis, dbo.FAdresaOsoby(sp.id_osoba, NULL) AS spravce_adresa, sd.CeleJmeno AS soudce,
+	dbo.FJmenoVeritele(p.id_veritele) AS veritel, dbo.FAdresaOsoby(v.id_osoba, p.id_adresy_veritele) AS veritel_adresa, vo.ico AS veritel_ic,
+	ISNULL(NULLIF(p.zastupce, N''), dbo.FJmenoVeritele(p.id_zastupce)) AS zastupce,
+	p.poradi_veritele, pr.poradi_prihlasky, p.poradi_naroku, p.cislo_prihlasky, pr.datum_doruceni,
+	ISNULL(p.jistina, 0) AS jistina, ISNULL(p.prislusenstvi, 0) AS prislusenstvi, ISNULL(p.celkem, 0) AS celkem, p.sloucene_pole AS seznam,
+	p.duvod_vzniku, ISNULL(p.vykonavatelnost, 0) AS vykonavatelnost, p.zpusob_vypoctu_prislusenstvi, p.vyk_pro_castku,
+	ISNULL(p.celkem, 0) - CASE WHEN p.vykonavatelnost = 1 THEN ISNULL(p.vyk_pro_castku, 0) ELSE 0 END AS nevyk_pro_castku,
+	p.vyse_podminena, ISNULL(p.celkem, 0) - ISNULL(p.vyse_podminena, 0) AS vyse_nepodminena,
+	p.dluznik_duvod_popreni, p.podpis_ins_spravce, p.spec_poperneho_ukonu,
+	CAST(CASE WHEN ISNULL(p.vyse_zajisteni, 0) <> 0 OR p.id_typu IN (4, 5) THEN 1 ELSE 0 END AS bit) AS je_zajistena,
+	ISNULL(p.vyse_zajisteni, 0) AS vyse_zajisteni, ISNULL(p.vyse_nezajisteni, 0) AS vyse_nezajisteni, p.duvod_zajisteni, p.zpusob_zajisteni,
+	p.datum_vzniku_zajisteni, p.vyk_duvod, p.povaha_podrizena, p.zpusob_podrizeni, p.povaha_nepenezita, p.vycisleni, p.povaha_podminena,
+	p.povaha_rozvazovaci, p.text_podminky, p.spravce_duvod_popreni, p.datum_podpisu, p.vysledek_ins_sporu, p.pohl_zjistena_ve_vysi,
+	p.pohl_zjistena_od_dne, pz.datum_zvlastniho_prezkumu, p.vysledek_prezkumu, p.prezkum_s_pravem_ve_vysi, p.prezkum_bez_prava_ve_vysi,
+	p.prezkum_nezjistena_ve_vysi, ISNULL(p.prezkum_popira_ve_vysi, 0) AS prezkum_popira_ve_vysi, ISNULL(p.prezkum_popira_pravost, 0) AS prezkum_popira_pravost,
+	CASE WHEN p.prezkum_popira_pravost = 1 THEN 0 ELSE ISNULL(p.celkem, 0) - ISNULL(p.prezkum_popira_ve_vysi, 0) END AS prezkum_nepopira_ve_vysi,
+	dbo.FStanovisko(p.prezkum_se_nevyjadril, p.prezkum_popira_pravost, p.prezkum_popira_vysi, p.prezkum_popira_poradi) AS prezkum_stanovisko,
+	p.datum_podpisu_dluznika, p.seznam_prihlasek_upravil, p.zpetvzeti_prihlasky, p.zpetvzeti_popreni_spravcem, p.neprihlizi_ode_dne,
+	p.vysledek_sporu_zapsal, p.vysledek_sporu_zapsal_dne, p.pohl_sporna_ve_vysi, ISNULL(p.dluznik_se_nevyjadril, 0) AS dluznik_se_nevyjadril,
+	dbo.FStanovisko(p.dluznik_se_nevyjadril, p.dluznik_popira_pravost, p.dluznik_popira_vysi, p.dluznik_popira_poradi) AS dluznik_stanovisko,
+	CASE WHEN p.dluznik_popira_pravost = 1 THEN ISNULL(p.celkem, 0) ELSE ISNULL(p.dluznik_popira_ve_vysi, 0) END AS dluznik_popira_ve_vysi,
+	CASE WHEN p.dluznik_popira_pravost = 1 THEN 0 ELSE ISNULL(p.celkem, 0) - ISNULL(p.dluznik_popira_ve_vysi, 0) END AS dluznik_nepopira,
+	CASE WHEN ISNULL(p.spravce_se_nevyjadril, 0) = 0 AND ISNULL(p.spravce_popira_pravost, 0) = 0 AND ISNULL(p.spravce_popira_vysi, 0) = 0
+		AND ISNULL(p.spravce_popira_poradi, 0) = 0 AND ISNULL(sd.TextNepopira, N'') <> N'' THEN sd.TextNepopira
+		ELSE dbo.FStanovisko(p.spravce_se_nevyjadril, p.spravce_popira_pravost, p.spravce_popira_vysi, p.spravce_popira_poradi) END AS spravce_stanovisko,
+	ISNULL(p.spravce_se_nevyjadril, 0) AS spravce_se_nevyjadril, ISNULL(p.spravce_popira_pravost, 0) AS spravce_popira_pravost,
+	ISNULL(p.spravce_popira_poradi, 0) AS spravce_popira_poradi, ISNULL(p.spravce_popira_vysi, 0) AS spravce_popira_vysi,
+	CASE WHEN p.spravce_popira_pravost = 1 THEN ISNULL(p.celkem, 0) ELSE ISNULL(p.spravce_popira_ve_vysi, 0) END AS spravce_popira_ve_vysi,
+	CASE WHEN p.spravce_popira_pravost = 1 THEN 0 ELSE ISNULL(p.celkem, 0) - ISNULL(p.spravce_popira_ve_vysi, 0) END AS spravce_nepopira,
+	td.stanovisko_dluznika AS stanovisko_dluznika_prihlaska, td.stanovisko_spravce AS stanovisko_spravce_prihlaska,
+	td.dalsi_okolnosti AS dalsi_okolnosti_prihlaska, td.vysledek_prezkumu AS vysledek_prezkumu_prihlaska,
+	ISNULL(p.uspokojeno_nez, 0) AS uspokojeno_nez, ISNULL(p.uspokojeno_zaj, 0) AS uspokojeno_zaj,
+	CAST(ISNULL(p.uspokojeno_nez / NULLIF(p.uspokojit_bez_prava, 0), 0) AS float) AS uspokojeno_nez_proc,
+	CAST(ISNULL(p.uspokojeno_zaj / NULLIF(p.uspokojit_s_pravem, 0), 0) AS float) AS uspokojeno_zaj_proc,
+	ISNULL(p.uspokojit_bez_prava, 0) AS uspokojit_bez_prava, ISNULL(p.uspokojit_s_pravem, 0) AS uspokojit_s_pravem,
+	ISNULL(p.uspokojit_bez_prava, 0) - ISNULL(p.uspokojeno_nez, 0) AS uspokojit_nez_zbyva,
+	ISNULL(p.uspokojit_s_pravem, 0) - ISNULL(p.uspokojeno_zaj, 0) AS uspokojit_zaj_zbyva,
+	p.zpetvzeti_popreni_spravcem_zaj, p.zpetvzeti_popreni_spravcem_nez, p.zpetvzeti_popreni_spravcem_dat,
+	p.zpetvzeti_prihlasky_po_pr_zaj, p.zpetvzeti_prihlasky_po_pr_nez, p.zpetvzeti_prihlasky_po_pr_dat,
+	p.ve_sporu_urceno_zaj, p.ve_sporu_urceno_nez, p.ve_sporu_urceno_dat, p.ve_sporu_urceno_odmitnuto, p.zaloba_nepodana_ch,
+	p.nesplatna_ch, p.nesplatna_ve_vysi, p.duplicitni_ve_vysi, p.duplicitni_znacka, p.duplicitni_k_id, p.duplicitni_k_pr, p.duplicitni_k_po,
+	ISNULL(p.neprezkoumava_se, 0) AS neprezkoumava_se, p.duvod_vyzvy, p.sloucene_pole,
+	CAST(CASE WHEN p.ve_vyzve = 1 OR EXISTS (SELECT 1 FROM tbl_vyzva vz WHERE vz.id_pohledavky = p.id AND ISNULL(vz.vyresena, 0) = 0) THEN 1 ELSE 0 END AS bit) AS ve_vyzve,
+	CAST(CASE WHEN EXISTS (SELECT 1 FROM tbl_tisk t WHERE t.id_pohledavky = p.id) THEN 1 ELSE 0 END AS bit) AS k_tisku
+FROM tbl_pohledavka p
+INNER JOIN tbl_rizeni r ON p.id_spis = r.id
+LEFT OUTER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+LEFT OUTER JOIN tbl_prihlaska_tisk_detail td ON td.id_rizeni = p.id_spis AND td.poradi_prihlasky = pr.poradi_prihlasky
+LEFT OUTER JOIN tbl_prezkum_zvlastni pz ON p.id_prezkum_zvlastni = pz.id_prezkum_zvlastni
+LEFT OUTER JOIN tbl_veritel v ON p.id_veritele = v.id_veritel
+LEFT OUTER JOIN tbl_osoba vo ON v.id_osoba = vo.id_osoba
+LEFT OUTER JOIN tbl_dluznik d1 ON r.id_dluznika = d1.id_dluznik
+LEFT OUTER JOIN tbl_osoba o1 ON d1.id_osoba = o1.id_osoba
+LEFT OUTER JOIN tbl_dluznik d2 ON r.id_spoludluznika = d2.id_dluznik
+LEFT OUTER JOIN tbl_osoba o2 ON d2.id_osoba = o2.id_osoba
+LEFT OUTER JOIN tbl_soud so ON r.id_soudu = so.id_soud
+LEFT OUTER JOIN tbl_osoba soo ON so.id_osoba = soo.id_osoba
+LEFT OUTER JOIN tbl_spravce sp ON r.id_spravce = sp.id_spravce
+LEFT OUTER JOIN tbl_soudce sd ON r.id_soudce = sd.Id
+GO
+
+-- Seznam přihlášených pohledávek spisu pro tiskové sestavy (seznamy, souhrny, přezkum, uspokojení).
+-- @id_pohledavka zadané (program posílá 1) = jen pohledávky vybrané k tisku (tbl_tisk);
+-- @oba_dluznici = 0 = jen první dlužník. Podíly (_proc, PPV věřitele, PPP přihlášky) jsou zlomky
+-- z celku tištěných pohledávek; datum přezkumu je u pohledávek zvláštního přezkumu jeho datum.
+CREATE PROCEDURE [dbo].[SPV_TISK]
+	@id_rizeni int,
+	@datum_prezkumu datetime = NULL,
+	@id_pohledavka int = NULL,
+	@oba_dluznici int = 1
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id, v.spisova_znacka, v.soud, CASE WHEN ISNULL(@oba_dluznici, 1) = 0 THEN v.dluznik_prvni ELSE v.dluznici END AS dluznik,
+		v.statutar, v.spravce, v.podpis, v.veritel, v.zastupce, v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku, v.cislo_prihlasky,
+		v.datum_doruceni, v.jistina, v.prislusenstvi, v.celkem,
+		CAST(ISNULL(v.celkem / NULLIF(SUM(v.celkem) OVER (), 0), 0) AS decimal(18,6)) AS celkem_proc,
+		v.seznam, v.duvod_vzniku, v.vykonavatelnost, v.zpusob_vypoctu_prislusenstvi, v.vyk_pro_castku, v.dluznik_duvod_popreni,
+		v.podpis_ins_spravce, v.spec_poperneho_ukonu, v.je_zajistena, v.vyse_zajisteni,
+		CAST(ISNULL(v.vyse_zajisteni / NULLIF(SUM(v.vyse_zajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_zajisteni_proc,
+		v.vyse_nezajisteni, CAST(ISNULL(v.vyse_nezajisteni / NULLIF(SUM(v.vyse_nezajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc,
+		v.duvod_zajisteni, v.zpusob_zajisteni, v.datum_vzniku_zajisteni, v.vyk_duvod, v.povaha_podrizena, v.zpusob_podrizeni, v.povaha_nepenezita,
+		v.vycisleni, v.povaha_podminena, v.povaha_rozvazovaci, v.text_podminky, v.spravce_duvod_popreni, v.datum_podpisu, v.vysledek_ins_sporu,
+		v.pohl_zjistena_ve_vysi, v.pohl_zjistena_od_dne, ISNULL(v.datum_zvlastniho_prezkumu, @datum_prezkumu) AS datum_prezkumu,
+		v.vysledek_prezkumu, v.prezkum_s_pravem_ve_vysi, v.prezkum_bez_prava_ve_vysi, v.prezkum_nezjistena_ve_vysi, v.prezkum_popira_ve_vysi,
+		v.prezkum_nepopira_ve_vysi, v.prezkum_stanovisko, v.datum_podpisu_dluznika, v.seznam_prihlasek_upravil, v.zpetvzeti_prihlasky,
+		v.zpetvzeti_popreni_spravcem, v.neprihlizi_ode_dne, v.vysledek_sporu_zapsal, v.vysledek_sporu_zapsal_dne, v.pohl_sporna_ve_vysi,
+		v.dluznik_stanovisko, v.spravce_stanovisko, v.spravce_se_nevyjadril, v.spravce_popira_pravost, v.spravce_popira_poradi, v.spravce_popira_vysi,
+		v.spravce_popira_ve_vysi AS spravce_popira_ve_vysi_cislo, v.spravce_popira_ve_vysi, v.dluznik_popira_ve_vysi,
+		v.stanovisko_dluznika_prihlaska, v.stanovisko_spravce_prihlaska, v.dalsi_okolnosti_prihlaska, v.vysledek_prezkumu_prihlaska,
+		v.uspokojeno_nez AS UspokojenoN, v.uspokojeno_zaj AS UspokojenoZ, v.uspokojeno_nez_proc AS UspokojenoNP, v.uspokojeno_zaj_proc AS UspokojenoZP,
+		v.nevyk_pro_castku,
+		CAST(ISNULL(SUM(v.celkem) OVER (PARTITION BY v.id_veritele) / NULLIF(SUM(v.celkem) OVER (), 0), 0) AS decimal(18,6)) AS PPV,
+		CAST(ISNULL(SUM(v.celkem) OVER (PARTITION BY v.id_prihlaska) / NULLIF(SUM(v.celkem) OVER (), 0), 0) AS decimal(18,6)) AS PPP,
+		v.dluznik_nepopira, v.uspokojit_bez_prava AS UspokojitN, v.uspokojit_s_pravem AS UspokojitZ,
+		v.uspokojit_nez_zbyva AS UspokojitZbyvaN, v.uspokojit_zaj_zbyva AS UspokojitZbyvaZ,
+		COUNT(*) OVER (PARTITION BY v.id_prihlaska) AS pocet_pohledavek_prihlasky,
+		v.zpetvzeti_popreni_spravcem_zaj, v.zpetvzeti_popreni_spravcem_nez, v.zpetvzeti_popreni_spravcem_dat,
+		v.zpetvzeti_prihlasky_po_pr_zaj, v.zpetvzeti_prihlasky_po_pr_nez, v.zpetvzeti_prihlasky_po_pr_dat,
+		v.ve_sporu_urceno_zaj, v.ve_sporu_urceno_nez, v.ve_sporu_urceno_dat, v.zaloba_nepodana_ch, v.vyse_podminena, v.soudce,
+		v.nesplatna_ve_vysi, v.duplicitni_ve_vysi, v.duplicitni_znacka, v.duplicitni_k_id, CAST(v.duplicitni_k_pr AS nvarchar(20)) AS duplicitni_k_pr,
+		v.duplicitni_k_po, v.nesplatna_ch, v.dluznik_jmeno AS DluznikJmeno, v.dluznik_adresa AS dluznikSPSC, v.veritel_adresa AS veritelSPSC,
+		v.vyse_nepodminena, v.spravce_adresa AS spravceSPSC
+	FROM V_TISK_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND (@id_pohledavka IS NULL OR v.k_tisku = 1)
+	ORDER BY v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku;
+END
+GO
+
+-- Seznam přihlášených pohledávek (vzor 2014): pohledávky spisu, s @jen_vyber jen vybrané k tisku,
+-- s @jen_prvni_dluznik bez spoludlužníka.
+CREATE PROCEDURE [dbo].[SPV_TISK_NOVY]
+	@id_rizeni int,
+	@jen_vyber bit = 0,
+	@jen_prvni_dluznik bit = 0,
+	@datum_prezkumu datetime = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id AS id_pohledavky, v.spisova_znacka, ISNULL(v.soud, N'') + ISNULL(N', ' + v.soud_adresa, N'') AS soud_vcetne_adresy, v.soudce,
+		v.dluznik_jmeno, v.dluznik_adresa,
+		CASE WHEN ISNULL(@jen_prvni_dluznik, 0) = 1 THEN NULL ELSE v.spoludluznik_jmeno END AS spoludluznik_jmeno,
+		CASE WHEN ISNULL(@jen_prvni_dluznik, 0) = 1 THEN NULL ELSE v.spoludluznik_adresa END AS spoludluznik_adresa,
+		ISNULL(v.spravce, N'') + ISNULL(N', ' + v.spravce_adresa, N'') AS spravce_vcetne_adresy, v.spravce AS spravce_nazev, v.podpis AS spravce_podpis,
+		v.veritel AS veritel_jmeno, v.veritel_adresa, v.veritel_ic, v.zastupce AS zastupce_veritele,
+		v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku, COUNT(*) OVER (PARTITION BY v.id_prihlaska) AS pocet_pohledavek_prihlasky,
+		v.cislo_prihlasky, v.datum_doruceni, v.jistina, v.prislusenstvi, v.celkem,
+		CAST(ISNULL(v.celkem / NULLIF(SUM(v.celkem) OVER (), 0), 0) AS decimal(18,6)) AS celkem_proc,
+		v.seznam, v.duvod_vzniku, v.vykonavatelnost, v.zpusob_vypoctu_prislusenstvi, v.vyk_pro_castku, v.vyse_podminena, v.vyse_nepodminena,
+		v.nevyk_pro_castku, v.je_zajistena, v.vyse_zajisteni,
+		CAST(ISNULL(v.vyse_zajisteni / NULLIF(SUM(v.vyse_zajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_zajisteni_proc,
+		v.vyse_nezajisteni, CAST(ISNULL(v.vyse_nezajisteni / NULLIF(SUM(v.vyse_nezajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc,
+		SUM(v.celkem) OVER (PARTITION BY v.id_prihlaska) AS celkem_prihlaska,
+		v.nesplatna_ch, v.nesplatna_ve_vysi, v.duplicitni_ve_vysi, v.duplicitni_znacka, v.duplicitni_k_id,
+		CAST(v.duplicitni_k_pr AS nvarchar(20)) AS duplicitni_k_pr, v.duplicitni_k_po,
+		v.duvod_zajisteni, v.zpusob_zajisteni, v.datum_vzniku_zajisteni, v.vyk_duvod, v.povaha_podrizena, v.zpusob_podrizeni, v.povaha_nepenezita,
+		v.vycisleni, v.povaha_podminena, v.povaha_rozvazovaci, v.text_podminky, v.pohl_zjistena_ve_vysi, v.pohl_zjistena_od_dne,
+		ISNULL(v.datum_zvlastniho_prezkumu, @datum_prezkumu) AS datum_prezkumu, v.vysledek_prezkumu,
+		v.prezkum_s_pravem_ve_vysi, v.prezkum_bez_prava_ve_vysi, v.prezkum_nezjistena_ve_vysi,
+		CASE WHEN v.prezkum_popira_pravost = 1 THEN v.celkem ELSE 0 END AS prezkum_popira_pravost,
+		v.prezkum_popira_ve_vysi, v.prezkum_nepopira_ve_vysi, v.prezkum_stanovisko,
+		v.zpetvzeti_popreni_spravcem_zaj, v.zpetvzeti_popreni_spravcem_nez, v.zpetvzeti_popreni_spravcem_dat, v.zpetvzeti_popreni_spravcem,
+		v.zpetvzeti_prihlasky_po_pr_zaj, v.zpetvzeti_prihlasky_po_pr_nez, v.zpetvzeti_prihlasky_po_pr_dat, v.zpetvzeti_prihlasky,
+		v.ve_sporu_urceno_zaj, v.ve_sporu_urceno_nez, v.ve_sporu_urceno_dat, v.vysledek_ins_sporu, v.vysledek_sporu_zapsal,
+		v.vysledek_sporu_zapsal_dne, v.seznam_prihlasek_upravil, v.zaloba_nepodana_ch, v.neprihlizi_ode_dne, v.pohl_sporna_ve_vysi,
+		v.spravce_nepopira, v.spravce_stanovisko, v.spravce_se_nevyjadril, v.spravce_popira_pravost, v.spravce_popira_poradi,
+		v.spravce_popira_vysi, v.spravce_popira_ve_vysi, v.spec_poperneho_ukonu, v.spravce_duvod_popreni, v.datum_podpisu,
+		v.dluznik_stanovisko, v.dluznik_popira_ve_vysi, v.stanovisko_dluznika_prihlaska, v.stanovisko_spravce_prihlaska, v.dluznik_nepopira,
+		v.dluznik_se_nevyjadril, v.datum_podpisu_dluznika, v.dluznik_duvod_popreni, v.dalsi_okolnosti_prihlaska, v.vysledek_prezkumu_prihlaska,
+		v.uspokojeno_nez AS uspokojeno_nezaj, v.uspokojeno_zaj, v.uspokojeno_nez_proc AS uspokojeno_nezaj_proc, v.uspokojeno_zaj_proc,
+		v.uspokojit_bez_prava AS uspokojit_nezaj, v.uspokojit_s_pravem AS uspokojit_zaj,
+		v.uspokojit_nez_zbyva AS uspokojit_nezaj_zbyva, v.uspokojit_zaj_zbyva,
+		ISNULL(v.ve_sporu_urceno_odmitnuto, 0) AS odmitnuto, CASE WHEN v.neprezkoumava_se = 1 THEN v.celkem ELSE 0 END AS neprezkoumava_se
+	FROM V_TISK_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND (ISNULL(@jen_vyber, 0) = 0 OR v.k_tisku = 1)
+	ORDER BY v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku;
+END
+GO
+
+-- Pohledávky spisu ve výzvě (příznak pohledávky nebo nevyřešená výzva) s důvodem výzvy.
+CREATE PROCEDURE [dbo].[SPV_TISK_VE_VYZVE]
+	@id_rizeni int,
+	@datum_prezkumu datetime = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id, v.spisova_znacka, v.soud, v.dluznici AS dluznik, v.spravce, v.podpis, v.veritel, v.zastupce, v.poradi_veritele,
+		v.poradi_prihlasky, v.poradi_naroku, v.cislo_prihlasky, v.datum_doruceni, v.jistina, v.prislusenstvi, v.celkem,
+		CAST(ISNULL(v.celkem / NULLIF(SUM(v.celkem) OVER (), 0), 0) AS decimal(18,6)) AS celkem_proc,
+		v.seznam, v.duvod_vzniku, v.vykonavatelnost, v.zpusob_vypoctu_prislusenstvi, v.vyk_pro_castku, v.dluznik_duvod_popreni,
+		v.podpis_ins_spravce, v.spec_poperneho_ukonu, v.je_zajistena, v.vyse_zajisteni,
+		CAST(ISNULL(v.vyse_zajisteni / NULLIF(SUM(v.vyse_zajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_zajisteni_proc,
+		v.vyse_nezajisteni, CAST(ISNULL(v.vyse_nezajisteni / NULLIF(SUM(v.vyse_nezajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc,
+		v.duvod_zajisteni, v.zpusob_zajisteni, v.datum_vzniku_zajisteni, v.vyk_duvod, v.povaha_podrizena, v.zpusob_podrizeni, v.povaha_nepenezita,
+		v.vycisleni, v.povaha_podminena, v.povaha_rozvazovaci, v.text_podminky, v.spravce_duvod_popreni, v.datum_podpisu, v.vysledek_ins_sporu,
+		v.pohl_zjistena_ve_vysi, v.pohl_zjistena_od_dne, ISNULL(v.datum_zvlastniho_prezkumu, @datum_prezkumu) AS datum_prezkumu,
+		v.vysledek_prezkumu, v.prezkum_s_pravem_ve_vysi, v.prezkum_bez_prava_ve_vysi, v.prezkum_nezjistena_ve_vysi, v.prezkum_popira_ve_vysi,
+		v.prezkum_nepopira_ve_vysi, v.prezkum_stanovisko, v.datum_podpisu_dluznika, v.seznam_prihlasek_upravil, v.zpetvzeti_prihlasky,
+		v.zpetvzeti_popreni_spravcem, v.neprihlizi_ode_dne, v.vysledek_sporu_zapsal, v.vysledek_sporu_zapsal_dne, v.pohl_sporna_ve_vysi,
+		v.dluznik_stanovisko, v.spravce_stanovisko, v.spravce_se_nevyjadril, v.spravce_popira_pravost, v.spravce_popira_poradi, v.spravce_popira_vysi,
+		v.spravce_popira_ve_vysi AS spravce_popira_ve_vysi_cislo, v.spravce_popira_ve_vysi, v.dluznik_popira_ve_vysi,
+		v.stanovisko_dluznika_prihlaska, v.stanovisko_spravce_prihlaska, v.dalsi_okolnosti_prihlaska, v.vysledek_prezkumu_prihlaska, v.duvod_vyzvy
+	FROM V_TISK_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND v.ve_vyzve = 1
+	ORDER BY v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku;
+END
+GO
+
+-- Pohledávky spisu, které se na přezkumném jednání nepřezkoumávají.
+CREATE PROCEDURE [dbo].[SPV_TISK_ZBYLE]
+	@id_rizeni int,
+	@datum_prezkumu datetime = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id, v.spisova_znacka, v.soud, v.dluznici AS dluznik, v.spravce, v.podpis, v.veritel, v.zastupce, v.poradi_veritele,
+		v.poradi_prihlasky, v.poradi_naroku, v.cislo_prihlasky, v.datum_doruceni, v.jistina, v.prislusenstvi, v.celkem,
+		CAST(ISNULL(v.celkem / NULLIF(SUM(v.celkem) OVER (), 0), 0) AS decimal(18,6)) AS celkem_proc,
+		v.seznam, v.duvod_vzniku, v.vykonavatelnost, v.zpusob_vypoctu_prislusenstvi, v.vyk_pro_castku, v.dluznik_duvod_popreni,
+		v.podpis_ins_spravce, v.spec_poperneho_ukonu, v.je_zajistena, v.vyse_zajisteni,
+		CAST(ISNULL(v.vyse_zajisteni / NULLIF(SUM(v.vyse_zajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_zajisteni_proc,
+		v.vyse_nezajisteni, CAST(ISNULL(v.vyse_nezajisteni / NULLIF(SUM(v.vyse_nezajisteni) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc,
+		v.duvod_zajisteni, v.zpusob_zajisteni, v.datum_vzniku_zajisteni, v.vyk_duvod, v.povaha_podrizena, v.zpusob_podrizeni, v.povaha_nepenezita,
+		v.vycisleni, v.povaha_podminena, v.povaha_rozvazovaci, v.text_podminky, v.spravce_duvod_popreni, v.datum_podpisu, v.vysledek_ins_sporu,
+		v.pohl_zjistena_ve_vysi, v.pohl_zjistena_od_dne, ISNULL(v.datum_zvlastniho_prezkumu, @datum_prezkumu) AS datum_prezkumu,
+		v.vysledek_prezkumu, v.prezkum_s_pravem_ve_vysi, v.prezkum_bez_prava_ve_vysi, v.prezkum_nezjistena_ve_vysi, v.prezkum_popira_ve_vysi,
+		v.prezkum_nepopira_ve_vysi, v.prezkum_stanovisko, v.datum_podpisu_dluznika, v.seznam_prihlasek_upravil, v.zpetvzeti_prihlasky,
+		v.zpetvzeti_popreni_spravcem, v.neprihlizi_ode_dne, v.vysledek_sporu_zapsal, v.vysledek_sporu_zapsal_dne, v.pohl_sporna_ve_vysi,
+		v.dluznik_stanovisko, v.spravce_stanovisko, v.spravce_se_nevyjadril, v.spravce_popira_pravost, v.spravce_popira_poradi, v.spravce_popira_vysi,
+		v.spravce_popira_ve_vysi AS spravce_popira_ve_vysi_cislo, v.spravce_popira_ve_vysi, v.dluznik_popira_ve_vysi,
+		v.stanovisko_dluznika_prihlaska, v.stanovisko_spravce_prihlaska, v.dalsi_okolnosti_prihlaska, v.vysledek_prezkumu_prihlaska,
+		CAST(v.id_stavu AS int) AS id_stavu, v.id_typu, CAST(v.neprezkoumava_se AS bit) AS neprezkoumava_se, v.duvod_vyzvy, v.sloucene_pole, v.duplicitni_znacka
+	FROM V_TISK_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND v.neprezkoumava_se = 1
+	ORDER BY v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku;
+END
+GO
+
+-- Tabulkový stručný seznam přihlášek: záhlaví spisu se součty tištěných pohledávek.
+CREATE PROCEDURE [dbo].[SPV_TISK_PM_INFO]
+	@id_rizeni int,
+	@jen_vyber bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT TOP (1) v.spisova_znacka, ISNULL(v.soud, N'') + ISNULL(N', ' + v.soud_adresa, N'') AS soud_vcetne_adresy,
+		ISNULL(v.spravce, N'') + ISNULL(N', ' + v.spravce_adresa, N'') AS spravce_vcetne_adresy, v.spravce AS spravce_nazev, v.podpis AS spravce_podpis,
+		v.dluznik_jmeno, v.dluznik_adresa, v.spoludluznik_jmeno, v.spoludluznik_adresa,
+		SUM(v.celkem) OVER () AS celkem_prihlaseno, SUM(v.vyse_zajisteni) OVER () AS celkem_zajisteno,
+		SUM(v.vyse_nezajisteni) OVER () AS celkem_nezajisteno,
+		SUM(CASE WHEN v.vykonavatelnost = 1 THEN ISNULL(v.vyk_pro_castku, 0) ELSE 0 END) OVER () AS celkem_vykonatelne,
+		SUM(v.spravce_nepopira) OVER () AS celkem_spr_nepopira, SUM(v.spravce_popira_ve_vysi) OVER () AS celkem_spr_popira
+	FROM V_TISK_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND (ISNULL(@jen_vyber, 0) = 0 OR v.k_tisku = 1);
+END
+GO
+
+-- Tabulkový stručný seznam: přihlášky spisu (jedna řádka na přihlášku s tištěnými pohledávkami).
+CREATE PROCEDURE [dbo].[SPV_TISK_PM_PRIHL]
+	@id_rizeni int,
+	@jen_vyber bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id_prihlaska AS id_prihlasky, MIN(v.poradi_veritele) AS poradi_veritele, v.poradi_prihlasky, MIN(v.veritel) AS veritel,
+		MIN(v.spoludluznik_jmeno) AS spoludluznik_jmeno, v.datum_doruceni
+	FROM V_TISK_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND (ISNULL(@jen_vyber, 0) = 0 OR v.k_tisku = 1)
+	GROUP BY v.id_prihlaska, v.poradi_prihlasky, v.datum_doruceni
+	ORDER BY poradi_veritele, v.poradi_prihlasky;
+END
+GO
+
+-- Tabulkový stručný seznam: pohledávky přihlášek spisu (podsestava podle id_prihlasky).
+CREATE PROCEDURE [dbo].[SPV_TISK_PM_POHL]
+	@id_rizeni int,
+	@jen_vyber bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id_prihlaska AS id_prihlasky, v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku, v.duvod_vzniku, v.jistina, v.prislusenstvi,
+		v.celkem, v.vyse_zajisteni, v.vyse_nezajisteni, v.vyk_pro_castku, v.spravce_popira_ve_vysi, v.spravce_nepopira
+	FROM V_TISK_POHLEDAVEK v
+	WHERE v.id_spis = @id_rizeni AND (ISNULL(@jen_vyber, 0) = 0 OR v.k_tisku = 1)
+	ORDER BY v.poradi_veritele, v.poradi_prihlasky, v.poradi_naroku;
+END
+GO
+
+-- Pohledávky zajištěné majetkem: jednoho majetku (@id_majetku) nebo všeho majetku spisu (@id_rizeni),
+-- s majetkem a propojením (pořadí, datum a výše zajištění z propojení).
+CREATE PROCEDURE [dbo].[SPV_MAJETEK_POHLEDAVKA]
+	@id_majetku int = NULL,
+	@id_rizeni int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT k.id, ISNULL(m.poradi, 0) AS poradi, k.id_majetku, k.id_pohledavky, p.id_veritele AS IdVeritel, p.cislo_prihlasky,
+		N'P' + CAST(ISNULL(pr.poradi_prihlasky, 0) AS nvarchar(10)) + N'-' + CAST(ISNULL(p.poradi_naroku, 0) AS nvarchar(10)) AS Pohledavka,
+		pr.poradi_prihlasky, p.poradi_naroku, p.poradi_veritele AS Poradi_veritele, dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel,
+		p.duvod_zajisteni, p.datum_vzniku_zajisteni, p.celkem, ISNULL(k.vyse, p.vyse_zajisteni) AS vyse_zajisteni, p.duvod_vzniku,
+		m.nazev AS nazevMajetku, m.popis AS popisMajetku, m.cena_odhadni, m.prodano_za,
+		k.datum AS Propojeni_Datum, k.poradi AS Propojeni_Poradi, k.vyse AS Propojeni_vyse
+	FROM kon_majetek_pohledavka k
+	INNER JOIN tbl_majetek m ON k.id_majetku = m.id
+	INNER JOIN tbl_pohledavka p ON k.id_pohledavky = p.id
+	LEFT OUTER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+	WHERE (@id_majetku IS NULL OR k.id_majetku = @id_majetku) AND (@id_rizeni IS NULL OR m.id_rizeni = @id_rizeni)
+	ORDER BY m.poradi, k.poradi;
+END
+GO
+
+-- Nároky věřitelů spojených řízení (A = spis, který připojil, B = připojený): věřitel (osoba) s
+-- částkami přihlášenými v obou spisech. Znovunačtení přepočte částky, totožně přihlášenou (společnou)
+-- část ponechá (nejvýše menší z obou částek), nové věřitele přidá se společnou částí rovnou menší
+-- z obou částek a věřitele bez pohledávek odebere.
+CREATE PROCEDURE [dbo].[SP_SPOJENE_NAROKY_REFRESH]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @a int, @b int;
+	SELECT @a = CASE WHEN r.id_pripojene IS NOT NULL THEN r.id ELSE r.id_pripojeno_k END,
+		@b = CASE WHEN r.id_pripojene IS NOT NULL THEN r.id_pripojene ELSE r.id END
+	FROM tbl_rizeni r WHERE r.id = @id;
+	IF @a IS NULL OR @b IS NULL RETURN;
+	DECLARE @naroky TABLE (id_osoba int, id_veritele int, castka_1 decimal(18,2), castka_2 decimal(18,2));
+	INSERT INTO @naroky
+	SELECT v.id_osoba, MIN(p.id_veritele), SUM(CASE WHEN p.id_spis = @a THEN ISNULL(p.celkem, 0) ELSE 0 END),
+		SUM(CASE WHEN p.id_spis = @b THEN ISNULL(p.celkem, 0) ELSE 0 END)
+	FROM tbl_pohledavka p
+	INNER JOIN tbl_veritel v ON p.id_veritele = v.id_veritel
+	WHERE p.id_spis IN (@a, @b)
+	GROUP BY v.id_osoba;
+	DELETE FROM tbl_spojene_naroky
+	WHERE id_rizeni_1 = @a AND (id_rizeni_2 <> @b OR id_osoba NOT IN (SELECT id_osoba FROM @naroky));
+	UPDATE s SET id_veritele = n.id_veritele, castka_1 = n.castka_1, castka_2 = n.castka_2,
+		spolecna_cast = CASE WHEN ISNULL(s.spolecna_cast, 0) > CASE WHEN n.castka_1 < n.castka_2 THEN n.castka_1 ELSE n.castka_2 END
+			THEN CASE WHEN n.castka_1 < n.castka_2 THEN n.castka_1 ELSE n.castka_2 END ELSE ISNULL(s.spolecna_cast, 0) END
+	FROM tbl_spojene_naroky s INNER JOIN @naroky n ON s.id_osoba = n.id_osoba
+	WHERE s.id_rizeni_1 = @a;
+	INSERT INTO tbl_spojene_naroky (id_rizeni_1, id_rizeni_2, id_osoba, id_veritele, castka_1, castka_2, spolecna_cast)
+	SELECT @a, @b, n.id_osoba, n.id_veritele, n.castka_1, n.castka_2, CASE WHEN n.castka_1 < n.castka_2 THEN n.castka_1 ELSE n.castka_2 END
+	FROM @naroky n
+	WHERE NOT EXISTS (SELECT 1 FROM tbl_spojene_naroky s WHERE s.id_rizeni_1 = @a AND s.id_osoba = n.id_osoba);
+END
+GO
+
+-- Nároky věřitelů spojených řízení pro mřížku a tisk: čísla věřitele v obou spisech, částky, společná
+-- část, výsledný nárok (součet bez společné části) a jeho podíl; bez uložených nároků je nejdřív spočte.
+CREATE PROCEDURE [dbo].[SPV_SPOJENE_NAROKY]
+	@id int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @a int, @b int;
+	SELECT @a = CASE WHEN id_pripojene IS NOT NULL THEN id ELSE id_pripojeno_k END,
+		@b = CASE WHEN id_pripojene IS NOT NULL THEN id_pripojene ELSE id END
+	FROM tbl_rizeni WHERE id = @id;
+	IF @a IS NOT NULL AND NOT EXISTS (SELECT 1 FROM tbl_spojene_naroky WHERE id_rizeni_1 = @a AND id_rizeni_2 = @b)
+		EXEC [dbo].[SP_SPOJENE_NAROKY_REFRESH] @id = @id;
+	SELECT s.id, s.id_veritele, CAST(ROW_NUMBER() OVER (ORDER BY ISNULL(p1.poradi, p2.poradi), p2.poradi, s.id) AS int) AS poradi,
+		dbo.FKratkeJmenoVeritele(s.id_veritele) AS veritel,
+		CAST(p1.poradi AS nvarchar(20)) AS cislo_veritele_1, CAST(p2.poradi AS nvarchar(20)) AS cislo_veritele_2,
+		ISNULL(s.castka_1, 0) AS castka_1, ISNULL(s.castka_2, 0) AS castka_2, ISNULL(s.spolecna_cast, 0) AS spolecna_cast,
+		ISNULL(s.castka_1, 0) + ISNULL(s.castka_2, 0) - ISNULL(s.spolecna_cast, 0) AS vysledek,
+		CAST(ISNULL((ISNULL(s.castka_1, 0) + ISNULL(s.castka_2, 0) - ISNULL(s.spolecna_cast, 0))
+			/ NULLIF(SUM(ISNULL(s.castka_1, 0) + ISNULL(s.castka_2, 0) - ISNULL(s.spolecna_cast, 0)) OVER (), 0), 0) AS decimal(18,6)) AS podil,
+		ISNULL(s.castka_1, 0) + ISNULL(s.castka_2, 0) AS celkem_veritel,
+		ra.spisova_znacka AS SpisA, rb.spisova_znacka AS SpisB,
+		dbo.FKratkaJmenaDluzniku(ra.id) AS DluznikA, dbo.FKratkaJmenaDluzniku(rb.id) AS DluznikB,
+		dbo.FSestavCeleJmeno(soo.titul_pred, soo.jmeno, soo.nazev, soo.titul_za) AS soud, sp.nazev_podle_licence AS spravce
+	FROM tbl_spojene_naroky s
+	INNER JOIN tbl_rizeni ra ON s.id_rizeni_1 = ra.id
+	INNER JOIN tbl_rizeni rb ON s.id_rizeni_2 = rb.id
+	LEFT OUTER JOIN tbl_soud so ON ra.id_soudu = so.id_soud
+	LEFT OUTER JOIN tbl_osoba soo ON so.id_osoba = soo.id_osoba
+	LEFT OUTER JOIN tbl_spravce sp ON ra.id_spravce = sp.id_spravce
+	OUTER APPLY (SELECT MIN(p.poradi_veritele) AS poradi FROM tbl_pohledavka p INNER JOIN tbl_veritel v ON p.id_veritele = v.id_veritel
+		WHERE p.id_spis = s.id_rizeni_1 AND v.id_osoba = s.id_osoba) p1
+	OUTER APPLY (SELECT MIN(p.poradi_veritele) AS poradi FROM tbl_pohledavka p INNER JOIN tbl_veritel v ON p.id_veritele = v.id_veritel
+		WHERE p.id_spis = s.id_rizeni_2 AND v.id_osoba = s.id_osoba) p2
+	WHERE s.id_rizeni_1 = @a AND s.id_rizeni_2 = @b
+	ORDER BY poradi;
+END
+GO
+
+
+-- Příprava rozvrhu z částek zjištěných u přezkumu: po věřitelích součet nezajištěné zjištěné části
+-- pohledávek z přihlášek; celková výše nároků je na každém řádku, podíl je zlomek (0..1). Údaje
+-- částečného rozvrhu začínají na nule (konečný rozvrh je čte i bez částečného).
+CREATE PROCEDURE [dbo].[SP_PRIPRAV_ROZVRH]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SET XACT_ABORT ON;
+	DECLARE @naroky TABLE (id_veritele int PRIMARY KEY, vyse_naroku decimal(18,2));
+	INSERT INTO @naroky (id_veritele, vyse_naroku)
+	SELECT p.id_veritele, SUM(ISNULL(p.prezkum_bez_prava_ve_vysi, 0))
+	FROM tbl_pohledavka p
+	WHERE p.id_spis = @id_rizeni AND p.id_veritele IS NOT NULL AND p.id_prihlaska IS NOT NULL
+	GROUP BY p.id_veritele
+	HAVING SUM(ISNULL(p.prezkum_bez_prava_ve_vysi, 0)) > 0;
+
+	DECLARE @celkem decimal(18,2) = (SELECT SUM(vyse_naroku) FROM @naroky);
+	BEGIN TRANSACTION;
+	DELETE FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni;
+	DELETE FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni;
+	INSERT INTO tbl_rozvrh (id_rizeni, id_veritele, celkova_vyse, vyse_naroku, proc_podilu, castecny_rozvrh, konecny_rozvrh)
+	SELECT @id_rizeni, n.id_veritele, @celkem, n.vyse_naroku, n.vyse_naroku / @celkem, 0, 0
+	FROM @naroky n;
+	INSERT INTO tbl_rozvrh_info (id_rizeni, rozvrh_pripraven, castecny_rozvrh, odmena_spravce_castecny, k_rozpocteni_castecny) VALUES (@id_rizeni, 1, 0, 0, 0);
+	COMMIT TRANSACTION;
+END
+GO
+
+-- Příprava rozvrhu z částek určených k uspokojení (nezajištěná část); s @neuspokojene = 1 se nároky
+-- sníží o to, co už bylo v nezajištěné části uspokojeno.
+CREATE PROCEDURE [dbo].[SP_PRIPRAV_ROZVRH_USPOKOJENI]
+	@id_rizeni int,
+	@neuspokojene bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SET XACT_ABORT ON;
+	DECLARE @naroky TABLE (id_veritele int PRIMARY KEY, vyse_naroku decimal(18,2));
+	INSERT INTO @naroky (id_veritele, vyse_naroku)
+	SELECT x.id_veritele, SUM(x.narok)
+	FROM (SELECT p.id_veritele,
+			CASE WHEN ISNULL(@neuspokojene, 0) = 0 THEN ISNULL(p.uspokojit_bez_prava, 0)
+				WHEN ISNULL(p.uspokojit_bez_prava, 0) > ISNULL(p.uspokojeno_nez, 0) THEN ISNULL(p.uspokojit_bez_prava, 0) - ISNULL(p.uspokojeno_nez, 0)
+				ELSE 0 END AS narok
+		FROM tbl_pohledavka p
+		WHERE p.id_spis = @id_rizeni AND p.id_veritele IS NOT NULL AND p.id_prihlaska IS NOT NULL) x
+	GROUP BY x.id_veritele
+	HAVING SUM(x.narok) > 0;
+
+	DECLARE @celkem decimal(18,2) = (SELECT SUM(vyse_naroku) FROM @naroky);
+	BEGIN TRANSACTION;
+	DELETE FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni;
+	DELETE FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni;
+	INSERT INTO tbl_rozvrh (id_rizeni, id_veritele, celkova_vyse, vyse_naroku, proc_podilu, castecny_rozvrh, konecny_rozvrh)
+	SELECT @id_rizeni, n.id_veritele, @celkem, n.vyse_naroku, n.vyse_naroku / @celkem, 0, 0
+	FROM @naroky n;
+	INSERT INTO tbl_rozvrh_info (id_rizeni, rozvrh_pripraven, castecny_rozvrh, odmena_spravce_castecny, k_rozpocteni_castecny) VALUES (@id_rizeni, 1, 0, 0, 0);
+	COMMIT TRANSACTION;
+END
+GO
+
+-- Příprava rozvrhu z pohledávek jedné skupiny (2 = zapodstatové, 3 = na roveň zapodstatovým):
+-- nároky jsou dosud neuspokojené částky k uspokojení; typ rozvrhu se uloží do tbl_rozvrh_info.
+CREATE PROCEDURE [dbo].[SP_PRIPRAV_ROZVRH_ZAPODSTATOVE]
+	@id_rizeni int,
+	@skupina int,
+	@typ_rozvrhu_podle_pohledavek int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SET XACT_ABORT ON;
+	DECLARE @naroky TABLE (id_veritele int PRIMARY KEY, vyse_naroku decimal(18,2));
+	INSERT INTO @naroky (id_veritele, vyse_naroku)
+	SELECT x.id_veritele, SUM(x.narok)
+	FROM (SELECT p.id_veritele,
+			CASE WHEN ISNULL(p.uspokojit_bez_prava, 0) > ISNULL(p.uspokojeno_nez, 0) THEN ISNULL(p.uspokojit_bez_prava, 0) - ISNULL(p.uspokojeno_nez, 0) ELSE 0 END AS narok
+		FROM tbl_pohledavka p
+		WHERE p.id_spis = @id_rizeni AND p.id_veritele IS NOT NULL AND p.skupina = @skupina) x
+	GROUP BY x.id_veritele
+	HAVING SUM(x.narok) > 0;
+
+	DECLARE @celkem decimal(18,2) = (SELECT SUM(vyse_naroku) FROM @naroky);
+	BEGIN TRANSACTION;
+	DELETE FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni;
+	DELETE FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni;
+	INSERT INTO tbl_rozvrh (id_rizeni, id_veritele, celkova_vyse, vyse_naroku, proc_podilu, castecny_rozvrh, konecny_rozvrh)
+	SELECT @id_rizeni, n.id_veritele, @celkem, n.vyse_naroku, n.vyse_naroku / @celkem, 0, 0
+	FROM @naroky n;
+	INSERT INTO tbl_rozvrh_info (id_rizeni, rozvrh_pripraven, castecny_rozvrh, odmena_spravce_castecny, k_rozpocteni_castecny) VALUES (@id_rizeni, @typ_rozvrhu_podle_pohledavek, 0, 0, 0);
+	COMMIT TRANSACTION;
+END
+GO
+
+-- Vytvoření částečného (@typ_rozvrhu = 1) nebo konečného (2) rozvrhu: částka k rozpočtení se rozdělí
+-- mezi věřitele poměrně k jejich nárokům, nejvýše do zbytku nároku. Částečný rozvrh uloží i údaje
+-- formuláře do tbl_rozvrh_info (konečný rozvrh z nich čte odměnu a vyplacené v částečném).
+CREATE PROCEDURE [dbo].[SP_VYTVOR_ROZVRH]
+	@id_rizeni int,
+	@typ_rozvrhu int,
+	@castka decimal(18,2),
+	@odmena decimal(18,2),
+	@k_rozpocteni decimal(18,2),
+	@c_maj_odhad decimal(18,2) = NULL,
+	@c_maj_zpenez decimal(18,2) = NULL,
+	@c_extra decimal(18,2) = NULL,
+	@c_celk_vyse decimal(18,2) = NULL,
+	@c_proc_usp decimal(18,10) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SET XACT_ABORT ON;
+	IF NOT EXISTS (SELECT 1 FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni)
+	BEGIN
+		RAISERROR (N'Rozvrh spisu není připraven.', 16, 1);
+		RETURN;
+	END
+	DECLARE @celkem decimal(18,2) = (SELECT SUM(ISNULL(vyse_naroku, 0)) FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni);
+
+	BEGIN TRANSACTION;
+	IF @typ_rozvrhu = 1
+	BEGIN
+		UPDATE r SET castecny_rozvrh = CASE WHEN x.podil > ISNULL(r.vyse_naroku, 0) THEN ISNULL(r.vyse_naroku, 0) ELSE x.podil END
+		FROM tbl_rozvrh r
+		CROSS APPLY (SELECT CAST(CASE WHEN ISNULL(@celkem, 0) = 0 THEN 0
+			ELSE ROUND(ISNULL(@k_rozpocteni, 0) * ISNULL(r.vyse_naroku, 0) / @celkem, 2) END AS decimal(18,2)) AS podil) x
+		WHERE r.id_rizeni = @id_rizeni;
+
+		UPDATE tbl_rozvrh_info SET castecny_rozvrh = 1, c_maj_odhad = @c_maj_odhad, c_maj_zpenez = @c_maj_zpenez, c_extra = @c_extra,
+			c_celk_vyse = @c_celk_vyse, c_proc_usp = @c_proc_usp, castka_castecny = @castka, odmena_spravce_castecny = @odmena,
+			k_rozpocteni_castecny = @k_rozpocteni
+		WHERE id_rizeni = @id_rizeni;
+	END
+	ELSE
+	BEGIN
+		UPDATE r SET konecny_rozvrh = CASE WHEN x.podil > x.zbyva THEN x.zbyva ELSE x.podil END
+		FROM tbl_rozvrh r
+		CROSS APPLY (SELECT CAST(CASE WHEN ISNULL(@celkem, 0) = 0 THEN 0
+			ELSE ROUND(ISNULL(@k_rozpocteni, 0) * ISNULL(r.vyse_naroku, 0) / @celkem, 2) END AS decimal(18,2)) AS podil,
+			CAST(CASE WHEN ISNULL(r.vyse_naroku, 0) > ISNULL(r.castecny_rozvrh, 0) THEN ISNULL(r.vyse_naroku, 0) - ISNULL(r.castecny_rozvrh, 0) ELSE 0 END AS decimal(18,2)) AS zbyva) x
+		WHERE r.id_rizeni = @id_rizeni;
+	END
+	COMMIT TRANSACTION;
+END
+GO
+
+-- Stanovisko dlužníka k pohledávkám jedné přihlášky jako text pro tiskové detaily; řádky jsou
+-- oddělené znaky \r\n (program je nahradí koncem řádku). @duvody: 0 = jen stanoviska,
+-- 1 = jen důvody popření, 2 = stanoviska i důvody.
+CREATE PROCEDURE [dbo].[SPV_STANOVISKO_DLUZNIKA_PRIHLASKA]
+	@id_rizeni int,
+	@poradi_prihlasky int,
+	@duvody tinyint = 2
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @text nvarchar(max) = (
+		SELECT N'\r\n' + N'Pohledávka č. ' + CAST(ISNULL(p.poradi_naroku, 0) AS nvarchar(10)) + N': '
+			+ CASE WHEN ISNULL(@duvody, 2) = 1 THEN N''
+				WHEN ISNULL(p.dluznik_se_nevyjadril, 0) = 1 THEN N'Dlužník se nevyjádřil.'
+				ELSE CASE WHEN ISNULL(p.dluznik_popira_pravost, 0) = 1 THEN N'Popírá pravost' ELSE N'Nepopírá pravost' END
+					+ CASE WHEN ISNULL(p.dluznik_popira_vysi, 0) = 1 THEN N', popírá výši v částce ' + FORMAT(ISNULL(p.dluznik_popira_ve_vysi, 0), N'N2', N'cs-CZ') + N' Kč' ELSE N', nepopírá výši' END
+					+ CASE WHEN ISNULL(p.dluznik_popira_poradi, 0) = 1 THEN N', popírá pořadí'
+						+ CASE WHEN ISNULL(p.dluznik_poradi_dle_dluznika, N'') = N'' THEN N'' ELSE N' (' + p.dluznik_poradi_dle_dluznika + N')' END
+						ELSE N', nepopírá pořadí' END + N'.' END
+			+ CASE WHEN ISNULL(@duvody, 2) = 0 OR ISNULL(p.dluznik_duvod_popreni, N'') = N'' THEN N''
+				ELSE CASE WHEN ISNULL(@duvody, 2) = 1 THEN N'' ELSE N' ' END + N'Důvod popření: ' + p.dluznik_duvod_popreni END
+		FROM tbl_pohledavka p
+		INNER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+		WHERE p.id_spis = @id_rizeni AND pr.poradi_prihlasky = @poradi_prihlasky
+			AND (ISNULL(@duvody, 2) <> 1 OR ISNULL(p.dluznik_duvod_popreni, N'') <> N'')
+		ORDER BY p.poradi_naroku
+		FOR XML PATH(N''), TYPE).value(N'.', N'nvarchar(max)');
+	SELECT ISNULL(STUFF(@text, 1, 4, N''), N'') AS stanovisko;
+END
+GO
+
+-- Stanovisko správce k pohledávkám jedné přihlášky (stejně jako stanovisko dlužníka).
+CREATE PROCEDURE [dbo].[SPV_STANOVISKO_SPRAVCE_PRIHLASKA]
+	@id_rizeni int,
+	@poradi_prihlasky int,
+	@duvody tinyint = 2
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @text nvarchar(max) = (
+		SELECT N'\r\n' + N'Pohledávka č. ' + CAST(ISNULL(p.poradi_naroku, 0) AS nvarchar(10)) + N': '
+			+ CASE WHEN ISNULL(@duvody, 2) = 1 THEN N''
+				WHEN ISNULL(p.spravce_se_nevyjadril, 0) = 1 THEN N'Správce se nevyjádřil.'
+				ELSE CASE WHEN ISNULL(p.spravce_popira_pravost, 0) = 1 THEN N'Popírá pravost' ELSE N'Nepopírá pravost' END
+					+ CASE WHEN ISNULL(p.spravce_popira_vysi, 0) = 1 THEN N', popírá výši v částce ' + FORMAT(ISNULL(p.spravce_popira_ve_vysi, 0), N'N2', N'cs-CZ') + N' Kč' ELSE N', nepopírá výši' END
+					+ CASE WHEN ISNULL(p.spravce_popira_poradi, 0) = 1 THEN N', popírá pořadí'
+						+ CASE WHEN ISNULL(p.spravce_poradi_dle_spravce, N'') = N'' THEN N'' ELSE N' (' + p.spravce_poradi_dle_spravce + N')' END
+						ELSE N', nepopírá pořadí' END + N'.' END
+			+ CASE WHEN ISNULL(@duvody, 2) = 0 OR ISNULL(p.spravce_duvod_popreni, N'') = N'' THEN N''
+				ELSE CASE WHEN ISNULL(@duvody, 2) = 1 THEN N'' ELSE N' ' END + N'Důvod popření: ' + p.spravce_duvod_popreni END
+		FROM tbl_pohledavka p
+		INNER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+		WHERE p.id_spis = @id_rizeni AND pr.poradi_prihlasky = @poradi_prihlasky
+			AND (ISNULL(@duvody, 2) <> 1 OR ISNULL(p.spravce_duvod_popreni, N'') <> N'')
+		ORDER BY p.poradi_naroku
+		FOR XML PATH(N''), TYPE).value(N'.', N'nvarchar(max)');
+	SELECT ISNULL(STUFF(@text, 1, 4, N''), N'') AS stanovisko;
+END
+GO
+
+-- Výsledek přezkumu pohledávek jedné přihlášky: zapsaný text výsledku, jinak text z částek přezkumu.
+CREATE PROCEDURE [dbo].[SPV_STANOVISKO_PREZKUMU_PRIHLASKA]
+	@id_rizeni int,
+	@poradi_prihlasky int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @text nvarchar(max) = (
+		SELECT N'\r\n' + N'Pohledávka č. ' + CAST(ISNULL(p.poradi_naroku, 0) AS nvarchar(10)) + N': '
+			+ CASE WHEN ISNULL(p.vysledek_prezkumu, N'') <> N'' THEN p.vysledek_prezkumu
+				WHEN ISNULL(p.neprezkoumava_se, 0) = 1 THEN N'Pohledávka se nepřezkoumává.'
+				ELSE N'Zjištěna ve výši ' + FORMAT(ISNULL(p.prezkum_s_pravem_ve_vysi, 0) + ISNULL(p.prezkum_bez_prava_ve_vysi, 0), N'N2', N'cs-CZ') + N' Kč'
+					+ CASE WHEN ISNULL(p.prezkum_s_pravem_ve_vysi, 0) <> 0 THEN N' (z toho s právem na uspokojení ze zajištění ' + FORMAT(p.prezkum_s_pravem_ve_vysi, N'N2', N'cs-CZ') + N' Kč)' ELSE N'' END
+					+ CASE WHEN ISNULL(p.prezkum_nezjistena_ve_vysi, 0) <> 0 THEN N', nezjištěna ve výši ' + FORMAT(p.prezkum_nezjistena_ve_vysi, N'N2', N'cs-CZ') + N' Kč' ELSE N'' END
+					+ CASE WHEN ISNULL(p.prezkum_vyloucena_ve_vysi, 0) <> 0 THEN N', vyloučena z uspokojení ve výši ' + FORMAT(p.prezkum_vyloucena_ve_vysi, N'N2', N'cs-CZ') + N' Kč' ELSE N'' END
+					+ N'.' END
+		FROM tbl_pohledavka p
+		INNER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+		WHERE p.id_spis = @id_rizeni AND pr.poradi_prihlasky = @poradi_prihlasky
+		ORDER BY p.poradi_naroku
+		FOR XML PATH(N''), TYPE).value(N'.', N'nvarchar(max)');
+	SELECT ISNULL(STUFF(@text, 1, 4, N''), N'') AS vysledek;
+END
+GO
+
+-- Přegeneruje stanoviska dlužníka všech přihlášek spisu do tiskových detailů (přepíše stávající texty).
+CREATE PROCEDURE [dbo].[SPV_STANOVISKO_DLUZNIKA_PRIHLASKA_ALL]
+	@id_rizeni int,
+	@duvody tinyint = 2
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @poradi int, @text nvarchar(max);
+	DECLARE @vysledek TABLE (stanovisko nvarchar(max));
+	DECLARE prihlasky CURSOR LOCAL FAST_FORWARD FOR
+		SELECT DISTINCT poradi_prihlasky FROM tbl_prihlaska WHERE id_rizeni = @id_rizeni AND poradi_prihlasky IS NOT NULL;
+	OPEN prihlasky;
+	FETCH NEXT FROM prihlasky INTO @poradi;
+	WHILE @@FETCH_STATUS = 0
+	BEGIN
+		DELETE FROM @vysledek;
+		INSERT INTO @vysledek (stanovisko) EXEC [dbo].[SPV_STANOVISKO_DLUZNIKA_PRIHLASKA] @id_rizeni, @poradi, @duvody;
+		SET @text = NULLIF(REPLACE((SELECT TOP (1) stanovisko FROM @vysledek), N'\r\n', NCHAR(13) + NCHAR(10)), N'');
+		UPDATE tbl_prihlaska_tisk_detail SET stanovisko_dluznika = @text WHERE id_rizeni = @id_rizeni AND poradi_prihlasky = @poradi;
+		IF @@ROWCOUNT = 0
+			INSERT INTO tbl_prihlaska_tisk_detail (id_rizeni, poradi_prihlasky, stanovisko_dluznika) VALUES (@id_rizeni, @poradi, @text);
+		FETCH NEXT FROM prihlasky INTO @poradi;
+	END
+	CLOSE prihlasky;
+	DEALLOCATE prihlasky;
+END
+GO
+
+-- Přegeneruje stanoviska správce všech přihlášek spisu do tiskových detailů (přepíše stávající texty).
+CREATE PROCEDURE [dbo].[SPV_STANOVISKO_SPRAVCE_PRIHLASKA_ALL]
+	@id_rizeni int,
+	@duvody tinyint = 2
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @poradi int, @text nvarchar(max);
+	DECLARE @vysledek TABLE (stanovisko nvarchar(max));
+	DECLARE prihlasky CURSOR LOCAL FAST_FORWARD FOR
+		SELECT DISTINCT poradi_prihlasky FROM tbl_prihlaska WHERE id_rizeni = @id_rizeni AND poradi_prihlasky IS NOT NULL;
+	OPEN prihlasky;
+	FETCH NEXT FROM prihlasky INTO @poradi;
+	WHILE @@FETCH_STATUS = 0
+	BEGIN
+		DELETE FROM @vysledek;
+		INSERT INTO @vysledek (stanovisko) EXEC [dbo].[SPV_STANOVISKO_SPRAVCE_PRIHLASKA] @id_rizeni, @poradi, @duvody;
+		SET @text = NULLIF(REPLACE((SELECT TOP (1) stanovisko FROM @vysledek), N'\r\n', NCHAR(13) + NCHAR(10)), N'');
+		UPDATE tbl_prihlaska_tisk_detail SET stanovisko_spravce = @text WHERE id_rizeni = @id_rizeni AND poradi_prihlasky = @poradi;
+		IF @@ROWCOUNT = 0
+			INSERT INTO tbl_prihlaska_tisk_detail (id_rizeni, poradi_prihlasky, stanovisko_spravce) VALUES (@id_rizeni, @poradi, @text);
+		FETCH NEXT FROM prihlasky INTO @poradi;
+	END
+	CLOSE prihlasky;
+	DEALLOCATE prihlasky;
+END
+GO
+
+-- Statistika spisu: stanoviska dlužníka, správce a jiných věřitelů k pohledávkám z přihlášek
+-- (počet pohledávek a součet dotčených částek; popření výše sčítá popřenou částku).
+CREATE PROCEDURE [dbo].[SPV_STATISTIKA_03]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	WITH u AS (
+		SELECT x.poradi, x.castka
+		FROM tbl_pohledavka p
+		CROSS APPLY (VALUES
+			(1, CASE WHEN ISNULL(p.dluznik_se_nevyjadril, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(2, CASE WHEN ISNULL(p.dluznik_se_nevyjadril, 0) = 0 AND ISNULL(p.dluznik_popira_pravost, 0) = 0 AND ISNULL(p.dluznik_popira_vysi, 0) = 0 AND ISNULL(p.dluznik_popira_poradi, 0) = 0 THEN 1 ELSE 0 END, p.celkem),
+			(3, CASE WHEN ISNULL(p.dluznik_popira_pravost, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(4, CASE WHEN ISNULL(p.dluznik_popira_vysi, 0) = 1 THEN 1 ELSE 0 END, p.dluznik_popira_ve_vysi),
+			(5, CASE WHEN ISNULL(p.dluznik_popira_poradi, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(11, CASE WHEN ISNULL(p.spravce_se_nevyjadril, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(12, CASE WHEN ISNULL(p.spravce_se_nevyjadril, 0) = 0 AND ISNULL(p.spravce_popira_pravost, 0) = 0 AND ISNULL(p.spravce_popira_vysi, 0) = 0 AND ISNULL(p.spravce_popira_poradi, 0) = 0 THEN 1 ELSE 0 END, p.celkem),
+			(13, CASE WHEN ISNULL(p.spravce_popira_pravost, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(14, CASE WHEN ISNULL(p.spravce_popira_vysi, 0) = 1 THEN 1 ELSE 0 END, p.spravce_popira_ve_vysi),
+			(15, CASE WHEN ISNULL(p.spravce_popira_poradi, 0) = 1 THEN 1 ELSE 0 END, p.celkem)
+		) x (poradi, plati, castka)
+		WHERE p.id_spis = @id_rizeni AND p.id_prihlaska IS NOT NULL AND x.plati = 1
+		UNION ALL
+		SELECT x.poradi, x.castka
+		FROM tbl_popreni_jinym_veritelem j
+		INNER JOIN tbl_pohledavka p ON j.id_pohledavky = p.id
+		CROSS APPLY (VALUES
+			(23, CASE WHEN ISNULL(j.popira_pravost, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(24, CASE WHEN ISNULL(j.popira_vysi, 0) = 1 THEN 1 ELSE 0 END, j.popira_ve_vysi),
+			(25, CASE WHEN ISNULL(j.popira_poradi, 0) = 1 THEN 1 ELSE 0 END, p.celkem)
+		) x (poradi, plati, castka)
+		WHERE p.id_spis = @id_rizeni AND x.plati = 1
+	)
+	SELECT k.subjekt, k.udaj, COUNT(u.poradi) AS pocet, CAST(ISNULL(SUM(u.castka), 0) AS decimal(18,2)) AS castka
+	FROM (VALUES
+		(1, N'Dlužník', N'Nevyjádřil se'), (2, N'Dlužník', N'Nepopírá'), (3, N'Dlužník', N'Popírá pravost'),
+		(4, N'Dlužník', N'Popírá výši'), (5, N'Dlužník', N'Popírá pořadí'),
+		(11, N'Správce', N'Nevyjádřil se'), (12, N'Správce', N'Nepopírá'), (13, N'Správce', N'Popírá pravost'),
+		(14, N'Správce', N'Popírá výši'), (15, N'Správce', N'Popírá pořadí'),
+		(23, N'Jiný věřitel', N'Popírá pravost'), (24, N'Jiný věřitel', N'Popírá výši'), (25, N'Jiný věřitel', N'Popírá pořadí')
+	) k (poradi, subjekt, udaj)
+	LEFT OUTER JOIN u ON u.poradi = k.poradi
+	GROUP BY k.poradi, k.subjekt, k.udaj
+	ORDER BY k.poradi;
+END
+GO
+
+-- Statistika spisu: výsledek přezkumu pohledávek z přihlášek (počet pohledávek a součet částek).
+CREATE PROCEDURE [dbo].[SPV_STATISTIKA_04]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	WITH u AS (
+		SELECT x.poradi, x.castka
+		FROM tbl_pohledavka p
+		CROSS APPLY (VALUES
+			(1, 1, p.celkem),
+			(2, CASE WHEN ISNULL(p.prezkum_s_pravem_ve_vysi, 0) + ISNULL(p.prezkum_bez_prava_ve_vysi, 0) <> 0 THEN 1 ELSE 0 END, ISNULL(p.prezkum_s_pravem_ve_vysi, 0) + ISNULL(p.prezkum_bez_prava_ve_vysi, 0)),
+			(3, CASE WHEN ISNULL(p.prezkum_s_pravem_ve_vysi, 0) <> 0 THEN 1 ELSE 0 END, p.prezkum_s_pravem_ve_vysi),
+			(4, CASE WHEN ISNULL(p.prezkum_bez_prava_ve_vysi, 0) <> 0 THEN 1 ELSE 0 END, p.prezkum_bez_prava_ve_vysi),
+			(5, CASE WHEN ISNULL(p.prezkum_nezjistena_ve_vysi, 0) <> 0 THEN 1 ELSE 0 END, p.prezkum_nezjistena_ve_vysi),
+			(6, CASE WHEN ISNULL(p.prezkum_vyloucena_ve_vysi, 0) <> 0 THEN 1 ELSE 0 END, p.prezkum_vyloucena_ve_vysi),
+			(7, CASE WHEN ISNULL(p.neprezkoumava_se, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(8, CASE WHEN ISNULL(p.vykonavatelnost, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(9, CASE WHEN ISNULL(p.povaha_podminena, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(10, CASE WHEN ISNULL(p.povaha_podrizena, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(11, CASE WHEN ISNULL(p.ve_vyzve, 0) = 1 THEN 1 ELSE 0 END, p.celkem),
+			(12, CASE WHEN ISNULL(p.incidencni_spor, 0) = 1 OR EXISTS (SELECT 1 FROM tbl_zaloby z WHERE z.id_pohledavky = p.id) THEN 1 ELSE 0 END, p.pohl_sporna_ve_vysi),
+			(13, CASE WHEN ISNULL(p.zpetvzeti_prihlasky_ch, 0) = 1 OR ISNULL(p.zpetvzeti_prihlasky_po_pr_ch, 0) = 1 THEN 1 ELSE 0 END, ISNULL(p.zpetvzeti_prihlasky_po_pr_zaj, 0) + ISNULL(p.zpetvzeti_prihlasky_po_pr_nez, 0))
+		) x (poradi, plati, castka)
+		WHERE p.id_spis = @id_rizeni AND p.id_prihlaska IS NOT NULL AND x.plati = 1
+	)
+	SELECT k.udaj, COUNT(u.poradi) AS pocet, CAST(ISNULL(SUM(u.castka), 0) AS decimal(18,2)) AS castka
+	FROM (VALUES
+		(1, N'Přihlášeno'), (2, N'Zjištěno celkem'), (3, N'Zjištěno s právem na uspokojení ze zajištění'),
+		(4, N'Zjištěno bez práva na uspokojení ze zajištění'), (5, N'Nezjištěno'), (6, N'Vyloučeno z uspokojení'),
+		(7, N'Nepřezkoumává se'), (8, N'Vykonatelné'), (9, N'Podmíněné'), (10, N'Podřízené'), (11, N'Ve výzvě'),
+		(12, N'Incidenční spor'), (13, N'Zpětvzetí přihlášky')
+	) k (poradi, udaj)
+	LEFT OUTER JOIN u ON u.poradi = k.poradi
+	GROUP BY k.poradi, k.udaj
+	ORDER BY k.poradi;
+END
+GO
+
+-- Statistika spisu: uspokojení pohledávek podle skupin (částky k uspokojení, uspokojené částky a jejich
+-- poměr jako zlomek) a částky rozdělené v rozvrhu; řádky bez poměru mají procento NULL.
+CREATE PROCEDURE [dbo].[SPV_STATISTIKA_05]
+	@id_rizeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @s TABLE (skupina int, k_usp_zaj decimal(18,2), k_usp_nez decimal(18,2), usp_zaj decimal(18,2), usp_nez decimal(18,2));
+	INSERT INTO @s (skupina, k_usp_zaj, k_usp_nez, usp_zaj, usp_nez)
+	SELECT g.skupina, ISNULL(SUM(p.uspokojit_s_pravem), 0), ISNULL(SUM(p.uspokojit_bez_prava), 0), ISNULL(SUM(p.uspokojeno_zaj), 0), ISNULL(SUM(p.uspokojeno_nez), 0)
+	FROM (VALUES (1), (2), (3)) g (skupina)
+	LEFT OUTER JOIN tbl_pohledavka p ON p.id_spis = @id_rizeni
+		AND CASE WHEN p.id_prihlaska IS NOT NULL THEN 1 ELSE ISNULL(p.skupina, 2) END = g.skupina
+	GROUP BY g.skupina;
+
+	DECLARE @naroky decimal(18,2), @castecny decimal(18,2), @konecny decimal(18,2);
+	SELECT @naroky = ISNULL(SUM(vyse_naroku), 0), @castecny = ISNULL(SUM(castecny_rozvrh), 0), @konecny = ISNULL(SUM(konecny_rozvrh), 0)
+	FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni;
+
+	SELECT r.udaj, r.castka, r.procento
+	FROM (
+		SELECT s.skupina * 10 + x.poradi AS poradi, x.udaj, x.castka, x.procento
+		FROM @s s
+		CROSS APPLY (SELECT CASE s.skupina WHEN 1 THEN N'Přihlášené pohledávky' WHEN 2 THEN N'Zapodstatové pohledávky' ELSE N'Pohledávky na roveň zapodstatovým' END AS nazev) n
+		CROSS APPLY (VALUES
+			(1, n.nazev + N' – k uspokojení ze zajištění', s.k_usp_zaj, CAST(NULL AS float)),
+			(2, n.nazev + N' – uspokojeno ze zajištění', s.usp_zaj, CAST(CASE WHEN s.k_usp_zaj = 0 THEN 0 ELSE s.usp_zaj / s.k_usp_zaj END AS float)),
+			(3, n.nazev + N' – k uspokojení nezajištěné', s.k_usp_nez, CAST(NULL AS float)),
+			(4, n.nazev + N' – uspokojeno nezajištěné', s.usp_nez, CAST(CASE WHEN s.k_usp_nez = 0 THEN 0 ELSE s.usp_nez / s.k_usp_nez END AS float))
+		) x (poradi, udaj, castka, procento)
+		UNION ALL
+		SELECT 41, N'Rozvrh – nároky věřitelů', @naroky, CAST(NULL AS float)
+		UNION ALL
+		SELECT 42, N'Rozvrh – částečný rozvrh', @castecny, CAST(CASE WHEN @naroky = 0 THEN 0 ELSE @castecny / @naroky END AS float)
+		UNION ALL
+		SELECT 43, N'Rozvrh – konečný rozvrh', @konecny, CAST(CASE WHEN @naroky = 0 THEN 0 ELSE @konecny / @naroky END AS float)
+	) r
+	ORDER BY r.poradi;
+END
+GO
+
+-- Možné incidenční spory ve všech běžících spisech: pohledávky z přihlášek popřené správcem nebo při
+-- přezkumu (pravost, výše, pořadí), ke kterým ještě není založen spor. Lhůta k žalobě běží od
+-- přezkumného jednání (zvláštní přezkum pohledávky, jinak lhůta přezkumu spisu); u vykonatelné
+-- pohledávky žaluje správce.
+CREATE PROCEDURE [dbo].[SP_VYHLEDANI_SPORU]
+	@lhuta_vykonatelne int = NULL,
+	@lhuta_nevykonatelne int = NULL,
+	@pouze_vykonatelne bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT CAST(0 AS bit) AS vyber, s.id_pohledavky, s.id_rizeni, s.spisova_znacka, s.dluznik, s.veritel, s.cislo_prihlasky,
+		s.datum_prezkumneho_jednani, s.termin_zaloby, DATEDIFF(day, CAST(GETDATE() AS date), s.termin_zaloby) AS dnu_do_podani_zaloby, s.zaluje_spravce
+	FROM (
+		SELECT p.id AS id_pohledavky, r.id AS id_rizeni, r.spisova_znacka, dbo.FKratkaJmenaDluzniku(r.id) AS dluznik,
+			dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel,
+			ISNULL(NULLIF(p.cislo_prihlasky, N''), CAST(pr.poradi_prihlasky AS nvarchar(20))) AS cislo_prihlasky,
+			d.datum AS datum_prezkumneho_jednani,
+			DATEADD(day, CASE WHEN ISNULL(p.vykonavatelnost, 0) = 1 THEN ISNULL(@lhuta_vykonatelne, 0) ELSE ISNULL(@lhuta_nevykonatelne, 0) END, d.datum) AS termin_zaloby,
+			CAST(ISNULL(p.vykonavatelnost, 0) AS bit) AS zaluje_spravce
+		FROM tbl_pohledavka p
+		INNER JOIN tbl_rizeni r ON p.id_spis = r.id
+		INNER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+		LEFT OUTER JOIN tbl_prezkum_zvlastni pz ON p.id_prezkum_zvlastni = pz.id_prezkum_zvlastni
+		LEFT OUTER JOIN tbl_lhuta lp ON r.id_lhuta_prezkum = lp.id
+		CROSS APPLY (SELECT ISNULL(pz.datum_zvlastniho_prezkumu, lp.[do]) AS datum) d
+		WHERE ISNULL(r.id_stavu, 0) NOT IN (4, 5, 8)
+			AND d.datum IS NOT NULL
+			AND (ISNULL(p.spravce_popira_pravost, 0) = 1 OR ISNULL(p.spravce_popira_vysi, 0) = 1 OR ISNULL(p.spravce_popira_poradi, 0) = 1
+				OR ISNULL(p.prezkum_popira_pravost, 0) = 1 OR ISNULL(p.prezkum_popira_vysi, 0) = 1 OR ISNULL(p.prezkum_popira_poradi, 0) = 1)
+			AND ISNULL(p.zpetvzeti_prihlasky_ch, 0) = 0
+			AND (ISNULL(@pouze_vykonatelne, 0) = 0 OR ISNULL(p.vykonavatelnost, 0) = 1)
+			AND NOT EXISTS (SELECT 1 FROM tbl_zaloby z WHERE z.id_pohledavky = p.id)
+	) s
+	ORDER BY s.termin_zaloby, s.spisova_znacka, s.cislo_prihlasky;
+END
+GO
+
+-- Údaje pro nahrazení značek v korespondenci (jeden řádek). Název sloupce = typ hodnoty + '_' + značka:
+-- S_ text, I_ číslo, M_ částka, D_ datum, P_ poměr, A_ stát (tinyint). Značky bez hodnoty (NULL) program
+-- ponechá v dokumentu.
+CREATE PROCEDURE [dbo].[SPV_VYZVA_SLOUCENI]
+	@id_vyzvy int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT
+		-- Řízení
+		v.identifikace AS S_identifikace, r.spisova_znacka AS S_spisova_znacka, v.termin_pro_splneni AS D_termin_pro_splneni,
+		v.cislo_jednaci AS S_cislo_jednaci, r.vlastni_znacka AS S_vlastni_znacka,
+		NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'') AS S_spis_ucet,
+		r.popis_majetku_dluzniku AS S_popis_majetku_dluzniku, r.popis_bydleni_nakladu AS S_popis_bydleni_nakladu,
+		r.dat_schranka AS S_datova_schranka, r.poslano_soudu AS D_poslano_soudu,
+		ref.jmeno AS S_referent_cele_jmeno, ref.email AS S_referent_email, ref.telefon AS S_referent_telefon,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 1) AS D_lhuta_podani_ins_navrhu,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 2) AS D_lhuta_rozh_soudu_o_upadku,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 3) AS D_lhuta_ucinek_roz_soudu_o_upadku,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 4) AS D_lhuta_podani_prihlasek,
+		ISNULL(lp.[do], (SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 5)) AS D_lhuta_prezkum_jednani,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 6) AS D_lhuta_prvni_schuze_veritelu,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 7) AS D_lhuta_podani_seznamu_pohl_spravcem,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 64) AS D_lhuta_prezkum_u_spravce,
+		(SELECT MIN(l.[do]) FROM tbl_lhuta l WHERE l.id_rizeni = r.id AND l.id_typu_lhuty = 31) AS D_lhuta_datum_schvaleni_splatkoveho_kalendare,
+		-- Dlužník
+		od.nazev AS S_dluznik_nazev, od.jmeno AS S_dluznik_krestni_jmeno, dbo.FSestavCeleJmeno(od.titul_pred, od.jmeno, od.nazev, od.titul_za) AS S_dluznik_cele_jmeno,
+		od.titul_pred AS S_dluznik_titul_pred, od.titul_za AS S_dluznik_titul_za,
+		ad.ulice AS S_dluznik_ulice, ad.cast_obce AS S_dluznik_cast_obce, ad.mesto AS S_dluznik_obec, ad.psc AS S_dluznik_psc, ad.stat AS A_dluznik_stat,
+		od.ico AS S_dluznik_ic, ISNULL(od.ico, N'') AS S_dluznik_ic_nebo_prazdne, od.rodne_cislo AS S_dluznik_rc, ISNULL(od.rodne_cislo, N'') AS S_dluznik_rc_nebo_prazdne,
+		REPLACE(od.rodne_cislo, N'/', N'') AS S_dluznik_rc_bez_lomitka, ISNULL(NULLIF(od.ico, N''), REPLACE(od.rodne_cislo, N'/', N'')) AS S_dluznik_icrc_bez_lomitka,
+		od.narozeni AS D_dluznik_datum_narozeni,
+		ISNULL(d.kor_nazev, od.nazev) AS S_dluznik_k_nazev, ISNULL(d.kor_jmeno, od.jmeno) AS S_dluznik_k_krestni_jmeno,
+		akd.ulice AS S_dluznik_k_ulice, akd.cast_obce AS S_dluznik_k_cast_obce, akd.mesto AS S_dluznik_k_obec, akd.psc AS S_dluznik_k_psc, akd.stat AS A_dluznik_k_stat,
+		kd.email AS S_dluznik_email, kd.telefon AS S_dluznik_telefon, kd.datova_schranka AS S_dluznik_datova_schranka,
+		d.stav AS S_dluznik_stav, d.manzele_prijmeni AS S_manzele_prijmeni, d.vyz_osob_v_SD AS I_vyzivovanych_osob_ve_SD, d.vyz_osob_mimo_SD AS I_vyzivovanych_osob_mimo_SD,
+		d.vyzivne AS M_dluznik_vyzivne, d.zapodstatove AS M_dluznik_zapodstatove_vydaje,
+		d.statutar_prijmeni AS S_dluznik_statutar_prijmeni, d.statutar_jmeno AS S_dluznik_statutar_jmeno,
+		-- Spoludlužník
+		os.nazev AS S_spoludluznik_nazev, os.jmeno AS S_spoludluznik_krestni_jmeno, dbo.FSestavCeleJmeno(os.titul_pred, os.jmeno, os.nazev, os.titul_za) AS S_spoludluznik_cele_jmeno,
+		os.titul_pred AS S_spoludluznik_titul_pred, os.titul_za AS S_spoludluznik_titul_za,
+		asd.ulice AS S_spoludluznik_ulice, asd.cast_obce AS S_spoludluznik_cast_obce, asd.mesto AS S_spoludluznik_obec, asd.psc AS S_spoludluznik_psc, asd.stat AS A_spoludluznik_stat,
+		os.ico AS S_spoludluznik_ic, CASE WHEN sd.id_dluznik IS NULL THEN NULL ELSE ISNULL(os.ico, N'') END AS S_spoludluznik_ic_nebo_prazdne,
+		os.rodne_cislo AS S_spoludluznik_rc, CASE WHEN sd.id_dluznik IS NULL THEN NULL ELSE ISNULL(os.rodne_cislo, N'') END AS S_spoludluznik_rc_nebo_prazdne,
+		REPLACE(os.rodne_cislo, N'/', N'') AS S_spoludluznik_rc_bez_lomitka, ISNULL(NULLIF(os.ico, N''), REPLACE(os.rodne_cislo, N'/', N'')) AS S_spoludluznik_icrc_bez_lomitka,
+		os.narozeni AS D_spoludluznik_datum_narozeni,
+		ISNULL(sd.kor_nazev, os.nazev) AS S_spoludluznik_k_nazev, ISNULL(sd.kor_jmeno, os.jmeno) AS S_spoludluznik_k_krestni_jmeno,
+		aks.ulice AS S_spoludluznik_k_ulice, aks.cast_obce AS S_spoludluznik_k_cast_obce, aks.mesto AS S_spoludluznik_k_obec, aks.psc AS S_spoludluznik_k_psc, aks.stat AS A_spoludluznik_k_stat,
+		ks.email AS S_spoludluznik_email, ks.telefon AS S_spoludluznik_telefon, ks.datova_schranka AS S_spoludluznik_datova_schranka,
+		sd.stav AS S_spoludluznik_stav, sd.vyzivne AS M_spoludluznik_vyzivne, sd.zapodstatove AS M_spoludluznik_zapodstatove_vydaje,
+		sd.statutar_prijmeni AS S_spoludluznik_statutar_prijmeni, sd.statutar_jmeno AS S_spoludluznik_statutar_jmeno,
+		-- Pohledávka, věřitel a zástupce
+		p.poradi_veritele AS I_poradi_veritele, pr.poradi_prihlasky AS I_poradi_prihlasky, p.poradi_naroku AS I_poradi_pohledavky,
+		pr.datum_doruceni AS D_datum_doruceni, p.jistina AS M_jistina, p.prislusenstvi AS M_prislusenstvi, p.celkem AS M_celkem,
+		(SELECT SUM(p2.celkem) FROM tbl_pohledavka p2 WHERE p2.id_prihlaska = p.id_prihlaska) AS M_celkem_za_prihlasku,
+		p.duvod_vzniku AS S_duvod_vzniku, p.spravce_duvod_popreni AS S_duvod_popreni_spravcem, p.spravce_popira_ve_vysi AS M_vyse_popreni,
+		CASE WHEN p.id IS NULL THEN NULL ELSE ISNULL(p.celkem, 0) - ISNULL(p.spravce_popira_ve_vysi, 0) END AS M_vyse_nepopreni,
+		p.duvod_vyzvy AS S_duvod_vyzvy, td.stanovisko_spravce AS S_spravce_stanovisko, p.dluznik_duvod_popreni AS S_duvod_popreni_dluznikem,
+		td.stanovisko_dluznika AS S_dluznik_stanovisko,
+		ov.nazev AS S_veritel_nazev, ov.jmeno AS S_veritel_jmeno, dbo.FSestavCeleJmeno(ov.titul_pred, ov.jmeno, ov.nazev, ov.titul_za) AS S_veritel_cele_jmeno,
+		ov.titul_pred AS S_veritel_titul_pred, ov.titul_za AS S_veritel_titul_za,
+		av.ulice AS S_veritel_ulice, av.cast_obce AS S_veritel_cast_obce, av.mesto AS S_veritel_obec, av.psc AS S_veritel_psc, av.stat AS A_veritel_stat,
+		ov.ico AS S_veritel_ic, ISNULL(NULLIF(ov.ico, N''), REPLACE(ov.rodne_cislo, N'/', N'')) AS S_veritel_icrc_bez_lomitka,
+		oz.nazev AS S_zastupce_nazev, oz.jmeno AS S_zastupce_jmeno, dbo.FSestavCeleJmeno(oz.titul_pred, oz.jmeno, oz.nazev, oz.titul_za) AS S_zastupce_cele_jmeno,
+		oz.titul_pred AS S_zastupce_titul_pred, oz.titul_za AS S_zastupce_titul_za,
+		az.ulice AS S_zastupce_ulice, az.cast_obce AS S_zastupce_cast_obce, az.mesto AS S_zastupce_obec, az.psc AS S_zastupce_psc, az.stat AS A_zastupce_stat,
+		oz.ico AS S_zastupce_ic, ISNULL(NULLIF(oz.ico, N''), REPLACE(oz.rodne_cislo, N'/', N'')) AS S_zastupce_icrc_bez_lomitka,
+		-- Adresát korespondence
+		oa.nazev AS S_kor_adresa_nazev, oa.jmeno AS S_kor_adresa_jmeno, dbo.FSestavCeleJmeno(oa.titul_pred, oa.jmeno, oa.nazev, oa.titul_za) AS S_kor_adresa_cele_jmeno,
+		oa.titul_pred AS S_kor_adresa_titul_pred, oa.titul_za AS S_kor_adresa_titul_za,
+		aa.ulice AS S_kor_adresa_ulice, aa.cast_obce AS S_kor_adresa_cast_obce, aa.mesto AS S_kor_adresa_obec, aa.psc AS S_kor_adresa_psc, aa.stat AS A_kor_adresa_stat,
+		-- Soud a soudce
+		osu.nazev AS S_soud_nazev, asu.ulice AS S_soud_ulice, asu.cast_obce AS S_soud_cast_obce, asu.mesto AS S_soud_obec, asu.psc AS S_soud_psc,
+		su.zkratka AS S_soud_zkratka, ksu.email AS S_soud_email, ksu.telefon AS S_soud_tel1, ksu.telefon2 AS S_soud_tel2, ksu.datova_schranka AS S_soud_dat_schranka,
+		sc.CeleJmeno AS S_soudce_cele_jmeno, sc.Prijmeni AS S_soudce_prijmeni, sc.Typ AS S_soudce_typ,
+		-- Správce a podepisující
+		sp.nazev_podle_licence AS S_spravce_nazev, sp.nazev_kancelare AS S_spravce_nazev_kancelare,
+		asp.ulice AS S_spravce_ulice, asp.cast_obce AS S_spravce_cast_obce, asp.mesto AS S_spravce_obec, asp.psc AS S_spravce_psc,
+		osp.ico AS S_spravce_ic, sp.koresp_typ AS S_spravce_spravce_typ, ksp.email AS S_spravce_email, sp.email_kancelar AS S_spravce_email_kancelar,
+		sp.email_rizeni AS S_spravce_email_rizeni, ISNULL(sp.dat_schranka, ksp.datova_schranka) AS S_spravce_datova_schranka, ksp.telefon AS S_spravce_telefon,
+		sp.fax AS S_spravce_fax, sp.koresp_sidlo_v AS S_spravce_sidlo_v, sp.koresp_ohl_spol_jmeno AS S_ohlaseny_spolecnik_jmeno,
+		sp.koresp_ohl_spol_text AS S_ohlaseny_spolecnik_text, sp.koresp_rod AS S_spravce_rod,
+		spp.nazev_podle_licence AS S_podepisujici_nazev, spp.nazev_kancelare AS S_podepisujici_nazev_kancelare, ospp.ico AS S_podepisujici_ic,
+		kspp.email AS S_podepisujici_email, ISNULL(spp.dat_schranka, kspp.datova_schranka) AS S_podepisujici_datova_schranka, kspp.telefon AS S_podepisujici_telefon,
+		-- Pobočka
+		opo.nazev AS S_pobocka_nazev, osupo.nazev AS S_pobocka_soud_nazev, asupo.ulice AS S_pobocka_soud_ulice, asupo.cast_obce AS S_pobocka_soud_cast_obce,
+		asupo.mesto AS S_pobocka_soud_mesto, asupo.psc AS S_pobocka_soud_psc,
+		apo.ulice AS S_pobocka_adresa_ulice, apo.cast_obce AS S_pobocka_adresa_cast_obce, apo.mesto AS S_pobocka_adresa_mesto, apo.psc AS S_pobocka_adresa_psc,
+		kpo.telefon AS S_pobocka_kontakt_telefon, kpo.telefon2 AS S_pobocka_kontakt_fax, kpo.email AS S_pobocka_kontakt_email,
+		po.odpovedna_osoba AS S_pobocka_odpovedna_osoba, po.uredni_hodiny AS S_pobocka_uredni_hodiny,
+		-- Instituce (osoby a adresy výzvy)
+		oi1.nazev AS S_instituce1_nazev, oi1.ico AS S_instituce1_ic, dbo.FSestavCeleJmeno(oi1.titul_pred, oi1.jmeno, oi1.nazev, oi1.titul_za) AS S_instituce1_cele_jmeno,
+		oi1.osloveni AS S_instituce1_adresa_osloveni, dbo.FSestavCeleJmeno(oi1.titul_pred, oi1.jmeno, oi1.nazev, oi1.titul_za) AS S_instituce1_adresa_jmeno,
+		ai1.ulice AS S_instituce1_adresa_ulice, ai1.mesto AS S_instituce1_adresa_mesto, ai1.psc AS S_instituce1_adresa_psc, ai1.stat AS A_instituce1_adresa_stat,
+		oi2.nazev AS S_instituce2_nazev, oi2.ico AS S_instituce2_ic, dbo.FSestavCeleJmeno(oi2.titul_pred, oi2.jmeno, oi2.nazev, oi2.titul_za) AS S_instituce2_cele_jmeno,
+		oi2.osloveni AS S_instituce2_adresa_osloveni, dbo.FSestavCeleJmeno(oi2.titul_pred, oi2.jmeno, oi2.nazev, oi2.titul_za) AS S_instituce2_adresa_jmeno,
+		ai2.ulice AS S_instituce2_adresa_ulice, ai2.mesto AS S_instituce2_adresa_mesto, ai2.psc AS S_instituce2_adresa_psc, ai2.stat AS A_instituce2_adresa_stat,
+		oi3.nazev AS S_instituce3_nazev, oi3.ico AS S_instituce3_ic, dbo.FSestavCeleJmeno(oi3.titul_pred, oi3.jmeno, oi3.nazev, oi3.titul_za) AS S_instituce3_cele_jmeno,
+		oi3.osloveni AS S_instituce3_adresa_osloveni, dbo.FSestavCeleJmeno(oi3.titul_pred, oi3.jmeno, oi3.nazev, oi3.titul_za) AS S_instituce3_adresa_jmeno,
+		ai3.ulice AS S_instituce3_adresa_ulice, ai3.mesto AS S_instituce3_adresa_mesto, ai3.psc AS S_instituce3_adresa_psc, ai3.stat AS A_instituce3_adresa_stat
+	FROM tbl_vyzva v
+	INNER JOIN tbl_rizeni r ON v.id_rizeni = r.id
+	LEFT OUTER JOIN tbl_uzivatel ref ON r.id_referenta = ref.id
+	LEFT OUTER JOIN tbl_lhuta lp ON r.id_lhuta_prezkum = lp.id
+	LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+	LEFT OUTER JOIN tbl_osoba od ON d.id_osoba = od.id_osoba
+	LEFT OUTER JOIN tbl_dluznik sd ON r.id_spoludluznika = sd.id_dluznik
+	LEFT OUTER JOIN tbl_osoba os ON sd.id_osoba = os.id_osoba
+	LEFT OUTER JOIN tbl_pohledavka p ON v.id_pohledavky = p.id
+	LEFT OUTER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
+	LEFT OUTER JOIN tbl_prihlaska_tisk_detail td ON td.id_rizeni = p.id_spis AND td.poradi_prihlasky = pr.poradi_prihlasky
+	LEFT OUTER JOIN tbl_veritel ve ON p.id_veritele = ve.id_veritel
+	LEFT OUTER JOIN tbl_osoba ov ON ve.id_osoba = ov.id_osoba
+	LEFT OUTER JOIN tbl_veritel zv ON p.id_zastupce = zv.id_veritel
+	LEFT OUTER JOIN tbl_osoba oz ON zv.id_osoba = oz.id_osoba
+	LEFT OUTER JOIN tbl_osoba oa ON v.id_adresat_osoba = oa.id_osoba
+	LEFT OUTER JOIN tbl_soud su ON r.id_soudu = su.id_soud
+	LEFT OUTER JOIN tbl_osoba osu ON su.id_osoba = osu.id_osoba
+	LEFT OUTER JOIN tbl_soudce sc ON r.id_soudce = sc.Id
+	LEFT OUTER JOIN tbl_spravce sp ON r.id_spravce = sp.id_spravce
+	LEFT OUTER JOIN tbl_osoba osp ON sp.id_osoba = osp.id_osoba
+	LEFT OUTER JOIN tbl_spravce spp ON ISNULL(r.id_podepisuje, r.id_spravce) = spp.id_spravce
+	LEFT OUTER JOIN tbl_osoba ospp ON spp.id_osoba = ospp.id_osoba
+	LEFT OUTER JOIN tbl_pobocka po ON r.id_pobocka = po.id
+	LEFT OUTER JOIN tbl_osoba opo ON po.id_osoba = opo.id_osoba
+	LEFT OUTER JOIN tbl_soud supo ON po.id_soudu = supo.id_soud
+	LEFT OUTER JOIN tbl_osoba osupo ON supo.id_osoba = osupo.id_osoba
+	LEFT OUTER JOIN tbl_osoba oi1 ON v.id_osoba1 = oi1.id_osoba
+	LEFT OUTER JOIN tbl_osoba oi2 ON v.id_osoba2 = oi2.id_osoba
+	LEFT OUTER JOIN tbl_osoba oi3 ON v.id_osoba3 = oi3.id_osoba
+	-- Adresy: ulice s čísly; trvalá (typ 0) má přednost, u korespondenčních údajů korespondenční (typ 1).
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = od.id_osoba ORDER BY CASE WHEN a.typ = 0 THEN 0 ELSE 1 END, a.id_adresa) ad
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = od.id_osoba ORDER BY CASE WHEN a.typ = 1 THEN 0 WHEN a.typ = 0 THEN 1 ELSE 2 END, a.id_adresa) akd
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = os.id_osoba ORDER BY CASE WHEN a.typ = 0 THEN 0 ELSE 1 END, a.id_adresa) asd
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = os.id_osoba ORDER BY CASE WHEN a.typ = 1 THEN 0 WHEN a.typ = 0 THEN 1 ELSE 2 END, a.id_adresa) aks
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = ov.id_osoba ORDER BY CASE WHEN a.id_adresa = p.id_adresy_veritele THEN 0 ELSE 1 END, a.id_adresa) av
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = oz.id_osoba ORDER BY CASE WHEN a.id_adresa = p.id_adresy_zastupce THEN 0 ELSE 1 END, a.id_adresa) az
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_adresa = v.id_adresat_adresa OR (v.id_adresat_adresa IS NULL AND a.id_osoba = oa.id_osoba)
+		ORDER BY CASE WHEN a.id_adresa = v.id_adresat_adresa THEN 0 ELSE 1 END, a.id_adresa) aa
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = osu.id_osoba ORDER BY a.id_adresa) asu
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = osp.id_osoba ORDER BY a.id_adresa) asp
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = opo.id_osoba ORDER BY a.id_adresa) apo
+	OUTER APPLY (SELECT TOP (1) a.cast_obce, a.mesto, a.psc, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_osoba = osupo.id_osoba ORDER BY a.id_adresa) asupo
+	OUTER APPLY (SELECT TOP (1) a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_adresa = v.id_adresy1 OR (v.id_adresy1 IS NULL AND a.id_osoba = oi1.id_osoba)
+		ORDER BY CASE WHEN a.id_adresa = v.id_adresy1 THEN 0 ELSE 1 END, a.id_adresa) ai1
+	OUTER APPLY (SELECT TOP (1) a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_adresa = v.id_adresy2 OR (v.id_adresy2 IS NULL AND a.id_osoba = oi2.id_osoba)
+		ORDER BY CASE WHEN a.id_adresa = v.id_adresy2 THEN 0 ELSE 1 END, a.id_adresa) ai2
+	OUTER APPLY (SELECT TOP (1) a.mesto, a.psc, a.stat, LTRIM(RTRIM(ISNULL(a.ulice, N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+		+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END)) AS ulice
+		FROM tbl_adresa a WHERE a.id_adresa = v.id_adresy3 OR (v.id_adresy3 IS NULL AND a.id_osoba = oi3.id_osoba)
+		ORDER BY CASE WHEN a.id_adresa = v.id_adresy3 THEN 0 ELSE 1 END, a.id_adresa) ai3
+	-- Kontakty osob: primární (jinak první) e-mail, telefony a aktivní datová schránka.
+	OUTER APPLY (SELECT
+		(SELECT TOP (1) e.email FROM tbl_osoba_email e WHERE e.id_osoba = od.id_osoba ORDER BY ISNULL(e.primarni, 0) DESC, e.id_osoba_email) AS email,
+		(SELECT TOP (1) t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = od.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon) AS telefon,
+		(SELECT TOP (1) s.datova_schranka FROM tbl_osoba_schranka s WHERE s.id_osoba = od.id_osoba AND ISNULL(s.aktivni, 1) = 1 ORDER BY ISNULL(s.primarni, 0) DESC, s.id_osoba_schranka) AS datova_schranka) kd
+	OUTER APPLY (SELECT
+		(SELECT TOP (1) e.email FROM tbl_osoba_email e WHERE e.id_osoba = os.id_osoba ORDER BY ISNULL(e.primarni, 0) DESC, e.id_osoba_email) AS email,
+		(SELECT TOP (1) t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = os.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon) AS telefon,
+		(SELECT TOP (1) s.datova_schranka FROM tbl_osoba_schranka s WHERE s.id_osoba = os.id_osoba AND ISNULL(s.aktivni, 1) = 1 ORDER BY ISNULL(s.primarni, 0) DESC, s.id_osoba_schranka) AS datova_schranka) ks
+	OUTER APPLY (SELECT
+		(SELECT TOP (1) e.email FROM tbl_osoba_email e WHERE e.id_osoba = osu.id_osoba ORDER BY ISNULL(e.primarni, 0) DESC, e.id_osoba_email) AS email,
+		(SELECT t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = osu.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY) AS telefon,
+		(SELECT t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = osu.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon OFFSET 1 ROWS FETCH NEXT 1 ROWS ONLY) AS telefon2,
+		(SELECT TOP (1) s.datova_schranka FROM tbl_osoba_schranka s WHERE s.id_osoba = osu.id_osoba AND ISNULL(s.aktivni, 1) = 1 ORDER BY ISNULL(s.primarni, 0) DESC, s.id_osoba_schranka) AS datova_schranka) ksu
+	OUTER APPLY (SELECT
+		(SELECT TOP (1) e.email FROM tbl_osoba_email e WHERE e.id_osoba = osp.id_osoba ORDER BY ISNULL(e.primarni, 0) DESC, e.id_osoba_email) AS email,
+		(SELECT TOP (1) t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = osp.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon) AS telefon,
+		(SELECT TOP (1) s.datova_schranka FROM tbl_osoba_schranka s WHERE s.id_osoba = osp.id_osoba AND ISNULL(s.aktivni, 1) = 1 ORDER BY ISNULL(s.primarni, 0) DESC, s.id_osoba_schranka) AS datova_schranka) ksp
+	OUTER APPLY (SELECT
+		(SELECT TOP (1) e.email FROM tbl_osoba_email e WHERE e.id_osoba = ospp.id_osoba ORDER BY ISNULL(e.primarni, 0) DESC, e.id_osoba_email) AS email,
+		(SELECT TOP (1) t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = ospp.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon) AS telefon,
+		(SELECT TOP (1) s.datova_schranka FROM tbl_osoba_schranka s WHERE s.id_osoba = ospp.id_osoba AND ISNULL(s.aktivni, 1) = 1 ORDER BY ISNULL(s.primarni, 0) DESC, s.id_osoba_schranka) AS datova_schranka) kspp
+	OUTER APPLY (SELECT
+		(SELECT TOP (1) e.email FROM tbl_osoba_email e WHERE e.id_osoba = opo.id_osoba ORDER BY ISNULL(e.primarni, 0) DESC, e.id_osoba_email) AS email,
+		(SELECT t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = opo.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY) AS telefon,
+		(SELECT t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = opo.id_osoba ORDER BY ISNULL(t.primarni, 0) DESC, t.id_osoba_telefon OFFSET 1 ROWS FETCH NEXT 1 ROWS ONLY) AS telefon2) kpo
+	WHERE v.id = @id_vyzvy;
+END
+GO
+
+-- Souhrnné údaje pohledávek spisu výzvy pro značky korespondence (jeden řádek; prefixy jako u SPV_VYZVA_SLOUCENI).
+CREATE PROCEDURE [dbo].[SPV_VYZVA_SLOUCENI_STATISTIKA]
+	@id_vyzvy int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @id_rizeni int = (SELECT id_rizeni FROM tbl_vyzva WHERE id = @id_vyzvy);
+	SELECT
+		COUNT(DISTINCT p.id_veritele) AS I_pocet_veritelu,
+		COUNT(DISTINCT CASE WHEN ISNULL(p.vyse_zajisteni, 0) > 0 THEN p.id_veritele END) AS I_pocet_zajistenych_veritelu,
+		COUNT(DISTINCT p.id_prihlaska) AS I_pocet_prihlasek,
+		CAST(ISNULL(SUM(p.celkem), 0) AS decimal(18,2)) AS M_suma_prihlasene,
+		CAST(ISNULL(SUM(p.vyse_zajisteni), 0) AS decimal(18,2)) AS M_suma_zajistene,
+		CAST(ISNULL(SUM(p.vyse_nezajisteni), 0) AS decimal(18,2)) AS M_suma_nezajistene,
+		CAST(ISNULL(SUM(CASE WHEN ISNULL(p.povaha_podminena, 0) = 1 THEN ISNULL(NULLIF(p.vyse_podminena, 0), p.celkem) END), 0) AS decimal(18,2)) AS M_suma_podminene,
+		CAST(ISNULL(SUM(p.duplicitni_ve_vysi), 0) AS decimal(18,2)) AS M_suma_duplicitni,
+		CAST(ISNULL(SUM(p.spravce_popira_ve_vysi), 0) AS decimal(18,2)) AS M_suma_poprene_spravcem,
+		CAST(ISNULL(SUM(CASE WHEN ISNULL(p.celkem, 0) > 0 AND ISNULL(p.spravce_popira_ve_vysi, 0) > p.celkem / 2 THEN p.spravce_popira_ve_vysi END), 0) AS decimal(18,2)) AS M_suma_poprene_nad_50
+	FROM tbl_pohledavka p
+	WHERE p.id_spis = @id_rizeni AND p.id_prihlaska IS NOT NULL;
+END
+GO
+
+
+-- Oddlužení ve splátkovém automatu: řádek oddlužení se spisem, aktuálním měsícem a stavy, které sdílejí
+-- obrazovky hromadného rozpočtu, vyplacení, exportu a uzavření měsíců; ukončené, zrušené a skartované
+-- spisy jsou archivní.
+CREATE VIEW [dbo].[V_ODDLUZENI_SPLATKOVY_AUTOMAT]
+AS
+SELECT o.id, o.id_rizeni, r.id_dluznika, r.id_spoludluznika, o.id_aktualni_mesic, r.spisova_znacka, r.vlastni_znacka,
+	s.nazev_podle_licence AS spravce, r.id_pobocka, o.poznamka AS poznamka_oddluzeni, u.jmeno AS referent_jmeno, r.id_soudu,
+	o.splaceno, r.datum_importu_z_banky, m.nazev AS aktualni_mesic, r.zvyrazneni,
+	NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'') AS poducet_oddluzeni, o.proc_splaceni_DS, o.akt_depozit,
+	o.zaloha_deponovat, ISNULL(o.automat_rozpocitavat, 0) AS automat_rozpocitavat, ISNULL(o.poradi_mesice, 0) AS poradi_mesice,
+	o.akt_prijato, o.akt_prednostni, o.akt_odmeny, o.akt_vyzivne, o.zaloha_stav, ISNULL(o.mesicu_celkem, 0) AS mesicu_celkem,
+	r.kod_banky AS kod_banky_oddluzeni, r.id_bankovni_profil AS id_bankovni_profil_rizeni, r.kratka_spisova_znacka,
+	DATEADD(month, 1, DATEFROMPARTS(m.rok, m.mesic, 1)) AS zacatek_dalsiho_mesice,
+	CAST(CASE WHEN r.id_stavu IN (4, 5, 8) THEN 1 ELSE 0 END AS bit) AS archivni
+FROM atbl_oddluzeni o
+INNER JOIN tbl_rizeni r ON o.id_rizeni = r.id
+INNER JOIN cis_mesic m ON o.id_aktualni_mesic = m.id
+LEFT OUTER JOIN tbl_spravce s ON r.id_spravce = s.id_spravce
+LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
+WHERE r.id_dluznika IS NOT NULL
+GO
+
+-- Hromadné uzavření měsíců: oddlužení v aktuálním měsíci (@id_vybrany_mesic, bez něj všechna) s počtem
+-- nerozpočtených plateb měsíce, datem posledního rozpočtu v měsíci a očekávaným počtem měsíců.
+CREATE PROCEDURE [dbo].[SPV_ODDLUZENI_HROMADNE_UZAVRENI_MESICU]
+	@id_uzivatele int = NULL,
+	@id_vybrany_mesic int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.*,
+		(SELECT COUNT(*) FROM atbl_prichozi_platby pp WHERE pp.id_oddluzeni = v.id AND pp.id_mesice = v.id_aktualni_mesic AND pp.id_predrozpoctu IS NULL) AS nerozpoctene_platby,
+		(SELECT MAX(pr.datum_rozpocteni) FROM atbl_predrozpocet pr WHERE pr.id_oddluzeni = v.id AND pr.id_mesice = v.id_aktualni_mesic) AS datum_rozpoctu_v_mesici
+	FROM V_ODDLUZENI_SPLATKOVY_AUTOMAT v
+	WHERE v.archivni = 0
+		AND (@id_vybrany_mesic IS NULL OR v.id_aktualni_mesic = @id_vybrany_mesic)
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+	ORDER BY v.spisova_znacka;
+END
+GO
+
+-- Hromadné vyplacení: stavy účtů věřitelů k vyplacení v aktuálním měsíci (všech a těch, kterým se
+-- vyplácí), počet věřitelů bez vyplácení a rozpočtené přednostní platby ponechané na účtu.
+CREATE PROCEDURE [dbo].[SPV_ODDLUZENI_HROMADNE_VYPLACENI]
+	@id_uzivatele int = NULL,
+	@id_vybrany_mesic int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.*, mpv.k_vyplaceni, mpv.lze_vyplatit, mpv.pocet_nevyplacenych_veritelu,
+		(SELECT SUM(p.castka) FROM atbl_prednostni_platby p
+			WHERE p.id_oddluzeni = v.id AND p.id_predrozpoctu IS NOT NULL AND ISNULL(p.vyplacet, 0) = 0 AND p.id_mesice_vyplaceni IS NULL) AS prednostni_na_uctu
+	FROM V_ODDLUZENI_SPLATKOVY_AUTOMAT v
+	OUTER APPLY (SELECT SUM(ISNULL(stav_uctu_k_vyplaceni, 0)) AS k_vyplaceni,
+			SUM(CASE WHEN vyplacet = 1 THEN ISNULL(stav_uctu_k_vyplaceni, 0) ELSE 0 END) AS lze_vyplatit,
+			SUM(CASE WHEN ISNULL(vyplacet, 0) = 0 THEN 1 ELSE 0 END) AS pocet_nevyplacenych_veritelu
+		FROM atbl_mesicni_par_veritele WHERE id_oddluzeni = v.id AND id_mesice = v.id_aktualni_mesic) mpv
+	WHERE v.archivni = 0
+		AND (@id_vybrany_mesic IS NULL OR v.id_aktualni_mesic = @id_vybrany_mesic)
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+	ORDER BY v.spisova_znacka;
+END
+GO
+
+-- Hromadný export: nevyexportované platební příkazy aktuálního měsíce (počet, součet, příkazy bez účtu),
+-- částka rozpočtená v měsíci na věřitele, nerozpočtené příchozí platby, stav k vyplacení a bankovní
+-- profil spisu.
+CREATE PROCEDURE [dbo].[SPV_ODDLUZENI_HROMADNY_EXPORT]
+	@id_uzivatele int = NULL,
+	@id_vybrany_mesic int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.*, pr.pocet_prikazu, pr.suma_prikazu, pr.chybejici_ucty,
+		(SELECT SUM(ISNULL(ro.k_vyplate, 0) + ISNULL(ro.do_depozitu, 0)) FROM atbl_rozpocty ro WHERE ro.id_oddluzeni = v.id AND ro.id_mesice = v.id_aktualni_mesic) AS rozpocteno,
+		(SELECT SUM(pp.castka) FROM atbl_prichozi_platby pp WHERE pp.id_oddluzeni = v.id AND pp.id_predrozpoctu IS NULL) AS nerozpoctene_platby,
+		(SELECT SUM(mpv.stav_uctu_k_vyplaceni) FROM atbl_mesicni_par_veritele mpv WHERE mpv.id_oddluzeni = v.id AND mpv.id_mesice = v.id_aktualni_mesic) AS k_vyplaceni,
+		bp.nazev AS nazev_profilu, bp.cesta_exportu, bp.id_format_bankovniho_exportu AS id_formatu, bp.id_bankovni_profil, bp.jeden_soubor
+	FROM V_ODDLUZENI_SPLATKOVY_AUTOMAT v
+	LEFT OUTER JOIN tbl_bankovni_profil bp ON v.id_bankovni_profil_rizeni = bp.id_bankovni_profil
+	OUTER APPLY (SELECT COUNT(*) AS pocet_prikazu, SUM(castka) AS suma_prikazu,
+			SUM(CASE WHEN ISNULL(cislo_uctu, N'') = N'' THEN 1 ELSE 0 END) AS chybejici_ucty
+		FROM atbl_platebni_prikazy
+		WHERE id_rizeni = v.id_rizeni AND id_mesice = v.id_aktualni_mesic AND datum_vygen_el_prikazu IS NULL AND ISNULL(platba_odeslana, 0) = 0) pr
+	WHERE v.archivni = 0
+		AND (@id_vybrany_mesic IS NULL OR v.id_aktualni_mesic = @id_vybrany_mesic)
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+	ORDER BY v.spisova_znacka;
+END
+GO
+
+-- Hromadný rozpočet: nerozpočtené příchozí platby aktuálního měsíce k rozpočtení a blokované, platby
+-- s datem po aktuálním měsíci, nevyřízené události ISIR bránící rozpočtu, nepostižitelná část
+-- (přednostní platby typu 5 v měsíci), očekávané platby, poslední rozpočet a typ aktuálního měsíce
+-- (bez měsíčních parametrů běžný).
+CREATE PROCEDURE [dbo].[SPV_ODDLUZENI_HROMADNY_ROZPOCET]
+	@id_uzivatele int = NULL,
+	@id_vybrany_mesic int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.*, ISNULL(pp.k_rozpocteni, 0) AS k_rozpocteni, ISNULL(pp.blokovano, 0) AS blokovano,
+		ISNULL(pp.pocet_plateb_v_boudoucnosti, 0) AS pocet_plateb_v_boudoucnosti,
+		(SELECT COUNT(*) FROM tbl_isir_udalosti iu WHERE iu.KratkaSpisovaZnacka = v.kratka_spisova_znacka AND iu.BraniciVRozpoctu = 1 AND ISNULL(iu.Vyrizeno, 0) = 0) AS nevyresenych_udalosti,
+		(SELECT SUM(p.castka) FROM atbl_prednostni_platby p WHERE p.id_oddluzeni = v.id AND p.id_mesice = v.id_aktualni_mesic AND p.id_typu_prav_platby = 5) AS nezabavitelna,
+		(SELECT SUM(ppp.castka) FROM atbl_predpokl_prich_platby ppp WHERE ppp.id_oddluzeni = v.id) AS ocekavane_platby,
+		(SELECT MAX(pr.datum_rozpocteni) FROM atbl_predrozpocet pr WHERE pr.id_oddluzeni = v.id) AS datum_posledniho_rozpoctu,
+		CAST(ISNULL((SELECT TOP (1) mp.typ_mesice FROM atbl_mesicni_parametry mp WHERE mp.id_oddluzeni = v.id AND mp.id_mesice = v.id_aktualni_mesic ORDER BY mp.id DESC), 1) AS tinyint) AS typ_mesice
+	FROM V_ODDLUZENI_SPLATKOVY_AUTOMAT v
+	OUTER APPLY (SELECT
+			SUM(CASE WHEN id_mesice = v.id_aktualni_mesic AND ISNULL(blokovat_pro_rozpocet, 0) = 0 THEN castka ELSE 0 END) AS k_rozpocteni,
+			SUM(CASE WHEN id_mesice = v.id_aktualni_mesic AND blokovat_pro_rozpocet = 1 THEN castka ELSE 0 END) AS blokovano,
+			SUM(CASE WHEN id_mesice > v.id_aktualni_mesic OR datum >= v.zacatek_dalsiho_mesice THEN 1 ELSE 0 END) AS pocet_plateb_v_boudoucnosti
+		FROM atbl_prichozi_platby WHERE id_oddluzeni = v.id AND id_predrozpoctu IS NULL) pp
+	WHERE v.archivni = 0
+		AND (@id_vybrany_mesic IS NULL OR v.id_aktualni_mesic = @id_vybrany_mesic)
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+	ORDER BY v.spisova_znacka;
+END
+GO
+
+-- Posun počátku evidence oddlužení na měsíc @posun_na_mesic: o stejný počet měsíců se posune aktuální
+-- měsíc, spuštění splátkového kalendáře a všechny měsíční záznamy oddlužení (parametry, podíly,
+-- platby, rozpočty, výplaty, příkazy, období, nastavení zpráv) i datum další zprávy o plnění.
+CREATE PROCEDURE [dbo].[SP_POSUN_POCATKU_ODDLUZENI_FULL]
+	@id_oddluzeni int,
+	@posun_na_mesic int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @id_rizeni int, @posun int;
+	SELECT @id_rizeni = id_rizeni, @posun = @posun_na_mesic - ISNULL(id_mesice_pocatek_evidence, id_aktualni_mesic)
+	FROM atbl_oddluzeni WHERE id = @id_oddluzeni;
+	IF @posun IS NULL OR @posun = 0 RETURN;
+
+	UPDATE atbl_oddluzeni SET id_mesice_pocatek_evidence = @posun_na_mesic, id_aktualni_mesic = id_aktualni_mesic + @posun,
+		id_mesice_spusteni_splatkoveho_kalendare = id_mesice_spusteni_splatkoveho_kalendare + @posun,
+		id_mesic_vytvoreni_podrizenych_podilu = id_mesic_vytvoreni_podrizenych_podilu + @posun,
+		datum_dalsi_zopo = DATEADD(month, @posun, datum_dalsi_zopo)
+	WHERE id = @id_oddluzeni;
+	UPDATE atbl_mesicni_parametry SET id_mesice = id_mesice + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_mesicni_par_veritele SET id_mesice = id_mesice + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_prichozi_platby SET id_mesice = id_mesice + @posun, id_mesice_uctovani = id_mesice_uctovani + @posun,
+		id_mesice_vzniku = id_mesice_vzniku + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_prednostni_platby SET id_mesice = id_mesice + @posun, id_mesice_vzniku = id_mesice_vzniku + @posun,
+		id_mesice_vyplaceni = id_mesice_vyplaceni + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_predrozpocet SET id_mesice = id_mesice + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_rozpocty SET id_mesice = id_mesice + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_vyplaty_depozitu SET id_mesice = id_mesice + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_odita SET id_mesice = id_mesice + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_obdobi_typ_mesice SET id_mesice_od = id_mesice_od + @posun, id_mesice_do = id_mesice_do + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_zopo_nastaveni SET id_mesice_od = id_mesice_od + @posun, id_mesice_do = id_mesice_do + @posun WHERE id_oddluzeni = @id_oddluzeni;
+	UPDATE atbl_platebni_prikazy SET id_mesice = id_mesice + @posun WHERE id_rizeni = @id_rizeni;
+END
+GO
+
+-- Statistika oddlužení (jednoho, bez @id všech) k aktuálnímu měsíci: přijaté a nerozpočtené příchozí
+-- platby, přednostní platby celkem, z nich odměny (typy 2, 18, 21, 22, 27) a výživné (3, 23, 24, 26).
+CREATE PROCEDURE [dbo].[SP_PREPOCTI_ODDLUZENI_STATISTIKU]
+	@id int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE o SET
+		akt_prijato = ISNULL((SELECT SUM(castka) FROM atbl_prichozi_platby WHERE id_oddluzeni = o.id AND id_mesice = o.id_aktualni_mesic), 0),
+		akt_nerozpocteno = ISNULL((SELECT SUM(castka) FROM atbl_prichozi_platby WHERE id_oddluzeni = o.id AND id_mesice = o.id_aktualni_mesic AND id_predrozpoctu IS NULL), 0),
+		akt_prednostni = ISNULL((SELECT SUM(castka) FROM atbl_prednostni_platby WHERE id_oddluzeni = o.id AND id_mesice = o.id_aktualni_mesic), 0),
+		akt_odmeny = ISNULL((SELECT SUM(castka) FROM atbl_prednostni_platby WHERE id_oddluzeni = o.id AND id_mesice = o.id_aktualni_mesic AND id_typu_prav_platby IN (2, 18, 21, 22, 27)), 0),
+		akt_vyzivne = ISNULL((SELECT SUM(castka) FROM atbl_prednostni_platby WHERE id_oddluzeni = o.id AND id_mesice = o.id_aktualni_mesic AND id_typu_prav_platby IN (3, 23, 24, 26)), 0)
+	FROM atbl_oddluzeni o
+	WHERE @id IS NULL OR o.id = @id;
+END
+GO
+
+-- Dlužníci nearchivních spisů pro export do systému FrontStage: spis, osoba dlužníka (i spoludlužníka),
+-- první adresa, primární e-mail a telefon.
+CREATE PROCEDURE [dbo].[SPV_FRONT_STAGE]
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT r.id AS id_rizeni, r.spisova_znacka, r.vlastni_znacka, d.id_dluznik,
+		CAST(CASE WHEN d.id_dluznik = r.id_spoludluznika THEN 1 ELSE 0 END AS bit) AS spoludluznik,
+		o.titul_pred, o.jmeno, o.nazev, o.titul_za, dbo.FSestavCeleJmeno(o.titul_pred, o.jmeno, o.nazev, o.titul_za) AS cele_jmeno,
+		o.rodne_cislo, o.narozeni, o.ico, o.dic,
+		a.ulice, a.cislo_popisne, a.cislo_orientacni, a.mesto, a.psc,
+		(SELECT TOP (1) e.email FROM tbl_osoba_email e WHERE e.id_osoba = o.id_osoba ORDER BY e.primarni DESC, e.id_osoba_email) AS email,
+		(SELECT TOP (1) t.tel_cislo FROM tbl_osoba_telefon t WHERE t.id_osoba = o.id_osoba ORDER BY t.primarni DESC, t.id_osoba_telefon) AS telefon
+	FROM tbl_rizeni r
+	INNER JOIN tbl_dluznik d ON d.id_dluznik IN (r.id_dluznika, r.id_spoludluznika)
+	INNER JOIN tbl_osoba o ON d.id_osoba = o.id_osoba
+	OUTER APPLY (SELECT TOP (1) ulice, cislo_popisne, cislo_orientacni, mesto, psc FROM tbl_adresa WHERE id_osoba = o.id_osoba ORDER BY id_adresa) a
+	WHERE ISNULL(r.id_stavu, 0) NOT IN (4, 5, 8)
+	ORDER BY r.spisova_znacka, spoludluznik;
+END
+GO
+
+-- Nemovitosti z nevyřešených (nejnovějších) listů vlastnictví dlužníků nearchivních spisů: řádek na
+-- parcelu, stavbu či jednotku, list bez nich jedním řádkem.
+CREATE PROCEDURE [dbo].[SPV_KAT_NEMOVITOSTI]
+	@id_uzivatele int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT lv.id_list_vlastnictvi, d.id_dluznik, r.id AS id_spis, ISNULL(r.spisova_znacka, N'') AS spisova_znacka,
+		ISNULL(lv.katastralni_uzemi, N'') AS katastralni_uzemi, ISNULL(lv.cislo_lv, 0) AS cislo_lv, n.popis, u.jmeno AS referent
+	FROM tbl_kat_list_vlastnictvi lv
+	INNER JOIN tbl_dluznik d ON d.id_osoba = lv.id_osoba
+	INNER JOIN tbl_rizeni r ON d.id_dluznik IN (r.id_dluznika, r.id_spoludluznika)
+	LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
+	CROSS APPLY (
+		SELECT CONCAT(N'Parcela ', p.cislo_parcely, CASE WHEN ISNULL(p.druh_pozemu, N'') = N'' THEN N'' ELSE N', ' + p.druh_pozemu END) AS popis
+		FROM tbl_kat_parcela p WHERE p.id_list_vlastnictvi = lv.id_list_vlastnictvi
+		UNION ALL
+		SELECT CONCAT(N'Stavba ', s.typ_stavby, CASE WHEN ISNULL(s.adresa, N'') = N'' THEN N'' ELSE N', ' + s.adresa END)
+		FROM tbl_kat_stavba s WHERE s.id_list_vlastnictvi = lv.id_list_vlastnictvi
+		UNION ALL
+		SELECT CONCAT(N'Jednotka ', j.cislo_jednotky, CASE WHEN ISNULL(j.zpusob_vyuziti, N'') = N'' THEN N'' ELSE N', ' + j.zpusob_vyuziti END)
+		FROM tbl_kat_jednotka j WHERE j.id_list_vlastnictvi = lv.id_list_vlastnictvi
+		UNION ALL
+		SELECT CONCAT(N'List vlastnictví ', lv.cislo_lv)
+		WHERE NOT EXISTS (SELECT 1 FROM tbl_kat_parcela WHERE id_list_vlastnictvi = lv.id_list_vlastnictvi)
+			AND NOT EXISTS (SELECT 1 FROM tbl_kat_stavba WHERE id_list_vlastnictvi = lv.id_list_vlastnictvi)
+			AND NOT EXISTS (SELECT 1 FROM tbl_kat_jednotka WHERE id_list_vlastnictvi = lv.id_list_vlastnictvi)) n
+	WHERE ISNULL(lv.vyreseno, 0) = 0 AND ISNULL(r.id_stavu, 0) NOT IN (4, 5, 8)
+		AND NOT EXISTS (SELECT 1 FROM tbl_kat_list_vlastnictvi nv WHERE nv.id_osoba = lv.id_osoba AND nv.cislo_lv = lv.cislo_lv
+			AND nv.katastralni_uzemi = lv.katastralni_uzemi AND nv.platnost_do > lv.platnost_do)
+		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, r.id) = 1)
+	ORDER BY r.spisova_znacka, lv.katastralni_uzemi, lv.cislo_lv;
+END
+GO
+
+-- Listy vlastnictví spisu: osob dlužníka a spoludlužníka a listy navázané na majetek spisu.
+CREATE PROCEDURE [dbo].[SPV_KAT_SEZNAM_LV]
+	@id_spis int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT lv.id_list_vlastnictvi, lv.id_osoba, lv.id_majetek, lv.id_soubor_prehled, lv.id_soubor_lv, lv.id_kat_lv, lv.cislo_lv, lv.okres,
+		lv.obec, lv.katastralni_uzemi, lv.podil_citatel, lv.podil_jmenovatel, ISNULL(lv.vyreseno, 0) AS vyreseno,
+		ISNULL(lv.doplneni_jpv, 0) AS doplneni_jpv, lv.platnost_od, lv.platnost_do, lv.poznamka
+	FROM tbl_kat_list_vlastnictvi lv
+	WHERE lv.id_osoba IN (SELECT d.id_osoba FROM tbl_rizeni r INNER JOIN tbl_dluznik d ON d.id_dluznik IN (r.id_dluznika, r.id_spoludluznika) WHERE r.id = @id_spis)
+		OR lv.id_majetek IN (SELECT m.id FROM tbl_majetek m WHERE m.id_rizeni = @id_spis)
+	ORDER BY lv.katastralni_uzemi, lv.cislo_lv, lv.platnost_do;
+END
+GO
+
+-- Lhůty pro export do Google kalendáře: začátek v rozmezí dat, volitelně typ lhůty a uživatel lhůty;
+-- uživatel omezený na pobočky (@id_uzivatel_pobocka) dostane jen lhůty bez spisu a spisů svých poboček.
+CREATE PROCEDURE [dbo].[SPV_LHUTY_EXPORT_GMAIL]
+	@id_typu_lhuty int = NULL,
+	@datum_od datetime = NULL,
+	@datum_do datetime = NULL,
+	@id_uzivatel_lhuta int = NULL,
+	@id_uzivatel_pobocka int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT l.id, l.id_typu_lhuty, l.id_pohledavky, l.id_rizeni, l.id_uzivatele, u.jmeno AS uzivatel, l.poznamka, l.popis,
+		ISNULL(l.splneno, 0) AS splneno, l.datum_splneni, l.od, l.[do], ISNULL(l.nutno_splnit, 0) AS nutno_splnit,
+		ISNULL(l.urgentni, 0) AS urgentni, ISNULL(l.interni, 0) AS interni, r.spisova_znacka
+	FROM tbl_lhuta l
+	LEFT OUTER JOIN tbl_rizeni r ON l.id_rizeni = r.id
+	LEFT OUTER JOIN tbl_uzivatel u ON l.id_uzivatele = u.id
+	WHERE l.od IS NOT NULL
+		AND (@id_typu_lhuty IS NULL OR l.id_typu_lhuty = @id_typu_lhuty)
+		AND (@datum_od IS NULL OR l.od >= @datum_od)
+		AND (@datum_do IS NULL OR l.od <= @datum_do)
+		AND (@id_uzivatel_lhuta IS NULL OR l.id_uzivatele = @id_uzivatel_lhuta)
+		AND (@id_uzivatel_pobocka IS NULL OR l.id_rizeni IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatel_pobocka, l.id_rizeni) = 1)
+	ORDER BY l.od;
+END
+GO
+
+-- Lhůty pro export do kalendáře Outlooku (jedna nebo v rozmezí dat, volitelně uživatele) s id položky,
+-- kterou export vytvořil na tomto počítači v tomto kalendáři.
+CREATE PROCEDURE [dbo].[SPV_LHUTY_EXPORT_OUTLOOK]
+	@id_lhuta int = NULL,
+	@od datetime = NULL,
+	@do datetime = NULL,
+	@id_uzivatel int = NULL,
+	@omezen_na_pobocky_id int = NULL,
+	@pocitac nvarchar(max) = NULL,
+	@kalendar nvarchar(max) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT l.id, l.od, l.[do], l.popis, l.poznamka, r.spisova_znacka, lo.id_outlook
+	FROM tbl_lhuta l
+	LEFT OUTER JOIN tbl_rizeni r ON l.id_rizeni = r.id
+	OUTER APPLY (SELECT TOP (1) o.id_outlook FROM tbl_lhuta_outlook o
+		WHERE o.id_lhuta = l.id AND o.nazev_pocitace = @pocitac AND o.nazev_kalendare = @kalendar) lo
+	WHERE l.od IS NOT NULL
+		AND (@id_lhuta IS NULL OR l.id = @id_lhuta)
+		AND (@od IS NULL OR l.od >= @od)
+		AND (@do IS NULL OR l.od <= @do)
+		AND (@id_uzivatel IS NULL OR l.id_uzivatele = @id_uzivatel)
+		AND (@omezen_na_pobocky_id IS NULL OR l.id_rizeni IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@omezen_na_pobocky_id, l.id_rizeni) = 1)
+	ORDER BY l.od;
+END
+GO
+
+
+-- Odesílatel zásilky Dopis Online: správce spisu (bez spisu nebo správce preferovaný správce) s oslovením
+-- a názvem pro Dopis Online a adresou sídla (trvalá adresa, jinak první adresa osoby správce).
+-- Bez adresy nevrací žádný řádek (program pak hlásí chybějící adresu odesílatele).
+CREATE PROCEDURE [dbo].[SPV_DO_ODESILATEL]
+	@id_spis int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @id_spravce int = (SELECT id_spravce FROM tbl_rizeni WHERE id = @id_spis);
+	IF @id_spravce IS NULL
+		SELECT TOP (1) @id_spravce = id_spravce FROM tbl_spravce WHERE preferovany = 1 ORDER BY ISNULL(aktivni, 0) DESC, id_spravce;
+	SELECT TOP (1) s.do_osloveni AS osloveni, ISNULL(s.do_nazev, s.nazev_kancelare) AS nazev,
+		a.ulice, a.cislo_popisne, a.cislo_orientacni, a.mesto, a.psc
+	FROM tbl_spravce s
+	CROSS APPLY (SELECT TOP (1) ulice, cislo_popisne, cislo_orientacni, mesto, psc FROM tbl_adresa
+		WHERE id_osoba = s.id_osoba ORDER BY CASE WHEN typ = 0 THEN 0 ELSE 1 END, id_adresa) a
+	WHERE s.id_spravce = @id_spravce;
+END
+GO
+
+-- Údaje spisu pro odeslání datovou zprávou: soud, dlužník a spoludlužník (id potomků, jejich schránky
+-- dohledá program), schránka odesílatele (schránka spisu, jinak schránka správce spisu) a spisová značka.
+CREATE PROCEDURE [dbo].[SPV_OBECNE_ODESLANI_DS]
+	@IdSpis int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT r.id_soudu AS IdSoud, COALESCE(NULLIF(r.dat_schranka, N''), NULLIF(s.dat_schranka, N'')) AS IdDSOdesilatel,
+		r.spisova_znacka, r.id_dluznika AS IdDluznik, r.id_spoludluznika AS IdSpoludluznik
+	FROM tbl_rizeni r
+	LEFT OUTER JOIN tbl_spravce s ON r.id_spravce = s.id_spravce
+	WHERE r.id = @IdSpis;
+END
+GO
+
+-- Vygenerovaná a nevyřešená korespondence spisu k hromadnému odeslání způsobem, který jde odeslat
+-- (datová zpráva, Dopis Online, e-mail), s adresátem a jeho adresou, e-mailem a datovou schránkou.
+-- Odeslání korespondenci vyřeší, takže ze seznamu zmizí.
+CREATE PROCEDURE [dbo].[SPV_KORESPONDENCE_ODESLANI]
+	@idSpis int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id AS id_korespondence, v.predmet, v.text_emailu, e.email AS email_adresa, ds.datova_schranka,
+		a.cislo_popisne, a.cislo_orientacni, a.ulice, a.cast_obce, a.mesto, a.psc, a.stat,
+		o.titul_pred, o.jmeno, o.nazev, o.titul_za, r.spisova_znacka, v.identifikace,
+		v.zpusob_odeslani, v.do_zpusob_odeslani, v.do_typ_tisku, v.dokument, v.cislo_jednaci
+	FROM tbl_vyzva v
+	INNER JOIN tbl_rizeni r ON v.id_rizeni = r.id
+	LEFT OUTER JOIN tbl_osoba o ON v.id_adresat_osoba = o.id_osoba
+	LEFT OUTER JOIN tbl_adresa a ON v.id_adresat_adresa = a.id_adresa
+	LEFT OUTER JOIN tbl_osoba_email e ON v.id_adresat_email = e.id_osoba_email
+	LEFT OUTER JOIN tbl_osoba_schranka ds ON v.id_adresat_ds = ds.id_osoba_schranka
+	WHERE v.id_rizeni = @idSpis AND ISNULL(v.vyresena, 0) = 0 AND v.dokument IS NOT NULL
+		AND v.zpusob_odeslani IN (0, 10, 20, 30)
+	ORDER BY v.datum_vyhotoveni, v.id;
+END
+GO
+
+-- Adresáti skupiny korespondence: sloupce adresáta, jméno adresáta, cíl podle způsobu komunikace
+-- (datová schránka, adresa pro Dopis Online, e-mail) a název vzoru korespondence.
+CREATE PROCEDURE [dbo].[SPV_KORESPONDENCE_SKUPINA_ADRESAT]
+	@idSkupina int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT sa.id_skupina_adresat, sa.id_skupina, sa.id_vzor_korespondence, sa.id_osoba, sa.id_adresa, sa.id_email, sa.id_schranka,
+		sa.zpusob_komunikace, sa.predmet, sa.text_emailu, sa.do_zpusob_odeslani, sa.do_typ_tisku,
+		ISNULL(dbo.FSestavCeleJmeno(o.titul_pred, o.jmeno, o.nazev, o.titul_za), N'') AS adresat,
+		CASE WHEN sa.zpusob_komunikace IN (0, 10) THEN ds.datova_schranka
+			WHEN sa.zpusob_komunikace = 20 AND a.id_adresa IS NOT NULL THEN
+				LTRIM(RTRIM(ISNULL(COALESCE(NULLIF(a.ulice, N''), NULLIF(a.cast_obce, N''), a.mesto), N'') + N' ' + ISNULL(a.cislo_popisne, N'')
+					+ CASE WHEN ISNULL(a.cislo_orientacni, N'') = N'' THEN N'' ELSE N'/' + a.cislo_orientacni END))
+				+ N', ' + LTRIM(RTRIM(ISNULL(a.psc, N'') + N' ' + ISNULL(a.mesto, N'')))
+			WHEN sa.zpusob_komunikace = 30 THEN e.email
+		END AS cil_komunikace,
+		ISNULL(vz.nazev, N'') AS vzor_korespondence
+	FROM tbl_korespondence_skupina_adresat sa
+	LEFT OUTER JOIN tbl_osoba o ON sa.id_osoba = o.id_osoba
+	LEFT OUTER JOIN tbl_adresa a ON sa.id_adresa = a.id_adresa
+	LEFT OUTER JOIN tbl_osoba_email e ON sa.id_email = e.id_osoba_email
+	LEFT OUTER JOIN tbl_osoba_schranka ds ON sa.id_schranka = ds.id_osoba_schranka
+	LEFT OUTER JOIN cis_vzor_vyzvy vz ON sa.id_vzor_korespondence = vz.id
+	WHERE sa.id_skupina = @idSkupina
+	ORDER BY adresat, sa.id_skupina_adresat;
+END
+GO
+
+-- Dopisy odeslané přes Dopis Online (záznamy odeslání s dopisem): účet, uživatel a datum předání,
+-- stav zásilky, spis s osobou dlužníka, pobočkou a podepisujícím správcem (jinak správcem spisu),
+-- adresa dopisu a odeslaný objekt. @id_uzivatel omezí seznam na spisy poboček uživatele,
+-- @datumOd na dopisy odeslané od toho dne.
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_DO]
+	@id_uzivatel int = NULL,
+	@datumOd datetime = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT dn.nazev AS ucet_odeslani, uz.jmeno AS uzivatel, u.datum AS udalost_datum_odeslani, d.kod_zasilky, d.podaci_cislo, d.cena,
+		d.stav, d.datum_stavu, d.osloveni, d.firma, d.osoba,
+		d.id_spis, d.id_dopis, od.id_odeslani, dl.id_osoba, r.id_pobocka, r.zvyrazneni, r.spisova_znacka, r.vlastni_znacka,
+		COALESCE(NULLIF(dbo.FSestavCeleJmeno(so.titul_pred, so.jmeno, so.nazev, so.titul_za), N''), s.nazev_podle_licence) AS spravce,
+		od.poznamka, d.mesto, d.ulice, d.cislo_popisne, d.cislo_orientacni, d.stat, od.datum_odeslani,
+		CASE WHEN kor.id IS NOT NULL THEN kor.identifikace WHEN dz.id IS NOT NULL THEN dz.predmet WHEN us.id IS NOT NULL THEN us.nazev END AS nazev_objektu,
+		CAST(CASE WHEN od.id_datova_zprava_zdroj IS NOT NULL THEN 0 WHEN od.id_soubor_zdroj IS NOT NULL THEN 1
+			WHEN od.id_korespondence_zdroj IS NOT NULL THEN 2 ELSE 3 END AS tinyint) AS zdroj_odeslani
+	FROM tbl_odeslani od
+	INNER JOIN tbl_do_dopis d ON od.id_dopis_cil = d.id_dopis
+	INNER JOIN tbl_rizeni r ON d.id_spis = r.id
+	INNER JOIN tbl_dluznik dl ON r.id_dluznika = dl.id_dluznik
+	LEFT OUTER JOIN tbl_spravce s ON ISNULL(r.id_podepisuje, r.id_spravce) = s.id_spravce
+	LEFT OUTER JOIN tbl_osoba so ON s.id_osoba = so.id_osoba
+	LEFT OUTER JOIN tbl_udalost u ON od.id_udalost = u.id
+	LEFT OUTER JOIN tbl_uzivatel uz ON u.id_uzivatele = uz.id
+	LEFT OUTER JOIN tbl_do_nastaveni dn ON d.id_do_nastaveni = dn.id_nastaveni
+	LEFT OUTER JOIN tbl_vyzva kor ON od.id_korespondence_zdroj = kor.id
+	LEFT OUTER JOIN tbl_ds_zprava dz ON od.id_datova_zprava_zdroj = dz.id
+	LEFT OUTER JOIN tbl_uloziste_soubor us ON od.id_soubor_zdroj = us.id
+	WHERE (@datumOd IS NULL OR COALESCE(od.datum_odeslani, u.datum) >= @datumOd)
+		AND (@id_uzivatel IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatel, r.id) = 1)
+	ORDER BY COALESCE(od.datum_odeslani, u.datum) DESC, od.id_odeslani DESC;
+END
+GO
+
+-- Seznam korespondence: jednoho spisu nebo všech (@id_rizeni NULL), v přípravě (@filtr 1) nebo vyřešené
+-- (@filtr 2), ze spisů poboček uživatele (@id_uzivatel) a vyhotovené po @datumOd; se spisem, osobou
+-- dlužníka, názvem vzoru a příznakem vygenerovaného textu. Počty odeslání doplní program.
+CREATE PROCEDURE [dbo].[SPV_SEZNAM_VYZEV]
+	@id_rizeni int = NULL,
+	@filtr tinyint = NULL,
+	@id_uzivatel int = NULL,
+	@datumOd datetime = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.id, v.id_rizeni, v.id_vzoru_sestavy, dl.id_osoba, v.id_adresat_osoba, v.id_adresat_adresa, v.id_adresat_email, v.id_adresat_ds,
+		v.identifikace, r.spisova_znacka, r.vlastni_znacka, v.datum_vyhotoveni, v.termin_pro_splneni, vz.nazev AS vzor_sestavy,
+		v.datum_splneni, v.vysledek, CAST(ISNULL(v.vyresena, 0) AS bit) AS vyresena,
+		CAST(CASE WHEN v.dokument IS NULL THEN 0 ELSE 1 END AS bit) AS je_text, v.zpusob_odeslani,
+		CAST(ISNULL(v.znacky_nahrazeny, 0) AS bit) AS znacky_nahrazeny, r.zvyrazneni, v.cislo_jednaci
+	FROM tbl_vyzva v
+	LEFT OUTER JOIN tbl_rizeni r ON v.id_rizeni = r.id
+	LEFT OUTER JOIN tbl_dluznik dl ON r.id_dluznika = dl.id_dluznik
+	LEFT OUTER JOIN cis_vzor_vyzvy vz ON v.id_vzoru_sestavy = vz.id
+	WHERE (@id_rizeni IS NULL OR v.id_rizeni = @id_rizeni)
+		AND (@filtr IS NULL OR (@filtr = 1 AND ISNULL(v.vyresena, 0) = 0) OR (@filtr = 2 AND v.vyresena = 1))
+		AND (@id_uzivatel IS NULL OR EXISTS (SELECT 1 FROM tbl_uzivatel_pobocka up WHERE up.id_uzivatel = @id_uzivatel AND up.id_pobocka = r.id_pobocka))
+		AND (@datumOd IS NULL OR v.datum_vyhotoveni > @datumOd)
+	ORDER BY v.datum_vyhotoveni DESC, v.id DESC;
+END
+GO
