@@ -3391,7 +3391,8 @@ CREATE PROCEDURE [dbo].[SPV_LHUTY]
 	@id_uzivatel_omezeny int = NULL,
 	@id_rizeni int = NULL,
 	@IdSpis int = NULL,
-	@IdLhuta int = NULL
+	@IdLhuta int = NULL,
+	@id_pohledavky int = NULL
 AS
 BEGIN
 	SET NOCOUNT ON;
@@ -3399,12 +3400,19 @@ BEGIN
 		l.id_uzivatele, l.interni, l.nutno_splnit, l.urgentni, l.id_provazaneho_objektu, l.typ_provazaneho_objektu, l.id_udalost_vytvoreni,
 		r.id AS id_spis, r.spisova_znacka, r.id_pobocka, r.id_typ_rizeni, r.zvyrazneni, d.id_osoba AS id_osoba_potomek,
 		u.jmeno AS uzivatel, t.nazev AS typ_lhuty,
-		CAST(CASE WHEN EXISTS (SELECT 1 FROM tbl_lhuta_upominka lu WHERE lu.id_lhuta = l.id) THEN 1 ELSE 0 END AS bit) AS upominka
+		CAST(CASE WHEN EXISTS (SELECT 1 FROM tbl_lhuta_upominka lu WHERE lu.id_lhuta = l.id) THEN 1 ELSE 0 END AS bit) AS upominka,
+		r.vlastni_znacka, CASE r.id_stavu WHEN 1 THEN N'Evidence pohledávek' WHEN 2 THEN N'Příprava rozvrhu' WHEN 3 THEN N'Vypořádávání' WHEN 4 THEN N'Ukončeno'
+			WHEN 5 THEN N'Zrušeno' WHEN 6 THEN N'Pozastaveno' WHEN 7 THEN N'Přezkum' WHEN 8 THEN N'Skartace' ELSE N'' END AS stav_rizeni,
+		tr.nazev AS typ_rizeni, p.id_veritele AS id_veritel, r.id_soudu, sd.CeleJmeno AS soudce_jmeno, r.id_spravce, ur.jmeno AS referent_jmeno
 	FROM tbl_lhuta l
 	LEFT OUTER JOIN tbl_rizeni r ON l.id_rizeni = r.id
 	LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
 	LEFT OUTER JOIN tbl_uzivatel u ON l.id_uzivatele = u.id
 	LEFT OUTER JOIN cis_typ_lhuty t ON l.id_typu_lhuty = t.id
+	LEFT OUTER JOIN cis_typ_rizeni tr ON r.id_typ_rizeni = tr.id
+	LEFT OUTER JOIN tbl_pohledavka p ON l.id_pohledavky = p.id
+	LEFT OUTER JOIN tbl_soudce sd ON r.id_soudce = sd.Id
+	LEFT OUTER JOIN tbl_uzivatel ur ON r.id_referenta = ur.id
 	WHERE (@id_uzivatel_lhuta IS NULL OR l.id_uzivatele = @id_uzivatel_lhuta)
 		AND (ISNULL(@vcetne_splnenych, 1) = 1 OR ISNULL(l.splneno, 0) = 0)
 		AND (ISNULL(@pouze_urgentni, 0) = 0 OR l.urgentni = 1)
@@ -3414,6 +3422,7 @@ BEGIN
 		AND (@id_rizeni IS NULL OR l.id_rizeni = @id_rizeni)
 		AND (@IdSpis IS NULL OR l.id_rizeni = @IdSpis)
 		AND (@IdLhuta IS NULL OR l.id = @IdLhuta)
+		AND (@id_pohledavky IS NULL OR l.id_pohledavky = @id_pohledavky)
 	ORDER BY l.[do];
 END
 GO
@@ -3456,8 +3465,13 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT r.id_typ_rizeni, r.spisova_znacka, r.vlastni_znacka, r.zvyrazneni, r.id_dluznika, dbo.FKratkyNazevDluznika(r.id_dluznika) AS dluznik,
 		CAST(CASE WHEN r.id_spoludluznika IS NULL THEN 0 ELSE 1 END AS bit) AS ma_spoludluznika, r.id_spoludluznika,
-		dbo.FKratkyNazevDluznika(r.id_spoludluznika) AS spoludluznik
+		dbo.FKratkyNazevDluznika(r.id_spoludluznika) AS spoludluznik, r.id_soudu, r.id_soudce, sd.CeleJmeno AS soudce,
+		ISNULL(sp.nazev_podle_licence, N'') AS spravce, u.jmeno AS referent, r.dat_schranka, r.id_bankovni_profil,
+		CAST(CASE WHEN r.id_pripojeno_k IS NULL THEN 0 ELSE 1 END AS bit) AS je_pripojene_odd, dbo.FKratkaJmenaDluzniku(r.id) AS jmena_dluzniku
 	FROM tbl_rizeni r
+	LEFT OUTER JOIN tbl_soudce sd ON r.id_soudce = sd.Id
+	LEFT OUTER JOIN tbl_spravce sp ON r.id_spravce = sp.id_spravce
+	LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
 	WHERE r.id = @id_rizeni;
 END
 GO
@@ -3595,7 +3609,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT k.id_majetku, k.id_pohledavky, k.poradi, k.datum, p.poradi_veritele, pr.poradi_prihlasky, p.poradi_naroku,
-		dbo.FKratkeJmenoVeritele(p.id_veritele) AS nazev
+		dbo.FKratkeJmenoVeritele(p.id_veritele) AS nazev, dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel, k.vyse
 	FROM kon_majetek_pohledavka k
 	INNER JOIN tbl_pohledavka p ON k.id_pohledavky = p.id
 	LEFT OUTER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
@@ -3711,9 +3725,10 @@ CREATE PROCEDURE [dbo].[SPV_ROZVRH]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT ro.id, ro.id_rizeni, ro.id_veritele, (SELECT MIN(poradi_veritele) FROM tbl_pohledavka WHERE id_spis = ro.id_rizeni AND id_veritele = ro.id_veritele) AS poradi_veritele,
+	SELECT ro.id, ro.id_rizeni, ro.id_veritele, ISNULL((SELECT MIN(poradi_veritele) FROM tbl_pohledavka WHERE id_spis = ro.id_rizeni AND id_veritele = ro.id_veritele), 0) AS poradi_veritele,
 		dbo.FKratkeJmenoVeritele(ro.id_veritele) AS veritel, ro.celkova_vyse, ro.vyse_naroku, ro.proc_podilu, ro.castecny_rozvrh, ro.konecny_rozvrh,
-		CASE WHEN ISNULL(ro.konecny_rozvrh, 0) <> 0 THEN 2 WHEN ISNULL(ro.castecny_rozvrh, 0) <> 0 THEN 1 ELSE 0 END AS rozvrh_typ
+		CASE WHEN ISNULL(ro.konecny_rozvrh, 0) <> 0 THEN 2 WHEN ISNULL(ro.castecny_rozvrh, 0) <> 0 THEN 1 ELSE 0 END AS rozvrh_typ,
+		CAST(ro.konecny_rozvrh / NULLIF(ro.vyse_naroku, 0) AS decimal(18,10)) AS proc_kon, CAST(ro.castecny_rozvrh / NULLIF(ro.vyse_naroku, 0) AS decimal(18,10)) AS proc_cast
 	FROM tbl_rozvrh ro
 	WHERE ro.id_rizeni = @id_rizeni
 	ORDER BY poradi_veritele;
@@ -3731,7 +3746,7 @@ BEGIN
 	IF @id_veritele IS NOT NULL
 		UPDATE tbl_rozvrh SET vyse_naroku = @vyse_naroku WHERE id_rizeni = @id_rizeni AND id_veritele = @id_veritele;
 	DECLARE @celkem decimal(18,2) = (SELECT SUM(vyse_naroku) FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni);
-	UPDATE tbl_rozvrh SET proc_podilu = CASE WHEN ISNULL(@celkem, 0) = 0 THEN 0 ELSE vyse_naroku * 100 / @celkem END WHERE id_rizeni = @id_rizeni;
+	UPDATE tbl_rozvrh SET proc_podilu = CASE WHEN ISNULL(@celkem, 0) = 0 THEN 0 ELSE vyse_naroku / @celkem END WHERE id_rizeni = @id_rizeni;
 END
 GO
 
@@ -3827,8 +3842,8 @@ GO
 CREATE PROCEDURE [dbo].[SPS_PRIHLASKA_TISK_DETAIL]
 	@id_rizeni int,
 	@poradi_prihlasky int,
-	@stanovisko_dluznika nvarchar(255) = NULL,
-	@stanovisko_spravce nvarchar(255) = NULL,
+	@stanovisko_dluznika nvarchar(max) = NULL,
+	@stanovisko_spravce nvarchar(max) = NULL,
 	@dalsi_okolnosti nvarchar(255) = NULL,
 	@vysledek_prezkumu nvarchar(max) = NULL
 AS
@@ -3932,7 +3947,7 @@ END
 GO
 
 -- Věřitelé spisu se součty jejich pohledávek (přihlášeno, zajištění, výsledek přezkumu, uspokojení)
--- a podíly na nezajištěných částkách spisu v procentech.
+-- a podíly na nezajištěných částkách spisu (zlomek, mřížka je formátuje jako procenta).
 CREATE PROCEDURE [dbo].[SPV_SEZNAM_VERITELU]
 	@id_rizeni int
 AS
@@ -3951,14 +3966,15 @@ BEGIN
 		ISNULL(SUM(p.dluznik_popira_ve_vysi), 0) AS dluznik_popira, ISNULL(SUM(p.spravce_popira_ve_vysi), 0) AS spravce_popira,
 		ISNULL(SUM(CASE WHEN p.neprezkoumava_se = 1 THEN p.celkem END), 0) AS neprezkoumava_se,
 		ISNULL(SUM(p.prezkum_nezjistena_ve_vysi), 0) AS nezjisteno,
-		ISNULL(SUM(CASE WHEN EXISTS (SELECT 1 FROM tbl_vyzva v WHERE v.id_pohledavky = p.id AND ISNULL(v.vyresena, 0) = 0) THEN p.celkem END), 0) AS ve_vyzve,
+		ISNULL(SUM(CASE WHEN vy.ve_vyzve = 1 THEN p.celkem END), 0) AS ve_vyzve,
 		ISNULL(SUM(p.prezkum_s_pravem_ve_vysi), 0) AS zjisteno_zaj, ISNULL(SUM(p.prezkum_bez_prava_ve_vysi), 0) AS zjisteno_nezaj,
 		ISNULL(SUM(p.uspokojit_s_pravem), 0) AS k_uspokojeni_zaj, ISNULL(SUM(p.uspokojit_bez_prava), 0) AS k_uspokojeni_nezaj,
 		ISNULL(SUM(p.uspokojeno_celkem), 0) AS uspokojeno_celkem, ISNULL(SUM(p.uspokojeno_zaj), 0) AS uspokojeno_zaj, ISNULL(SUM(p.uspokojeno_nez), 0) AS uspokojeno_nezaj,
-		CAST(CASE WHEN ISNULL(@nezajisteno, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.vyse_nezajisteni, 0)) * 100 / @nezajisteno END AS float) AS nezajisteno_proc,
-		CAST(CASE WHEN ISNULL(@spravce_nezaj, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.vyse_nezajisteni, 0) - ISNULL(p.spravce_popira_ve_vysi, 0)) * 100 / @spravce_nezaj END AS float) AS spravce_nezaj_proc,
-		CAST(CASE WHEN ISNULL(@zjisteno_nezaj, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.prezkum_bez_prava_ve_vysi, 0)) * 100 / @zjisteno_nezaj END AS float) AS zjisteno_nezaj_proc
+		CAST(CASE WHEN ISNULL(@nezajisteno, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.vyse_nezajisteni, 0)) / @nezajisteno END AS float) AS nezajisteno_proc,
+		CAST(CASE WHEN ISNULL(@spravce_nezaj, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.vyse_nezajisteni, 0) - ISNULL(p.spravce_popira_ve_vysi, 0)) / @spravce_nezaj END AS float) AS spravce_nezaj_proc,
+		CAST(CASE WHEN ISNULL(@zjisteno_nezaj, 0) = 0 THEN 0 ELSE SUM(ISNULL(p.prezkum_bez_prava_ve_vysi, 0)) / @zjisteno_nezaj END AS float) AS zjisteno_nezaj_proc
 	FROM tbl_pohledavka p
+	OUTER APPLY (SELECT TOP (1) 1 AS ve_vyzve FROM tbl_vyzva v WHERE v.id_pohledavky = p.id AND ISNULL(v.vyresena, 0) = 0) vy
 	WHERE p.id_spis = @id_rizeni AND p.id_veritele IS NOT NULL
 	GROUP BY p.id_veritele
 	ORDER BY poradi_veritele;
@@ -4002,7 +4018,7 @@ SELECT
 	ISNULL(p.prezkum_s_pravem_ve_vysi, 0) + ISNULL(p.prezkum_bez_prava_ve_vysi, 0) AS zjisteno_celkem,
 	ISNULL(p.zpetvzeti_popreni_spravcem_zaj, 0) + ISNULL(p.zpetvzeti_popreni_spravcem_nez, 0) AS zpetvzeti_popreni,
 	ISNULL(p.zpetvzeti_prihlasky_po_pr_zaj, 0) + ISNULL(p.zpetvzeti_prihlasky_po_pr_nez, 0) AS zpetvzeti_prihlasky,
-	p.id_typu AS typ_pohl,
+	p.id_typu AS typ_pohl, p.podrizena_prihlaseno AS podrizena_vyse,
 	CAST(CASE WHEN EXISTS (SELECT 1 FROM tbl_pohledavka_vyber v WHERE v.id_pohledavka = p.id) THEN 1 ELSE 0 END AS bit) AS vyber
 FROM tbl_pohledavka p
 LEFT OUTER JOIN tbl_prihlaska pr ON p.id_prihlaska = pr.id_prihlaska
