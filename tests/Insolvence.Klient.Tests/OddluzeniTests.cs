@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Insolvence.Klient.Entity;
+using Insolvence.Klient.Oddluzeni;
+using Insolvence.Klient.Struktury;
+using Xunit;
+using TypPrednostni = Insolvence.Klient.Entity.ETypPravidelnePlatby.ETypPrednostniPlatby;
+using TypPrichozi = Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby;
+
+namespace Insolvence.Klient.Tests
+{
+    public class OddluzeniTests
+    {
+        // Číselníky typů plateb program čte z databáze jen jednou; testy je naplní tak, jak by je přečetl.
+        static OddluzeniTests()
+        {
+            typeof(ETypPravidelnePlatby).GetField("_typyPravidelnychPlateb", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new List<ETypPravidelnePlatby>
+            {
+                new ETypPravidelnePlatby { Id = TypPrednostni.OdmenaSpravce, PoradiUspokojeni = 2 },
+                new ETypPravidelnePlatby { Id = TypPrednostni.Vyzivne, PoradiUspokojeni = 9 },
+            });
+            typeof(ETypPrichoziPlatby).GetField("_seznamTypuPrichozichPlateb", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
+                Enum.GetValues(typeof(TypPrichozi)).Cast<TypPrichozi>().Select(t => new ETypPrichoziPlatby { Id = t }).ToList());
+        }
+
+        [Theory]
+        // dost peněz: odměna i obě výživná celá, zbytek věřitelům
+        [InlineData(5000, false, 0, 0, 1089, 100, 200, 0, 3611)]
+        // nedostatek: výživná stejného pořadí dostanou poměrnou část, haléř navíc první z nich
+        [InlineData(1189, false, 0, 0, 1089, 33.34, 66.66, 0, 0)]
+        // deponace zálohy na odměnu (pořadí 8) se doplní před výživným
+        [InlineData(5000, true, 1000, 3000, 1089, 100, 200, 2000, 1611)]
+        // depozit nad cílem: přebytek depozitu jde do rozpočtu
+        [InlineData(500, true, 5000, 3000, 1089, 100, 200, -2000, 1111)]
+        // na odměnu (pořadí do 2) nestačí příchozí platba, doplatí se z depozitu
+        [InlineData(500, true, 1000, 3000, 1089, 0, 0, -589, 0)]
+        public void PlatbaMesiceSeRozdeliNaPrednostniPlatbyDeponaciAVeritele(double prichozi, bool deponovat, double stavDepozitu, double cilDepozitu,
+            double odmena, double vyzivne1, double vyzivne2, double pohybDepozitu, double veritelum)
+        {
+            var platby = new List<EPrednostniPlatby>
+            {
+                new EPrednostniPlatby { Id = 1, IdTypuPravidelnePlatby = TypPrednostni.OdmenaSpravce, Castka = 1089, IdMesiceVzniku = 500, Rozpocitat = true },
+                new EPrednostniPlatby { Id = 2, IdTypuPravidelnePlatby = TypPrednostni.Vyzivne, Castka = 100, IdMesiceVzniku = 500, Rozpocitat = true },
+                new EPrednostniPlatby { Id = 3, IdTypuPravidelnePlatby = TypPrednostni.Vyzivne, Castka = 200, IdMesiceVzniku = 500, Rozpocitat = true },
+            };
+            // Rezervu program jinak načte z oddlužení (ERezerva.Nacist).
+            var rezerva = (ERezerva)Activator.CreateInstance(typeof(ERezerva), true);
+            rezerva.Deponovat = deponovat;
+            rezerva.Stav = (decimal)stavDepozitu;
+            rezerva.DeponaceOdDalsihoMesice = (decimal)cilDepozitu;
+            var rozpocet = new EPredrozpocet
+            {
+                Prednostni = platby,
+                Prichozi = new List<EPrichoziPlatby> { new EPrichoziPlatby { Castka = (decimal)prichozi } },
+                Rezerva = rezerva,
+            };
+
+            rozpocet.PrepocitatPredrozpocet();
+
+            Assert.Equal(new[] { (decimal)odmena, (decimal)vyzivne1, (decimal)vyzivne2 }, platby.Select(p => p.Uspokojit));
+            Assert.Equal((decimal)pohybDepozitu, rozpocet.RezervaPohyb);
+            Assert.Equal((decimal)veritelum, rozpocet.KRozpocitavani);
+            Assert.Equal(rozpocet.CelkemPrichozi + Math.Max(0, -rozpocet.RezervaPohyb), rozpocet.CelkovaCastka);
+            Assert.Equal(platby.Sum(p => p.Uspokojit) + Math.Max(0, rozpocet.RezervaPohyb), rozpocet.Vyplaceno);
+        }
+
+        [Theory]
+        [InlineData(VypocetOMU.EPocitat3Nebo5Let.PodlePoctuMesicuOddluzeni, 60, false, false, 0.6)]
+        // 3 roky: z 60 měsíců se počítá 36
+        [InlineData(VypocetOMU.EPocitat3Nebo5Let.Pocitat3Roky, 60, false, false, 0.36)]
+        // 5 let: k 36 měsícům se přidá 24
+        [InlineData(VypocetOMU.EPocitat3Nebo5Let.Pocitat5Let, 36, false, false, 0.6)]
+        // včetně podřízených: podřízená výše zvětší jmenovatel
+        [InlineData(VypocetOMU.EPocitat3Nebo5Let.PodlePoctuMesicuOddluzeni, 60, true, false, 0.5)]
+        // stav zálohového účtu se započte do uspokojení
+        [InlineData(VypocetOMU.EPocitat3Nebo5Let.PodlePoctuMesicuOddluzeni, 60, false, true, 1.1)]
+        public void OcekavanaMiraUspokojeniSeProtahnePresPocetMesicuOddluzeni(VypocetOMU.EPocitat3Nebo5Let pocitat, int mesicuCelkem, bool vcetnePodrizenych, bool zaloha, double ocekavano)
+        {
+            var oddluzeni = new EOddluzeniFull
+            {
+                PoradiMesice = 12, IdAktualniMesic = 500, MesicuCelkem = mesicuCelkem, OMUDlePrijmu = false,
+                ZalohaPocitatUspokojeni = zaloha, ZalohaStav = 1000
+            };
+            var podily = new List<EMesicniParametryVeritele>
+            {
+                new EMesicniParametryVeritele { CisloPodilu = 1, CelkovaCastka = 10000, KoncovaVyse = 9000, StavUctuDepozit = 200, PodrizenaVyse = 2000 },
+                new EMesicniParametryVeritele { CisloPodilu = 2, CelkovaCastka = 5000, KoncovaVyse = 0, PocitatDoUspokojeni = false },
+            };
+
+            decimal omu = new VypocetOMU(oddluzeni).SpocitatProMesic(500, podily, vcetnePodrizenych, pocitat);
+
+            Assert.Equal((decimal)ocekavano, omu, 10);
+        }
+
+        [Theory]
+        [InlineData(false, 3, 8700, false)]
+        // jen dva běžné měsíce ze tří: kontrola se neprovede
+        [InlineData(true, 2, 8700, false)]
+        // průměr 2 900 pod 75 % plánovaných 4 000; vratka od věřitele se nezapočítá
+        [InlineData(true, 3, 8700, true)]
+        [InlineData(true, 3, 9000, false)]
+        public void PoklesPrumerneSplatkyPodTriCtvrtinyPlanuSeHlasiJenPodleNovely2024(bool novela, int beznychMesicu, double splatky, bool pokles)
+        {
+            var mesice = Enumerable.Range(498, 3).Select(m => new EMesicniParametryOddluzeni
+            {
+                IdMesice = m,
+                TypMesice = m - 498 < beznychMesicu ? EMesicniParametryOddluzeni.ETypMesice.Bezny : EMesicniParametryOddluzeni.ETypMesice.Preruseno
+            }).ToList();
+            var platby = new List<EPrichoziPlatby>
+            {
+                new EPrichoziPlatby { IdMesice = 498, IdTypu = TypPrichozi.Plat, Castka = (decimal)splatky - 2000 },
+                new EPrichoziPlatby { IdMesice = 500, IdTypu = TypPrichozi.Mimoradna, Castka = 2000 },
+                new EPrichoziPlatby { IdMesice = 500, IdTypu = TypPrichozi.VratkaOdVeritele, Castka = 3000 },
+                new EPrichoziPlatby { IdMesice = 497, IdTypu = TypPrichozi.Plat, Castka = 5000 },
+            };
+            var oddluzeni = new EOddluzeniFull { PlanovanaMesicniSplatka = 4000 };
+            string hlaska = "beze změny";
+
+            bool vysledek = new PoklesPrijmuNeboOMU(500, novela, oddluzeni, platby, mesice, null).PoklesPrijmu(ref hlaska);
+
+            Assert.Equal(pokles, vysledek);
+            Assert.Equal(pokles, hlaska.StartsWith("Za poslední 3 měsíce poklesla průměrná splátka"));
+        }
+
+        [Theory]
+        [InlineData(1, false, false, 900)]
+        [InlineData(97, true, false, 1089)]
+        [InlineData(300, false, true, 1350)]
+        [InlineData(552, true, true, 1633.5)]
+        // měsíc mimo číselník
+        [InlineData(553, true, false, 0)]
+        public void MesicniOdmenaSpravceZavisiNaPlatciDPHAManzelich(int idMesice, bool platceDPH, bool manzele, double odmena)
+        {
+            Assert.Equal((decimal)odmena, SOddluzeniKoeficienty.SpoctiMesicniOdmenuSpravce(idMesice, platceDPH, manzele));
+        }
+
+        [Theory]
+        // tři stejné pohledávky: 0,3333 × 3, chybějící krok dostane první největší
+        [InlineData(new[] { 100.0, 100, 100 }, new[] { 0.3334, 0.3333, 0.3333 })]
+        // nepatrná pohledávka dostane nejmenší krok, přebytek se ubere největší
+        [InlineData(new[] { 999999.0, 1 }, new[] { 0.9999, 0.0001 })]
+        public void PodilyVeriteluSeZaokrouhliNaJedna(double[] castky, double[] podily)
+        {
+            var veritele = castky.Select((c, i) => new EMesicniParametryVeritele { CisloPodilu = i + 1, CelkovaCastka = (decimal)c, DeponovanaCastka = (decimal)c / 4, ProcPodilu = 1 }).ToList();
+            veritele.Add(new EMesicniParametryVeritele { CisloPodilu = 9, CelkovaCastka = 50, ProcPodilu = 0 });
+
+            EMesicniParametryVeritele.ZaokrouhleniPodiluVPameti(veritele, 2);
+
+            Assert.Equal(podily.Select(p => (decimal)p).Concat(new[] { 0m }), veritele.Select(v => v.ProcPodilu));
+            Assert.All(veritele.Take(castky.Length), v => Assert.Equal(0.25m, v.ProcDoDepozitu));
+            Assert.Equal(0m, veritele.Last().ProcDoDepozitu);
+        }
+
+        [Theory]
+        // první měsíc splátkového kalendáře: rozpočty a depozity předchozích měsíců se neodečítají
+        [InlineData(true, 11300, 10600, 0.1167, 0.42)]
+        [InlineData(false, 10550, 9850, 0.1792, 0.645)]
+        public void ZustatekPodiluVMesiciSePrepocteZRozpoctuAPohybuDepozitu(bool prvniMesic, double pocatecni, double koncova, double mira, double ocekavanaMira)
+        {
+            var prepocet = (PrepocetOddluzeni)FormatterServices.GetUninitializedObject(typeof(PrepocetOddluzeni));
+            void Nastavit(string clen, object hodnota)
+            {
+                var vlastnost = typeof(PrepocetOddluzeni).GetProperty(clen, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (vlastnost != null) vlastnost.SetValue(prepocet, hodnota);
+                else typeof(PrepocetOddluzeni).GetField(clen, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(prepocet, hodnota);
+            }
+            EVyplatyDepozitu Pohyb(int mesic, EVyplatyDepozitu.EdruhOperace druh, decimal castka) =>
+                new EVyplatyDepozitu { CisloPodilu = 1, IdMesice = mesic, DruhOperace = druh, Castka = castka };
+
+            Nastavit("_oddluzeni", new EOddluzeniFull { PoradiMesice = 10, IdAktualniMesic = 510, MesicuCelkem = 36 });
+            Nastavit("_pocatecniStavy", new List<ERizeniVeritel> { new ERizeniVeritel { CisloPodilu = 1, SplacenoNaPocatku = 1000 } });
+            Nastavit("_rozpocty", new List<ERozpocet>
+            {
+                new ERozpocet { CisloPodilu = 1, IdMesice = 509, KVyplate = 1000, DoDepozitu = 200 },
+                new ERozpocet { CisloPodilu = 1, IdMesice = 510, KVyplate = 600, DoDepozitu = 100 },
+                new ERozpocet { CisloPodilu = 2, IdMesice = 510, KVyplate = 7000 },
+            });
+            Nastavit("_vyplatyDepozitu", new List<EVyplatyDepozitu>
+            {
+                Pohyb(509, EVyplatyDepozitu.EdruhOperace.VratkaOdVeritele, 100),
+                Pohyb(509, EVyplatyDepozitu.EdruhOperace.DepozitNaUcet, 50),
+                Pohyb(510, EVyplatyDepozitu.EdruhOperace.PrevodOdVeritele, 500),
+                Pohyb(510, EVyplatyDepozitu.EdruhOperace.PrednostneVeriteli, 200),
+                Pohyb(510, EVyplatyDepozitu.EdruhOperace.VratkaOdVeritele, 100),
+                Pohyb(510, EVyplatyDepozitu.EdruhOperace.DepozitNaUcet, 300),
+            });
+            Nastavit("_prvniMesicSplatkovehoKalendare", prvniMesic);
+            var podil = new EMesicniParametryVeritele { CisloPodilu = 1, IdMesice = 510, CelkovaCastka = 12000 };
+
+            typeof(PrepocetOddluzeni).GetMethod("PrepocitatPodil", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(prepocet, new object[] { podil });
+
+            Assert.Equal((decimal)pocatecni, podil.PocatecniVyse);
+            Assert.Equal((decimal)koncova, podil.KoncovaVyse);
+            Assert.Equal(400m, podil.RozpoctenoKVyplaceni);
+            Assert.Equal(-200m, podil.RozpoctenoDoDepozitu);
+            Assert.Equal((decimal)mira, podil.MiraUspokojeni);
+            Assert.Equal((decimal)ocekavanaMira, podil.OcekavanaMiraUspokojeni);
+        }
+    }
+}
