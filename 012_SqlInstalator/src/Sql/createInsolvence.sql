@@ -3467,11 +3467,14 @@ BEGIN
 		CAST(CASE WHEN r.id_spoludluznika IS NULL THEN 0 ELSE 1 END AS bit) AS ma_spoludluznika, r.id_spoludluznika,
 		dbo.FKratkyNazevDluznika(r.id_spoludluznika) AS spoludluznik, r.id_soudu, r.id_soudce, sd.CeleJmeno AS soudce,
 		ISNULL(sp.nazev_podle_licence, N'') AS spravce, u.jmeno AS referent, r.dat_schranka, r.id_bankovni_profil,
-		CAST(CASE WHEN r.id_pripojeno_k IS NULL THEN 0 ELSE 1 END AS bit) AS je_pripojene_odd, dbo.FKratkaJmenaDluzniku(r.id) AS jmena_dluzniku
+		CAST(CASE WHEN r.id_pripojeno_k IS NULL THEN 0 ELSE 1 END AS bit) AS je_pripojene_odd, dbo.FKratkaJmenaDluzniku(r.id) AS jmena_dluzniku,
+		ISNULL(r.podani_prihlasky, 0) AS podani_prihlasky, od.id AS id_oddluzeni, od.id_mesice_pocatek_evidence, od.id_mesice_spusteni_splatkoveho_kalendare,
+		od.id_aktualni_mesic AS id_aktualni_mesic_odd, od.poradi_mesice AS poradi_mesice_odd
 	FROM tbl_rizeni r
 	LEFT OUTER JOIN tbl_soudce sd ON r.id_soudce = sd.Id
 	LEFT OUTER JOIN tbl_spravce sp ON r.id_spravce = sp.id_spravce
 	LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
+	LEFT OUTER JOIN atbl_oddluzeni od ON od.id_rizeni = r.id
 	WHERE r.id = @id_rizeni;
 END
 GO
