@@ -269,6 +269,9 @@ namespace Database
 
         private SqlCommand Prikaz(SqlConnection spojeni, string sql, DBParametry parametry, CommandType commandType, int? timeout)
         {
+            // Volající předávají i samotný název uložené procedury bez CommandType; ten se volá jako procedura.
+            if (commandType == CommandType.Text && System.Text.RegularExpressions.Regex.IsMatch(sql ?? "", @"^\s*[\w.\[\]]+\s*$"))
+                commandType = CommandType.StoredProcedure;
             var prikaz = new SqlCommand(sql, spojeni, Transaction) { CommandType = commandType };
             if (timeout.HasValue)
                 prikaz.CommandTimeout = timeout.Value;

@@ -2938,6 +2938,15 @@ CREATE TABLE [dbo].[tbl_lhuta_outlook] (
 	[nazev_pocitace] nvarchar(255) NULL,
 	[nazev_kalendare] nvarchar(255) NULL
 );
+
+-- Přístup uživatelů ke spisům nastavený ručně pro jednotlivý spis (okno oprávnění přístupu ke spisu):
+-- řádek spisu a uživatele přebíjí pravidlo poboček ve FMaUzivatelPravoNaRizeni; zapisuje SPS_KON_BL_RIZENI_UZIVATEL.
+CREATE TABLE [dbo].[kon_bl_rizeni_uzivatel] (
+	[id_rizeni] int NOT NULL,
+	[id_uzivatele] int NOT NULL,
+	[ma_pravo] bit NOT NULL DEFAULT (0),
+	PRIMARY KEY ([id_rizeni], [id_uzivatele])
+);
 GO
 
 -- Jednořádkové tabulky, které program jen čte a upravuje (UPDATE bez WHERE).
@@ -3167,6 +3176,8 @@ CREATE FUNCTION [dbo].[FMaUzivatelPravoNaRizeni] (@id_uzivatel int, @id_rizeni i
 RETURNS bit
 AS
 BEGIN
+	IF EXISTS (SELECT 1 FROM kon_bl_rizeni_uzivatel WHERE id_rizeni = @id_rizeni AND id_uzivatele = @id_uzivatel)
+		RETURN (SELECT ma_pravo FROM kon_bl_rizeni_uzivatel WHERE id_rizeni = @id_rizeni AND id_uzivatele = @id_uzivatel);
 	IF EXISTS (SELECT 1 FROM tbl_uzivatel WHERE id = @id_uzivatel AND ISNULL(omezen_na_pobocky, 0) = 0) RETURN 1;
 	IF EXISTS (SELECT 1 FROM tbl_rizeni r INNER JOIN tbl_uzivatel_pobocka up ON up.id_pobocka = r.id_pobocka
 		WHERE r.id = @id_rizeni AND up.id_uzivatel = @id_uzivatel) RETURN 1;
@@ -5633,5 +5644,154 @@ BEGIN
 		AND (@id_uzivatel IS NULL OR EXISTS (SELECT 1 FROM tbl_uzivatel_pobocka up WHERE up.id_uzivatel = @id_uzivatel AND up.id_pobocka = r.id_pobocka))
 		AND (@datumOd IS NULL OR v.datum_vyhotoveni > @datumOd)
 	ORDER BY v.datum_vyhotoveni DESC, v.id DESC;
+END
+GO
+
+-- Změna přístupu uživatele ke spisu (okno oprávnění přístupu ke spisu): uloží ruční nastavení pro spis
+-- a uživatele, které přebíjí pravidlo poboček (FMaUzivatelPravoNaRizeni, SPV_SEZNAM_UZIVATELU_K_RIZENI).
+CREATE PROCEDURE [dbo].[SPS_KON_BL_RIZENI_UZIVATEL]
+	@id_uzivatele int,
+	@id_rizeni int,
+	@ma_pravo bit
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE kon_bl_rizeni_uzivatel SET ma_pravo = @ma_pravo WHERE id_rizeni = @id_rizeni AND id_uzivatele = @id_uzivatele;
+	IF @@ROWCOUNT = 0
+		INSERT INTO kon_bl_rizeni_uzivatel (id_rizeni, id_uzivatele, ma_pravo) VALUES (@id_rizeni, @id_uzivatele, @ma_pravo);
+END
+GO
+
+-- Položka kalendáře Outlooku k lhůtě (jedna na lhůtu, počítač a kalendář).
+CREATE PROCEDURE [dbo].[SPS_OUTLOOK_ID_LHUTY]
+	@id_lhuta int = NULL,
+	@id_outlook int = NULL,
+	@nazev_pocitace nvarchar(255) = NULL,
+	@nazev_kalendare nvarchar(255) = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DELETE FROM tbl_lhuta_outlook WHERE id_lhuta = @id_lhuta AND nazev_pocitace = @nazev_pocitace AND nazev_kalendare = @nazev_kalendare;
+	INSERT INTO tbl_lhuta_outlook (id_outlook, id_lhuta, nazev_pocitace, nazev_kalendare) VALUES (@id_outlook, @id_lhuta, @nazev_pocitace, @nazev_kalendare);
+END
+GO
+
+-- Totožně přihlášená (společná) část nároku věřitele spojených řízení (@id = id řádku tbl_spojene_naroky).
+CREATE PROCEDURE [dbo].[SPS_SPOLECNA_CAST]
+	@id int,
+	@castka decimal(18,2)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE tbl_spojene_naroky SET spolecna_cast = @castka WHERE id = @id;
+END
+GO
+
+-- Pohledávky spisu pro přehledy přihlášek a věřitelů (podle přihlášených částek a podle stanoviska správce).
+-- @vsechny = 0 vynechá pohledávky ve výzvě, nepřezkoumávané a vyřazené; @jen_vyber = 1 jen vybrané k tisku (tbl_tisk).
+-- Vyloučeno je částka vyloučená podle §170 (nejvýše celá pohledávka); uznáno správcem je zbytek po vyloučení
+-- a popření správcem, zajištěná část z něj nejvýše do výše zajištění, zbytek je nezajištěný.
+CREATE FUNCTION [dbo].[FPohledavkyPrehledu] (@id_rizeni int, @vsechny bit, @jen_vyber bit)
+RETURNS TABLE
+AS
+RETURN
+SELECT v.id, v.id_prihlaska, v.id_veritele, v.spisova_znacka, v.soud, v.dluznici AS dluznik, v.spravce, v.veritel,
+	v.poradi_veritele, v.poradi_prihlasky, v.celkem, x.vylouceno, v.dluznik_popira_ve_vysi, v.spravce_popira_ve_vysi,
+	v.vyse_zajisteni, v.vyse_nezajisteni,
+	CASE WHEN u.uznano < v.vyse_zajisteni THEN u.uznano ELSE v.vyse_zajisteni END AS vyse_zajisteni_dle_spravce,
+	u.uznano - CASE WHEN u.uznano < v.vyse_zajisteni THEN u.uznano ELSE v.vyse_zajisteni END AS vyse_nezajisteni_dle_spravce,
+	ISNULL(v.duplicitni_ve_vysi, 0) AS duplicitni, v.celkem - v.nevyk_pro_castku AS vykonatelne, ISNULL(v.vyse_podminena, 0) AS vyse_podminena,
+	CASE WHEN v.neprezkoumava_se = 1 THEN v.celkem ELSE 0 END AS neprezkoumavase,
+	v.uspokojit_s_pravem, v.uspokojeno_zaj, v.uspokojit_bez_prava, v.uspokojeno_nez, v.uspokojit_zaj_zbyva + v.uspokojit_nez_zbyva AS uspokojeno_zbyva
+FROM V_TISK_POHLEDAVEK v
+INNER JOIN tbl_pohledavka p ON p.id = v.id
+CROSS APPLY (SELECT CASE WHEN ISNULL(p.prezkum_vyloucena_ve_vysi, 0) <= 0 THEN 0
+	WHEN p.prezkum_vyloucena_ve_vysi < v.celkem THEN p.prezkum_vyloucena_ve_vysi ELSE v.celkem END AS vylouceno) x
+CROSS APPLY (SELECT CASE WHEN v.celkem - x.vylouceno - v.spravce_popira_ve_vysi > 0
+	THEN v.celkem - x.vylouceno - v.spravce_popira_ve_vysi ELSE 0 END AS uznano) u
+WHERE v.id_spis = @id_rizeni
+	AND (ISNULL(@vsechny, 1) = 1 OR (v.ve_vyzve = 0 AND v.neprezkoumava_se = 0 AND ISNULL(v.id_stavu, 0) <> 4))
+	AND (ISNULL(@jen_vyber, 0) = 0 OR v.k_tisku = 1)
+GO
+
+-- Přehled přihlášek spisu (řádek na přihlášku) podle přihlášených částek (@vsechny = 1) nebo podle stanoviska
+-- správce (@vsechny = 0); podíly (_proc) jsou zlomky z celku tištěných přihlášek.
+CREATE PROCEDURE [dbo].[SPT_SEZNAM_PRIHLASEKV]
+	@id_rizeni int,
+	@vsechny bit = 1,
+	@jen_vyber bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT MIN(f.spisova_znacka) AS spisova_znacka, MIN(f.soud) AS soud, MIN(f.dluznik) AS dluznik, MIN(f.spravce) AS spravce,
+		MIN(f.veritel) AS veritel, MIN(f.poradi_veritele) AS poradi_veritele, f.poradi_prihlasky,
+		SUM(f.celkem) AS celkem, SUM(f.vylouceno) AS vylouceno, SUM(f.dluznik_popira_ve_vysi) AS dluznik_popira_ve_vysi,
+		SUM(f.spravce_popira_ve_vysi) AS spravce_popira_ve_vysi,
+		SUM(f.vyse_zajisteni_dle_spravce) AS vyse_zajisteni_dle_spravce, SUM(f.vyse_nezajisteni_dle_spravce) AS vyse_nezajisteni_dle_spravce,
+		CAST(ISNULL(SUM(f.vyse_nezajisteni_dle_spravce) / NULLIF(SUM(SUM(f.vyse_nezajisteni_dle_spravce)) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc_dle_spravce,
+		CAST(ISNULL(SUM(f.vyse_zajisteni_dle_spravce) / NULLIF(SUM(SUM(f.vyse_zajisteni_dle_spravce)) OVER (), 0), 0) AS decimal(18,6)) AS vyse_zajisteni_proc_dle_spravce,
+		SUM(f.duplicitni) AS duplicitni, SUM(f.vykonatelne) AS vykonatelne, SUM(f.vykonatelne) AS vykonatelna_ve_vysi,
+		SUM(f.vyse_podminena) AS vyse_podminena, SUM(f.neprezkoumavase) AS neprezkoumavase,
+		SUM(f.vyse_zajisteni) AS vyse_zajisteni, SUM(f.vyse_nezajisteni) AS vyse_nezajisteni,
+		CAST(ISNULL(SUM(f.vyse_nezajisteni) / NULLIF(SUM(SUM(f.vyse_nezajisteni)) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc
+	FROM dbo.FPohledavkyPrehledu(@id_rizeni, @vsechny, @jen_vyber) f
+	GROUP BY f.id_prihlaska, f.poradi_prihlasky
+	ORDER BY poradi_veritele, f.poradi_prihlasky;
+END
+GO
+
+-- Přehled přihlášek spisu jen z pohledávek vybraných k tisku (tbl_tisk).
+CREATE PROCEDURE [dbo].[SPT_SEZNAM_PRIHLASEKV_SEL]
+	@id_rizeni int,
+	@vsechny bit = 1
+AS
+BEGIN
+	SET NOCOUNT ON;
+	EXEC SPT_SEZNAM_PRIHLASEKV @id_rizeni = @id_rizeni, @vsechny = @vsechny, @jen_vyber = 1;
+END
+GO
+
+-- Seznam věřitelů spisu (řádek na věřitele) podle přihlášených částek (@vsechny = 1) nebo podle stanoviska
+-- správce (@vsechny = 0), se stavem uspokojení; podíly (_proc) jsou zlomky z celku tištěných věřitelů,
+-- míry uspokojení (uspokojeno_mira_) zlomky částky k uspokojení.
+CREATE PROCEDURE [dbo].[SPT_SEZNAM_VERITELU]
+	@id_rizeni int,
+	@vsechny bit = 1,
+	@jen_vyber bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT MIN(f.spisova_znacka) AS spisova_znacka, MIN(f.soud) AS soud, MIN(f.dluznik) AS dluznik, MIN(f.spravce) AS spravce,
+		MIN(f.poradi_veritele) AS poradi_veritele, MIN(f.veritel) AS veritel,
+		SUM(f.celkem) AS celkem, SUM(f.spravce_popira_ve_vysi) AS spravce_popira_ve_vysi, SUM(f.vykonatelne) AS vykonatelna_ve_vysi,
+		SUM(f.vyse_zajisteni) AS vyse_zajisteni,
+		CAST(ISNULL(SUM(f.vyse_zajisteni) / NULLIF(SUM(SUM(f.vyse_zajisteni)) OVER (), 0), 0) AS decimal(18,6)) AS vyse_zajisteni_proc,
+		SUM(f.vyse_nezajisteni) AS vyse_nezajisteni,
+		CAST(ISNULL(SUM(f.vyse_nezajisteni) / NULLIF(SUM(SUM(f.vyse_nezajisteni)) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc,
+		SUM(f.vyse_podminena) AS vyse_podminena,
+		SUM(f.vyse_zajisteni_dle_spravce) AS vyse_zajisteni_dle_spravce,
+		CAST(ISNULL(SUM(f.vyse_zajisteni_dle_spravce) / NULLIF(SUM(SUM(f.vyse_zajisteni_dle_spravce)) OVER (), 0), 0) AS decimal(18,6)) AS vyse_zajisteni_proc_dle_spravce,
+		SUM(f.vyse_nezajisteni_dle_spravce) AS vyse_nezajisteni_dle_spravce,
+		CAST(ISNULL(SUM(f.vyse_nezajisteni_dle_spravce) / NULLIF(SUM(SUM(f.vyse_nezajisteni_dle_spravce)) OVER (), 0), 0) AS decimal(18,6)) AS vyse_nezajisteni_proc_dle_spravce,
+		SUM(f.uspokojit_s_pravem) AS uspokojit_s_pravem, SUM(f.uspokojeno_zaj) AS uspokojeno_zaj,
+		CAST(ISNULL(SUM(f.uspokojeno_zaj) / NULLIF(SUM(f.uspokojit_s_pravem), 0), 0) AS decimal(18,6)) AS uspokojeno_mira_zaj,
+		SUM(f.uspokojit_bez_prava) AS uspokojit_bez_prava, SUM(f.uspokojeno_nez) AS uspokojeno_nez,
+		CAST(ISNULL(SUM(f.uspokojit_bez_prava) / NULLIF(SUM(SUM(f.uspokojit_bez_prava)) OVER (), 0), 0) AS decimal(18,6)) AS uspokojit_nez_proc,
+		CAST(ISNULL(SUM(f.uspokojeno_nez) / NULLIF(SUM(f.uspokojit_bez_prava), 0), 0) AS decimal(18,6)) AS uspokojeno_mira_nez,
+		SUM(f.uspokojeno_zbyva) AS uspokojeno_zbyva
+	FROM dbo.FPohledavkyPrehledu(@id_rizeni, @vsechny, @jen_vyber) f
+	GROUP BY f.id_veritele
+	ORDER BY poradi_veritele;
+END
+GO
+
+-- Seznam věřitelů spisu jen z pohledávek vybraných k tisku (tbl_tisk).
+CREATE PROCEDURE [dbo].[SPT_SEZNAM_VERITELU_SEL]
+	@id_rizeni int,
+	@vsechny bit = 1
+AS
+BEGIN
+	SET NOCOUNT ON;
+	EXEC SPT_SEZNAM_VERITELU @id_rizeni = @id_rizeni, @vsechny = @vsechny, @jen_vyber = 1;
 END
 GO
