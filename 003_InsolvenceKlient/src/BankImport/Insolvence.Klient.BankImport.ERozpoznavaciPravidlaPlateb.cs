@@ -509,6 +509,7 @@ namespace Insolvence.Klient.BankImport
         /// </summary>
         public bool OdpovidaBankovniOperaci(EBankovniOperace bo)
         {
+            vahaPravidla = 0;
             if (!cislo_uctu.IsNullOrWhitespace())
             {
                 if (!cislo_uctu.IsEqual(bo.CisloUctu))
@@ -520,8 +521,6 @@ namespace Insolvence.Klient.BankImport
                     return false;
                 if (kod_banky.NullOrValue() != bo.KodBanky.NullOrValue())
                     return false;
-                // vahaPravidla is only ever added to, never reset here. Calling this method twice
-                // on the same instance without resetting it first doubles the weight.
                 vahaPravidla += 256;
             }
 
