@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Xml.Serialization;
+using ISIR.IRIS.Entity;
+using Insolvence.Klient.Entity;
+using Insolvence.Klient.ImportExcel;
+using Insolvence.Klient.ImportMajetku;
+using Insolvence.Klient.PdfExport;
+using Insolvence.Klient.PdfExport.XmlVzory.ZOO;
+using Insolvence.Klient.View;
+using OfficeOpenXml;
+using Xunit;
+
+namespace Insolvence.Klient.Tests
+{
+    public class FormulareTests
+    {
+        private static string Sesit(Action<ExcelWorksheet> vyplnit)
+        {
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
+            using (var package = new ExcelPackage())
+            {
+                vyplnit(package.Workbook.Worksheets.Add("List1"));
+                package.SaveAs(new FileInfo(soubor));
+            }
+            return soubor;
+        }
+
+        // Serializace dat formuláře tak, jak ji PdfExporter předává XFA šabloně.
+        private static string XmlFormulare<T>(T data)
+        {
+            var serializovat = typeof(PdfExporter).GetMethod("SerializovatXmlTridu", BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(typeof(T));
+            using (var xml = new MemoryStream())
+            {
+                serializovat.Invoke(null, new object[] { data, xml });
+                return Encoding.UTF8.GetString(xml.ToArray());
+            }
+        }
+
+        [Fact]
+        public void ZpravaProOsvobozeniSeSerializujeDoXmlFormulareSPrepinaciJakoJednickyADuvodyZruseniPoJednom()
+        {
+            var zoo = new EZpravaProOsvobozeni
+            {
+                DluznikRadnePlnil = true,
+                TextZpos = "Dlužník plnil",
+                DoporuceniSpravce = ELZOO.EDoporuceni.ProdlouzitPrubeh,
+                DuvodZruseni = ELZOO.EDuvodZruseni.NepoctivyZamer | ELZOO.EDuvodZruseni.ZavazekPoSplatnosti
+            };
+
+            string xml = XmlFormulare(new ELZOO { prubeh_rizeni = ZpravaProOsvobozeni.VyplnitPrubehRizeni(zoo) });
+
+            Assert.Contains("<ELZOO xmlns:xfa=\"http://www.xfa.org/schema/xfa-data/1.0/\">", xml);
+            Assert.Contains("<zprava>Dlužník plnil</zprava>", xml);
+            Assert.Contains("<dluznik_plnil dluznik_plnil_switch=\"1\" />", xml);
+            Assert.Contains("<doporuceni>3</doporuceni>", xml);
+            Assert.Contains("<zruseni><duvod>1</duvod></zruseni><zruseni><duvod>3</duvod></zruseni>", xml);
+        }
+
+        [Fact]
+        public void ZpravaProOsvobozeniBezUdajeOPlneniPovinnostiSeNevygeneruje()
+        {
+            Assert.Throws<GenerovaniPdfException>(() => ZpravaProOsvobozeni.VyplnitPrubehRizeni(new EZpravaProOsvobozeni()));
+        }
+
+        [Theory]
+        [InlineData("KSPH 38 INS 1234 / 2023", true, "KSPH 38 1234 2023")]
+        // projde vzorem, ale bez mezer kolem lomítka chybí ročník
+        [InlineData("KSPH 38 INS 1234/2023", true, null)]
+        [InlineData("38 Cm 12/2023", true, null)]
+        // bez kontroly formátu a bez soudu nelze určit soud
+        [InlineData("38 Cm 12/2023", false, null)]
+        public void SpisovaZnackaSeRozloziDoHlavickyFormulare(string znacka, bool kontrolovat, string ocekavano)
+        {
+            if (ocekavano == null)
+            {
+                Assert.Throws<GenerovaniPdfException>(() => SpolecneCasti.VyplnitSpisovouZnacku(znacka, kontrolovat));
+                return;
+            }
+            var vysledek = SpolecneCasti.VyplnitSpisovouZnacku(znacka, kontrolovat);
+            Assert.Equal(ocekavano, string.Join(" ", vysledek.soud, vysledek.senat, vysledek.bc, vysledek.rocnik));
+            Assert.Equal("INS", vysledek.rejstrik);
+        }
+
+        [Theory]
+        [InlineData("12 ICm 345 / 2020 C-7", "12 ICm 345 2020 7")]
+        [InlineData("12 icm 345 / 2020", "12 ICm 345 2020 ")]
+        [InlineData("12 ICm 345/2020", null)]
+        public void SpisovaZnackaIncidencnihoSporuSeRozlozi(string znacka, string ocekavano)
+        {
+            var spor = SpolecneCasti.VyplnitSpisovouZnackuSporu(znacka);
+            Assert.Equal(ocekavano, spor == null ? null : string.Join(" ", spor.senat, spor.rejstrik, spor.bc, spor.rocnik, spor.polISIR));
+        }
+
+        [Theory]
+        [InlineData(null, null)]
+        [InlineData(false, "Item0")]
+        [InlineData(true, "Item1")]
+        public void VyzvaDle412SeBezOdpovediDoZopoNevyplni(bool? vyzva, string prepinac)
+        {
+            var nastaveni = new EZopoNastaveni { VyzvaDle412Ods5 = vyzva, VyjadreniDle412Ods5 = "vyjádření" };
+            if (prepinac == null)
+            {
+                Assert.Throws<GenerovaniPdfException>(() => ZpravaOPlneniOddluzeni.VyplnitVyzva412(nastaveni));
+                return;
+            }
+            var vysledek = ZpravaOPlneniOddluzeni.VyplnitVyzva412(nastaveni);
+            Assert.Equal(prepinac, vysledek.@switch.ToString());
+            Assert.Equal("vyjádření", vysledek.vyjadreni_spravce);
+        }
+
+        [Fact]
+        public void DistribucniSchemaZopoRozdeliCastecneDeponovanouPrihlaskuAZbytekProcentPricteNejvetsi()
+        {
+            var schema = new List<ZOPODistribucniSchemaView>
+            {
+                new ZOPODistribucniSchemaView { Prihlaska = "P1", Prihlaseno = 200, DeponovanyNarok = 50, ProcPodilu = 0.6m, ProcDoDepozitu = 0.25m, UspokojeniKVyplaceni = 30, UspokojeniDoDeponace = 10 },
+                new ZOPODistribucniSchemaView { Prihlaska = "P2", Prihlaseno = 130, ProcPodilu = 0.3999m, ProcDoDepozitu = 1, UspokojeniKVyplaceni = 5, UspokojeniDoDeponace = 20 }
+            };
+
+            var radky = ZOPODistribucniSchema.PrevodNaZOPODistribucniSchemaProFormular(schema, 2);
+
+            Assert.Equal(new[] { "P1", "P1", "P2" }, radky.Select(r => r.Prihlaska));
+            Assert.Equal(new[] { true, false, true }, radky.Select(r => r.Deponovano));
+            Assert.Equal(new[] { 50m, 150m, 130m }, radky.Select(r => r.Prihlaseno));
+            Assert.Equal(new[] { 15m, 45.01m, 39.99m }, radky.Select(r => r.PrihlasenoProcenta));
+            Assert.Equal(new[] { 10m, 30m, 25m }, radky.Select(r => r.Uspokojeno));
+        }
+
+        [Fact]
+        public void SoupisMajetkuZExceluNacteSpisovouZnackuAPolozkySPokracovanimPopisu()
+        {
+            string soubor = Sesit(list =>
+            {
+                list.Cells[1, 1].Value = "Soupis majetkové podstaty";
+                list.Cells[1, 2].Value = "KSPH 38 INS 1234/2023";
+                list.Cells[3, 2].Value = "1. Nemovitý majetek";
+                list.Cells[5, 1].Value = "1.1";
+                list.Cells[5, 2].Value = "Pozemek";
+                list.Cells[5, 3].Value = "st. 12";
+                list.Cells[5, 5].Value = 250000;
+                list.Cells[6, 2].Value = "k.ú. Louny";
+                list.Cells[7, 1].Value = "1.";
+                list.Cells[9, 2].Value = "4. Pohledávky";
+                list.Cells[11, 1].Value = "4.2";
+                list.Cells[11, 2].Value = "Odběratel s.r.o.";
+                list.Cells[11, 3].Value = "12345678";
+                list.Cells[11, 5].Value = 1500.5;
+                list.Cells[12, 1].Value = "4.";
+            });
+
+            var spis = ISIS.NactiExcel(soubor);
+
+            Assert.Equal("KSPH 38 INS 1234 / 2023", spis.SpisovaZnacka);
+            Assert.Equal(2, spis.majetek.Count);
+            var pozemek = spis.majetek[0];
+            Assert.Equal((1, 2, "Pozemek", "st. 12", 250000m, "k.ú. Louny"), (pozemek.Poradi, pozemek.IdKategorie, pozemek.Nazev, pozemek.T4, pozemek.CenaOdhadni, pozemek.Popis));
+            var pohledavka = spis.majetek[1];
+            Assert.Equal((2, 6, "Pohledávka za Odběratel s.r.o.", "12345678", 1500.5m), (pohledavka.Poradi, pohledavka.IdKategorie, pohledavka.Nazev, pohledavka.T2, pohledavka.CenaOdhadni));
+            Assert.StartsWith("IČ: 12345678", pohledavka.Popis);
+        }
+
+        [Fact]
+        public void UctyDluznikuEvremexDoplniKodBankyAPrazdnyUcetPrevezmeZRadkuNad()
+        {
+            string soubor = Sesit(list =>
+            {
+                list.Cells[5, 1].Value = "2000145399/800";
+                list.Cells[5, 2].Value = "Novák Jan";
+                list.Cells[6, 2].Value = "Nováková Eva";
+                list.Cells[7, 1].Value = "123/0100";
+                list.Cells[9, 2].Value = "za koncem";
+            });
+
+            var ucty = ImportEvremexDluzniciUcty.Import(soubor);
+
+            Assert.Equal(new[] { "Novák Jan", "Nováková Eva" }, ucty.Select(u => u.NazevDluznika));
+            Assert.All(ucty, u => Assert.Equal(("2000145399", "0800"), (u.CisloUctu, u.KodBanky)));
+        }
+
+        [Theory]
+        [InlineData("19-123456/0100 (Komerční banka), VS:55 SS:7", "19|123456|0100|55||7")]
+        [InlineData("jen text", "|||||")]
+        public void BankovniSpojeniZTabulkySubjektuOptimSeRozpozna(string text, string ocekavano)
+        {
+            var ucet = OptimSubjekty.NactiBankovniSpojeni(text);
+            Assert.Equal(ocekavano, string.Join("|", ucet.Predcisli, ucet.CisloUctu, ucet.KodBanky, ucet.VS, ucet.KS, ucet.SS));
+        }
+
+        [Fact]
+        public void ExportSpisuSeZeSouboruNactePresGzipXmlJakoImport()
+        {
+            var spis = new ESpis
+            {
+                IdSpis = 7, StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, TypSpisu = ESpis.ETypSpisu.Oddluzeni, SpisovaZnacka = "KSPH 38 INS 1234 / 2023",
+                Soud = new ESoud(), Dluznik = new EDluznik { Nazev = "Novák", Jmeno = "Jan" }, Spravce = new ESpravce(),
+                Majetky = new List<EMajetek> { new EMajetek { Nazev = "Pozemek", CenaOdhadni = 250000m } }
+            };
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            using (var fs = File.Create(soubor))
+            using (var zip = new GZipStream(fs, CompressionMode.Compress))
+                new XmlSerializer(typeof(Root)).Serialize(zip, new Root { Spis = spis, DatumExportu = new DateTime(2024, 5, 1) });
+
+            Root root;
+            using (var fs = File.OpenRead(soubor))
+            using (var zip = new GZipStream(fs, CompressionMode.Decompress))
+                root = (Root)new XmlSerializer(typeof(Root)).Deserialize(zip);
+
+            Assert.Equal("KSPH 38 INS 1234 / 2023", root.Spis.SpisovaZnacka);
+            Assert.Equal("Novák", root.Spis.Dluznik.Nazev);
+            Assert.Equal(250000m, root.Spis.Majetky.Single().CenaOdhadni);
+        }
+    }
+}
