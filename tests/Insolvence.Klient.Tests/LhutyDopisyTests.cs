@@ -1,0 +1,216 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Globalization;
+using System.Net;
+using System.Net.Http;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraScheduler;
+using DevExpress.XtraScheduler.Outlook;
+using DevExpress.XtraScheduler.Outlook.Interop;
+using Google.Apis.Calendar.v3;
+using Google.Apis.Calendar.v3.Data;
+using Google.Apis.Services;
+using Insolvence.Klient.Lhuty;
+using Insolvence.Klient.MCP.Nastroje;
+using Insolvence.Klient.Spolecne;
+using Obecne.GUI.Entity;
+using Xunit;
+
+namespace Insolvence.Klient.Tests
+{
+    public class LhutyDopisyTests
+    {
+        private const BindingFlags Skryte = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+
+        // ---- Dopisy: slučování dat spisu do vzoru ----
+
+        private static Document SloucitDoVzoru(DataTable data, string telo, string zahlavi = null, string zapati = null)
+        {
+            var dokument = new RichEditControl().Document;
+            dokument.Text = telo;
+            var sekce = dokument.Sections[0];
+            if (zahlavi != null) { var h = sekce.BeginUpdateHeader(HeaderFooterType.First); h.InsertText(h.Range.Start, zahlavi); sekce.EndUpdateHeader(h); }
+            if (zapati != null) { var f = sekce.BeginUpdateFooter(HeaderFooterType.Odd); f.InsertText(f.Range.Start, zapati); sekce.EndUpdateFooter(f); }
+
+            var puvodni = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                typeof(fEditorTextuIRIS).GetMethod("NahraditZnacky", Skryte).Invoke(null, new object[] { data, dokument });
+            }
+            finally { Thread.CurrentThread.CurrentCulture = puvodni; }
+            return dokument;
+        }
+
+        private static string Text(SubDocument d) => d.GetText(d.Range);
+
+        [Fact]
+        public void DataSpisuSeSloucilaDoTelaZahlaviAZapatiDopisu()
+        {
+            var data = new DataTable();
+            data.Columns.Add("S_dluznik_jmeno", typeof(string));
+            data.Columns.Add("D_datum_zahajeni", typeof(DateTime));
+            data.Columns.Add("S_spoludluznik_jmeno", typeof(string));
+            data.Rows.Add("Jan Novák", new DateTime(2024, 3, 15), DBNull.Value);
+            data.Rows.Add("Jiný řádek", new DateTime(2000, 1, 1), "Nepoužit");
+
+            var dokument = SloucitDoVzoru(data,
+                "Vážený pane <<dluznik_jmeno>>, řízení zahájené <<datum_zahajeni>>; spoludlužník <<spoludluznik_jmeno>>.",
+                "Věc: <<dluznik_jmeno>>", "Ze dne <<datum_zahajeni>>");
+
+            // čte se jen první řádek; sloupec s DB null nechá značku v textu
+            Assert.Equal("Vážený pane Jan Novák, řízení zahájené 03/15/2024; spoludlužník <<spoludluznik_jmeno>>.", Text(dokument));
+            Assert.Equal("Věc: Jan Novák", Text(dokument.Sections[0].BeginUpdateHeader(HeaderFooterType.First)));
+            Assert.Equal("Ze dne 03/15/2024", Text(dokument.Sections[0].BeginUpdateFooter(HeaderFooterType.Odd)));
+        }
+
+        [Theory]
+        [InlineData("S_spravce_ic", "12345678", typeof(string), "12345678")]
+        [InlineData("I_pocet_veritelu", "17", typeof(int), "17")]
+        [InlineData("M_dluznik_duchod", "1234.5", typeof(decimal), "¤1,234.50")]
+        [InlineData("P_odd_ocekavana_mira_proc", "0.25", typeof(decimal), "25.00 %")]
+        [InlineData("A_dluznik_stat", "1", typeof(byte), "Slovensko")]
+        [InlineData("X_poznamka", "text", typeof(string), "text")]
+        public void PredponaSloupceUrciFormatHodnotyVeZnacce(string sloupec, string hodnota, Type typ, string ocekavano)
+        {
+            var data = new DataTable();
+            data.Columns.Add(sloupec, typ);
+            data.Rows.Add(Convert.ChangeType(hodnota, typ, CultureInfo.InvariantCulture));
+
+            var dokument = SloucitDoVzoru(data, $"[<<{sloupec.Substring(2)}>>]");
+
+            Assert.Equal($"[{ocekavano}]", Text(dokument));
+        }
+
+        // ---- Lhůty: značky v upomínkách ----
+
+        [Theory]
+        // předmět: nahrazují se značky v hrubém tvaru, HTML tvar zůstává
+        [InlineData(true, "Lhůta <<spisova_znacka>> &lt;&lt;spravce_email&gt;&gt; <<spravce_nazev>>", "Lhůta  &lt;&lt;spravce_email&gt;&gt; ")]
+        // tělo (HTML): nahrazují se jen escapované značky
+        [InlineData(false, "<<osoba_jmeno>>: &lt;&lt;osoba_jmeno&gt;&gt;, &lt;&lt;spravce_telefon&gt;&gt;.", "<<osoba_jmeno>>: , .")]
+        // text bez značek zůstane beze změny
+        [InlineData(false, "Připomínka lhůty", "Připomínka lhůty")]
+        public void ZnackyUpominkyLhutyBezSpisuSeOdstrani(bool predmet, string text, string ocekavano)
+        {
+            var lhuta = new ELhutaBase { IdRizeni = null };
+
+            Assert.Equal(ocekavano, LhutyHelperInsolvence.NahraditZnackyUpominky(text, lhuta, null, predmet));
+        }
+
+        // ---- Lhůty: termíny lhůty zadané bez času ----
+
+        [Theory]
+        // datum bez času dostane 9:00, stejné od i do je přípustné
+        [InlineData("2024-03-01", "2024-03-01", "2024-03-01 09:00", "2024-03-01 09:00", false, false)]
+        // zadaný čas se nemění; do před od se odmítne
+        [InlineData("2024-03-01 14:30", "2024-03-01 10:00", "2024-03-01 14:30", "2024-03-01 10:00", true, false)]
+        // rozpětí delší než 15 kalendářních dnů je podezřelé, 15 dnů ještě ne
+        [InlineData("2024-03-01 18:00", "2024-03-17", "2024-03-01 18:00", "2024-03-17 09:00", false, true)]
+        [InlineData("2024-03-01 18:00", "2024-03-16 23:00", "2024-03-01 18:00", "2024-03-16 23:00", false, false)]
+        public void TerminyLhutyDostanouVychoziCasAOveriSePoradiARozpeti(string od, string splnitDo, string ocekavaneOd, string ocekavaneDo, bool doPredOd, bool dlouhe)
+        {
+            var zacatek = ZapisLhuty.DoplnitVychoziCas(DateTime.Parse(od, CultureInfo.InvariantCulture));
+            var konec = ZapisLhuty.DoplnitVychoziCas(DateTime.Parse(splnitDo, CultureInfo.InvariantCulture));
+
+            Assert.Equal(DateTime.Parse(ocekavaneOd, CultureInfo.InvariantCulture), zacatek);
+            Assert.Equal(DateTime.Parse(ocekavaneDo, CultureInfo.InvariantCulture), konec);
+            Assert.Equal(doPredOd, ZapisLhuty.JeSplnitDoPredOd(zacatek, konec));
+            Assert.Equal(dlouhe, ZapisLhuty.JeDlouheRozpeti(zacatek, konec));
+        }
+
+        // ---- Lhůty: export do Google kalendáře ----
+
+        private sealed class ZachytavacPozadavku : HttpMessageHandler
+        {
+            public HttpRequestMessage Pozadavek;
+            public string Telo;
+
+            protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                Pozadavek = request;
+                // klient Google posílá tělo komprimované gzipem
+                using (var gzip = new System.IO.Compression.GZipStream(await request.Content.ReadAsStreamAsync(), System.IO.Compression.CompressionMode.Decompress))
+                using (var cteni = new System.IO.StreamReader(gzip))
+                    Telo = cteni.ReadToEnd();
+                return new HttpResponseMessage(HttpStatusCode.OK) { Content = new StringContent("{\"id\":\"ev1\"}", System.Text.Encoding.UTF8, "application/json") };
+            }
+        }
+
+        private sealed class TovarnaKlienta : Google.Apis.Http.HttpClientFactory
+        {
+            private readonly HttpMessageHandler _handler;
+            public TovarnaKlienta(HttpMessageHandler handler) { _handler = handler; }
+            protected override HttpMessageHandler CreateHandler(Google.Apis.Http.CreateHttpClientArgs args) => _handler;
+        }
+
+        [Fact]
+        public void LhutaSePrepiseDoUdalostiGoogleKalendare()
+        {
+            var zachytavac = new ZachytavacPozadavku();
+            var sync = new GoogleSynchronizer("referent@kancelar.cz") { VybranyKalendar = "kalendar@group.calendar.google.com" };
+            typeof(GoogleSynchronizer).GetField("_service", Skryte).SetValue(sync,
+                new CalendarService(new BaseClientService.Initializer { HttpClientFactory = new TovarnaKlienta(zachytavac), ApplicationName = "IR-IS" }));
+
+            var lhuta = new Appointment(new DateTime(2024, 5, 6, 9, 0, 0), new DateTime(2024, 5, 6, 10, 30, 0), "Přezkumné jednání")
+            {
+                Description = "Vzít seznam přihlášek", Location = "KSPH 38 INS 1234/2023"
+            };
+            var udalost = new Event { Id = "ev1", Summary = "Staré", Description = "Staré", Location = "Jinde", ETag = "\"e1\"" };
+
+            typeof(GoogleSynchronizer).GetMethod("AktualizovatEvent", Skryte).Invoke(sync, new object[] { udalost, lhuta });
+
+            Assert.Equal(HttpMethod.Put, zachytavac.Pozadavek.Method);
+            Assert.EndsWith("/calendar/v3/calendars/kalendar@group.calendar.google.com/events/ev1", Uri.UnescapeDataString(zachytavac.Pozadavek.RequestUri.AbsolutePath));
+            var odeslano = Newtonsoft.Json.JsonConvert.DeserializeObject<Event>(zachytavac.Telo);
+            Assert.Equal("Přezkumné jednání", odeslano.Summary);
+            Assert.Equal("Vzít seznam přihlášek", odeslano.Description);
+            Assert.Equal("KSPH 38 INS 1234/2023", odeslano.Location);
+            Assert.Equal(lhuta.Start, odeslano.Start.DateTime);
+            Assert.Equal(lhuta.End, odeslano.End.DateTime);
+        }
+
+        // ---- Lhůty: export do Outlooku ----
+
+        private sealed class PolozkaOutlooku : _AppointmentItem
+        {
+            public string Subject { get; set; }
+            public string Body { get; set; }
+            public string Location { get; set; }
+            public DateTime Start { get; set; }
+            public DateTime End { get; set; }
+            public string EntryID => "00000000A1";
+        }
+
+        [Theory]
+        [InlineData(SynchronizeOperation.Delete, PrioritaPriKonfliktu.IRIS, true)]
+        [InlineData(SynchronizeOperation.Create, PrioritaPriKonfliktu.Externi, false)]
+        [InlineData(SynchronizeOperation.Replace, PrioritaPriKonfliktu.IRIS, false)]
+        [InlineData(SynchronizeOperation.Replace, PrioritaPriKonfliktu.Externi, true)]
+        // shodná lhůta a položka Outlooku: bez dotazu, položka se přepíše
+        [InlineData(SynchronizeOperation.Replace, PrioritaPriKonfliktu.Individualne, false)]
+        public void KonfliktSPolozkouOutlookuSeResiPodlePriority(SynchronizeOperation operace, PrioritaPriKonfliktu priorita, bool zruseno)
+        {
+            using (var sync = new OutlookSynchronizer("\\\\Kalendář\\Lhůty", priorita, true, new DateTime(2024, 3, 1, 15, 0, 0), new DateTime(2024, 3, 5, 8, 0, 0)))
+            {
+                Assert.Equal(new DateTime(2024, 3, 1), sync.Od);
+                Assert.Equal(new DateTime(2024, 3, 6).AddMilliseconds(-1), sync.Do);
+                typeof(CalendarSynchronizer).GetField("Worker", Skryte).SetValue(sync, new BackgroundWorker { WorkerSupportsCancellation = true });
+
+                var lhuta = new Appointment(new DateTime(2024, 3, 4, 9, 0, 0), new DateTime(2024, 3, 4, 10, 0, 0), "Jednání") { Description = "Pozn.", Location = "KSPH 38 INS 1/2024" };
+                var polozka = new PolozkaOutlooku { Subject = "Jednání", Body = "Pozn.", Location = "KSPH 38 INS 1/2024", Start = lhuta.Start, End = lhuta.End };
+                var argumenty = new OutlookAppointmentSynchronizingEventArgs(lhuta, operace, polozka);
+
+                typeof(OutlookSynchronizer).GetMethod("synchronizer_AppointmentExportSynchronizing", Skryte).Invoke(sync, new object[] { null, argumenty });
+
+                Assert.Equal(zruseno, argumenty.Cancel);
+                Assert.Equal(1, sync.PocetSynchronizovanychUdalosti);
+            }
+        }
+    }
+}
