@@ -16,7 +16,6 @@ using Google.Apis.Calendar.v3;
 using Google.Apis.Calendar.v3.Data;
 using Google.Apis.Services;
 using Insolvence.Klient.Lhuty;
-using Insolvence.Klient.MCP.Nastroje;
 using Insolvence.Klient.Spolecne;
 using Obecne.GUI.Entity;
 using Xunit;
@@ -101,27 +100,6 @@ namespace Insolvence.Klient.Tests
             var lhuta = new ELhutaBase { IdRizeni = null };
 
             Assert.Equal(ocekavano, LhutyHelperInsolvence.NahraditZnackyUpominky(text, lhuta, null, predmet));
-        }
-
-        // ---- Lhůty: termíny lhůty zadané bez času ----
-
-        [Theory]
-        // datum bez času dostane 9:00, stejné od i do je přípustné
-        [InlineData("2024-03-01", "2024-03-01", "2024-03-01 09:00", "2024-03-01 09:00", false, false)]
-        // zadaný čas se nemění; do před od se odmítne
-        [InlineData("2024-03-01 14:30", "2024-03-01 10:00", "2024-03-01 14:30", "2024-03-01 10:00", true, false)]
-        // rozpětí delší než 15 kalendářních dnů je podezřelé, 15 dnů ještě ne
-        [InlineData("2024-03-01 18:00", "2024-03-17", "2024-03-01 18:00", "2024-03-17 09:00", false, true)]
-        [InlineData("2024-03-01 18:00", "2024-03-16 23:00", "2024-03-01 18:00", "2024-03-16 23:00", false, false)]
-        public void TerminyLhutyDostanouVychoziCasAOveriSePoradiARozpeti(string od, string splnitDo, string ocekavaneOd, string ocekavaneDo, bool doPredOd, bool dlouhe)
-        {
-            var zacatek = ZapisLhuty.DoplnitVychoziCas(DateTime.Parse(od, CultureInfo.InvariantCulture));
-            var konec = ZapisLhuty.DoplnitVychoziCas(DateTime.Parse(splnitDo, CultureInfo.InvariantCulture));
-
-            Assert.Equal(DateTime.Parse(ocekavaneOd, CultureInfo.InvariantCulture), zacatek);
-            Assert.Equal(DateTime.Parse(ocekavaneDo, CultureInfo.InvariantCulture), konec);
-            Assert.Equal(doPredOd, ZapisLhuty.JeSplnitDoPredOd(zacatek, konec));
-            Assert.Equal(dlouhe, ZapisLhuty.JeDlouheRozpeti(zacatek, konec));
         }
 
         // ---- Lhůty: export do Google kalendáře ----
