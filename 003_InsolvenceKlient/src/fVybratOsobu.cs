@@ -7,7 +7,7 @@ namespace Insolvence.Klient {
     /// <summary>
     /// Okno formuláře, který umožňuje při přidávání osob při obvolávání seznamu nově přidat osobu.
     /// </summary>
-    public partial class fVybratOsobu : FormBase {
+    public partial class fVybratOsobu : FormBase, Obecne.GUI.Osoby.IOsoba {
 
         /// <summary>
         /// Pokud vstupuje do formuláře nalezená schránka, pak se osoba vytvoří přímo z této schránky.
