@@ -805,7 +805,6 @@ namespace Insolvence.Klient
             this.XrSplatna.StylePriority.UseTextAlignment = false;
             this.XrSplatna.Text = "XrSplatna";
             this.XrSplatna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.XrSplatna.Text = System.Convert.ToBoolean(this.XrSplatna.Text) ? "NE" : "ANO";
             // 
             // XrLabel39
             // 

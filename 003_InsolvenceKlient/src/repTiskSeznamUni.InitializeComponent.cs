@@ -176,6 +176,7 @@ namespace Insolvence.Klient
             this.XrLabel10 = new DevExpress.XtraReports.UI.XRLabel();
             this.Dluznik_se_nevyjadril = new DevExpress.XtraReports.UI.FormattingRule();
             this.XrPanel4 = new DevExpress.XtraReports.UI.XRPanel();
+            this.XrPanel4.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.XrPanel4_BeforePrint);
             this.XrLabel30 = new DevExpress.XtraReports.UI.XRLabel();
             this.XrLabel28 = new DevExpress.XtraReports.UI.XRLabel();
             this.XrLabel14 = new DevExpress.XtraReports.UI.XRLabel();
@@ -2432,7 +2433,6 @@ namespace Insolvence.Klient
             this.XrSplatna.StylePriority.UseTextAlignment = false;
             this.XrSplatna.Text = "XrSplatna";
             this.XrSplatna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.XrSplatna.Text = Convert.ToBoolean(XrSplatna.Text) ? "NE" : "ANO";
             // 
             // XrLabel29
             // 
@@ -3170,6 +3170,7 @@ namespace Insolvence.Klient
             // 
             // repTiskSeznamUni
             // 
+            this.DataMember = "SPV_TISK";
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail,
             this.PageFooter,
