@@ -32,8 +32,8 @@ namespace Obecne.Base.Tests
         [Theory]
         [InlineData("Husova", "12", "3", "602 00", "Brno", "CZ", "Husova 12/3, 602 00 Brno")]
         [InlineData(null, "45", null, "387 01", "Lhota", "CZ", "Lhota 45, 387 01 Lhota")]
-        [InlineData("Hauptstraße", "7", null, "10115", "Berlin", "DE", "Hauptstraße 7, 10115 Berlin, Německo")]
-        public void CelaAdresaUvadiStatJenUCiziny(string ulice, string cp, string co, string psc, string mesto, string stat, string ocekavana)
+        [InlineData("Hauptstraße", "7", null, "10115", "Berlin", "DE", "Hauptstraße 7, 10115 Berlin")]
+        public void CelaAdresaJeUliceSCislemAObecBezStatu(string ulice, string cp, string co, string psc, string mesto, string stat, string ocekavana)
         {
             var adresa = new EAdresa { Ulice = ulice, CisloPopisne = cp, CisloOrientacni = co, Psc = psc, Mesto = mesto, Stat = EStat.GetZemePodleNazvu(stat) };
 

@@ -79,14 +79,13 @@ namespace Obecne.Base.Entity
             }
         }
 
-        /// <summary>Adresa na jeden řádek: ulice s číslem, PSČ obec a u ciziny stát, např. "Husova 12/3, 602 00 Brno".</summary>
+        /// <summary>Adresa na jeden řádek: ulice s číslem a PSČ obec, např. "Husova 12/3, 602 00 Brno"; stát k ní volající přidávají sami.</summary>
         public string CelaAdresa
         {
             get
             {
                 string obec = string.Join(" ", new[] { Psc?.Trim(), Mesto?.Trim() }.Where(s => !string.IsNullOrEmpty(s)));
-                string stat = Stat == null || Stat == EStat.Cesko ? null : Stat.Nazev;
-                return string.Join(", ", new[] { UliceSCislem, obec, stat }.Where(s => !string.IsNullOrEmpty(s)));
+                return string.Join(", ", new[] { UliceSCislem, obec }.Where(s => !string.IsNullOrEmpty(s)));
             }
         }
 
