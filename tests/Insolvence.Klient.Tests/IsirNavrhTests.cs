@@ -296,6 +296,15 @@ namespace Insolvence.Klient.Tests
         }
 
         [Theory]
+        // starobní důchod patří v návrhu mezi starobní důchody, sirotčí mezi jiné příjmy
+        [InlineData(TypPrijmu.StarobniDuchod, EDluznikPrijem.EPrijemZ.StarobniDuchod)]
+        [InlineData(TypPrijmu.SirotciDuchod, EDluznikPrijem.EPrijemZ.Jine)]
+        public void DruhPrijmuDluznikaVNavrhuPodleTypuPlatby(TypPrijmu typ, EDluznikPrijem.EPrijemZ druh)
+        {
+            Assert.Equal(druh, new EDluznikPrijem { TypPrijmu = typ }.PrijemZ);
+        }
+
+        [Theory]
         [InlineData("8001011234", "RC")]
         [InlineData("12345678", "IC")]
         public void VyzvaKSoucinnostiSeSerializujeSRodnymCislemNeboIcoPodleDelky(string identifikator, string element)
