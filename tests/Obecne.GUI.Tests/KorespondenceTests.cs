@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using Obecne.GUI.Controls;
+using Obecne.GUI.Entity;
+using Obecne.GUI.Korespondence;
+using Obecne.GUI.ObecneOdeslani;
+using Obecne.GUI.PreddefinovanyText;
+using Obecne.GUI.Tridy;
+using Xunit;
+using static Obecne.GUI.Entity.EKorespondenceSkupinaAdresatBase;
+
+namespace Obecne.GUI.Tests
+{
+    public class KorespondenceTests
+    {
+        /// <summary>Spis, jak jej program předává korespondenci: údaje spisu jako vlastnosti, i vnořené.</summary>
+        private class SpisProVzor : ESpisBase
+        {
+            [FormatDateTime("dd.MM.yyyy")] public DateTime DatumZahajeni { get; set; }
+            public DateTime DatumRozhodnuti { get; set; }
+            public EZpusobKomunikace Doruceni { get; set; }
+            public string Poznamka { get; set; }
+            [JeRtfText] public string Vyrok { get; set; }
+            public ESpisBase Predchozi { get; set; }
+        }
+
+        private static string Sloucit(string vzor, string zahlavi = null, string cisloJednaci = null)
+        {
+            Nastaveni.KorespondencePrevodZnacekNaPlnyNazev = z => z == "SZ" ? "SpisovaZnacka" : z;
+            var spis = new SpisProVzor
+            {
+                SpisovaZnacka = "KSBR 12 INS 345/2024",
+                DatumZahajeni = new DateTime(2024, 3, 5),
+                DatumRozhodnuti = new DateTime(2024, 4, 7),
+                Doruceni = EZpusobKomunikace.DatovaZpravaRovnouOdeslat,
+                Vyrok = @"{\rtf1\ansi {\b Schvaluje} oddlužení}",
+                Predchozi = new SpisProVzor { SpisovaZnacka = "KSBR 1 INS 2/2020" },
+            };
+            using (var editor = new RichEditControl())
+            {
+                editor.Document.Text = vzor;
+                if (zahlavi != null)
+                {
+                    SubDocument hlavicka = editor.Document.Sections[0].BeginUpdateHeader(HeaderFooterType.Odd);
+                    hlavicka.InsertText(hlavicka.Range.Start, zahlavi);
+                }
+                new EKorespondence { Spis = spis, CisloJednaci = cisloJednaci }.NahraditZnackyZaHodnoty(editor.Document);
+                SubDocument zapsano = editor.Document.Sections[0].BeginUpdateHeader(HeaderFooterType.Odd);
+                return editor.Document.Text + (zahlavi != null ? "|" + zapsano.GetText(zapsano.Range) : null);
+            }
+        }
+
+        [Fact]
+        public void VzorDopisuSeSloucisHodnotamiSpisuVTeleIZahlavi()
+        {
+            string vysledek = Sloucit("Věc: <<SZ>>, č. j. <<CisloJednaci>>, ze dne <<Datum>>.", "Spis <<SZ>>", "KSBR 12 INS 345/2024-A-7");
+            Assert.Equal($"Věc: KSBR 12 INS 345/2024, č. j. KSBR 12 INS 345/2024-A-7, ze dne {DateTime.Today.ToShortDateString()}.|Spis KSBR 12 INS 345/2024", vysledek);
+        }
+
+        [Theory]
+        [InlineData("<<DatumZahajeni>>", "05.03.2024")]               // datum ve formátu z atributu
+        [InlineData("<<DatumRozhodnuti>>", "7.4.2024")]               // datum bez atributu
+        [InlineData("<<Doruceni>>", "Datová zpráva - odeslat")]       // výčet jeho popisem
+        [InlineData("[<<Poznamka>>]", "[]")]                          // prázdná hodnota
+        [InlineData("<<Predchozi.SpisovaZnacka>>", "KSBR 1 INS 2/2020")] // vnořená značka
+        [InlineData("<<Vyrok>>", "Schvaluje oddlužení")]              // technická značka jako RTF
+        public void ZnackaVzoruSeNahradiHodnotouPodleDruhu(string vzor, string ocekavano)
+        {
+            Assert.Equal(ocekavano, Sloucit(vzor).TrimEnd('\r', '\n'));
+        }
+
+        [Fact]
+        public void KorespondenceBezSpisuSeNeslucuje()
+        {
+            using (var editor = new RichEditControl())
+                Assert.Throws<Exception>(() => new EKorespondence().NahraditZnackyZaHodnoty(editor.Document));
+        }
+
+        [Fact]
+        public void PrazdnyVyberKorespondenceNelzeZabalitDoZasilky()
+        {
+            Assert.Throws<ArgumentNullException>(() => EKorespondence.ZabalitDoZasilky(new List<EKorespondence>()));
+        }
+
+        [Theory]
+        [InlineData(false, null, false, false)]   // program neumí odesílat datové zprávy
+        [InlineData(true, null, true, false)]     // zpráva nevznikla
+        [InlineData(true, 42, false, false)]      // zpráva vznikla, ale neodešla
+        [InlineData(true, 42, true, true)]
+        public void ZasilkaSeOdesilaDatovouZpravouProgramuAHlasiJenSkutecneOdeslani(bool obsluha, int? idZpravy, bool odeslano, bool ocekavano)
+        {
+            var puvodni = Nastaveni.OdeslatZasilkuPresDS;
+            var zasilka = new Zasilka(7) { IdDSPrijemce = "abc1234" };
+            var predano = new List<(Zasilka, Zasilka.EPredvolenyTypPrijemce, bool, bool)>();
+            Nastaveni.OdeslatZasilkuPresDS = obsluha
+                ? (z, typ, rovnou, formular) => { predano.Add((z, typ, rovnou, formular)); return Tuple.Create(idZpravy, odeslano); }
+                : (Func<Zasilka, Zasilka.EPredvolenyTypPrijemce, bool, bool, Tuple<int?, bool>>)null;
+            try
+            {
+                Assert.Equal(ocekavano, zasilka.OdeslatDatovouZpravou(Zasilka.EPredvolenyTypPrijemce.Soud, true));
+                zasilka.OdeslatDatovouZpravouBezFormulare(false);
+                if (obsluha)
+                    Assert.Equal(new[] { (zasilka, Zasilka.EPredvolenyTypPrijemce.Soud, true, true), (zasilka, Zasilka.EPredvolenyTypPrijemce.Zadny, false, false) }, predano);
+            }
+            finally
+            {
+                Nastaveni.OdeslatZasilkuPresDS = puvodni;
+            }
+        }
+
+        private static T Najit<T>(Control kde, string nazev) where T : Control => (T)kde.Controls.Find(nazev, true).Single();
+
+        [Theory]
+        [InlineData(EZpusobKomunikace.DatovaZpravaKoncept, "lueDS txtPredmet")]
+        [InlineData(EZpusobKomunikace.DopisOnline, "lueAdresa ucDOSluzba1")]
+        [InlineData(EZpusobKomunikace.Email, "lueEmail txtPredmet txtEmailText")]
+        [InlineData(EZpusobKomunikace.Tisk, "")]
+        public void ZpusobOdeslaniAdresataUkazeAVyzadujeJehoKontakt(EZpusobKomunikace zpusob, string zobrazene)
+        {
+            var adresat = new EKorespondenceSkupinaAdresat();
+            using (var formular = new Form())
+            using (var panel = new ucKorespondenceSkupinaAdresat())
+            {
+                panel.NastavitBinding(adresat);
+                formular.Controls.Add(panel);
+                formular.Show();
+                Najit<GridLookUpEdit>(panel, "lueVzorKorespondence").EditValue = 3;
+                Najit<LookUpEdit>(panel, "lueZpusobOdeslani").EditValue = zpusob;
+
+                var pole = new[] { "lueDS", "lueAdresa", "lueEmail", "txtPredmet", "txtEmailText", "ucDOSluzba1" };
+                Assert.Equal(zobrazene, string.Join(" ", pole.Where(p => Najit<Control>(panel, p).Visible).OrderBy(p => zobrazene.IndexOf(p))));
+                // Kontakt zvoleného způsobu (a předmět) je povinný; tisk vyžaduje jen vzor.
+                Assert.Equal(zpusob == EZpusobKomunikace.Tisk, panel.ValidateControls());
+            }
+        }
+
+        [Fact]
+        public void PredmetSePoSkrytiSluzbyDopisOnlineVratiNaSveMisto()
+        {
+            using (var formular = new Form())
+            using (var panel = new ucKorespondenceSkupinaAdresat())
+            {
+                panel.NastavitBinding(new EKorespondenceSkupinaAdresat());
+                formular.Controls.Add(panel);
+                formular.Show();
+                var predmet = Najit<Control>(panel, "txtPredmet");
+                var zpusob = Najit<LookUpEdit>(panel, "lueZpusobOdeslani");
+                zpusob.EditValue = EZpusobKomunikace.Email;
+                int puvodniY = predmet.Top;
+                zpusob.EditValue = EZpusobKomunikace.DopisOnline;
+                Assert.True(predmet.Top > puvodniY);
+                zpusob.EditValue = EZpusobKomunikace.DatovaZpravaKoncept;
+                Assert.Equal(puvodniY, predmet.Top);
+            }
+        }
+
+        private class Pole { public string Text { get; set; } = "Dlužník nemá jiný majetek."; }
+
+        [Theory]
+        [InlineData(EPreddefinovanyText.ETag.InsolvencniNavrhDuvody, false, true)]
+        [InlineData(EPreddefinovanyText.ETag.InsolvencniNavrhDuvody, true, false)]
+        [InlineData(EPreddefinovanyText.ETag.Zadny, false, false)]
+        public void ZvetsenePoleUkazujeAZapisujeTextZdrojeANabiziPreddefinovaneTexty(EPreddefinovanyText.ETag tag, bool jenProCteni, bool nabidka)
+        {
+            var zdroj = new Pole();
+            using (var puvodniPole = new TextBox())
+            {
+                puvodniPole.DataBindings.Add(new Binding("Text", zdroj, nameof(Pole.Text), true, DataSourceUpdateMode.OnPropertyChanged));
+                using (var formular = new fTextMemoEditPouze(tag, true, jenProCteni, puvodniPole.DataBindings, 50))
+                {
+                    formular.Show();
+                    var text = Najit<MemoEdit>(formular, "txtVlastniText");
+                    Assert.Equal("Dlužník nemá jiný majetek.", text.Text);
+                    Assert.Equal(jenProCteni, text.Properties.ReadOnly);
+                    Assert.Equal(nabidka, Najit<Control>(formular, "btnPreddefinovanyText").Visible);
+                    Assert.False(formular.ZmenaObsahu);
+
+                    text.EditValue = "Dlužník vlastní automobil.";
+                    Assert.True(formular.ZmenaObsahu);
+                    Assert.Equal("Dlužník vlastní automobil.", zdroj.Text);
+                }
+            }
+        }
+    }
+}
