@@ -500,7 +500,7 @@ namespace Obecne.GUI.Tridy
                 string ret = str.Substring(position, loc - position);
 
                 // aktualizuje sa kurzor v texte
-                position = loc + 4;
+                position = loc + 2 + System.Environment.NewLine.Length;
 
                 return ret;
             }
