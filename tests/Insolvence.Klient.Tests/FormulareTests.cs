@@ -13,24 +13,12 @@ using Insolvence.Klient.ImportMajetku;
 using Insolvence.Klient.PdfExport;
 using Insolvence.Klient.PdfExport.XmlVzory.ZOO;
 using Insolvence.Klient.View;
-using OfficeOpenXml;
 using Xunit;
 
 namespace Insolvence.Klient.Tests
 {
     public class FormulareTests
     {
-        private static string Sesit(Action<ExcelWorksheet> vyplnit)
-        {
-            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
-            using (var package = new ExcelPackage())
-            {
-                vyplnit(package.Workbook.Worksheets.Add("List1"));
-                package.SaveAs(new FileInfo(soubor));
-            }
-            return soubor;
-        }
-
         // Serializace dat formuláře tak, jak ji PdfExporter předává XFA šabloně.
         private static string XmlFormulare<T>(T data)
         {
@@ -135,7 +123,7 @@ namespace Insolvence.Klient.Tests
         [Fact]
         public void SoupisMajetkuZExceluNacteSpisovouZnackuAPolozkySPokracovanimPopisu()
         {
-            string soubor = Sesit(list =>
+            string soubor = TestovaciSoubory.Sesit(list =>
             {
                 list.Cells[1, 1].Value = "Soupis majetkové podstaty";
                 list.Cells[1, 2].Value = "KSPH 38 INS 1234/2023";
@@ -168,7 +156,7 @@ namespace Insolvence.Klient.Tests
         [Fact]
         public void UctyDluznikuEvremexDoplniKodBankyAPrazdnyUcetPrevezmeZRadkuNad()
         {
-            string soubor = Sesit(list =>
+            string soubor = TestovaciSoubory.Sesit(list =>
             {
                 list.Cells[5, 1].Value = "2000145399/800";
                 list.Cells[5, 2].Value = "Novák Jan";

@@ -1,27 +1,18 @@
-using System.IO;
 using System.Linq;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.ImportExcel.Konkursy;
-using OfficeOpenXml;
 using Xunit;
 
 namespace Insolvence.Klient.Tests
 {
     public class ImportKonkursuTests
     {
-        private static string Sesit(params object[][] radky)
+        private static string Sesit(params object[][] radky) => TestovaciSoubory.Sesit(list =>
         {
-            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
-            using (var package = new ExcelPackage())
-            {
-                var list = package.Workbook.Worksheets.Add("List1");
-                for (int r = 0; r < radky.Length; r++)
-                    for (int c = 0; c < radky[r].Length; c++)
-                        list.Cells[r + 1, c + 1].Value = radky[r][c];
-                package.SaveAs(new FileInfo(soubor));
-            }
-            return soubor;
-        }
+            for (int r = 0; r < radky.Length; r++)
+                for (int c = 0; c < radky[r].Length; c++)
+                    list.Cells[r + 1, c + 1].Value = radky[r][c];
+        });
 
         [Fact]
         public void RadkyPohledavekSeSeskupiDoPrihlasekPodleCislaAVeritelPrevezmeUcet()

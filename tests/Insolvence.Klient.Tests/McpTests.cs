@@ -300,12 +300,8 @@ namespace Insolvence.Klient.Tests
             Radek("Banka a.s.", 1, 100m, 400m, 500m);
             Radek("Jan Novák", 2, 0m, 1000m, 0m);
             Radek("Obec Lhota", 3, 50m, 200m, null);
-            string cesta = System.IO.Path.GetTempFileName();
 
-            var sestava = new repPrehledPrihlasekDleSpravce(false, poprene: true) { DataSource = data };
-            sestava.ExportToText(cesta);
-            string text = System.IO.File.ReadAllText(cesta);
-            System.IO.File.Delete(cesta);
+            string text = TestovaciSoubory.TextSestavy(new repPrehledPrihlasekDleSpravce(false, poprene: true) { DataSource = data });
 
             string N(decimal c) => c.ToString("n2");
             Assert.DoesNotContain("Jan Novák", text);

@@ -155,10 +155,7 @@ namespace Insolvence.Klient.Tests
                 Dluznik = "Jan Novák", Soud = "Krajský soud v Brně", SpisovaZnacka = "KSBR 1 INS 1/2024", Spravce = "Kancelář, Brno"
             };
             DevExpress.XtraReports.UI.XtraReport sestava = typTisku == 1 ? (DevExpress.XtraReports.UI.XtraReport)new repNakladyPrehled(data) : new repNakladyPrehledDlePrijemce(data);
-            string cesta = Path.GetTempFileName();
-            sestava.ExportToText(cesta);
-            string text = File.ReadAllText(cesta);
-            File.Delete(cesta);
+            string text = TestovaciSoubory.TextSestavy(sestava);
 
             string C(decimal bezDph) => string.Format("{0:c2}  {1:c2}", bezDph, bezDph * 1.21m);
             foreach (var hlavicka in new[] { "Jan Novák", "Krajský soud v Brně", "KSBR 1 INS 1/2024", "Kancelář, Brno" })

@@ -44,13 +44,7 @@ namespace Insolvence.Klient.Tests
         private static string Text(XtraReport sestava, object data)
         {
             sestava.DataSource = data;
-            string cesta = System.IO.Path.GetTempFileName();
-            try
-            {
-                sestava.ExportToText(cesta);
-                return System.IO.File.ReadAllText(cesta).Replace("\r\n", "\n");
-            }
-            finally { System.IO.File.Delete(cesta); }
+            return TestovaciSoubory.TextSestavy(sestava);
         }
 
         private static string K(decimal castka) => castka.ToString("c2");
