@@ -140,6 +140,12 @@ namespace SqlServer
         public byte Stav { get; }
         public byte Trida { get; }
 
+        /// <summary>Řádek dávky nebo procedury, kde chyba vznikla.</summary>
+        public int Radek { get; set; } = 1;
+
+        /// <summary>Procedura, ve které chyba vznikla.</summary>
+        public string Procedura { get; set; } = "";
+
         public SqlVyjimka(int cislo, string zprava, byte trida = 16, byte stav = 1) : base(zprava)
         {
             Cislo = cislo;

@@ -51,7 +51,7 @@ namespace Obecne.GUI.Entity
         {
             return DB.ExecuteAndParseReaderStatic(
                 "SELECT TOP 1 vs.total_bytes / 1073741824 AS capacity, vs.available_bytes / 1073741824 AS space_free "
-                + "FROM sys.database_files f CROSS APPLY sys.dm_os_volume_stats(DB_ID(), f.file_id) WHERE f.type = 0",
+                + "FROM sys.database_files f CROSS APPLY sys.dm_os_volume_stats(DB_ID(), f.file_id) vs WHERE f.type = 0",
                 row => new VelikostDisku
                 {
                     Capacity = row["capacity"] == DBNull.Value ? null : (long?)Convert.ToInt64(row["capacity"]),
