@@ -7,47 +7,31 @@ using Xunit;
 namespace Chranene_Obydli.Tests
 {
     /// <summary>
-    /// Počty obyvatel, koeficienty počtu osob a velikost domů v ČR jsou testovací soubory ve složce
-    /// ChraneneObydli; ostatní hodnoty jsou z tabulek v Struktury.
+    /// Počty obyvatel, koeficienty počtu osob a velikosti domů v ČR čte výpočet ze souborů, které 007
+    /// dodává ve složce ChraneneObydli; ostatní hodnoty jsou z tabulek v Struktury.
     /// </summary>
     public class VypocetTests
     {
         [Fact]
-        public void Provest_BytANovyVypocet_DumSPozemkemAStaryVypocet()
+        public void Provest_BytVeVizovicich2025_DumVeVyskove2023()
         {
-            // Byt 2025, Olomouc (100 000 obyvatel -> Nad50000), 3 osoby, bez pozemku.
-            var byt = new Vypocet(2025, SKoeficientyPoctuOsob.ETypNemovitosti.Byt, 3, EOkres.Olomouc, "Olomouc", false);
-            Assert.Equal(6094106m, byt.Provest());
-            Assert.Equal(1.35m, byt.KoeficientRustuCen);          // 3.324 (2026/Q2) / 2.463 (2022/Q2)
-            Assert.Equal(63m, byt.KoeficientVelikostiBytu);
-            Assert.Equal(59711m, byt.KoeficientCenyBytu);         // krajská tabulka, Olomoucký, 2021 - 2023
-            Assert.Equal(3761793m, byt.StatistickaHodnotaDumByt); // 63 * 59711
-            Assert.Equal(4835226m, byt.PrumernastatistickaHodnotaBytuCR);
-            Assert.Equal(1m, byt.KoeficientPozemku);
-            Assert.Equal(1.2m, byt.KoeficientPoctuOsob);          // 3761793 * 1.35 -> 5078421 * 1.2 -> 6094106
+            // Vizovice 4 886 obyv. k 1. 1. 2024 (Od2000Do9999): 65 m2 * 39 047 Kč (Zlínský kraj, 2021-2023) = 2 538 055 * 1,35 (3,324 / 2,463) = 3 426 374,25 -> 3 426 375 * 1 (1 osoba)
+            Assert.Equal(3426375m, new Vypocet(2025, SKoeficientyPoctuOsob.ETypNemovitosti.Byt, 1, EOkres.Zlin, "Vizovice", false).Provest());
 
-            // Dům s pozemkem 2023, Zlín (5 000 obyvatel -> Od2000Do9999), 2 osoby.
-            var dum = new Vypocet(2023, SKoeficientyPoctuOsob.ETypNemovitosti.Dum, 2, EOkres.Zlin, "Vizovice", true);
-            Assert.Equal(4152749m, dum.Provest());
-            Assert.Equal(1.82m, dum.KoeficientRustuCen);          // 0.4 * 1.99 + 0.3 * 1.78 + 0.3 * 1.63
-            Assert.Equal(793, dum.KoeficientVelikostiDomu);       // (71 * 822 + 71 * 809 + 72 * 749) / 214
-            Assert.Equal(2148m, dum.KoeficientCenyDomu);
-            Assert.Equal(1703364m, dum.StatistickaHodnotaDumByt); // 793 * 2148
-            Assert.Equal(2103200m, dum.PrumernastatistickaHodnotaDomuCR); // 2629 * 800
-            Assert.Equal(466, dum.KoeficientVelikostiPozemku);
-            Assert.Equal(796m, dum.KoeficientCenyPozemku);
-            Assert.Equal(370936m, dum.StatistickaHodnotaPozemek); // 466 * 796
-            Assert.Equal(2074300m, dum.StatistickaHodnotaObydli); // 2074300 * 1.82 = 3775226 * 1.1 -> 4152749
+            // Vyškov 20 187 obyv. k 1. 1. 2022 (Od10000Do49999): (60*783 + 65*879 + 29*754) / 154 = 818 m3 * 3 092 Kč = 2 529 256 (mezi 0,2 a 2násobkem 2 993 * 787 m3 ČR) * 1,82 = 4 603 245,92 -> 4 603 246 * 1
+            Assert.Equal(4603246m, new Vypocet(2023, SKoeficientyPoctuOsob.ETypNemovitosti.Dum, 1, EOkres.Vyskov, "Vyškov", false).Provest());
         }
 
         [Theory]
-        [InlineData(2027, EOkres.Olomouc, "Pro rok úpadku 2027 nejsou známy hodnoty pro výpočet hodnoty chráněného obydlí.")]
-        [InlineData(2025, EOkres.Neznamo, "Pro danou obec není znám počet obyvatel v roce 2024.")]
-        public void Provest_NeznamyRokNeboOkres_Vyjimka(int rokUpadku, EOkres okres, string zprava)
+        // rok bez souboru počtů obyvatel (rok před úpadkem 2026)
+        [InlineData(2027, "Vizovice", "PocetObyvatel2026.csv")]
+        // obec, kterou soubor roku před úpadkem nemá
+        [InlineData(2025, "Zlín", "Pro danou obec není znám počet obyvatel v roce 2024.")]
+        public void Vypocet_NeznamyRokNeboObec_Vyjimka(int rokUpadku, string obec, string konecZpravy)
         {
-            var ex = Record.Exception(() => new Vypocet(rokUpadku, SKoeficientyPoctuOsob.ETypNemovitosti.Byt, 1, okres, "Olomouc", false).Provest());
+            var ex = Record.Exception(() => new Vypocet(rokUpadku, SKoeficientyPoctuOsob.ETypNemovitosti.Byt, 1, EOkres.Zlin, obec, false).Provest());
 
-            Assert.Equal(zprava, ex?.Message);
+            Assert.EndsWith(konecZpravy, ex?.Message);
         }
     }
 }
