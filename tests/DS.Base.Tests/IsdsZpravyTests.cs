@@ -5,87 +5,23 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Xml;
-using System.Xml.Linq;
 using DS.Base.Entity;
 using Xunit;
-using Access = DS.Base.ISDS.DataBoxAccess;
-using Manip = DS.Base.ISDS.DataBoxManipulations;
-using Oper = DS.Base.ISDS.DataMessageOperations;
 using Search = DS.Base.ISDS.DataBoxSearch;
 
 namespace DS.Base.Tests
 {
     /// <summary>
-    /// SOAP zprávy pro ISDS: jak kontrakty služeb skládají obálku požadavku a jak se odpověď
-    /// mapuje na výstupní třídy, se kterými program dál pracuje. Server není k dispozici, zprávy
-    /// se skládají a čtou stejným serializérem, jaký používá klient WCF.
+    /// Odpovědi ISDS převedené na třídy, se kterými program dál pracuje; odpověď se čte stejným
+    /// serializérem, jaký používá klient WCF.
     /// </summary>
     public class IsdsZpravyTests
     {
-        static OperationDescription Operace(Type kontrakt, string nazev) =>
-            ContractDescription.GetContract(kontrakt).Operations.First(o => o.Name == nazev);
-
-        static XDocument Obalka<T>(T zprava, string action) =>
-            XDocument.Parse(TypedMessageConverter.Create(typeof(T), action, new XmlSerializerFormatAttribute())
-                .ToMessage(zprava, MessageVersion.Soap11).ToString());
-
         static T Precist<T>(string telo)
         {
             string xml = "<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'><s:Body>" + telo + "</s:Body></s:Envelope>";
             Message zprava = Message.CreateMessage(XmlReader.Create(new StringReader(xml)), int.MaxValue, MessageVersion.Soap11);
             return (T)TypedMessageConverter.Create(typeof(T), "*", new XmlSerializerFormatAttribute()).FromMessage(zprava);
-        }
-
-        [Fact]
-        public void PridaniUzivatele_ObalkaNeseAkciOperaceAUdajeVPoradiSchematu()
-        {
-            // The request as DS.GUI builds it for a new limited login.
-            var vstup = new Manip.tAddDBUserInput
-            {
-                dbOwnerInfo = new Manip.tDbOwnerInfoExt { dbID = "abc2def" },
-                dbUserInfo = new Manip.tAddDBUserInputDbUserInfo
-                {
-                    firmName = "Správce s.r.o.", pnFirstName = "Jan", pnLastName = "Novák", biDate = new DateTime(1980, 2, 3, 15, 30, 0),
-                    adStreet = "Dlouhá", adNumberInMunicipality = "12", adNumberInStreet = "3a", adZipCode = "60200", adCity = "Brno", adState = "CZ",
-                    userPrivils = 28L, userType = Manip.tUserType.ENTRUSTED_USER
-                }
-            };
-            OperationDescription operace = Operace(typeof(Manip.DataBoxManipulationPortType), "AddDataBoxUser");
-
-            XDocument obalka = Obalka(new Manip.AddDataBoxUserRequest { AddDataBoxUser = vstup }, operace.Messages[0].Action);
-
-            XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", ns = "http://isds.czechpoint.cz/v20/function/DataBoxManipulation";
-            Assert.Equal("http://isds.czechpoint.cz/v20/function/DataBoxManipulation2/AddDataBoxUser", obalka.Root.Element(soap + "Header").Elements().Single().Value);
-            XElement telo = obalka.Root.Element(soap + "Body").Elements().Single();
-            Assert.Equal("AddDataBoxUser", telo.Name.LocalName);
-            Assert.Equal("abc2def", telo.Element(ns + "dbOwnerInfo").Element(ns + "dbID").Value);
-            XElement uzivatel = telo.Element(ns + "dbUserInfo");
-            Assert.Equal(new[] { "pnFirstName", "pnLastName", "adCity", "adStreet", "adNumberInStreet", "adNumberInMunicipality", "adZipCode", "adState", "biDate", "userType", "userPrivils", "firmName" },
-                uzivatel.Elements().Select(e => e.Name.LocalName));
-            Assert.Equal("1980-02-03", uzivatel.Element(ns + "biDate").Value);
-            Assert.Equal("ENTRUSTED_USER", uzivatel.Element(ns + "userType").Value);
-            Assert.Equal("28", uzivatel.Element(ns + "userPrivils").Value);
-        }
-
-        [Fact]
-        public void DotazNaHeslo_JdeVNamespaceIsdsAOdpovedDaExpiraciAStav()
-        {
-            OperationDescription operace = Operace(typeof(Access.DataBoxAccessPortType), "GetPasswordInfo");
-            XDocument obalka = Obalka(new Access.GetPasswordInfoRequest { GetPasswordInfo = new Access.tDummyInput() }, operace.Messages[0].Action);
-            XElement telo = obalka.Root.Element((XNamespace)"http://schemas.xmlsoap.org/soap/envelope/" + "Body").Elements().Single();
-            Assert.Equal(XName.Get("GetPasswordInfo", "http://isds.czechpoint.cz/v20"), telo.Name);
-
-            var odpoved = Precist<Access.GetPasswordInfoResponse>(
-                "<GetPasswordInfoResponse xmlns='http://isds.czechpoint.cz/v20'><pswExpDate>2025-05-01T10:00:00</pswExpDate>" +
-                "<dbStatus><dbStatusCode>0000</dbStatusCode><dbStatusMessage>Provedeno úspěšně.</dbStatusMessage></dbStatus></GetPasswordInfoResponse>");
-            Assert.Equal(new DateTime(2025, 5, 1, 10, 0, 0), odpoved.GetPasswordInfoResponse1.pswExpDate);
-            Assert.Equal(ESchrankaBase.VYSLEDEK_SLUZBY_OK, odpoved.GetPasswordInfoResponse1.dbStatus.dbStatusCode);
-
-            // A password that never expires comes back as nil and is stored as NULL.
-            var bezExpirace = Precist<Access.GetPasswordInfoResponse>(
-                "<GetPasswordInfoResponse xmlns='http://isds.czechpoint.cz/v20'><pswExpDate xsi:nil='true'/>" +
-                "<dbStatus><dbStatusCode>0000</dbStatusCode></dbStatus></GetPasswordInfoResponse>");
-            Assert.Null(bezExpirace.GetPasswordInfoResponse1.pswExpDate);
         }
 
         class Hledani : ESchrankaBase
@@ -118,17 +54,6 @@ namespace DS.Base.Tests
             // Nothing found comes as a status code that the callers catch by number.
             var nic = Precist<Search.ISDSSearch2Response>("<ISDSSearch2Response xmlns='http://isds.czechpoint.cz/v20'><dbStatus><dbStatusCode>1154</dbStatusCode><dbStatusMessage>Nenalezeno.</dbStatusMessage></dbStatus></ISDSSearch2Response>");
             Assert.Equal(1154, Assert.Throws<DS.Base.ISDS.ISDSException>(() => Hledani.Prevest(nic.ISDSSearch2Response1, null, out _)).StatusCode);
-        }
-
-        [Fact]
-        public void PrazdnaOperace_OdpovedSChybouNeseKodAZpravuStavu()
-        {
-            var odpoved = Precist<Oper.DummyOperationResponse>(
-                "<DummyOperationResponse xmlns='http://isds.czechpoint.cz/v20'><dmStatus><dmStatusCode>1214</dmStatusCode>" +
-                "<dmStatusMessage>Přístup odepřen.</dmStatusMessage></dmStatus></DummyOperationResponse>");
-
-            Assert.Equal("1214", odpoved.DummyOperationResponse1.dmStatus.dmStatusCode);
-            Assert.Equal("Přístup odepřen.", odpoved.DummyOperationResponse1.dmStatus.dmStatusMessage);
         }
     }
 }

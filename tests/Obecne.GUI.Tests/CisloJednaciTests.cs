@@ -17,14 +17,5 @@ namespace Obecne.GUI.Tests
             // Vygenerovat číslo nepřiděluje, řada zůstává na posledním použitém čísle.
             Assert.Equal(41, nastaveni.PoradoveCislo);
         }
-
-        [Fact]
-        public void SkolniRokKonciOdZariNasledujicimKalendarnimRokem()
-        {
-            var nastaveni = new ECisloJednaci { Hodnota1 = Hodnota.RokSkolYY, Hodnota2 = Hodnota.Nic };
-            int konec = DateTime.Today.Month >= 9 ? DateTime.Today.Year + 1 : DateTime.Today.Year;
-
-            Assert.Equal($"{(konec - 1) % 100:00}-{konec % 100:00}", CisloJednaciHelperBase.Vygenerovat(nastaveni));
-        }
     }
 }

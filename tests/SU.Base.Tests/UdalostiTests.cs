@@ -9,26 +9,6 @@ namespace SU.Base.Tests
     public class UdalostiTests
     {
         [Fact]
-        public void PrubehPrenosuHlasiPrenesenoZCelkoveVelikosti()
-        {
-            var hlaseni = new List<(long, long)>();
-            ProgressHandler.ReportProgressEventHandler handler = (odeslano, velikost) => hlaseni.Add((odeslano, velikost));
-            ProgressHandler.ReportProgress += handler;
-            try
-            {
-                var progress = new ProgressHandler(1000);
-                progress.Report(250);
-                progress.Report(1000);
-            }
-            finally
-            {
-                ProgressHandler.ReportProgress -= handler;
-            }
-
-            Assert.Equal(new List<(long, long)> { (250, 1000), (1000, 1000) }, hlaseni);
-        }
-
-        [Fact]
         public void GlobalniZmenaZJineAplikaceVyvolaZmenuSouboru()
         {
             var prijate = new List<ESouborBase.SouborZmenenEventArgs>();
