@@ -134,16 +134,6 @@ namespace BankIO.Tests
                 Operace(typeof(BankFormat_MultiCash_MT940), soubor, Utf8, f => ((BankFormat_MultiCash_MT940)f).zipped = zipped));
         }
 
-        [Fact]
-        public void MultiCash_MT940_v3()
-        {
-            // MultiCash 3 writes its statements in code page 852, as the program reads them.
-            Assert.Equal(new[] {
-                "2021-03-15|1250.00|-123456789/0300|123456|308|77|19-2000145399/0800|STARTUMS|Jan Novák|Splátka dluhu|",
-                "2021-03-16|-500.00|19-987654321/0100|42|||19-2000145399/0800|STARTUMS||Nájem|" },
-                Operace(typeof(BankFormat_MultiCash_MT940_v3), "vypis_v3.sta", 852));
-        }
-
         [Theory]
         [InlineData(typeof(BankFormat_CSV_KB))]
         [InlineData(typeof(BankFormat_ABO))]

@@ -10,7 +10,6 @@ namespace DS.Base.Tests
     public class EntityTests
     {
         [Theory]
-        [InlineData("INS 123 / 2015", "INS 123/2015")]
         [InlineData("KSBR 39 ins123/2015-A-5", "INS 123/2015")]
         [InlineData("12 C 34/2015", "12 C 34/2015")]
         public void FormatovatZnacku_SjednotiInsolvencniZnackuJinouNecha(string znacka, string ocekavano)

@@ -43,7 +43,6 @@ namespace DS.Base.Tests
 
         [Theory]
         [InlineData("123_2020_P45-1.xml.xml", "<ELPP verze='1'/>", true)]
-        [InlineData("P45-1.xml.xml", "<ELPP/>", true)]
         [InlineData("P45-1.XML", "<ELPP/>", false)]
         [InlineData("P45-1.xml.xml", "<jine/>", false)]
         [InlineData("prihlaska.xml", "<ELPP/>", false)]

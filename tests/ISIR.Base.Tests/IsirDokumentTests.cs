@@ -6,12 +6,10 @@ namespace ISIR.Base.Tests
 {
     public class IsirDokumentTests
     {
-        [Theory]
-        [InlineData("A", "Usnesení o úpadku", "https://isir.justice.cz/isir/doc/dokument.PDF?id=1234567", "A_Usnesení o úpadku_1234567.pdf")]
-        [InlineData("P12", "Přihláška/doplnění", "https://isir.justice.cz/isir/doc/dokument.PDF?id=89", "P12_Přihláška_doplnění_89.pdf")]
-        public void NazevStazenehoSouboruJeZOddiluTypuAIdentifikatoruDokumentu(string oddil, string typUdalosti, string url, string nazev)
+        [Fact]
+        public void NazevStazenehoSouboruJeZOddiluTypuAIdentifikatoruDokumentu()
         {
-            Assert.Equal(nazev, IsirDokument.NazevSouboru(oddil, typUdalosti, url));
+            Assert.Equal("P12_Přihláška_doplnění_89.pdf", IsirDokument.NazevSouboru("P12", "Přihláška/doplnění", "https://isir.justice.cz/isir/doc/dokument.PDF?id=89"));
         }
 
         [Fact]

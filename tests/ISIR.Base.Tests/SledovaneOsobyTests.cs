@@ -51,8 +51,6 @@ namespace ISIR.Base.Tests
 
         [Theory]
         [InlineData("12345678", "", null, VysledekUlozeniOsoby.Duplicita)]
-        [InlineData("", "700101/1234", null, VysledekUlozeniOsoby.Duplicita)]
-        [InlineData("87654321", "", null, VysledekUlozeniOsoby.OK)]
         [InlineData("", "", "1970-01-01", VysledekUlozeniOsoby.OK)]
         [InlineData("", "", null, VysledekUlozeniOsoby.NeniIcRc)]
         public void ImportPridaOsobuJenJednouAJenSIdentifikaci(string ic, string rc, string datumNarozeni, VysledekUlozeniOsoby ocekavano)

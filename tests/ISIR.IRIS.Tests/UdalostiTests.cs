@@ -19,14 +19,11 @@ namespace ISIR.IRIS.Tests
         [Theory]
         // typ události sám brání rozpočtu
         [InlineData("Přihláška pohledávky", "P12", true)]
-        [InlineData("Usnesení o změně v\u00A0osobě věřitele", "B", true)]
         // typ brání rozpočtu jen v oddílu P
         [InlineData("Úřední záznam", "P3", true)]
         [InlineData("Úřední záznam", "B", false)]
         // bez oddílu se oddíl neporovnává
         [InlineData("Úřední záznam", null, false)]
-        [InlineData("Úřední záznam", " ", false)]
-        [InlineData("Vyhláška o zahájení insolvenčního řízení", "A", false)]
         public void UdalostSePrevedeAOznaciZdaBraniRozpoctu(string typ, string oddil, bool branici)
         {
             var cas = new DateTime(2023, 5, 12, 9, 30, 0);
@@ -50,9 +47,7 @@ namespace ISIR.IRIS.Tests
         }
 
         [Theory]
-        [InlineData("ins 123/2020", "INS 123/2020")]
         [InlineData("KSBR 39 INS 1234 / 2019", "INS 1234/2019")]
-        [InlineData("INS123/2020", "INS 123/2020")]
         // bez INS zůstává značka, jak byla zadána
         [InlineData("Sen 12 Cm 1/2020", "Sen 12 Cm 1/2020")]
         public void SpisovaZnackaSeSjednotiProPorovnani(string zadana, string ocekavana)

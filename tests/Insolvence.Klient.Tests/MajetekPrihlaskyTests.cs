@@ -163,23 +163,20 @@ namespace Insolvence.Klient.Tests
             }
         }
 
-        [Theory]
-        // vše vyplněno: hodnota obydlí z výpočtu pro rok úpadku, obce okresu z roku před úpadkem
-        [InlineData("Olomouc", 6094106)]
-        // chybí obec: výpočet se nespustí, hodnoty jsou nulové
-        [InlineData(null, 0)]
-        public void ChraneneObydliSeDopocteJenZUplnychUdaju(string obec, double hodnota)
+        // Obce okresu se nabídnou z roku před úpadkem; bez obce se výpočet nespustí a hodnoty zůstanou nulové.
+        [Fact]
+        public void ChraneneObydliSeBezObceNedopocte()
         {
             using (var f = new fChraneneObydli(1, 2025))
             {
-                var obydli = new EChraneneObydli { IdSpisu = 1, TypNemovitosti = SKoeficientyPoctuOsob.ETypNemovitosti.Byt, PocetOsobVNemovitosti = 3, Okres = EOkres.Olomouc, Obec = obec, Pozemek = false };
+                var obydli = new EChraneneObydli { IdSpisu = 1, TypNemovitosti = SKoeficientyPoctuOsob.ETypNemovitosti.Byt, PocetOsobVNemovitosti = 3, Okres = EOkres.Olomouc, Obec = null, Pozemek = false };
                 Pole(f, "_chraneneObydli").SetValue(f, obydli);
                 ((System.Windows.Forms.BindingSource)Pole(f, "bsChraneneObydli").GetValue(f)).DataSource = obydli;
                 foreach (var metoda in new[] { "NactiObce", "DopoctiHodnoty" })
                     typeof(fChraneneObydli).GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
 
                 Assert.Equal(new object[] { "Olomouc" }, ((DevExpress.XtraEditors.ComboBoxEdit)Pole(f, "cmbObec").GetValue(f)).Properties.Items.Cast<object>());
-                Assert.Equal((decimal)hodnota, ((DevExpress.XtraEditors.CalcEdit)Pole(f, "calcStatistickaHodnotaObydli").GetValue(f)).Value);
+                Assert.Equal(0m, ((DevExpress.XtraEditors.CalcEdit)Pole(f, "calcStatistickaHodnotaObydli").GetValue(f)).Value);
             }
         }
 

@@ -109,5 +109,34 @@ namespace Insolvence.Klient.Tests
                 Assert.Equal(vypsani.Split('|').Contains(veritel), text.Contains(veritel));
             Assert.Contains("Seznam obsahuje věřitele, kteří mají alespoň jednu pohledávku " + konecTextu, text);
         }
+
+        // Tisk přehledu přihlášek dle správce (fTiskVyber) přes export sestavy do textu: filtr popřených,
+        // počítané pole Uznáno (IsNull) a součty v zápatí.
+        [Fact]
+        public void TiskPrehleduPrihlasekDleSpravceVynechaNepopreneASecteUznaneCastky()
+        {
+            var data = new dsSeznamPrihlasekV();
+            DataTable tabulka = data.Tables["SPT_SEZNAM_PRIHLASEKV"];
+            void Radek(string veritel, int poradi, decimal popira, decimal nezajisteno, decimal? zajisteno)
+            {
+                DataRow radek = tabulka.NewRow();
+                radek["veritel"] = veritel; radek["poradi_veritele"] = poradi; radek["poradi_prihlasky"] = 1; radek["celkem"] = 1000m;
+                radek["spravce_popira_ve_vysi"] = popira; radek["vyse_nezajisteni_dle_spravce"] = nezajisteno;
+                radek["vyse_zajisteni_dle_spravce"] = (object)zajisteno ?? DBNull.Value;
+                tabulka.Rows.Add(radek);
+            }
+            Radek("Banka a.s.", 1, 100m, 400m, 500m);
+            Radek("Jan Novák", 2, 0m, 1000m, 0m);
+            Radek("Obec Lhota", 3, 50m, 200m, null);
+
+            string text = Text(new repPrehledPrihlasekDleSpravce(false, poprene: true), data);
+
+            string N(decimal c) => c.ToString("n2");
+            Assert.DoesNotContain("Jan Novák", text);
+            Assert.Contains($"1  1  Banka a.s.  {N(1000)}  {N(100)}  {N(900)}  {N(500)}  {N(400)}  {N(1000)}\n", text);
+            Assert.Contains($"3  1  Obec Lhota  {N(1000)}  {N(50)}  {N(200)}  {N(200)}  {N(1000)}\n", text);
+            Assert.Contains($"{N(2000)}  {N(0)}  {N(0)}  {N(150)}  {N(1100)}  {N(500)}  {N(600)}", text);
+            Assert.Contains("Seznam obsahuje věřitele, kteří mají alespoň jednu pohledávku popřenou.", text);
+        }
     }
 }

@@ -55,27 +55,24 @@ namespace Mcp.Host.Tests
         }
 
         [Fact]
-        public async Task ZapisSePotvrzujeAZapamatovanePotvrzeniDialogPreskoci()
+        public async Task ZapisSeProvedeAzPoPotvrzeniVDialogu()
         {
-            var host = new TestovaciHost { Rozhodnuti = McpRozhodnutiZapisu.PotvrzenoANeptatSe };
+            var host = new TestovaciHost { Rozhodnuti = McpRozhodnutiZapisu.Potvrzeno };
             using (var spojeni = new Spojeni(host))
             {
                 await spojeni.ParovatAsync();
-                var prvni = await spojeni.VolatAsync("test_note_add_v1", "poznamka-1");
-                var druhy = await spojeni.VolatAsync("test_note_add_v1", "poznamka-2");
+                var potvrzeny = await spojeni.VolatAsync("test_note_add_v1", "poznamka-1");
                 host.Rozhodnuti = McpRozhodnutiZapisu.Zamitnuto;
-                host.Potvrzeni.OdstranitVse();
-                var zamitnuty = await spojeni.VolatAsync("test_note_add_v1", "poznamka-3");
+                var zamitnuty = await spojeni.VolatAsync("test_note_add_v1", "poznamka-2");
 
-                Assert.Equal("poznamka-1", prvni.Vysledek.Obsah.GetProperty("text").GetString());
-                Assert.Equal("poznamka-2", druhy.Vysledek.Obsah.GetProperty("text").GetString());
+                Assert.Equal("poznamka-1", potvrzeny.Vysledek.Obsah.GetProperty("text").GetString());
                 Assert.Equal("confirmation_denied", zamitnuty.Chyba.Kod);
             }
             Assert.Equal(2, host.Dialogy.Count);
             Assert.Equal("codex", host.Dialogy[0].AliasKlienta);
-            Assert.Equal(new[] { "potvrzeno_neptat_se", "zapamatovano", "zamitnuto" }, host.Audit.Select(a => a.Potvrzeni));
-            Assert.Contains("poznamka-2", TestovaciNastroje.Zapsano);
-            Assert.DoesNotContain("poznamka-3", TestovaciNastroje.Zapsano);
+            Assert.Equal(new[] { "potvrzeno", "zamitnuto" }, host.Audit.Select(a => a.Potvrzeni));
+            Assert.Contains("poznamka-1", TestovaciNastroje.Zapsano);
+            Assert.DoesNotContain("poznamka-2", TestovaciNastroje.Zapsano);
         }
 
         [Fact]
@@ -133,12 +130,11 @@ namespace Mcp.Host.Tests
 
         private static JsonElement Json(string text) => JsonDocument.Parse(text).RootElement.Clone();
 
-        /// <summary>Host parts with one stored pairing of the profile "codex".</summary>
+        /// <summary>Host parts with one stored pairing of the profile "codex" and an empty store of remembered confirmations.</summary>
         private sealed class TestovaciHost : IMcpPotvrzeniZapisu, IMcpSchvaleniParovani
         {
             public readonly List<McpZaznamAuditu> Audit = new List<McpZaznamAuditu>();
             public readonly List<McpPozadavekPotvrzeniZapisu> Dialogy = new List<McpPozadavekPotvrzeniZapisu>();
-            public readonly UlozistePotvrzeni Potvrzeni = new UlozistePotvrzeni();
             public readonly McpZaznamParovani Parovani = new McpZaznamParovani
             {
                 AliasProfilu = "codex", IdRegistrace = Guid.NewGuid().ToString("N"), Tajemstvi = McpKryptografieParovani.VytvoritTajemstvi(),
@@ -160,7 +156,7 @@ namespace Mcp.Host.Tests
                     new UlozisteParovani(Parovani), new IdentitaBrany(Parovani), this);
                 Obsluha = new McpObsluhaProtokolu(IdAplikace, "Insolvence", () => true, 4194304, parovani, new McpSpravceVolani(), Registr, Autorizace,
                     () => 7, "otisk", Audit.Add, (popis, ex) => { }, null, new McpOmezovacVolani(10, 1),
-                    new McpZpracovaniZapisu(Potvrzeni, this, (popis, ex) => { }), new SemaphoreSlim(4, 4), () => true);
+                    new McpZpracovaniZapisu(new McpUlozistePotvrzeni(IdAplikace, Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "confirmations.dat")), this, (popis, ex) => { }), new SemaphoreSlim(4, 4), () => true);
             }
 
             Task<McpRozhodnutiZapisu> IMcpPotvrzeniZapisu.VyzadatAsync(McpPozadavekPotvrzeniZapisu pozadavek, CancellationToken token)
@@ -262,18 +258,6 @@ namespace Mcp.Host.Tests
             public void Ulozit(McpZaznamParovani zaznam) => _zaznamy.Add(zaznam.Kopie());
             public void AktualizovatPosledniPouziti(string idRegistrace, DateTime casUtc) { }
             public bool Odstranit(string idRegistrace) => _zaznamy.RemoveAll(p => p.IdRegistrace == idRegistrace) > 0;
-            public void OdstranitVse() => _zaznamy.Clear();
-        }
-
-        private sealed class UlozistePotvrzeni : IMcpUlozistePotvrzeni
-        {
-            private readonly List<McpZaznamZapamatovanehoPotvrzeni> _zaznamy = new List<McpZaznamZapamatovanehoPotvrzeni>();
-            public bool JeZapamatovano(string otiskDatabaze, int idUzivatele, string idRegistrace, string klicOperace) =>
-                _zaznamy.Any(p => p.OtiskDatabaze == otiskDatabaze && p.IdUzivatele == idUzivatele && p.IdRegistrace == idRegistrace && p.KlicOperace == klicOperace);
-            public void Ulozit(McpZaznamZapamatovanehoPotvrzeni zaznam) => _zaznamy.Add(zaznam.Kopie());
-            public IReadOnlyList<McpZaznamZapamatovanehoPotvrzeni> NacistVse() => _zaznamy.ToArray();
-            public bool Odstranit(string otiskDatabaze, int idUzivatele, string idRegistrace, string klicOperace) => throw new NotSupportedException();
-            public int OdstranitProRegistraci(string idRegistrace) => throw new NotSupportedException();
             public void OdstranitVse() => _zaznamy.Clear();
         }
     }

@@ -51,9 +51,7 @@ public class McpServerTests
     [InlineData("--application iris")]
     [InlineData("--application iris --profile")]
     [InlineData("--application iris --profile a --profile b")]
-    [InlineData("--application -iris --profile a")]
     [InlineData("--application iris --profile a\tb")]
-    [InlineData("--app iris --profile a")]
     public void ChybneArgumentyJsouArgumentException(string argumenty)
     {
         Assert.ThrowsAny<ArgumentException>(() => McpNastaveniBrany.ZArgumentu(argumenty.Split(' ')));

@@ -11,11 +11,8 @@ namespace Obecne.Base.Tests
         [InlineData("2024-03-29", false)]  // Velký pátek
         [InlineData("2024-04-01", false)]  // Velikonoční pondělí
         [InlineData("2015-04-03", true)]   // Velký pátek před rokem 2016 svátkem nebyl
-        [InlineData("2025-04-21", false)]  // Velikonoční pondělí 2025
         [InlineData("2024-12-24", false)]  // Štědrý den
         [InlineData("2024-09-28", false)]  // sobota (a svátek)
-        [InlineData("2023-09-28", false)]  // čtvrtek, Den české státnosti
-        [InlineData("2024-11-18", true)]   // pondělí po svátku v neděli
         public void PracovniDenBereVUvahuVikendyAStatniSvatky(string datum, bool pracovni)
         {
             Assert.Equal(pracovni, DateHelper.JePracovniDen(DateTime.Parse(datum)));

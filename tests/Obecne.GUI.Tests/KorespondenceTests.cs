@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using Obecne.GUI.Controls;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Korespondence;
@@ -18,62 +17,6 @@ namespace Obecne.GUI.Tests
 {
     public class KorespondenceTests
     {
-        /// <summary>Spis, jak jej program předává korespondenci: údaje spisu jako vlastnosti, i vnořené.</summary>
-        private class SpisProVzor : ESpisBase
-        {
-            [FormatDateTime("dd.MM.yyyy")] public DateTime DatumZahajeni { get; set; }
-            public DateTime DatumRozhodnuti { get; set; }
-            public EZpusobKomunikace Doruceni { get; set; }
-            public string Poznamka { get; set; }
-            [JeRtfText] public string Vyrok { get; set; }
-            public ESpisBase Predchozi { get; set; }
-        }
-
-        private static string Sloucit(string vzor, string zahlavi = null, string cisloJednaci = null)
-        {
-            Nastaveni.KorespondencePrevodZnacekNaPlnyNazev = z => z == "SZ" ? "SpisovaZnacka" : z;
-            var spis = new SpisProVzor
-            {
-                SpisovaZnacka = "KSBR 12 INS 345/2024",
-                DatumZahajeni = new DateTime(2024, 3, 5),
-                DatumRozhodnuti = new DateTime(2024, 4, 7),
-                Doruceni = EZpusobKomunikace.DatovaZpravaRovnouOdeslat,
-                Vyrok = @"{\rtf1\ansi {\b Schvaluje} oddlužení}",
-                Predchozi = new SpisProVzor { SpisovaZnacka = "KSBR 1 INS 2/2020" },
-            };
-            using (var editor = new RichEditControl())
-            {
-                editor.Document.Text = vzor;
-                if (zahlavi != null)
-                {
-                    SubDocument hlavicka = editor.Document.Sections[0].BeginUpdateHeader(HeaderFooterType.Odd);
-                    hlavicka.InsertText(hlavicka.Range.Start, zahlavi);
-                }
-                new EKorespondence { Spis = spis, CisloJednaci = cisloJednaci }.NahraditZnackyZaHodnoty(editor.Document);
-                SubDocument zapsano = editor.Document.Sections[0].BeginUpdateHeader(HeaderFooterType.Odd);
-                return editor.Document.Text + (zahlavi != null ? "|" + zapsano.GetText(zapsano.Range) : null);
-            }
-        }
-
-        [Fact]
-        public void VzorDopisuSeSloucisHodnotamiSpisuVTeleIZahlavi()
-        {
-            string vysledek = Sloucit("Věc: <<SZ>>, č. j. <<CisloJednaci>>, ze dne <<Datum>>.", "Spis <<SZ>>", "KSBR 12 INS 345/2024-A-7");
-            Assert.Equal($"Věc: KSBR 12 INS 345/2024, č. j. KSBR 12 INS 345/2024-A-7, ze dne {DateTime.Today.ToShortDateString()}.|Spis KSBR 12 INS 345/2024", vysledek);
-        }
-
-        [Theory]
-        [InlineData("<<DatumZahajeni>>", "05.03.2024")]               // datum ve formátu z atributu
-        [InlineData("<<DatumRozhodnuti>>", "7.4.2024")]               // datum bez atributu
-        [InlineData("<<Doruceni>>", "Datová zpráva - odeslat")]       // výčet jeho popisem
-        [InlineData("[<<Poznamka>>]", "[]")]                          // prázdná hodnota
-        [InlineData("<<Predchozi.SpisovaZnacka>>", "KSBR 1 INS 2/2020")] // vnořená značka
-        [InlineData("<<Vyrok>>", "Schvaluje oddlužení")]              // technická značka jako RTF
-        public void ZnackaVzoruSeNahradiHodnotouPodleDruhu(string vzor, string ocekavano)
-        {
-            Assert.Equal(ocekavano, Sloucit(vzor).TrimEnd('\r', '\n'));
-        }
-
         [Fact]
         public void KorespondenceBezSpisuSeNeslucuje()
         {

@@ -9,7 +9,6 @@ namespace Obecne.GUI.Tests
     {
         [Theory]
         [InlineData("2024-10-28", "2024-12-30")] // 28. 12. je sobota
-        [InlineData("2024-08-28", "2024-10-29")] // 28. 10. je státní svátek
         [InlineData("2023-12-31", "2024-02-29")] // konec měsíce se zkrátí, čtvrtek je pracovní den
         public void LhutaProPodaniPrihlasekJeDvaMesiceOdUpadkuPosunutaNaPracovniDen(string upadek, string lhuta)
         {

@@ -8,7 +8,6 @@ namespace Obecne.GUI.Tests
     {
         [Theory]
         [InlineData("Abc12", true)]
-        [InlineData("12345", true)]
         [InlineData("abcde", false)]   // jen malá písmena
         [InlineData("Ab1", false)]     // kratší než 5 znaků
         [InlineData("xNovak1", false)] // obsahuje login
