@@ -53,14 +53,14 @@ CREATE TABLE [dbo].[atbl_mesicni_par_veritele] (
 	[deponovana_castka] decimal(18,2) NULL,
 	[pocatecni_vyse] decimal(18,2) NULL,
 	[koncova_vyse] decimal(18,2) NULL,
-	[mira_uspokojeni] decimal(18,2) NULL,
-	[ocekavana_mira_uspokojeni] decimal(18,2) NULL,
+	[mira_uspokojeni] decimal(18,10) NULL,
+	[ocekavana_mira_uspokojeni] decimal(18,10) NULL,
 	[rozpocteno_k_vyplaceni] decimal(18,2) NULL,
 	[rozpocteno_do_depozitu] decimal(18,2) NULL,
 	[stav_uctu_k_vyplaceni] decimal(18,2) NULL,
 	[stav_uctu_depozit] decimal(18,2) NULL,
-	[proc_podilu] decimal(18,2) NULL,
-	[proc_do_depozitu] decimal(18,2) NULL,
+	[proc_podilu] decimal(18,10) NULL,
+	[proc_do_depozitu] decimal(18,10) NULL,
 	[vyplacet] bit NULL DEFAULT (0),
 	[predcisli] nvarchar(255) NULL,
 	[cislo_uctu] nvarchar(255) NULL,
@@ -142,7 +142,7 @@ CREATE TABLE [dbo].[atbl_oddluzeni] (
 	[id_aktualni_mesic] int NULL,
 	[celkova_vyse] decimal(18,2) NULL,
 	[splaceno] decimal(18,2) NULL,
-	[proc_splaceni_DS] decimal(18,2) NULL,
+	[proc_splaceni_DS] decimal(18,10) NULL,
 	[poradi_mesice] int NULL,
 	[perioda_hlaseni] int NULL,
 	[krok_zalozeni] int NULL,
@@ -155,7 +155,7 @@ CREATE TABLE [dbo].[atbl_oddluzeni] (
 	[akt_depozit] decimal(18,2) NULL,
 	[pocatek_celkova_vyse] decimal(18,2) NULL,
 	[pocatek_splaceno] decimal(18,2) NULL,
-	[ocek_mira_usp] decimal(18,2) NULL,
+	[ocek_mira_usp] decimal(18,10) NULL,
 	[datum_dalsi_zopo] datetime NULL,
 	[poznamka] nvarchar(max) NULL,
 	[akt_odmeny] decimal(18,2) NULL,
@@ -175,7 +175,7 @@ CREATE TABLE [dbo].[atbl_oddluzeni] (
 	[planovana_mesicni_splatka] decimal(18,2) NULL,
 	[pokles_prijmu] bit NULL DEFAULT (0),
 	[pokles_ocek_mira_usp] bit NULL DEFAULT (0),
-	[ocek_mira_usp_aktualni_DS] decimal(18,2) NULL,
+	[ocek_mira_usp_aktualni_DS] decimal(18,10) NULL,
 	[zaloha_plovouci] bit NULL DEFAULT (0),
 	[zaloha_vyplace_od] int NULL,
 	[mesicu_celkem] int NULL,
@@ -667,7 +667,7 @@ CREATE TABLE [dbo].[cis_podkategorie_maj] (
 CREATE TABLE [dbo].[cis_pravni_forma] (
 	[id_pravni_formy] int NULL,
 	[kod] int NULL,
-	[typ] int NULL,
+	[typ] nvarchar(255) NULL,
 	[nazev] nvarchar(255) NULL
 );
 
@@ -3078,6 +3078,110 @@ WITH m AS (SELECT 0 AS n UNION ALL SELECT n + 1 FROM m WHERE n < 731)
 INSERT INTO [dbo].[cis_mesic] ([mesic], [rok], [nazev])
 SELECT n % 12 + 1, 2000 + n / 12, CAST(n % 12 + 1 AS nvarchar(2)) + N'/' + CAST(2000 + n / 12 AS nvarchar(4)) FROM m
 OPTION (MAXRECURSION 1000);
+GO
+
+-- Číselníky, na jejichž id nebo kódy program odkazuje (výčty programu), a několik skutečných položek
+-- otevřených číselníků, které obrazovky nabízejí.
+
+-- Formáty importu bankovních výpisů (výčet EFormatyBankImportu.TypFormatu, třída formátu z BankIO);
+-- import Citibank CSV končí chybou (rozložení sloupců není známo), proto je neaktivní.
+SET IDENTITY_INSERT [dbo].[cis_formaty_bank_importu] ON;
+INSERT INTO [dbo].[cis_formaty_bank_importu] ([id], [nazev], [extension], [nazev_tridy], [aktivni]) VALUES
+	(1, N'ABO formát (*.gpc)', N'*.gpc', N'BankFormat_ABO', 1),
+	(2, N'Česká Spořitelna Tr. historie (*.csv)', N'*.csv', N'BankFormat_CSV_CS_TransakcniHistorie', 1),
+	(3, N'Česká Spořitelna Export (*.csv)', N'*.csv', N'BankFormat_CSV_CS_Export', 1),
+	(4, N'MultiCash SWIFT (*.sta)', N'*.sta', N'BankFormat_MultiCash_MT940', 1),
+	(6, N'Komerční banka BEST KMO (*.kmo)', N'*.kmo', N'BankFormat_BEST_KMO_KB', 1),
+	(8, N'MultiCash SWIFT komprimovaný (*.zip)', N'*.zip', N'BankFormat_MultiCash_MT940', 1),
+	(9, N'ABO formát komprimovaný (*.zip)', N'*.zip', N'BankFormat_ABO', 1),
+	(10, N'Gemini formát (*.ace)', N'*.ace', N'BankFormat_Gemini', 1),
+	(11, N'Gemini komprimovaný (*.zip)', N'*.zip', N'BankFormat_Gemini', 1),
+	(12, N'Gemini verze 4.1 kompat. (*.*)', N'*.*', N'BankFormat_Gemini_v41', 1),
+	(13, N'MultiCash MT940 - verze 3 (*.sta)', N'*.sta', N'BankFormat_MultiCash_MT940_v3', 1),
+	(14, N'Citibank CSV (*.csv)', N'*.csv', N'BankFormat_CSV_CitiBank', 0),
+	(15, N'Poštovní spořitelna ERA', N'*.txt', N'BankFormat_ERA_PS_TXT', 1);
+SET IDENTITY_INSERT [dbo].[cis_formaty_bank_importu] OFF;
+
+-- Formáty exportu platebních příkazů (výčet TypFormatuBankovnihoExportu); číslo dávky ABO má 3 číslice,
+-- KB BEST 5, MultiCash a Gemini dávky nečíslují.
+SET IDENTITY_INSERT [dbo].[cis_format_bankovniho_exportu] ON;
+INSERT INTO [dbo].[cis_format_bankovniho_exportu] ([id_format_bankovniho_exportu], [nazev], [max_cislo_davky]) VALUES
+	(1, N'MultiCash', NULL), (2, N'ABO', 999), (3, N'Gemini', NULL), (4, N'KB BEST', 99999);
+SET IDENTITY_INSERT [dbo].[cis_format_bankovniho_exportu] OFF;
+
+-- Systémové štítky úložiště (výčet EStitekSystemovy, id pod 1000); „Vše“, „Bez štítku“, „Chyba“ a
+-- „Nerozeznaný formát“ skládá program sám v paměti. Štítky uživatelů mají id nad 1000.
+SET IDENTITY_INSERT [dbo].[cis_uloziste_stitek] ON;
+INSERT INTO [dbo].[cis_uloziste_stitek] ([id], [id_obrazku], [nazev])
+SELECT v.id, CAST(v.id % 24 AS tinyint), v.nazev FROM (VALUES
+	(10, N'Datová zpráva'), (11, N'Příloha datové zprávy'), (12, N'E-mail z datové schránky'), (13, N'Protokol'),
+	(14, N'Provázaný objekt'), (15, N'E-mail'), (16, N'Odeslané e-maily'), (17, N'URL formuláře'),
+	(30, N'Konečná zpráva'), (31, N'Seznam přihlášených pohledávek'), (32, N'Soupis majetkové podstaty'),
+	(33, N'Zpráva pro oddlužení a o přezkumu'), (34, N'Zpráva o splnění oddlužení'), (35, N'Zpráva o plnění oddlužení'),
+	(36, N'ODITA'), (37, N'Zpráva pro osvobození'), (38, N'Insolvenční návrh'),
+	(39, N'Vyrozumění o uplatnění pohledávky za majetkovou podstatou'), (40, N'Přihláška pohledávky'),
+	(41, N'Návrh na vydání výtěžku zajištěnému věřiteli'), (42, N'Rozvrh'), (43, N'Dokument'), (44, N'Spisová značka'),
+	(45, N'Platební příkazy'), (46, N'Přehled splátek'), (47, N'Report'), (48, N'Soudní poplatky'), (49, N'Dluh'),
+	(50, N'Chráněné obydlí'), (51, N'Spočítané nároky'), (52, N'První spisový list dlužníka'), (53, N'Volná místa'),
+	(54, N'Katastr'), (55, N'UIS'), (56, N'Podepsáno'), (57, N'Biometrický podpis'), (58, N'Naskenováno'),
+	(59, N'Podsypis'), (70, N'Přezkumné jednání'), (71, N'Jednání s dlužníkem')) v (id, nazev);
+SET IDENTITY_INSERT [dbo].[cis_uloziste_stitek] OFF;
+DBCC CHECKIDENT ('cis_uloziste_stitek', RESEED, 1000);
+
+-- Typy příchozích plateb oddlužení (výčet ETypPrichoziPlatby.TypPrichoziPlatby) s kategorií zprávy
+-- o plnění (ZopoKategorie: 1 splátka dlužníka, 2 příspěvky na splátky, 3 mimořádná, 4 vratky a převod
+-- z depozitu věřitele, 6 přebytek rozpočtu, 7 převod z depozitu odměny, 9 nepodléhající výkonu rozhodnutí).
+SET IDENTITY_INSERT [dbo].[acis_typ_prichozi_platby] ON;
+INSERT INTO [dbo].[acis_typ_prichozi_platby] ([id], [nazev], [zopo_kat]) VALUES
+	(1, N'Plat', 1), (2, N'Dar', 2), (3, N'Důchod', 1), (4, N'Vdovský důchod', 1), (5, N'Invalidní důchod', 1),
+	(6, N'Mimořádná', 3), (7, N'Nemocenská', 1), (8, N'Přebytek rozpočtu', 6), (12, N'Převod z depozitu věřitele', 4),
+	(13, N'Mzda', 1), (14, N'Výsluha', 1), (15, N'Sirotčí důchod', 1), (16, N'Vratka od věřitele', 4),
+	(17, N'Podpora v nezaměstnanosti', 1), (18, N'Peněžitá pomoc v mateřství', 1), (19, N'Rodičovský příspěvek', 9),
+	(20, N'Starobní důchod', 1), (21, N'Odměna pěstouna', 1), (22, N'Převod z depozitu odměny', 7),
+	(23, N'Vratka výživného', 4), (24, N'Vratka zapodstatové', 4), (26, N'Dohoda o pracovní činnosti', 1),
+	(27, N'Dohoda o provedení práce', 1), (28, N'Příjmy ze samostatné činnosti', 1), (29, N'Cestovní náhrady', 9),
+	(30, N'Smlouva o důchodu', 2), (31, N'Smluvní jiné', 1), (32, N'Výtěžek zpeněžení majetku', 3),
+	(33, N'Dávka sociální péče', 9), (34, N'Dávka pomoci v hmotné nouzi', 9), (35, N'Dávka státní sociální podpory', 9),
+	(36, N'Příspěvek na bydlení', 9), (37, N'Příspěvek na dítě', 9), (38, N'Příspěvek při pěstounské péči', 9),
+	(39, N'Plnění z pojistných smluv', 3), (40, N'Příspěvek na splátky', 2), (41, N'Příspěvek na péči', 9),
+	(42, N'záloha na odměnu před schválením', 1);
+SET IDENTITY_INSERT [dbo].[acis_typ_prichozi_platby] OFF;
+
+-- Typy přednostních (a pravidelných) plateb oddlužení (výčet ETypPrednostniPlatby) s pořadím uspokojení
+-- (EPoradiUspokojeniPlatby: 1 platby dlužníkovi, 2 odměny, 3 a 6 prioritní výživné, 8 deponace, 9 výživné,
+-- 10 dlužné výživné, 13 ostatní zapodstatové); zkratka začíná zprávu pro příjemce platebního příkazu.
+SET IDENTITY_INSERT [dbo].[acis_typ_prav_platby] ON;
+INSERT INTO [dbo].[acis_typ_prav_platby] ([id], [nazev], [zkratka], [poradi_uspokojeni], [jednorazova]) VALUES
+	(1, N'zbývá doplatit dlužníkovi', N'DLUZNIK', 1, 0), (2, N'odměna správce', N'ODMENA', 2, 0), (3, N'výživné', N'VYZIVNE', 9, 0),
+	(4, N'ostatní zapodstatové', N'ZAPODST', 13, 0), (5, N'nepostižitelná část', N'NEPOST', 1, 0),
+	(17, N'deponace zálohy na odměnu', N'DEPONACE', 8, 0), (18, N'odměna za přihlášky', N'ODM PRIHL', 2, 0),
+	(19, N'znalečné správce', N'ZNALECNE', 13, 1), (21, N'odměna za insolvenční návrh', N'ODM NAVRH', 13, 0),
+	(22, N'odměna pred zahájením', N'ODMENA', 2, 0), (23, N'dlužné výživné', N'DL VYZIV', 10, 0),
+	(24, N'výživné prioritní 6P', N'VYZIV 6P', 6, 0), (25, N'znalečné exekutor', N'ZNALECNE', 13, 1),
+	(26, N'výživné prioritní 3P', N'VYZIV 3P', 3, 0), (27, N'odměna ze zpeněžení nezaj. maj', N'ODM ZPEN', 2, 1);
+SET IDENTITY_INSERT [dbo].[acis_typ_prav_platby] OFF;
+
+-- Měny, běžné právní formy (kód ČSÚ; id = kód), druhy příloh formulářů (typ_formulare = výčet EFormular)
+-- a několik katastrálních území (kód ČÚZK, kraj = výčet EKraj).
+INSERT INTO [dbo].[cis_mena] ([nazev]) VALUES (N'CZK'), (N'EUR');
+INSERT INTO [dbo].[cis_pravni_forma] ([id_pravni_formy], [kod], [typ], [nazev]) VALUES
+	(101, 101, N'FO', N'Fyzická osoba podnikající dle živnostenského zákona'),
+	(111, 111, N'PO', N'Veřejná obchodní společnost'), (112, 112, N'PO', N'Společnost s ručením omezeným'),
+	(113, 113, N'PO', N'Komanditní společnost'), (121, 121, N'PO', N'Akciová společnost'), (205, 205, N'PO', N'Družstvo'),
+	(301, 301, N'PO', N'Státní podnik'), (325, 325, N'PO', N'Organizační složka státu'), (331, 331, N'PO', N'Příspěvková organizace'),
+	(706, 706, N'PO', N'Spolek'), (801, 801, N'PO', N'Obec');
+INSERT INTO [dbo].[cis_formular_priloha] ([typ_formulare], [nazev_prilohy]) VALUES
+	(1, N'Seznam majetku'), (1, N'Seznam závazků'), (1, N'Listiny dokládající příjmy dlužníka za poslední 3 roky'),
+	(3, N'Seznam přihlášených pohledávek'), (3, N'Soupis majetkové podstaty'),
+	(4, N'Přehled splátek věřitelům'), (5, N'Soupis majetkové podstaty'), (5, N'Vyúčtování odměny a hotových výdajů správce'),
+	(6, N'Listiny prokazující vznik a výši pohledávky'), (7, N'Přehled splátek věřitelům');
+INSERT INTO [dbo].[cis_katastralni_uzemi] ([katastralni_uzemi], [nazev_uzemi], [kraj]) VALUES
+	(727415, N'Vinohrady', 1), (727181, N'Žižkov', 1), (730122, N'Holešovice', 1), (721981, N'Plzeň', 11);
+
+-- První správce programu (role Admin = 0): přihlášení „admin“, heslo „Insolvence1“ (první věc ke změně);
+-- heslo je uložené jako Database.Sifrovani (PBKDF2-SHA256, 10 000 iterací, sůl 16 bajtů, Base64).
+INSERT INTO [dbo].[tbl_uzivatel] ([jmeno], [login], [heslo], [sul], [role], [omezen_na_pobocky], [zablokovany], [interni_pdf_viewer], [ai_chat_limit_kreditu])
+VALUES (N'Administrátor', N'admin', N'fc4ArqN8AVbEcQosM0E+QaIG9w+s/EXbDBRwqroHQk4=', N'Bpxe78lQYxRdj8QSuTCMoA==', 0, 0, 0, 0, 0);
 GO
 
 CREATE FUNCTION [dbo].[FSestavKratkeJmeno] (@titul_pred nvarchar(max), @jmeno nvarchar(max), @nazev nvarchar(max), @titul_za nvarchar(max))
@@ -5793,5 +5897,679 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	EXEC SPT_SEZNAM_VERITELU @id_rizeni = @id_rizeni, @vsechny = @vsechny, @jen_vyber = 1;
+END
+GO
+
+-- Oddlužení: měsíční přehledy, platby a příkazy (obrazovky Oddluzeni/ a splátkový automat).
+-- Měsíc oddlužení má své řádky podílů věřitelů (atbl_mesicni_par_veritele): rozpočet měsíce je snižuje
+-- a plní stav účtu k vyplacení a depozit; uzavření měsíce je přenese do dalšího měsíce s počáteční výší
+-- rovnou koncové, návrat a vynulování měsíce je vrátí do stavu po uzavření předchozího měsíce.
+
+-- Podíly věřitelů měsíce @z_mesice na začátku měsíce @do_mesice (řádky měsíce @do_mesice se nahradí):
+-- počáteční výše je koncová výše, rozpočty měsíce jsou nulové, stavy účtů a nastavení podílu zůstávají.
+CREATE PROCEDURE [dbo].[ASP_PODILY_DO_MESICE]
+	@id_oddluzeni int,
+	@z_mesice int,
+	@do_mesice int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DELETE FROM atbl_mesicni_par_veritele WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @do_mesice;
+	INSERT INTO atbl_mesicni_par_veritele (id_mesice, id_oddluzeni, cislo_podilu, id_veritele, celkova_castka, deponovana_castka,
+		pocatecni_vyse, koncova_vyse, mira_uspokojeni, ocekavana_mira_uspokojeni, rozpocteno_k_vyplaceni, rozpocteno_do_depozitu,
+		stav_uctu_k_vyplaceni, stav_uctu_depozit, proc_podilu, proc_do_depozitu, vyplacet, predcisli, cislo_uctu, kod_banky, vs, ks, ss,
+		plne_uspokojen, vyrazeno_z_uspokojovani, cislo_prihlasky, posun_uspokojeni, pocitat_do_uspokojeni, zobrazovat_ve_zprave,
+		podrizena_vyse, podrizenost_vyresena, datum_posledniho_vyplaceni, minimalni_castka_pro_vyplaceni, vyradit_z_uspokojovani, vyrazenim_usla_castka)
+	SELECT @do_mesice, id_oddluzeni, cislo_podilu, id_veritele, celkova_castka, deponovana_castka,
+		koncova_vyse, koncova_vyse, mira_uspokojeni, ocekavana_mira_uspokojeni, 0, 0,
+		stav_uctu_k_vyplaceni, stav_uctu_depozit, proc_podilu, proc_do_depozitu, vyplacet, predcisli, cislo_uctu, kod_banky, vs, ks, ss,
+		plne_uspokojen, vyrazeno_z_uspokojovani, cislo_prihlasky, posun_uspokojeni, pocitat_do_uspokojeni, zobrazovat_ve_zprave,
+		podrizena_vyse, podrizenost_vyresena, datum_posledniho_vyplaceni, minimalni_castka_pro_vyplaceni, vyradit_z_uspokojovani, vyrazenim_usla_castka
+	FROM atbl_mesicni_par_veritele
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @z_mesice;
+END
+GO
+
+-- Měsíční přehled podílů věřitelů v měsíci: podíl k vyplácení a k deponování (zlomky z celku), splaceno
+-- (nárok mínus koncová výše plus depozit), v depozitu a k vyplacení, míra uspokojení i s depozitem.
+CREATE PROCEDURE [dbo].[ASPV_MESICNI_PREHLED]
+	@id_oddluzeni int,
+	@id_mesice int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT p.id_mesicni_par_veritele, p.id_oddluzeni, p.id_mesice, p.id_veritele, p.cislo_podilu,
+		dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel, m.nazev AS mesic,
+		CAST(ISNULL(p.pocatecni_vyse, 0) AS decimal(18,2)) AS pocatecni_vyse,
+		CAST(ISNULL(p.proc_podilu, 0) * (1 - ISNULL(p.proc_do_depozitu, 0)) AS decimal(18,10)) AS vyplacet,
+		CAST(ISNULL(p.proc_podilu, 0) * ISNULL(p.proc_do_depozitu, 0) AS decimal(18,10)) AS deponovat,
+		CAST(ISNULL(p.koncova_vyse, 0) AS decimal(18,2)) AS koncova_vyse,
+		CAST(ISNULL(p.mira_uspokojeni, 0) AS decimal(18,10)) AS proc_uspokojeni,
+		CAST(ISNULL(p.ocekavana_mira_uspokojeni, 0) AS decimal(18,10)) AS ocekavana_mira_uspokojeni,
+		CAST(ISNULL(p.rozpocteno_k_vyplaceni, 0) AS decimal(18,2)) AS rozpocteno_k_vyplaceni,
+		CAST(ISNULL(p.rozpocteno_do_depozitu, 0) AS decimal(18,2)) AS rozpocteno_do_depozitu,
+		CAST(ISNULL(p.celkova_castka, 0) AS decimal(18,2)) AS celkova_castka,
+		CAST(ISNULL(p.plne_uspokojen, 0) AS bit) AS plne_uspokojen, CAST(ISNULL(p.pocitat_do_uspokojeni, 0) AS bit) AS pocitat_do_uspokojeni,
+		CAST(ISNULL(p.zobrazovat_ve_zprave, 0) AS bit) AS zobrazovat_ve_zprave, CAST(ISNULL(p.vyrazeno_z_uspokojovani, 0) AS bit) AS vyrazeno_z_uspokojovani,
+		CAST(s.splaceno AS decimal(18,2)) AS splaceno, p.cislo_prihlasky,
+		CAST(ISNULL(p.posun_uspokojeni, 0) AS decimal(18,2)) AS posun_uspokojeni,
+		CAST(ISNULL(p.stav_uctu_depozit, 0) AS decimal(18,2)) AS v_depozitu,
+		CAST(ISNULL(p.stav_uctu_k_vyplaceni, 0) AS decimal(18,2)) AS k_vyplaceni,
+		CAST(CASE WHEN ISNULL(p.celkova_castka, 0) = 0 THEN 0 ELSE s.splaceno / p.celkova_castka END AS decimal(18,10)) AS proc_s_dep,
+		CAST(ISNULL(p.proc_podilu, 0) AS decimal(18,10)) AS proc_podilu,
+		CAST(ISNULL(p.podrizena_vyse, 0) AS decimal(18,2)) AS podrizena_vyse,
+		CAST(ISNULL(p.podrizenost_vyresena, 0) AS bit) AS podrizenost_vyresena,
+		CAST(ISNULL(p.deponovana_castka, 0) AS decimal(18,2)) AS deponovana_castka
+	FROM atbl_mesicni_par_veritele p
+	INNER JOIN cis_mesic m ON p.id_mesice = m.id
+	CROSS APPLY (SELECT ISNULL(p.celkova_castka, 0) - ISNULL(p.koncova_vyse, 0) + ISNULL(p.stav_uctu_depozit, 0) AS splaceno) s
+	WHERE p.id_oddluzeni = @id_oddluzeni AND p.id_mesice = @id_mesice
+	ORDER BY p.cislo_podilu;
+END
+GO
+
+-- Tisková sestava podílů věřitelů v měsíci: podíl, jeho vyplácená a deponovaná část, uspokojeno
+-- (nárok mínus koncová výše), v depozitu, míra uspokojení; se spisem a dlužníky.
+CREATE PROCEDURE [dbo].[ASPV_MESICNI_PODILY_VERITELU]
+	@id_oddluzeni int,
+	@id_mesice int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT p.cislo_podilu, dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel,
+		CAST(ISNULL(p.celkova_castka, 0) AS decimal(18,2)) AS celkova_castka,
+		CAST(ISNULL(p.proc_podilu, 0) AS decimal(18,10)) AS proc_podilu,
+		CAST(ISNULL(p.proc_podilu, 0) * (1 - ISNULL(p.proc_do_depozitu, 0)) AS decimal(18,10)) AS proc_vyplacet,
+		CAST(ISNULL(p.proc_podilu, 0) * ISNULL(p.proc_do_depozitu, 0) AS decimal(18,10)) AS proc_deponovat,
+		CAST(ISNULL(p.celkova_castka, 0) - ISNULL(p.koncova_vyse, 0) AS decimal(18,2)) AS Vyplaceno,
+		CAST(ISNULL(p.stav_uctu_depozit, 0) AS decimal(18,2)) AS stav_depozitu1,
+		CAST(ISNULL(p.mira_uspokojeni, 0) AS decimal(18,10)) AS proc_uspokojeni,
+		dbo.FSestavCeleJmeno(od.titul_pred, od.jmeno, od.nazev, od.titul_za) AS dluznik_celynazev,
+		dbo.FSestavCeleJmeno(os.titul_pred, os.jmeno, os.nazev, os.titul_za) AS spoludluznik_celynazev,
+		m.nazev AS mesic, r.spisova_znacka
+	FROM atbl_mesicni_par_veritele p
+	INNER JOIN atbl_oddluzeni o ON p.id_oddluzeni = o.id
+	INNER JOIN tbl_rizeni r ON o.id_rizeni = r.id
+	INNER JOIN cis_mesic m ON p.id_mesice = m.id
+	LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+	LEFT OUTER JOIN tbl_osoba od ON d.id_osoba = od.id_osoba
+	LEFT OUTER JOIN tbl_dluznik sd ON r.id_spoludluznika = sd.id_dluznik
+	LEFT OUTER JOIN tbl_osoba os ON sd.id_osoba = os.id_osoba
+	WHERE p.id_oddluzeni = @id_oddluzeni AND p.id_mesice = @id_mesice
+	ORDER BY p.cislo_podilu;
+END
+GO
+
+-- Měsíční parametry oddlužení po měsících: pořadí měsíce v oddlužení (před spuštěním splátkového
+-- kalendáře 0), nezabavitelná část (čistý příjem a důchod obou dlužníků mínus částka k rozdělení),
+-- vyplaceno dlužníkovi zaměstnavatelem či ČSSZ, zbývá doplatit dlužníkovi, přijato (bez převodů a
+-- přebytků rozpočtu) a z toho dary, rozpočteno věřitelům, rozdíl přijatého proti výpočtu (k rozdělení
+-- a dary) a nepostižitelná část zadaná přednostní platbou (bez ní NULL).
+CREATE PROCEDURE [dbo].[ASPV_MESICNI_PARAMERTY]
+	@id_oddluzeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT mp.id_mesice, CAST(ISNULL(mp.typ_mesice, 1) AS tinyint) AS typ_mesice, ISNULL(mp.cisty_prijem, 0) AS cisty_prijem,
+		ISNULL(mp.pocet_vyz_osob, 0) AS pocet_vyz_osob, ISNULL(mp.k_rozdeleni, 0) AS k_rozdeleni, ISNULL(mp.dary, 0) AS dary,
+		CAST(CASE WHEN o.id_mesice_spusteni_splatkoveho_kalendare IS NULL OR mp.id_mesice < o.id_mesice_spusteni_splatkoveho_kalendare THEN 0
+			ELSE ISNULL(o.poradi_mesice, 0) - (o.id_aktualni_mesic - mp.id_mesice) END AS int) AS poradi_mesice,
+		m.nazev,
+		CAST(x.nezabavitelna AS decimal(18,2)) AS nezabavitelna_cast,
+		CAST(ISNULL(ro.rozpocteno, 0) AS decimal(18,2)) AS rozpocteno,
+		CAST(ISNULL(pp.prijato, 0) - ISNULL(mp.k_rozdeleni, 0) - ISNULL(mp.dary, 0) AS decimal(18,2)) AS rozdil,
+		CAST(ISNULL(pp.dary_prijato, 0) AS decimal(18,2)) AS dary_prijato,
+		CAST(ISNULL(pp.prijato, 0) AS decimal(18,2)) AS prijato,
+		CAST(pr.nezabavitelna_zmenena AS decimal(18,2)) AS nezabavitelna_zmenena,
+		CAST(x.nezabavitelna - x.uhrazeno_pred AS decimal(18,2)) AS doplatit_dluznikovi,
+		CAST(x.uhrazeno_pred AS decimal(18,2)) AS uhrazeno_pred
+	FROM atbl_mesicni_parametry mp
+	INNER JOIN atbl_oddluzeni o ON mp.id_oddluzeni = o.id
+	INNER JOIN cis_mesic m ON mp.id_mesice = m.id
+	CROSS APPLY (SELECT ISNULL(mp.cisty_prijem, 0) + ISNULL(mp.duchod_a, 0) + ISNULL(mp.cisty_prijem_b, 0) + ISNULL(mp.duchod_b, 0) - ISNULL(mp.k_rozdeleni, 0) AS nezabavitelna,
+		ISNULL(mp.ze_mzdy_a, 0) + ISNULL(mp.z_duchodu_a, 0) + ISNULL(mp.ze_mzdy_b, 0) + ISNULL(mp.z_duchodu_b, 0) AS uhrazeno_pred) x
+	OUTER APPLY (SELECT SUM(castka) AS prijato, SUM(CASE WHEN id_typu = 2 THEN castka ELSE 0 END) AS dary_prijato
+		FROM atbl_prichozi_platby WHERE id_oddluzeni = mp.id_oddluzeni AND id_mesice = mp.id_mesice AND ISNULL(id_typu, 0) NOT IN (8, 12, 22)) pp
+	OUTER APPLY (SELECT SUM(k_vyplate) AS rozpocteno FROM atbl_rozpocty WHERE id_oddluzeni = mp.id_oddluzeni AND id_mesice = mp.id_mesice) ro
+	OUTER APPLY (SELECT SUM(castka) AS nezabavitelna_zmenena FROM atbl_prednostni_platby
+		WHERE id_oddluzeni = mp.id_oddluzeni AND id_mesice = mp.id_mesice AND id_typu_prav_platby = 5) pr
+	WHERE mp.id_oddluzeni = @id_oddluzeni
+	ORDER BY mp.id_mesice;
+END
+GO
+
+-- Věřitelé (podíly) aktuálního měsíce oddlužení pro výběr věřitele vratky se splacenou částkou.
+CREATE PROCEDURE [dbo].[ASPV_VERITELE_ODDLUZENI]
+	@id_oddluzeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT p.id_veritele, p.cislo_podilu, dbo.FKratkeJmenoVeritele(p.id_veritele) AS veritel,
+		CAST(ISNULL(p.celkova_castka, 0) - ISNULL(p.koncova_vyse, 0) + ISNULL(p.stav_uctu_depozit, 0) AS decimal(18,2)) AS splaceno
+	FROM atbl_mesicni_par_veritele p
+	INNER JOIN atbl_oddluzeni o ON p.id_oddluzeni = o.id AND p.id_mesice = o.id_aktualni_mesic
+	WHERE p.id_oddluzeni = @id_oddluzeni
+	ORDER BY p.cislo_podilu;
+END
+GO
+
+-- Dlužník a spoludlužník spisu oddlužení pro výběr plátce příchozí platby (dlužník první).
+CREATE PROCEDURE [dbo].[ASP_DLUZNICI]
+	@id_oddluzeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT d.id_dluznik AS id, dbo.FSestavKratkeJmeno(os.titul_pred, os.jmeno, os.nazev, os.titul_za) AS nazev
+	FROM atbl_oddluzeni o
+	INNER JOIN tbl_rizeni r ON o.id_rizeni = r.id
+	INNER JOIN tbl_dluznik d ON d.id_dluznik IN (r.id_dluznika, r.id_spoludluznika)
+	INNER JOIN tbl_osoba os ON d.id_osoba = os.id_osoba
+	WHERE o.id = @id_oddluzeni
+	ORDER BY CASE WHEN d.id_dluznik = r.id_dluznika THEN 0 ELSE 1 END;
+END
+GO
+
+-- Příchozí platby oddlužení v měsíci (bez @id_mesice všechny): typ, plátce (dlužník, zaměstnavatel),
+-- účet, rozpočet, do kterého platba vešla (rozpočteno 1/0), a informace o spárované bankovní operaci.
+CREATE PROCEDURE [dbo].[ASPV_PRICHOZI_PLATBY]
+	@id_oddluzeni int,
+	@id_mesice int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT pp.id, pp.id_oddluzeni, pp.id_mesice, m.nazev AS mesic_oddluzeni, pp.datum AS datum_vzniku,
+		CAST(ISNULL(pp.castka, 0) AS decimal(18,2)) AS castka, pp.id_typu, t.nazev AS typ_platby,
+		pp.predcisli, pp.cislo_uctu, pp.cislo_uctu AS cislouctu, pp.kod_banky, pp.vs, pp.poznamka,
+		dbo.FCisloUctu(pp.predcisli, pp.cislo_uctu, pp.kod_banky) AS cele_cislo_uctu,
+		dbo.FCisloUctu(pp.predcisli, pp.cislo_uctu, pp.kod_banky) AS cele_cislouctu,
+		pp.id_predrozpoctu AS id_rozpoctu, pr.poradi_v_mesici AS poradi_rozpoctu, pr.poradi_v_mesici AS cislo_rozpoctu, pr.datum_rozpocteni,
+		CASE WHEN pp.id_predrozpoctu IS NULL THEN 0 ELSE 1 END AS rozpocteno,
+		CAST(ISNULL(pp.blokovat_pro_rozpocet, 0) AS bit) AS blokovat_pro_rozpocet,
+		pp.id_bankovni_operace, CASE WHEN bo.id IS NULL THEN N'- nespárováno -' ELSE ISNULL(bo.rozp_informace, N'') END AS rozp_informace,
+		dbo.FKratkyNazevDluznika(pp.id_dluznika) AS dluznik_jmeno,
+		dbo.FSestavKratkeJmeno(oz.titul_pred, oz.jmeno, oz.nazev, oz.titul_za) AS zamestnavatel_nazev
+	FROM atbl_prichozi_platby pp
+	LEFT OUTER JOIN cis_mesic m ON pp.id_mesice = m.id
+	LEFT OUTER JOIN acis_typ_prichozi_platby t ON pp.id_typu = t.id
+	LEFT OUTER JOIN atbl_predrozpocet pr ON pp.id_predrozpoctu = pr.id
+	LEFT OUTER JOIN tbl_bankovni_operace bo ON pp.id_bankovni_operace = bo.id
+	LEFT OUTER JOIN tbl_platce_prijmu pl ON pp.id_platce_prijmu = pl.id_platce_prijmu
+	LEFT OUTER JOIN tbl_osoba oz ON pl.id_osoba = oz.id_osoba
+	WHERE pp.id_oddluzeni = @id_oddluzeni AND (@id_mesice IS NULL OR pp.id_mesice = @id_mesice)
+	ORDER BY pp.id_mesice, pp.datum, pp.id;
+END
+GO
+
+-- Přednostní platby oddlužení (s @pouze_provedene = 1 jen provedené, tj. rozpočtené): typ, účet,
+-- identifikátor a rozpočet, kterým byla platba provedena.
+CREATE PROCEDURE [dbo].[ASPV_PREDNOSTNI_PLATBY]
+	@id_oddluzeni int,
+	@pouze_provedene bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT p.id, p.id_mesice, m.nazev AS mesic_oddluzeni, CAST(ISNULL(p.castka, 0) AS decimal(18,2)) AS castka,
+		dbo.FCisloUctu(p.predcisli, p.cislo_uctu, p.kod_banky) AS cele_cislo_uctu, p.predcisli, p.cislo_uctu, p.kod_banky, p.vs, p.ks, p.ss,
+		p.id_typu_prav_platby, t.nazev AS typ_platby, CAST(CASE WHEN p.id_predrozpoctu IS NULL THEN 0 ELSE 1 END AS bit) AS platba_provedena,
+		p.identifikator, pr.poradi_v_mesici AS cislo_rozpoctu, pr.datum_rozpocteni
+	FROM atbl_prednostni_platby p
+	LEFT OUTER JOIN cis_mesic m ON p.id_mesice = m.id
+	LEFT OUTER JOIN acis_typ_prav_platby t ON p.id_typu_prav_platby = t.id
+	LEFT OUTER JOIN atbl_predrozpocet pr ON p.id_predrozpoctu = pr.id
+	WHERE p.id_oddluzeni = @id_oddluzeni AND (ISNULL(@pouze_provedene, 0) = 0 OR p.id_predrozpoctu IS NOT NULL)
+	ORDER BY p.id_mesice, p.id;
+END
+GO
+
+-- Přehled splátek věřitelům: po věřitelích (podílech) a měsících vyplaceno a deponováno z rozpočtů.
+CREATE PROCEDURE [dbo].[ASPV_PREHLED_PLATEB_VERITELUM]
+	@id_oddluzeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT ro.id_veritele, ro.cislo_podilu, dbo.FKratkeJmenoVeritele(ro.id_veritele) AS veritel, MIN(p.cislo_prihlasky) AS cislo_prihlasky,
+		ro.id_mesice, MIN(m.nazev) AS mesic,
+		CAST(SUM(ISNULL(ro.k_vyplate, 0) - ISNULL(ro.do_depozitu, 0)) AS decimal(18,2)) AS vyplaceno,
+		CAST(SUM(ISNULL(ro.do_depozitu, 0)) AS decimal(18,2)) AS deponovano,
+		MIN(r.spisova_znacka) AS spisova_znacka, MIN(dbo.FSestavCeleJmeno(od.titul_pred, od.jmeno, od.nazev, od.titul_za)) AS dluznik_celynazev
+	FROM atbl_rozpocty ro
+	INNER JOIN atbl_oddluzeni o ON ro.id_oddluzeni = o.id
+	INNER JOIN tbl_rizeni r ON o.id_rizeni = r.id
+	INNER JOIN cis_mesic m ON ro.id_mesice = m.id
+	LEFT OUTER JOIN atbl_mesicni_par_veritele p ON p.id_oddluzeni = ro.id_oddluzeni AND p.id_mesice = ro.id_mesice AND p.cislo_podilu = ro.cislo_podilu
+	LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+	LEFT OUTER JOIN tbl_osoba od ON d.id_osoba = od.id_osoba
+	WHERE ro.id_oddluzeni = @id_oddluzeni
+	GROUP BY ro.id_veritele, ro.cislo_podilu, ro.id_mesice
+	HAVING SUM(ISNULL(ro.k_vyplate, 0)) <> 0
+	ORDER BY ro.cislo_podilu, ro.id_mesice;
+END
+GO
+
+-- Přehled oddlužení: řádek na oddlužení spisu typu oddlužení ve stavu evidence pohledávek, příprava
+-- rozvrhu, vypořádávání či pozastaveno (jako počty na dlaždicích úvodního okna). Prodleva je počet měsíců,
+-- o které je aktuální měsíc oddlužení za kalendářním měsícem; odeslat z účtu jsou neexportované
+-- a neodeslané platební příkazy spisu; typ aktuálního měsíce bez měsíčních parametrů je před zahájením
+-- či běžný.
+CREATE VIEW [dbo].[V_PREHLED_ODDLUZENI]
+AS
+SELECT o.id, o.id_rizeni, r.id_dluznika, r.id_spoludluznika, ISNULL(r.id_soudu, 0) AS id_soudu, r.id_pobocka, ISNULL(r.id_spravce, 0) AS id_spravce,
+	r.id_podepisuje, o.id_mesice_spusteni_splatkoveho_kalendare, o.id_aktualni_mesic, ISNULL(r.spisova_znacka, N'') AS spisova_znacka, r.vlastni_znacka,
+	dbo.FIdAktualniMesic() - o.id_aktualni_mesic AS prodleva,
+	CAST(ISNULL(o.celkova_vyse, 0) AS decimal(18,2)) AS celkova_vyse, CAST(ISNULL(o.splaceno, 0) AS decimal(18,2)) AS splaceno,
+	CAST(ISNULL(o.proc_splaceni_DS, 0) AS decimal(18,10)) AS proc_splaceni_DS, ISNULL(o.poradi_mesice, 0) AS poradi_mesice,
+	o.akt_prednostni, o.akt_prijato, o.akt_nerozpocteno, o.akt_kvyplate, o.akt_depozit, o.akt_odmeny, o.akt_vyzivne,
+	o.pocatek_celkova_vyse, o.pocatek_splaceno, o.ocek_mira_usp, o.ocek_mira_usp_aktualni_DS,
+	CAST(ISNULL(o.pokles_prijmu, 0) AS bit) AS pokles_prijmu, CAST(ISNULL(o.pokles_ocek_mira_usp, 0) AS bit) AS pokles_ocek_mira_usp,
+	o.datum_dalsi_zopo, r.datum_importu_z_banky, o.poznamka AS poznamka_oddluzeni, o.zaloha_deponovat, o.zaloha_stav,
+	NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'') AS poducet_oddluzeni,
+	CAST(ISNULL((SELECT SUM(pp.castka) FROM atbl_platebni_prikazy pp
+		WHERE pp.id_rizeni = o.id_rizeni AND pp.datum_vygen_el_prikazu IS NULL AND ISNULL(pp.platba_odeslana, 0) = 0), 0) AS decimal(18,2)) AS odeslat_z_uctu,
+	COALESCE(ms.nazev, mp.nazev, N'') AS pocatek, ma.nazev AS aktualni_mesic,
+	CAST(CASE WHEN r.id_spoludluznika IS NULL THEN 0 ELSE 1 END AS bit) AS ma_spoludluznika, r.zvyrazneni,
+	u.jmeno AS referent_jmeno, bp.nazev AS bankovni_profil, ISNULL(o.mesicu_celkem, 0) AS delka_oddluzeni,
+	CAST(CASE WHEN o.id_mesic_vytvoreni_podrizenych_podilu <= o.id_aktualni_mesic THEN 1 ELSE 0 END AS bit) AS splatkac_z_podrizenych,
+	CAST(ISNULL((SELECT TOP (1) par.typ_mesice FROM atbl_mesicni_parametry par WHERE par.id_oddluzeni = o.id AND par.id_mesice = o.id_aktualni_mesic ORDER BY par.id DESC),
+		CASE WHEN o.id_mesice_spusteni_splatkoveho_kalendare IS NULL THEN 0 ELSE 1 END) AS tinyint) AS typ_mesice,
+	dbo.FSestavCeleJmeno(od.titul_pred, od.jmeno, od.nazev, od.titul_za) AS dluznik_cele_jmeno
+FROM atbl_oddluzeni o
+INNER JOIN tbl_rizeni r ON o.id_rizeni = r.id
+INNER JOIN cis_mesic ma ON o.id_aktualni_mesic = ma.id
+LEFT OUTER JOIN cis_mesic ms ON o.id_mesice_spusteni_splatkoveho_kalendare = ms.id
+LEFT OUTER JOIN cis_mesic mp ON o.id_mesice_pocatek_evidence = mp.id
+LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
+LEFT OUTER JOIN tbl_bankovni_profil bp ON r.id_bankovni_profil = bp.id_bankovni_profil
+LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+LEFT OUTER JOIN tbl_osoba od ON d.id_osoba = od.id_osoba
+WHERE r.id_typ_rizeni = 2 AND r.id_stavu IN (1, 2, 3, 6) AND r.id_dluznika IS NOT NULL
+GO
+
+-- Seznamy oddlužení: @filtr 0 vše, 1 nevyplacená (zbývá k výplatě), 2 problémová (pokles příjmu či
+-- očekávané míry uspokojení), 3 v prodlení (nesplaceno a aktuální měsíc oddlužení za kalendářem);
+-- @id_uzivatele (0 nebo NULL bez omezení) omezí spisy na ty, ke kterým má uživatel právo.
+CREATE PROCEDURE [dbo].[ASPV_PREHLED_ODDLUZENI]
+	@id_uzivatele int = NULL,
+	@filtr int = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.* FROM V_PREHLED_ODDLUZENI v
+	WHERE (ISNULL(@id_uzivatele, 0) = 0 OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+		AND (ISNULL(@filtr, 0) = 0 OR (@filtr = 1 AND v.akt_kvyplate > 0) OR (@filtr = 2 AND (v.pokles_prijmu = 1 OR v.pokles_ocek_mira_usp = 1))
+			OR (@filtr = 3 AND v.proc_splaceni_DS < 1 AND v.prodleva > 0))
+	ORDER BY v.spisova_znacka;
+END
+GO
+
+-- Řádek přehledu oddlužení jednoho spisu (prázdný, když spis filtru nebo uživateli neodpovídá).
+CREATE PROCEDURE [dbo].[ASPV_PREHLED_ODDLUZENI_RADEK]
+	@id_spis int,
+	@id_uzivatele int = NULL,
+	@filtr int = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT v.* FROM V_PREHLED_ODDLUZENI v
+	WHERE v.id_rizeni = @id_spis
+		AND (ISNULL(@id_uzivatele, 0) = 0 OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+		AND (ISNULL(@filtr, 0) = 0 OR (@filtr = 1 AND v.akt_kvyplate > 0) OR (@filtr = 2 AND (v.pokles_prijmu = 1 OR v.pokles_ocek_mira_usp = 1))
+			OR (@filtr = 3 AND v.proc_splaceni_DS < 1 AND v.prodleva > 0));
+END
+GO
+
+-- Oddlužení v prodlení pro widget úvodního okna (stejné jako přehled s filtrem 3).
+CREATE PROCEDURE [dbo].[ASPV_ODDLUZENI_V_PRODLENI]
+	@id_uzivatel int = NULL
+AS
+BEGIN
+	SET NOCOUNT ON;
+	EXEC ASPV_PREHLED_ODDLUZENI @id_uzivatele = @id_uzivatel, @filtr = 3;
+END
+GO
+
+-- Odměny správce (přednostní platby typů odměn 2, 18, 21, 22, 27) provedené rozpočtem, po spisech a měsících:
+-- @typ_sestavy 0 podle měsíce oddlužení, ke kterému náleží, 1 podle data rozpočtení, 2 podle data exportu
+-- platebního příkazu do banky, vždy v rozmezí měsíců @id_mesice_od až @id_mesice_do; @id_rizeni a
+-- @id_spravce (0 = všechny) zúží spisy. Částka s DPH se dělí na odměnu a hotové výdaje v poměru 5 : 1
+-- (750 a 150 Kč měsíčně), DPH 21 % jen u správce plátce DPH. Řazení @razeni (dluznik, spisova_znacka,
+-- identifikator, vs, castka, mesic, datum_provedeni), @sestupne = 1 sestupně.
+CREATE PROCEDURE [dbo].[ASPV_ODMENY_SPRAVCE]
+	@id_mesice_od int,
+	@id_mesice_do int,
+	@id_rizeni int = 0,
+	@id_spravce int = 0,
+	@typ_sestavy int = 0,
+	@razeni nvarchar(max) = NULL,
+	@sestupne bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @od datetime = (SELECT DATEFROMPARTS(rok, mesic, 1) FROM cis_mesic WHERE id = @id_mesice_od);
+	DECLARE @do datetime = (SELECT DATEADD(month, 1, DATEFROMPARTS(rok, mesic, 1)) FROM cis_mesic WHERE id = @id_mesice_do);
+	SELECT x.id_rizeni, x.spisova_znacka, x.dluznik, x.spravce, x.vs, m.nazev AS mesic, x.id_mesice,
+		CAST(ROUND(x.bez_dph * 5 / 6, 2) AS decimal(18,2)) AS odmena,
+		CAST(x.bez_dph - ROUND(x.bez_dph * 5 / 6, 2) AS decimal(18,2)) AS hotove_vydaje,
+		CAST(x.celkem - x.bez_dph AS decimal(18,2)) AS dph,
+		CAST(x.celkem AS decimal(18,2)) AS celkem
+	FROM (
+		SELECT r.id AS id_rizeni, r.spisova_znacka, dbo.FKratkaJmenaDluzniku(r.id) AS dluznik, s.nazev_podle_licence AS spravce, p.vs, p.identifikator,
+			CASE @typ_sestavy WHEN 1 THEN mr.id WHEN 2 THEN mx.id ELSE ISNULL(p.id_mesice_vzniku, p.id_mesice) END AS id_mesice,
+			CASE @typ_sestavy WHEN 2 THEN px.datum_exportu ELSE pr.datum_rozpocteni END AS datum_provedeni,
+			ISNULL(p.castka, 0) AS celkem,
+			ROUND(ISNULL(p.castka, 0) / CASE WHEN s.platce_dph = 1 THEN 1.21 ELSE 1 END, 2) AS bez_dph
+		FROM atbl_prednostni_platby p
+		INNER JOIN atbl_oddluzeni o ON p.id_oddluzeni = o.id
+		INNER JOIN tbl_rizeni r ON o.id_rizeni = r.id
+		INNER JOIN atbl_predrozpocet pr ON p.id_predrozpoctu = pr.id
+		LEFT OUTER JOIN tbl_spravce s ON r.id_spravce = s.id_spravce
+		LEFT OUTER JOIN cis_mesic mr ON mr.rok = YEAR(pr.datum_rozpocteni) AND mr.mesic = MONTH(pr.datum_rozpocteni)
+		OUTER APPLY (SELECT MAX(pp.datum_vygen_el_prikazu) AS datum_exportu FROM atbl_platebni_prikazy pp
+			WHERE pp.id_rizeni = r.id AND pp.id_pravidelne_platby = p.id) px
+		LEFT OUTER JOIN cis_mesic mx ON mx.rok = YEAR(px.datum_exportu) AND mx.mesic = MONTH(px.datum_exportu)
+		WHERE p.id_typu_prav_platby IN (2, 18, 21, 22, 27)
+			AND (ISNULL(@id_rizeni, 0) = 0 OR r.id = @id_rizeni)
+			AND (ISNULL(@id_spravce, 0) = 0 OR r.id_spravce = @id_spravce)
+			AND (CASE @typ_sestavy WHEN 1 THEN CASE WHEN pr.datum_rozpocteni >= @od AND pr.datum_rozpocteni < @do THEN 1 ELSE 0 END
+				WHEN 2 THEN CASE WHEN px.datum_exportu >= @od AND px.datum_exportu < @do THEN 1 ELSE 0 END
+				ELSE CASE WHEN ISNULL(p.id_mesice_vzniku, p.id_mesice) BETWEEN @id_mesice_od AND @id_mesice_do THEN 1 ELSE 0 END END) = 1
+	) x
+	LEFT OUTER JOIN cis_mesic m ON x.id_mesice = m.id
+	CROSS APPLY (SELECT CASE @razeni WHEN N'spisova_znacka' THEN x.spisova_znacka WHEN N'identifikator' THEN x.identifikator WHEN N'vs' THEN x.vs
+			WHEN N'castka' THEN NULL WHEN N'mesic' THEN NULL WHEN N'datum_provedeni' THEN NULL ELSE x.dluznik END AS text,
+		CASE @razeni WHEN N'castka' THEN x.celkem WHEN N'mesic' THEN x.id_mesice END AS cislo,
+		CASE @razeni WHEN N'datum_provedeni' THEN x.datum_provedeni END AS datum) k
+	ORDER BY CASE WHEN @sestupne = 1 THEN NULL ELSE k.text END, CASE WHEN @sestupne = 1 THEN k.text END DESC,
+		CASE WHEN @sestupne = 1 THEN NULL ELSE k.cislo END, CASE WHEN @sestupne = 1 THEN k.cislo END DESC,
+		CASE WHEN @sestupne = 1 THEN NULL ELSE k.datum END, CASE WHEN @sestupne = 1 THEN k.datum END DESC, x.spisova_znacka, x.id_mesice;
+END
+GO
+
+-- Platební příkazy spisu: jednoho měsíce oddlužení (s @rozsiritONezpracovane i dosud neexportované a
+-- neodeslané příkazy jiných měsíců) nebo bez @id_mesice všechny; s účtem příkazce (správce; jinak účet
+-- spisu), celými čísly účtů spisu a příjemce a informací o spárované bankovní operaci.
+CREATE PROCEDURE [dbo].[ASPV_PLATEBNI_PRIKAZY]
+	@id_rizeni int,
+	@id_mesice int = NULL,
+	@rozsiritONezpracovane bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT pp.id, pp.id_rizeni, pp.id_mesice, pp.id_veritele, pp.predcisli, pp.cislo_uctu, pp.kod_banky, pp.vs, pp.ks, pp.ss, pp.datum,
+		CAST(ISNULL(pp.castka, 0) AS decimal(18,2)) AS castka, pp.datum_vygen_el_prikazu, CAST(ISNULL(pp.platba_odeslana, 0) AS bit) AS platba_odeslana,
+		pp.datum_splatnosti, pp.cislo_podilu, pp.zprOdes, pp.zprPrij, pp.id_pravidelne_platby, pp.id_bankovni_operace, pp.sel_hromadny,
+		pp.platce_predcisli, pp.platce_cislo_uctu, pp.platce_kod_banky,
+		COALESCE(NULLIF(dbo.FCisloUctu(pp.platce_predcisli, pp.platce_cislo_uctu, pp.platce_kod_banky), N''), NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'')) AS spravce_ucet,
+		NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'') AS celeCisUctuOddluzeni,
+		NULLIF(dbo.FCisloUctu(pp.predcisli, pp.cislo_uctu, pp.kod_banky), N'') AS celeCisUctuVeritele,
+		CASE WHEN bo.id IS NULL THEN NULL ELSE ISNULL(bo.rozp_informace, N'') END AS rozp_informace
+	FROM atbl_platebni_prikazy pp
+	INNER JOIN tbl_rizeni r ON pp.id_rizeni = r.id
+	LEFT OUTER JOIN tbl_bankovni_operace bo ON pp.id_bankovni_operace = bo.id
+	WHERE pp.id_rizeni = @id_rizeni
+		AND (@id_mesice IS NULL OR pp.id_mesice = @id_mesice
+			OR (@rozsiritONezpracovane = 1 AND pp.datum_vygen_el_prikazu IS NULL AND ISNULL(pp.platba_odeslana, 0) = 0))
+	ORDER BY pp.id_mesice, pp.id;
+END
+GO
+
+-- Platební příkazy spisu k exportu do banky: ty, které ASPV_PLATEBNI_PRIKAZY ukazuje, dosud neexportované
+-- a neodeslané, s účtem příjemce a kladnou částkou; příkazce je účet plátce příkazu, jinak účet spisu.
+CREATE PROCEDURE [dbo].[ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT]
+	@id_rizeni int,
+	@id_mesice int = NULL,
+	@rozsiritONezpracovane bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT pp.id, CAST(pp.castka AS decimal(18,2)) AS castka, pp.vs, pp.ks, pp.ss,
+		pp.predcisli AS prijemce_predcisli, pp.cislo_uctu AS prijemce_cislouctu, pp.kod_banky AS prijemce_kodbanky,
+		CASE WHEN ISNULL(pp.platce_cislo_uctu, N'') = N'' THEN r.predcisli ELSE pp.platce_predcisli END AS prikazce_predcisli,
+		CASE WHEN ISNULL(pp.platce_cislo_uctu, N'') = N'' THEN r.cislo_uctu ELSE pp.platce_cislo_uctu END AS prikazce_cislouctu,
+		CASE WHEN ISNULL(pp.platce_cislo_uctu, N'') = N'' THEN r.kod_banky ELSE pp.platce_kod_banky END AS prikazce_kodbanky,
+		s.nazev_podle_licence AS spravce_nazev,
+		COALESCE(dbo.FJmenoVeritele(pp.id_veritele), pr.identifikator, pp.zprOdes) AS veritel_nazev,
+		pp.zprPrij AS zprava_pro_prijemce, pp.zprOdes AS zprava_pro_odesilatele
+	FROM atbl_platebni_prikazy pp
+	INNER JOIN tbl_rizeni r ON pp.id_rizeni = r.id
+	LEFT OUTER JOIN tbl_spravce s ON r.id_spravce = s.id_spravce
+	LEFT OUTER JOIN atbl_prednostni_platby pr ON pp.id_pravidelne_platby = pr.id
+	WHERE pp.id_rizeni = @id_rizeni
+		AND (@id_mesice IS NULL OR pp.id_mesice = @id_mesice OR @rozsiritONezpracovane = 1)
+		AND pp.datum_vygen_el_prikazu IS NULL AND ISNULL(pp.platba_odeslana, 0) = 0
+		AND ISNULL(pp.cislo_uctu, N'') <> N'' AND pp.castka > 0
+	ORDER BY pp.id_mesice, pp.id;
+END
+GO
+
+-- Označí exportované platební příkazy (tytéž, které vrátí ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT) datem
+-- exportu a datem splatnosti.
+CREATE PROCEDURE [dbo].[ASPS_PLATEBNI_PRIKAZY_EXPORTOVANY]
+	@id_rizeni int,
+	@id_mesice int = NULL,
+	@datum_splatnosti datetime,
+	@datum_exportu datetime,
+	@rozsiritONezpracovane bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE atbl_platebni_prikazy SET datum_vygen_el_prikazu = ISNULL(@datum_exportu, GETDATE()), datum_splatnosti = @datum_splatnosti
+	WHERE id_rizeni = @id_rizeni
+		AND (@id_mesice IS NULL OR id_mesice = @id_mesice OR @rozsiritONezpracovane = 1)
+		AND datum_vygen_el_prikazu IS NULL AND ISNULL(platba_odeslana, 0) = 0
+		AND ISNULL(cislo_uctu, N'') <> N'' AND castka > 0;
+END
+GO
+
+-- Neodeslané platební příkazy spisu k tisku (jednoho měsíce, bez @id_mesice všech): příjemce (věřitel
+-- nebo identifikátor přednostní platby), číslo přihlášky podílu, účet, částka a splatnost (příkazu,
+-- jinak @datum_splatnosti); s @generovat = 1 se vypsaným příkazům bez splatnosti splatnost uloží.
+CREATE PROCEDURE [dbo].[ASP_GEN_PLATEBNICH_PRIKAZU]
+	@id_rizeni int,
+	@id_mesice int = NULL,
+	@datum_splatnosti datetime = NULL,
+	@generovat bit = 0
+AS
+BEGIN
+	SET NOCOUNT ON;
+	IF @generovat = 1
+		UPDATE atbl_platebni_prikazy SET datum_splatnosti = @datum_splatnosti
+		WHERE id_rizeni = @id_rizeni AND (@id_mesice IS NULL OR id_mesice = @id_mesice) AND ISNULL(platba_odeslana, 0) = 0 AND datum_splatnosti IS NULL;
+	SELECT pp.id_veritele, COALESCE(dbo.FJmenoVeritele(pp.id_veritele), pr.identifikator, pp.zprOdes) AS veritel, p.cislo_prihlasky, m.nazev AS mesic,
+		pp.predcisli, pp.cislo_uctu, pp.kod_banky, pp.vs, pp.ks, pp.ss, CAST(ISNULL(pp.castka, 0) AS decimal(18,2)) AS castka,
+		ISNULL(pp.datum_splatnosti, @datum_splatnosti) AS datum_splatnosti, r.spisova_znacka, dbo.FKratkaJmenaDluzniku(r.id) AS dluznik
+	FROM atbl_platebni_prikazy pp
+	INNER JOIN tbl_rizeni r ON pp.id_rizeni = r.id
+	LEFT OUTER JOIN cis_mesic m ON pp.id_mesice = m.id
+	LEFT OUTER JOIN atbl_prednostni_platby pr ON pp.id_pravidelne_platby = pr.id
+	LEFT OUTER JOIN atbl_oddluzeni o ON o.id_rizeni = r.id
+	LEFT OUTER JOIN atbl_mesicni_par_veritele p ON p.id_oddluzeni = o.id AND p.id_mesice = pp.id_mesice AND p.cislo_podilu = pp.cislo_podilu
+	WHERE pp.id_rizeni = @id_rizeni AND (@id_mesice IS NULL OR pp.id_mesice = @id_mesice) AND ISNULL(pp.platba_odeslana, 0) = 0
+	ORDER BY pp.id_mesice, pp.id;
+END
+GO
+
+-- Uzavření aktuálního měsíce oddlužení: podíly věřitelů přejdou do dalšího měsíce (ASP_PODILY_DO_MESICE),
+-- nerozpočtené příchozí a přednostní platby se přesunou do dalšího měsíce (měsíc vzniku zůstává),
+-- z pravidelných plateb vzniknou přednostní platby dalšího měsíce (po spuštění splátkového kalendáře ze
+-- všech, před ním jen z odměn před zahájením; jednorázové typy a deponace ne) a další měsíc se stane
+-- aktuálním (pořadí měsíce +1, před spuštěním kalendáře zůstává 0). Měsíční parametry dalšího měsíce
+-- založí program. Speciální období bez měsíce konce brání uzavření (chyba se stavem 129).
+CREATE PROCEDURE [dbo].[ASP_UZAVRI_MESIC]
+	@id_oddluzeni int,
+	@id_aktualni_mesic int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @novy int = @id_aktualni_mesic + 1, @spusten bit, @nazev_mesice nvarchar(255);
+	SELECT @spusten = CASE WHEN id_mesice_spusteni_splatkoveho_kalendare IS NULL THEN 0 ELSE 1 END
+	FROM atbl_oddluzeni WHERE id = @id_oddluzeni AND id_aktualni_mesic = @id_aktualni_mesic;
+	IF @spusten IS NULL
+	BEGIN
+		RAISERROR (N'Uzavíraný měsíc není aktuálním měsícem oddlužení.', 16, 1);
+		RETURN;
+	END
+	IF EXISTS (SELECT 1 FROM atbl_obdobi_typ_mesice WHERE id_oddluzeni = @id_oddluzeni AND id_mesice_do IS NULL)
+	BEGIN
+		RAISERROR (N'Některé ze speciálních období nemá nastaven měsíc, do kdy má trvat.', 16, 129);
+		RETURN;
+	END
+	SELECT @nazev_mesice = nazev FROM cis_mesic WHERE id = @novy;
+
+	EXEC ASP_PODILY_DO_MESICE @id_oddluzeni = @id_oddluzeni, @z_mesice = @id_aktualni_mesic, @do_mesice = @novy;
+	UPDATE atbl_prichozi_platby SET id_mesice = @novy
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @id_aktualni_mesic AND id_predrozpoctu IS NULL;
+	UPDATE atbl_prednostni_platby SET id_mesice = @novy
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @id_aktualni_mesic AND id_predrozpoctu IS NULL;
+	INSERT INTO atbl_prednostni_platby (id_oddluzeni, id_mesice, castka, predcisli, cislo_uctu, kod_banky, vs, ks, ss, id_typu_prav_platby, identifikator,
+		id_mesice_vzniku, Castecna, Rozpocitat, Rozdelit, Uspokojit, vyplacet, blokovat_pro_rozpocet)
+	SELECT pp.id_oddluzeni, @novy, pp.castka, pp.predcisli, pp.cislo_uctu, pp.kod_banky, pp.vs, pp.ks, pp.ss, pp.id_typu_prav_platby,
+		LEFT(ISNULL(pp.identifikator, N'') + N' - ' + ISNULL(@nazev_mesice, N''), 50), @novy, 0, 0, 0, 0, ISNULL(pp.vyplacet, 0), 0
+	FROM atbl_pravidelne_platby pp
+	LEFT OUTER JOIN acis_typ_prav_platby t ON pp.id_typu_prav_platby = t.id
+	WHERE pp.id_oddluzeni = @id_oddluzeni AND ISNULL(t.jednorazova, 0) = 0 AND pp.id_typu_prav_platby <> 17
+		AND (@spusten = 1 OR pp.id_typu_prav_platby = 22)
+	ORDER BY pp.id;
+	UPDATE atbl_oddluzeni SET id_aktualni_mesic = @novy, poradi_mesice = CASE WHEN ISNULL(poradi_mesice, 0) = 0 THEN 0 ELSE poradi_mesice + 1 END
+	WHERE id = @id_oddluzeni;
+END
+GO
+
+-- Návrat k předchozímu měsíci oddlužení: aktuální měsíc zanikne (jeho podíly, měsíční parametry, ODITA,
+-- rozpočty, výplaty z depozitu a platební příkazy); příchozí platby se vrátí do předchozího měsíce
+-- nerozpočtené (přebytky rozpočtu a převody z depozitu vzniklé v měsíci zaniknou), přednostní platby
+-- vzniklé v měsíci zaniknou a starší se vrátí nerozpočtené. Předchozí měsíc je aktuální (pořadí −1; z měsíce
+-- spuštění splátkového kalendáře se kalendář ruší a pořadí je 0). Před počátek evidence se vrátit nelze.
+CREATE PROCEDURE [dbo].[ASPD_NAVRAT_K_PREDCHOZIMU_MESICI]
+	@id_oddluzeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @aktualni int, @predchozi int, @id_rizeni int;
+	SELECT @aktualni = id_aktualni_mesic, @id_rizeni = id_rizeni FROM atbl_oddluzeni
+	WHERE id = @id_oddluzeni AND id_aktualni_mesic > ISNULL(id_mesice_pocatek_evidence, id_aktualni_mesic);
+	IF @aktualni IS NULL
+	BEGIN
+		RAISERROR (N'Oddlužení je v prvním měsíci evidence, předchozí měsíc nemá.', 16, 1);
+		RETURN;
+	END
+	SET @predchozi = @aktualni - 1;
+
+	DELETE FROM atbl_platebni_prikazy WHERE id_rizeni = @id_rizeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_prichozi_platby
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND id_typu IN (8, 12) AND ISNULL(id_mesice_vzniku, id_mesice) = @aktualni;
+	DELETE FROM atbl_vyplaty_depozitu WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni
+		AND id NOT IN (SELECT id_vyplaty_depozitu FROM atbl_prichozi_platby WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND id_vyplaty_depozitu IS NOT NULL);
+	UPDATE atbl_vyplaty_depozitu SET id_mesice = @predchozi WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	UPDATE atbl_prichozi_platby SET id_mesice = @predchozi, id_predrozpoctu = NULL,
+		id_mesice_vzniku = CASE WHEN id_mesice_vzniku > @predchozi THEN @predchozi ELSE id_mesice_vzniku END
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_prednostni_platby WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND ISNULL(id_mesice_vzniku, id_mesice) >= @aktualni;
+	UPDATE atbl_prednostni_platby SET id_mesice = @predchozi, id_predrozpoctu = NULL, id_mesice_vyplaceni = NULL, Uspokojit = 0, Rozpocitat = 0, Rozdelit = 0
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_rozpocty WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_predrozpocet WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_mesicni_par_veritele WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_mesicni_parametry WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_odita WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	UPDATE atbl_oddluzeni SET id_aktualni_mesic = @predchozi,
+		poradi_mesice = CASE WHEN id_mesice_spusteni_splatkoveho_kalendare = @aktualni OR ISNULL(poradi_mesice, 0) <= 1 THEN 0 ELSE poradi_mesice - 1 END,
+		id_mesice_spusteni_splatkoveho_kalendare = CASE WHEN id_mesice_spusteni_splatkoveho_kalendare = @aktualni THEN NULL ELSE id_mesice_spusteni_splatkoveho_kalendare END
+	WHERE id = @id_oddluzeni;
+END
+GO
+
+-- Vynulování aktuálního měsíce oddlužení do stavu po uzavření předchozího měsíce: zaniknou rozpočty,
+-- výplaty z depozitu, platební příkazy, deponace zálohy z rozpočtů a přebytky rozpočtu a převody
+-- z depozitu vzniklé v měsíci; ostatní příchozí a přednostní platby měsíce jsou nerozpočtené, příchozí
+-- platby evidované v měsíci se s @zachovat_prichozi_platby = 0 smažou (jejich bankovní operace jsou
+-- opět jen připojené ke spisu). Podíly věřitelů se převezmou z konce předchozího měsíce; v prvním měsíci
+-- podíly zůstávají a jen jejich stavy účtů se vrátí na počáteční (depozit deponovaný na počátku).
+CREATE PROCEDURE [dbo].[ASPD_SMAZ_AKTUALNI_MESIC]
+	@id_oddluzeni int,
+	@zachovat_prichozi_platby bit = 1
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @aktualni int, @predchozi int, @id_rizeni int;
+	SELECT @aktualni = id_aktualni_mesic, @predchozi = id_aktualni_mesic - 1, @id_rizeni = id_rizeni FROM atbl_oddluzeni WHERE id = @id_oddluzeni;
+
+	DELETE FROM atbl_platebni_prikazy WHERE id_rizeni = @id_rizeni AND id_mesice = @aktualni;
+	IF ISNULL(@zachovat_prichozi_platby, 1) = 0
+	BEGIN
+		UPDATE tbl_bankovni_operace SET stav_rozpoznani = 1, id_parovani = 0
+		WHERE stav_rozpoznani = 3 AND id IN (SELECT id_bankovni_operace FROM atbl_prichozi_platby
+			WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND ISNULL(id_mesice_vzniku, id_mesice) = @aktualni AND id_bankovni_operace IS NOT NULL);
+		DELETE FROM atbl_prichozi_platby WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND ISNULL(id_mesice_vzniku, id_mesice) = @aktualni;
+	END
+	DELETE FROM atbl_prichozi_platby
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND id_typu IN (8, 12) AND ISNULL(id_mesice_vzniku, id_mesice) = @aktualni;
+	DELETE FROM atbl_vyplaty_depozitu WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni
+		AND id NOT IN (SELECT id_vyplaty_depozitu FROM atbl_prichozi_platby WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND id_vyplaty_depozitu IS NOT NULL);
+	UPDATE atbl_prichozi_platby SET id_predrozpoctu = NULL WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_prednostni_platby WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni AND id_typu_prav_platby = 17 AND id_predrozpoctu IS NOT NULL;
+	UPDATE atbl_prednostni_platby SET id_predrozpoctu = NULL, id_mesice_vyplaceni = NULL, Uspokojit = 0, Rozpocitat = 0, Rozdelit = 0
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_rozpocty WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+	DELETE FROM atbl_predrozpocet WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @aktualni;
+
+	IF EXISTS (SELECT 1 FROM atbl_mesicni_par_veritele WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @predchozi)
+		EXEC ASP_PODILY_DO_MESICE @id_oddluzeni = @id_oddluzeni, @z_mesice = @predchozi, @do_mesice = @aktualni;
+	ELSE
+		UPDATE p SET koncova_vyse = p.pocatecni_vyse, rozpocteno_k_vyplaceni = 0, rozpocteno_do_depozitu = 0, stav_uctu_k_vyplaceni = 0,
+			stav_uctu_depozit = ISNULL(rv.deponovano_na_pocatku, 0), plne_uspokojen = 0, datum_posledniho_vyplaceni = NULL
+		FROM atbl_mesicni_par_veritele p
+		LEFT OUTER JOIN tbl_rizeni_veritel rv ON rv.id_oddluzeni = p.id_oddluzeni AND rv.cislo_podilu = p.cislo_podilu
+		WHERE p.id_oddluzeni = @id_oddluzeni AND p.id_mesice = @aktualni;
+END
+GO
+
+-- Smazání oddlužení se vším, co k němu patří (měsíce, podíly, platby, rozpočty, zprávy, počáteční stavy
+-- podílů, problémové podíly spisu a platební příkazy měsíců oddlužení); bankovní operace vrací program.
+CREATE PROCEDURE [dbo].[ASP_SMAZ_ODDLUZENI]
+	@id_oddluzeni int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	DECLARE @id_rizeni int = (SELECT id_rizeni FROM atbl_oddluzeni WHERE id = @id_oddluzeni);
+	DELETE FROM atbl_platebni_prikazy WHERE id_rizeni = @id_rizeni AND id_mesice IS NOT NULL;
+	DELETE FROM tbl_problemovy_podil WHERE id_spisu = @id_rizeni;
+	DELETE FROM tbl_rizeni_veritel WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_mesicni_par_veritele WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_mesicni_parametry WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_obdobi_typ_mesice WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_odita WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_pravidelne_platby WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_prednostni_platby WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_predpokl_prich_platby WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_prichozi_platby WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_rozpocty WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_predrozpocet WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_vyplaty_depozitu WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_zopo_nastaveni WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_zoso WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_zpos WHERE id_oddluzeni = @id_oddluzeni;
+	DELETE FROM atbl_oddluzeni WHERE id = @id_oddluzeni;
+END
+GO
+
+-- Záměna věřitele podílu: od měsíce @id_mesice dál patří podíl (a jeho rozpočty a výplaty z depozitu)
+-- i jeho počáteční stav novému věřiteli; bankovní spojení podílu upraví program.
+CREATE PROCEDURE [dbo].[ASP_ZAMENA_VERITELE]
+	@id_oddluzeni int,
+	@id_mesice int,
+	@id_veritele int,
+	@cislo_podilu int,
+	@id_novy_veritel int
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE atbl_mesicni_par_veritele SET id_veritele = @id_novy_veritel
+	WHERE id_oddluzeni = @id_oddluzeni AND cislo_podilu = @cislo_podilu AND id_veritele = @id_veritele AND id_mesice >= @id_mesice;
+	UPDATE atbl_rozpocty SET id_veritele = @id_novy_veritel
+	WHERE id_oddluzeni = @id_oddluzeni AND cislo_podilu = @cislo_podilu AND id_veritele = @id_veritele AND id_mesice >= @id_mesice;
+	UPDATE atbl_vyplaty_depozitu SET id_veritele = @id_novy_veritel
+	WHERE id_oddluzeni = @id_oddluzeni AND cislo_podilu = @cislo_podilu AND id_veritele = @id_veritele AND id_mesice >= @id_mesice;
+	UPDATE tbl_rizeni_veritel SET id_veritele = @id_novy_veritel
+	WHERE id_oddluzeni = @id_oddluzeni AND cislo_podilu = @cislo_podilu AND id_veritele = @id_veritele;
 END
 GO
