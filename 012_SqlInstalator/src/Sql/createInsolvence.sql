@@ -6070,7 +6070,8 @@ END
 GO
 
 -- Příchozí platby oddlužení v měsíci (bez @id_mesice všechny): typ, plátce (dlužník, zaměstnavatel),
--- účet, rozpočet, do kterého platba vešla (rozpočteno 1/0), a informace o spárované bankovní operaci.
+-- účet, rozpočet, do kterého platba vešla (rozpočteno 1/0), a informace o spárované bankovní operaci
+-- (bez ní NULL, obrazovka pak ukáže „nespárováno“).
 CREATE PROCEDURE [dbo].[ASPV_PRICHOZI_PLATBY]
 	@id_oddluzeni int,
 	@id_mesice int = NULL
@@ -6085,7 +6086,7 @@ BEGIN
 		pp.id_predrozpoctu AS id_rozpoctu, pr.poradi_v_mesici AS poradi_rozpoctu, pr.poradi_v_mesici AS cislo_rozpoctu, pr.datum_rozpocteni,
 		CASE WHEN pp.id_predrozpoctu IS NULL THEN 0 ELSE 1 END AS rozpocteno,
 		CAST(ISNULL(pp.blokovat_pro_rozpocet, 0) AS bit) AS blokovat_pro_rozpocet,
-		pp.id_bankovni_operace, CASE WHEN bo.id IS NULL THEN N'- nespárováno -' ELSE ISNULL(bo.rozp_informace, N'') END AS rozp_informace,
+		pp.id_bankovni_operace, CASE WHEN bo.id IS NULL THEN NULL ELSE ISNULL(bo.rozp_informace, N'spárováno') END AS rozp_informace,
 		dbo.FKratkyNazevDluznika(pp.id_dluznika) AS dluznik_jmeno,
 		dbo.FSestavKratkeJmeno(oz.titul_pred, oz.jmeno, oz.nazev, oz.titul_za) AS zamestnavatel_nazev
 	FROM atbl_prichozi_platby pp
@@ -6301,7 +6302,7 @@ BEGIN
 		COALESCE(NULLIF(dbo.FCisloUctu(pp.platce_predcisli, pp.platce_cislo_uctu, pp.platce_kod_banky), N''), NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'')) AS spravce_ucet,
 		NULLIF(dbo.FCisloUctu(r.predcisli, r.cislo_uctu, r.kod_banky), N'') AS celeCisUctuOddluzeni,
 		NULLIF(dbo.FCisloUctu(pp.predcisli, pp.cislo_uctu, pp.kod_banky), N'') AS celeCisUctuVeritele,
-		CASE WHEN bo.id IS NULL THEN NULL ELSE ISNULL(bo.rozp_informace, N'') END AS rozp_informace
+		CASE WHEN bo.id IS NULL THEN NULL ELSE ISNULL(bo.rozp_informace, N'spárováno') END AS rozp_informace
 	FROM atbl_platebni_prikazy pp
 	INNER JOIN tbl_rizeni r ON pp.id_rizeni = r.id
 	LEFT OUTER JOIN tbl_bankovni_operace bo ON pp.id_bankovni_operace = bo.id
