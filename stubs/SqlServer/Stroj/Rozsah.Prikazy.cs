@@ -185,6 +185,16 @@ namespace SqlServer.Stroj
                             _r.ProvestBezVysledku($"SET tsql.datefirst = {_r.Datefirst}");
                         }
                     return Tok.Dal;
+                case DbccStatement dbcc when dbcc.Command == DbccCommand.CheckIdent && dbcc.Literals.Count >= 3:
+                    {
+                        // DBCC CHECKIDENT (tabulka, RESEED, n): další hodnota identity bude n + 1.
+                        string tabulka = Convert.ToString(Vyhodnotit(dbcc.Literals[0].Value).hodnota);
+                        var hodnota = Vyhodnotit(dbcc.Literals[2].Value).hodnota;
+                        var prekladac = new Prekladac(this);
+                        _r.Spustit($"SELECT setval(pg_get_serial_sequence({prekladac.Parametr(Prekladac.Id(tsqlJmeno(tabulka)), Typy.NVarChar())}, a.attname), {prekladac.Parametr(hodnota, Typy.BigInt)}, true) " +
+                            $"FROM pg_attribute a WHERE a.attrelid = to_regclass({prekladac.Parametr(Prekladac.Id(tsqlJmeno(tabulka)), Typy.NVarChar())}) AND a.attidentity <> ''", prekladac.Parametry);
+                        return Tok.Dal;
+                    }
                 case SetIdentityInsertStatement:
                 case SetTransactionIsolationLevelStatement:
                 case SetOnOffStatement:
@@ -360,6 +370,8 @@ namespace SqlServer.Stroj
         }
 
         #endregion
+
+        private static string tsqlJmeno(string nazev) => nazev.Split('.').Last().Trim('[', ']', '"');
 
         #region Kurzory
 
