@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using System.Data.Sql;
 using System.Windows.Forms;
 
 namespace SqlInstalator {
@@ -159,13 +158,9 @@ namespace SqlInstalator {
 
 		private void NajdiServery() {
 			this.listBox1.Items.Clear();
-			var dt = SqlDataSourceEnumerator.Instance.GetDataSources();
-			foreach ( DataRow row in dt.Rows ) {
-				// Column 0 is the server name and column 1 the instance. A default instance gives
-				// "PC\", the same form the help label asks for.
-				var serverName = row[0]?.ToString() + "\\" + row[1]?.ToString();
-				this.listBox1.Items.Add( serverName );
-			}
+			// Where the platform can't search for servers (Mono), the list stays empty and the user
+			// types the address below it.
+			foreach ( DataRow row in Obecne.Databaze.DB.VyhledatDostupneServery().Rows ) this.listBox1.Items.Add( row["Name"] );
 			this.ZmenitStav( true );
 		}
 
