@@ -86,6 +86,11 @@ namespace Insolvence.Klient.UvodniOkno
                     _mcpHost.Spustit();
                 else
                     _mcpHost.SpustitProInterniVolani();
+
+                // AI chat programu: nabídka nástrojů, jejich interní volání a hlášení chybějícího nástroje.
+                Obecne.GUI.Tridy.Nastaveni.NacistNastrojeMcp = _mcpHost.NacistDostupneNastroje;
+                Obecne.GUI.Tridy.Nastaveni.ZavolatNastrojMcp = _mcpHost.ZavolatNastrojInterneAsync;
+                Obecne.GUI.Tridy.Nastaveni.NahlasitChybejiciNastrojMcp = _mcpHost.NahlasitChybejiciNastrojInterne;
             }
             catch (Exception ex)
             {
