@@ -156,12 +156,9 @@ namespace Mcp.Host
             _zapsatProblem = zapsatProblem ?? throw new ArgumentNullException(nameof(zapsatProblem));
             _zapsatAudit = zapsatAudit ?? throw new ArgumentNullException(nameof(zapsatAudit));
 
-            using (var identita = WindowsIdentity.GetCurrent(TokenAccessLevels.Query))
-            {
-                // The current user's SID is used to name the pipe, as its owner and only allowed
-                // account, and, hashed, in audit records.
-                _sidUzivatele = identita.User ?? throw new InvalidOperationException("Nelze zjistit SID aktuálního Windows uživatele.");
-            }
+            // The current user's SID is used to name the pipe, as its owner and only allowed
+            // account, and, hashed, in audit records.
+            _sidUzivatele = SidAktualnihoUzivatele();
             using (var proces = Process.GetCurrentProcess())
             {
                 // The pipe name combines the application id, the Windows session id and the user
@@ -1058,6 +1055,25 @@ namespace Mcp.Host
                 Trace.TraceError("{0}{1}{2}{1}{3}", popis, Environment.NewLine, ex, diagnosticskaChyba);
             }
         }
+
+        /// <summary>
+        /// SID aktuálního uživatele. Mono token Windows nemá: uživatele Unixu zastoupí SID S-1-22-1-uid.
+        /// </summary>
+        private static SecurityIdentifier SidAktualnihoUzivatele()
+        {
+            try
+            {
+                using (var identita = WindowsIdentity.GetCurrent(TokenAccessLevels.Query))
+                    return identita.User ?? throw new InvalidOperationException("Nelze zjistit SID aktuálního Windows uživatele.");
+            }
+            catch (NotImplementedException)
+            {
+                return new SecurityIdentifier("S-1-22-1-" + getuid());
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern uint getuid();
 
         private static string VytvoritOtiskSid(SecurityIdentifier sid)
         {

@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { Images = new Images(); }
         public ImageCollection(IContainer container) : this() { container?.Add(this); }
@@ -22,6 +22,9 @@ namespace DevExpress.Utils
             get => new ImageCollectionStreamer(this);
             set { if (value?.Owner != null && value.Owner != this) foreach (var i in value.Owner.Images.List) Images.List.Add(i); }
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string name) => Images.Add(image, name);

@@ -372,11 +372,21 @@ namespace SqlServer.Stroj
             var (typ, _) = _k.Promenna(sv.Variable.Name);
             ScalarExpression vyraz = sv.Expression;
             bool skladani = sv.AssignmentKind == AssignmentKind.AddEquals;
-            if (!skladani && vyraz is BinaryExpression { BinaryExpressionType: BinaryExpressionType.Add } be && be.FirstExpression is VariableReference vr
-                && string.Equals(vr.Name, sv.Variable.Name, StringComparison.OrdinalIgnoreCase))
+            if (!skladani && vyraz is BinaryExpression { BinaryExpressionType: BinaryExpressionType.Add })
             {
-                skladani = true;
-                vyraz = be.SecondExpression;
+                // @v = @v + a + b…: levý operand řetězce sčítání je sama proměnná, zbytek se skládá přes řádky.
+                var operandy = new List<ScalarExpression>();
+                ScalarExpression x = vyraz;
+                while (x is BinaryExpression { BinaryExpressionType: BinaryExpressionType.Add } bx)
+                {
+                    operandy.Insert(0, bx.SecondExpression);
+                    x = bx.FirstExpression;
+                }
+                if (x is VariableReference vr && string.Equals(vr.Name, sv.Variable.Name, StringComparison.OrdinalIgnoreCase))
+                {
+                    skladani = true;
+                    vyraz = operandy.Skip(1).Aggregate(operandy[0], (a, b) => new BinaryExpression { FirstExpression = a, SecondExpression = b, BinaryExpressionType = BinaryExpressionType.Add });
+                }
             }
             if (sv.AssignmentKind != AssignmentKind.Equals && sv.AssignmentKind != AssignmentKind.AddEquals)
                 throw Nepodporovano(sv, "compound assignment " + sv.AssignmentKind);

@@ -163,8 +163,9 @@ namespace SqlServer.Stroj
             if (nazev == null) return null;
             nazev = nazev.Trim().ToLowerInvariant();
             int zavorka = nazev.IndexOf('(');
-            string zaklad = zavorka < 0 ? nazev : nazev.Substring(0, zavorka);
-            int[] par = zavorka < 0 ? Array.Empty<int>() : nazev.Substring(zavorka + 1).TrimEnd(')').Split(',').Select(s => int.TryParse(s.Trim(), out int i) ? i : 0).ToArray();
+            int konec = nazev.IndexOf(')');
+            string zaklad = zavorka < 0 || konec < zavorka ? nazev : (nazev.Substring(0, zavorka) + nazev.Substring(konec + 1)).Trim();
+            int[] par = zavorka < 0 || konec < zavorka ? Array.Empty<int>() : nazev.Substring(zavorka + 1, konec - zavorka - 1).Split(',').Select(s => int.TryParse(s.Trim(), out int i) ? i : 0).ToArray();
             if (zaklad.EndsWith("[]")) return NVarChar();
             switch (zaklad.Replace("\"", ""))
             {
