@@ -130,12 +130,15 @@ namespace ISIR.Base
             }
         }
 
+        private const string VYCHOZI_URL = "https://adisrws.mfcr.cz/adistc/axis2/services/rozhraniCRPDPH.rozhraniCRPDPHSOAP";
+
         /// <summary>
-        /// Each call gets a new HTTPS client, and the caller disposes it.
+        /// Each call gets a new HTTPS client, and the caller disposes it. The address comes from the
+        /// setting "NespolehlivyPlatce:Url", by default the register's public address.
         /// </summary>
         public static rozhraniCRPDPHClient VytvoritKlientaSluzby()
         {
-            const string url = "https://adisrws.mfcr.cz/adistc/axis2/services/rozhraniCRPDPH.rozhraniCRPDPHSOAP";
+            string url = Obecne.Base.Tridy.Sdilene.Configuration["NespolehlivyPlatce:Url"] ?? VYCHOZI_URL;
             var httpsBinding = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport);
             httpsBinding.Name = "rozhraniCRPDPHSOAP";
 
