@@ -415,7 +415,7 @@ namespace Katastr.Base.Tridy
 
             void IEndpointBehavior.ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
             {
-                clientRuntime.ClientMessageInspectors.Add(new WsSecurityMessageInspector(this.username, this.password));
+                clientRuntime.MessageInspectors.Add(new WsSecurityMessageInspector(this.username, this.password));
             }
 
             void IEndpointBehavior.ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
