@@ -1,7 +1,8 @@
 // Stand-in for the Windows Image Acquisition automation library (a COM library of Windows that no
-// registry serves). No scanner can be reached here: the device dialog reports that no WIA device is
-// available (WIA_S_NO_DEVICE_AVAILABLE), as on a computer without one. Images, their properties and
-// the "Convert" filter of ImageProcess work on the image bytes with System.Drawing.
+// registry serves). A plain stand-in of one flatbed scanner: the device dialog finds it, and each
+// transfer from its item delivers a blank white page of the size and resolution set in the item's
+// properties, in the format asked for. Images, their properties and the "Convert" filter of
+// ImageProcess work on the image bytes with System.Drawing.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -23,13 +24,10 @@ namespace WIA
     /// <summary>Dialogy WIA: výběr zařízení a přenos obrázku.</summary>
     public class CommonDialog
     {
-        /// <summary>HRESULT WIA_S_NO_DEVICE_AVAILABLE.</summary>
-        public const int WIA_S_NO_DEVICE_AVAILABLE = unchecked((int)0x80210015);
-
-        /// <summary>Vybere zařízení; žádné zařízení WIA zde není.</summary>
+        /// <summary>Vybere zařízení; nalezne se jediný skener.</summary>
         public Device ShowSelectDevice(WiaDeviceType DeviceType = WiaDeviceType.UnspecifiedDeviceType, bool AlwaysSelectDevice = false, bool CancelError = false)
         {
-            throw new COMException("Žádné zařízení WIA není k dispozici.", WIA_S_NO_DEVICE_AVAILABLE);
+            return new Device();
         }
 
         /// <summary>Přenese obrázek z položky zařízení.</summary>
@@ -39,10 +37,10 @@ namespace WIA
         }
     }
 
-    /// <summary>Zařízení WIA.</summary>
+    /// <summary>Zařízení WIA (skener s jedinou položkou, plochou skeneru).</summary>
     public class Device
     {
-        public Items Items { get; } = new Items();
+        public Items Items { get; } = new Items { new Item() };
     }
 
     /// <summary>Položky zařízení; číslují se od 1.</summary>
@@ -61,12 +59,26 @@ namespace WIA
     {
         public Properties Properties { get; } = new Properties();
 
-        /// <summary>Obrázek, který položka předá.</summary>
-        public ImageFile Obrazek { get; set; }
-
+        /// <summary>Naskenuje prázdnou bílou stránku podle nastavené velikosti (body) a rozlišení (DPI).</summary>
         public object Transfer(string FormatID = "{00000000-0000-0000-0000-000000000000}")
         {
-            return Obrazek;
+            int dpi = Hodnota("6147", 100);
+            using (var stranka = new Bitmap(Hodnota("6151", 825), Hodnota("6152", 1167)))
+            using (var vystup = new MemoryStream())
+            {
+                stranka.SetResolution(dpi, Hodnota("6148", dpi));
+                using (var g = Graphics.FromImage(stranka))
+                {
+                    g.Clear(Color.White);
+                }
+                stranka.Save(vystup, ImageProcess.Format(new Guid(FormatID)));
+                return new ImageFile(vystup.ToArray(), FormatID);
+            }
+        }
+
+        private int Hodnota(object vlastnost, int vychozi)
+        {
+            return Convert.ToInt32(Properties.get_Item(ref vlastnost).Value ?? vychozi);
         }
     }
 
@@ -193,7 +205,7 @@ namespace WIA
                 }
                 object jmeno = "FormatID";
                 Guid format = new Guid(System.Convert.ToString(filtr.Properties.get_Item(ref jmeno).Value));
-                ImageFormat cil = new[] { ImageFormat.Png, ImageFormat.Jpeg, ImageFormat.Bmp, ImageFormat.Gif, ImageFormat.Tiff }.First(f => f.Guid == format);
+                ImageFormat cil = Format(format);
                 using (var vstup = new MemoryStream((byte[])vysledek.FileData.BinaryData))
                 using (var obrazek = Image.FromStream(vstup))
                 using (var vystup = new MemoryStream())
@@ -203,6 +215,12 @@ namespace WIA
                 }
             }
             return vysledek;
+        }
+
+        /// <summary>Formát obrázku podle identifikátoru formátu WIA (shodného s GDI+).</summary>
+        internal static ImageFormat Format(Guid formatID)
+        {
+            return new[] { ImageFormat.Png, ImageFormat.Jpeg, ImageFormat.Bmp, ImageFormat.Gif, ImageFormat.Tiff }.First(f => f.Guid == formatID);
         }
     }
 }

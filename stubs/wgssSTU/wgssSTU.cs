@@ -1,13 +1,19 @@
 // Stand-in for the signature pad SDK of Wacom STU tablets (wgssSTU, a COM library that no
-// registry serves). No tablet can be reached here: the list of USB tablets is always empty, and a
-// tablet object that is not connected reports "not_connected_error" as the SDK does. The image
-// helper flattens a picture to the pad's 24-bit colour data with System.Drawing.
+// registry serves). A plain stand-in of one STU-540 tablet on USB (800x480 screen, 9600x6000 pen
+// coordinates). Once capture starts, the signer signs across the middle of the pad and taps the first
+// button of the bottom strip of the screen the program drew; the pen reports arrive on the caller's
+// synchronization context, encrypted through the program's encryption handler when one is set (RSA
+// key exchange, AES-256 session). A tablet that is not connected reports "not_connected_error" as the
+// SDK does. The image helper flattens a picture to the pad's 24-bit colour data with System.Drawing.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Threading;
 
 namespace wgssSTU
 {
@@ -16,10 +22,14 @@ namespace wgssSTU
     {
     }
 
-    /// <summary>Seznam tabletů připojených přes USB; zde žádný není.</summary>
+    /// <summary>Seznam tabletů připojených přes USB; připojen je jeden.</summary>
     public class UsbDevices
     {
-        private readonly List<IUsbDevice> _zarizeni = new List<IUsbDevice>();
+        private class UsbDevice : IUsbDevice
+        {
+        }
+
+        private readonly List<IUsbDevice> _zarizeni = new List<IUsbDevice> { new UsbDevice() };
 
         public int Count => _zarizeni.Count;
 
@@ -97,31 +107,137 @@ namespace wgssSTU
         Scale_Clip = 2,
     }
 
-    /// <summary>Tablet; bez připojení hlásí každé volání chybu not_connected_error.</summary>
+    /// <summary>Hlášení pera (souřadnice tabletu, tlak, stisk, čas a pořadí).</summary>
+    internal class BodPera : IPenDataTimeCountSequenceEncrypted
+    {
+        public bool rdy { get; set; }
+        public byte sw { get; set; }
+        public ushort pressure { get; set; }
+        public ushort x { get; set; }
+        public ushort y { get; set; }
+        public ushort timeCount { get; set; }
+        public ushort sequence { get; set; }
+    }
+
+    /// <summary>Údaje tabletu STU-540: rozsah souřadnic pera, displej a firmware.</summary>
+    internal class Stu540 : ICapability, IInformation, IErrorCode
+    {
+        public ushort tabletMaxX => 9600;
+        public ushort tabletMaxY => 6000;
+        public ushort screenWidth => 800;
+        public ushort screenHeight => 480;
+        public string modelName => "STU-540";
+        public byte firmwareMajorVersion => 1;
+        public byte firmwareMinorVersion => 7;
+        public int value => 0;
+        public string message => string.Empty;
+    }
+
+    /// <summary>Tablet STU-540; bez připojení hlásí každé volání chybu not_connected_error.</summary>
     public class Tablet
     {
         private const string NEPRIPOJEN = "not_connected_error";
+        private static readonly Stu540 Displej = new Stu540();
+
+        private bool _pripojen;
+        private int _snimani;
+        private Timer _podpis;
 
         public ITabletEncryptionHandler2 encryptionHandler2 { get; set; }
 
-        // Bez připojeného tabletu žádné hlášení nepřijde.
-#pragma warning disable CS0067
         public event ITabletEvents2_onGetReportExceptionEventHandler onGetReportException;
         public event ITabletEvents2_onPenDataTimeCountSequenceEventHandler onPenDataTimeCountSequence;
         public event ITabletEvents2_onPenDataTimeCountSequenceEncryptedEventHandler onPenDataTimeCountSequenceEncrypted;
-#pragma warning restore CS0067
 
-        public IErrorCode usbConnect(IUsbDevice usbDevice, bool exclusiveLock) => throw Nepripojen();
-        public void disconnect() { }
-        public ICapability getCapability() => throw Nepripojen();
-        public IInformation getInformation() => throw Nepripojen();
-        public string getUid2() => throw Nepripojen();
-        public void startCapture(uint sessionId) => throw Nepripojen();
-        public void endCapture() => throw Nepripojen();
-        public void setInkingMode(byte inkingMode) => throw Nepripojen();
-        public void writeImage(byte encodingMode, object data) => throw Nepripojen();
+        public IErrorCode usbConnect(IUsbDevice usbDevice, bool exclusiveLock)
+        {
+            _pripojen = true;
+            return Displej;
+        }
 
-        private static COMException Nepripojen() => new COMException(NEPRIPOJEN);
+        public void disconnect()
+        {
+            _pripojen = false;
+            _snimani++;
+        }
+
+        public ICapability getCapability() => Pripojeny(Displej);
+        public IInformation getInformation() => Pripojeny(Displej);
+        public string getUid2() => Pripojeny("0540" + Environment.MachineName.GetHashCode().ToString("X8"));
+        public void setInkingMode(byte inkingMode) => Pripojeny(inkingMode);
+        public void writeImage(byte encodingMode, object data) => Pripojeny(data);
+        public void endCapture() => Pripojeny(++_snimani);
+
+        /// <summary>
+        /// Zahájí snímání: se šifrováním si vymění klíč relace s obsluhou šifrování, pak podepisující
+        /// podepíše a ťukne na první tlačítko dolního pruhu displeje; hlášení přijdou v kontextu volajícího.
+        /// </summary>
+        public void startCapture(uint sessionId)
+        {
+            int snimani = Pripojeny(++_snimani);
+            ITabletEncryptionHandler2 sifrovani = encryptionHandler2;
+            Aes relace = null;
+            if (sifrovani != null)
+            {
+                relace = Aes.Create();
+                relace.Mode = CipherMode.CBC;
+                relace.Padding = PaddingMode.None;
+                relace.IV = new byte[16];
+                using (var rsa = new RSACryptoServiceProvider())
+                {
+                    rsa.ImportParameters(new RSAParameters { Modulus = (byte[])sifrovani.generatePublicKey(), Exponent = (byte[])sifrovani.getPublicExponent() });
+                    sifrovani.computeSessionKey(rsa.Encrypt(relace.Key, true));
+                }
+            }
+            SynchronizationContext kontext = SynchronizationContext.Current ?? new SynchronizationContext();
+            _podpis = new Timer(_ => kontext.Post(__ => Podepsat(snimani, sifrovani, relace), null), null, 300, Timeout.Infinite);
+        }
+
+        private void Podepsat(int snimani, ITabletEncryptionHandler2 sifrovani, Aes relace)
+        {
+            // Podpis: vlnovka přes střed plochy; pak ťuknutí na první tlačítko dolního pruhu (šestina šířky, 13/14 výšky).
+            var body = Enumerable.Range(0, 40).Select(i => (x: 2000 + i * 140, y: 2600 + (int)(600 * Math.Sin(i / 4.0)), sw: (byte)1)).ToList();
+            body.Add((body[body.Count - 1].x, body[body.Count - 1].y, 0));
+            body.Add((Displej.tabletMaxX / 6, Displej.tabletMaxY * 13 / 14, 1));
+            body.Add((Displej.tabletMaxX / 6, Displej.tabletMaxY * 13 / 14, 0));
+            ushort poradi = 0;
+            foreach (var bod in body)
+            {
+                if (snimani != _snimani || !_pripojen)
+                    return;
+                var hlaseni = new BodPera { x = (ushort)bod.x, y = (ushort)bod.y, sw = bod.sw, rdy = true, pressure = (ushort)(bod.sw * 600), timeCount = (ushort)(poradi * 5), sequence = poradi++ };
+                try
+                {
+                    if (sifrovani == null)
+                    {
+                        onPenDataTimeCountSequence?.Invoke(hlaseni);
+                        continue;
+                    }
+                    byte[] blok = new byte[16];
+                    new[] { hlaseni.x, hlaseni.y, hlaseni.pressure, hlaseni.timeCount, hlaseni.sequence }.SelectMany(BitConverter.GetBytes).ToArray().CopyTo(blok, 0);
+                    blok[10] = hlaseni.sw;
+                    using (ICryptoTransform sifra = relace.CreateEncryptor())
+                    {
+                        byte[] d = (byte[])sifrovani.decrypt(sifra.TransformFinalBlock(blok, 0, 16));
+                        onPenDataTimeCountSequenceEncrypted?.Invoke(new BodPera { x = BitConverter.ToUInt16(d, 0), y = BitConverter.ToUInt16(d, 2), pressure = BitConverter.ToUInt16(d, 4), timeCount = BitConverter.ToUInt16(d, 6), sequence = BitConverter.ToUInt16(d, 8), sw = d[10], rdy = true });
+                    }
+                }
+                catch (Exception chyba)
+                {
+                    onGetReportException?.Invoke(new ChybaHlaseni(chyba));
+                    return;
+                }
+            }
+        }
+
+        private class ChybaHlaseni : ITabletEventsException
+        {
+            private readonly Exception _chyba;
+            public ChybaHlaseni(Exception chyba) { _chyba = chyba; }
+            public void getException() => throw _chyba;
+        }
+
+        private T Pripojeny<T>(T hodnota) => _pripojen ? hodnota : throw new COMException(NEPRIPOJEN);
     }
 
     /// <summary>Pomocné převody obrázků pro displej tabletu.</summary>
