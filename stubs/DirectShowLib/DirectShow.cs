@@ -1,8 +1,10 @@
 // Stand-in for DirectShowLib, the .NET wrapper of Windows DirectShow (no registry serves it).
-// No capture device can be reached here: every device category is empty, as on a computer without
-// cameras and microphones, and the DirectShow filter graph manager, a COM class of Windows, is not
-// registered.
+// A plain stand-in of one USB camera and one microphone: each is the only device of its category,
+// and the camera's source filter, added to a filter graph, has a capture pin offering 24-bit RGB
+// frames of 1920x1080, 1280x720 and 640x480 (media types with a VIDEOINFOHEADER in unmanaged memory,
+// as DirectShow hands them out).
 using System;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
@@ -31,8 +33,15 @@ namespace DirectShowLib
 
         public string DevicePath { get; private set; }
 
-        /// <summary>Zařízení dané kategorie; zde žádná nejsou.</summary>
-        public static DsDevice[] GetDevicesOfCat(Guid FilterCategory) => new DsDevice[0];
+        /// <summary>Zařízení dané kategorie: jedna kamera, jeden mikrofon.</summary>
+        public static DsDevice[] GetDevicesOfCat(Guid FilterCategory)
+        {
+            if (FilterCategory == DirectShowLib.FilterCategory.VideoInputDevice)
+                return new[] { new DsDevice { Name = "USB kamera", DevicePath = @"@device:pnp:\\?\usb#vid_0c45&pid_6366&mi_00#6&2b1a3f0&0&0000#{65e8773d-8f56-11d0-a3b9-00a0c9223196}\global" } };
+            if (FilterCategory == DirectShowLib.FilterCategory.AudioInputDevice)
+                return new[] { new DsDevice { Name = "Mikrofon (USB kamera)", DevicePath = @"@device:cm:{33D9A762-90C8-11D0-BD43-00A0C911CE86}\wave:{4F6C0B2E-5A1D-4E0B-9C1E-2D6A1B7F3C10}" } };
+            return new DsDevice[0];
+        }
     }
 
     public interface IBaseFilter
@@ -54,20 +63,51 @@ namespace DirectShowLib
         int AddSourceFilterForMoniker(IMoniker pMoniker, IBindCtx pCtx, string lpcwstrFilterName, out IBaseFilter ppFilter);
     }
 
-    /// <summary>Správce grafu filtrů; jeho třída COM zde není registrována.</summary>
+    /// <summary>Správce grafu filtrů.</summary>
     public class FilterGraph : IFilterGraph2
     {
-        public FilterGraph() =>
-            throw new COMException("Třída COM správce grafu filtrů DirectShow není registrována.", unchecked((int)0x80040154));
+        /// <summary>Přidá zdrojový filtr kamery (zařízení se pozná podle jména).</summary>
+        public int AddSourceFilterForMoniker(IMoniker pMoniker, IBindCtx pCtx, string lpcwstrFilterName, out IBaseFilter ppFilter)
+        {
+            ppFilter = DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice).Any(d => d.Name == lpcwstrFilterName) ? new ZdrojKamery() : null;
+            return ppFilter == null ? unchecked((int)0x80040217) : 0;
+        }
+    }
 
-        public int AddSourceFilterForMoniker(IMoniker pMoniker, IBindCtx pCtx, string lpcwstrFilterName, out IBaseFilter ppFilter) =>
-            throw new NotSupportedException();
+    /// <summary>Zdrojový filtr kamery; je zároveň svým jediným výstupem (pinem) pro snímání a výčtem jeho formátů.</summary>
+    internal class ZdrojKamery : IBaseFilter, IPin, IEnumMediaTypes
+    {
+        private static readonly (int sirka, int vyska)[] Rozliseni = { (1920, 1080), (1280, 720), (640, 480) };
+        private int _dalsi;
+
+        public int EnumMediaTypes(out IEnumMediaTypes ppEnum)
+        {
+            ppEnum = new ZdrojKamery();
+            return 0;
+        }
+
+        /// <summary>Další formát snímku (RGB24 s hlavičkou VIDEOINFOHEADER); za posledním vrátí null a S_FALSE.</summary>
+        public int Next(int cMediaTypes, AMMediaType[] ppMediaTypes, IntPtr pcFetched)
+        {
+            ppMediaTypes[0] = null;
+            if (_dalsi == Rozliseni.Length)
+                return 1;
+            var (sirka, vyska) = Rozliseni[_dalsi++];
+            var hlavicka = new VideoInfoHeader { AvgTimePerFrame = 333333, BmiHeader = new BitmapInfoHeader { Size = 40, Width = sirka, Height = vyska, Planes = 1, BitCount = 24, ImageSize = sirka * vyska * 3 } };
+            hlavicka.BitRate = hlavicka.BmiHeader.ImageSize * 8 * 30;
+            var typ = new AMMediaType { majorType = new Guid("73646976-0000-0010-8000-00aa00389b71"), subType = new Guid("e436eb7d-524f-11ce-9f53-0020af0ba770"), fixedSizeSamples = true, sampleSize = hlavicka.BmiHeader.ImageSize, formatType = new Guid("05589f80-c356-11ce-bf01-00aa0055595a"), formatSize = Marshal.SizeOf(hlavicka) };
+            typ.formatPtr = Marshal.AllocCoTaskMem(typ.formatSize);
+            Marshal.StructureToPtr(hlavicka, typ.formatPtr, false);
+            ppMediaTypes[0] = typ;
+            return 0;
+        }
     }
 
     public static class DsFindPin
     {
-        /// <summary>Pin filtru dané kategorie; filtry zde žádné piny nemají.</summary>
-        public static IPin ByCategory(IBaseFilter vSource, Guid PinCategory, int iIndex) => null;
+        /// <summary>Pin filtru dané kategorie; zdroj kamery má jediný, pro snímání.</summary>
+        public static IPin ByCategory(IBaseFilter vSource, Guid PinCategory, int iIndex) =>
+            PinCategory == DirectShowLib.PinCategory.Capture && iIndex == 0 ? vSource as IPin : null;
     }
 
     [StructLayout(LayoutKind.Sequential)]
