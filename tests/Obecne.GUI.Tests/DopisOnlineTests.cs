@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using Obecne.Base.DopisOnline;
+using Obecne.Base.Entity;
+using Obecne.GUI.Entity;
+using Xunit;
+
+namespace Obecne.GUI.Tests
+{
+    public class DopisOnlineTests
+    {
+        private static byte[] Pdf(int stran)
+        {
+            using (var vystup = new MemoryStream())
+            {
+                var dokument = new Document();
+                PdfWriter.GetInstance(dokument, vystup);
+                dokument.Open();
+                for (int i = 1; i <= stran; i++)
+                {
+                    dokument.NewPage();
+                    dokument.Add(new Paragraph("Strana " + i));
+                }
+                dokument.Close();
+                return vystup.ToArray();
+            }
+        }
+
+        [Fact]
+        public void DopisSeOdeslalSAdresouAZakazkaMaCenuTiskuAPostovnehoANeznamyUcetSeOdmitne()
+        {
+            byte[] pdf = Pdf(3);
+            var dopis = new Dopis
+            {
+                adrosoba = "Jan Novák", adrulice = "Dlouhá", adrcp = "12", adrobec = "Praha", adrpsc = "11000",
+                odsfirma = "Insolvenční správce", odsulice = "Krátká", odscp = "3", odsobec = "Brno", odspsc = "60200",
+                typtisku = ETypTisku.Oboustranny,
+                ZpusobOdeslani = STypVyplatneho.ZPUSOBY_ODESLANI.Single(z => z.TypVyplatneho == 3)
+            };
+            dopis.soubory.Add(new soubor { name = "Výzva.pdf", dataSoubor = Convert.ToBase64String(pdf) });
+
+            Zakazka zakazka = DOManager.Odeslat(dopis, new EDONastaveni { Nazev = "Kancelář", Jmeno = "kancelar", Heslo = "dopis" });
+
+            string slozka = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DopisOnline", zakazka.KodObjednavky);
+            try
+            {
+                Assert.Equal(pdf, File.ReadAllBytes(Path.Combine(slozka, "1 Výzva.pdf")));
+                string adresa = File.ReadAllText(Path.Combine(slozka, "adresa.txt"));
+                Assert.StartsWith("Jan Novák" + Environment.NewLine + "Dlouhá 12" + Environment.NewLine + "11000 Praha" + Environment.NewLine + "Odesílatel: Insolvenční správce", adresa);
+                Assert.Matches("^RR\\d{9}CZ$", zakazka.PodaciCislo);
+                // tři strany oboustranně na dva listy po 2,50 Kč a doporučené psaní s dodejkou za 77 Kč
+                Assert.Equal(82m, EDODopis.OriznoutCenu(zakazka.Cena));
+            }
+            finally
+            {
+                Directory.Delete(slozka, true);
+            }
+
+            var chyba = Assert.Throws<LoginNotFoundException>(() => DOManager.Odeslat(dopis, new EDONastaveni { Jmeno = "kancelar", Heslo = "jine" }));
+            Assert.Contains("kancelar", chyba.Message);
+        }
+    }
+}
