@@ -1,5 +1,7 @@
 // Stand-in for the DevExpress component suite: the scheduler storage (appointments read from its data
-// source through the field mappings), the date navigator, and the calendar export synchronizers.
+// source through the field mappings), the date navigator, and the calendar export synchronizers; the
+// Outlook export writes to the Outlook stand-in, a plain calendar kept in Outlook/Kalendar.xml next to
+// the program.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,6 +10,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -257,9 +260,50 @@ namespace DevExpress.XtraScheduler.Outlook
         public _AppointmentItem OutlookAppointment { get; }
     }
 
+    /// <summary>An item of the Outlook stand-in's calendar.</summary>
+    internal class OutlookCalendarItem : _AppointmentItem
+    {
+        public string Subject { get; set; }
+        public string Body { get; set; }
+        public string Location { get; set; }
+        public DateTime Start { get; set; }
+        public DateTime End { get; set; }
+        public string EntryID { get; set; }
+    }
+
     /// <summary>
-    /// Export to the Outlook calendar of this computer. The stand-in has no link to Outlook, so
-    /// Synchronize always fails and says so.
+    /// The Outlook stand-in: a plain calendar of its own, its folders and their items kept in the file
+    /// Outlook/Kalendar.xml next to the program; without the file it has one folder, \\Outlook\Kalendář.
+    /// </summary>
+    internal static class OutlookCalendar
+    {
+        public static string File => System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Outlook", "Kalendar.xml");
+
+        public static XElement Load() => System.IO.File.Exists(File) ? XElement.Load(File) : new XElement("Kalendar", new XElement("Slozka", new XAttribute("Nazev", @"\\Outlook\Kalendář")));
+
+        public static List<OutlookCalendarItem> Items(XElement folder) => folder.Elements("Polozka").Select(p => new OutlookCalendarItem
+        {
+            EntryID = (string)p.Attribute("EntryID"), Subject = (string)p.Attribute("Subject"), Body = (string)p.Attribute("Body"),
+            Location = (string)p.Attribute("Location"), Start = (DateTime)p.Attribute("Start"), End = (DateTime)p.Attribute("End")
+        }).ToList();
+
+        public static void Save(XElement calendar, string folderName, IEnumerable<OutlookCalendarItem> items)
+        {
+            XElement folder = calendar.Elements("Slozka").FirstOrDefault(f => (string)f.Attribute("Nazev") == folderName);
+            if (folder == null) calendar.Add(folder = new XElement("Slozka", new XAttribute("Nazev", folderName)));
+            folder.ReplaceNodes(items.Select(i => new XElement("Polozka", new XAttribute("EntryID", i.EntryID), new XAttribute("Subject", i.Subject ?? ""), new XAttribute("Body", i.Body ?? ""),
+                new XAttribute("Location", i.Location ?? ""), new XAttribute("Start", i.Start), new XAttribute("End", i.End))));
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(File));
+            calendar.Save(File);
+        }
+    }
+
+    /// <summary>
+    /// Export to a folder of the Outlook stand-in's calendar. Each appointment of the storage is looked up
+    /// by its foreign id (the data column named by ForeignIdFieldName): a linked item is offered as
+    /// Replace, a missing one as Create; the folder's items no appointment links are offered as Delete.
+    /// Each operation the handlers do not cancel is written to the folder, and a created or replaced item
+    /// is reported as synchronized with its EntryID as the appointment's foreign id.
     /// </summary>
     public class OutlookExportSynchronizer : AppointmentExportSynchronizer, ISupportCalendarFolders, IGetAppointmentForeignId
     {
@@ -270,17 +314,37 @@ namespace DevExpress.XtraScheduler.Outlook
 
         public override void Synchronize()
         {
-            throw new NotSupportedException("Export do kalendáře Outlooku není v této instalaci k dispozici.");
+            XElement calendar = OutlookCalendar.Load();
+            List<OutlookCalendarItem> items = OutlookCalendar.Items(calendar.Elements("Slozka").FirstOrDefault(f => (string)f.Attribute("Nazev") == CalendarFolderName) ?? new XElement("Slozka"));
+            var linked = new HashSet<OutlookCalendarItem>();
+            SourceObjectCount = Storage.Appointments.Count;
+            foreach (Appointment apt in Storage.Appointments.Items.TakeWhile(a => !Terminated))
+            {
+                string id = apt.RowHandle is DataRow row && row.Table.Columns.Contains(ForeignIdFieldName ?? "") ? Convert.ToString(row[ForeignIdFieldName]) : null;
+                OutlookCalendarItem item = items.FirstOrDefault(i => !string.IsNullOrEmpty(id) && i.EntryID == id);
+                if (item != null) linked.Add(item);
+                if (!OnSynchronizing(new OutlookAppointmentSynchronizingEventArgs(apt, item == null ? SynchronizeOperation.Create : SynchronizeOperation.Replace, item))) continue;
+                if (item == null) { items.Add(item = new OutlookCalendarItem { EntryID = Guid.NewGuid().ToString("N").ToUpperInvariant() }); linked.Add(item); }
+                item.Subject = apt.Subject; item.Body = apt.Description; item.Location = apt.Location; item.Start = apt.Start; item.End = apt.End;
+                foreignIds[apt] = item.EntryID;
+                OnSynchronized(apt);
+            }
+            foreach (OutlookCalendarItem item in items.Except(linked).TakeWhile(i => !Terminated).ToList())
+            {
+                var apt = new Appointment(item.Start, item.End, item.Subject) { Description = item.Body, Location = item.Location };
+                if (OnSynchronizing(new OutlookAppointmentSynchronizingEventArgs(apt, SynchronizeOperation.Delete, item))) items.Remove(item);
+            }
+            OutlookCalendar.Save(calendar, CalendarFolderName, items);
         }
     }
 }
 
 namespace DevExpress.XtraScheduler.Exchange
 {
-    /// <summary>Outlook calendar folders of this computer.</summary>
+    /// <summary>Calendar folders of the Outlook stand-in.</summary>
     public static class OutlookExchangeHelper
     {
-        /// <summary>The calendar folder paths; the stand-in has no link to Outlook, so there are none.</summary>
-        public static string[] GetOutlookCalendarPaths() => new string[0];
+        /// <summary>The calendar folder paths, as its calendar file keeps them.</summary>
+        public static string[] GetOutlookCalendarPaths() => Outlook.OutlookCalendar.Load().Elements("Slozka").Select(f => (string)f.Attribute("Nazev")).ToArray();
     }
 }
