@@ -1,4 +1,7 @@
-// Stand-in for the request and response types of obs-websocket-dotnet (see OBSWebsocket.cs).
+// Stand-in for the request and response types of obs-websocket-dotnet (see OBSWebsocket.cs); a scene
+// item's transform carries the protocol's JSON names.
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 namespace OBSWebsocketDotNet.Types
@@ -28,20 +31,28 @@ namespace OBSWebsocketDotNet.Types
     /// <summary>Umístění, měřítko a ohraničení položky scény.</summary>
     public class SceneItemTransformInfo
     {
+        [JsonProperty("alignment")]
         public int Alignnment { get; set; }
 
+        [JsonProperty("boundsType"), JsonConverter(typeof(StringEnumConverter))]
         public SceneItemBoundsType BoundsType { get; set; }
 
+        [JsonProperty("boundsWidth")]
         public double BoundsWidth { get; set; }
 
+        [JsonProperty("boundsHeight")]
         public double BoundsHeight { get; set; }
 
+        [JsonProperty("scaleX")]
         public double ScaleX { get; set; }
 
+        [JsonProperty("scaleY")]
         public double ScaleY { get; set; }
 
+        [JsonProperty("positionX")]
         public double X { get; set; }
 
+        [JsonProperty("positionY")]
         public double Y { get; set; }
     }
 
