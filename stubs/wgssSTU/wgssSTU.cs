@@ -119,7 +119,7 @@ namespace wgssSTU
         public ushort sequence { get; set; }
     }
 
-    /// <summary>Údaje tabletu STU-540: rozsah souřadnic pera, displej a firmware.</summary>
+    /// <summary>Údaje tabletu STU-540: rozsah souřadnic pera, displej, firmware, identifikátor a výsledek připojení.</summary>
     internal class Stu540 : ICapability, IInformation, IErrorCode
     {
         public ushort tabletMaxX => 9600;
@@ -129,6 +129,7 @@ namespace wgssSTU
         public string modelName => "STU-540";
         public byte firmwareMajorVersion => 1;
         public byte firmwareMinorVersion => 7;
+        public string Uid2 => "540A3F2C19D7";
         public int value => 0;
         public string message => string.Empty;
     }
@@ -137,7 +138,7 @@ namespace wgssSTU
     public class Tablet
     {
         private const string NEPRIPOJEN = "not_connected_error";
-        private static readonly Stu540 Displej = new Stu540();
+        private static readonly Stu540 Udaje = new Stu540();
 
         private bool _pripojen;
         private int _snimani;
@@ -152,7 +153,7 @@ namespace wgssSTU
         public IErrorCode usbConnect(IUsbDevice usbDevice, bool exclusiveLock)
         {
             _pripojen = true;
-            return Displej;
+            return Udaje;
         }
 
         public void disconnect()
@@ -161,9 +162,9 @@ namespace wgssSTU
             _snimani++;
         }
 
-        public ICapability getCapability() => Pripojeny(Displej);
-        public IInformation getInformation() => Pripojeny(Displej);
-        public string getUid2() => Pripojeny("0540" + Environment.MachineName.GetHashCode().ToString("X8"));
+        public ICapability getCapability() => Pripojeny(Udaje);
+        public IInformation getInformation() => Pripojeny(Udaje);
+        public string getUid2() => Pripojeny(Udaje.Uid2);
         public void setInkingMode(byte inkingMode) => Pripojeny(inkingMode);
         public void writeImage(byte encodingMode, object data) => Pripojeny(data);
         public void endCapture() => Pripojeny(++_snimani);
@@ -198,8 +199,8 @@ namespace wgssSTU
             // Podpis: vlnovka přes střed plochy; pak ťuknutí na první tlačítko dolního pruhu (šestina šířky, 13/14 výšky).
             var body = Enumerable.Range(0, 40).Select(i => (x: 2000 + i * 140, y: 2600 + (int)(600 * Math.Sin(i / 4.0)), sw: (byte)1)).ToList();
             body.Add((body[body.Count - 1].x, body[body.Count - 1].y, 0));
-            body.Add((Displej.tabletMaxX / 6, Displej.tabletMaxY * 13 / 14, 1));
-            body.Add((Displej.tabletMaxX / 6, Displej.tabletMaxY * 13 / 14, 0));
+            body.Add((Udaje.tabletMaxX / 6, Udaje.tabletMaxY * 13 / 14, 1));
+            body.Add((Udaje.tabletMaxX / 6, Udaje.tabletMaxY * 13 / 14, 0));
             ushort poradi = 0;
             foreach (var bod in body)
             {
