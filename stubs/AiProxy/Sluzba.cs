@@ -81,7 +81,8 @@ namespace PriteRex.AI.Service.V1
             if (profil.Kod == "souhrn")
             {
                 bool podrobne = zpravy.Any(z => z.Role == ChatRole.System && z.Text.Contains("podrobně"));
-                var vety = Regex.Split(otazka.Text, @"(?<=[.!?])\s+|\n").Select(v => v.Trim()).Where(v => Regex.IsMatch(v, @"\w.*[.!?]$"));
+                // Věty končí tečkou, otazníkem či vykřičníkem před velkým písmenem (ne za zkratkou titulu, např. "Mgr.") nebo koncem řádku.
+                var vety = Regex.Split(otazka.Text, @"(?<=(?<!\b\p{Lu}\p{L}{0,3})[.!?])\s+(?=\p{Lu})|\n").Select(v => v.Trim()).Where(v => Regex.IsMatch(v, @"\w.*[.!?]$"));
                 text = "<p>" + string.Join(" ", vety.Take(podrobne ? 6 : 2)) + "</p>";
             }
             else
