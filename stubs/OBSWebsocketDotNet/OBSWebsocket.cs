@@ -85,9 +85,16 @@ namespace OBSWebsocketDotNet
                 throw new ErrorResponseException($"Požadavek {requestType} nelze odeslat, OBS Studio není připojeno.", 0);
             string id = Guid.NewGuid().ToString();
             var odpoved = _pozadavky[id] = new TaskCompletionSource<JObject>();
-            lock (socket)
-                Task.Run(() => Odeslat(socket, 6, new JObject { ["requestType"] = requestType, ["requestId"] = id, ["requestData"] = requestData })).Wait();
-            if (!odpoved.Task.Wait(TimeSpan.FromSeconds(10)) || odpoved.Task.IsCanceled)
+            try
+            {
+                lock (socket)
+                    Task.Run(() => Odeslat(socket, 6, new JObject { ["requestType"] = requestType, ["requestId"] = id, ["requestData"] = requestData })).Wait();
+            }
+            catch (AggregateException)
+            {
+                odpoved.TrySetCanceled();
+            }
+            if (Task.WaitAny(new Task[] { odpoved.Task }, TimeSpan.FromSeconds(10)) < 0 || odpoved.Task.IsCanceled)
                 throw new ErrorResponseException($"OBS Studio neodpovědělo na požadavek {requestType}.", 0);
             JObject stav = (JObject)odpoved.Task.Result["requestStatus"];
             if (!(bool)stav["result"])

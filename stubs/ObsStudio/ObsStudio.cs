@@ -50,7 +50,7 @@ namespace ObsStudio
             {
                 if ((string)zdroj["id"] != "scene")
                     Vstupy[(string)zdroj["name"]] = zdroj["settings"] as JObject ?? new JObject();
-                foreach (JObject polozka in zdroj["settings"]?["items"]?.Children<JObject>() ?? Enumerable.Empty<JObject>())
+                foreach (JObject polozka in (zdroj["settings"] as JObject)?["items"]?.Children<JObject>() ?? Enumerable.Empty<JObject>())
                     Polozky[(string)polozka["name"]] = (int)polozka["id"];
             }
 
@@ -149,10 +149,7 @@ namespace ObsStudio
                     return null;
                 case "GetInputPropertiesListPropertyItems":
                     kod = Vstupy.ContainsKey(vstup) ? kod : 600;
-                    return new JObject { ["propertyItems"] = new JArray(Process.GetProcesses().Where(p => !string.IsNullOrEmpty(Titulek(p))).Select(p => new JObject
-                    {
-                        ["itemName"] = $"[{p.ProcessName}.exe]: {Titulek(p)}", ["itemValue"] = $"{Titulek(p)}:{p.ProcessName}:{p.ProcessName}.exe", ["itemEnabled"] = true
-                    })) };
+                    return kod == 100 ? new JObject { ["propertyItems"] = new JArray(Okna()) } : null;
                 case "SetVideoSettings":
                     _video.Merge(data);
                     return null;
@@ -208,9 +205,23 @@ namespace ObsStudio
             return vysledek;
         }
 
-        private static string Titulek(Process proces)
+        /// <summary>Okna běžících programů, jak je nabízí záznam okna (titulek, třída, program).</summary>
+        private static IEnumerable<JObject> Okna()
         {
-            try { return proces.MainWindowTitle; } catch (InvalidOperationException) { return null; }
+            foreach (Process proces in Process.GetProcesses())
+            {
+                string titulek, program;
+                try
+                {
+                    (titulek, program) = (proces.MainWindowTitle, proces.ProcessName + ".exe");
+                }
+                catch (InvalidOperationException)
+                {
+                    continue; // program mezitím skončil
+                }
+                if (!string.IsNullOrEmpty(titulek))
+                    yield return new JObject { ["itemName"] = $"[{program}]: {titulek}", ["itemValue"] = $"{titulek}:{proces.ProcessName}:{program}", ["itemEnabled"] = true };
+            }
         }
 
         /// <summary>Zapíše nahrávku do složky a pod jménem z profilu: prázdné video Matroska s rozměry plátna a délkou nahrávání.</summary>
