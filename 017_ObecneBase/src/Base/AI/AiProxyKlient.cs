@@ -22,7 +22,7 @@ namespace Obecne.Base.AI
 
         /// <summary>
         /// Klient AI proxy. Služba zde není k dispozici: kanál je zástupná služba
-        /// (stubs/AiProxy), která každé volání odmítne jako nedostupné.
+        /// (stubs/AiProxy), která odpovídá ze zadaných zpráv podle svého nastavení.
         /// </summary>
         public static AiProxyKlient VytvoritVychozi()
         {

@@ -10,7 +10,7 @@ namespace Obecne.Base.DopisOnline
     {
         /// <summary>
         /// Klient služby. Služba zde není k dispozici: kanál je zástupná služba
-        /// (stubs/DopisOnline), která každé volání odmítne jako nedostupné.
+        /// (stubs/DopisOnline), která dopisy ukládá a účty zná ze svého datového souboru.
         /// </summary>
         public static IDopisOnlineSluzba VytvoritKlientaSluzby()
         {
