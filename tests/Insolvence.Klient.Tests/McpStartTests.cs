@@ -4,7 +4,6 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using Insolvence.Klient.UvodniOkno;
-using Obecne.GUI.Entity;
 using Obecne.GUI.Tridy;
 using Xunit;
 
@@ -19,12 +18,8 @@ namespace Insolvence.Klient.Tests
         [Fact]
         public async Task StartHostuHlavnihoOknaPredaAiChatuNastrojeJejichVolaniAHlaseniChybejicihoNastroje()
         {
-            EUzivatel puvodni = Sdilene.PrihlasenyUzivatel;
-            string server = Database.DB.SQLserver, databaze = Database.DB.SQLdatabaze;
+            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
             var okno = new fUvodniOkno();
-            Sdilene.PrihlasenyUzivatel = new EUzivatel { IdUzivatel = 7 };
-            Database.DB.SQLserver = "localhost";
-            Database.DB.SQLdatabaze = "Insolvence";
             try
             {
                 Volat(okno, "SpustitMcp");
@@ -37,9 +32,6 @@ namespace Insolvence.Klient.Tests
             {
                 Volat(okno, "ZastavitMcp");
                 okno.Dispose();
-                Sdilene.PrihlasenyUzivatel = puvodni;
-                Database.DB.SQLserver = server;
-                Database.DB.SQLdatabaze = databaze;
             }
         }
     }

@@ -26,7 +26,7 @@ namespace Insolvence.Testy
         public static string Pripojeni(string databaze) => $"Data Source={Server};User Id={Login};Password={Heslo};Initial Catalog={databaze};MultipleActiveResultSets=True";
 
         /// <summary>Dávka instalátoru (012_SqlInstalator/src/Sql/createInsolvence.sql, kopírovaná k testům).</summary>
-        public static string Davka => File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(TestovaciDatabaze).Assembly.Location), "createInsolvence.sql"));
+        public static string Davka => File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "createInsolvence.sql"));
 
         /// <summary>
         /// Databáze s daným jménem vytvořená dávkou instalátoru (starší téhož jména se zahodí), nastavená
