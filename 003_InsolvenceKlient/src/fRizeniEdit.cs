@@ -435,9 +435,9 @@ namespace Insolvence.Klient
                     // The dataset is cleared before the fill, so calling this method again does
                     // not append duplicate rows.
                     DsSeznamRizeniKeSpojeni1.Clear();
-                    // m_id is null for a new case. For an existing case, it is passed so the
-                    // procedure can return the cases that can be joined to this one.
-                    adapter.Fill(DsSeznamRizeniKeSpojeni1.SPV_RIZENI_KE_SPOJENI, m_id.Value);
+                    // For an existing case, m_id is passed so the procedure can return the cases
+                    // that can be joined to this one; a new case (m_id null) passes 0 and gets all.
+                    adapter.Fill(DsSeznamRizeniKeSpojeni1.SPV_RIZENI_KE_SPOJENI, m_id ?? 0);
                     cmbSpisovaZnacka.Properties.DataSource = DsSeznamRizeniKeSpojeni1.SPV_RIZENI_KE_SPOJENI;
                 }
 

@@ -244,6 +244,31 @@ namespace DevExpress.XtraTab
             header.ResumeLayout();
         }
 
+        /// <summary>
+        /// The page area takes the control's new size at once, also while the designer suspends the
+        /// layout, so the pages added next lay out their anchored controls against their real size.
+        /// </summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            bool svisle = headerLocation == TabHeaderLocation.Left || headerLocation == TabHeaderLocation.Right;
+            int zahlavi = showTabHeader == DefaultBoolean.False ? 0 : svisle ? header.Width : header.Height;
+            pageArea.Size = new Size(Math.Max(0, Width - (svisle ? zahlavi : 0)), Math.Max(0, Height - (svisle ? 0 : zahlavi)));
+        }
+
+        /// <summary>The pages count as the control's children: their order is set in the page area that holds them.</summary>
+        protected override ControlCollection CreateControlsInstance() => new Potomci(this);
+
+        class Potomci : ControlCollection
+        {
+            public Potomci(Control vlastnik) : base(vlastnik) { }
+            public override void SetChildIndex(Control child, int newIndex)
+            {
+                if (child is XtraTabPage stranka && stranka.TabControl == Owner) stranka.Parent.Controls.SetChildIndex(stranka, newIndex);
+                else base.SetChildIndex(child, newIndex);
+            }
+        }
+
         public void BeginInit() { }
         public void EndInit() { RefreshHeaders(); }
     }
