@@ -3073,10 +3073,11 @@ SELECT v.id, v.nazev, 0, 0, 0, 1, 0, 0 FROM (VALUES
 	(9999, N'Lhůta bez typu')) v (id, nazev);
 SET IDENTITY_INSERT [dbo].[cis_typ_lhuty] OFF;
 
--- Měsíce pro oddlužení (cis_mesic): leden 2000 až prosinec 2060.
-WITH m AS (SELECT 0 AS n UNION ALL SELECT n + 1 FROM m WHERE n < 731)
+-- Měsíce pro oddlužení (cis_mesic): leden 2005 (id 1, EMesic.PRVNI_ROK; na id měsíců jsou vázány koeficienty
+-- odměny správce a nezabavitelné částky v SOddluzeniKoeficienty) až prosinec 2060.
+WITH m AS (SELECT 0 AS n UNION ALL SELECT n + 1 FROM m WHERE n < 671)
 INSERT INTO [dbo].[cis_mesic] ([mesic], [rok], [nazev])
-SELECT n % 12 + 1, 2000 + n / 12, CAST(n % 12 + 1 AS nvarchar(2)) + N'/' + CAST(2000 + n / 12 AS nvarchar(4)) FROM m
+SELECT n % 12 + 1, 2005 + n / 12, CAST(n % 12 + 1 AS nvarchar(2)) + N'/' + CAST(2005 + n / 12 AS nvarchar(4)) FROM m
 OPTION (MAXRECURSION 1000);
 GO
 

@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Insolvence.Klient.BankaExport;
+using Insolvence.Klient.Entity;
+using Insolvence.Klient.Oddluzeni;
+using Insolvence.Klient.Struktury;
+using Insolvence.Testy;
+using Xunit;
+using TypPrednostni = Insolvence.Klient.Entity.ETypPravidelnePlatby.ETypPrednostniPlatby;
+using TypPrichozi = Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby;
+
+namespace Insolvence.Klient.Tests
+{
+    public class OddluzeniMesicTests
+    {
+        /// <summary>
+        /// Spis oddlužení založený třídami programu: soud, správce (jak jej zakládá aktualizace licence), dlužník,
+        /// dva věřitelé s účty, jejich přezkoumané pohledávky, oddlužení od měsíce <paramref name="idPrvniMesic"/>
+        /// a podíly věřitelů nultého měsíce.
+        /// </summary>
+        internal static (ESpis Spis, EOddluzeniFull Oddluzeni) ZalozitOddluzeni(int idPrvniMesic, string znacka, decimal pohledavka1, decimal pohledavka2)
+        {
+            if (!ESpravce.NacistVseZDB().Any(s => s.Ico == "12345678"))
+                ESpravce.LicenceVytvoritSpravce(new Obecne.Base.ALEX.Osoba { Jmeno = "Jana", Nazev = "Správcová", Ico = "12345678" }, 1);
+            ESpravce spravce = ESpravce.NacistVseZDB().First(s => s.Ico == "12345678");
+            var soud = new ESoud { Nazev = "Krajský soud v Brně", Zkratka = "KSBR" };
+            soud.Vytvorit();
+            var dluznik = new ISIR.IRIS.Entity.EDluznik { Nazev = "Dvořák", Jmeno = "Petr" };
+            dluznik.Vytvorit();
+            var spis = new ESpis
+            {
+                SpisovaZnacka = znacka, IdSoud = soud.IdSoud.Value, IdDluznik = dluznik.IdDluznik.Value, IdSpravce = spravce.IdSpravce,
+                TypSpisu = ESpis.ETypSpisu.Oddluzeni, StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, PoslanoSoudu = DateTime.Today.AddMonths(-6),
+                Predcisli = "19", CisloUctu = "2000145399", KodBanky = "0800",
+            }.Vytvorit();
+            int poradi = 0;
+            foreach (var (nazev, castka, ucet) in new[] { ("Alfa Finance s.r.o.", pohledavka1, "1234567890"), ("Beta Energie a.s.", pohledavka2, "987654321") })
+            {
+                var veritel = new EVeritel { Nazev = nazev, IdPravniFormy = 112 };
+                veritel.Vytvorit();
+                var ucetVeritele = EBankovniUcet.Vytvorit(null, ucet, "0100", null, null, veritel.IdOsoba.Value);
+                var spojeni = EBankovniSpojeni.Vytvorit(ucetVeritele.Id.Value, veritel.IdOsoba, "7" + ucet.Substring(0, 5), null, null);
+                var prihlaska = EPrihlaska.Vytvorit(spis.IdSpis.Value, ++poradi, DateTime.Today.AddMonths(-5));
+                new EPohledavka(prihlaska, veritel.IdVeritel.Value, poradi, 1, EStavPohledavky.Prezkoumano, false)
+                {
+                    IdPrihlaska = prihlaska.IdPrihlaska, Skupina = EPohledavka.ESkupinaPohledavky.PrihlaskaPohledavek, TypPohledavky = EPohledavka.ETypPohledavky.Nezajistena, Jistina = castka, Celkem = castka,
+                    PrezkumBezPravaVeVysi = castka, PrezkumDistribucniSchemaVyplacet = castka, IdBankovniSpojeni = spojeni.Id,
+                }.Vytvorit();
+            }
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                new ZalozitOddluzeni(spis, idPrvniMesic, db).Vytvorit();
+                db.CommitTransaction();
+            }
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                Assert.True(new PregenerovatPodilyNultyMesic(spis.IdSpis.Value, 4, true, db).PregenerovatPodilyVeritelu());
+                db.CommitTransaction();
+            }
+            return (spis, EOddluzeniFull.NacistPodleRizeni(spis.IdSpis.Value));
+        }
+
+        /// <summary>
+        /// Spuštění splátkového kalendáře v aktuálním měsíci tak, jak je provede obrazovka aktuálního měsíce:
+        /// první měsíc, běžný typ měsíce, odměna před zahájením se stane odměnou správce a z pravidelných plateb
+        /// vzniknou přednostní platby měsíce.
+        /// </summary>
+        internal static EOddluzeniFull SpustitSplatkovyKalendar(EOddluzeniFull oddluzeni)
+        {
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                oddluzeni.PoradiMesice = 1;
+                oddluzeni.IdMesiceSpusteniSplatkovehoKalendare = oddluzeni.IdAktualniMesic;
+                oddluzeni.Ulozit(db);
+                var parametry = EMesicniParametryOddluzeni.NacistPodleMesiceOddluzeni(oddluzeni.Id, oddluzeni.IdAktualniMesic, db);
+                parametry.TypMesice = EMesicniParametryOddluzeni.ETypMesice.Bezny;
+                parametry.Ulozit(db);
+                foreach (var pravidelna in EPravidelnePlatby.NacistProOddluzeni(oddluzeni.Id, db))
+                {
+                    pravidelna.IdTypuPravPlatby = TypPrednostni.OdmenaSpravce;
+                    pravidelna.Identifikator = Obecne.Base.EnumHelper.GetDescription(TypPrednostni.OdmenaSpravce);
+                    pravidelna.Castka = SOddluzeniKoeficienty.SpoctiMesicniOdmenuSpravce(oddluzeni.IdAktualniMesic, true, false);
+                    pravidelna.Ulozit(db);
+                    EPrednostniPlatby.VytvoritPrednostniPlatbuZPravidelne(pravidelna, oddluzeni.IdAktualniMesic, EMesic.NacistNazev(oddluzeni.IdAktualniMesic), db);
+                }
+                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(true, false);
+                db.CommitTransaction();
+            }
+            return EOddluzeniFull.Nacist(oddluzeni.Id);
+        }
+
+        // Měsíc oddlužení se dvěma věřiteli: příchozí platba rozpočtená na odměnu správce, deponaci zálohy a věřitele,
+        // vyplacení věřitelům platebními příkazy, jejich export do ABO a uzavření měsíce procedurami; podíly dalšího
+        // měsíce začínají koncovou výší uzavřeného měsíce se zůstatky účtů.
+        [Fact]
+        public void MesicSeRozpocteVyplatiExportujeAUzavre()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1001/2026", 60000, 40000);
+            oddluzeni = SpustitSplatkovyKalendar(oddluzeni);
+            var mesic = EMesic.Nacist(idMesice);
+
+            new EPrichoziPlatby
+            {
+                IdOddluzeni = oddluzeni.Id, IdMesice = idMesice, IdMesiceVzniku = idMesice, Datum = new DateTime(mesic.Rok, mesic.Mesic, 15),
+                Castka = 9000, IdTypu = TypPrichozi.Mzda, IdDluznika = spis.IdDluznik, DatumZapisu = DateTime.Now,
+            }.VytvoritSVratkou();
+            var rozpocet = EPredrozpocet.NavrhPredrozpoctu(spis.IdSpis.Value, oddluzeni.Id, idMesice, oddluzeni.PoradiMesice, EMesicniParametryOddluzeni.ETypMesice.Bezny);
+            rozpocet.PrepocitatPredrozpocet();
+            rozpocet.Provest();
+            Assert.Equal(EPredrozpocet.EStatusRozpoctu.UspesneProveden, rozpocet.PredrozpocetStatus);
+
+            // Měsíční přehled podílů a přednostní platby, jak je čtou obrazovky měsíce.
+            DataTable prehled = Database.DB.ExecuteDataTableStatic("ASPV_MESICNI_PREHLED", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_mesice", idMesice } }, CommandType.StoredProcedure);
+            Assert.Equal(2, prehled.Rows.Count);
+            decimal odmena = SOddluzeniKoeficienty.SpoctiMesicniOdmenuSpravce(idMesice, true, false);
+            decimal veritelum = prehled.Rows.Cast<DataRow>().Sum(r => (decimal)r["k_vyplaceni"]);
+            Assert.Equal(9000 - odmena - rozpocet.RezervaPohyb, veritelum);
+            Assert.Equal(rozpocet.KRozpocitavani, veritelum);
+            Assert.Equal(new[] { 0.6m, 0.4m }, prehled.Rows.Cast<DataRow>().Select(r => (decimal)r["proc_podilu"]));
+            Assert.Equal(Math.Round(veritelum * 0.6m, 2), (decimal)prehled.Rows[0]["k_vyplaceni"]);
+            Assert.True(EPrednostniPlatby.NacistProMesicOddluzeni(oddluzeni.Id, idMesice).Single(p => p.IdTypuPravidelnePlatby == TypPrednostni.OdmenaSpravce).IdPredrozpoctu.HasValue);
+
+            // Výplata všem věřitelům a export příkazů do ABO.
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                var vyplaceno = VyplatitZUctu.VyplatitVsechnyVeritele(EOddluzeniFull.Nacist(oddluzeni.Id, db), ISIR.IRIS.Entity.EDluznik.Nacist(spis.IdDluznik), db);
+                Assert.Equal((2, veritelum), vyplaceno);
+                db.CommitTransaction();
+            }
+            var parametryPrikazu = new Database.DBParametry { { "@id_rizeni", spis.IdSpis.Value }, { "@id_mesice", idMesice }, { "@rozsiritONezpracovane", false } };
+            DataTable prikazy = Database.DB.ExecuteDataTableStatic("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu, CommandType.StoredProcedure);
+            Assert.Equal(veritelum, prikazy.Rows.Cast<DataRow>().Where(r => r["id_veritele"] != DBNull.Value).Sum(r => (decimal)r["castka"]));
+            Assert.All(prikazy.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r["datum_vygen_el_prikazu"]));
+
+            string adresar = Path.Combine(Path.GetTempPath(), "abo-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(adresar);
+            var profil = EBankovniProfil.Vytvorit("ABO test", adresar, EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.ABO, true, null, 50, null, null, null);
+            profil.DatumPoslednihoExportu = DateTime.Now;
+            var export = new ABONewPlatba();
+            export.ZacatekExportu("prikazy", DateTime.Today.AddDays(3), profil);
+            export.PridatSpisDoExportu(spis.IdSpis.Value, idMesice, false);
+            export.KonecExportu();
+            string[] soubor = File.ReadAllLines(Path.Combine(adresar, "prikazy.kpc"));
+            Assert.StartsWith("UHL1", soubor[0]);
+            Assert.Contains(soubor, r => r.StartsWith("000000-1234567890 " + (Math.Round(veritelum * 0.6m, 2) * 100).ToString("F0") + " 712345 0100"));
+            Assert.Contains(soubor, r => r.StartsWith("2 19-2000145399 "));
+            prikazy = Database.DB.ExecuteDataTableStatic("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu, CommandType.StoredProcedure);
+            // Exportují se příkazy s účtem příjemce; odměna správce bez účtu zůstává k vyřízení.
+            Assert.Equal(new[] { false, true, true }, prikazy.Rows.Cast<DataRow>().Select(r => r["datum_vygen_el_prikazu"] != DBNull.Value));
+            Assert.Equal(0, Database.DB.ExecuteDataTableStatic("ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT", parametryPrikazu, CommandType.StoredProcedure).Rows.Count);
+
+            // Uzavření měsíce jako na obrazovce aktuálního měsíce.
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                db.ExecuteNonQuery("ASP_UZAVRI_MESIC", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_aktualni_mesic", idMesice } }, CommandType.StoredProcedure);
+                var parametry = EMesicniParametryOddluzeni.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice, db);
+                parametry.IdMesice++;
+                parametry.TypMesice = EObdobiTypMesice.VratTypMesice(parametry.IdMesice, EObdobiTypMesice.NacistPodleOddluzeni(oddluzeni.Id, db), idMesice);
+                parametry.Vytvorit(db);
+                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(false, false);
+                db.CommitTransaction();
+            }
+            var uzavrene = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice);
+            var dalsi = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1);
+            Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.PocatecniVyse));
+            Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.KoncovaVyse));
+            Assert.Equal(uzavrene.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)), dalsi.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)));
+            Assert.Equal(new[] { 60000m, 40000m }, uzavrene.Select(p => p.KoncovaVyse + Math.Round(veritelum * p.ProcPodilu, 2)));
+            var poUzavreni = EOddluzeniFull.Nacist(oddluzeni.Id);
+            Assert.Equal((idMesice + 1, 2), (poUzavreni.IdAktualniMesic, poUzavreni.PoradiMesice));
+            // Odměna správce dalšího měsíce vznikla z pravidelné platby.
+            Assert.Equal(odmena, EPrednostniPlatby.NacistProMesicOddluzeni(oddluzeni.Id, idMesice + 1).Single(p => p.IdTypuPravidelnePlatby == TypPrednostni.OdmenaSpravce).Castka);
+            // Přepočet podílů nového měsíce z rozpočtů dá tytéž počáteční výše, jaké přenesla procedura.
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(true, true);
+                db.CommitTransaction();
+            }
+            Assert.Equal(dalsi.Select(p => p.PocatecniVyse), EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1).Select(p => p.PocatecniVyse));
+        }
+    }
+}
