@@ -78,6 +78,7 @@ namespace Insolvence.Klient.Tests
                 oddluzeni.PoradiMesice = 1;
                 oddluzeni.IdMesiceSpusteniSplatkovehoKalendare = oddluzeni.IdAktualniMesic;
                 oddluzeni.Ulozit(db);
+                ESpis.UlozitStavSpisu(oddluzeni.IdRizeni, ESpis.EStavSpisu.Vyporadavani, db);
                 var parametry = EMesicniParametryOddluzeni.NacistPodleMesiceOddluzeni(oddluzeni.Id, oddluzeni.IdAktualniMesic, db);
                 parametry.TypMesice = EMesicniParametryOddluzeni.ETypMesice.Bezny;
                 parametry.Ulozit(db);

@@ -6395,7 +6395,8 @@ GO
 -- z pravidelných plateb vzniknou přednostní platby dalšího měsíce (po spuštění splátkového kalendáře ze
 -- všech, před ním jen z odměn před zahájením; jednorázové typy a deponace ne) a další měsíc se stane
 -- aktuálním (pořadí měsíce +1, před spuštěním kalendáře zůstává 0). Měsíční parametry dalšího měsíce
--- založí program. Speciální období bez měsíce konce brání uzavření (chyba se stavem 129).
+-- založí program. Nevyřešené problémové podíly spisu (chyba se stavem 128) a speciální období bez měsíce
+-- konce (stav 129) brání uzavření.
 CREATE PROCEDURE [dbo].[ASP_UZAVRI_MESIC]
 	@id_oddluzeni int,
 	@id_aktualni_mesic int
@@ -6408,6 +6409,12 @@ BEGIN
 	IF @spusten IS NULL
 	BEGIN
 		RAISERROR (N'Uzavíraný měsíc není aktuálním měsícem oddlužení.', 16, 1);
+		RETURN;
+	END
+	IF EXISTS (SELECT 1 FROM tbl_problemovy_podil pp INNER JOIN atbl_oddluzeni o ON pp.id_spisu = o.id_rizeni
+		WHERE o.id = @id_oddluzeni AND ISNULL(pp.vyreseno, 0) = 0)
+	BEGIN
+		RAISERROR (N'Spis obsahuje problémové podíly, které je třeba vyřešit.', 16, 128);
 		RETURN;
 	END
 	IF EXISTS (SELECT 1 FROM atbl_obdobi_typ_mesice WHERE id_oddluzeni = @id_oddluzeni AND id_mesice_do IS NULL)
