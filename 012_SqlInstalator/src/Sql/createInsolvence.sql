@@ -3073,10 +3073,11 @@ SELECT v.id, v.nazev, 0, 0, 0, 1, 0, 0 FROM (VALUES
 	(9999, N'Lhůta bez typu')) v (id, nazev);
 SET IDENTITY_INSERT [dbo].[cis_typ_lhuty] OFF;
 
--- Měsíce pro oddlužení (cis_mesic): leden 2000 až prosinec 2060.
-WITH m AS (SELECT 0 AS n UNION ALL SELECT n + 1 FROM m WHERE n < 731)
+-- Měsíce pro oddlužení (cis_mesic): leden 2005 (id 1, EMesic.PRVNI_ROK; na id měsíců jsou vázány koeficienty
+-- odměny správce a nezabavitelné částky v SOddluzeniKoeficienty) až prosinec 2060.
+WITH m AS (SELECT 0 AS n UNION ALL SELECT n + 1 FROM m WHERE n < 671)
 INSERT INTO [dbo].[cis_mesic] ([mesic], [rok], [nazev])
-SELECT n % 12 + 1, 2000 + n / 12, CAST(n % 12 + 1 AS nvarchar(2)) + N'/' + CAST(2000 + n / 12 AS nvarchar(4)) FROM m
+SELECT n % 12 + 1, 2005 + n / 12, CAST(n % 12 + 1 AS nvarchar(2)) + N'/' + CAST(2005 + n / 12 AS nvarchar(4)) FROM m
 OPTION (MAXRECURSION 1000);
 GO
 
@@ -6394,7 +6395,8 @@ GO
 -- z pravidelných plateb vzniknou přednostní platby dalšího měsíce (po spuštění splátkového kalendáře ze
 -- všech, před ním jen z odměn před zahájením; jednorázové typy a deponace ne) a další měsíc se stane
 -- aktuálním (pořadí měsíce +1, před spuštěním kalendáře zůstává 0). Měsíční parametry dalšího měsíce
--- založí program. Speciální období bez měsíce konce brání uzavření (chyba se stavem 129).
+-- založí program. Nevyřešené problémové podíly spisu (chyba se stavem 128) a speciální období bez měsíce
+-- konce (stav 129) brání uzavření.
 CREATE PROCEDURE [dbo].[ASP_UZAVRI_MESIC]
 	@id_oddluzeni int,
 	@id_aktualni_mesic int
@@ -6407,6 +6409,12 @@ BEGIN
 	IF @spusten IS NULL
 	BEGIN
 		RAISERROR (N'Uzavíraný měsíc není aktuálním měsícem oddlužení.', 16, 1);
+		RETURN;
+	END
+	IF EXISTS (SELECT 1 FROM tbl_problemovy_podil pp INNER JOIN atbl_oddluzeni o ON pp.id_spisu = o.id_rizeni
+		WHERE o.id = @id_oddluzeni AND ISNULL(pp.vyreseno, 0) = 0)
+	BEGIN
+		RAISERROR (N'Spis obsahuje problémové podíly, které je třeba vyřešit.', 16, 128);
 		RETURN;
 	END
 	IF EXISTS (SELECT 1 FROM atbl_obdobi_typ_mesice WHERE id_oddluzeni = @id_oddluzeni AND id_mesice_do IS NULL)
