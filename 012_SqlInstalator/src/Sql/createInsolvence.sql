@@ -2725,7 +2725,7 @@ CREATE TABLE [dbo].[tbl_udalost] (
 	[id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[id_rizeni] int NULL,
 	[datum] datetime NULL,
-	[ostatni_data] nvarchar(255) NULL,
+	[ostatni_data] nvarchar(max) NULL,
 	[typ] nvarchar(255) NULL,
 	[id_uzivatele] int NULL,
 	[uroven] int NULL,
@@ -2738,7 +2738,7 @@ CREATE TABLE [dbo].[tbl_udalost] (
 	[verze_os] nvarchar(255) NULL,
 	[popis] nvarchar(max) NULL,
 	[text_vyjimky] nvarchar(max) NULL,
-	[stack_trace] nvarchar(255) NULL
+	[stack_trace] nvarchar(max) NULL
 );
 
 CREATE TABLE [dbo].[tbl_uloziste_konfigurace] (

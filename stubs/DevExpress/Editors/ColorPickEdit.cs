@@ -202,8 +202,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A range of two thumbs (two track bars: the lower and the upper end); EditValue is a TrackBarRange.</summary>
-    public class RangeTrackBarControl : BaseEdit
+    public class RangeTrackBarControl : BaseEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly TrackBar lower, upper;
 
         public RangeTrackBarControl()

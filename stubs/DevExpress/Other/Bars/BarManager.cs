@@ -260,8 +260,10 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A popup menu: its links as menu items.</summary>
-    public class PopupMenu : PopupControl, IBarLinkOwner
+    public class PopupMenu : PopupControl, IBarLinkOwner, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
         public PopupMenu(BarManager manager) : this() { Manager = manager; }
