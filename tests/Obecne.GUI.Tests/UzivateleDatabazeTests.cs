@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Insolvence.Testy;
+using Obecne.Base.Entity;
+using Obecne.GUI.Entity;
+using Obecne.GUI.Opravneni;
+using Obecne.GUI.Tridy;
+using Obecne.GUI.Uzivatele;
+using Xunit;
+
+namespace Obecne.GUI.Tests
+{
+    public class UzivateleDatabazeTests
+    {
+        private static T Najit<T>(Control kde, string nazev) where T : Control => (T)kde.Controls.Find(nazev, true).Single();
+
+        /// <summary>Provede akci a zavře okna, která při ní program otevře modálně; vrátí jejich typy.</summary>
+        private static List<string> Zavrit(Action akce)
+        {
+            var okna = new List<string>();
+            using (var casovac = new Timer { Interval = 100 })
+            {
+                casovac.Tick += (s, e) =>
+                {
+                    foreach (Form okno in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        okna.Add(okno.GetType().Name);
+                        okno.Close();
+                    }
+                };
+                casovac.Start();
+                akce();
+            }
+            return okna;
+        }
+
+        private static void Pridat(string login, string heslo, ERole role)
+        {
+            using (var formular = new fUzivatelEdit(new EUzivatel { Login = login, Jmeno = "Jana " + login, Role = role }, false))
+            {
+                formular.Show();
+                Najit<TextEdit>(formular, "txtHeslo").Text = heslo;
+                Najit<TextEdit>(formular, "txtHesloOpis").Text = heslo;
+                Najit<SimpleButton>(formular, "btnUlozit").PerformClick();
+            }
+        }
+
+        // Správce přidá uživatele jen pro čtení (podruhé se stejným loginem jej program odmítne), ten se
+        // přihlásí, nemá právo měnit oprávnění jiných a program mu ukáže dialog chybějícího oprávnění.
+        [Fact]
+        public void PridanyUzivatelJenProCteniSePrihlasiANemaPravoMenitOpravneni()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            OpravneniExec.Moduly = new[] { typeof(Opravneni.Uzivatele), typeof(Opravneni.Nastaveni), typeof(Opravneni.Obecne) };
+            Sdilene.Design = false;
+            try
+            {
+                OpravneniExec.InicializacePriSpusteni();
+                Assert.True(EUzivatel.MaOpravneni(Opravneni.Uzivatele.Opravneni.Zmenit));
+
+                string login = "ctenar" + Environment.TickCount % 100000;
+                Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Pridat(login, "Ctenar123", ERole.Cteni)));
+                Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Pridat(login, "Ctenar456", ERole.Cteni)));
+                EUzivatel pridany = EUzivatel.NacistVse().Single(u => u.Login == login);
+                Assert.Equal(ERole.Cteni, pridany.Role);
+
+                // Souhlas s podmínkami služby dá uživatel při prvním přihlášení (jako správci v TestovaciDatabaze).
+                Database.DB.ExecuteNonQueryStatic("UPDATE tbl_uzivatel SET souhlas_hosting_eula = GETDATE() WHERE login = @login", new Database.DBParametry { { "@login", login } });
+                TestovaciDatabaze.Prihlasit(login, "Ctenar123");
+                OpravneniExec.NacistOpravneniProPrihlasenehoUzivatele();
+                bool povoleno = true;
+                Assert.Equal(new[] { "fNeniOpravneni" }, Zavrit(() => povoleno = EUzivatel.MaOpravneni(Opravneni.Uzivatele.Opravneni.Zmenit)));
+                Assert.False(povoleno);
+            }
+            finally
+            {
+                TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+                Sdilene.Design = true;
+            }
+        }
+    }
+}
