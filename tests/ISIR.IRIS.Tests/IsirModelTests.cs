@@ -1,99 +1,76 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Entity.Core.Mapping;
-using System.Data.Entity.Core.Metadata.Edm;
 using System.Linq;
-using System.Reflection;
-using System.Xml;
-using System.Xml.Linq;
+using Database;
+using Insolvence.Testy;
+using ISIR.Base.UpdatedIsirService;
 using ISIR.IRIS.DAL;
 using Xunit;
-using Ef4 = System.Data.Objects.DataClasses;
 
 namespace ISIR.IRIS.Tests
 {
     /// <summary>
-    /// Model IsirModel vložený do knihovny (IsirModel.csdl, .ssdl, .msl), který kontext IsirEntities načítá
-    /// přes metadata=res://*/.
+    /// Hlídané spisy na databázi přes kontext IsirEntities (model IsirModel, Entity Framework 6) a třídu
+    /// IsirSledovaneSpisy: spis z odpovědi rejstříku, jeho sledování a události v tbl_isir_udalosti.
     /// </summary>
     public class IsirModelTests
     {
-        private static readonly Assembly Knihovna = typeof(IsirEntities).Assembly;
-
-        private static XmlReader Cist(string pripona) =>
-            XmlReader.Create(Knihovna.GetManifestResourceStream(Knihovna.GetManifestResourceNames().Single(n => n.EndsWith(pripona))));
-
-        private static XDocument Dokument(string pripona)
+        /// <summary>Převod události služby na řádek tbl_isir_udalosti (chráněná metoda sledovaných spisů).</summary>
+        private class SledovaneSpisy : IsirSledovaneSpisy
         {
-            using (var r = Cist(pripona)) return XDocument.Load(r);
+            public static UdalostVDb Prevest(Udalosti udalost) => ConvertToLocal(udalost);
         }
 
-        [Fact]
-        public void ModelSeNacteAMapovaniVytvoriPohledyBezChyb()
-        {
-            var konceptualni = new EdmItemCollection(new[] { Cist(".csdl") });
-            var uloziste = new StoreItemCollection(new[] { Cist(".ssdl") });
-            var mapovani = new StorageMappingItemCollection(konceptualni, uloziste, new[] { Cist(".msl") });
-
-            var chyby = new List<EdmSchemaError>();
-            var pohledy = mapovani.GenerateViews("IsirEntities", "IsirModelStoreContainer", chyby);
-
-            Assert.Empty(chyby);
-            // Každá sada entit kontextu IsirEntities (CreateObjectSet / AddObject) je v modelu.
-            var sady = konceptualni.GetItems<EntityContainer>().Single().BaseEntitySets.OfType<EntitySet>().Select(s => s.Name).ToList();
-            var sadyKontextu = typeof(IsirEntities).GetProperties()
-                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(System.Data.Objects.ObjectSet<>))
-                .Select(p => p.Name).ToList();
-            Assert.Equal(sady.OrderBy(s => s), sadyKontextu.OrderBy(s => s));
-            Assert.Contains(pohledy.Keys, p => p.Name == "tbl_isir_udalosti");
-        }
+        public IsirModelTests() => TestovaciDatabaze.Pripravit("Insolvence_ISIR_IRIS");
 
         [Fact]
-        public void TridyEntitOdpovidajiKonceptualnimuModelu()
+        public void SledovanySpisSeSUdalostmiUloziAOdebranimZeSledovaniSeUdalostiSmazou()
         {
-            XNamespace edm = "http://schemas.microsoft.com/ado/2008/09/edm";
-            var csdl = Dokument(".csdl");
-            var typy = csdl.Root.Elements(edm + "EntityType").ToDictionary(t => (string)t.Attribute("Name"));
-            var asociace = csdl.Root.Elements(edm + "Association").ToDictionary(a => (string)a.Attribute("Name"));
-
-            var tridy = Knihovna.GetTypes().Where(t => t.GetCustomAttribute<Ef4.EdmEntityTypeAttribute>() != null).ToList();
-            Assert.Equal(typy.Count, tridy.Count);
-            foreach (Type trida in tridy)
+            int cislo = Environment.TickCount & 0xFFFFF;
+            string znacka = $"INS {cislo}/2024";
+            var rizeni = new ISIR.Base.UpdatedIsirService.Rizeni
             {
-                XElement typ = typy[trida.GetCustomAttribute<Ef4.EdmEntityTypeAttribute>().Name];
-                var klic = typ.Element(edm + "Key").Elements().Select(k => (string)k.Attribute("Name")).ToList();
-                foreach (PropertyInfo p in trida.GetProperties())
+                SpisDluznika = new Spis
                 {
-                    var skalar = p.GetCustomAttribute<Ef4.EdmScalarPropertyAttribute>();
-                    if (skalar != null)
-                    {
-                        XElement vlastnost = typ.Elements(edm + "Property").Single(v => (string)v.Attribute("Name") == p.Name);
-                        Assert.Equal(skalar.IsNullable, (bool)vlastnost.Attribute("Nullable"));
-                        Assert.Equal(skalar.EntityKeyProperty, klic.Contains(p.Name));
-                    }
-                    var navigace = p.GetCustomAttribute<Ef4.EdmRelationshipNavigationPropertyAttribute>();
-                    if (navigace != null)
-                    {
-                        XElement nav = typ.Elements(edm + "NavigationProperty").Single(n => (string)n.Attribute("Name") == p.Name);
-                        Assert.Equal("IsirModel." + navigace.RelationshipName, (string)nav.Attribute("Relationship"));
-                        Assert.Equal(navigace.TargetRoleName, (string)nav.Attribute("ToRole"));
-                    }
-                }
-            }
+                    SpisovaZnacka = znacka, PlnaSpisovaZnacka = $"KSBR 39 {znacka}", StavRizeni = "Oddlužení", DatumZalozeni = new DateTime(2024, 3, 1),
+                    Dluznik = new Osoba { IsirIdOsoby = "D" + cislo, Jmeno = " Jan ", Nazev = "Novák", Rc = "750203/1240" }
+                },
+                JmenoSpravce = "Mgr. Petr Správce",
+                Veritele = new List<Veritel> { new Veritel { IsirIdOsoby = "V" + cislo, Nazev = "Banka a.s.", Ic = "27182819", druhOddiluPrihlasky = "P", cisloOddiluPrihlasky = 1 } },
+                AdresyDluznika = new List<Adresa>(), AdresySpoludluznika = new List<Adresa>(), AdresySpravce = new List<Adresa>()
+            };
 
-            // Vztahy knihovny (EdmRelationship) mají v modelu stejné role, typy a násobnosti.
-            var vztahy = Knihovna.GetCustomAttributes<Ef4.EdmRelationshipAttribute>().ToList();
-            Assert.Equal(asociace.Count, vztahy.Count);
-            foreach (var vztah in vztahy)
+            using (var ent = new IsirEntities(DB.GetEntityConnectionString))
             {
-                var konce = asociace[vztah.RelationshipName].Elements(edm + "End").ToList();
-                Assert.Equal(new[] { vztah.Role1Name, vztah.Role2Name }, konce.Select(k => (string)k.Attribute("Role")));
-                Assert.Equal(new[] { "IsirModel." + vztah.Role1Type.Name, "IsirModel." + vztah.Role2Type.Name }, konce.Select(k => (string)k.Attribute("Type")));
-                Assert.Equal(new[] { Nasobnost(vztah.Role1Multiplicity), Nasobnost(vztah.Role2Multiplicity) }, konce.Select(k => (string)k.Attribute("Multiplicity")));
+                SpisIsir spis = SpisIsirHelper.VytvoritSpis(ent, rizeni);
+                ent.AddToSledovaneSpisy(new SledovanySpis { PlnaSpisovaZnacka = spis.PlnaSpisovaZnacka, Spis = spis, CasVlozeniDoSledovani = DateTime.Now });
+                foreach (var (id, typ, oddil) in new[] { (1, "Přihláška pohledávky", "P1"), (2, "Úřední záznam", "B") })
+                    ent.AddToUdalostiVDb(SledovaneSpisy.Prevest(new Udalosti
+                    {
+                        IdUdalost = cislo * 10 + id, SpisovaZnacka = znacka, TypUdalosti = typ, Oddil = oddil, PoradiVOddilu = 1,
+                        Cas = DateTime.Now, Dokument = "https://isir.justice.cz/dokument/" + id
+                    }));
+                ent.SaveChanges();
             }
-        }
 
-        private static string Nasobnost(System.Data.Metadata.Edm.RelationshipMultiplicity m) =>
-            m == System.Data.Metadata.Edm.RelationshipMultiplicity.One ? "1" : m == System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne ? "0..1" : "*";
+            // Značka se hledá v kterékoli podobě, v jaké ji uživatel zadá.
+            Assert.True(IsirSledovaneSpisy.JeSledovany($"ksbr 39 ins {cislo} / 2024"));
+            using (var ent = new IsirEntities(DB.GetEntityConnectionString))
+            {
+                SpisIsir spis = ent.SpisyIsir.Include("Dluznik").Include("Veritele").Single(s => s.KratkaSpisovaZnacka == znacka);
+                Assert.Equal("Jan", spis.Dluznik.Jmeno);
+                Assert.Equal("Banka a.s.", spis.Veritele.Single().Nazev);
+                Assert.Equal(2, ent.UdalostiVDb.Count(u => u.KratkaSpisovaZnacka == znacka));
+            }
+            // Rozpočtu brání jen přihláška (typ z UDALOSTI_BRANICI_ROZPOCTU).
+            Assert.Equal(1, SpisIsirHelper.PocetUdalostiBranicichRozpoctu(znacka));
+
+            IsirSledovaneSpisy.OdstranitSledovanySpis(znacka);
+
+            Assert.False(IsirSledovaneSpisy.JeSledovany(znacka));
+            Assert.Equal(0, SpisIsirHelper.PocetUdalostiBranicichRozpoctu(znacka));
+            using (var ent = new IsirEntities(DB.GetEntityConnectionString))
+                Assert.Equal(0, ent.SpisyIsir.Single(s => s.KratkaSpisovaZnacka == znacka).PosledniId);
+        }
     }
 }
