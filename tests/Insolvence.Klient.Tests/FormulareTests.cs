@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using System.Xml.Serialization;
 using ISIR.IRIS.Entity;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.ImportExcel;
@@ -181,27 +180,62 @@ namespace Insolvence.Klient.Tests
         }
 
         [Fact]
-        public void ExportSpisuSeZeSouboruNactePresGzipXmlJakoImport()
+        public void ExportSpisuDoSouboruSeNacteImportemSpisuKteryHlasiExistujiciSpis()
         {
-            var spis = new ESpis
+            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            // Verze programu, jak ji nastaví start (MainModule), se porovná s verzí v souboru.
+            Version verze = typeof(MainModule).Assembly.GetName().Version;
+            Obecne.GUI.Tridy.Sdilene.VerzeAplikace = new Version(verze.Major, verze.Minor, verze.Build);
+            // Spis se zakládá importem, jako z exportu jiné databáze: správce přichází z licence a cache osob
+            // se obnovuje po změně osoby, jak ji program připojí při startu (MainModule).
+            Obecne.Base.Entity.EOsoba.OsobaZmenena -= Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
+            Obecne.Base.Entity.EOsoba.OsobaZmenena += Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
+            ESpravce.LicenceVytvoritSpravce(new Obecne.Base.ALEX.Osoba { Nazev = "Správcová", Jmeno = "Eva", Ico = "14142139" }, 1);
+            string prijmeni = "Exportní" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var zdroj = new ESpis
             {
-                IdSpis = 7, StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, TypSpisu = ESpis.ETypSpisu.Oddluzeni, SpisovaZnacka = "KSPH 38 INS 1234 / 2023",
-                Soud = new ESoud(), Dluznik = new EDluznik { Nazev = "Novák", Jmeno = "Jan" }, Spravce = new ESpravce(),
-                Majetky = new List<EMajetek> { new EMajetek { Nazev = "Pozemek", CenaOdhadni = 250000m } }
+                StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, TypSpisu = ESpis.ETypSpisu.Oddluzeni, SpisovaZnacka = "KSPH 38 INS 1234 / 2023",
+                Soud = new ESoud { Nazev = "Krajský soud v Praze" }, Dluznik = new EDluznik { Nazev = prijmeni, Jmeno = "Jan", DatumNarozeni = new DateTime(1975, 2, 3) }
             };
+            // Oddíly, které export vždy zapíše, jsou v souboru i prázdné.
+            foreach (PropertyInfo oddil in typeof(ESpis).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(List<>) && p.CanWrite && p.GetValue(zdroj) == null))
+                oddil.SetValue(zdroj, Activator.CreateInstance(oddil.PropertyType));
+            var worker = new BackgroundWorker { WorkerSupportsCancellation = true, WorkerReportsProgress = true };
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                Assert.False(ImportSpisu.ZalozitSpis(zdroj, db, worker, false, new Insolvence.Klient.ExportImportRizeni.ImportSpisuHelper()));
+                db.CommitTransaction();
+            }
+
             string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            using (var fs = File.Create(soubor))
-            using (var zip = new GZipStream(fs, CompressionMode.Compress))
-                new XmlSerializer(typeof(Root)).Serialize(zip, new Root { Spis = spis, DatumExportu = new DateTime(2024, 5, 1) });
+            Assert.False(ExportSpisu.ExportDoSouboru(soubor, ESpis.Nacist(zdroj.IdSpis.Value), new List<SU.Base.Entity.EKonfiguraceBase.EModul>(), worker));
 
-            Root root;
-            using (var fs = File.OpenRead(soubor))
-            using (var zip = new GZipStream(fs, CompressionMode.Decompress))
-                root = (Root)new XmlSerializer(typeof(Root)).Deserialize(zip);
+            using (var f = new fImportSpisu())
+            {
+                Ovladac<DevExpress.XtraEditors.ButtonEdit>(f, "beImportSoubor").Text = soubor;
+                // Hlášení, která formulář otevře, se zavřou a zapamatují se jejich titulky.
+                var hlaseni = new List<string>();
+                using (var casovac = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    casovac.Tick += (o, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(x => x != f && x.Visible).ToList()
+                        .ForEach(x => { hlaseni.Add(x.Text); x.Close(); });
+                    casovac.Start();
+                    typeof(fImportSpisu).GetMethod("btnNacist_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                }
 
-            Assert.Equal("KSPH 38 INS 1234 / 2023", root.Spis.SpisovaZnacka);
-            Assert.Equal("Novák", root.Spis.Dluznik.Nazev);
-            Assert.Equal(250000m, root.Spis.Majetky.Single().CenaOdhadni);
+                Assert.Equal("KSPH 38 INS 1234 / 2023", Ovladac<System.Windows.Forms.Control>(f, "lblSpisovaZnacka").Text);
+                Assert.Equal("Jan " + prijmeni, Ovladac<System.Windows.Forms.Control>(f, "lblDluznik").Text);
+                var spis = (ESpis)typeof(fImportSpisu).GetField("_spis", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                Assert.Equal(new DateTime(1975, 2, 3), spis.Dluznik.DatumNarozeni);
+                Assert.Equal("Krajský soud v Praze", spis.Soud.Nazev);
+                // Spis s touž značkou už v databázi je: import hlásí duplicitu a zůstane zakázaný.
+                Assert.Equal(new[] { "Varování" }, hlaseni);
+                Assert.False(Ovladac<System.Windows.Forms.Control>(f, "btnImport").Enabled);
+            }
         }
+
+        private static T Ovladac<T>(object formular, string nazev) =>
+            (T)formular.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(formular);
     }
 }
