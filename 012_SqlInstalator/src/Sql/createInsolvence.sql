@@ -2950,7 +2950,7 @@ CREATE TABLE [dbo].[kon_bl_rizeni_uzivatel] (
 GO
 
 -- Jednořádkové tabulky, které program jen čte a upravuje (UPDATE bez WHERE).
-INSERT INTO [dbo].[cis_version] ([verze_db], [verze_app], [platnost_do]) VALUES (N'6.11.2', N'6.11.2', '20991231');
+INSERT INTO [dbo].[cis_version] ([verze_db], [verze_app]) VALUES (N'6.11.2', N'6.11.2');
 INSERT INTO [dbo].[tbl_info] DEFAULT VALUES;
 -- Prázdný řádek identifikace: sériové číslo a licence se sem uloží až se staženou licencí.
 INSERT INTO [dbo].[tbl_ident] DEFAULT VALUES;
