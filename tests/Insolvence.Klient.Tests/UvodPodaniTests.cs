@@ -57,7 +57,7 @@ namespace Insolvence.Klient.Tests
             Assert.Equal("Jan Novák", (string)koren.Element("Dluznik").Element("Nazev"));
             Assert.Equal("7.3.1980", (string)koren.Element("Dluznik").Element("DatumNarozeni"));
             Assert.Equal("800307/1234", (string)koren.Element("Dluznik").Element("RodneCislo"));
-            Assert.Equal("1.4.2", (string)koren.Element("VerzeSoftware"));
+            Assert.Equal(Obecne.GUI.Tridy.Sdilene.VerzeAplikace.ToString(3), (string)koren.Element("VerzeSoftware"));
         }
 
         [Fact]
