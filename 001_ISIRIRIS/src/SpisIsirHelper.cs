@@ -45,7 +45,7 @@ namespace ISIR.IRIS
 				ent.SaveChanges();
 				// The case is saved and refreshed before the service call, so it exists in the
 				// database even when the register lookup below fails.
-				ent.Refresh(System.Data.Objects.RefreshMode.StoreWins, ent.SpisyIsir);
+				ent.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, ent.SpisyIsir);
 			}
 			UpdatedIsirService.Rizeni r;
 			using (UpdatedIsirService.UpdatedIsirServiceClient isirKlient = IsirServiceWrapper.UpdatedServiceClient())
@@ -78,7 +78,7 @@ namespace ISIR.IRIS
 				};
 				ent.AddToSpisyIsir(spis);
 				ent.SaveChanges();
-				ent.Refresh(System.Data.Objects.RefreshMode.StoreWins, ent.SpisyIsir);
+				ent.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, ent.SpisyIsir);
 			}
 
 			ZpracovatRizeni(ent, spis, rizeni);
@@ -420,7 +420,7 @@ namespace ISIR.IRIS
 			// assumes that Dluznik and Spoludluznik are set whenever the reply contains addresses
 			// for them.
 			ent.SaveChanges();
-			ent.Refresh(System.Data.Objects.RefreshMode.StoreWins, ent.IsirOsoby);
+			ent.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, ent.IsirOsoby);
 
 			foreach (var a in r.AdresySpoludluznika)
 			{
@@ -434,7 +434,7 @@ namespace ISIR.IRIS
 			}
 
 			ent.SaveChanges();
-			ent.Refresh(System.Data.Objects.RefreshMode.StoreWins, ent.IsirOsoby);
+			ent.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, ent.IsirOsoby);
 
 
 		}

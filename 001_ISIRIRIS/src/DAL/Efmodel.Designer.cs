@@ -2,10 +2,10 @@
 
 namespace ISIR.IRIS.DAL
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="Skupina")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="Skupina")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Skupina : global::System.Data.Objects.DataClasses.EntityObject
+    public class Skupina : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static Skupina CreateSkupina(global::System.Int32 idSkupina, global::System.String nazev)
         {
@@ -14,7 +14,7 @@ namespace ISIR.IRIS.DAL
             skupina.Nazev = nazev;
             return skupina;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IdSkupina
         {
@@ -27,14 +27,14 @@ namespace ISIR.IRIS.DAL
                 if (_IdSkupina != value)
                 {
                     ReportPropertyChanging("IdSkupina");
-                    _IdSkupina = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdSkupina");
+                    _IdSkupina = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdSkupina");
                     ReportPropertyChanged("IdSkupina");
                 }
             }
         }
         private global::System.Int32 _IdSkupina;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nazev
         {
@@ -45,13 +45,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("Nazev");
-                _Nazev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nazev");
+                _Nazev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nazev");
                 ReportPropertyChanged("Nazev");
             }
         }
         private global::System.String _Nazev;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -62,13 +62,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Email");
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Email");
                 ReportPropertyChanged("Email");
             }
         }
         private global::System.String _Email;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Telefon
         {
@@ -79,13 +79,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("Telefon");
-                _Telefon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Telefon");
+                _Telefon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Telefon");
                 ReportPropertyChanged("Telefon");
             }
         }
         private global::System.String _Telefon;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Barva
         {
@@ -96,7 +96,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("Barva");
-                _Barva = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Barva");
+                _Barva = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Barva");
                 ReportPropertyChanged("Barva");
             }
         }
@@ -107,18 +107,18 @@ namespace ISIR.IRIS.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "tbl_isir_sledovane_osoby")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SledovanaOsoba> SledovaneOsoby
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "tbl_isir_sledovane_osoby")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SledovanaOsoba> SledovaneOsoby
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "tbl_isir_sledovane_osoby");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "tbl_isir_sledovane_osoby");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "tbl_isir_sledovane_osoby", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "tbl_isir_sledovane_osoby", value);
                 }
             }
         }
@@ -126,18 +126,18 @@ namespace ISIR.IRIS.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "SledovanySpis")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SledovanySpis> SledovaneSpisy
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "SledovanySpis")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SledovanySpis> SledovaneSpisy
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "SledovanySpis");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "SledovanySpis");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "SledovanySpis", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "SledovanySpis", value);
                 }
             }
         }
@@ -145,10 +145,10 @@ namespace ISIR.IRIS.DAL
         #endregion
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="SledovanaOsoba")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="SledovanaOsoba")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class SledovanaOsoba : global::System.Data.Objects.DataClasses.EntityObject
+    public class SledovanaOsoba : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static SledovanaOsoba CreateSledovanaOsoba(global::System.Int32 idOsoba, global::System.DateTime casVlozeniDoSledovani, global::System.String stavRizeniOsoby, global::System.Int32 posledniId)
         {
@@ -159,7 +159,7 @@ namespace ISIR.IRIS.DAL
             sledovanaOsoba.PosledniId = posledniId;
             return sledovanaOsoba;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IdOsoba
         {
@@ -172,14 +172,14 @@ namespace ISIR.IRIS.DAL
                 if (_IdOsoba != value)
                 {
                     ReportPropertyChanging("IdOsoba");
-                    _IdOsoba = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdOsoba");
+                    _IdOsoba = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdOsoba");
                     ReportPropertyChanged("IdOsoba");
                 }
             }
         }
         private global::System.Int32 _IdOsoba;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RC
         {
@@ -190,13 +190,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("RC");
-                _RC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RC");
+                _RC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RC");
                 ReportPropertyChanged("RC");
             }
         }
         private global::System.String _RC;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IC
         {
@@ -207,13 +207,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("IC");
-                _IC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "IC");
+                _IC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "IC");
                 ReportPropertyChanged("IC");
             }
         }
         private global::System.String _IC;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PlnaSpisovaZnacka
         {
@@ -224,13 +224,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("PlnaSpisovaZnacka");
-                _PlnaSpisovaZnacka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PlnaSpisovaZnacka");
+                _PlnaSpisovaZnacka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PlnaSpisovaZnacka");
                 ReportPropertyChanged("PlnaSpisovaZnacka");
             }
         }
         private global::System.String _PlnaSpisovaZnacka;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CasVlozeniDoSledovani
         {
@@ -241,13 +241,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("CasVlozeniDoSledovani");
-                _CasVlozeniDoSledovani = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasVlozeniDoSledovani");
+                _CasVlozeniDoSledovani = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasVlozeniDoSledovani");
                 ReportPropertyChanged("CasVlozeniDoSledovani");
             }
         }
         private global::System.DateTime _CasVlozeniDoSledovani;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Poznamka
         {
@@ -258,13 +258,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("Poznamka");
-                _Poznamka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poznamka");
+                _Poznamka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poznamka");
                 ReportPropertyChanged("Poznamka");
             }
         }
         private global::System.String _Poznamka;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TitulPred
         {
@@ -275,13 +275,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("TitulPred");
-                _TitulPred = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulPred");
+                _TitulPred = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulPred");
                 ReportPropertyChanged("TitulPred");
             }
         }
         private global::System.String _TitulPred;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Jmeno
         {
@@ -292,13 +292,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("Jmeno");
-                _Jmeno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Jmeno");
+                _Jmeno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Jmeno");
                 ReportPropertyChanged("Jmeno");
             }
         }
         private global::System.String _Jmeno;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nazev
         {
@@ -309,13 +309,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("Nazev");
-                _Nazev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nazev");
+                _Nazev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nazev");
                 ReportPropertyChanged("Nazev");
             }
         }
         private global::System.String _Nazev;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TitulZa
         {
@@ -326,13 +326,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("TitulZa");
-                _TitulZa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulZa");
+                _TitulZa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulZa");
                 ReportPropertyChanged("TitulZa");
             }
         }
         private global::System.String _TitulZa;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StavRizeniOsoby
         {
@@ -343,13 +343,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("StavRizeniOsoby");
-                _StavRizeniOsoby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StavRizeniOsoby");
+                _StavRizeniOsoby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StavRizeniOsoby");
                 ReportPropertyChanged("StavRizeniOsoby");
             }
         }
         private global::System.String _StavRizeniOsoby;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> KontrolaNespolehlivyPlatce
         {
@@ -360,13 +360,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("KontrolaNespolehlivyPlatce");
-                _KontrolaNespolehlivyPlatce = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "KontrolaNespolehlivyPlatce");
+                _KontrolaNespolehlivyPlatce = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "KontrolaNespolehlivyPlatce");
                 ReportPropertyChanged("KontrolaNespolehlivyPlatce");
             }
         }
         private global::System.Nullable<global::System.DateTime> _KontrolaNespolehlivyPlatce;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DIC
         {
@@ -377,13 +377,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("DIC");
-                _DIC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DIC");
+                _DIC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DIC");
                 ReportPropertyChanged("DIC");
             }
         }
         private global::System.String _DIC;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> VarovaniSledovaneUcty
         {
@@ -394,13 +394,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("VarovaniSledovaneUcty");
-                _VarovaniSledovaneUcty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "VarovaniSledovaneUcty");
+                _VarovaniSledovaneUcty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "VarovaniSledovaneUcty");
                 ReportPropertyChanged("VarovaniSledovaneUcty");
             }
         }
         private global::System.Nullable<global::System.Boolean> _VarovaniSledovaneUcty;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PlatnostNespolehlivyPlatce
         {
@@ -411,13 +411,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("PlatnostNespolehlivyPlatce");
-                _PlatnostNespolehlivyPlatce = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PlatnostNespolehlivyPlatce");
+                _PlatnostNespolehlivyPlatce = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PlatnostNespolehlivyPlatce");
                 ReportPropertyChanged("PlatnostNespolehlivyPlatce");
             }
         }
         private global::System.Nullable<global::System.DateTime> _PlatnostNespolehlivyPlatce;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> NespolehlivyPlatce
         {
@@ -428,13 +428,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("NespolehlivyPlatce");
-                _NespolehlivyPlatce = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "NespolehlivyPlatce");
+                _NespolehlivyPlatce = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "NespolehlivyPlatce");
                 ReportPropertyChanged("NespolehlivyPlatce");
             }
         }
         private global::System.Nullable<global::System.Boolean> _NespolehlivyPlatce;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CasZalozeniSpisu
         {
@@ -445,13 +445,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("CasZalozeniSpisu");
-                _CasZalozeniSpisu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasZalozeniSpisu");
+                _CasZalozeniSpisu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasZalozeniSpisu");
                 ReportPropertyChanged("CasZalozeniSpisu");
             }
         }
         private global::System.Nullable<global::System.DateTime> _CasZalozeniSpisu;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DatumZmenyStavu
         {
@@ -462,13 +462,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("DatumZmenyStavu");
-                _DatumZmenyStavu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumZmenyStavu");
+                _DatumZmenyStavu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumZmenyStavu");
                 ReportPropertyChanged("DatumZmenyStavu");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DatumZmenyStavu;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DatumNalezeni
         {
@@ -479,13 +479,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("DatumNalezeni");
-                _DatumNalezeni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNalezeni");
+                _DatumNalezeni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNalezeni");
                 ReportPropertyChanged("DatumNalezeni");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DatumNalezeni;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PosledniId
         {
@@ -496,13 +496,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("PosledniId");
-                _PosledniId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PosledniId");
+                _PosledniId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PosledniId");
                 ReportPropertyChanged("PosledniId");
             }
         }
         private global::System.Int32 _PosledniId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String JmenoSpravce
         {
@@ -513,13 +513,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("JmenoSpravce");
-                _JmenoSpravce = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "JmenoSpravce");
+                _JmenoSpravce = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "JmenoSpravce");
                 ReportPropertyChanged("JmenoSpravce");
             }
         }
         private global::System.String _JmenoSpravce;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AdresaSpravce
         {
@@ -530,13 +530,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("AdresaSpravce");
-                _AdresaSpravce = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AdresaSpravce");
+                _AdresaSpravce = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AdresaSpravce");
                 ReportPropertyChanged("AdresaSpravce");
             }
         }
         private global::System.String _AdresaSpravce;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AdresaDluznika
         {
@@ -547,13 +547,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("AdresaDluznika");
-                _AdresaDluznika = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AdresaDluznika");
+                _AdresaDluznika = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AdresaDluznika");
                 ReportPropertyChanged("AdresaDluznika");
             }
         }
         private global::System.String _AdresaDluznika;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DatumNarozeni
         {
@@ -564,13 +564,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("DatumNarozeni");
-                _DatumNarozeni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNarozeni");
+                _DatumNarozeni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNarozeni");
                 ReportPropertyChanged("DatumNarozeni");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DatumNarozeni;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DatumUpadku
         {
@@ -581,13 +581,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("DatumUpadku");
-                _DatumUpadku = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUpadku");
+                _DatumUpadku = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUpadku");
                 ReportPropertyChanged("DatumUpadku");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DatumUpadku;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CasNacteniUdalosti
         {
@@ -598,7 +598,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 ReportPropertyChanging("CasNacteniUdalosti");
-                _CasNacteniUdalosti = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasNacteniUdalosti");
+                _CasNacteniUdalosti = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasNacteniUdalosti");
                 ReportPropertyChanged("CasNacteniUdalosti");
             }
         }
@@ -609,31 +609,31 @@ namespace ISIR.IRIS.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "SledovanaOsoba_Adresa", "AdresaSledovaneOsoby")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "SledovanaOsoba_Adresa", "AdresaSledovaneOsoby")]
         public global::ISIR.IRIS.DAL.AdresaSledovaneOsoby AdresaOsoby
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby> AdresaOsobyReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby> AdresaOsobyReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ISIR.IRIS.DAL.AdresaSledovaneOsoby>("IsirModel.SledovanaOsoba_Adresa", "AdresaSledovaneOsoby", value);
                 }
             }
         }
@@ -641,31 +641,31 @@ namespace ISIR.IRIS.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina")]
         public global::ISIR.IRIS.DAL.Skupina Skupina
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ISIR.IRIS.DAL.Skupina> SkupinaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ISIR.IRIS.DAL.Skupina> SkupinaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ISIR.IRIS.DAL.Skupina>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_skupiny", "Skupina", value);
                 }
             }
         }
@@ -673,31 +673,31 @@ namespace ISIR.IRIS.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir")]
         public global::ISIR.IRIS.DAL.SpisIsir Spis
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ISIR.IRIS.DAL.SpisIsir> SpisReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ISIR.IRIS.DAL.SpisIsir> SpisReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ISIR.IRIS.DAL.SpisIsir>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "SpisIsir", value);
                 }
             }
         }
@@ -705,18 +705,18 @@ namespace ISIR.IRIS.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_ZverejnenyUcet_SledovanaOsoba", "ZverejnenyUcet")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ISIR.IRIS.DAL.ZverejnenyUcet> ZverejneneUcty
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_ZverejnenyUcet_SledovanaOsoba", "ZverejnenyUcet")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ISIR.IRIS.DAL.ZverejnenyUcet> ZverejneneUcty
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ISIR.IRIS.DAL.ZverejnenyUcet>("IsirModel.FK_ZverejnenyUcet_SledovanaOsoba", "ZverejnenyUcet");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ISIR.IRIS.DAL.ZverejnenyUcet>("IsirModel.FK_ZverejnenyUcet_SledovanaOsoba", "ZverejnenyUcet");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ISIR.IRIS.DAL.ZverejnenyUcet>("IsirModel.FK_ZverejnenyUcet_SledovanaOsoba", "ZverejnenyUcet", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ISIR.IRIS.DAL.ZverejnenyUcet>("IsirModel.FK_ZverejnenyUcet_SledovanaOsoba", "ZverejnenyUcet", value);
                 }
             }
         }
@@ -724,18 +724,18 @@ namespace ISIR.IRIS.DAL
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "tbl_isir_nalezena_shoda")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ISIR.IRIS.DAL.OsobaShodneSpisy> ShodneSpisy
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "tbl_isir_nalezena_shoda")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ISIR.IRIS.DAL.OsobaShodneSpisy> ShodneSpisy
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ISIR.IRIS.DAL.OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "tbl_isir_nalezena_shoda");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ISIR.IRIS.DAL.OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "tbl_isir_nalezena_shoda");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ISIR.IRIS.DAL.OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "tbl_isir_nalezena_shoda", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ISIR.IRIS.DAL.OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "tbl_isir_nalezena_shoda", value);
                 }
             }
         }

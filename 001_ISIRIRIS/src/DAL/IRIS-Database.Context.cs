@@ -7,9 +7,9 @@ namespace ISIR.IRIS.DAL
     /// setter reports changing and changed so the context records the edit before saving.
     /// </summary>
     [System.Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="IsirVeritel")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="IsirVeritel")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class IsirVeritel : System.Data.Objects.DataClasses.EntityObject
+    public class IsirVeritel : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Factory that fills only the non-nullable scalars; IC, names, titles, RC, DIC, birth date
@@ -25,7 +25,7 @@ namespace ISIR.IRIS.DAL
         }
         private int _IdVeritel;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int IdVeritel
         {
@@ -41,14 +41,14 @@ namespace ISIR.IRIS.DAL
                 if (_IdVeritel != value)
                 {
                     this.ReportPropertyChanging("IdVeritel");
-                    _IdVeritel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdVeritel");
+                    _IdVeritel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdVeritel");
                     this.ReportPropertyChanged("IdVeritel");
                 }
             }
         }
         private string _IC;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string IC
         {
@@ -61,13 +61,13 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("IC");
                 // The true argument allows null; an empty or null IC is stored as given, with no
                 // format check here.
-                _IC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "IC");
+                _IC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "IC");
                 this.ReportPropertyChanged("IC");
             }
         }
         private string _Nazev;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Nazev
         {
@@ -80,13 +80,13 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("Nazev");
                 // The false argument rejects null, so assigning null to Nazev throws at once
                 // rather than failing later on save.
-                _Nazev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nazev");
+                _Nazev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nazev");
                 this.ReportPropertyChanged("Nazev");
             }
         }
         private string _Jmeno;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Jmeno
         {
@@ -97,13 +97,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("Jmeno");
-                _Jmeno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Jmeno");
+                _Jmeno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Jmeno");
                 this.ReportPropertyChanged("Jmeno");
             }
         }
         private string _TitulPred;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TitulPred
         {
@@ -114,13 +114,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("TitulPred");
-                _TitulPred = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulPred");
+                _TitulPred = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulPred");
                 this.ReportPropertyChanged("TitulPred");
             }
         }
         private string _TitulZa;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TitulZa
         {
@@ -131,13 +131,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("TitulZa");
-                _TitulZa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulZa");
+                _TitulZa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TitulZa");
                 this.ReportPropertyChanged("TitulZa");
             }
         }
         private string _RC;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string RC
         {
@@ -148,13 +148,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("RC");
-                _RC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RC");
+                _RC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RC");
                 this.ReportPropertyChanged("RC");
             }
         }
         private string _DIC;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string DIC
         {
@@ -165,13 +165,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("DIC");
-                _DIC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DIC");
+                _DIC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DIC");
                 this.ReportPropertyChanged("DIC");
             }
         }
         private Nullable<global::System.DateTime> _DatumNarozeni;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> DatumNarozeni
         {
@@ -182,13 +182,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("DatumNarozeni");
-                _DatumNarozeni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNarozeni");
+                _DatumNarozeni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNarozeni");
                 this.ReportPropertyChanged("DatumNarozeni");
             }
         }
         private string _IdIsir;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string IdIsir
         {
@@ -201,13 +201,13 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("IdIsir");
                 // IdIsir is required like Nazev; null throws here, and the factory sets it so a
                 // new creditor starts valid.
-                _IdIsir = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "IdIsir");
+                _IdIsir = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "IdIsir");
                 this.ReportPropertyChanged("IdIsir");
             }
         }
         private string _DruhOddiluPrihlasky;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string DruhOddiluPrihlasky
         {
@@ -218,7 +218,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("DruhOddiluPrihlasky");
-                _DruhOddiluPrihlasky = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DruhOddiluPrihlasky");
+                _DruhOddiluPrihlasky = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DruhOddiluPrihlasky");
                 this.ReportPropertyChanged("DruhOddiluPrihlasky");
             }
         }
@@ -228,7 +228,7 @@ namespace ISIR.IRIS.DAL
         /// </summary>
         private Nullable<byte> _CisloOddiluPrihlasky;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<byte> CisloOddiluPrihlasky
         {
@@ -241,7 +241,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("CisloOddiluPrihlasky");
                 // Unlike the key, ordinary properties report a change even when the same value is
                 // assigned again.
-                _CisloOddiluPrihlasky = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CisloOddiluPrihlasky");
+                _CisloOddiluPrihlasky = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CisloOddiluPrihlasky");
                 this.ReportPropertyChanged("CisloOddiluPrihlasky");
             }
         }
@@ -255,27 +255,27 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir")]
         public SpisIsir Spis
         {
             get
             {
                 // Returns null while the related case is not loaded or not set; load it through
                 // SpisReference first.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<SpisIsir> SpisReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<SpisIsir> SpisReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir");
             }
             set
             {
@@ -283,7 +283,7 @@ namespace ISIR.IRIS.DAL
                 // replaced only when a deserialized reference is supplied.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "SpisIsir", value);
                 }
             }
         }

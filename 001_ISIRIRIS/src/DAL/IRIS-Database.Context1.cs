@@ -4,9 +4,9 @@ namespace ISIR.IRIS.DAL
     /// Newly found case that the user can hide; Skryty marks a hidden entry and is required.
     /// </summary>
     [System.Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="NovySpis")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="NovySpis")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class NovySpis : System.Data.Objects.DataClasses.EntityObject
+    public class NovySpis : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Factory setting the key and the hidden flag; the related case is left unset.
@@ -20,7 +20,7 @@ namespace ISIR.IRIS.DAL
         }
         private int _IdNovySpis;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int IdNovySpis
         {
@@ -35,14 +35,14 @@ namespace ISIR.IRIS.DAL
                 if (_IdNovySpis != value)
                 {
                     this.ReportPropertyChanging("IdNovySpis");
-                    _IdNovySpis = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdNovySpis");
+                    _IdNovySpis = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdNovySpis");
                     this.ReportPropertyChanged("IdNovySpis");
                 }
             }
         }
         private bool _Skryty;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Skryty
         {
@@ -53,7 +53,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("Skryty");
-                _Skryty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Skryty");
+                _Skryty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Skryty");
                 this.ReportPropertyChanged("Skryty");
             }
         }
@@ -66,32 +66,32 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis")]
         public SpisIsir Spis
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<SpisIsir> SpisReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<SpisIsir> SpisReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis");
             }
             set
             {
                 // Assigning null leaves the current reference in place instead of clearing it.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "tbl_isir_spis", value);
                 }
             }
         }

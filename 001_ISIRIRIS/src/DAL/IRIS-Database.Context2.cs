@@ -7,9 +7,9 @@ namespace ISIR.IRIS.DAL
     /// kind, and names stay as in the schema.
     /// </summary>
     [System.Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="ObecnaOsoba")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="ObecnaOsoba")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ObecnaOsoba : System.Data.Objects.DataClasses.EntityObject
+    public class ObecnaOsoba : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Factory with the three required values; every other field starts null and both links
@@ -25,7 +25,7 @@ namespace ISIR.IRIS.DAL
         }
         private int _id_osoba;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int id_osoba
         {
@@ -40,14 +40,14 @@ namespace ISIR.IRIS.DAL
                 if (_id_osoba != value)
                 {
                     this.ReportPropertyChanging("id_osoba");
-                    _id_osoba = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "id_osoba");
+                    _id_osoba = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "id_osoba");
                     this.ReportPropertyChanged("id_osoba");
                 }
             }
         }
         private string _titul_pred;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string titul_pred
         {
@@ -58,13 +58,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("titul_pred");
-                _titul_pred = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "titul_pred");
+                _titul_pred = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "titul_pred");
                 this.ReportPropertyChanged("titul_pred");
             }
         }
         private string _jmeno;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string jmeno
         {
@@ -75,13 +75,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("jmeno");
-                _jmeno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "jmeno");
+                _jmeno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "jmeno");
                 this.ReportPropertyChanged("jmeno");
             }
         }
         private string _nazev;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string nazev
         {
@@ -94,13 +94,13 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("nazev");
                 // nazev is the only required string; assigning null throws, while jmeno and the
                 // titles accept null.
-                _nazev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "nazev");
+                _nazev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "nazev");
                 this.ReportPropertyChanged("nazev");
             }
         }
         private string _titul_za;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string titul_za
         {
@@ -111,13 +111,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("titul_za");
-                _titul_za = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "titul_za");
+                _titul_za = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "titul_za");
                 this.ReportPropertyChanged("titul_za");
             }
         }
         private string _rodne_cislo;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string rodne_cislo
         {
@@ -130,13 +130,13 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("rodne_cislo");
                 // rodne_cislo, ico and dic accept null and any text; no format or length is
                 // checked in this setter.
-                _rodne_cislo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "rodne_cislo");
+                _rodne_cislo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "rodne_cislo");
                 this.ReportPropertyChanged("rodne_cislo");
             }
         }
         private string _ico;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ico
         {
@@ -147,13 +147,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("ico");
-                _ico = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ico");
+                _ico = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ico");
                 this.ReportPropertyChanged("ico");
             }
         }
         private string _dic;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string dic
         {
@@ -164,13 +164,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("dic");
-                _dic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "dic");
+                _dic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "dic");
                 this.ReportPropertyChanged("dic");
             }
         }
         private Nullable<global::System.DateTime> _narozeni;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> narozeni
         {
@@ -183,13 +183,13 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("narozeni");
                 // narozeni and zalozeni are both nullable; either may be empty whatever the value
                 // of typ_osoba.
-                _narozeni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "narozeni");
+                _narozeni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "narozeni");
                 this.ReportPropertyChanged("narozeni");
             }
         }
         private Nullable<global::System.DateTime> _zalozeni;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> zalozeni
         {
@@ -200,13 +200,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("zalozeni");
-                _zalozeni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "zalozeni");
+                _zalozeni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "zalozeni");
                 this.ReportPropertyChanged("zalozeni");
             }
         }
         private string _osloveni;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string osloveni
         {
@@ -217,13 +217,13 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("osloveni");
-                _osloveni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "osloveni");
+                _osloveni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "osloveni");
                 this.ReportPropertyChanged("osloveni");
             }
         }
         private string _poznamka;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string poznamka
         {
@@ -234,7 +234,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("poznamka");
-                _poznamka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "poznamka");
+                _poznamka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "poznamka");
                 this.ReportPropertyChanged("poznamka");
             }
         }
@@ -243,7 +243,7 @@ namespace ISIR.IRIS.DAL
         /// </summary>
         private byte _typ_osoba;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte typ_osoba
         {
@@ -254,7 +254,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("typ_osoba");
-                _typ_osoba = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "typ_osoba");
+                _typ_osoba = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "typ_osoba");
                 this.ReportPropertyChanged("typ_osoba");
             }
         }
@@ -267,32 +267,32 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_dluznik_tbl_osoba", "Dluznik")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_dluznik_tbl_osoba", "Dluznik")]
         public Dluznik tbl_dluznik
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<Dluznik> tbl_dluznikReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Dluznik> tbl_dluznikReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik");
             }
             set
             {
                 // Null is ignored, so the debtor reference cannot be detached through this setter.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dluznik>("IsirModel.FK_tbl_dluznik_tbl_osoba", "Dluznik", value);
                 }
             }
         }
@@ -304,25 +304,25 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce")]
         public InsolvencniSpravce tbl_spravce
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<InsolvencniSpravce> tbl_spravceReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<InsolvencniSpravce> tbl_spravceReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce");
             }
             set
             {
@@ -330,7 +330,7 @@ namespace ISIR.IRIS.DAL
                 // untouched.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<InsolvencniSpravce>("IsirModel.FK_tbl_spravce_tbl_osoba", "InsolvencniSpravce", value);
                 }
             }
         }

@@ -4,9 +4,9 @@ namespace ISIR.IRIS.DAL
     /// Match between a watched person and a case; Sledovat keeps the match under watch.
     /// </summary>
     [System.Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="OsobaShodneSpisy")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IsirModel", Name="OsobaShodneSpisy")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class OsobaShodneSpisy : System.Data.Objects.DataClasses.EntityObject
+    public class OsobaShodneSpisy : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Factory filling the key, the short case mark and the watched person id; Sledovat keeps
@@ -22,7 +22,7 @@ namespace ISIR.IRIS.DAL
         }
         private int _IdShoda;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int IdShoda
         {
@@ -37,14 +37,14 @@ namespace ISIR.IRIS.DAL
                 if (_IdShoda != value)
                 {
                     this.ReportPropertyChanging("IdShoda");
-                    _IdShoda = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdShoda");
+                    _IdShoda = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdShoda");
                     this.ReportPropertyChanged("IdShoda");
                 }
             }
         }
         private string _KratkaSpisovaZnacka;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string KratkaSpisovaZnacka
         {
@@ -56,13 +56,13 @@ namespace ISIR.IRIS.DAL
             {
                 this.ReportPropertyChanging("KratkaSpisovaZnacka");
                 // The short case mark is required; null throws here.
-                _KratkaSpisovaZnacka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "KratkaSpisovaZnacka");
+                _KratkaSpisovaZnacka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "KratkaSpisovaZnacka");
                 this.ReportPropertyChanged("KratkaSpisovaZnacka");
             }
         }
         private int _IdSledovanaOsoba;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int IdSledovanaOsoba
         {
@@ -75,7 +75,7 @@ namespace ISIR.IRIS.DAL
                 // The plain id is set independently of the SledovanaOsoba navigation property;
                 // setting one here does not change the other in this code.
                 this.ReportPropertyChanging("IdSledovanaOsoba");
-                _IdSledovanaOsoba = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdSledovanaOsoba");
+                _IdSledovanaOsoba = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdSledovanaOsoba");
                 this.ReportPropertyChanged("IdSledovanaOsoba");
             }
         }
@@ -84,7 +84,7 @@ namespace ISIR.IRIS.DAL
         /// </summary>
         private bool _Sledovat = true;
 
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Sledovat
         {
@@ -95,7 +95,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("Sledovat");
-                _Sledovat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sledovat");
+                _Sledovat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sledovat");
                 this.ReportPropertyChanged("Sledovat");
             }
         }
@@ -108,31 +108,31 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba")]
         public SledovanaOsoba SledovanaOsoba
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<SledovanaOsoba> SledovanaOsobaReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<SledovanaOsoba> SledovanaOsobaReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SledovanaOsoba>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_sledovane_osoby", "SledovanaOsoba", value);
                 }
             }
         }
@@ -143,32 +143,32 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir")]
         public SpisIsir IsirSpis
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<SpisIsir> IsirSpisReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<SpisIsir> IsirSpisReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir");
             }
             set
             {
                 // Null is ignored, so the case reference is only replaced by a non-null one.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "SpisIsir", value);
                 }
             }
         }

@@ -1,5 +1,5 @@
-using System.Data.EntityClient;
-using System.Data.Objects;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
 
 namespace ISIR.IRIS.DAL
 {

@@ -1,8 +1,8 @@
 // Model IsirModel: metadata of the entity classes of this folder for the object layer. The conceptual,
 // storage and mapping parts (IsirModel.csdl, .ssdl, .msl) are embedded in the assembly and found through
 // "metadata=res://*/" of the connection string built by Database.DB.GetEntityConnectionString.
-using System.Data.Metadata.Edm;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
 using ISIR.IRIS.DAL;
 
 [assembly: EdmSchema()]

@@ -11,10 +11,10 @@ namespace ISIR.IRIS.DAL
     /// graph is serialized once and then referenced, which lets a case and its watch rows point at
     /// each other across WCF without looping forever.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "IsirModel", Name = "SledovanySpis")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "IsirModel", Name = "SledovanySpis")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [Serializable()]
-    public class SledovanySpis : System.Data.Objects.DataClasses.EntityObject
+    public class SledovanySpis : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private fields
         /// <summary>
@@ -54,7 +54,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int IdSledovanySpis
         {
@@ -76,7 +76,7 @@ namespace ISIR.IRIS.DAL
                     this.ReportPropertyChanging("IdSledovanySpis");
                     // SetValidValue hands an int back unchanged; the call is there so all scalar
                     // setters go through the same path.
-                    _IdSledovanySpis = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdSledovanySpis");
+                    _IdSledovanySpis = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdSledovanySpis");
                     this.ReportPropertyChanged("IdSledovanySpis");
                 }
             }
@@ -85,7 +85,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string PlnaSpisovaZnacka
         {
@@ -101,7 +101,7 @@ namespace ISIR.IRIS.DAL
                 // The false argument means null is not allowed. Assigning null throws a
                 // ConstraintException here, before the database is ever reached. An empty string
                 // passes.
-                _PlnaSpisovaZnacka = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PlnaSpisovaZnacka");
+                _PlnaSpisovaZnacka = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PlnaSpisovaZnacka");
                 this.ReportPropertyChanged("PlnaSpisovaZnacka");
             }
         }
@@ -109,7 +109,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime CasVlozeniDoSledovani
         {
@@ -123,7 +123,7 @@ namespace ISIR.IRIS.DAL
                 // DateTime is a value type and cannot be null, so this column always holds a
                 // value. A new entity that is saved without ever setting it stores
                 // DateTime.MinValue, and a SQL Server datetime column does not accept that value.
-                _CasVlozeniDoSledovani = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasVlozeniDoSledovani");
+                _CasVlozeniDoSledovani = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasVlozeniDoSledovani");
                 this.ReportPropertyChanged("CasVlozeniDoSledovani");
             }
         }
@@ -139,7 +139,7 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis")]
         public SpisIsir Spis
         {
             get
@@ -147,11 +147,11 @@ namespace ISIR.IRIS.DAL
                 // The Spis getter reads through the relationship manager, not through a field. If
                 // the related case has not been loaded by an Include or by SpisReference.Load, the
                 // getter returns null even though the foreign key in the database is set.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis").Value = value;
             }
         }
         /// <summary>
@@ -159,13 +159,13 @@ namespace ISIR.IRIS.DAL
         /// </summary>
         [System.ComponentModel.Browsable(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<SpisIsir> SpisReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<SpisIsir> SpisReference
         {
             get
             {
                 // The Reference property exposes the relationship itself, so callers can check
                 // IsLoaded, call Load, or read the EntityKey without loading the related case.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis");
             }
             set
             {
@@ -174,7 +174,7 @@ namespace ISIR.IRIS.DAL
                 // the entity is detached.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SpisIsir>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "tbl_isir_spis", value);
                 }
             }
         }
@@ -185,7 +185,7 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina")]
         public Skupina Skupina
         {
             get
@@ -193,11 +193,11 @@ namespace ISIR.IRIS.DAL
                 // The group link works the same way as the case link: it returns null until the
                 // group has been loaded, and setting it to null removes the assignment to the
                 // group.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina").Value = value;
             }
         }
         /// <summary>
@@ -205,11 +205,11 @@ namespace ISIR.IRIS.DAL
         /// </summary>
         [System.ComponentModel.Browsable(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<Skupina> SkupinaReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Skupina> SkupinaReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina");
             }
             set
             {
@@ -218,7 +218,7 @@ namespace ISIR.IRIS.DAL
                 // context.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Skupina>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_skupiny", "Skupina", value);
                 }
             }
         }
@@ -230,10 +230,10 @@ namespace ISIR.IRIS.DAL
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "IsirModel", Name = "SpisIsir")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "IsirModel", Name = "SpisIsir")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [Serializable()]
-    public class SpisIsir : System.Data.Objects.DataClasses.EntityObject
+    public class SpisIsir : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private fields
         /// <summary>
@@ -285,7 +285,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string KratkaSpisovaZnacka
         {
@@ -303,7 +303,7 @@ namespace ISIR.IRIS.DAL
                     this.ReportPropertyChanging("KratkaSpisovaZnacka");
                     // Passing false makes a null short mark throw a ConstraintException. An empty
                     // string is accepted, even though it is then used as a key.
-                    _KratkaSpisovaZnacka = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "KratkaSpisovaZnacka");
+                    _KratkaSpisovaZnacka = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "KratkaSpisovaZnacka");
                     this.ReportPropertyChanged("KratkaSpisovaZnacka");
                 }
             }
@@ -312,7 +312,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string PlnaSpisovaZnacka
         {
@@ -325,7 +325,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("PlnaSpisovaZnacka");
                 // Passing true allows null here. A case can exist with only its short mark known,
                 // and the full mark can be filled in later.
-                _PlnaSpisovaZnacka = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PlnaSpisovaZnacka");
+                _PlnaSpisovaZnacka = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PlnaSpisovaZnacka");
                 this.ReportPropertyChanged("PlnaSpisovaZnacka");
             }
         }
@@ -333,7 +333,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> CasZalozeniSpisu
         {
@@ -346,7 +346,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("CasZalozeniSpisu");
                 // The nullable date setters store null as given. null means the value is not
                 // known, and readers have to check HasValue before using Value.
-                _CasZalozeniSpisu = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasZalozeniSpisu");
+                _CasZalozeniSpisu = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasZalozeniSpisu");
                 this.ReportPropertyChanged("CasZalozeniSpisu");
             }
         }
@@ -354,7 +354,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string StavRizeni
         {
@@ -367,7 +367,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("StavRizeni");
                 // The proceeding state must not be null: null throws here, while any non-null
                 // text, including an empty string, is accepted without further checks.
-                _StavRizeni = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StavRizeni");
+                _StavRizeni = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "StavRizeni");
                 this.ReportPropertyChanged("StavRizeni");
             }
         }
@@ -375,7 +375,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> DatumZmenyStavu
         {
@@ -386,7 +386,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("DatumZmenyStavu");
-                _DatumZmenyStavu = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumZmenyStavu");
+                _DatumZmenyStavu = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumZmenyStavu");
                 this.ReportPropertyChanged("DatumZmenyStavu");
             }
         }
@@ -394,7 +394,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> DatumNalezeni
         {
@@ -405,7 +405,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("DatumNalezeni");
-                _DatumNalezeni = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNalezeni");
+                _DatumNalezeni = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumNalezeni");
                 this.ReportPropertyChanged("DatumNalezeni");
             }
         }
@@ -413,7 +413,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int PosledniId
         {
@@ -426,7 +426,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("PosledniId");
                 // SetValidValue does not check the range of an int. Negative values and values
                 // carried over from a wrapped counter are stored without complaint.
-                _PosledniId = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PosledniId");
+                _PosledniId = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PosledniId");
                 this.ReportPropertyChanged("PosledniId");
             }
         }
@@ -434,7 +434,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> CasNacteniUdalosti
         {
@@ -445,7 +445,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("CasNacteniUdalosti");
-                _CasNacteniUdalosti = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasNacteniUdalosti");
+                _CasNacteniUdalosti = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CasNacteniUdalosti");
                 this.ReportPropertyChanged("CasNacteniUdalosti");
             }
         }
@@ -453,7 +453,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Poznamka
         {
@@ -466,7 +466,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("Poznamka");
                 // The note, the trustee name and the court accept null, so a missing value and an
                 // empty string are two separate states that the database keeps apart.
-                _Poznamka = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poznamka");
+                _Poznamka = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poznamka");
                 this.ReportPropertyChanged("Poznamka");
             }
         }
@@ -474,7 +474,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string JmenoSpravce
         {
@@ -485,7 +485,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("JmenoSpravce");
-                _JmenoSpravce = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "JmenoSpravce");
+                _JmenoSpravce = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "JmenoSpravce");
                 this.ReportPropertyChanged("JmenoSpravce");
             }
         }
@@ -493,7 +493,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string VedeneUSoudu
         {
@@ -504,7 +504,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("VedeneUSoudu");
-                _VedeneUSoudu = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "VedeneUSoudu");
+                _VedeneUSoudu = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "VedeneUSoudu");
                 this.ReportPropertyChanged("VedeneUSoudu");
             }
         }
@@ -512,7 +512,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> DatumUstanoveniSpravce
         {
@@ -525,7 +525,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("DatumUstanoveniSpravce");
                 // The three ruling dates are independent nullable columns. Nothing here forces
                 // them into any order, or requires one to be set before another.
-                _DatumUstanoveniSpravce = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUstanoveniSpravce");
+                _DatumUstanoveniSpravce = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUstanoveniSpravce");
                 this.ReportPropertyChanged("DatumUstanoveniSpravce");
             }
         }
@@ -533,7 +533,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> DatumUsneseniOUpadku
         {
@@ -544,7 +544,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("DatumUsneseniOUpadku");
-                _DatumUsneseniOUpadku = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUsneseniOUpadku");
+                _DatumUsneseniOUpadku = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUsneseniOUpadku");
                 this.ReportPropertyChanged("DatumUsneseniOUpadku");
             }
         }
@@ -552,7 +552,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> DatumUsnesenOSpKal
         {
@@ -563,7 +563,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("DatumUsnesenOSpKal");
-                _DatumUsnesenOSpKal = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUsnesenOSpKal");
+                _DatumUsnesenOSpKal = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumUsnesenOSpKal");
                 this.ReportPropertyChanged("DatumUsnesenOSpKal");
             }
         }
@@ -580,8 +580,8 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nove_spisy_tbl_isir_spis", "NovySpis")]
-        public System.Data.Objects.DataClasses.EntityCollection<NovySpis> NovySpis
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nove_spisy_tbl_isir_spis", "NovySpis")]
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<NovySpis> NovySpis
         {
             get
             {
@@ -589,7 +589,7 @@ namespace ISIR.IRIS.DAL
                 // context. Adding to or removing from it changes the relationship when SaveChanges
                 // runs. The collection is empty until it is loaded, and an empty collection does
                 // not prove there are no related rows.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NovySpis>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "NovySpis");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NovySpis>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "NovySpis");
             }
             set
             {
@@ -598,7 +598,7 @@ namespace ISIR.IRIS.DAL
                 // detached.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NovySpis>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "NovySpis", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NovySpis>("IsirModel.FK_tbl_isir_nove_spisy_tbl_isir_spis", "NovySpis", value);
                 }
             }
         }
@@ -609,21 +609,21 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "SledovaneSpisy")]
-        public System.Data.Objects.DataClasses.EntityCollection<SledovanySpis> SledovanySpis
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "SledovaneSpisy")]
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SledovanySpis> SledovanySpis
         {
             get
             {
                 // This is the inverse side of SledovanySpis.Spis. Setting a watch row's Spis adds
                 // that row to this collection, and adding a row here sets its Spis, so only one of
                 // the two sides needs to be changed.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "SledovaneSpisy");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "SledovaneSpisy");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "SledovaneSpisy", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanySpis>("IsirModel.FK_tbl_isir_sledovane_spisy_tbl_isir_spis", "SledovaneSpisy", value);
                 }
             }
         }
@@ -634,21 +634,21 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_veritel_tbl_isir_spis1", "Veritel")]
-        public System.Data.Objects.DataClasses.EntityCollection<IsirVeritel> Veritele
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_veritel_tbl_isir_spis1", "Veritel")]
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<IsirVeritel> Veritele
         {
             get
             {
                 // The relationship name ends in 1, which sets it apart from another association in
                 // the model. That exact string has to match the model, or the collection cannot be
                 // resolved at run time.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<IsirVeritel>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "Veritel");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<IsirVeritel>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "Veritel");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<IsirVeritel>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "Veritel", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<IsirVeritel>("IsirModel.FK_tbl_isir_veritel_tbl_isir_spis1", "Veritel", value);
                 }
             }
         }
@@ -659,18 +659,18 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "tbl_isir_sledovane_osoby")]
-        public System.Data.Objects.DataClasses.EntityCollection<SledovanaOsoba> SledovaneOsoby
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "tbl_isir_sledovane_osoby")]
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SledovanaOsoba> SledovaneOsoby
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "tbl_isir_sledovane_osoby");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "tbl_isir_sledovane_osoby");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "tbl_isir_sledovane_osoby", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SledovanaOsoba>("IsirModel.FK_tbl_isir_sledovane_osoby_tbl_isir_spis", "tbl_isir_sledovane_osoby", value);
                 }
             }
         }
@@ -681,7 +681,7 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba")]
         public IsirOsoba Dluznik
         {
             get
@@ -689,12 +689,12 @@ namespace ISIR.IRIS.DAL
                 // Dluznik and Spoludluznik both point to IsirOsoba and use the same role name,
                 // tbl_isir_osoba. They are told apart only by their relationship names, so the
                 // person involved on each side depends on the trailing 1.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba").Value;
             }
             // Setting the debtor to null removes the link. The person record is not deleted.
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba").Value = value;
             }
         }
         /// <summary>
@@ -702,17 +702,17 @@ namespace ISIR.IRIS.DAL
         /// </summary>
         [System.ComponentModel.Browsable(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<IsirOsoba> DluznikReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<IsirOsoba> DluznikReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby", "tbl_isir_osoba", value);
                 }
             }
         }
@@ -723,7 +723,7 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba")]
         public IsirOsoba Spoludluznik
         {
             get
@@ -731,11 +731,11 @@ namespace ISIR.IRIS.DAL
                 // The co-debtor is optional in its use here. Check it for null before reading it,
                 // because the getter returns null both when there is no link and when the link has
                 // not been loaded.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba").Value = value;
             }
         }
         /// <summary>
@@ -743,17 +743,17 @@ namespace ISIR.IRIS.DAL
         /// </summary>
         [System.ComponentModel.Browsable(false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityReference<IsirOsoba> SpoludluznikReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<IsirOsoba> SpoludluznikReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<IsirOsoba>("IsirModel.FK_tbl_isir_spis_tbl_isir_osoby1", "tbl_isir_osoba", value);
                 }
             }
         }
@@ -764,20 +764,20 @@ namespace ISIR.IRIS.DAL
         [System.Xml.Serialization.XmlIgnore()]
         [System.Xml.Serialization.SoapIgnore()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "tbl_isir_nalezena_shoda")]
-        public System.Data.Objects.DataClasses.EntityCollection<OsobaShodneSpisy> ShodneOsoby
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("IsirModel", "FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "tbl_isir_nalezena_shoda")]
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<OsobaShodneSpisy> ShodneOsoby
         {
             get
             {
                 // Rows that hold a found match hang off the case through this association. Like
                 // the other collections, it has to be loaded before it is read.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "tbl_isir_nalezena_shoda");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "tbl_isir_nalezena_shoda");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "tbl_isir_nalezena_shoda", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OsobaShodneSpisy>("IsirModel.FK_tbl_isir_nalezena_shoda_tbl_isir_spis", "tbl_isir_nalezena_shoda", value);
                 }
             }
         }
@@ -789,10 +789,10 @@ namespace ISIR.IRIS.DAL
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "IsirModel", Name = "UdalostVDb")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "IsirModel", Name = "UdalostVDb")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [Serializable()]
-    public class UdalostVDb : System.Data.Objects.DataClasses.EntityObject
+    public class UdalostVDb : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private fields
         /// <summary>
@@ -851,7 +851,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int IdUdalost
         {
@@ -866,7 +866,7 @@ namespace ISIR.IRIS.DAL
                 if (_IdUdalost != value)
                 {
                     this.ReportPropertyChanging("IdUdalost");
-                    _IdUdalost = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdUdalost");
+                    _IdUdalost = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IdUdalost");
                     this.ReportPropertyChanged("IdUdalost");
                 }
             }
@@ -875,7 +875,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string KratkaSpisovaZnacka
         {
@@ -889,7 +889,7 @@ namespace ISIR.IRIS.DAL
                 // The short case mark on an event must not be null, since null throws here.
                 // Because it is not a key on this entity, changing it moves the event to another
                 // case without any check that the case exists.
-                _KratkaSpisovaZnacka = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "KratkaSpisovaZnacka");
+                _KratkaSpisovaZnacka = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "KratkaSpisovaZnacka");
                 this.ReportPropertyChanged("KratkaSpisovaZnacka");
             }
         }
@@ -897,7 +897,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TypUdalosti
         {
@@ -910,7 +910,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("TypUdalosti");
                 // The event type is required text: null throws, and any other string is stored as
                 // given.
-                _TypUdalosti = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TypUdalosti");
+                _TypUdalosti = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TypUdalosti");
                 this.ReportPropertyChanged("TypUdalosti");
             }
         }
@@ -918,7 +918,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Dokument
         {
@@ -929,7 +929,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("Dokument");
-                _Dokument = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Dokument");
+                _Dokument = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Dokument");
                 this.ReportPropertyChanged("Dokument");
             }
         }
@@ -937,7 +937,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime Cas
         {
@@ -950,7 +950,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("Cas");
                 // Cas is a non-nullable DateTime, so an unset value is DateTime.MinValue, not
                 // null, and an unset time cannot be told apart from a real one.
-                _Cas = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cas");
+                _Cas = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cas");
                 this.ReportPropertyChanged("Cas");
             }
         }
@@ -958,7 +958,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Oddil
         {
@@ -969,7 +969,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("Oddil");
-                _Oddil = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Oddil");
+                _Oddil = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Oddil");
                 this.ReportPropertyChanged("Oddil");
             }
         }
@@ -977,7 +977,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> PoradiVOddilu
         {
@@ -990,7 +990,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("PoradiVOddilu");
                 // A nullable int stores null as given. No range is enforced, so zero and negative
                 // positions are accepted.
-                _PoradiVOddilu = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PoradiVOddilu");
+                _PoradiVOddilu = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PoradiVOddilu");
                 this.ReportPropertyChanged("PoradiVOddilu");
             }
         }
@@ -998,7 +998,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Vedlejsi
         {
@@ -1011,7 +1011,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("Vedlejsi");
                 // The bool flags cannot be null. An event that is created without the factory
                 // starts with all three set to false.
-                _Vedlejsi = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Vedlejsi");
+                _Vedlejsi = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Vedlejsi");
                 this.ReportPropertyChanged("Vedlejsi");
             }
         }
@@ -1019,7 +1019,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<System.DateTime> DatumPravniMoci
         {
@@ -1032,7 +1032,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("DatumPravniMoci");
                 // The effective date is optional and independent of Cas, so it may come before or
                 // after the event time.
-                _DatumPravniMoci = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumPravniMoci");
+                _DatumPravniMoci = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DatumPravniMoci");
                 this.ReportPropertyChanged("DatumPravniMoci");
             }
         }
@@ -1040,7 +1040,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Vyrizeno
         {
@@ -1053,7 +1053,7 @@ namespace ISIR.IRIS.DAL
                 this.ReportPropertyChanging("Vyrizeno");
                 // The handled flag raises change notifications even when the same value is
                 // assigned again, so setting it in a loop marks every event as modified.
-                _Vyrizeno = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Vyrizeno");
+                _Vyrizeno = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Vyrizeno");
                 this.ReportPropertyChanged("Vyrizeno");
             }
         }
@@ -1061,7 +1061,7 @@ namespace ISIR.IRIS.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool BraniciVRozpoctu
         {
@@ -1072,7 +1072,7 @@ namespace ISIR.IRIS.DAL
             set
             {
                 this.ReportPropertyChanging("BraniciVRozpoctu");
-                _BraniciVRozpoctu = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BraniciVRozpoctu");
+                _BraniciVRozpoctu = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BraniciVRozpoctu");
                 this.ReportPropertyChanged("BraniciVRozpoctu");
             }
         }

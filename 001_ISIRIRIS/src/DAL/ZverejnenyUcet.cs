@@ -2,10 +2,10 @@ namespace ISIR.IRIS.DAL
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Entity Framework entity for one bank account published for a watched person; the key is

@@ -3182,6 +3182,11 @@ INSERT INTO [dbo].[cis_katastralni_uzemi] ([katastralni_uzemi], [nazev_uzemi], [
 -- heslo je uložené jako Database.Sifrovani (PBKDF2-SHA256, 10 000 iterací, sůl 16 bajtů, Base64).
 INSERT INTO [dbo].[tbl_uzivatel] ([jmeno], [login], [heslo], [sul], [role], [omezen_na_pobocky], [zablokovany], [interni_pdf_viewer], [ai_chat_limit_kreditu])
 VALUES (N'Administrátor', N'admin', N'fc4ArqN8AVbEcQosM0E+QaIG9w+s/EXbDBRwqroHQk4=', N'Bpxe78lQYxRdj8QSuTCMoA==', 0, 0, 0, 0, 0);
+-- Systémový uživatel (id 0, zablokovaný, nepřihlásí se): jeho heslem „Konzole1“ se otevírá SQL konzole (fDotaz).
+SET IDENTITY_INSERT [dbo].[tbl_uzivatel] ON;
+INSERT INTO [dbo].[tbl_uzivatel] ([id], [jmeno], [login], [heslo], [sul], [role], [omezen_na_pobocky], [zablokovany], [interni_pdf_viewer], [ai_chat_limit_kreditu])
+VALUES (0, N'Systém', N'system', N'nD0d8leHH47UW3wtBTYybXz1YZvxL3PGrx5exrLjVVo=', N'iOdorPorCpaqlvvXODpgsg==', 0, 0, 1, 0, 0);
+SET IDENTITY_INSERT [dbo].[tbl_uzivatel] OFF;
 GO
 
 CREATE FUNCTION [dbo].[FSestavKratkeJmeno] (@titul_pred nvarchar(max), @jmeno nvarchar(max), @nazev nvarchar(max), @titul_za nvarchar(max))
