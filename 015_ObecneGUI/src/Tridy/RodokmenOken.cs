@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Windows.Forms;
 using Obecne.GUI.Interface;
 
@@ -27,12 +29,20 @@ namespace Obecne.GUI.Tridy
                 return;
             }
             _spusteno = true;
-            Application.Idle += (s, e) => Zaznamenat();
+            // Mono vyvolá Idle ve smyčce zpráv každého vlákna (i úvodní obrazovky): okna sleduje jen vlákno, které sledování začalo.
+            int vlakno = Thread.CurrentThread.ManagedThreadId;
+            Application.Idle += (s, e) =>
+            {
+                if (Thread.CurrentThread.ManagedThreadId == vlakno)
+                {
+                    Zaznamenat();
+                }
+            };
         }
 
         private static void Zaznamenat()
         {
-            foreach (Form form in Application.OpenForms)
+            foreach (Form form in new ArrayList(Application.OpenForms))
             {
                 if (Zname.Add(form))
                 {
