@@ -1829,9 +1829,9 @@ CREATE TABLE [dbo].[tbl_nastaveni_prezkumu] (
 
 CREATE TABLE [dbo].[tbl_nastaveni_uvodni_okno] (
 	[id_nastaveni] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[tile_layout] nvarchar(255) NULL,
+	[tile_layout] nvarchar(max) NULL,
 	[id_uzivatel] int NULL,
-	[widget_layout] nvarchar(255) NULL,
+	[widget_layout] nvarchar(max) NULL,
 	[pocet_sloupcu] int NULL
 );
 

@@ -97,6 +97,7 @@ namespace Obecne.GUI.Tridy
 
             PrihlaseniUzivatele.PrihlasUzivatele();
             EUdalost.ZapsatSystemovyZaznam(EUdalostTyp.NekritickaChybaKodu, "Přihlášen uživatel a načten stav debug logování.");
+            Opravneni.OpravneniExec.InicializacePriSpusteni();
 
             #region Příprava hlavního okna
             SplashScreen1.Progress(SplashScreen1.SplashScreenCommand.ZmenitTextProbihajiciAkce, "Příprava hlavního okna...");

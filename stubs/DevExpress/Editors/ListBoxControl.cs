@@ -82,8 +82,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A checked list (a Windows Forms CheckedListBox) whose items carry a value and a description.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         string toolTip = "";
         SuperToolTip superTip;
         object dataSource;

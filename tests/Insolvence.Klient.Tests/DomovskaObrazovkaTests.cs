@@ -1,0 +1,71 @@
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using Insolvence.Klient.UvodniOkno;
+using Obecne.GUI.Tridy;
+using Obecne.GUI.Widgety;
+using Xunit;
+
+namespace Insolvence.Klient.Tests
+{
+    public class DomovskaObrazovkaTests
+    {
+        private static T Najit<T>(Control kde, string nazev) where T : Control => (T)kde.Controls.Find(nazev, true).Single();
+
+        private static void Zpracovat()
+        {
+            for (int i = 0; i < 5; i++)
+                Application.DoEvents();
+        }
+
+        // Nastavení domovské obrazovky uložené uživatelem se po novém otevření ukáže znovu: panel
+        // lhůt skrytý, kalendář zobrazený, tři sloupce; bez licencí modulů se nabízí jen tyto dva panely.
+        [Fact]
+        public void NastaveniPaneluDomovskeObrazovkySeUloziUzivateliAZobraziZnovu()
+        {
+            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            // Napojení společných obrazovek na program (panely domovské obrazovky aj.), jak je provede start programu.
+            typeof(MainModule.Program).GetMethod("NastavitObecne", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(FormatterServices.GetUninitializedObject(typeof(MainModule.Program)), null);
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            Sdilene.Design = false;
+            // Nabídky modulů bez licence (licence platí, žádný modul není aktivní) se odmítnou.
+            var odmitnout = new Timer { Interval = 50 };
+            odmitnout.Tick += (s, e) => Application.OpenForms.OfType<Obecne.Licence.fVyzkousetModul>().ToList().ForEach(f => f.Close());
+            odmitnout.Start();
+            try
+            {
+            using (var okno = new fUvodniOkno())
+            {
+                okno.Show();
+                Zpracovat();
+                using (var nastaveni = new fNastaveniWidgety())
+                {
+                    nastaveni.Show();
+                    var seznam = Najit<CheckedListBoxControl>(nastaveni, "chklSeznamWidgetu");
+                    Assert.Equal(new[] { "ucMiniKalendar", "ucLhuty" }, seznam.Items.Cast<CheckedListBoxItem>().Select(p => p.Value.ToString()));
+                    seznam.SetItemChecked(0, true);
+                    seznam.SetItemChecked(1, false);
+                    Najit<RadioGroup>(nastaveni, "rgrPocetSloupcu").SelectedIndex = 1;
+                    Zpracovat();
+                    Najit<SimpleButton>(nastaveni, "btnUlozit").PerformClick();
+                }
+                using (var nastaveni = new fNastaveniWidgety())
+                {
+                    var seznam = Najit<CheckedListBoxControl>(nastaveni, "chklSeznamWidgetu");
+                    Assert.Equal(new[] { true, false }, Enumerable.Range(0, 2).Select(seznam.GetItemChecked));
+                    Assert.Equal(1, Najit<RadioGroup>(nastaveni, "rgrPocetSloupcu").SelectedIndex);
+                }
+            }
+            }
+            finally
+            {
+                odmitnout.Dispose();
+                Sdilene.Design = true;
+            }
+        }
+    }
+}
