@@ -140,7 +140,9 @@ namespace Obecne.GUI.Controls
             switch (e.Action)
             {
                 case CollectionChangeAction.Add:
-                    txtVlastniText.DataBindings.Add(VytvoritBinding(binding));
+                    // Mono ohlásí jedno přidání vazby dvakrát; vnitřní vazba na EditValue se přidá jen jednou.
+                    if (txtVlastniText.DataBindings["EditValue"] == null)
+                        txtVlastniText.DataBindings.Add(VytvoritBinding(binding));
                     break;
                 case CollectionChangeAction.Remove:
                     txtVlastniText.DataBindings.Remove(binding);

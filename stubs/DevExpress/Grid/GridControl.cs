@@ -211,6 +211,7 @@ namespace DevExpress.XtraGrid
         {
             if (initCount > 0) initCount--;
             if (initCount > 0) return;
+            foreach (var v in AllViews().Where(v => v.BindPending).ToList()) v.OnDataSourceChanged();
             foreach (var v in AllViews()) v.PopulateIfEmpty();
             table.Rebuild(true);
             UpdateDetail();

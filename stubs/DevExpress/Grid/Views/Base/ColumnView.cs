@@ -109,6 +109,8 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class ColumnView : BaseView
     {
         IList list;
+        // The control's DataMember named a list its source did not have yet while the designer was still setting it up.
+        internal bool BindPending;
         PropertyDescriptorCollection properties;
         List<int> rows;
         readonly HashSet<int> selected = new HashSet<int>();
@@ -190,7 +192,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (source is System.Data.DataSet ds && string.IsNullOrEmpty(member) && ds.Tables.Count > 0) source = ds.Tables[0];
             if (source != null && !(source is Type))
             {
-                var resolved = ListBindingHelper.GetList(source, member);
+                object resolved;
+                try { resolved = ListBindingHelper.GetList(source, member); BindPending = false; }
+                catch (ArgumentException) when ((GridControl?.IsInitializing ?? false) || source is ISupportInitializeNotification { IsInitialized: false })
+                {
+                    // A binding source still being set up by the designer gets its list when it is initialized.
+                    resolved = null;
+                    BindPending = true;
+                    if (source is ISupportInitializeNotification zdroj && !zdroj.IsInitialized)
+                        zdroj.Initialized += (s, e) => { if (BindPending) OnDataSourceChanged(); };
+                }
                 l = resolved as IList;
                 if (l == null && resolved is IEnumerable e && !(resolved is string)) l = e.Cast<object>().ToList();
                 else if (l == null && resolved != null) l = new List<object> { resolved };
