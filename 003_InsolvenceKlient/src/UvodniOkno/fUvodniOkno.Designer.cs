@@ -28,6 +28,8 @@ namespace Insolvence.Klient.UvodniOkno
             this.ucLhuty1 = new Insolvence.Klient.ucLhuty();
             this.xtpManazerOddluzeni = new DevExpress.XtraTab.XtraTabPage();
             this.ucTabManagerOddluzeni1 = new Insolvence.Klient.UvodniOkno.ucTabManagerOddluzeni();
+            this.xtpManazerKonkursu = new DevExpress.XtraTab.XtraTabPage();
+            this.ucTabManagerKonkursu1 = new Insolvence.Klient.UvodniOkno.ucTabManagerKonkursu();
             this.xtpSpisyAktivni = new DevExpress.XtraTab.XtraTabPage();
             this.ucTabRizeniAktivni = new Insolvence.Klient.UvodniOkno.ucTabRizeni();
             this.xtpSpisyArchiv = new DevExpress.XtraTab.XtraTabPage();
@@ -120,6 +122,7 @@ namespace Insolvence.Klient.UvodniOkno
             this.xtpDomu,
             this.xtpLhuty,
             this.xtpManazerOddluzeni,
+            this.xtpManazerKonkursu,
             this.xtpSpisyAktivni,
             this.xtpSpisyArchiv,
             this.xtpIncidencniSpory,
@@ -198,6 +201,21 @@ namespace Insolvence.Klient.UvodniOkno
             this.ucTabManagerOddluzeni1.Name = "ucTabManagerOddluzeni1";
             this.ucTabManagerOddluzeni1.Size = new System.Drawing.Size(1112, 612);
             this.ucTabManagerOddluzeni1.TabIndex = 0;
+            // 
+            // xtpManazerKonkursu
+            // 
+            this.xtpManazerKonkursu.Controls.Add(this.ucTabManagerKonkursu1);
+            this.xtpManazerKonkursu.Name = "xtpManazerKonkursu";
+            this.xtpManazerKonkursu.Size = new System.Drawing.Size(1112, 612);
+            this.xtpManazerKonkursu.Text = "Manažer konkursů";
+            // 
+            // ucTabManagerKonkursu1
+            // 
+            this.ucTabManagerKonkursu1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucTabManagerKonkursu1.Location = new System.Drawing.Point(0, 0);
+            this.ucTabManagerKonkursu1.Name = "ucTabManagerKonkursu1";
+            this.ucTabManagerKonkursu1.Size = new System.Drawing.Size(1112, 612);
+            this.ucTabManagerKonkursu1.TabIndex = 0;
             // 
             // xtpSpisyAktivni
             // 
@@ -589,6 +607,8 @@ namespace Insolvence.Klient.UvodniOkno
         internal Insolvence.Klient.ucLhuty ucLhuty1;
         private DevExpress.XtraTab.XtraTabPage xtpManazerOddluzeni;
         internal Insolvence.Klient.UvodniOkno.ucTabManagerOddluzeni ucTabManagerOddluzeni1;
+        private DevExpress.XtraTab.XtraTabPage xtpManazerKonkursu;
+        internal Insolvence.Klient.UvodniOkno.ucTabManagerKonkursu ucTabManagerKonkursu1;
         private DevExpress.XtraTab.XtraTabPage xtpSpisyAktivni;
         internal Insolvence.Klient.UvodniOkno.ucTabRizeni ucTabRizeniAktivni;
         private DevExpress.XtraTab.XtraTabPage xtpSpisyArchiv;

@@ -31,6 +31,7 @@ namespace Insolvence.Klient.UvodniOkno
                 { IUvodniOkno.UZalozka.Domu, (xtpDomu, null, null) },
                 { IUvodniOkno.UZalozka.Lhuty, (xtpLhuty, ucMenuLeve1.tileBarManazer, ucMenuLeve1.tileManazerLhuty) },
                 { IUvodniOkno.UZalozka.ManazerOddluzeni, (xtpManazerOddluzeni, ucMenuLeve1.tileBarManazer, ucMenuLeve1.tileManazerOddluzeni) },
+                { IUvodniOkno.UZalozka.ManazerKonkursu, (xtpManazerKonkursu, ucMenuLeve1.tileBarManazer, ucMenuLeve1.tileManazerKonkursu) },
                 { IUvodniOkno.UZalozka.SpisyAktivni, (xtpSpisyAktivni, ucMenuLeve1.tileBarSpisy, ucMenuLeve1.tileSpisyAktivni) },
                 { IUvodniOkno.UZalozka.SpisyArchiv, (xtpSpisyArchiv, ucMenuLeve1.tileBarSpisy, ucMenuLeve1.tileSpisyArchivni) },
                 { IUvodniOkno.UZalozka.IncidencniSpory, (xtpIncidencniSpory, ucMenuLeve1.tileBarSpisy, ucMenuLeve1.tileSpisyIncSpory) },

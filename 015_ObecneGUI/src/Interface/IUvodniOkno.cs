@@ -53,6 +53,7 @@ namespace Obecne.GUI.Interface
             MajetekNemovitosti,
             MajetekSkutecnost,
             MajetekCydabex,
+            ManazerKonkursu,
 
             // jiné názvy
             domu = Domu,
@@ -60,7 +61,7 @@ namespace Obecne.GUI.Interface
             manazerOddluzeni = ManazerOddluzeni,
             rizeni = SpisyAktivni,
             archivRizeni = SpisyArchiv,
-            incidencniSpory = IncidencniSpory,
+            incidencniSpory = ManazerKonkursu,
             rizeniSpory = IncidencniSpory,
             oddluzeni = Oddluzeni,
             oddluzeniNevyplacet = OddluzeniNevyplacet,
