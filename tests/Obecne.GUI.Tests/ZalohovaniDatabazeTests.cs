@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Insolvence.Testy;
+using Obecne.GUI.Tridy;
+using Xunit;
+
+namespace Obecne.GUI.Tests
+{
+    public class ZalohovaniDatabazeTests
+    {
+        // Záloha na požádání (SP_ZALOHUJ) zapíše soubor zálohy databáze, zaznamená ji v msdb a ohlásí
+        // provedení, ne chybové hlášení.
+        [Fact]
+        public void ZalohaNaPozadaniZapiseSouborAOhlasiProvedeni()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            const string posledni = "SELECT TOP 1 physical_device_name FROM msdb.dbo.backupset WHERE database_name = DB_NAME() ORDER BY backup_finish_date DESC";
+            object pred = Database.DB.ExecuteScalarStatic(posledni);
+            var okna = new List<string>();
+            using (var okno = new Form())
+            using (var casovac = new Timer { Interval = 100 })
+            {
+                casovac.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { okna.Add(f.GetType().Name); f.Close(); });
+                casovac.Start();
+                Zalohovani.ProvestZalohu(okno);
+            }
+            Assert.Equal(new[] { "MessageBoxForm" }, okna);
+            string soubor = (string)Database.DB.ExecuteScalarStatic(posledni);
+            Assert.NotEqual(pred, soubor);
+            Assert.EndsWith("_rozdilova.bak", soubor);
+        }
+    }
+}
