@@ -46,8 +46,8 @@ namespace Obecne.GUI.Osoby
             tlacitka.Controls.Add(_btnBrameroNazev);
             _rozlozeni.Controls.Add(new Label(), 0, _rozlozeni.RowCount);
             _rozlozeni.Controls.Add(tlacitka, 1, _rozlozeni.RowCount++);
-            _btnBrameroIco.Click += (s, e) => Dohledat(o => Obecne.GUI.BRAMERO.BRAMERO.GetPodleIcoAsync(o.Ico, o.GetType()), "IČO");
-            _btnBrameroNazev.Click += (s, e) => Dohledat(o => Obecne.GUI.BRAMERO.BRAMERO.GetPodleNazvuAsync(o.Nazev, o.GetType()), "názvu");
+            _btnBrameroIco.Click += (s, e) => Dohledat(o => Obecne.GUI.BRAMERO.BRAMERO.GetPodleIcoAsync(o.Ico, o.GetType()));
+            _btnBrameroNazev.Click += (s, e) => Dohledat(o => Obecne.GUI.BRAMERO.BRAMERO.GetPodleNazvuAsync(o.Nazev, o.GetType()));
 
             dxValidationProvider1.SetValidationRule(_editory[nameof(EOsoba.Nazev)], new ConditionValidationRule(ConditionOperator.IsNotBlank, null) { ErrorText = "Zadejte příjmení nebo název." });
             Controls.Add(_rozlozeni);
@@ -76,7 +76,7 @@ namespace Obecne.GUI.Osoby
 
         private EOsoba Osoba => bsOsoba.DataSource as EOsoba;
 
-        private void Dohledat(Func<EOsoba, EOsoba> hledat, string podle)
+        private void Dohledat(Func<EOsoba, EOsoba> hledat)
         {
             if (Osoba == null)
             {
@@ -86,9 +86,9 @@ namespace Obecne.GUI.Osoby
             try
             {
                 EOsoba nalezena = hledat(Osoba);
+                // Nenalezení i chybu rejstříku ohlásí už BRAMERO.
                 if (nalezena == null)
                 {
-                    Msg.Informace($"Podle {podle} nebyl v registru nalezen žádný subjekt.");
                     return;
                 }
                 Osoba.Nazev = nalezena.Nazev;

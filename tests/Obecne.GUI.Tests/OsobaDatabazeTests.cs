@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Insolvence.Testy;
+using Obecne.Base.Entity;
+using Obecne.GUI.Osoby;
+using Obecne.GUI.Tridy;
+using Xunit;
+
+namespace Obecne.GUI.Tests
+{
+    public class OsobaDatabazeTests
+    {
+        private static T Najit<T>(Control kde, Func<T, bool> podminka) where T : Control
+            => kde.Controls.OfType<Control>().SelectMany(c => new[] { c as T }.Concat(new[] { Najit(c, podminka) })).FirstOrDefault(c => c != null && podminka(c));
+
+        /// <summary>Provede akci a zavře hlášení (MessageBoxForm), která při ní program ukáže; vrátí jejich počet.</summary>
+        private static int ZavritHlaseni(Action akce)
+        {
+            int pocet = 0;
+            using (var casovac = new Timer { Interval = 100 })
+            {
+                casovac.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => { pocet++; f.Close(); });
+                casovac.Start();
+                akce();
+            }
+            return pocet;
+        }
+
+        // Instituce v editoru osoby: IČO, které ARES (stand-in) nezná, ohlásí, známé doplní název;
+        // uložená instituce s adresou, e-mailem, telefonem a datovou schránkou se načte zpět.
+        [Fact]
+        public void InstituceDohledanaVAresSeUloziSKontaktyANacteZpet()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                var instituce = new EInstituce { Ico = "12345679" };
+                using (var formular = new fInstituceEdit(instituce))
+                {
+                    formular.Show();
+                    var dohledat = Najit<SimpleButton>(formular, b => b.Text == "Dohledat podle IČO");
+                    Assert.Equal(1, ZavritHlaseni(dohledat.PerformClick));
+                    Assert.Null(instituce.Nazev);
+                    instituce.Ico = "27182819";
+                    Assert.Equal(0, ZavritHlaseni(dohledat.PerformClick));
+                    Assert.Equal("Stavby Euler s.r.o.", instituce.Nazev);
+                    Najit<SimpleButton>(formular, b => b.Name == "btnUlozitPokracovat").PerformClick();
+                }
+                int idOsoba = instituce.IdOsoba.Value;
+                new EAdresa { IdOsoba = idOsoba, Typ = EAdresa.ETyp.Trvala, Ulice = "Dlouhá", CisloPopisne = "730", CisloOrientacni = "12", Mesto = "Praha", Psc = "11000" }.Vytvorit();
+                new EOsobaEmail { IdOsoba = idOsoba, EmailAdresa = "podatelna@euler.cz", Primarni = true }.Vytvorit();
+                new EOsobaTelefon { IdOsoba = idOsoba, TelCislo = "+420 222 333 444", Primarni = true }.Vytvorit();
+                EOsobaSchranka.Vytvorit(idOsoba, "eu3strq", true, EOsobaSchranka.ETypSchranky.PO, true);
+
+                EInstituce nactena = EInstituce.NacistVse().Single(i => i.IdOsoba == idOsoba);
+                Assert.Equal(("Stavby Euler s.r.o.", "27182819"), (nactena.Nazev, nactena.Ico));
+                Assert.Equal("Dlouhá 730/12, Praha", $"{nactena.TrvalaAdresa.Ulice} {nactena.TrvalaAdresa.CisloPopisne}/{nactena.TrvalaAdresa.CisloOrientacni}, {nactena.TrvalaAdresa.Mesto}");
+                Assert.Equal("podatelna@euler.cz", nactena.Emaily.Single().EmailAdresa);
+                Assert.Equal("+420 222 333 444", nactena.PrimarniTelefon.TelCislo);
+                Assert.Equal("eu3strq", nactena.PrimarniSchranka.DatovaSchranka);
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+    }
+}
