@@ -1639,7 +1639,7 @@ CREATE TABLE [dbo].[tbl_konecna_zprava] (
 CREATE TABLE [dbo].[tbl_korespondence_skupina] (
 	[id_skupina] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[nazev] nvarchar(255) NULL,
-	[typ_spisu] int NULL,
+	[typ_spisu] tinyint NULL,
 	[defaultni] bit NULL DEFAULT (0)
 );
 
@@ -5140,15 +5140,6 @@ BEGIN
 		osu.nazev AS S_soud_nazev, asu.ulice AS S_soud_ulice, asu.cast_obce AS S_soud_cast_obce, asu.mesto AS S_soud_obec, asu.psc AS S_soud_psc,
 		su.zkratka AS S_soud_zkratka, ksu.email AS S_soud_email, ksu.telefon AS S_soud_tel1, ksu.telefon2 AS S_soud_tel2, ksu.datova_schranka AS S_soud_dat_schranka,
 		sc.CeleJmeno AS S_soudce_cele_jmeno, sc.Prijmeni AS S_soudce_prijmeni, sc.Typ AS S_soudce_typ,
-		-- Správce a podepisující
-		sp.nazev_podle_licence AS S_spravce_nazev, sp.nazev_kancelare AS S_spravce_nazev_kancelare,
-		asp.ulice AS S_spravce_ulice, asp.cast_obce AS S_spravce_cast_obce, asp.mesto AS S_spravce_obec, asp.psc AS S_spravce_psc,
-		osp.ico AS S_spravce_ic, sp.koresp_typ AS S_spravce_spravce_typ, ksp.email AS S_spravce_email, sp.email_kancelar AS S_spravce_email_kancelar,
-		sp.email_rizeni AS S_spravce_email_rizeni, ISNULL(sp.dat_schranka, ksp.datova_schranka) AS S_spravce_datova_schranka, ksp.telefon AS S_spravce_telefon,
-		sp.fax AS S_spravce_fax, sp.koresp_sidlo_v AS S_spravce_sidlo_v, sp.koresp_ohl_spol_jmeno AS S_ohlaseny_spolecnik_jmeno,
-		sp.koresp_ohl_spol_text AS S_ohlaseny_spolecnik_text, sp.koresp_rod AS S_spravce_rod,
-		spp.nazev_podle_licence AS S_podepisujici_nazev, spp.nazev_kancelare AS S_podepisujici_nazev_kancelare, ospp.ico AS S_podepisujici_ic,
-		kspp.email AS S_podepisujici_email, ISNULL(spp.dat_schranka, kspp.datova_schranka) AS S_podepisujici_datova_schranka, kspp.telefon AS S_podepisujici_telefon,
 		-- Pobočka
 		opo.nazev AS S_pobocka_nazev, osupo.nazev AS S_pobocka_soud_nazev, asupo.ulice AS S_pobocka_soud_ulice, asupo.cast_obce AS S_pobocka_soud_cast_obce,
 		asupo.mesto AS S_pobocka_soud_mesto, asupo.psc AS S_pobocka_soud_psc,

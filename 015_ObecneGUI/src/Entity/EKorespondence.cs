@@ -292,7 +292,7 @@ namespace Obecne.GUI.Entity
                 IdPohledavky = dr["id_pohledavky"] == DBNull.Value ? (int?)null : (int)dr["id_pohledavky"],
                 Vysledek = dr["vysledek"] == DBNull.Value ? null : (string)dr["vysledek"],
                 Vyresena = (bool)dr["vyresena"],
-                ZpusobOdeslani = dr["zpusob_odeslani"] != DBNull.Value ? (EKorespondenceSkupinaAdresatBase.EZpusobKomunikace?)dr["zpusob_odeslani"] : null,
+                ZpusobOdeslani = dr["zpusob_odeslani"] != DBNull.Value ? (EKorespondenceSkupinaAdresatBase.EZpusobKomunikace?)(byte)dr["zpusob_odeslani"] : null,
                 Predmet = dr["predmet"] == DBNull.Value ? null : (string)dr["predmet"],
                 TextEmailu = dr["text_emailu"] == DBNull.Value ? null : (string)dr["text_emailu"],
                 IdOsoba1 = dr["id_osoba1"] == DBNull.Value ? (int?)null : (int)dr["id_osoba1"],

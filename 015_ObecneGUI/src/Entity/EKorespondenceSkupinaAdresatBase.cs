@@ -75,7 +75,7 @@ namespace Obecne.GUI.Entity
             skupinaAdresat.IdAdresa = (row["id_adresa"] != DBNull.Value) ? (int?)row["id_adresa"] : null;
             skupinaAdresat.IdEmail = (row["id_email"] != DBNull.Value) ? (int?)row["id_email"] : null;
             skupinaAdresat.IdSchranka = (row["id_schranka"] != DBNull.Value) ? (int?)row["id_schranka"] : null;
-            skupinaAdresat.ZpusobKomunikace = (EZpusobKomunikace?)row["zpusob_komunikace"];
+            skupinaAdresat.ZpusobKomunikace = (EZpusobKomunikace?)(byte)row["zpusob_komunikace"];
             skupinaAdresat.Predmet = (row["predmet"] == DBNull.Value) ? null: (string)row["predmet"];
             skupinaAdresat.TextEmailu = (row["text_emailu"] == DBNull.Value) ? null : (string)row["text_emailu"];
             // First throws if the stored code is not in ZPUSOBY_ODESLANI, so an unknown value

@@ -145,7 +145,7 @@ namespace Obecne.GUI.View
                 Identifikace = row["identifikace"] == DBNull.Value ? null : (string)row["identifikace"],
                 ZpusobOdeslani = (EZpusobKomunikace)row["zpusob_odeslani"],
                 DOZpusobOdeslani = row["do_zpusob_odeslani"] != DBNull.Value ? STypVyplatneho.ZPUSOBY_ODESLANI.First(zo => zo.TypVyplatneho == (int)row["do_zpusob_odeslani"]) : (STypVyplatneho?)null,
-                DOTypTisku = row["do_typ_tisku"] != DBNull.Value ? (ETypTiskuSouboru?)row["do_typ_tisku"] : null,
+                DOTypTisku = row["do_typ_tisku"] != DBNull.Value ? (ETypTiskuSouboru?)(int)row["do_typ_tisku"] : null,
                 Obsah = (byte[])row["dokument"],
                 CisloJednaci = row["cislo_jednaci"] == DBNull.Value ? null : (string)row["cislo_jednaci"]
             };

@@ -175,7 +175,7 @@ namespace Obecne.GUI.View
             k.Vysledek = row["vysledek"] == DBNull.Value ? null : (string)row["vysledek"];
             k.Vyresena = (bool)row["vyresena"];
             k.TextVygenerovan = (bool)row["je_text"];
-            k.ZpusobOdeslani = row["zpusob_odeslani"] != DBNull.Value ? (EZpusobKomunikace?)row["zpusob_odeslani"] : null;
+            k.ZpusobOdeslani = row["zpusob_odeslani"] != DBNull.Value ? (EZpusobKomunikace?)(byte)row["zpusob_odeslani"] : null;
             k.ZnackyNahrazeny = (bool)row["znacky_nahrazeny"];
             k.Zvyrazeni = row["zvyrazneni"] != DBNull.Value ? (int?)row["zvyrazneni"] : null;
             //k.PocetOdeslani se suceluje s~tabulkou tbl_odeslani v~metode KorespondenceView.SloucitVysledky
