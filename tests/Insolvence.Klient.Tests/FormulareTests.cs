@@ -186,27 +186,9 @@ namespace Insolvence.Klient.Tests
             // Verze programu, jak ji nastaví start (MainModule), se porovná s verzí v souboru.
             Version verze = typeof(MainModule).Assembly.GetName().Version;
             Obecne.GUI.Tridy.Sdilene.VerzeAplikace = new Version(verze.Major, verze.Minor, verze.Build);
-            // Spis se zakládá importem, jako z exportu jiné databáze: správce přichází z licence a cache osob
-            // se obnovuje po změně osoby, jak ji program připojí při startu (MainModule).
-            Obecne.Base.Entity.EOsoba.OsobaZmenena -= Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
-            Obecne.Base.Entity.EOsoba.OsobaZmenena += Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
-            ESpravce.LicenceVytvoritSpravce(new Obecne.Base.ALEX.Osoba { Nazev = "Správcová", Jmeno = "Eva", Ico = "14142139" }, 1);
             string prijmeni = "Exportní" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var zdroj = new ESpis
-            {
-                StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, TypSpisu = ESpis.ETypSpisu.Oddluzeni, SpisovaZnacka = "KSPH 38 INS 1234 / 2023",
-                Soud = new ESoud { Nazev = "Krajský soud v Praze" }, Dluznik = new EDluznik { Nazev = prijmeni, Jmeno = "Jan", DatumNarozeni = new DateTime(1975, 2, 3) }
-            };
-            // Oddíly, které export vždy zapíše, jsou v souboru i prázdné.
-            foreach (PropertyInfo oddil in typeof(ESpis).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(List<>) && p.CanWrite && p.GetValue(zdroj) == null))
-                oddil.SetValue(zdroj, Activator.CreateInstance(oddil.PropertyType));
-            var worker = new BackgroundWorker { WorkerSupportsCancellation = true, WorkerReportsProgress = true };
-            using (var db = new Database.DB(true))
-            {
-                db.BeginTransaction();
-                Assert.False(ImportSpisu.ZalozitSpis(zdroj, db, worker, false, new Insolvence.Klient.ExportImportRizeni.ImportSpisuHelper()));
-                db.CommitTransaction();
-            }
+            ESpis zdroj = ZalozitSpisImportem(prijmeni, "KSPH 38 INS 1234 / 2023");
+            var worker = new BackgroundWorker { WorkerSupportsCancellation = true };
 
             string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Assert.False(ExportSpisu.ExportDoSouboru(soubor, ESpis.Nacist(zdroj.IdSpis.Value), new List<SU.Base.Entity.EKonfiguraceBase.EModul>(), worker));
@@ -233,6 +215,32 @@ namespace Insolvence.Klient.Tests
                 Assert.Equal(new[] { "Varování" }, hlaseni);
                 Assert.False(Ovladac<System.Windows.Forms.Control>(f, "btnImport").Enabled);
             }
+        }
+
+        /// <summary>
+        /// Spis založený importem, jako z exportu jiné databáze: správce přichází z licence a cache osob se obnovuje
+        /// po změně osoby, jak ji program připojí při startu (MainModule).
+        /// </summary>
+        internal static ESpis ZalozitSpisImportem(string prijmeni, string spisovaZnacka)
+        {
+            Obecne.Base.Entity.EOsoba.OsobaZmenena -= Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
+            Obecne.Base.Entity.EOsoba.OsobaZmenena += Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
+            ESpravce.LicenceVytvoritSpravce(new Obecne.Base.ALEX.Osoba { Nazev = "Správcová", Jmeno = "Eva", Ico = "14142139" }, 1);
+            var zdroj = new ESpis
+            {
+                StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, TypSpisu = ESpis.ETypSpisu.Oddluzeni, SpisovaZnacka = spisovaZnacka,
+                Soud = new ESoud { Nazev = "Krajský soud v Praze" }, Dluznik = new EDluznik { Nazev = prijmeni, Jmeno = "Jan", DatumNarozeni = new DateTime(1975, 2, 3) }
+            };
+            // Oddíly, které export vždy zapíše, jsou v souboru i prázdné.
+            foreach (PropertyInfo oddil in typeof(ESpis).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(List<>) && p.CanWrite && p.GetValue(zdroj) == null))
+                oddil.SetValue(zdroj, Activator.CreateInstance(oddil.PropertyType));
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                Assert.False(ImportSpisu.ZalozitSpis(zdroj, db, new BackgroundWorker { WorkerSupportsCancellation = true, WorkerReportsProgress = true }, false, new Insolvence.Klient.ExportImportRizeni.ImportSpisuHelper()));
+                db.CommitTransaction();
+            }
+            return zdroj;
         }
 
         private static T Ovladac<T>(object formular, string nazev) =>
