@@ -62,7 +62,7 @@ namespace Insolvence.Klient
             output.CestaExportu = row["cesta_exportu"] == DBNull.Value ? null : Convert.ToString(row["cesta_exportu"]);
             // Direct casts: id_formatu, id_bankovni_profil and jeden_soubor must arrive as int,
             // int and bit, or the cast throws.
-            output.FormatBankovnihoExportu = row["id_formatu"] != DBNull.Value ? (EFormatBankovnihoExportu.TypFormatuBankovnihoExportu?)row["id_formatu"] : null;
+            output.FormatBankovnihoExportu = row["id_formatu"] != DBNull.Value ? (EFormatBankovnihoExportu.TypFormatuBankovnihoExportu?)(int)row["id_formatu"] : null;
             output.IdBankovnihoProfilu = row["id_bankovni_profil"] != DBNull.Value ? (int?)row["id_bankovni_profil"] : null;
             output.KodBanky = row["kod_banky_oddluzeni"] == DBNull.Value ? null : Convert.ToString(row["kod_banky_oddluzeni"]);
             output.DoJednohoSouboru = row["jeden_soubor"] != DBNull.Value ? (bool?)row["jeden_soubor"] : null;

@@ -272,7 +272,7 @@ namespace Insolvence.Klient
                         // pensioner flags are set, the id is moved one month ahead and the type is
                         // recomputed from the special periods.
                         mesicniParametryOddluzeniPredchozi.IdMesice += 1;
-                        mesicniParametryOddluzeniPredchozi.TypMesice = Entity.EObdobiTypMesice.VratTypMesice(item.IdAktualniMesic, condtimoveObdobi, aktualniRozOddluzeni.IdMesiceSpusteniSplatkovehoKalendare);
+                        mesicniParametryOddluzeniPredchozi.TypMesice = Entity.EObdobiTypMesice.VratTypMesice(mesicniParametryOddluzeniPredchozi.IdMesice, condtimoveObdobi, aktualniRozOddluzeni.IdMesiceSpusteniSplatkovehoKalendare);
                         mesicniParametryOddluzeniPredchozi.Vytvorit(dbcl);
 
                         PrepocetOddluzeni prepocetOddluzeni = new PrepocetOddluzeni(item.IdOddluzeni, dbcl);
@@ -285,7 +285,7 @@ namespace Insolvence.Klient
                         Entity.ESpis spis = Entity.ESpis.Nacist(item.IdSpis, dbcl);
 
                         bool jeNovela2024 = IRIS_Funkce.JeNovela2024(ELhutaBase.NacistPodleSpisuATypu(item.IdSpis, 1).FirstOrDefault()?.Od);
-                        List<EMesicniParametryOddluzeni> mesicniParametryOddluzeniAktualni = EMesicniParametryOddluzeni.NacistPodleOddluzeni(item.IdAktualniMesic, dbcl);
+                        List<EMesicniParametryOddluzeni> mesicniParametryOddluzeniAktualni = EMesicniParametryOddluzeni.NacistPodleOddluzeni(item.IdOddluzeni, dbcl);
                         bool poklesPrijmuOMU = false;
                         string infoPoklesPrijmu = string.Empty;
                         bool poklesOMU = false;

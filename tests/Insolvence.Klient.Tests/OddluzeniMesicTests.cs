@@ -17,15 +17,17 @@ namespace Insolvence.Klient.Tests
     public class OddluzeniMesicTests
     {
         /// <summary>
-        /// Spis oddlužení založený třídami programu: soud, správce (jak jej zakládá aktualizace licence), dlužník,
+        /// Spis oddlužení založený třídami programu: soud, správce s účtem (jak jej zakládá aktualizace licence), dlužník,
         /// dva věřitelé s účty, jejich přezkoumané pohledávky, oddlužení od měsíce <paramref name="idPrvniMesic"/>
-        /// a podíly věřitelů nultého měsíce.
+        /// a podíly věřitelů nultého měsíce; s <paramref name="manazerKonkursu"/> je spis zobrazený v manažeru konkursů.
         /// </summary>
-        internal static (ESpis Spis, EOddluzeniFull Oddluzeni) ZalozitOddluzeni(int idPrvniMesic, string znacka, decimal pohledavka1, decimal pohledavka2)
+        internal static (ESpis Spis, EOddluzeniFull Oddluzeni) ZalozitOddluzeni(int idPrvniMesic, string znacka, decimal pohledavka1, decimal pohledavka2, bool manazerKonkursu = false)
         {
             if (!ESpravce.NacistVseZDB().Any(s => s.Ico == "12345678"))
                 ESpravce.LicenceVytvoritSpravce(new Obecne.Base.ALEX.Osoba { Jmeno = "Jana", Nazev = "Správcová", Ico = "12345678" }, 1);
             ESpravce spravce = ESpravce.NacistVseZDB().First(s => s.Ico == "12345678");
+            if (!EBankovniUcet.NacistVseProOsobu(spravce.IdOsoba.Value).Any())
+                EBankovniUcet.Vytvorit("35", "3000145399", "0800", null, null, spravce.IdOsoba.Value);
             var soud = new ESoud { Nazev = "Krajský soud v Brně", Zkratka = "KSBR" };
             soud.Vytvorit();
             var dluznik = new ISIR.IRIS.Entity.EDluznik { Nazev = "Dvořák", Jmeno = "Petr" };
@@ -34,7 +36,7 @@ namespace Insolvence.Klient.Tests
             {
                 SpisovaZnacka = znacka, IdSoud = soud.IdSoud.Value, IdDluznik = dluznik.IdDluznik.Value, IdSpravce = spravce.IdSpravce,
                 TypSpisu = ESpis.ETypSpisu.Oddluzeni, StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, PoslanoSoudu = DateTime.Today.AddMonths(-6),
-                Predcisli = "19", CisloUctu = "2000145399", KodBanky = "0800",
+                Predcisli = "19", CisloUctu = "2000145399", KodBanky = "0800", ZobrazitVManKonkursu = manazerKonkursu,
             }.Vytvorit();
             int poradi = 0;
             foreach (var (nazev, castka, ucet) in new[] { ("Alfa Finance s.r.o.", pohledavka1, "1234567890"), ("Beta Energie a.s.", pohledavka2, "987654321") })
@@ -96,6 +98,46 @@ namespace Insolvence.Klient.Tests
             return EOddluzeniFull.Nacist(oddluzeni.Id);
         }
 
+        /// <summary>Příchozí platba měsíce (mzda dlužníka) zapsaná jako na obrazovce příchozí platby.</summary>
+        internal static void ZapsatPrichoziPlatbu(ESpis spis, EOddluzeniFull oddluzeni, decimal castka)
+        {
+            var mesic = EMesic.Nacist(oddluzeni.IdAktualniMesic);
+            new EPrichoziPlatby
+            {
+                IdOddluzeni = oddluzeni.Id, IdMesice = mesic.Id, IdMesiceVzniku = mesic.Id, Datum = new DateTime(mesic.Rok, mesic.Mesic, 15),
+                Castka = castka, IdTypu = TypPrichozi.Mzda, IdDluznika = spis.IdDluznik, DatumZapisu = DateTime.Now,
+            }.VytvoritSVratkou();
+        }
+
+        /// <summary>Rozpočet příchozích plateb aktuálního měsíce, jak jej provede okno rozpočtu, a přepočet statistiky oddlužení po něm.</summary>
+        internal static EPredrozpocet Rozpocitat(ESpis spis, EOddluzeniFull oddluzeni)
+        {
+            var rozpocet = EPredrozpocet.NavrhPredrozpoctu(spis.IdSpis.Value, oddluzeni.Id, oddluzeni.IdAktualniMesic, oddluzeni.PoradiMesice, EMesicniParametryOddluzeni.ETypMesice.Bezny);
+            rozpocet.PrepocitatPredrozpocet();
+            rozpocet.Provest();
+            Assert.Equal(EPredrozpocet.EStatusRozpoctu.UspesneProveden, rozpocet.PredrozpocetStatus);
+            EOddluzeni.PrepocitatStatistiku(oddluzeni.Id);
+            return rozpocet;
+        }
+
+        /// <summary>Uzavření aktuálního měsíce jako na obrazovce aktuálního měsíce.</summary>
+        internal static void UzavritMesic(EOddluzeniFull oddluzeni)
+        {
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                db.ExecuteNonQuery("ASP_UZAVRI_MESIC", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_aktualni_mesic", oddluzeni.IdAktualniMesic } }, CommandType.StoredProcedure);
+                var parametry = EMesicniParametryOddluzeni.NacistPodleMesiceOddluzeni(oddluzeni.Id, oddluzeni.IdAktualniMesic, db);
+                parametry.IdMesice++;
+                parametry.TypMesice = EObdobiTypMesice.VratTypMesice(parametry.IdMesice, EObdobiTypMesice.NacistPodleOddluzeni(oddluzeni.Id, db), oddluzeni.IdMesiceSpusteniSplatkovehoKalendare);
+                parametry.Vytvorit(db);
+                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(false, false);
+                db.CommitTransaction();
+            }
+        }
+
+        static DataTable Procedura(string nazev, Database.DBParametry parametry) => Database.DB.ExecuteDataTableStatic(nazev, parametry, CommandType.StoredProcedure);
+
         // Měsíc oddlužení se dvěma věřiteli: příchozí platba rozpočtená na odměnu správce, deponaci zálohy a věřitele,
         // vyplacení věřitelům platebními příkazy, jejich export do ABO a uzavření měsíce procedurami; podíly dalšího
         // měsíce začínají koncovou výší uzavřeného měsíce se zůstatky účtů.
@@ -106,20 +148,11 @@ namespace Insolvence.Klient.Tests
             int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
             var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1001/2026", 60000, 40000);
             oddluzeni = SpustitSplatkovyKalendar(oddluzeni);
-            var mesic = EMesic.Nacist(idMesice);
+            ZapsatPrichoziPlatbu(spis, oddluzeni, 9000);
+            var rozpocet = Rozpocitat(spis, oddluzeni);
 
-            new EPrichoziPlatby
-            {
-                IdOddluzeni = oddluzeni.Id, IdMesice = idMesice, IdMesiceVzniku = idMesice, Datum = new DateTime(mesic.Rok, mesic.Mesic, 15),
-                Castka = 9000, IdTypu = TypPrichozi.Mzda, IdDluznika = spis.IdDluznik, DatumZapisu = DateTime.Now,
-            }.VytvoritSVratkou();
-            var rozpocet = EPredrozpocet.NavrhPredrozpoctu(spis.IdSpis.Value, oddluzeni.Id, idMesice, oddluzeni.PoradiMesice, EMesicniParametryOddluzeni.ETypMesice.Bezny);
-            rozpocet.PrepocitatPredrozpocet();
-            rozpocet.Provest();
-            Assert.Equal(EPredrozpocet.EStatusRozpoctu.UspesneProveden, rozpocet.PredrozpocetStatus);
-
-            // Měsíční přehled podílů a přednostní platby, jak je čtou obrazovky měsíce.
-            DataTable prehled = Database.DB.ExecuteDataTableStatic("ASPV_MESICNI_PREHLED", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_mesice", idMesice } }, CommandType.StoredProcedure);
+            // Měsíční přehled podílů, parametry měsíce a přednostní platby, jak je čtou obrazovky měsíce.
+            DataTable prehled = Procedura("ASPV_MESICNI_PREHLED", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_mesice", idMesice } });
             Assert.Equal(2, prehled.Rows.Count);
             decimal odmena = SOddluzeniKoeficienty.SpoctiMesicniOdmenuSpravce(idMesice, true, false);
             decimal veritelum = prehled.Rows.Cast<DataRow>().Sum(r => (decimal)r["k_vyplaceni"]);
@@ -127,6 +160,8 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(rozpocet.KRozpocitavani, veritelum);
             Assert.Equal(new[] { 0.6m, 0.4m }, prehled.Rows.Cast<DataRow>().Select(r => (decimal)r["proc_podilu"]));
             Assert.Equal(Math.Round(veritelum * 0.6m, 2), (decimal)prehled.Rows[0]["k_vyplaceni"]);
+            var parametryMesice = View.MesicniParametryOddluzeniView.NacistVse(oddluzeni.Id).Single(m => m.IdMesice == idMesice);
+            Assert.Equal((1, 9000m, veritelum), (parametryMesice.PoradiMesice, parametryMesice.Prijato, parametryMesice.Rozpocteno));
             Assert.True(EPrednostniPlatby.NacistProMesicOddluzeni(oddluzeni.Id, idMesice).Single(p => p.IdTypuPravidelnePlatby == TypPrednostni.OdmenaSpravce).IdPredrozpoctu.HasValue);
 
             // Výplata všem věřitelům a export příkazů do ABO.
@@ -138,8 +173,8 @@ namespace Insolvence.Klient.Tests
                 db.CommitTransaction();
             }
             var parametryPrikazu = new Database.DBParametry { { "@id_rizeni", spis.IdSpis.Value }, { "@id_mesice", idMesice }, { "@rozsiritONezpracovane", false } };
-            DataTable prikazy = Database.DB.ExecuteDataTableStatic("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu, CommandType.StoredProcedure);
-            Assert.Equal(veritelum, prikazy.Rows.Cast<DataRow>().Where(r => r["id_veritele"] != DBNull.Value).Sum(r => (decimal)r["castka"]));
+            DataTable prikazy = Procedura("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu);
+            Assert.Equal(new[] { odmena, Math.Round(veritelum * 0.6m, 2), veritelum - Math.Round(veritelum * 0.6m, 2) }, prikazy.Rows.Cast<DataRow>().Select(r => (decimal)r["castka"]));
             Assert.All(prikazy.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r["datum_vygen_el_prikazu"]));
 
             string adresar = Path.Combine(Path.GetTempPath(), "abo-" + Guid.NewGuid().ToString("N"));
@@ -152,25 +187,15 @@ namespace Insolvence.Klient.Tests
             export.KonecExportu();
             string[] soubor = File.ReadAllLines(Path.Combine(adresar, "prikazy.kpc"));
             Assert.StartsWith("UHL1", soubor[0]);
+            Assert.Contains(soubor, r => r.StartsWith("000035-3000145399 " + (odmena * 100).ToString("F0") + " "));
             Assert.Contains(soubor, r => r.StartsWith("000000-1234567890 " + (Math.Round(veritelum * 0.6m, 2) * 100).ToString("F0") + " 712345 0100"));
-            Assert.Contains(soubor, r => r.StartsWith("2 19-2000145399 "));
-            prikazy = Database.DB.ExecuteDataTableStatic("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu, CommandType.StoredProcedure);
-            // Exportují se příkazy s účtem příjemce; odměna správce bez účtu zůstává k vyřízení.
-            Assert.Equal(new[] { false, true, true }, prikazy.Rows.Cast<DataRow>().Select(r => r["datum_vygen_el_prikazu"] != DBNull.Value));
-            Assert.Equal(0, Database.DB.ExecuteDataTableStatic("ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT", parametryPrikazu, CommandType.StoredProcedure).Rows.Count);
+            Assert.Contains(soubor, r => r.StartsWith("2 19-2000145399 " + ((odmena + veritelum) * 100).ToString("F0") + " "));
+            prikazy = Procedura("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu);
+            Assert.All(prikazy.Rows.Cast<DataRow>(), r => Assert.Equal(DateTime.Today.AddDays(3), (DateTime)r["datum_splatnosti"]));
+            Assert.All(prikazy.Rows.Cast<DataRow>(), r => Assert.NotEqual(DBNull.Value, r["datum_vygen_el_prikazu"]));
+            Assert.Equal(0, Procedura("ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT", parametryPrikazu).Rows.Count);
 
-            // Uzavření měsíce jako na obrazovce aktuálního měsíce.
-            using (var db = new Database.DB(true))
-            {
-                db.BeginTransaction();
-                db.ExecuteNonQuery("ASP_UZAVRI_MESIC", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_aktualni_mesic", idMesice } }, CommandType.StoredProcedure);
-                var parametry = EMesicniParametryOddluzeni.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice, db);
-                parametry.IdMesice++;
-                parametry.TypMesice = EObdobiTypMesice.VratTypMesice(parametry.IdMesice, EObdobiTypMesice.NacistPodleOddluzeni(oddluzeni.Id, db), idMesice);
-                parametry.Vytvorit(db);
-                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(false, false);
-                db.CommitTransaction();
-            }
+            UzavritMesic(oddluzeni);
             var uzavrene = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice);
             var dalsi = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1);
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.PocatecniVyse));
@@ -189,6 +214,61 @@ namespace Insolvence.Klient.Tests
                 db.CommitTransaction();
             }
             Assert.Equal(dalsi.Select(p => p.PocatecniVyse), EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1).Select(p => p.PocatecniVyse));
+        }
+
+        // Návrat k předchozímu měsíci a vynulování měsíce jako na obrazovce aktuálního měsíce: návrat vrátí oddlužení do
+        // stavu při uzavření měsíce (podíly, záloha, bez dalšího měsíce), vynulování smaže rozpočty a příkazy měsíce,
+        // příchozí platbu ponechá nerozpočtenou a podíly vrátí na počáteční výši.
+        [Fact]
+        public void NavratKPredchozimuMesiciAVynulovaniMesiceVratiStavMesice()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1002/2026", 30000, 10000);
+            oddluzeni = SpustitSplatkovyKalendar(oddluzeni);
+            ZapsatPrichoziPlatbu(spis, oddluzeni, 8000);
+            Rozpocitat(spis, oddluzeni);
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                VyplatitZUctu.VyplatitVsechnyVeritele(EOddluzeniFull.Nacist(oddluzeni.Id, db), ISIR.IRIS.Entity.EDluznik.Nacist(spis.IdDluznik), db);
+                db.CommitTransaction();
+            }
+            var predUzavrenim = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice).Select(p => (p.PocatecniVyse, p.KoncovaVyse, p.StavUctuKVyplaceni)).ToList();
+            decimal? zaloha = EOddluzeniFull.Nacist(oddluzeni.Id).ZalohaStav;
+            UzavritMesic(oddluzeni);
+
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                bool vratka = EPrichoziPlatby.NacistProOddluzeni(oddluzeni.Id, idMesice + 1, db).Any(pp => pp.IdTypu == TypPrichozi.VratkaOdVeritele && pp.IdMesice != pp.IdMesiceVzniku);
+                db.ExecuteNonQuery("ASPD_NAVRAT_K_PREDCHOZIMU_MESICI", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id } }, CommandType.StoredProcedure);
+                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(false, !vratka);
+                ERezerva.PrepocitatStavRezervy(oddluzeni.Id, db);
+                db.CommitTransaction();
+            }
+            var poNavratu = EOddluzeniFull.Nacist(oddluzeni.Id);
+            Assert.Equal((idMesice, 1, zaloha), (poNavratu.IdAktualniMesic, poNavratu.PoradiMesice, poNavratu.ZalohaStav));
+            Assert.Equal(predUzavrenim, EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice).Select(p => (p.PocatecniVyse, p.KoncovaVyse, p.StavUctuKVyplaceni)));
+            Assert.Empty(EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1));
+            Assert.Empty(EPrednostniPlatby.NacistProMesicOddluzeni(oddluzeni.Id, idMesice + 1));
+            Assert.Single(View.MesicniParametryOddluzeniView.NacistVse(oddluzeni.Id));
+
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                db.ExecuteNonQuery("ASPD_SMAZ_AKTUALNI_MESIC", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@zachovat_prichozi_platby", true } }, CommandType.StoredProcedure);
+                ERezerva.PrepocitatStavRezervy(oddluzeni.Id, db);
+                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(true, true);
+                db.CommitTransaction();
+            }
+            Assert.Empty(ERozpocet.NacistPodleOddluzeni(oddluzeni.Id));
+            Assert.Equal(0, Procedura("ASPV_PLATEBNI_PRIKAZY", new Database.DBParametry { { "@id_rizeni", spis.IdSpis.Value }, { "@id_mesice", idMesice }, { "@rozsiritONezpracovane", false } }).Rows.Count);
+            DataRow platba = Procedura("ASPV_PRICHOZI_PLATBY", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_mesice", idMesice } }).Rows.Cast<DataRow>().Single();
+            Assert.Equal((8000m, 0), ((decimal)platba["castka"], (int)platba["rozpocteno"]));
+            Assert.All(EPrednostniPlatby.NacistProMesicOddluzeni(oddluzeni.Id, idMesice), p => Assert.Null(p.IdPredrozpoctu));
+            Assert.Equal(new[] { (30000m, 30000m, 0m), (10000m, 10000m, 0m) }, EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice).Select(p => (p.PocatecniVyse, p.KoncovaVyse, p.StavUctuKVyplaceni)));
+            Assert.Equal(0m, EOddluzeniFull.Nacist(oddluzeni.Id).ZalohaStav ?? 0m);
         }
     }
 }

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Serialization;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Oddluzeni;
 using Insolvence.Klient.Struktury;
+using Insolvence.Testy;
 using Xunit;
 using TypPrednostni = Insolvence.Klient.Entity.ETypPravidelnePlatby.ETypPrednostniPlatby;
 using TypPrichozi = Insolvence.Klient.ETypPrichoziPlatby.TypPrichoziPlatby;
@@ -14,16 +13,10 @@ namespace Insolvence.Klient.Tests
 {
     public class OddluzeniTests
     {
-        // Číselníky typů plateb program čte z databáze jen jednou; testy je naplní tak, jak by je přečetl.
-        static OddluzeniTests()
+        // Číselníky typů plateb (pořadí uspokojení přednostních plateb, typy příchozích plateb) program čte z databáze.
+        public OddluzeniTests()
         {
-            typeof(ETypPravidelnePlatby).GetField("_typyPravidelnychPlateb", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new List<ETypPravidelnePlatby>
-            {
-                new ETypPravidelnePlatby { Id = TypPrednostni.OdmenaSpravce, PoradiUspokojeni = 2 },
-                new ETypPravidelnePlatby { Id = TypPrednostni.Vyzivne, PoradiUspokojeni = 9 },
-            });
-            typeof(ETypPrichoziPlatby).GetField("_seznamTypuPrichozichPlateb", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
-                Enum.GetValues(typeof(TypPrichozi)).Cast<TypPrichozi>().Select(t => new ETypPrichoziPlatby { Id = t }).ToList());
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
         }
 
         [Theory]
@@ -160,38 +153,41 @@ namespace Insolvence.Klient.Tests
         [InlineData(false, 10550, 9850, 0.1792, 0.645)]
         public void ZustatekPodiluVMesiciSePrepocteZRozpoctuAPohybuDepozitu(bool prvniMesic, double pocatecni, double koncova, double mira, double ocekavanaMira)
         {
-            var prepocet = (PrepocetOddluzeni)FormatterServices.GetUninitializedObject(typeof(PrepocetOddluzeni));
-            void Nastavit(string clen, object hodnota)
+            // Oddlužení evidované od měsíce M0, uzavřeného do měsíce M1; splátkový kalendář spuštěný v M1, jinak v M0.
+            int m0 = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 3, m1 = m0 + 1;
+            var (spis, oddluzeni) = OddluzeniMesicTests.ZalozitOddluzeni(m0, prvniMesic ? "KSBR 41 INS 1/2026" : "KSBR 41 INS 2/2026", 12000, 8000);
+            if (!prvniMesic)
+                oddluzeni = OddluzeniMesicTests.SpustitSplatkovyKalendar(oddluzeni);
+            OddluzeniMesicTests.UzavritMesic(oddluzeni);
+            oddluzeni = EOddluzeniFull.Nacist(oddluzeni.Id);
+            if (prvniMesic)
+                oddluzeni = OddluzeniMesicTests.SpustitSplatkovyKalendar(oddluzeni);
+            using (var db = new Database.DB(true))
             {
-                var vlastnost = typeof(PrepocetOddluzeni).GetProperty(clen, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (vlastnost != null) vlastnost.SetValue(prepocet, hodnota);
-                else typeof(PrepocetOddluzeni).GetField(clen, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(prepocet, hodnota);
+                db.BeginTransaction();
+                var pocatecniStav = ERizeniVeritel.NacistPodleOddluzeni(oddluzeni.Id, db).Single(p => p.CisloPodilu == 1);
+                pocatecniStav.SplacenoNaPocatku = 1000;
+                pocatecniStav.Ulozit(db);
+                int veritel1 = pocatecniStav.IdVeritele, veritel2 = ERizeniVeritel.NacistPodleOddluzeni(oddluzeni.Id, db).Single(p => p.CisloPodilu == 2).IdVeritele;
+                ERozpocet.Vytvorit(oddluzeni.Id, m0, veritel1, 1000, 200, 1, 1, DateTime.Now, db);
+                ERozpocet.Vytvorit(oddluzeni.Id, m1, veritel1, 600, 100, 1, 1, DateTime.Now, db);
+                ERozpocet.Vytvorit(oddluzeni.Id, m1, veritel2, 7000, 0, 1, 2, DateTime.Now, db);
+                void Pohyb(int mesic, EVyplatyDepozitu.EdruhOperace druh, decimal castka) => EVyplatyDepozitu.Vytvorit(oddluzeni.Id, veritel1, 1, mesic, castka, DateTime.Now, druh, db);
+                Pohyb(m0, EVyplatyDepozitu.EdruhOperace.VratkaOdVeritele, 100);
+                Pohyb(m0, EVyplatyDepozitu.EdruhOperace.DepozitNaUcet, 50);
+                Pohyb(m1, EVyplatyDepozitu.EdruhOperace.PrevodOdVeritele, 500);
+                Pohyb(m1, EVyplatyDepozitu.EdruhOperace.PrednostneVeriteli, 200);
+                Pohyb(m1, EVyplatyDepozitu.EdruhOperace.VratkaOdVeritele, 100);
+                Pohyb(m1, EVyplatyDepozitu.EdruhOperace.DepozitNaUcet, 300);
+                // Oddlužení v desátém měsíci (jako převzaté importem) kvůli očekávané míře uspokojení.
+                oddluzeni.PoradiMesice = 10;
+                oddluzeni.Ulozit(db);
+
+                new PrepocetOddluzeni(oddluzeni.Id, db).PrepocetCastek(true, false);
+                db.CommitTransaction();
             }
-            EVyplatyDepozitu Pohyb(int mesic, EVyplatyDepozitu.EdruhOperace druh, decimal castka) =>
-                new EVyplatyDepozitu { CisloPodilu = 1, IdMesice = mesic, DruhOperace = druh, Castka = castka };
 
-            Nastavit("_oddluzeni", new EOddluzeniFull { PoradiMesice = 10, IdAktualniMesic = 510, MesicuCelkem = 36 });
-            Nastavit("_pocatecniStavy", new List<ERizeniVeritel> { new ERizeniVeritel { CisloPodilu = 1, SplacenoNaPocatku = 1000 } });
-            Nastavit("_rozpocty", new List<ERozpocet>
-            {
-                new ERozpocet { CisloPodilu = 1, IdMesice = 509, KVyplate = 1000, DoDepozitu = 200 },
-                new ERozpocet { CisloPodilu = 1, IdMesice = 510, KVyplate = 600, DoDepozitu = 100 },
-                new ERozpocet { CisloPodilu = 2, IdMesice = 510, KVyplate = 7000 },
-            });
-            Nastavit("_vyplatyDepozitu", new List<EVyplatyDepozitu>
-            {
-                Pohyb(509, EVyplatyDepozitu.EdruhOperace.VratkaOdVeritele, 100),
-                Pohyb(509, EVyplatyDepozitu.EdruhOperace.DepozitNaUcet, 50),
-                Pohyb(510, EVyplatyDepozitu.EdruhOperace.PrevodOdVeritele, 500),
-                Pohyb(510, EVyplatyDepozitu.EdruhOperace.PrednostneVeriteli, 200),
-                Pohyb(510, EVyplatyDepozitu.EdruhOperace.VratkaOdVeritele, 100),
-                Pohyb(510, EVyplatyDepozitu.EdruhOperace.DepozitNaUcet, 300),
-            });
-            Nastavit("_prvniMesicSplatkovehoKalendare", prvniMesic);
-            var podil = new EMesicniParametryVeritele { CisloPodilu = 1, IdMesice = 510, CelkovaCastka = 12000 };
-
-            typeof(PrepocetOddluzeni).GetMethod("PrepocitatPodil", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(prepocet, new object[] { podil });
-
+            var podil = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, m1).Single(p => p.CisloPodilu == 1);
             Assert.Equal((decimal)pocatecni, podil.PocatecniVyse);
             Assert.Equal((decimal)koncova, podil.KoncovaVyse);
             Assert.Equal(400m, podil.RozpoctenoKVyplaceni);
