@@ -179,7 +179,8 @@ namespace Insolvence.Klient.Tests
 
             string adresar = Path.Combine(Path.GetTempPath(), "abo-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(adresar);
-            var profil = EBankovniProfil.Vytvorit("ABO test", adresar, EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.ABO, true, null, 50, null, null, null);
+            // Profil se před exportem načte znovu jako na obrazovce platebních příkazů.
+            var profil = EBankovniProfil.Nacist(EBankovniProfil.Vytvorit("ABO test", adresar, EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.ABO, true, null, 50, null, null, null).IdBankovniProfil.Value);
             profil.DatumPoslednihoExportu = DateTime.Now;
             var export = new ABONewPlatba();
             export.ZacatekExportu("prikazy", DateTime.Today.AddDays(3), profil);

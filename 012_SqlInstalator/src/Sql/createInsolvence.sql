@@ -871,7 +871,7 @@ CREATE TABLE [dbo].[tbl_bankovni_profil] (
 	[poznamka] nvarchar(max) NULL,
 	[datum_posledniho_exportu] datetime NULL,
 	[datum_posledniho_zpracovani] datetime NULL,
-	[cislo_davky] int NULL,
+	[cislo_davky] int NULL DEFAULT (0),
 	[maximalni_delka_nazvu_souboru] smallint NULL,
 	[max_pocet_prikazu_ve_skupine] int NULL,
 	[max_pocet_radek_v_uc_souboru] int NULL,
