@@ -5362,7 +5362,7 @@ END
 GO
 
 -- Hromadný export: nevyexportované platební příkazy aktuálního měsíce (počet, součet, příkazy bez účtu),
--- částka rozpočtená v měsíci na věřitele, nerozpočtené příchozí platby, stav k vyplacení a bankovní
+-- částka rozpočtená v měsíci na věřitele (k_vyplate rozpočtu zahrnuje i jeho deponovanou část), nerozpočtené příchozí platby, stav k vyplacení a bankovní
 -- profil spisu.
 CREATE PROCEDURE [dbo].[SPV_ODDLUZENI_HROMADNY_EXPORT]
 	@id_uzivatele int = NULL,
@@ -5371,7 +5371,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT v.*, pr.pocet_prikazu, pr.suma_prikazu, pr.chybejici_ucty,
-		(SELECT SUM(ISNULL(ro.k_vyplate, 0) + ISNULL(ro.do_depozitu, 0)) FROM atbl_rozpocty ro WHERE ro.id_oddluzeni = v.id AND ro.id_mesice = v.id_aktualni_mesic) AS rozpocteno,
+		(SELECT SUM(ISNULL(ro.k_vyplate, 0)) FROM atbl_rozpocty ro WHERE ro.id_oddluzeni = v.id AND ro.id_mesice = v.id_aktualni_mesic) AS rozpocteno,
 		(SELECT SUM(pp.castka) FROM atbl_prichozi_platby pp WHERE pp.id_oddluzeni = v.id AND pp.id_predrozpoctu IS NULL) AS nerozpoctene_platby,
 		(SELECT SUM(mpv.stav_uctu_k_vyplaceni) FROM atbl_mesicni_par_veritele mpv WHERE mpv.id_oddluzeni = v.id AND mpv.id_mesice = v.id_aktualni_mesic) AS k_vyplaceni,
 		bp.nazev AS nazev_profilu, bp.cesta_exportu, bp.id_format_bankovniho_exportu AS id_formatu, bp.id_bankovni_profil, bp.jeden_soubor
