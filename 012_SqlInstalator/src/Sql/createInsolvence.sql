@@ -871,7 +871,7 @@ CREATE TABLE [dbo].[tbl_bankovni_profil] (
 	[poznamka] nvarchar(max) NULL,
 	[datum_posledniho_exportu] datetime NULL,
 	[datum_posledniho_zpracovani] datetime NULL,
-	[cislo_davky] int NULL,
+	[cislo_davky] int NULL DEFAULT (0),
 	[maximalni_delka_nazvu_souboru] smallint NULL,
 	[max_pocet_prikazu_ve_skupine] int NULL,
 	[max_pocet_radek_v_uc_souboru] int NULL,
@@ -5358,7 +5358,7 @@ END
 GO
 
 -- Hromadný export: nevyexportované platební příkazy aktuálního měsíce (počet, součet, příkazy bez účtu),
--- částka rozpočtená v měsíci na věřitele, nerozpočtené příchozí platby, stav k vyplacení a bankovní
+-- částka rozpočtená v měsíci na věřitele (k_vyplate rozpočtu zahrnuje i jeho deponovanou část), nerozpočtené příchozí platby, stav k vyplacení a bankovní
 -- profil spisu.
 CREATE PROCEDURE [dbo].[SPV_ODDLUZENI_HROMADNY_EXPORT]
 	@id_uzivatele int = NULL,
@@ -5367,7 +5367,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT v.*, pr.pocet_prikazu, pr.suma_prikazu, pr.chybejici_ucty,
-		(SELECT SUM(ISNULL(ro.k_vyplate, 0) + ISNULL(ro.do_depozitu, 0)) FROM atbl_rozpocty ro WHERE ro.id_oddluzeni = v.id AND ro.id_mesice = v.id_aktualni_mesic) AS rozpocteno,
+		(SELECT SUM(ISNULL(ro.k_vyplate, 0)) FROM atbl_rozpocty ro WHERE ro.id_oddluzeni = v.id AND ro.id_mesice = v.id_aktualni_mesic) AS rozpocteno,
 		(SELECT SUM(pp.castka) FROM atbl_prichozi_platby pp WHERE pp.id_oddluzeni = v.id AND pp.id_predrozpoctu IS NULL) AS nerozpoctene_platby,
 		(SELECT SUM(mpv.stav_uctu_k_vyplaceni) FROM atbl_mesicni_par_veritele mpv WHERE mpv.id_oddluzeni = v.id AND mpv.id_mesice = v.id_aktualni_mesic) AS k_vyplaceni,
 		bp.nazev AS nazev_profilu, bp.cesta_exportu, bp.id_format_bankovniho_exportu AS id_formatu, bp.id_bankovni_profil, bp.jeden_soubor
