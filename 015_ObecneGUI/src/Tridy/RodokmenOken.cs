@@ -27,12 +27,17 @@ namespace Obecne.GUI.Tridy
                 return;
             }
             _spusteno = true;
-            Application.Idle += (s, e) => Zaznamenat();
+            // Nečinnost jen vlákna, které sledování spustilo (jako Application.Idle ve Windows); Mono ji
+            // hlásí ze všech smyček zpráv, i z vlákna úvodní obrazovky, a souběžné dotazy na aktivní okno
+            // z obou vláken X11 zablokují.
+            var vlakno = System.Threading.Thread.CurrentThread;
+            Application.Idle += (s, e) => { if (System.Threading.Thread.CurrentThread == vlakno) Zaznamenat(); };
         }
 
         private static void Zaznamenat()
         {
-            foreach (Form form in Application.OpenForms)
+            // Kopie seznamu: okno může otevřít i jiné vlákno (hlášení z úlohy na pozadí).
+            foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
             {
                 if (Zname.Add(form))
                 {
