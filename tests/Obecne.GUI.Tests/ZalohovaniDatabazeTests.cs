@@ -32,5 +32,39 @@ namespace Obecne.GUI.Tests
             Assert.NotEqual(pred, soubor);
             Assert.EndsWith("_rozdilova.bak", soubor);
         }
+
+        // Zapnuté zálohování uložené v nastavení se ukáže po novém otevření; plná záloha zatím žádná.
+        [Fact]
+        public void NastaveniZalohovaniSeUloziAUkazeZnovu()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                bool zapnuto;
+                using (var okno = new Form())
+                using (var nastaveni = new Obecne.GUI.Controls.ucNastaveniZalohovani())
+                {
+                    okno.Controls.Add(nastaveni);
+                    okno.Show();
+                    var chk = (DevExpress.XtraEditors.CheckEdit)nastaveni.Controls.Find("chkZapnuto", true).Single();
+                    zapnuto = !chk.Checked;
+                    chk.Checked = zapnuto;
+                    Assert.True(nastaveni.Ulozit());
+                }
+                using (var okno = new Form())
+                using (var nastaveni = new Obecne.GUI.Controls.ucNastaveniZalohovani())
+                {
+                    okno.Controls.Add(nastaveni);
+                    okno.Show();
+                    Assert.Equal(zapnuto, ((DevExpress.XtraEditors.CheckEdit)nastaveni.Controls.Find("chkZapnuto", true).Single()).Checked);
+                    Assert.Equal("zatím žádná", nastaveni.Controls.Find("txtPosledniZaloha", true).Single().Text);
+                }
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
     }
 }
