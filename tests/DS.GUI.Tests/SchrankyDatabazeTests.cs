@@ -29,6 +29,7 @@ namespace DS.GUI.Tests
         public void SchrankaSOverenymLoginemSeUloziSExpiraciHesla()
         {
             TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
             var spatna = new ESchranka { IdDS = "spr7knk", Nazev = "Kancelář", Aktivni = true, PlnyLogin = new ELogin { Jmeno = "ks7r2m", Heslo = "Spatne2027" }, OmezenyLogin = new ELogin(), PouzitPlnyLogin = true };
             bool overeno = true;
             var okna = Zavrit(() => overeno = spatna.OveritPrihlasovaciUdaje(true, true));

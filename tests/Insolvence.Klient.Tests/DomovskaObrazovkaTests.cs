@@ -27,6 +27,7 @@ namespace Insolvence.Klient.Tests
         public void NastaveniPaneluDomovskeObrazovkySeUloziUzivateliAZobraziZnovu()
         {
             Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Insolvence.Testy.TestovaciDatabaze.Prihlasit(Insolvence.Testy.TestovaciDatabaze.Spravce, Insolvence.Testy.TestovaciDatabaze.HesloSpravce);
             // Napojení společných obrazovek na program (panely domovské obrazovky aj.), jak je provede start programu.
             typeof(MainModule.Program).GetMethod("NastavitObecne", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(FormatterServices.GetUninitializedObject(typeof(MainModule.Program)), null);

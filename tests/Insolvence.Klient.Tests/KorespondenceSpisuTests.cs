@@ -25,6 +25,7 @@ namespace Insolvence.Klient.Tests
         public void RozesilkaZeSkupinyVytvoriDopisySHodnotamiSpisuAZpusobemOdeslaniAdresata()
         {
             Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Insolvence.Testy.TestovaciDatabaze.Prihlasit(Insolvence.Testy.TestovaciDatabaze.Spravce, Insolvence.Testy.TestovaciDatabaze.HesloSpravce);
             typeof(MainModule.Program).GetMethod("NastavitObecne", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(FormatterServices.GetUninitializedObject(typeof(MainModule.Program)), null);
             Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();

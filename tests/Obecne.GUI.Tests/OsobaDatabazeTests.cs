@@ -35,6 +35,7 @@ namespace Obecne.GUI.Tests
         public void InstituceDohledanaVAresSeUloziSKontaktyANacteZpet()
         {
             TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
             Sdilene.Design = false;
             try
             {

@@ -54,6 +54,7 @@ namespace Obecne.GUI.Tests
         public void PridanyUzivatelJenProCteniSePrihlasiANemaPravoMenitOpravneni()
         {
             TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
             OpravneniExec.Moduly = new[] { typeof(Opravneni.Uzivatele), typeof(Opravneni.Nastaveni), typeof(Opravneni.Obecne) };
             Sdilene.Design = false;
             try
@@ -80,6 +81,26 @@ namespace Obecne.GUI.Tests
                 TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
                 Sdilene.Design = true;
             }
+        }
+
+        // Chybové hlášení zapíše událost přihlášeného uživatele s textem a zásobníkem výjimky; události
+        // uživatelů ji ukážou podle uživatele, popisu a dne.
+        [Fact]
+        public void ChyboveHlaseniSeZapiseMeziUdalostiPrihlasenehoUzivatele()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            string popis = "Zkušební chyba " + Environment.TickCount;
+            Exception vyjimka;
+            try { throw new InvalidOperationException("Spis nelze otevřít."); }
+            catch (InvalidOperationException ex) { vyjimka = ex; }
+            Assert.Equal(new[] { "fChyboveHlaseni" }, Zavrit(() => Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, popis, vyjimka)));
+
+            var udalost = EUdalostView.NacistDleUzivatele(Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, popis, DateTime.Today, DateTime.Today.AddDays(1).AddTicks(-1)).Single();
+            Assert.Equal(popis, udalost.Popis);
+            Assert.Contains("Spis nelze otevřít.", udalost.TextVyjimky);
+            Assert.Contains(nameof(ChyboveHlaseniSeZapiseMeziUdalostiPrihlasenehoUzivatele), udalost.StackTrace);
+            Assert.Empty(EUdalostView.NacistDleUzivatele(Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, popis, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(-1)));
         }
     }
 }

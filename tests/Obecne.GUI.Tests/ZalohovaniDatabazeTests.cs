@@ -17,6 +17,7 @@ namespace Obecne.GUI.Tests
         public void ZalohaNaPozadaniZapiseSouborAOhlasiProvedeni()
         {
             TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
             const string posledni = "SELECT TOP 1 physical_device_name FROM msdb.dbo.backupset WHERE database_name = DB_NAME() ORDER BY backup_finish_date DESC";
             object pred = Database.DB.ExecuteScalarStatic(posledni);
             var okna = new List<string>();
@@ -38,6 +39,7 @@ namespace Obecne.GUI.Tests
         public void NastaveniZalohovaniSeUloziAUkazeZnovu()
         {
             TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
             Sdilene.Design = false;
             try
             {

@@ -2441,6 +2441,7 @@ CREATE TABLE [dbo].[tbl_provozni_skupina_maj] (
 CREATE TABLE [dbo].[tbl_rizeni] (
 	[id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[id_dluznika] int NULL,
+	[id_klient] int NULL,
 	[kratka_spisova_znacka] nvarchar(max) NULL,
 	[vlastni_znacka] nvarchar(max) NULL,
 	[zvyrazneni] int NULL,
