@@ -120,12 +120,14 @@ namespace Insolvence.Klient.Tests
         }
 
         [Fact]
-        public void SoupisMajetkuZExceluNacteSpisovouZnackuAPolozkySPokracovanimPopisu()
+        public void SoupisMajetkuZExceluSeImportujeDoSpisuSPokracovanimPopisu()
         {
-            string soubor = TestovaciSoubory.Sesit(list =>
+            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            ESpis spis = ZalozitSpisImportem("Majetková" + Guid.NewGuid().ToString("N").Substring(0, 6), "KSPH 38 INS 1234 / 2023");
+            string Soupis(string znacka) => TestovaciSoubory.Sesit(list =>
             {
                 list.Cells[1, 1].Value = "Soupis majetkové podstaty";
-                list.Cells[1, 2].Value = "KSPH 38 INS 1234/2023";
+                list.Cells[1, 2].Value = znacka;
                 list.Cells[3, 2].Value = "1. Nemovitý majetek";
                 list.Cells[5, 1].Value = "1.1";
                 list.Cells[5, 2].Value = "Pozemek";
@@ -141,13 +143,32 @@ namespace Insolvence.Klient.Tests
                 list.Cells[12, 1].Value = "4.";
             });
 
-            var spis = ISIS.NactiExcel(soubor);
+            // Import v okně importu majetku spisu; hlášení se zavřou (dotaz na jinou značku tím odpoví Ne).
+            List<string> Importovat(string soubor)
+            {
+                var hlaseni = new List<string>();
+                using (var f = new Insolvence.Klient.ImportMajetku.fImportMajetku(spis.IdSpis.Value))
+                using (var casovac = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    Ovladac<DevExpress.XtraEditors.ButtonEdit>(f, "beCestaKSouboruImportu").Text = soubor;
+                    casovac.Tick += (o, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(x => x != f && x.Visible).ToList()
+                        .ForEach(x => { hlaseni.Add(x.Text); x.Close(); });
+                    casovac.Start();
+                    typeof(Insolvence.Klient.ImportMajetku.fImportMajetku).GetMethod("btnImportovat_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                }
+                return hlaseni;
+            }
 
-            Assert.Equal("KSPH 38 INS 1234 / 2023", spis.SpisovaZnacka);
-            Assert.Equal(2, spis.majetek.Count);
-            var pozemek = spis.majetek[0];
+            // Soupis jiného spisu: uživatel import nepotvrdí a nic se neuloží.
+            Assert.Equal(new[] { "Import majetku: Nesouhlasí spisová značka" }, Importovat(Soupis("KSPH 38 INS 999/2023")));
+            Assert.Empty(EMajetek.NacistVsePodleSpisu(spis.IdSpis.Value));
+
+            Assert.Equal(new[] { "Informace" }, Importovat(Soupis("KSPH 38 INS 1234/2023")));
+            var majetek = EMajetek.NacistVsePodleSpisu(spis.IdSpis.Value).OrderBy(m => m.Poradi).ToList();
+            Assert.Equal(2, majetek.Count);
+            var pozemek = majetek[0];
             Assert.Equal((1, 2, "Pozemek", "st. 12", 250000m, "k.ú. Louny"), (pozemek.Poradi, pozemek.IdKategorie, pozemek.Nazev, pozemek.T4, pozemek.CenaOdhadni, pozemek.Popis));
-            var pohledavka = spis.majetek[1];
+            var pohledavka = majetek[1];
             Assert.Equal((2, 6, "Pohledávka za Odběratel s.r.o.", "12345678", 1500.5m), (pohledavka.Poradi, pohledavka.IdKategorie, pohledavka.Nazev, pohledavka.T2, pohledavka.CenaOdhadni));
             Assert.StartsWith("IČ: 12345678", pohledavka.Popis);
         }
