@@ -108,7 +108,9 @@ namespace Insolvence.Klient.ImportExcel.Konkursy
                     {
                         Veritel zdroj = Veritele.FirstOrDefault(v => v.IdVeritele != 0 && (v.CisloVeritele == p.CisloVeritele.ToString(CultureInfo.InvariantCulture)
                                                                                             || v.PoradiPrihlasky == p.CisloPrihlasky.ToString(CultureInfo.InvariantCulture)));
-                        EVeritel veritel = zdroj != null ? existujici.First(e => e.IdVeritel == zdroj.IdVeritele) : NajitVeritele(existujici, p.Veritel, p.ICO, null);
+                        // Věřitel založený v UlozitVeritele ještě nemusí být v cache osob (ta se obnovovala před potvrzením
+                        // jeho transakce), proto ho cache případně načte z databáze.
+                        EVeritel veritel = zdroj != null ? existujici.FirstOrDefault(e => e.IdVeritel == zdroj.IdVeritele) ?? (EVeritel)Obecne.Base.Tridy.CacheOsob.NacistZDB(zdroj.IdVeritele, typeof(EVeritel)) : NajitVeritele(existujici, p.Veritel, p.ICO, null);
                         if (veritel == null)
                         {
                             veritel = ZalozitVeritele(new Veritel { Nazev = p.Veritel, ICO = p.ICO, KorespondencniAdresa = p.Adresa }, db);
