@@ -62,6 +62,9 @@ namespace Insolvence.Klient.UvodniOkno
                 Text = Sdilene.Konfigurace.NazevAppDlouhy ?? Sdilene.Konfigurace.NazevApp;
                 if (Sdilene.VerzeAplikace != null)
                     Text += " " + Sdilene.VerzeAplikace.ToString(3);
+
+                // Sledované osoby a kontrola plátců DPH (fronta DIČ) pro záložku sledovaných osob i widget domovské obrazovky.
+                ucTabIsirOsoby1.InicializujSingltony();
             }
         }
 
