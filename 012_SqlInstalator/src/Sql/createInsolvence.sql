@@ -3176,7 +3176,7 @@ INSERT INTO [dbo].[cis_formular_priloha] ([typ_formulare], [nazev_prilohy]) VALU
 	(4, N'Přehled splátek věřitelům'), (5, N'Soupis majetkové podstaty'), (5, N'Vyúčtování odměny a hotových výdajů správce'),
 	(6, N'Listiny prokazující vznik a výši pohledávky'), (7, N'Přehled splátek věřitelům');
 INSERT INTO [dbo].[cis_katastralni_uzemi] ([katastralni_uzemi], [nazev_uzemi], [kraj]) VALUES
-	(727415, N'Vinohrady', 1), (727181, N'Žižkov', 1), (730122, N'Holešovice', 1), (721981, N'Plzeň', 11);
+	(727415, N'Vinohrady', 1), (727181, N'Žižkov', 1), (730122, N'Holešovice', 1), (721981, N'Plzeň', 11), (668303, N'Kolín', 12);
 
 -- První správce programu (role Admin = 0): přihlášení „admin“, heslo „Insolvence1“ (první věc ke změně);
 -- heslo je uložené jako Database.Sifrovani (PBKDF2-SHA256, 10 000 iterací, sůl 16 bajtů, Base64).

@@ -177,7 +177,7 @@ namespace Katastr.Base.Entity
             parametry.Add("@DruhPozemu", DruhPozemu);
             parametry.Add("@Ochrana", Ochrana);
             parametry.Add("@UrceniVymery", UrceniVymery);
-            parametry.Add("@Vymera", Vymera);
+            parametry.Add("@Vymera", (long)Vymera);
             parametry.Add("@ZpusobVyuziti", ZpusobVyuziti);
             parametry.Add("@CisloParcely", CisloParcely);
             parametry.Add("@Zkratka", Zkratka);
@@ -220,7 +220,7 @@ namespace Katastr.Base.Entity
             parametry.Add("@DruhPozemu", DruhPozemu);
             parametry.Add("@Ochrana", Ochrana);
             parametry.Add("@UrceniVymery", UrceniVymery);
-            parametry.Add("@Vymera", Vymera);
+            parametry.Add("@Vymera", (long)Vymera);
             parametry.Add("@ZpusobVyuziti", ZpusobVyuziti);
             parametry.Add("@CisloParcely", CisloParcely);
             parametry.Add("@Zkratka", Zkratka);

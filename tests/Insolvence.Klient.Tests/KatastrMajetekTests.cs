@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Insolvence.Klient.Entity;
+using Katastr.Base.Entity;
+using Katastr.GUI.Formulare;
+using Xunit;
+
+namespace Insolvence.Klient.Tests
+{
+    /// <summary>
+    /// Listy vlastnictví spisu na databázi (jak je uloží lustrace dlužníka) a majetek spisu vytvořený z detailu
+    /// listu přes háček programu Nastaveni.VytvoritMajetek.
+    /// </summary>
+    public class KatastrMajetekTests
+    {
+        /// <summary>Stiskne tlačítko detailu listu; na dotazy odpoví Ne, ostatní hlášení zavře a vrátí jejich titulky.</summary>
+        private static List<string> Stisknout(fLVDetail detail, string tlacitko)
+        {
+            var hlaseni = new List<string>();
+            using (var casovac = new Timer { Interval = 200 })
+            {
+                casovac.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(x => x != detail && x.Visible).ToList().ForEach(x =>
+                {
+                    hlaseni.Add(x.Text);
+                    Button ne = x.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "Ne");
+                    if (ne != null) ne.PerformClick(); else x.Close();
+                });
+                casovac.Start();
+                var tlacitka = detail.Controls.OfType<PanelControl>().SelectMany(p => p.Controls.OfType<SimpleButton>());
+                tlacitka.Single(b => b.Text == tlacitko).PerformClick();
+            }
+            return hlaseni;
+        }
+
+        [Fact]
+        public void ZListuVlastnictviSpisuSeVytvoriMajetekJenJednou()
+        {
+            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            // Háček obrazovek katastru, jak ho program připojí při startu (MainModule).
+            Katastr.GUI.Tridy.Nastaveni.VytvoritMajetek -= Spolecne.KatastrHelper.VytvoritMajetek;
+            Katastr.GUI.Tridy.Nastaveni.VytvoritMajetek += Spolecne.KatastrHelper.VytvoritMajetek;
+            ESpis spis = FormulareTests.ZalozitSpisImportem("Katastrová" + Guid.NewGuid().ToString("N").Substring(0, 6), "KSPH 36 INS 100 / 2024");
+
+            // List vlastnictví dlužníka se dvěma parcelami, jak ho uloží lustrace.
+            var platnost = new DateTime(2024, 3, 14, 10, 15, 0);
+            var lv = new EListVlastnictvi
+            {
+                IdOsoba = spis.Dluznik.IdOsoba, IdKatLV = 9001, CisloLV = 1234, Okres = "Kolín", Obec = "Kolín", KatastralniUzemi = "Kolín",
+                PodilCitatel = 1, PodilJmenovatel = 2, PlatnostOd = platnost, PlatnostDo = platnost
+            };
+            lv.Vytvorit(null);
+            foreach (var (cislo, vymera, id) in new[] { ("st. 512/3", 640u, 3001L), ("512/4", 1200u, 3002L) })
+                new EParcela { IdListVlastnictvi = lv.IdListVlastnictvi, IdKatParcela = id, CisloParcely = cislo, Vymera = vymera, DruhPozemu = "zahrada", PlatnostOd = platnost, PlatnostDo = platnost }.Vytvorit(null);
+
+            // Listy spisu, jak je načte seznam listů vlastnictví spisu, a detail listu.
+            EListVlastnictvi list = Assert.Single(EListVlastnictvi.NacistVseDleSpisu(spis.IdSpis.Value));
+            using (var detail = new fLVDetail(list, spis.IdSpis.Value))
+            {
+                detail.Show();
+                Assert.Equal(new[] { "Majetek založen" }, Stisknout(detail, "Vytvořit majetek z LV"));
+                // Z listu už majetek vznikl: na dotaz, zda znovu, uživatel odpoví Ne.
+                Assert.Equal(new[] { "Majetek  vytvořen" }, Stisknout(detail, "Vytvořit majetek z nemovitostí"));
+            }
+
+            EMajetek majetek = Assert.Single(EMajetek.NacistVsePodleSpisu(spis.IdSpis.Value));
+            Assert.Equal(("Nemovitosti zapsané na LV 1234", 1840m), (majetek.Nazev, majetek.Vymera));
+            Assert.StartsWith("Podíl: 1/2", majetek.Popis);
+            Assert.Contains("parcela číslo: st. 512/3, druh pozemku: zahrada, výměra: 640 m²", majetek.Popis);
+            EListVlastnictvi vyreseny = Assert.Single(EListVlastnictvi.NacistVseDleSpisu(spis.IdSpis.Value));
+            Assert.Equal((majetek.IdMajetek, true), (vyreseny.IdMajetek, vyreseny.Vyreseno));
+        }
+    }
+}
