@@ -25,12 +25,22 @@ namespace Insolvence.Klient.Tests
             var predtim = Directory.Exists(slozka) ? Directory.GetFiles(slozka).ToList() : new List<string>();
 
             var hlaseni = new List<string>();
-            using (var seznam = (Form)Activator.CreateInstance(typeof(fSeznamDluzniku), true))
-            using (var casovac = new Timer { Interval = 200 })
+            // Seznam mimo hlavní okno (bez centrování nad ním a bez načtení mřížky); export na tom nezávisí.
+            bool navrh = Obecne.GUI.Tridy.Sdilene.Design;
+            Obecne.GUI.Tridy.Sdilene.Design = true;
+            try
             {
-                casovac.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(x => x != seznam && x.Visible).ToList().ForEach(x => { hlaseni.Add(x.Text); x.Close(); });
-                casovac.Start();
-                typeof(fSeznamDluzniku).GetMethod("btnFrontStage_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(seznam, new object[] { null, EventArgs.Empty });
+                using (var seznam = (Form)Activator.CreateInstance(typeof(fSeznamDluzniku), true))
+                using (var casovac = new Timer { Interval = 200 })
+                {
+                    casovac.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(x => x != seznam && x.Visible).ToList().ForEach(x => { hlaseni.Add(x.Text); x.Close(); });
+                    casovac.Start();
+                    typeof(fSeznamDluzniku).GetMethod("btnFrontStage_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(seznam, new object[] { null, EventArgs.Empty });
+                }
+            }
+            finally
+            {
+                Obecne.GUI.Tridy.Sdilene.Design = navrh;
             }
 
             Assert.Equal(new[] { "Informace" }, hlaseni);
