@@ -63,25 +63,26 @@ namespace DS.Base.Tests
         [Fact]
         public void ZmenaHeslaPlatiProDalsiPrihlaseniAPosouvaExpiraci()
         {
-            var schranka = new Schranka("ks7r2m", "Spravce2027");
-            var (vysledek, _) = schranka.ZmenitHeslo("Spravce2027", "Novy2027heslo", true);
+            // Heslo mění login jiné schránky než kanceláře, kterou souběžně používají testy obrazovek datových schránek.
+            var schranka = new Schranka("eu8x3n", "Euler2027x");
+            var (vysledek, _) = schranka.ZmenitHeslo("Euler2027x", "Novy2027heslo", true);
             try
             {
                 // Změnu v ISDS hlásí obě varianty; zda se uloží do evidence, rozhoduje databáze.
                 Assert.Contains(vysledek, new[] { ESchrankaBase.EVysledekZmenyHesla.ZmenenoUlozeno, ESchrankaBase.EVysledekZmenyHesla.ZmenenoNelzeUlozit });
-                var zmenena = new Schranka("ks7r2m", "Novy2027heslo");
+                var zmenena = new Schranka("eu8x3n", "Novy2027heslo");
                 DateTime expirace = zmenena.Heslo().pswExpDate.Value;
                 Assert.InRange(expirace, DateTime.Now.AddDays(89), DateTime.Now.AddDays(91));
-                Odmitnuto(() => new Schranka("ks7r2m", "Spravce2027").Heslo());
+                Odmitnuto(() => new Schranka("eu8x3n", "Euler2027x").Heslo());
 
                 // Chybné původní heslo a heslo mimo pravidla ISDS odmítne kódem se zprávou.
-                var (spatnePuvodni, vyjimka) = zmenena.ZmenitHeslo("Spravce2027", "Jine2027heslo", true);
+                var (spatnePuvodni, vyjimka) = zmenena.ZmenitHeslo("Euler2027x", "Jine2027heslo", true);
                 Assert.Equal((ESchrankaBase.EVysledekZmenyHesla.NepodarilosZmenitHeslo, 1066), (spatnePuvodni, ((ISDSException)vyjimka).StatusCode));
                 Assert.Equal(1067, ((ISDSException)zmenena.ZmenitHeslo("Novy2027heslo", "kratke", true).Item2).StatusCode);
             }
             finally
             {
-                new Schranka("ks7r2m", "Novy2027heslo").ZmenitHeslo("Novy2027heslo", "Spravce2027", true);
+                new Schranka("eu8x3n", "Novy2027heslo").ZmenitHeslo("Novy2027heslo", "Euler2027x", true);
             }
         }
 

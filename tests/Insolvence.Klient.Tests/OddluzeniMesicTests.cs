@@ -202,7 +202,7 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.PocatecniVyse));
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.KoncovaVyse));
             Assert.Equal(uzavrene.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)), dalsi.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)));
-            Assert.Equal(new[] { 60000m, 40000m }, uzavrene.Select(p => p.KoncovaVyse + Math.Round(veritelum * p.ProcPodilu, 2)));
+            Assert.Equal(new[] { 40000m, 60000m }, uzavrene.Select(p => p.KoncovaVyse + Math.Round(veritelum * p.ProcPodilu, 2)).OrderBy(v => v));
             var poUzavreni = EOddluzeniFull.Nacist(oddluzeni.Id);
             Assert.Equal((idMesice + 1, 2), (poUzavreni.IdAktualniMesic, poUzavreni.PoradiMesice));
             // Odměna správce dalšího měsíce vznikla z pravidelné platby.

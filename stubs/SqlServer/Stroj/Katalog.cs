@@ -22,6 +22,7 @@ namespace SqlServer.Stroj
         private readonly Dictionary<string, List<SloupecTabulky>> _tabulky = new(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, (TypDat typ, List<SloupecTabulky> tabulka, List<TypDat> parametry)> _funkce = new(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Procedura> _procedury = new(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, List<string>> _klice = new(StringComparer.OrdinalIgnoreCase);
         private readonly object _zamek = new();
 
         public string Databaze { get; }
@@ -35,6 +36,7 @@ namespace SqlServer.Stroj
                 _tabulky.Clear();
                 _funkce.Clear();
                 _procedury.Clear();
+                _klice.Clear();
             }
         }
 
@@ -64,6 +66,30 @@ namespace SqlServer.Stroj
                 lock (_zamek)
                     _tabulky[pgNazev] = sloupce;
             return sloupce;
+        }
+
+        /// <summary>
+        /// Sloupce primárního klíče tabulky (prázdné, když klíč nemá).
+        /// </summary>
+        public List<string> PrimarniKlic(NpgsqlConnection spojeni, string pgNazev)
+        {
+            lock (_zamek)
+                if (_klice.TryGetValue(pgNazev, out var znamy))
+                    return znamy;
+            var klic = new List<string>();
+            using (var prikaz = new NpgsqlCommand(
+                "SELECT a.attname FROM pg_index i JOIN LATERAL unnest(i.indkey) WITH ORDINALITY k(cislo, poradi) ON true " +
+                "JOIN pg_attribute a ON a.attrelid = i.indrelid AND a.attnum = k.cislo WHERE i.indrelid = to_regclass($1) AND i.indisprimary ORDER BY k.poradi", spojeni))
+            {
+                prikaz.Parameters.Add(new NpgsqlParameter { Value = pgNazev });
+                using var reader = prikaz.ExecuteReader();
+                while (reader.Read())
+                    klic.Add(reader.GetString(0));
+            }
+            if (!pgNazev.Contains('#') && !pgNazev.Contains('@'))
+                lock (_zamek)
+                    _klice[pgNazev] = klic;
+            return klic;
         }
 
         /// <summary>

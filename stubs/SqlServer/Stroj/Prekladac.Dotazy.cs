@@ -126,6 +126,7 @@ namespace SqlServer.Stroj
             {
                 string with = cte != null ? Cte(cte) : "";
                 var bloky = new List<BlokVyberu>();
+                _poradiKlice = !vnoreny;
                 string sql = Sestavit(q, bloky, cilTypy, out List<Sloupec> sloupce, out bool zVysledku, out var prirazeni);
                 var dotaz = new PrelozenyDotaz { Sql = with + sql, Sloupce = sloupce, SloupceZVysledku = zVysledku };
                 dotaz.Prirazeni.AddRange(prirazeni);
@@ -185,7 +186,9 @@ namespace SqlServer.Stroj
             {
                 case QuerySpecification qs:
                     {
-                        var blok = Blok(qs, q.OrderByClause, q.OffsetClause, q.ForClause);
+                        bool poradiKlice = _poradiKlice;
+                        _poradiKlice = false;
+                        var blok = Blok(qs, q.OrderByClause, q.OffsetClause, q.ForClause, poradiKlice);
                         zVysledku = blok.SloupceZVysledku;
                         sloupce = blok.Polozky.Select(p => new Sloupec { Nazev = p.nazev ?? "", Typ = p.vyraz.Typ }).ToList();
                         for (int i = 0; i < blok.Polozky.Count; i++)
@@ -277,7 +280,10 @@ namespace SqlServer.Stroj
             return o.FetchExpression != null ? s + " LIMIT " + Preved(Skalar(o.FetchExpression), Typy.BigInt) : s;
         }
 
-        private BlokVyberu Blok(QuerySpecification qs, OrderByClause razeni, OffsetClause strankovani, ForClause pro)
+        /// <summary>Dotaz nejvyšší úrovně: bez ORDER BY vrátí řádky jedné tabulky v pořadí jejího primárního klíče.</summary>
+        private bool _poradiKlice;
+
+        private BlokVyberu Blok(QuerySpecification qs, OrderByClause razeni, OffsetClause strankovani, ForClause pro, bool poradiKlice = false)
         {
             var rozsah = NovyRozsah();
             try
@@ -337,6 +343,8 @@ namespace SqlServer.Stroj
                     sb.Append(" HAVING ").Append(Podminka(qs.HavingClause.SearchCondition));
                 if (razeni != null)
                     sb.Append(' ').Append(Razeni(razeni));
+                else if (poradiKlice && PoradiKlice(qs, rozsah) is string klic)
+                    sb.Append(" ORDER BY ").Append(klic);
                 blok.Zbytek = sb.ToString();
                 if (qs.TopRowFilter != null && !(qs.TopRowFilter.Percent && qs.TopRowFilter.Expression is IntegerLiteral { Value: "100" }))
                 {
@@ -362,6 +370,37 @@ namespace SqlServer.Stroj
             {
                 ZavritRozsah(rozsah);
             }
+        }
+
+        /// <summary>
+        /// SQL Server čte jednu tabulku bez ORDER BY po jejím seskupeném (primárním) klíči a program na to
+        /// spoléhá; PostgreSQL vrací řádky v pořadí uložení, které se úpravami mění. Dotaz nad jedinou
+        /// tabulkou bez seskupení a agregace proto dostane řazení podle primárního klíče.
+        /// </summary>
+        private string PoradiKlice(QuerySpecification qs, RozsahDotazu rozsah)
+        {
+            if (qs.GroupByClause != null || qs.UniqueRowFilter == UniqueRowFilter.Distinct || qs.FromClause?.TableReferences.Count != 1
+                || qs.FromClause.TableReferences[0] is not NamedTableReference || rozsah.Zdroje.Count != 1 || rozsah.Zdroje[0].Tabulka == null)
+                return null;
+            var hledac = new HledacAgregace();
+            foreach (var prvek in qs.SelectElements)
+                prvek.Accept(hledac);
+            if (hledac.Nalezeno)
+                return null;
+            var zdroj = rozsah.Zdroje[0];
+            var klic = _k.Katalog.PrimarniKlic(_k.Spojeni, zdroj.Tabulka);
+            return klic.Count == 0 ? null : string.Join(", ", klic.Select(k => Id(zdroj.Alias) + "." + Id(k)));
+        }
+
+        private sealed class HledacAgregace : TSqlFragmentVisitor
+        {
+            public bool Nalezeno;
+            public override void Visit(FunctionCall node)
+            {
+                if (node.OverClause == null && Agregace.Contains(node.FunctionName.Value))
+                    Nalezeno = true;
+            }
+            public override void ExplicitVisit(ScalarSubquery node) { }
         }
 
         /// <summary>
