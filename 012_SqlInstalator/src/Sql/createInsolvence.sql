@@ -2742,7 +2742,7 @@ CREATE TABLE [dbo].[tbl_udalost] (
 );
 
 CREATE TABLE [dbo].[tbl_uloziste_konfigurace] (
-	[azure_connection_string] nvarchar(255) NULL,
+	[azure_connection_string] nvarchar(max) NULL,
 	[modul] nvarchar(255) NULL
 );
 

@@ -774,7 +774,6 @@ namespace Obecne
         VyskytlaSeChyba,
         VystupDoExcelu,
         VystupZGridu,
-        VytvorenSouborvUloziste,
         Vytvoreni,
         VytvoreniBankovnihoProfilu,
         VytvoreniDatoveZpravy,
@@ -911,5 +910,7 @@ namespace Obecne
         DSPresunutiDoKose,
         /// <summary>Načtení souboru z úložiště se u souboru eviduje jako jeho otevření.</summary>
         NacistenSoubor = SouborOtevren,
+        /// <summary>Nahrání souboru do úložiště se u souboru eviduje jako jeho vytvoření.</summary>
+        VytvorenSouborvUloziste = SouborVytvoren,
     }
 }

@@ -49,8 +49,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class BaseListBoxControl : ListBox
+    public class BaseListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         string toolTip = "";
         SuperToolTip superTip;
         public BaseListBoxControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }

@@ -15,8 +15,10 @@ namespace DevExpress.Utils.Behaviors
         protected internal virtual void Detach(Control control) { }
     }
 
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly Dictionary<object, Behavior[]> behaviors = new Dictionary<object, Behavior[]>();
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
