@@ -197,8 +197,8 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(0, Procedura("ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT", parametryPrikazu).Rows.Count);
 
             UzavritMesic(oddluzeni);
-            var uzavrene = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice);
-            var dalsi = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1);
+            var uzavrene = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice).OrderBy(p => p.CisloPodilu).ToList();
+            var dalsi = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1).OrderBy(p => p.CisloPodilu).ToList();
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.PocatecniVyse));
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.KoncovaVyse));
             Assert.Equal(uzavrene.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)), dalsi.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)));

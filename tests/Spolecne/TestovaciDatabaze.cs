@@ -37,7 +37,12 @@ namespace Insolvence.Testy
             lock (Zamek)
             {
                 if (_pripravena == nazev)
+                {
+                    // Test před tímto mohl přihlásit jiného uživatele nebo jej odhlásit: každý test začíná se správcem.
+                    if (Sdilene.PrihlasenyUzivatel?.Login != Spravce)
+                        Prihlasit(Spravce, HesloSpravce);
                     return;
+                }
                 using (var spojeni = new SqlConnection(Pripojeni("master")))
                 {
                     spojeni.Open();
