@@ -1092,7 +1092,7 @@ CREATE TABLE [dbo].[tbl_ds_priloha_zpravy] (
 );
 
 CREATE TABLE [dbo].[tbl_ds_schranka] (
-	[idds] nvarchar(255) NULL,
+	[idds] nvarchar(255) NOT NULL PRIMARY KEY,
 	[nazev] nvarchar(255) NULL,
 	[posledni_odeslani] datetime NULL,
 	[posledni_stazeni_obalek_prijatych] datetime NULL,
@@ -1230,7 +1230,7 @@ CREATE TABLE [dbo].[tbl_formular_priloha] (
 CREATE TABLE [dbo].[tbl_globalni_zmena] (
 	[nazev_entity] nvarchar(255) NULL,
 	[nazev_eventu] nvarchar(255) NULL,
-	[event_args] nvarchar(255) NULL,
+	[event_args] varbinary(max) NULL,
 	[vytvoreno] datetime NULL
 );
 

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DS.Base.Entity;
+using DS.GUI.Entity;
+using Insolvence.Testy;
+using Xunit;
+
+namespace DS.GUI.Tests
+{
+    public class SchrankyDatabazeTests
+    {
+        private static List<string> Zavrit(Action akce)
+        {
+            var okna = new List<string>();
+            using (var casovac = new Timer { Interval = 100 })
+            {
+                casovac.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { okna.Add(f.GetType().Name); f.Close(); });
+                casovac.Start();
+                akce();
+            }
+            return okna;
+        }
+
+        // Schránka kanceláře s plným loginem ověřeným v ISDS (stand-in, ukáže expiraci hesla) se uloží, jak
+        // ji při uložení ověří a založí formulář schránky, podruhé už ne; se špatným heslem ověření neprojde.
+        [Fact]
+        public void SchrankaSOverenymLoginemSeUloziSExpiraciHesla()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var spatna = new ESchranka { IdDS = "spr7knk", Nazev = "Kancelář", Aktivni = true, PlnyLogin = new ELogin { Jmeno = "ks7r2m", Heslo = "Spatne2027" }, OmezenyLogin = new ELogin(), PouzitPlnyLogin = true };
+            bool overeno = true;
+            var okna = Zavrit(() => overeno = spatna.OveritPrihlasovaciUdaje(true, true));
+            Assert.False(overeno);
+            Assert.Single(okna);
+
+            var schranka = new ESchranka { IdDS = "spr7knk", Nazev = "Kancelář", Aktivni = true, PlnyLogin = new ELogin { Jmeno = "ks7r2m", Heslo = "Spravce2027" }, OmezenyLogin = new ELogin(), PouzitPlnyLogin = true };
+            Assert.Empty(Zavrit(() => overeno = schranka.OveritPrihlasovaciUdaje(true, true)));
+            Assert.True(overeno);
+            Assert.Equal(new DateTime(2027, 6, 30), schranka.PlnyLogin.ExpiraceHesla?.Date);
+            schranka.PouzitPlnyLogin = null;
+            Assert.True(schranka.UlozitVytvorit(true));
+
+            ESchranka ulozena = ESchranka.Nacist("spr7knk");
+            Assert.Equal("ks7r2m", ulozena.PlnyLogin.Jmeno);
+            Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Assert.False(schranka.UlozitVytvorit(true))));
+        }
+    }
+}
