@@ -18,17 +18,77 @@ namespace Insolvence.Klient.Tests
     {
         private static bool _nastaveno;
 
-        /// <summary>Databáze testů a nastavení, která program provede při startu (MainModule.Program).</summary>
+        /// <summary>Databáze testů a nastavení, která program provede při startu (MainModule.Main a Program).</summary>
         internal static void Pripravit()
         {
             Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
             if (_nastaveno)
                 return;
+            VOkne(() => { Obecne.GUI.Tridy.StartAplikace.GrafickeNastaveni(typeof(DevExpress.UserSkins.AlnozaCaramel).Assembly); return 0; });
             object program = FormatterServices.GetUninitializedObject(typeof(MainModule.Program));
             foreach (string metoda in new[] { "NastavitSU", "NastavitObecne", "NastavitDatabase" })
                 typeof(MainModule.Program).GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(program, null);
             _nastaveno = true;
         }
+
+        private static Control _vlaknoOken;
+
+        /// <summary>
+        /// Výsledek akce provedené ve vlákně oken: jedno vlákno popředí (STA) se smyčkou zpráv pro všechny
+        /// testy, jako má program (seznamy na něm dokončují načítání na pozadí).
+        /// </summary>
+        internal static T VOkne<T>(Func<T> akce)
+        {
+            lock (typeof(ZakladSpisu))
+            {
+                if (_vlaknoOken == null)
+                {
+                    var pripraveno = new System.Threading.ManualResetEventSlim();
+                    var vlakno = new System.Threading.Thread(() =>
+                    {
+                        _vlaknoOken = new Control();
+                        _vlaknoOken.CreateControl();
+                        pripraveno.Set();
+                        Application.Run();
+                    });
+                    vlakno.SetApartmentState(System.Threading.ApartmentState.STA);
+                    vlakno.Start();
+                    pripraveno.Wait();
+                }
+            }
+            T vysledek = default;
+            Exception chyba = null;
+            _vlaknoOken.Invoke(new Action(() => { try { vysledek = akce(); } catch (Exception ex) { chyba = ex; } }));
+            if (chyba != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(chyba).Throw();
+            return vysledek;
+        }
+
+        /// <summary>
+        /// Provede akci ve vlákně oken a zavře dialogy, které během ní program otevře; vrátí jejich texty
+        /// (hlášení chyb s popisem a výjimkou, zprávy, nabídky modulů bez licence).
+        /// </summary>
+        internal static List<string> Dialogy(Action akce) => VOkne(() =>
+        {
+            var texty = new List<string>();
+            string Text(Control c) => string.Join(" | ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Text)).Where(t => !string.IsNullOrWhiteSpace(t)));
+            using (var casovac = new Timer { Interval = 200 })
+            {
+                casovac.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        // zpráva okna zpráv (MessageBox) je v jeho poli, ne v ovládacích prvcích
+                        object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
+                        texty.Add(dialog.GetType().Name + ": " + Text(dialog) + (zprava == null ? "" : " | " + zprava));
+                        dialog.Close();
+                    }
+                };
+                casovac.Start();
+                akce();
+            }
+            return texty;
+        });
 
         /// <summary>Jedinečná spisová značka (testy sdílejí databázi).</summary>
         internal static string Znacka() => $"KSBR 39 INS {Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000} / 2024";
@@ -76,24 +136,70 @@ namespace Insolvence.Klient.Tests
 
     public class SpisyTests
     {
+        // Řádky seznamu spisů (ucTabRizeni, SPV_SEZNAM_RIZENI) načtené tak, jak je seznam načítá na pozadí;
+        // seznam načítá z vlákna okna (popředí, STA), jako v programu.
+        internal static List<SpisView> Seznam(UvodniOkno.ucTabRizeni.ESpisFiltr filtr) => ZakladSpisu.VOkne(() =>
+        {
+            using (var seznam = new UvodniOkno.ucTabRizeni { Filtr = filtr })
+            {
+                seznam.NacistData();
+                DateTime konec = DateTime.Now.AddSeconds(30);
+                List<SpisView> spisy;
+                while ((spisy = ((BindingSource)seznam.BaseView.GridControl.DataSource).DataSource as List<SpisView>) == null)
+                {
+                    Assert.True(DateTime.Now < konec, "Seznam spisů se nenačetl.");
+                    Application.DoEvents();
+                }
+                return spisy;
+            }
+        });
+
         // Seznamy spisů (levé menu Spisy): nový spis se dlužníkem a spoludlužníkem je mezi aktivními,
         // ukončený přejde do archivních, vrácený do evidence pohledávek se vrátí mezi aktivní.
         [Fact]
         public void SpisSeUkazeMeziAktivnimiPoUkonceniVArchivuAPoObnoveniZnovuAktivni()
         {
             ESpis spis = ZakladSpisu.Zalozit(spoludluznik: true);
-            int? uzivatel = Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.IdUzivatel;
+            const UvodniOkno.ucTabRizeni.ESpisFiltr aktivni = UvodniOkno.ucTabRizeni.ESpisFiltr.Aktivni, archivni = UvodniOkno.ucTabRizeni.ESpisFiltr.Archivni;
 
-            SpisView radek = SpisView.NacistVse(uzivatel, false).Single(s => s.IdSpis == spis.IdSpis);
-            Assert.Equal(spis.SpisovaZnacka, radek.SpisovaZnacka);
-            Assert.DoesNotContain(SpisView.NacistVse(uzivatel, true), s => s.IdSpis == spis.IdSpis);
+            SpisView radek = Seznam(aktivni).Single(s => s.IdSpis == spis.IdSpis);
+            Assert.Equal((spis.SpisovaZnacka, "Jan Dlužný", "Jana Dlužná", "konkurs"), (radek.SpisovaZnacka, radek.Dluznik.CeleJmeno, radek.Spoludluznik?.CeleJmeno, radek.TypRizeni));
+            Assert.DoesNotContain(Seznam(archivni), s => s.IdSpis == spis.IdSpis);
 
             ESpis.UlozitStavSpisu(spis.IdSpis.Value, ESpis.EStavSpisu.Ukonceno);
-            Assert.DoesNotContain(SpisView.NacistVse(uzivatel, false), s => s.IdSpis == spis.IdSpis);
-            Assert.Contains(SpisView.NacistVse(uzivatel, true), s => s.IdSpis == spis.IdSpis);
+            Assert.DoesNotContain(Seznam(aktivni), s => s.IdSpis == spis.IdSpis);
+            Assert.Contains(Seznam(archivni), s => s.IdSpis == spis.IdSpis);
 
             ESpis.UlozitStavSpisu(spis.IdSpis.Value, ESpis.EStavSpisu.EvidencePohledavek);
-            Assert.Contains(SpisView.NacistVse(uzivatel, false), s => s.IdSpis == spis.IdSpis);
+            Assert.Contains(Seznam(aktivni), s => s.IdSpis == spis.IdSpis);
+        }
+    
+        // Detail spisu: bez platné licence modulu insolvence zůstanou záložky přihlášek, věřitelů, přezkumu,
+        // rozvrhu a statistiky skryté (licence v platnosti), ostatní záložky se zobrazí bez hlášení chyby.
+        [Fact]
+        public void DetailSpisuBezLicenceInsolvenceUkazeZalozkyMimoModulBezChyby()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            var zalozky = new List<string>();
+
+            List<string> dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    detail.Show();
+                    var zalozkyDetailu = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                    foreach (var zalozka in zalozkyDetailu.TabPages.Where(z => z.PageVisible))
+                    {
+                        zalozkyDetailu.SelectedTabPage = zalozka;
+                        for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                        zalozky.Add(zalozka.Text);
+                    }
+                    detail.Close();
+                }
+            });
+
+            Assert.Equal(new[] { "Rejstřík (ISIR)", "Finance", "&Korespondence", "Komunikace", "&Lhůty", "Poznámky", "Soubory" }, zalozky);
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
         }
     }
 }

@@ -3161,6 +3161,12 @@ INSERT INTO [dbo].[acis_typ_prav_platby] ([id], [nazev], [zkratka], [poradi_uspo
 	(26, N'výživné prioritní 3P', N'VYZIV 3P', 3, 0), (27, N'odměna ze zpeněžení nezaj. maj', N'ODM ZPEN', 2, 1);
 SET IDENTITY_INSERT [dbo].[acis_typ_prav_platby] OFF;
 
+-- Typy řízení (id = výčet ETypSpisu, názvy jako jeho popisy).
+SET IDENTITY_INSERT [dbo].[cis_typ_rizeni] ON;
+INSERT INTO [dbo].[cis_typ_rizeni] ([id], [nazev]) VALUES (1, N'konkurs'), (2, N'oddlužení'), (3, N'nepatrný konkurs'), (4, N'reorganizace'),
+	(5, N'nerozhodnuto'), (6, N'likvidace'), (7, N'moratorium'), (8, N'oddlužení zpeněžením'), (9, N'insolvenční návrh'), (10, N'správa pohledávek');
+SET IDENTITY_INSERT [dbo].[cis_typ_rizeni] OFF;
+
 -- Měny, běžné právní formy (kód ČSÚ; id = kód), druhy příloh formulářů (typ_formulare = výčet EFormular)
 -- a několik katastrálních území (kód ČÚZK, kraj = výčet EKraj).
 INSERT INTO [dbo].[cis_mena] ([nazev]) VALUES (N'CZK'), (N'EUR');
@@ -3465,7 +3471,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT * FROM V_SEZNAM_RIZENI v
 	WHERE v.archivni = ISNULL(@archivni, 0)
-		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+		AND (ISNULL(@id_uzivatele, 0) = 0 OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
 	ORDER BY v.spisova_znacka;
 END
 GO
@@ -3480,7 +3486,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT * FROM V_SEZNAM_RIZENI v
 	WHERE v.archivni = ISNULL(@archivni, 0)
-		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
+		AND (ISNULL(@id_uzivatele, 0) = 0 OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1)
 		AND (ISNULL(@hledany_text, N'') = N''
 			OR v.spisova_znacka LIKE N'%' + @hledany_text + N'%' OR v.spisova_znacka = @hledana_znacka
 			OR v.vlastni_znacka LIKE N'%' + @hledany_text + N'%' OR v.dluznici LIKE N'%' + @hledany_text + N'%')
@@ -3497,7 +3503,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT * FROM V_SEZNAM_RIZENI v
 	WHERE v.id_rizeni = @id_spis
-		AND (@id_uzivatele IS NULL OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1);
+		AND (ISNULL(@id_uzivatele, 0) = 0 OR dbo.FMaUzivatelPravoNaRizeni(@id_uzivatele, v.id_rizeni) = 1);
 END
 GO
 
