@@ -30,6 +30,38 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.SetOwnerEdit(this);
             SetStyle(ControlStyles.ResizeRedraw, true);
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (!(e.Element is Binding b)) return;
+                b.Parse -= NullNotDBNull;
+                b.Parse += NullNotDBNull;
+                b.Parse -= ShowInSameMember;
+                b.Parse += ShowInSameMember;
+                if (b.PropertyName == "EditValue" && b.NullValue == null) b.NullValue = BoundNull;
+            };
+        }
+
+        /// <summary>What a binding hands EditValue for a null or DBNull source value: the editor takes it as null, as under .NET
+        /// (Mono's binding would hand an object property DBNull).</summary>
+        static readonly object BoundNull = new object();
+
+        /// <summary>A value written to the source shows in the other bindings of the same source property, as under .NET
+        /// (there the property's ValueChanged refreshes them; Mono's binding refreshes none).</summary>
+        static void ShowInSameMember(object sender, ConvertEventArgs e)
+        {
+            var b = (Binding)sender;
+            if (b.BindingManagerBase == null || !(b.Control is Control c) || !c.IsHandleCreated) return;
+            c.BeginInvoke((Action)(() =>
+            {
+                foreach (Binding other in b.BindingManagerBase.Bindings)
+                    if (other != b && other.BindingMemberInfo.BindingField == b.BindingMemberInfo.BindingField) other.ReadValue();
+            }));
+        }
+
+        /// <summary>A cleared value goes to a reference or nullable property as null, as under .NET (Mono's binding hands it DBNull, which such a property refuses).</summary>
+        static void NullNotDBNull(object sender, ConvertEventArgs e)
+        {
+            if (e.Value is DBNull && e.DesiredType != null && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null)) e.Value = null;
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
@@ -84,7 +116,7 @@ namespace DevExpress.XtraEditors
         public virtual object EditValue
         {
             get => editValue;
-            set => SetEditValue(value, true);
+            set => SetEditValue(ReferenceEquals(value, BoundNull) ? null : value, true);
         }
 
         /// <summary>Changes the value: EditValueChanging may cancel or replace it, then the display follows and EditValueChanged fires.</summary>

@@ -161,7 +161,9 @@ namespace DevExpress.XtraEditors
         {
             int caret = SelectionStart;
             var step = MaskBox.Text.IndexOf(':') >= 0 && caret > MaskBox.Text.IndexOf(':') ? TimeSpan.FromMinutes(1) : TimeSpan.FromHours(1);
-            Time = Time.Add(up ? step : -step);
+            // the time of day turns round within its day (an empty editor spins from midnight of its first day)
+            long den = TimeSpan.TicksPerDay, cas = ((Time.TimeOfDay + (up ? step : -step)).Ticks % den + den) % den;
+            Time = Time.Date.AddTicks(cas);
             SelectionStart = Math.Min(caret, MaskBox.Text.Length);
         }
     }
