@@ -52,6 +52,33 @@ namespace DevExpress.XtraEditors
             UseVisualStyleBackColor = true;
         }
 
+        /// <summary>A modal form takes the button's result after the Click handlers, as under .NET, so a handler that sets the
+        /// form's DialogResult to None keeps the dialog open (Mono's Button closes the form before its handlers run).</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            Form form = FindForm();
+            DialogResult result = DialogResult;
+            var field = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (result == DialogResult.None || form == null || !form.Modal || field == null)
+            {
+                base.OnClick(e);
+                return;
+            }
+            // a mark the handlers never set: when it stays, no handler decided and the button's result closes the form
+            const DialogResult untouched = (DialogResult)(-1);
+            field.SetValue(form, untouched);
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; }
+            if ((DialogResult)field.GetValue(form) == untouched)
+            {
+                var closing = typeof(Form).GetField("closing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                bool closed = form.IsDisposed || (closing != null && (bool)closing.GetValue(form));
+                field.SetValue(form, closed ? result : DialogResult.None);
+                if (!closed) form.DialogResult = result;
+            }
+        }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
