@@ -49,6 +49,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The application's main form, once shown, closes the splash screen shown before it.</summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            XtraSplashScreen.SplashScreenManager.OnFormShown(this);
+        }
+
         /// <summary>The painter of the caption; made once by CreateFormBorderPainter.</summary>
         protected FormPainter FormPainter => formPainter ?? (formPainter = CreateFormBorderPainter());
         protected virtual FormPainter CreateFormBorderPainter() => new FormPainter(this, LookAndFeel);

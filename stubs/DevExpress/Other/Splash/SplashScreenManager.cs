@@ -48,13 +48,14 @@ namespace DevExpress.XtraSplashScreen
 {
     /// <summary>
     /// Shows one splash or wait form at a time. The form runs on its own thread, so it stays
-    /// drawn while the calling thread works; CloseForm closes it.
+    /// drawn while the calling thread works; CloseForm closes it, and a splash screen (not a wait
+    /// form) closes by itself when the calling thread shows its main form.
     /// </summary>
     public class SplashScreenManager : Component
     {
         static readonly object sync = new object();
         static Form form;
-        static Thread thread;
+        static Thread thread, mainThread;
 
 
         public static void ShowForm(Type type) => ShowForm(null, type, true, true, false);
@@ -71,6 +72,7 @@ namespace DevExpress.XtraSplashScreen
                     return;
                 }
             }
+            lock (sync) mainThread = typeof(XtraWaitForm.WaitForm).IsAssignableFrom(type) ? null : Thread.CurrentThread;
             using (var shown = new ManualResetEventSlim())
             {
                 var t = new Thread(() =>
@@ -114,6 +116,13 @@ namespace DevExpress.XtraSplashScreen
             try { if (f.IsHandleCreated) f.Invoke(new Action(f.Close)); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
             if (t != null && t != Thread.CurrentThread) t.Join(5000);
             parentForm?.Activate();
+        }
+
+        /// <summary>A form shown (not as a dialog, without an owner) on the thread that showed the splash screen is its main form: the splash screen closes.</summary>
+        internal static void OnFormShown(Form shownForm)
+        {
+            lock (sync) if (mainThread != Thread.CurrentThread || form == null || shownForm.Modal || shownForm.Owner != null) return;
+            CloseForm(false, 0, shownForm);
         }
 
         /// <summary>Passes the caption to the shown wait form.</summary>

@@ -49,6 +49,8 @@ namespace DevExpress.XtraBars.Navigation
     {
         public TileBarDropDownContainer() { Visible = false; Size = new Size(400, 80); }
         internal Control HomeParent;
+        internal Size HomeSize;
+        internal TileBar Owner;
         public int ScrollBarSmallChange { get; set; } = 1;
         public void BeginInit() { }
         public void EndInit() { }
@@ -92,21 +94,26 @@ namespace DevExpress.XtraBars.Navigation
         public void ShowDropDown() => (Control as TileBar)?.ShowDropDown(this);
         public void HideDropDown() => (Control as TileBar)?.HideDropDownWindow();
 
+        /// <summary>A click on the drop-down button opens or closes the drop-down; a click elsewhere is the tile's click
+        /// (with the button hidden only code opens the drop-down).</summary>
         protected internal override void OnItemClick()
         {
+            if (Control is TileBar bar && HasDropDownButton && ViewInfo.DropDownBounds.Contains(bar.MouseUpPoint)) { bar.ToggleDropDown(this); return; }
+            // A click on a tile of an open drop-down closes that drop-down first.
+            (Control?.Parent as TileBarDropDownContainer)?.Owner?.HideDropDownWindow();
             base.OnItemClick();
-            if (DropDownControl != null && Enabled && !HasDropDownButton) (Control as TileBar)?.ToggleDropDown(this);
         }
     }
 
     /// <summary>
     /// A tile control in one row: medium tiles are as wide as the bar is high, wide tiles
-    /// WideTileWidth. A tile with a drop-down container opens it in a window under the bar
-    /// (DropDownShowing may cancel); a click outside closes it.
+    /// WideTileWidth. A tile's drop-down button (or ShowDropDown) opens its drop-down container in a
+    /// window under the bar (DropDownShowing may cancel); a click outside closes it.
     /// </summary>
     public class TileBar : TileControl
     {
         TileBarDropDownContainer shown;
+        TileBarItem shownItem;
         internal Form Window;
 
         public TileBar() { WideTileWidth = 150; Dock = DockStyle.Top; Height = 74; }
@@ -114,6 +121,20 @@ namespace DevExpress.XtraBars.Navigation
         public int DropDownButtonWidth { get; set; } = 20;
         public int GroupTextToItemsIndent { get; set; }
         public event TileBarDropDownShowingEventHandler DropDownShowing;
+        internal Point MouseUpPoint;
+
+        protected override void OnMouseUp(MouseEventArgs e) { MouseUpPoint = e.Location; base.OnMouseUp(e); }
+
+        /// <summary>Draws the drop-down buttons (an arrow at the tile's right end) over the tiles.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (var r in VisibleItems.OfType<TileBarItem>().Where(i => i.HasDropDownButton).Select(i => i.ViewInfo.DropDownBounds))
+            {
+                int x = r.X + r.Width / 2, y = r.Y + r.Height / 2;
+                e.Graphics.FillPolygon(Brushes.White, new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 3) });
+            }
+        }
 
         protected override void LayoutItems()
         {
@@ -156,24 +177,27 @@ namespace DevExpress.XtraBars.Navigation
         {
             var container = item?.DropDownControl;
             if (container == null) return;
+            if (Window == null || Window.IsDisposed)
+            {
+                Window = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, ControlBox = false, Text = "" };
+                Window.Deactivate += (s, a) => { if (shownItem != null && CloseOnOuterClick(shownItem)) HideDropDownWindow(); };
+            }
             var e = new TileBarDropDownShowingEventArgs(item, container);
             DropDownShowing?.Invoke(this, e);
             if (e.Cancel) return;
             if (shown != null && shown != container) HideDropDownWindow();
-            if (Window == null || Window.IsDisposed)
-            {
-                Window = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, ControlBox = false, Text = "" };
-                Window.Deactivate += (s, a) => { if (CloseOnOuterClick(item)) HideDropDownWindow(); };
-            }
-            if (container.Parent != Window) { container.HomeParent = container.Parent ?? container.HomeParent; container.Parent?.Controls.Remove(container); }
+            if (container.Parent != Window) { container.HomeParent = container.Parent ?? container.HomeParent; container.HomeSize = container.Size; container.Parent?.Controls.Remove(container); }
             container.Dock = DockStyle.Fill;
             Window.Controls.Clear();
             Window.Controls.Add(container);
             container.Visible = true;
+            // As wide as the bar or the container (whichever is wider), kept inside the bar's form.
             var origin = PointToScreen(new Point(0, Height));
-            Window.Bounds = new Rectangle(origin, new Size(Width, container.Height > 0 ? container.Height : 80));
-            shown = container;
+            int width = Math.Max(Width, container.HomeSize.Width);
             var owner = FindForm();
+            if (owner != null) origin.X = Math.Max(owner.RectangleToScreen(owner.ClientRectangle).Left, Math.Min(origin.X, owner.RectangleToScreen(owner.ClientRectangle).Right - width));
+            Window.Bounds = new Rectangle(origin, new Size(width, container.HomeSize.Height > 0 ? container.HomeSize.Height : 80));
+            shown = container; shownItem = item; container.Owner = this;
             if (!Window.Visible) { if (owner != null) Window.Show(owner); else Window.Show(); }
         }
 
@@ -186,7 +210,7 @@ namespace DevExpress.XtraBars.Navigation
             if (Window != null && !Window.IsDisposed && Window.Visible) Window.Hide();
             if (c == null) return;
             c.Visible = false;
-            if (c.Parent == Window) { Window.Controls.Remove(c); c.Dock = DockStyle.None; c.HomeParent?.Controls.Add(c); }
+            if (c.Parent == Window) { Window.Controls.Remove(c); c.Dock = DockStyle.None; c.Size = c.HomeSize; c.HomeParent?.Controls.Add(c); }
         }
 
         protected override void Dispose(bool disposing)
