@@ -48,6 +48,9 @@ namespace Insolvence.Klient.Tests
                     {
                         _vlaknoOken = new Control();
                         _vlaknoOken.CreateControl();
+                        // Mono předává dokončení práce na pozadí (BackgroundWorker) oknu vlákna, které první vytvořilo
+                        // okno; v testech to může být vlákno jiného testu, proto je převezme toto vlákno.
+                        typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _vlaknoOken);
                         pripraveno.Set();
                         Application.Run();
                     });

@@ -30,6 +30,16 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.SetOwnerEdit(this);
             SetStyle(ControlStyles.ResizeRedraw, true);
+            // An empty editor (null or DBNull) writes null to its bound member, as a formatting binding does;
+            // Mono's binding writes DBNull, which a nullable member refuses.
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Element is Binding b && b.PropertyName == nameof(EditValue) && b.DataSourceNullValue != null)
+                {
+                    b.DataSourceNullValue = null;
+                    b.Parse += (o, a) => { if (a.Value is DBNull) a.Value = null; };
+                }
+            };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
