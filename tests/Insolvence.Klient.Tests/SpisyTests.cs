@@ -67,6 +67,19 @@ namespace Insolvence.Klient.Tests
             return vysledek;
         }
 
+        /// <summary>Řádky, které seznam (ucGridBase) načetl na pozadí a předal své mřížce (ve vlákně oken).</summary>
+        internal static List<T> Nacteno<T>(Obecne.GUI.Grid.ucGridBase seznam)
+        {
+            DateTime konec = DateTime.Now.AddSeconds(30);
+            List<T> radky;
+            while ((radky = ((seznam.BaseView.GridControl.DataSource as BindingSource)?.DataSource ?? seznam.BaseView.GridControl.DataSource) as List<T>) == null)
+            {
+                Assert.True(DateTime.Now < konec, "Seznam " + seznam.Name + " se nenačetl.");
+                Application.DoEvents();
+            }
+            return radky;
+        }
+
         /// <summary>
         /// Provede akci ve vlákně oken a zavře dialogy, které během ní program otevře; vrátí jejich texty
         /// (hlášení chyb s popisem a výjimkou, zprávy, nabídky modulů bez licence).
@@ -139,21 +152,13 @@ namespace Insolvence.Klient.Tests
 
     public class SpisyTests
     {
-        // Řádky seznamu spisů (ucTabRizeni, SPV_SEZNAM_RIZENI) načtené tak, jak je seznam načítá na pozadí;
-        // seznam načítá z vlákna okna (popředí, STA), jako v programu.
+        // Řádky seznamu spisů (ucTabRizeni, SPV_SEZNAM_RIZENI) načtené tak, jak je seznam načítá na pozadí.
         internal static List<SpisView> Seznam(UvodniOkno.ucTabRizeni.ESpisFiltr filtr) => ZakladSpisu.VOkne(() =>
         {
             using (var seznam = new UvodniOkno.ucTabRizeni { Filtr = filtr })
             {
                 seznam.NacistData();
-                DateTime konec = DateTime.Now.AddSeconds(30);
-                List<SpisView> spisy;
-                while ((spisy = ((BindingSource)seznam.BaseView.GridControl.DataSource).DataSource as List<SpisView>) == null)
-                {
-                    Assert.True(DateTime.Now < konec, "Seznam spisů se nenačetl.");
-                    Application.DoEvents();
-                }
-                return spisy;
+                return ZakladSpisu.Nacteno<SpisView>(seznam);
             }
         });
 

@@ -40,8 +40,6 @@ namespace Insolvence.Klient.Tests
             Obecne.Base.Tridy.Sdilene.NeukladatNastaveniVzhledu = false;
         }
 
-        class UvodniOkno : Obecne.GUI.Formulare.FormBase { }
-
         static EVeritel Veritel(int id, string nazev, string jmeno = null, string ico = null, string rc = null, DateTime? narozeni = null) =>
             new EVeritel { IdVeritel = id, IdOsoba = 100 + id, Nazev = nazev, Jmeno = jmeno, Ico = ico, RodneCislo = rc, DatumNarozeni = narozeni, Adresy = new List<EAdresa>() };
 
@@ -59,22 +57,30 @@ namespace Insolvence.Klient.Tests
         static T Parsovat<T>(Type trida, IDataRecord radek) =>
             (T)trida.GetMethod("ParseRow", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { radek });
 
-        // Seznam věřitelů (fSeznamVeritelu) bere věřitele z cache osob seřazené podle názvu.
+        // Seznam věřitelů (fSeznamVeritelu) otevřený z hlavního okna bere věřitele z cache osob načtené z databáze
+        // a doplněné o nově založené, seřazené podle názvu.
         [Fact]
         public void SeznamVeriteluSeNaplniZCacheSerazenyPodleNazvu()
         {
-            Obecne.GUI.Tridy.Sdilene.Design = false;
-            // Seznam se otevírá nad úvodním oknem programu a vystředí se na něj; rozložení gridu se při zavření neukládá (bez databáze).
-            Obecne.GUI.Tridy.Sdilene.UvodniOkno = new UvodniOkno();
-            Obecne.Base.Tridy.Sdilene.NeukladatNastaveniVzhledu = true;
-            Cache(Veritel(1, "Zeleninová s.r.o."), Veritel(2, "Alfa banka a.s."), Veritel(3, "Obec Lhota"));
+            ZakladSpisu.Pripravit();
+            string znacka = Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (string nazev in new[] { "Zeleninová s.r.o. ", "Alfa banka a.s. ", "Obec Lhota " })
+                ZakladPrihlasek.Veritel(nazev + znacka);
 
-            using (var f = (fSeznamVeritelu)Activator.CreateInstance(typeof(fSeznamVeritelu), true))
+            List<string> veritele = ZakladSpisu.VOkne(() =>
             {
-                var veritele = (IEnumerable<EVeritel>)f.bsVeritel.DataSource;
+                using (var okno = new Insolvence.Klient.UvodniOkno.fUvodniOkno())
+                {
+                    Obecne.GUI.Tridy.Sdilene.UvodniOkno = okno;
+                    fSeznamVeritelu.Zobrazit(okno);
+                    var seznam = (fSeznamVeritelu)typeof(fSeznamVeritelu).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                    List<string> nazvy = ((IEnumerable<EVeritel>)seznam.bsVeritel.DataSource).Select(v => v.Nazev).ToList();
+                    seznam.Close();
+                    return nazvy;
+                }
+            });
 
-                Assert.Equal(new[] { "Alfa banka a.s.", "Obec Lhota", "Zeleninová s.r.o." }, veritele.Select(v => v.Nazev));
-            }
+            Assert.Equal(new[] { "Alfa banka a.s. ", "Obec Lhota ", "Zeleninová s.r.o. " }.Select(n => n + znacka), veritele.Where(n => n.EndsWith(znacka)));
         }
 
         // Párování věřitele přihlášky z ISIR: pobočkové IČO jen s názvem, jinak IČO, RČ, firma bez jména, fyzická osoba s datem narození.
@@ -172,48 +178,57 @@ namespace Insolvence.Klient.Tests
             }
         }
 
-        // Incidenční spory pohledávky (EIncidencniSpor): prázdné sloupce se načtou jako null, vyplněné s hodnotou.
+        // Incidenční spor pohledávky založený jako z vyhledání sporů (EIncidencniSpor.VytvoritJednoduchy) se načte
+        // podle pohledávky (EIncidencniSpor): spis, soud a žalující strana vyplněné, nezadané částky a data jako null.
         [Fact]
         public void IncidencniSporPohledavkySeNacteSPrazdnymiSloupciJakoNull()
         {
-            var radek = new Dictionary<string, object>
-            {
-                ["id"] = 9, ["id_rizeni"] = 5, ["id_pohledavky"] = 12, ["spisova_znacka"] = "35 ICm 1234 / 2023", ["cislo_jednaci"] = null, ["id_soudu"] = 3,
-                ["sporne_zajisteno"] = null, ["sporne_nezajisteno"] = 5000m, ["uznano_zajisteno"] = null, ["uznano_nezajisteno"] = 1000m,
-                ["urceno_zajisteno"] = null, ["urceno_nezajisteno"] = null, ["zaluje_spravce"] = true, ["datum_termin_zaloby"] = new DateTime(2024, 5, 2),
-                ["datum_jednani_soudu"] = null, ["datum_ucinnost_rozhodnuti"] = null, ["zmena_proti_prezkumu"] = -4000m, ["datum_podani_zaloby"] = new DateTime(2024, 4, 30), ["poznamka"] = null,
-            };
+            ESpis spis = ZakladSpisu.Zalozit();
+            ZakladPrihlasek.Zadat(spis, 1, ZakladPrihlasek.Veritel("Alfa banka a.s.", "45317054"), 1, 5000m, 0m);
+            EPohledavka pohledavka = ZakladPrihlasek.Pohledavky(spis).Single();
 
-            var spor = Parsovat<EIncidencniSpor>(typeof(EIncidencniSpor), Radek(radek));
+            int id = EIncidencniSpor.VytvoritJednoduchy(pohledavka.IdPohledavka, new DateTime(2024, 5, 2), true).Id;
+            EIncidencniSpor spor = EIncidencniSpor.NacistProPohledavku(pohledavka.IdPohledavka).Single();
 
-            Assert.Equal((9, 5, 12, 3), (spor.Id, spor.IdRizeni, spor.IdPohledavky, spor.IdSoudu));
-            Assert.Equal(new decimal?[] { null, 5000m, null, 1000m, null, null, -4000m },
-                new[] { spor.SporneZajisteno, spor.SporneNezajisteno, spor.UznanoZajisteno, spor.UznanoNezajisteno, spor.UrcenoZajisteno, spor.UrcenoNezajisteno, spor.ZmenaProtiPrezkumu });
+            Assert.Equal((id, spis.IdSpis.Value, pohledavka.IdPohledavka, spis.IdSoud), (spor.Id, spor.IdRizeni, spor.IdPohledavky, spor.IdSoudu));
             Assert.True(spor.ZalujeSpravce);
-            Assert.Equal((new DateTime(2024, 5, 2), new DateTime(2024, 4, 30)), (spor.DatumTerminZaloby.Value, spor.DatumPodaniZaloby.Value));
-            Assert.Null(spor.CisloJednaci ?? spor.Poznamka ?? (object)spor.DatumJednaniSoudu ?? spor.DatumUcinnostRozhodnuti);
-            Assert.Equal("35 ICm 1234 / 2023", spor.SpisovaZnacka);
+            Assert.Equal(new DateTime(2024, 5, 2), spor.DatumTerminZaloby);
+            Assert.All(new[] { spor.SporneZajisteno, spor.SporneNezajisteno, spor.UznanoZajisteno, spor.UznanoNezajisteno, spor.UrcenoZajisteno, spor.UrcenoNezajisteno, spor.ZmenaProtiPrezkumu }, Assert.Null);
+            Assert.Null(spor.SpisovaZnacka ?? spor.CisloJednaci ?? spor.Poznamka ?? (object)spor.DatumJednaniSoudu ?? spor.DatumUcinnostRozhodnuti ?? spor.DatumPodaniZaloby);
         }
 
-        // Přehled věřitelů spisu (ucVeritele, SPV_SEZNAM_VERITELU): řádek souhrnu a věřitel z cache osob.
+        // Přehled věřitelů spisu (ucVeritele v detailu spisu, SPV_SEZNAM_VERITELU): řádek za každého věřitele se součty
+        // jeho pohledávek (jistina, příslušenství, celkem, zajištěno a nezajištěno, popřeno správcem) a podíly na
+        // nezajištěných částkách spisu; věřitel z cache osob.
         [Fact]
         public void PrehledVeriteluSpisuNacteSouhrnAVeriteleZCache()
         {
-            Cache(Veritel(4, "Banka a.s."));
-            var radek = new Dictionary<string, object> { ["id_veritele"] = 4, ["poradi_veritele"] = 2, ["pocet"] = 3, ["totozne"] = null, ["nesplatne"] = 50m };
-            foreach (var sloupec in new[] { "jistina", "prislusenstvi", "celkem", "zajisteno", "nezajisteno", "podminene", "vykonatelne", "ve_vyzve", "neprezkoumava_se",
-                "dluznik_popira", "spravce_popira", "zjisteno_zaj", "zjisteno_nezaj", "nezjisteno", "k_uspokojeni_zaj", "k_uspokojeni_nezaj", "uspokojeno_celkem", "uspokojeno_zaj", "uspokojeno_nezaj" })
-                radek[sloupec] = (decimal)(radek.Count * 10);
-            foreach (var sloupec in new[] { "nezajisteno_proc", "spravce_nezaj_proc", "zjisteno_nezaj_proc" })
-                radek[sloupec] = 12.5;
+            ESpis spis = ZakladSpisu.Zalozit();
+            EVeritel banka = ZakladPrihlasek.Veritel("Alfa banka a.s.", "45317054"), obec = ZakladPrihlasek.Veritel("Obec Lhota", "00123456");
+            ZakladPrihlasek.Zadat(spis, 1, banka, 1, 10000m, 2000m);
+            ZakladPrihlasek.Zadat(spis, 1, banka, 1, 3000m, 0m, f =>
+            {
+                ((DevExpress.XtraEditors.CheckEdit)f.Controls.Find("chkSpravceSeNevyjadril", true).Single()).Checked = false;
+                ((DevExpress.XtraEditors.CheckEdit)f.Controls.Find("chkSpravcePopiraVysi", true).Single()).Checked = true;
+                ((DevExpress.XtraEditors.BaseEdit)f.Controls.Find("txtSpravcePopiraVeVysi", true).Single()).EditValue = 1000m;
+            });
+            ZakladPrihlasek.Zadat(spis, 2, obec, 2, 5000m, 0m);
 
-            var veritel = Parsovat<VeritelView>(typeof(VeritelView), Radek(radek));
+            List<VeritelView> veritele = ZakladSpisu.VOkne(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    var prehled = (Moduly.Veritele.ucVeritele)detail.Controls.Find("ucVeritele1", true).Single();
+                    prehled.NacistData();
+                    return ZakladSpisu.Nacteno<VeritelView>(prehled);
+                }
+            });
 
-            Assert.Equal((4, 2, 3), (veritel.IdVeritel.Value, veritel.PoradiVeritele, veritel.Pocet));
-            Assert.Equal((radek["jistina"], radek["celkem"], radek["spravce_popira"], radek["nezjisteno"], radek["uspokojeno_nezaj"]),
-                ((object)veritel.Jistina, (object)veritel.Celkem, (object)veritel.SpravcePopira, (object)veritel.Nezjisteno, (object)veritel.UspokojenoNezaj));
-            Assert.Equal((null, 50m, 12.5), (veritel.Totozne, veritel.Nesplatne, veritel.ZjistenoNezajProc));
-            Assert.Equal("Banka a.s.", veritel.Veritel.Nazev);
+            VeritelView b = veritele.Single(v => v.IdVeritel == banka.IdVeritel), o = veritele.Single(v => v.IdVeritel == obec.IdVeritel);
+            Assert.Equal((1, 2, 13000m, 2000m, 15000m, 0m, 15000m, 1000m), (b.PoradiVeritele, b.Pocet, b.Jistina, b.Prislusenstvi, b.Celkem, b.Zajisteno, b.Nezajisteno, b.SpravcePopira));
+            Assert.Equal((2, 1, 5000m), (o.PoradiVeritele, o.Pocet, o.Celkem));
+            Assert.Equal((0.75, 0.25), (b.NezajistenoProc, o.NezajistenoProc));
+            Assert.Equal("Alfa banka a.s.", b.Veritel.Nazev);
         }
     }
 }
