@@ -1697,9 +1697,10 @@ CREATE TABLE [dbo].[tbl_lhuta_upominka] (
 CREATE TABLE [dbo].[tbl_lhuta_upominka_nastaveni] (
 	[id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[predmet_interni] nvarchar(255) NULL,
-	[obsah_html_interni] nvarchar(255) NULL,
+	[obsah_html_interni] nvarchar(max) NULL,
 	[predmet_externi] nvarchar(255) NULL,
-	[obsah_html_externi] nvarchar(255) NULL
+	[obsah_html_externi] nvarchar(max) NULL,
+	[dni_predem] int NOT NULL DEFAULT (2)
 );
 
 CREATE TABLE [dbo].[tbl_majetek] (

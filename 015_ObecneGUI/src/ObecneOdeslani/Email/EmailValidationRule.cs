@@ -74,11 +74,12 @@ namespace Obecne.GUI.ObecneOdeslani.Email
         private static bool ValidaceEmailSchranky(string schranka)
         {
             // Besides the format, the address must not contain the application's own mailbox or
-            // the support address; a substring match also rejects longer addresses that include
-            // them.
+            // the support address (where the configuration names them); a substring match also
+            // rejects longer addresses that include them.
+            string vlastni = Sdilene.Konfigurace.VychoziEmail.Username, podpora = Sdilene.Konfigurace.Podpora.Email;
             return Regex.IsMatch(schranka, @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$") &&
-                   !schranka.Contains(Sdilene.Konfigurace.VychoziEmail.Username) &&
-                   !schranka.Contains(Sdilene.Konfigurace.Podpora.Email);
+                   (string.IsNullOrEmpty(vlastni) || !schranka.Contains(vlastni)) &&
+                   (string.IsNullOrEmpty(podpora) || !schranka.Contains(podpora));
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Obecne.Base.Entity
 {
     /// <summary>
     /// Vzor upomínky lhůty (jediný řádek tbl_lhuta_upominka_nastaveni): předmět a text e-mailu
-    /// pro interní příjemce (uživatele) a pro externí.
+    /// pro interní příjemce (uživatele) a pro externí, počet dní před termínem.
     /// </summary>
     public class ELhutaUpominkaNastaveni
     {
@@ -16,6 +16,7 @@ namespace Obecne.Base.Entity
         public string ObsahHTMLInterni { get; set; }
         public string PredmetExterni { get; set; }
         public string ObsahHTMLExterni { get; set; }
+        public int DniPredem { get; set; } = 2;
 
         private static ELhutaUpominkaNastaveni ParseRow(IDataRecord row)
         {
@@ -25,7 +26,8 @@ namespace Obecne.Base.Entity
                 PredmetInterni = row["predmet_interni"] == DBNull.Value ? null : (string)row["predmet_interni"],
                 ObsahHTMLInterni = row["obsah_html_interni"] == DBNull.Value ? null : (string)row["obsah_html_interni"],
                 PredmetExterni = row["predmet_externi"] == DBNull.Value ? null : (string)row["predmet_externi"],
-                ObsahHTMLExterni = row["obsah_html_externi"] == DBNull.Value ? null : (string)row["obsah_html_externi"]
+                ObsahHTMLExterni = row["obsah_html_externi"] == DBNull.Value ? null : (string)row["obsah_html_externi"],
+                DniPredem = (int)row["dni_predem"]
             };
         }
 
@@ -33,7 +35,7 @@ namespace Obecne.Base.Entity
         public static ELhutaUpominkaNastaveni Nacist()
         {
             return DB.ExecuteAndParseReaderStatic(
-                "SELECT TOP 1 id, predmet_interni, obsah_html_interni, predmet_externi, obsah_html_externi FROM tbl_lhuta_upominka_nastaveni ORDER BY id",
+                "SELECT TOP 1 id, predmet_interni, obsah_html_interni, predmet_externi, obsah_html_externi, dni_predem FROM tbl_lhuta_upominka_nastaveni ORDER BY id",
                 ParseRow).FirstOrDefault() ?? new ELhutaUpominkaNastaveni();
         }
 
@@ -45,19 +47,20 @@ namespace Obecne.Base.Entity
                 { "@predmetInterni", PredmetInterni },
                 { "@obsahInterni", ObsahHTMLInterni },
                 { "@predmetExterni", PredmetExterni },
-                { "@obsahExterni", ObsahHTMLExterni }
+                { "@obsahExterni", ObsahHTMLExterni },
+                { "@dniPredem", DniPredem }
             };
             if (IdNastaveni == null)
             {
                 IdNastaveni = Convert.ToInt32(DB.ExecuteScalarStatic(
-                    "INSERT INTO tbl_lhuta_upominka_nastaveni (predmet_interni, obsah_html_interni, predmet_externi, obsah_html_externi) "
-                    + "VALUES (@predmetInterni, @obsahInterni, @predmetExterni, @obsahExterni); SELECT SCOPE_IDENTITY()", p));
+                    "INSERT INTO tbl_lhuta_upominka_nastaveni (predmet_interni, obsah_html_interni, predmet_externi, obsah_html_externi, dni_predem) "
+                    + "VALUES (@predmetInterni, @obsahInterni, @predmetExterni, @obsahExterni, @dniPredem); SELECT SCOPE_IDENTITY()", p));
             }
             else
             {
                 p.Add("@id", IdNastaveni);
                 DB.ExecuteNonQueryStatic("UPDATE tbl_lhuta_upominka_nastaveni SET predmet_interni = @predmetInterni, obsah_html_interni = @obsahInterni, "
-                    + "predmet_externi = @predmetExterni, obsah_html_externi = @obsahExterni WHERE id = @id", p);
+                    + "predmet_externi = @predmetExterni, obsah_html_externi = @obsahExterni, dni_predem = @dniPredem WHERE id = @id", p);
             }
         }
     }
