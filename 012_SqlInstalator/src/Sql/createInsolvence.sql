@@ -1934,7 +1934,8 @@ CREATE TABLE [dbo].[tbl_osoba_schranka] (
 	[datova_schranka] nvarchar(255) NULL,
 	[typ] tinyint NULL,
 	[primarni] bit NULL DEFAULT (0),
-	[aktivni] bit NULL DEFAULT (0)
+	[aktivni] bit NULL DEFAULT (0),
+	[poznamka] nvarchar(max) NULL
 );
 
 CREATE TABLE [dbo].[tbl_osoba_schranka_isds] (

@@ -53,7 +53,7 @@ namespace Obecne.Base.Entity
         /// <summary>Vyvolá se po vytvoření, uložení a smazání.</summary>
         public static event EventHandler<OsobaSchrankaZmenenaEventArgs> OsobaSchrankaZmenena;
 
-        private const string NAZVY_SLOUPCU = "id_osoba_schranka, id_osoba, datova_schranka, typ, primarni, aktivni";
+        private const string NAZVY_SLOUPCU = "id_osoba_schranka, id_osoba, datova_schranka, typ, primarni, aktivni, poznamka";
 
         public int? IdOsobaSchranka { get; set; }
         public int? IdOsoba { get; set; }
@@ -62,6 +62,9 @@ namespace Obecne.Base.Entity
         public ETypSchranky Typ { get; set; }
         public bool Primarni { get; set; }
         public bool Aktivni { get; set; } = true;
+        public string Poznamka { get; set; }
+        /// <summary>Popis typu schránky (jak ho ukazuje editor schránky).</summary>
+        public string TypText => Typ.GetDescription();
 
         private EOsoba _osoba;
         /// <summary>Osoba, které schránka patří (nastavuje ji volající); nastavení převezme i její Id.</summary>
@@ -90,7 +93,8 @@ namespace Obecne.Base.Entity
                 DatovaSchranka = (string)row["datova_schranka"],
                 Typ = (ETypSchranky)Convert.ToByte(row["typ"]),
                 Primarni = (bool)row["primarni"],
-                Aktivni = (bool)row["aktivni"]
+                Aktivni = (bool)row["aktivni"],
+                Poznamka = row["poznamka"] == DBNull.Value ? null : (string)row["poznamka"]
             };
         }
 
@@ -130,8 +134,8 @@ namespace Obecne.Base.Entity
         /// <summary>Vloží záznam a vrátí ho s přiděleným Id.</summary>
         public EOsobaSchranka Vytvorit(DB dbcl = null)
         {
-            string sql = "INSERT INTO tbl_osoba_schranka (id_osoba, datova_schranka, typ, primarni, aktivni) "
-                       + "VALUES (@idOsoba, @ds, @typ, @primarni, @aktivni); SELECT SCOPE_IDENTITY()";
+            string sql = "INSERT INTO tbl_osoba_schranka (id_osoba, datova_schranka, typ, primarni, aktivni, poznamka) "
+                       + "VALUES (@idOsoba, @ds, @typ, @primarni, @aktivni, @poznamka); SELECT SCOPE_IDENTITY()";
             IdOsobaSchranka = Convert.ToInt32(dbcl == null ? DB.ExecuteScalarStatic(sql, Parametry()) : dbcl.ExecuteScalar(sql, Parametry()));
             OsobaSchrankaZmenena?.Invoke(this, new OsobaSchrankaZmenenaEventArgs(IdOsobaSchranka, IdOsoba, EOsoba.ETypZmeny.Zalozena));
             return this;
@@ -141,7 +145,7 @@ namespace Obecne.Base.Entity
         {
             DBParametry p = Parametry();
             p.Add("@id", IdOsobaSchranka);
-            string sql = "UPDATE tbl_osoba_schranka SET id_osoba = @idOsoba, datova_schranka = @ds, typ = @typ, primarni = @primarni, aktivni = @aktivni "
+            string sql = "UPDATE tbl_osoba_schranka SET id_osoba = @idOsoba, datova_schranka = @ds, typ = @typ, primarni = @primarni, aktivni = @aktivni, poznamka = @poznamka "
                        + "WHERE id_osoba_schranka = @id";
             if (dbcl == null)
                 DB.ExecuteNonQueryStatic(sql, p);
@@ -168,7 +172,8 @@ namespace Obecne.Base.Entity
                 { "@ds", DatovaSchranka },
                 { "@typ", (byte)Typ },
                 { "@primarni", Primarni },
-                { "@aktivni", Aktivni }
+                { "@aktivni", Aktivni },
+                { "@poznamka", Poznamka }
             };
         }
 
