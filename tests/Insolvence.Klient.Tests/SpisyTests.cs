@@ -22,6 +22,8 @@ namespace Insolvence.Klient.Tests
         internal static void Pripravit()
         {
             Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            // program běží mimo návrhář (jiné testy tento příznak po sobě vracejí)
+            Obecne.GUI.Tridy.Sdilene.Design = false;
             if (_nastaveno)
                 return;
             VOkne(() => { Obecne.GUI.Tridy.StartAplikace.GrafickeNastaveni(typeof(DevExpress.UserSkins.AlnozaCaramel).Assembly); return 0; });
@@ -48,9 +50,6 @@ namespace Insolvence.Klient.Tests
                     {
                         _vlaknoOken = new Control();
                         _vlaknoOken.CreateControl();
-                        // Mono předává dokončení práce na pozadí (BackgroundWorker) oknu vlákna, které první vytvořilo
-                        // okno; v testech to může být vlákno jiného testu, proto je převezme toto vlákno.
-                        typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, _vlaknoOken);
                         pripraveno.Set();
                         Application.Run();
                     });
@@ -61,7 +60,15 @@ namespace Insolvence.Klient.Tests
             }
             T vysledek = default;
             Exception chyba = null;
-            _vlaknoOken.Invoke(new Action(() => { try { vysledek = akce(); } catch (Exception ex) { chyba = ex; } }));
+            // Mono předává dokončení práce na pozadí (BackgroundWorker) oknu vlákna, které první vytvořilo okno; v testech
+            // to může být vlákno jiného testu, proto je po dobu akce převezme toto vlákno a pak je vrátí.
+            FieldInfo predani = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
+            _vlaknoOken.Invoke(new Action(() =>
+            {
+                object puvodni = predani.GetValue(null);
+                predani.SetValue(null, _vlaknoOken);
+                try { vysledek = akce(); } catch (Exception ex) { chyba = ex; } finally { predani.SetValue(null, puvodni); }
+            }));
             if (chyba != null)
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(chyba).Throw();
             return vysledek;
@@ -78,6 +85,21 @@ namespace Insolvence.Klient.Tests
                 Application.DoEvents();
             }
             return radky;
+        }
+
+        /// <summary>
+        /// Počká, až detail spisu dokončí načítání z rejstříku na pozadí, aby jeho hlášení přišlo ještě v tomto testu
+        /// (zavřený průběh načítání jinak nechá hlášení pro pozdější test).
+        /// </summary>
+        internal static void DokoncitRejstrik(fDetailRizeni detail)
+        {
+            var prace = (System.ComponentModel.BackgroundWorker)typeof(fDetailRizeni).GetField("_isirWorker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(detail);
+            DateTime konec = DateTime.Now.AddSeconds(30);
+            while (prace != null && prace.IsBusy && DateTime.Now < konec)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         /// <summary>
@@ -194,12 +216,14 @@ namespace Insolvence.Klient.Tests
             {
                 using (var detail = new fDetailRizeni(spis.IdSpis.Value))
                 {
+                    ZakladSpisu.DokoncitRejstrik(detail);
                     detail.Show();
                     var zalozkyDetailu = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
                     foreach (var zalozka in zalozkyDetailu.TabPages.Where(z => z.PageVisible))
                     {
                         zalozkyDetailu.SelectedTabPage = zalozka;
                         for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                        ZakladSpisu.DokoncitRejstrik(detail);
                         zalozky.Add(zalozka.Text);
                     }
                     detail.Close();

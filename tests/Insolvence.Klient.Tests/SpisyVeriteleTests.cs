@@ -214,13 +214,16 @@ namespace Insolvence.Klient.Tests
             });
             ZakladPrihlasek.Zadat(spis, 2, obec, 2, 5000m, 0m);
 
-            List<VeritelView> veritele = ZakladSpisu.VOkne(() =>
+            List<VeritelView> veritele = null;
+            // detail spisu nabídne modul bez licence a ohlásí nedostupný rejstřík; dialogy se zavřou
+            ZakladSpisu.Dialogy(() =>
             {
                 using (var detail = new fDetailRizeni(spis.IdSpis.Value))
                 {
+                    ZakladSpisu.DokoncitRejstrik(detail);
                     var prehled = (Moduly.Veritele.ucVeritele)detail.Controls.Find("ucVeritele1", true).Single();
                     prehled.NacistData();
-                    return ZakladSpisu.Nacteno<VeritelView>(prehled);
+                    veritele = ZakladSpisu.Nacteno<VeritelView>(prehled);
                 }
             });
 

@@ -5944,7 +5944,8 @@ BEGIN
 		plne_uspokojen, vyrazeno_z_uspokojovani, cislo_prihlasky, posun_uspokojeni, pocitat_do_uspokojeni, zobrazovat_ve_zprave,
 		podrizena_vyse, podrizenost_vyresena, datum_posledniho_vyplaceni, minimalni_castka_pro_vyplaceni, vyradit_z_uspokojovani, vyrazenim_usla_castka
 	FROM atbl_mesicni_par_veritele
-	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @z_mesice;
+	WHERE id_oddluzeni = @id_oddluzeni AND id_mesice = @z_mesice
+	ORDER BY id_mesicni_par_veritele;
 END
 GO
 
