@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Insolvence.Klient.Entity;
+using Xunit;
+
+namespace Insolvence.Klient.Tests
+{
+    /// <summary>Přezkum pohledávek a incidenční spory spisu zadané okny programu.</summary>
+    internal static class ZakladPrezkumu
+    {
+        internal static T Prvek<T>(Control okno, string nazev) where T : Control => (T)okno.Controls.Find(nazev, true).Single();
+
+        /// <summary>Stanovisko správce v novém formuláři pohledávky: uznává, nebo popírá pravost či výši.</summary>
+        internal static Action<fPohledavkaNew> Stanovisko(bool pravost = false, decimal popiraVeVysi = 0m) => f =>
+        {
+            Prvek<CheckEdit>(f, "chkSpravceSeNevyjadril").Checked = false;
+            Prvek<CheckEdit>(f, "chkSpravcePopiraPravost").Checked = pravost;
+            if (popiraVeVysi > 0m)
+            {
+                Prvek<CheckEdit>(f, "chkSpravcePopiraVysi").Checked = true;
+                Prvek<BaseEdit>(f, "txtSpravcePopiraVeVysi").EditValue = popiraVeVysi;
+            }
+        };
+
+        /// <summary>Hromadná změna pohledávek spisu (tlačítko Hromadné změny v přihláškách): 0 přenese stanovisko, 1 potvrdí do rozvrhu.</summary>
+        internal static List<string> HromadnaZmena(ESpis spis, int zmena) => ZakladSpisu.Dialogy(() =>
+        {
+            using (var okno = new Prihlasky.fHromadneZmeny(spis))
+            {
+                okno.Show();
+                Application.DoEvents();
+                Prvek<RadioGroup>(okno, "rgZmena").EditValue = zmena;
+                Prvek<SimpleButton>(okno, "btnProvest").PerformClick();
+                if (!okno.IsDisposed)
+                    okno.Close();
+            }
+        });
+
+        /// <summary>
+        /// Incidenční spor pohledávky ve formuláři žaloby (fZaloby) otevřeném pro pohledávku: spisová značka, soud,
+        /// sporné a určené nezajištěné částky; s datem účinnosti rozhodnutí se výsledek promítne do pohledávky.
+        /// </summary>
+        internal static List<string> Spor(ESpis spis, EPohledavka pohledavka, string znacka, decimal sporne, decimal urceno, DateTime? ucinnost, bool promitnout) => ZakladSpisu.Dialogy(() =>
+        {
+            using (var okno = new fZaloby(pohledavka.IdPohledavka, spis.IdSpis.Value))
+            {
+                okno.Show();
+                Application.DoEvents();
+                okno.txtSpisovaZnackaSporu.Text = znacka;
+                okno.lueSoud.EditValue = spis.IdSoud;
+                okno.txtSporneNezajisteno.EditValue = sporne;
+                okno.txtUrcenoNezajisteno.EditValue = urceno;
+                okno.dtmTerminProPodaniZaloby.EditValue = new DateTime(2024, 6, 3);
+                okno.dtmUcinnostRozhodnuti.EditValue = ucinnost;
+                (promitnout ? okno.btnPromitnoutDoPohledavky : okno.btnUlozit).PerformClick();
+                Application.DoEvents();
+                if (!okno.IsDisposed)
+                    okno.Close();
+            }
+        });
+    }
+
+    public class PrezkumTests
+    {
+        // Přezkum: stanovisko správce přenesené hromadnou změnou do přezkumu (uznaná, popřená ve výši, popřená pravost),
+        // výsledek incidenčního sporu promítnutý do pohledávky (bez data účinnosti odmítnut) a částky k uspokojení
+        // potvrzené do rozvrhu, kde výsledek sporu má přednost před přezkumem.
+        [Fact]
+        public void StanoviskoSpravceAVysledekSporuDajiCastkyKUspokojeni()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            EVeritel banka = ZakladPrihlasek.Veritel("Alfa banka a.s.", "45317054"), obec = ZakladPrihlasek.Veritel("Obec Lhota", "00123456");
+            var dialogy = new List<string>();
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 1, banka, 1, 10000m, 0m, ZakladPrezkumu.Stanovisko()));
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 1, banka, 1, 5000m, 1000m, ZakladPrezkumu.Stanovisko(popiraVeVysi: 4000m)));
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 2, obec, 2, 5000m, 0m, ZakladPrezkumu.Stanovisko(pravost: true)));
+
+            dialogy.AddRange(ZakladPrezkumu.HromadnaZmena(spis, 0));
+            List<EPohledavka> pohledavky = ZakladPrihlasek.Pohledavky(spis).OrderBy(p => p.CisloPrihlasky).ThenBy(p => p.PoradiPohledavky).ToList();
+            Assert.Equal(new[] { (0m, 10000m, 0m, false), (0m, 2000m, 4000m, false), (0m, 0m, 5000m, true) },
+                pohledavky.Select(p => (p.PrezkumSPravemVeVysi, p.PrezkumBezPravaVeVysi, p.PrezkumNezjistenaVeVysi, p.PrezkumPopiraPravost)));
+
+            // spor o popřenou pravost: soud určil 3000 nezajištěně, zbytek je odmítnut
+            List<string> bezData = ZakladPrezkumu.Spor(spis, pohledavky[2], "25 ICm 100 / 2024", 5000m, 3000m, null, true);
+            Assert.Contains(bezData, d => d.Contains("datum účinnosti rozhodnutí"));
+            Assert.False(EPohledavka.Nacist(pohledavky[2].IdPohledavka).VeSporuUrcenoCh);
+            dialogy.AddRange(ZakladPrezkumu.Spor(spis, pohledavky[2], "25 ICm 100 / 2024", 5000m, 3000m, new DateTime(2024, 9, 2), true));
+            EPohledavka vPodu = EPohledavka.Nacist(pohledavky[2].IdPohledavka);
+            Assert.Equal((true, 3000m, 2000m, new DateTime(2024, 9, 2)), (vPodu.VeSporuUrcenoCh, vPodu.VeSporuUrcenoNez, vPodu.VeSporuUrcenoOdmitnuto, vPodu.VeSporuUrcenoDat.Value));
+
+            dialogy.AddRange(ZakladPrezkumu.HromadnaZmena(spis, 1));
+            pohledavky = ZakladPrihlasek.Pohledavky(spis).OrderBy(p => p.CisloPrihlasky).ThenBy(p => p.PoradiPohledavky).ToList();
+            Assert.Equal(new[] { (0m, 10000m, 0m), (0m, 2000m, 4000m), (0m, 3000m, 2000m) },
+                pohledavky.Select(p => (p.UspokojitSPravem, p.UspokojitBezPrava, p.UspokojitNezjisteno)));
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+            Assert.Equal(2, dialogy.Count(d => d.Contains("byla provedena u 3 pohledávek")));
+        }
+    }
+}
