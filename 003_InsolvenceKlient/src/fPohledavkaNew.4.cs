@@ -47,7 +47,8 @@ namespace Insolvence.Klient
                     else
                         _prihlaska.Vytvorit(dbcl);
 
-                    _pohledavka.IdPrihlaska = _prihlaska.IdPrihlaska;
+                    // přihláška v transakci: číslo přihlášky pohledávky (např. 2/1) se bere z ní, ne z databáze mimo transakci
+                    _pohledavka.Prihlaska = _prihlaska;
                     _pohledavka.Vytvorit(dbcl);
 
                     foreach (EPohledavkaZajisteni zajisteni in zajistenoMajetkem)
