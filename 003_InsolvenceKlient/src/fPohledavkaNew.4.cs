@@ -49,6 +49,9 @@ namespace Insolvence.Klient
 
                     // přihláška v transakci: číslo přihlášky pohledávky (např. 2/1) se bere z ní, ne z databáze mimo transakci
                     _pohledavka.Prihlaska = _prihlaska;
+                    // nová pohledávka bez zvoleného stavu je před přezkumem (jako kopie pohledávky)
+                    if (_pohledavka.Stav == 0)
+                        _pohledavka.Stav = EStavPohledavky.PredPrezkumem;
                     _pohledavka.Vytvorit(dbcl);
 
                     foreach (EPohledavkaZajisteni zajisteni in zajistenoMajetkem)

@@ -1783,8 +1783,7 @@ CREATE TABLE [dbo].[tbl_majetek] (
 );
 
 CREATE TABLE [dbo].[tbl_naklad] (
-	[id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[id_naklad] int NULL,
+	[id_naklad] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[id_bankovni_spojeni] int NULL,
 	[id_zpenezeni] int NULL,
 	[popis] nvarchar(max) NULL,
