@@ -104,9 +104,10 @@ namespace Insolvence.Klient.Tests
 
         /// <summary>
         /// Provede akci ve vlákně oken a zavře dialogy, které během ní program otevře; vrátí jejich texty
-        /// (hlášení chyb s popisem a výjimkou, zprávy, nabídky modulů bez licence).
+        /// (hlášení chyb s popisem a výjimkou, zprávy, nabídky modulů bez licence). Odpověď může dialog podle jeho
+        /// textu vyplnit a zavřít s výsledkem (např. Ano na dotaz); bez ní se dialog zavře.
         /// </summary>
-        internal static List<string> Dialogy(Action akce) => VOkne(() =>
+        internal static List<string> Dialogy(Action akce, Func<Form, string, DialogResult?> odpoved = null) => VOkne(() =>
         {
             var texty = new List<string>();
             string Text(Control c) => string.Join(" | ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Text)).Where(t => !string.IsNullOrWhiteSpace(t)));
@@ -118,8 +119,13 @@ namespace Insolvence.Klient.Tests
                     {
                         // zpráva okna zpráv (MessageBox) je v jeho poli, ne v ovládacích prvcích
                         object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
-                        texty.Add(dialog.GetType().Name + ": " + Text(dialog) + (zprava == null ? "" : " | " + zprava));
-                        dialog.Close();
+                        string text = dialog.GetType().Name + ": " + Text(dialog) + (zprava == null ? "" : " | " + zprava);
+                        texty.Add(text);
+                        DialogResult? vysledek = odpoved?.Invoke(dialog, text);
+                        if (vysledek != null)
+                            dialog.DialogResult = vysledek.Value;
+                        else
+                            dialog.Close();
                     }
                 };
                 casovac.Start();

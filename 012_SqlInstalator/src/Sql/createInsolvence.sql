@@ -4059,7 +4059,7 @@ CREATE PROCEDURE [dbo].[SP_ODPOJIT_RIZENI]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	UPDATE tbl_rizeni SET id_pripojeno_k = NULL WHERE id_pripojeno_k = @id OR id = (SELECT id_pripojene FROM tbl_rizeni WHERE id = @id);
+	UPDATE tbl_rizeni SET id_pripojeno_k = NULL WHERE id = @id OR id_pripojeno_k = @id OR id = (SELECT id_pripojene FROM tbl_rizeni WHERE id = @id);
 	UPDATE tbl_rizeni SET id_pripojene = NULL WHERE id = @id OR id_pripojene = @id;
 END
 GO
