@@ -1783,8 +1783,8 @@ CREATE TABLE [dbo].[tbl_majetek] (
 );
 
 CREATE TABLE [dbo].[tbl_naklad] (
-	[id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[id_naklad] int NULL,
+	[id_naklad] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[id] AS ([id_naklad]),
 	[id_bankovni_spojeni] int NULL,
 	[id_zpenezeni] int NULL,
 	[popis] nvarchar(max) NULL,
@@ -3173,7 +3173,7 @@ SET IDENTITY_INSERT [dbo].[cis_typ_rizeni] OFF;
 
 -- Měny, běžné právní formy (kód ČSÚ; id = kód), druhy příloh formulářů (typ_formulare = výčet EFormular)
 -- a několik katastrálních území (kód ČÚZK, kraj = výčet EKraj).
-INSERT INTO [dbo].[cis_mena] ([nazev]) VALUES (N'CZK'), (N'EUR');
+INSERT INTO [dbo].[cis_mena] ([nazev]) VALUES (N'EUR'), (N'USD');
 
 -- Stavy a kategorie majetku, na které program odkazuje svými čísly: stav 2 je seznam majetku ke zpeněžení,
 -- 3 zpeněžení (i přebytek), 6 stav po smazání stavu u položky, 1 a 2 se zveřejňují; kategorie 2 je seznam

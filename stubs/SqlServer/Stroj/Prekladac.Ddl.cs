@@ -12,8 +12,16 @@ namespace SqlServer.Stroj
         public string DefiniceTabulky(string pg, TableDefinition def, bool docasna)
         {
             var casti = new List<string>();
-            foreach (var c in def.ColumnDefinitions)
-                casti.Add(DefiniceSloupce(c));
+            // vypočítané sloupce čtou ostatní sloupce téže tabulky
+            var r = NovyRozsah();
+            r.Zdroje.Add(new ZdrojDotazu { Alias = pg, Tabulka = pg, Sloupce = def.ColumnDefinitions.Where(c => c.ComputedColumnExpression == null)
+                .Select(c => new SloupecTabulky { Nazev = c.ColumnIdentifier.Value, Typ = Typy.ZOdkazu(c.DataType) }).ToList() });
+            try
+            {
+                foreach (var c in def.ColumnDefinitions)
+                    casti.Add(DefiniceSloupce(c));
+            }
+            finally { ZavritRozsah(r); }
             foreach (var k in def.TableConstraints)
                 casti.Add(Omezeni(k, null));
             return $"CREATE {(docasna ? "TEMP " : "")}TABLE {pg} ({string.Join(", ", casti)})";
