@@ -119,12 +119,20 @@ namespace DevExpress.XtraEditors
             set => SetEditValue(ReferenceEquals(value, BoundNull) ? null : value, true);
         }
 
+        bool changing;
+        object changingTo;
+
         /// <summary>Changes the value: EditValueChanging may cancel or replace it, then the display follows and EditValueChanged fires.</summary>
         protected bool SetEditValue(object value, bool updateDisplay)
         {
             if (Equals(value, editValue) && (value == null || value.GetType() == editValue.GetType())) { if (updateDisplay) UpdateDisplay(); return true; }
+            // the same value handed again while its EditValueChanging runs (a binding's push from the handler, which .NET's binding does not repeat)
+            if (changing && Equals(value, changingTo)) return true;
             var args = new ChangingEventArgs(editValue, value);
-            Properties.RaiseEditValueChanging(this, args);
+            (bool, object) predtim = (changing, changingTo);
+            (changing, changingTo) = (true, value);
+            try { Properties.RaiseEditValueChanging(this, args); }
+            finally { (changing, changingTo) = predtim; }
             if (args.Cancel) { UpdateDisplay(); return false; }
             OldEditValue = editValue;
             editValue = args.NewValue;

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Insolvence.Klient.Entity;
+using Obecne.GUI.Entity;
+using Obecne.GUI.Lhuty;
+using Obecne.GUI.View;
+using Xunit;
+
+namespace Insolvence.Klient.Tests
+{
+    /// <summary>
+    /// Lhůty na databázi: typ lhůty založený v číselníku typů lhůt (fTypLhutyEdit), lhůta spisu zadaná formulářem lhůty
+    /// (fLhutaEdit, jak ho otevře tlačítko Nová v seznamu lhůt spisu), upravená, splněná a smazaná jako v seznamu lhůt.
+    /// </summary>
+    public class LhutyDatabazeTests
+    {
+        static T Prvek<T>(Form f, string nazev) where T : Control => (T)f.Controls.Find(nazev, true).Single();
+
+        /// <summary>
+        /// Provede akci ve vlákně oken; na dotazy odpoví Ano, ostatní hlášení zavře a vrátí jejich titulky a texty.
+        /// </summary>
+        static List<string> SOdpovediAno(Action akce) => ZakladSpisu.VOkne(() =>
+        {
+            var texty = new List<string>();
+            using (var casovac = new Timer { Interval = 200 })
+            {
+                casovac.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
+                        texty.Add(dialog.GetType().Name + ": " + dialog.Text + " | " + zprava);
+                        Button ano = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Ano");
+                        if (ano != null) ano.PerformClick(); else dialog.Close();
+                    }
+                };
+                casovac.Start();
+                akce();
+            }
+            return texty;
+        });
+
+        // Formulář lhůty vyplněný a uložený tlačítkem Uložit: den začátku vybraný v kalendáři dostane 9:00 a konec
+        // 9:15, pokud ho uživatel nezadá jinak.
+        static List<string> UlozitLhutu(ELhutaBase lhuta, int? idTypu, string popis, DateTime den, DateTime? doTerminu = null) => ZakladSpisu.Dialogy(() =>
+        {
+            var f = new fLhutaEdit(lhuta);
+            f.Show();
+            Application.DoEvents();
+            if (idTypu != null)
+                Prvek<BaseEdit>(f, "lueTypLhuty").EditValue = idTypu;
+            Prvek<BaseEdit>(f, "txtPopis").EditValue = popis;
+            Prvek<BaseEdit>(f, "dtpTerminOd").EditValue = den;
+            if (doTerminu != null)
+                Prvek<BaseEdit>(f, "dtpTerminDo").EditValue = doTerminu;
+            // zapsaný termín se ukáže i v polích času, která jsou na něj navázaná
+            Application.DoEvents();
+            f.ValidateChildren();
+            Prvek<SimpleButton>(f, "btnUlozit").PerformClick();
+            Application.DoEvents();
+            if (!f.IsDisposed)
+                f.Close();
+        });
+
+        [Fact]
+        public void LhutaSpisuSeZadaUpraviSplniASmaze()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+
+            // číselník typů lhůt: bez názvu se typ neuloží, s názvem dostane id uživatelského typu
+            string nazevTypu = "Kontrola soupisu " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (string nazev in new[] { null, nazevTypu })
+                Assert.DoesNotContain(ZakladSpisu.Dialogy(() =>
+                {
+                    var f = new fTypLhutyEdit(new ELhutaVzor());
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<BaseEdit>(f, "txtNazev").EditValue = nazev;
+                    f.ValidateChildren();
+                    Prvek<SimpleButton>(f, "btnUlozit").PerformClick();
+                    Application.DoEvents();
+                    if (!f.IsDisposed)
+                        f.Close();
+                }), d => d.StartsWith("fChyboveHlaseni"));
+            List<ELhutaVzor> typy = ZakladSpisu.VOkne(() => { using (var c = new ucCiselnikTypyLhut()) return (List<ELhutaVzor>)c.LoadData(true, null); });
+            ELhutaVzor typ = Assert.Single(typy, t => t.Nazev == nazevTypu);
+            Assert.True(typ.IdVzorLhuty >= 10000);
+            Assert.DoesNotContain(typy, t => string.IsNullOrEmpty(t.Nazev));
+
+            // nová lhůta spisu, jak ji zakládá seznam lhůt spisu; konec před začátkem formulář odmítne
+            ELhutaBase Nova() => new ELhutaBase { IdUzivatel = Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.IdUzivatel, IdRizeni = spis.IdSpis, Spis = spis };
+            DateTime den = DateTime.Today.AddDays(7), termin = den.AddHours(9);
+            Assert.Contains(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Odevzdat soupis", den, den.AddHours(8)), d => d.Contains("Lhůta musí začínat dříve než končit!"));
+            Assert.Empty(LhutaViewBase.NacistVsePodleSpisu(spis));
+            Assert.DoesNotContain(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Odevzdat soupis", den), d => d.StartsWith("fChyboveHlaseni"));
+            Assert.DoesNotContain(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Jednání s dlužníkem", den.AddDays(1), den.AddDays(1).AddHours(10)), d => d.StartsWith("fChyboveHlaseni"));
+
+            List<LhutaViewBase> lhuty = LhutaViewBase.NacistVsePodleSpisu(spis);
+            Assert.Equal(new[] { ("Odevzdat soupis", termin, termin.AddMinutes(15), typ.IdVzorLhuty), ("Jednání s dlužníkem", termin.AddDays(1), den.AddDays(1).AddHours(10), typ.IdVzorLhuty) },
+                lhuty.OrderBy(l => l.Od).Select(l => (l.Popis, l.Od.Value, l.SplnitDo.Value, (int?)l.IdTypuLhuty)));
+            int idLhuty = lhuty.Single(l => l.Popis == "Odevzdat soupis").IdLhuta.Value;
+            // seznam lhůt hlavního okna (bez spisu) za příští dva týdny
+            Assert.Contains(LhutaViewBase.NacistVse(null, true, false, DateTime.Today, DateTime.Today.AddDays(14)), l => l.IdLhuta == idLhuty);
+
+            // úprava: znovu otevřená lhůta s jiným popisem a pozdějším termínem
+            Assert.DoesNotContain(UlozitLhutu(ELhutaBase.Nacist(idLhuty), null, "Odevzdat opravený soupis", den.AddDays(2)), d => d.StartsWith("fChyboveHlaseni"));
+            ELhutaBase upravena = ELhutaBase.Nacist(idLhuty);
+            Assert.Equal(("Odevzdat opravený soupis", termin.AddDays(2), false), (upravena.Popis, upravena.Od.Value, upravena.Splneno));
+
+            // splnění zaškrtnutím v seznamu; splněnou lhůtu nelze smazat, po zrušení splnění se smaže
+            ELhutaBase.NastavitSplneni(idLhuty, true, spis.IdSpis);
+            Assert.True(ELhutaBase.Nacist(idLhuty).Splneno);
+            Assert.Contains(SOdpovediAno(() => LhutyHelper.SmazatLhutu(idLhuty, null)), d => d.Contains("Splněnou lhůtu nelze smazat."));
+            ELhutaBase.NastavitSplneni(idLhuty, false, spis.IdSpis);
+            Assert.Contains(SOdpovediAno(() => LhutyHelper.SmazatLhutu(idLhuty, null)), d => d.Contains("Opravdu chcete smazat lhůtu 'Odevzdat opravený soupis'"));
+            Assert.Equal(new[] { "Jednání s dlužníkem" }, LhutaViewBase.NacistVsePodleSpisu(spis).Select(l => l.Popis));
+        }
+    }
+}
