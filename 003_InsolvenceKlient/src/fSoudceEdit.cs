@@ -39,7 +39,7 @@ namespace Insolvence.Klient
             {
                 // If loading fails, an error is shown but the dialog still opens with an empty
                 // court list.
-                bsSoud.DataSource = ESoud.NacistVse().OrderBy(s => s.Nazev);
+                bsSoud.DataSource = ESoud.NacistVse().OrderBy(s => s.Nazev).ToList();
             }
             catch (Exception ex)
             {

@@ -103,7 +103,7 @@ namespace Insolvence.Klient
         {
             try
             {
-                bsPlatcePrijmu.DataSource = EPlatcePrijmu.NacistVse().OrderBy(pp => pp.CeleJmeno);
+                bsPlatcePrijmu.DataSource = EPlatcePrijmu.NacistVse().OrderBy(pp => pp.CeleJmeno).ToList();
             }
             catch (Exception ex)
             {
