@@ -1784,10 +1784,7 @@ CREATE TABLE [dbo].[tbl_majetek] (
 
 CREATE TABLE [dbo].[tbl_naklad] (
 	[id_naklad] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-<<<<<<< ours
-=======
 	[id] AS ([id_naklad]),
->>>>>>> theirs
 	[id_bankovni_spojeni] int NULL,
 	[id_zpenezeni] int NULL,
 	[popis] nvarchar(max) NULL,
