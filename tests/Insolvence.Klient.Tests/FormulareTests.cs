@@ -144,26 +144,20 @@ namespace Insolvence.Klient.Tests
             });
 
             // Import v okně importu majetku spisu; hlášení se zavřou (dotaz na jinou značku tím odpoví Ne).
-            List<string> Importovat(string soubor)
+            List<string> Importovat(string soubor) => ZakladSpisu.Dialogy(() =>
             {
-                var hlaseni = new List<string>();
                 using (var f = new Insolvence.Klient.ImportMajetku.fImportMajetku(spis.IdSpis.Value))
-                using (var casovac = new System.Windows.Forms.Timer { Interval = 200 })
                 {
                     Ovladac<DevExpress.XtraEditors.ButtonEdit>(f, "beCestaKSouboruImportu").Text = soubor;
-                    casovac.Tick += (o, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(x => x != f && x.Visible).ToList()
-                        .ForEach(x => { hlaseni.Add(x.Text); x.Close(); });
-                    casovac.Start();
                     typeof(Insolvence.Klient.ImportMajetku.fImportMajetku).GetMethod("btnImportovat_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
                 }
-                return hlaseni;
-            }
+            }).Select(h => h.Split('|')[0].Trim()).ToList();
 
             // Soupis jiného spisu: uživatel import nepotvrdí a nic se neuloží.
-            Assert.Equal(new[] { "Import majetku: Nesouhlasí spisová značka" }, Importovat(Soupis("KSPH 38 INS 999/2023")));
+            Assert.Equal(new[] { "MessageBoxForm: Import majetku: Nesouhlasí spisová značka" }, Importovat(Soupis("KSPH 38 INS 999/2023")));
             Assert.Empty(EMajetek.NacistVsePodleSpisu(spis.IdSpis.Value));
 
-            Assert.Equal(new[] { "Informace" }, Importovat(Soupis("KSPH 38 INS 1234/2023")));
+            Assert.Equal(new[] { "MessageBoxForm: Informace" }, Importovat(Soupis("KSPH 38 INS 1234/2023")));
             var majetek = EMajetek.NacistVsePodleSpisu(spis.IdSpis.Value).OrderBy(m => m.Poradi).ToList();
             Assert.Equal(2, majetek.Count);
             var pozemek = majetek[0];
@@ -214,28 +208,30 @@ namespace Insolvence.Klient.Tests
             string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Assert.False(ExportSpisu.ExportDoSouboru(soubor, ESpis.Nacist(zdroj.IdSpis.Value), new List<SU.Base.Entity.EKonfiguraceBase.EModul>(), worker));
 
-            using (var f = new fImportSpisu())
+            string znacka = null, dluznik = null;
+            ESpis spis = null;
+            bool importPovolen = true;
+            // Hlášení, která formulář otevře, se zavřou a zapamatují se jejich titulky.
+            List<string> hlaseni = ZakladSpisu.Dialogy(() =>
             {
-                Ovladac<DevExpress.XtraEditors.ButtonEdit>(f, "beImportSoubor").Text = soubor;
-                // Hlášení, která formulář otevře, se zavřou a zapamatují se jejich titulky.
-                var hlaseni = new List<string>();
-                using (var casovac = new System.Windows.Forms.Timer { Interval = 200 })
+                using (var f = new fImportSpisu())
                 {
-                    casovac.Tick += (o, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(x => x != f && x.Visible).ToList()
-                        .ForEach(x => { hlaseni.Add(x.Text); x.Close(); });
-                    casovac.Start();
+                    Ovladac<DevExpress.XtraEditors.ButtonEdit>(f, "beImportSoubor").Text = soubor;
                     typeof(fImportSpisu).GetMethod("btnNacist_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                    znacka = Ovladac<System.Windows.Forms.Control>(f, "lblSpisovaZnacka").Text;
+                    dluznik = Ovladac<System.Windows.Forms.Control>(f, "lblDluznik").Text;
+                    spis = (ESpis)typeof(fImportSpisu).GetField("_spis", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    importPovolen = Ovladac<System.Windows.Forms.Control>(f, "btnImport").Enabled;
                 }
+            });
 
-                Assert.Equal("KSPH 38 INS 1234 / 2023", Ovladac<System.Windows.Forms.Control>(f, "lblSpisovaZnacka").Text);
-                Assert.Equal("Jan " + prijmeni, Ovladac<System.Windows.Forms.Control>(f, "lblDluznik").Text);
-                var spis = (ESpis)typeof(fImportSpisu).GetField("_spis", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                Assert.Equal(new DateTime(1975, 2, 3), spis.Dluznik.DatumNarozeni);
-                Assert.Equal("Krajský soud v Praze", spis.Soud.Nazev);
-                // Spis s touž značkou už v databázi je: import hlásí duplicitu a zůstane zakázaný.
-                Assert.Equal(new[] { "Varování" }, hlaseni);
-                Assert.False(Ovladac<System.Windows.Forms.Control>(f, "btnImport").Enabled);
-            }
+            Assert.Equal("KSPH 38 INS 1234 / 2023", znacka);
+            Assert.Equal("Jan " + prijmeni, dluznik);
+            Assert.Equal(new DateTime(1975, 2, 3), spis.Dluznik.DatumNarozeni);
+            Assert.Equal("Krajský soud v Praze", spis.Soud.Nazev);
+            // Spis s touž značkou už v databázi je: import hlásí duplicitu a zůstane zakázaný.
+            Assert.Equal(new[] { "MessageBoxForm: Varování" }, hlaseni.Select(h => h.Split('|')[0].Trim()));
+            Assert.False(importPovolen);
         }
 
         /// <summary>

@@ -17,23 +17,11 @@ namespace Insolvence.Klient.Tests
     public class KatastrMajetekTests
     {
         /// <summary>Stiskne tlačítko detailu listu; na dotazy odpoví Ne, ostatní hlášení zavře a vrátí jejich titulky.</summary>
-        private static List<string> Stisknout(fLVDetail detail, string tlacitko)
+        private static List<string> Stisknout(fLVDetail detail, string tlacitko) => ZakladSpisu.Dialogy(() =>
         {
-            var hlaseni = new List<string>();
-            using (var casovac = new Timer { Interval = 200 })
-            {
-                casovac.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(x => x != detail && x.Visible).ToList().ForEach(x =>
-                {
-                    hlaseni.Add(x.Text);
-                    Button ne = x.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "Ne");
-                    if (ne != null) ne.PerformClick(); else x.Close();
-                });
-                casovac.Start();
-                var tlacitka = detail.Controls.OfType<PanelControl>().SelectMany(p => p.Controls.OfType<SimpleButton>());
-                tlacitka.Single(b => b.Text == tlacitko).PerformClick();
-            }
-            return hlaseni;
-        }
+            var tlacitka = detail.Controls.OfType<PanelControl>().SelectMany(p => p.Controls.OfType<SimpleButton>());
+            tlacitka.Single(b => b.Text == tlacitko).PerformClick();
+        }, (dialog, text) => dialog.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "Ne") ? DialogResult.No : (DialogResult?)null).Select(h => h.Split('|')[0].Trim()).ToList();
 
         [Fact]
         public void ZListuVlastnictviSpisuSeVytvoriMajetekJenJednou()
@@ -57,13 +45,12 @@ namespace Insolvence.Klient.Tests
 
             // Listy spisu, jak je načte seznam listů vlastnictví spisu, a detail listu.
             EListVlastnictvi list = Assert.Single(EListVlastnictvi.NacistVseDleSpisu(spis.IdSpis.Value));
-            using (var detail = new fLVDetail(list, spis.IdSpis.Value))
-            {
-                detail.Show();
-                Assert.Equal(new[] { "Majetek založen" }, Stisknout(detail, "Vytvořit majetek z LV"));
-                // Z listu už majetek vznikl: na dotaz, zda znovu, uživatel odpoví Ne.
-                Assert.Equal(new[] { "Majetek  vytvořen" }, Stisknout(detail, "Vytvořit majetek z nemovitostí"));
-            }
+            fLVDetail detail = ZakladSpisu.VOkne(() => new fLVDetail(list, spis.IdSpis.Value));
+            ZakladSpisu.VOkne(() => { detail.Show(); return 0; });
+            Assert.Equal(new[] { "MessageBoxForm: Majetek založen" }, Stisknout(detail, "Vytvořit majetek z LV"));
+            // Z listu už majetek vznikl: na dotaz, zda znovu, uživatel odpoví Ne.
+            Assert.Equal(new[] { "MessageBoxForm: Majetek  vytvořen" }, Stisknout(detail, "Vytvořit majetek z nemovitostí"));
+            ZakladSpisu.VOkne(() => { detail.Dispose(); return 0; });
 
             EMajetek majetek = Assert.Single(EMajetek.NacistVsePodleSpisu(spis.IdSpis.Value));
             Assert.Equal(("Nemovitosti zapsané na LV 1234", 1840m), (majetek.Nazev, majetek.Vymera));

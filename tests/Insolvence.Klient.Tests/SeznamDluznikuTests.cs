@@ -24,26 +24,24 @@ namespace Insolvence.Klient.Tests
             string slozka = Obecne.Base.FrontStage.FrontStage.Slozka;
             var predtim = Directory.Exists(slozka) ? Directory.GetFiles(slozka).ToList() : new List<string>();
 
-            var hlaseni = new List<string>();
+            List<string> hlaseni;
             // Seznam mimo hlavní okno (bez centrování nad ním a bez načtení mřížky); export na tom nezávisí.
             bool navrh = Obecne.GUI.Tridy.Sdilene.Design;
             Obecne.GUI.Tridy.Sdilene.Design = true;
             try
             {
-                using (var seznam = (Form)Activator.CreateInstance(typeof(fSeznamDluzniku), true))
-                using (var casovac = new Timer { Interval = 200 })
+                hlaseni = ZakladSpisu.Dialogy(() =>
                 {
-                    casovac.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(x => x != seznam && x.Visible).ToList().ForEach(x => { hlaseni.Add(x.Text); x.Close(); });
-                    casovac.Start();
-                    typeof(fSeznamDluzniku).GetMethod("btnFrontStage_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(seznam, new object[] { null, EventArgs.Empty });
-                }
+                    using (var seznam = (Form)Activator.CreateInstance(typeof(fSeznamDluzniku), true))
+                        typeof(fSeznamDluzniku).GetMethod("btnFrontStage_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(seznam, new object[] { null, EventArgs.Empty });
+                });
             }
             finally
             {
                 Obecne.GUI.Tridy.Sdilene.Design = navrh;
             }
 
-            Assert.Equal(new[] { "Informace" }, hlaseni);
+            Assert.Equal(new[] { "MessageBoxForm: Informace" }, hlaseni.Select(h => h.Split('|')[0].Trim()));
             string soubor = Assert.Single(Directory.GetFiles(slozka).Except(predtim));
             string[] radky = File.ReadAllLines(soubor);
             Assert.StartsWith("id_rizeni;spisova_znacka;vlastni_znacka;id_dluznik;spoludluznik;titul_pred;jmeno;nazev;", radky[0]);

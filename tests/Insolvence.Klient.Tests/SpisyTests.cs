@@ -51,9 +51,13 @@ namespace Insolvence.Klient.Tests
                         _vlaknoOken = new Control();
                         _vlaknoOken.CreateControl();
                         pripraveno.Set();
-                        Application.Run();
+                        // Zavření hlavního okna v jiném testu (Application.Exit) ukončí pod Mono smyčky zpráv všech vláken;
+                        // vlákno oken ji proto spustí znovu.
+                        while (true)
+                            Application.Run();
                     });
                     vlakno.SetApartmentState(System.Threading.ApartmentState.STA);
+                    vlakno.IsBackground = true;
                     vlakno.Start();
                     pripraveno.Wait();
                 }
