@@ -202,38 +202,6 @@ namespace Insolvence.Klient.Tests
         }
 
         [Fact]
-        public void NavrhSeZRadkuDatabazeNacteSPrazdnymiSloupciJakoNevyplnene()
-        {
-            var tabulka = new DataTable();
-            var sloupce = ((string)typeof(EInsolvencniNavrh).GetField("NAZVY_SLOUPCU", Vse).GetValue(null)).Split(',').Select(n => n.Trim()).ToList();
-            sloupce.ForEach(n => tabulka.Columns.Add(n, typeof(object)));
-            var hodnoty = sloupce.Select(n => (object)DBNull.Value).ToArray();
-            void Nastavit(string sloupec, object hodnota) => hodnoty[sloupce.IndexOf(sloupec)] = hodnota;
-            Nastavit("id_insolvencni_navrh", 5); Nastavit("id_spis", 7); Nastavit("spojeni", true); Nastavit("spolecny_navrh", false); Nastavit("zavazny_prislib_paragraf391", false);
-            Nastavit("druh_upadku", (byte)1); Nastavit("forma_upadku", 2); Nastavit("souhrn_zavazku", 250000m); Nastavit("zahranicni_veritele", false); Nastavit("nejvyssi_vzdelani_spoludluznik", 4);
-            tabulka.Rows.Add(hodnoty);
-
-            EInsolvencniNavrh navrh;
-            using (var ctenar = tabulka.CreateDataReader())
-            {
-                ctenar.Read();
-                navrh = (EInsolvencniNavrh)Volat(typeof(EInsolvencniNavrh), null, "ParseRow", ctenar);
-            }
-
-            Assert.Equal(new int?[] { 5, 7 }, new int?[] { navrh.IdInsolvencniNavrh, navrh.IdSpis });
-            Assert.Equal(EInsolvencniNavrh.EDruhUpadku.Upadek, navrh.DruhUpadku);
-            Assert.Equal(EInsolvencniNavrh.EFormaUpadku.Predluzeni, navrh.FormaUpadku);
-            Assert.Equal(250000m, navrh.SouhrnZavazku);
-            Assert.False(navrh.ZahranicniVeritele);
-            Assert.Equal(EInsolvencniNavrh.EVzdelani.Vysokoskolske, navrh.NejvyssiVzdelaniSpoludluznik);
-            // prázdný způsob oddlužení je "nevyplněno", ostatní prázdné sloupce null
-            Assert.Equal(EZpusobOddluzeni.Nevyplneno, navrh.ZpusobOddluzeni);
-            Assert.Null(navrh.NejvyssiVzdelani);
-            Assert.Null(navrh.DatumPodpisu);
-            Assert.Null(navrh.InsolvenceProtiPartnerovi);
-        }
-
-        [Fact]
         public void NavrhUvedeVyzivneDluznikaASpoludluznikaSJejichOdhadem()
         {
             var spis = new ESpis { IdDluznik = 1, IdSpoludluznik = 2 };

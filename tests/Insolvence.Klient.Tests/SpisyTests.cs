@@ -161,8 +161,8 @@ namespace Insolvence.Klient.Tests
             return dluznik;
         }
 
-        /// <summary>Spis v konkursu s dlužníkem, případně se spoludlužníkem, soudem, soudcem a správcem.</summary>
-        internal static ESpis Zalozit(bool spoludluznik = false)
+        /// <summary>Spis (v konkursu nebo jiného typu) s dlužníkem, případně se spoludlužníkem, soudem, soudcem a správcem.</summary>
+        internal static ESpis Zalozit(bool spoludluznik = false, ESpis.ETypSpisu typ = ESpis.ETypSpisu.Konkurs)
         {
             Pripravit();
             ESpravce spravce = Spravce();
@@ -172,7 +172,7 @@ namespace Insolvence.Klient.Tests
             {
                 SpisovaZnacka = Znacka(), IdSoud = soud.IdSoud.Value, IdSoudce = soudce.Id, IdSpravce = spravce.IdSpravce, IdPodepisuje = spravce.IdSpravce,
                 IdDluznik = Dluznik("Dlužný", "Jan").IdDluznik.Value, IdSpoludluznik = spoludluznik ? Dluznik("Dlužná", "Jana").IdDluznik : null,
-                StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, TypSpisu = ESpis.ETypSpisu.Konkurs, VlastniZnacka = "V-" + Guid.NewGuid().ToString("N").Substring(0, 4),
+                StavSpisu = ESpis.EStavSpisu.EvidencePohledavek, TypSpisu = typ, VlastniZnacka = "V-" + Guid.NewGuid().ToString("N").Substring(0, 4),
             };
             return spis.Vytvorit();
         }
