@@ -122,6 +122,8 @@ namespace Insolvence.Klient
 
             // Nacist cache oddluzeni - bude pouzito pro filtraci pres ManazerBankovnichOperaci.RemoveFiltered
             ManazerBankovnichOperaci.GetCacheOddluzeni(true);
+            // i spisy: pravidla a rozpoznání přiřazují platby i spisům založeným od posledního načtení
+            ManazerBankovnichOperaci.GetCacheRizeni(true);
         }
 
         private void frmBankovniOperace_Nacist_FormClosing(object sender, FormClosingEventArgs e)

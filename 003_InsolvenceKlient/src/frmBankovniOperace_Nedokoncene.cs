@@ -47,6 +47,7 @@ public class frmBankovniOperace_Nedokoncene : Obecne.GUI.Formulare.FormBase
         // Refreshes the debt-relief cache before any batch is chosen, so later recognition works
         // on current case data.
         ManazerBankovnichOperaci.GetCacheOddluzeni(refresh: true);
+        ManazerBankovnichOperaci.GetCacheRizeni(refresh: true);
 
     }
 

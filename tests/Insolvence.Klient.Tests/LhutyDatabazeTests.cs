@@ -23,7 +23,7 @@ namespace Insolvence.Klient.Tests
         /// <summary>
         /// Provede akci ve vlákně oken; na dotazy odpoví Ano, ostatní hlášení zavře a vrátí jejich titulky a texty.
         /// </summary>
-        static List<string> SOdpovediAno(Action akce) => ZakladSpisu.VOkne(() =>
+        internal static List<string> SOdpovediAno(Action akce) => ZakladSpisu.VOkne(() =>
         {
             var texty = new List<string>();
             using (var casovac = new Timer { Interval = 200 })

@@ -84,10 +84,12 @@ namespace DevExpress.XtraGrid.Views.Base
             set { view.NonColumnFilterCriteria = CriteriaOperator.Parse(value); view.OnFilterChanged(true); }
         }
 
-        public void Add(ViewColumnFilterInfo filter) => filter.Column.FilterInfo = filter.Filter;
-        public void Add(GridColumn column, ColumnFilterInfo filter) => column.FilterInfo = filter;
+        // a column the view does not have (null from Columns[name], or another view's column) has no filter in it to set or remove
+        bool Ma(GridColumn column) => column != null && view.Columns.Contains(column);
+        public void Add(ViewColumnFilterInfo filter) { if (Ma(filter.Column)) filter.Column.FilterInfo = filter.Filter; }
+        public void Add(GridColumn column, ColumnFilterInfo filter) { if (Ma(column)) column.FilterInfo = filter; }
         public void AddRange(ViewColumnFilterInfo[] filters) { foreach (var f in filters) Add(f); }
-        public void Remove(GridColumn column) => column.FilterInfo = ColumnFilterInfo.Empty;
+        public void Remove(GridColumn column) { if (Ma(column)) column.FilterInfo = ColumnFilterInfo.Empty; }
         public void Clear() => view.ClearColumnsFilter();
 
         public IEnumerator<ViewColumnFilterInfo> GetEnumerator() => Items().ToList().GetEnumerator();
@@ -968,8 +970,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     new System.Xml.Linq.XAttribute("Width", c.Width),
                     new System.Xml.Linq.XAttribute("SortOrder", c.SortOrder),
                     new System.Xml.Linq.XAttribute("SortIndex", c.SortIndex),
-                    new System.Xml.Linq.XAttribute("GroupIndex", c.GroupIndex)));
-            root.Add(new System.Xml.Linq.XElement("Filter", ActiveFilterString));
+                    new System.Xml.Linq.XAttribute("GroupIndex", c.GroupIndex),
+                    new System.Xml.Linq.XAttribute("Filter", c.FilterInfo.FilterString ?? "")));
+            // a column's filter stays with its column, the rest of the filter apart
+            root.Add(new System.Xml.Linq.XElement("Filter", CriteriaOperator.ToString(NonColumnFilterCriteria) ?? ""));
         }
 
         protected override void ReadLayout(System.Xml.Linq.XElement root)
@@ -995,7 +999,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 var c = Columns.ColumnByName((string)e.Attribute("Name")) ?? Columns.ColumnByFieldName((string)e.Attribute("FieldName"));
                 if (c != null) c.Visible = false;
             }
-            try { ActiveFilterString = (string)root.Element("Filter"); }
+            try
+            {
+                ActiveFilterString = (string)root.Element("Filter");
+                foreach (var e in saved.Where(e => !string.IsNullOrEmpty((string)e.Attribute("Filter"))))
+                    (Columns.ColumnByName((string)e.Attribute("Name")) ?? Columns.ColumnByFieldName((string)e.Attribute("FieldName")))?.SetFilterInfoSilently(new ColumnFilterInfo((string)e.Attribute("Filter")));
+                OnFilterChanged(true);
+            }
             catch (FormatException) { }
         }
     }

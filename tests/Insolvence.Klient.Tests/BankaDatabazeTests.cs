@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Insolvence.Klient.BankImport;
+using Insolvence.Klient.Entity;
+using Xunit;
+using Format = Insolvence.Klient.BankImport.EFormatyBankImportu.TypFormatu;
+
+namespace Insolvence.Klient.Tests
+{
+    /// <summary>
+    /// Import z banky na databázi: výpis každého formátu, který program čte, načtený oknem importu ze složky, uložený
+    /// s nezpracovanými platbami, pravidlo vytvořené z příchozí platby, dokončení nedokončeného importu podle něj
+    /// (platba jako příjem spisu) a historie bankovních operací dávky.
+    /// </summary>
+    public class BankaDatabazeTests
+    {
+        static T Prvek<T>(Form f, string nazev) where T : Control => (T)f.Controls.Find(nazev, true).Single();
+
+        /// <summary>Akce ve vlákně oken v české kultuře, jako program běží u uživatele (částky a data výpisů se čtou v ní).</summary>
+        static List<string> Cesky(Action akce) => LhutyDatabazeTests.SOdpovediAno(() =>
+        {
+            CultureInfo puvodni = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
+            try { akce(); }
+            finally { Thread.CurrentThread.CurrentCulture = puvodni; }
+        });
+
+        /// <summary>Práce, kterou zavřené okno předá smyčce zpráv, doběhne v testu, který ho otevřel.</summary>
+        static void Dobehnout()
+        {
+            for (int i = 0; i < 30; i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        /// <summary>
+        /// Vzorový výpis formátu (testy BankIO) zkopírovaný do prázdné složky s jedinečným VS příchozí platby
+        /// (program pozná platbu, která už v databázi je); komprimované formáty jako archiv ZIP s položkou daného názvu.
+        /// Výpisy ve windows-1250 se uloží ve výchozím kódování systému, ve kterém je program u těchto formátů čte
+        /// (na českých Windows právě windows-1250).
+        /// </summary>
+        static string Vypis(string soubor, string vs, string polozka)
+        {
+            string slozka = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            bool cp1250 = soubor.EndsWith(".gpc") || soubor.EndsWith(".csv");
+            Encoding kodovani = cp1250 ? Encoding.GetEncoding(1250) : Encoding.UTF8;
+            string text = kodovani.GetString(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Banka", soubor)));
+            // VS 123456 příchozí platby (v ABO na pevné pozici řádku 075, jinde samostatné číslo, případně s nulami zleva)
+            text = soubor.EndsWith(".gpc") ? Regex.Replace(text, "(?m)^(075.{58}0000)123456", "${1}" + vs) : Regex.Replace(text, @"(?<![1-9])(?<=\D0*|^0*)123456(?!\d)", vs);
+            byte[] obsah = (cp1250 ? Encoding.Default : new UTF8Encoding(false)).GetBytes(text);
+            if (polozka == null)
+            {
+                File.WriteAllBytes(Path.Combine(slozka, soubor), obsah);
+                return slozka;
+            }
+            using (var archiv = ZipFile.Open(Path.Combine(slozka, Path.GetFileNameWithoutExtension(soubor) + ".zip"), ZipArchiveMode.Create))
+            using (var zapis = archiv.CreateEntry(polozka).Open())
+                zapis.Write(obsah, 0, obsah.Length);
+            return slozka;
+        }
+
+        [Theory]
+        [InlineData(Format.ABO, "vypis.gpc", null)]
+        [InlineData(Format.SporitelnaHistorie, "cs_historie.csv", null)]
+        [InlineData(Format.SporitelnaExport, "cs_export.csv", null)]
+        [InlineData(Format.MultiCashSWIFT, "vypis.sta", null)]
+        [InlineData(Format.KBEST, "vypis.kmo", null)]
+        [InlineData(Format.MultiCashSWIFTKomprimovany, "vypis.sta", "vypis.sta")]
+        [InlineData(Format.ABOKomprimovany, "vypis.gpc", "vypis.gpc")]
+        [InlineData(Format.GeminiAce, "vypis.ace", null)]
+        // soubory archivu Gemini jsou bez přípony
+        [InlineData(Format.GeminiKomprimovany, "vypis.ace", "vypis")]
+        [InlineData(Format.Gemini41Kompat, "gemini41.txt", null)]
+        [InlineData(Format.PostovniSporitelnaERA, "era.txt", null)]
+        public void VypisSeNaciteDokonciPodlePravidlaZPlatbyAUkazeVHistorii(Format format, string soubor, string polozkaArchivu)
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            string slozka = Vypis(soubor, vs, polozkaArchivu);
+
+            // Import z banky: složka, formát a kód banky příchozího účtu, Načíst adresář, Uložit a zpracovat; obě
+            // platby zůstanou nezpracované (na dotaz uživatel odpoví Ano)
+            List<EBankovniOperace> nactene = null;
+            var dialogy = Cesky(() =>
+            {
+                var f = new frmBankovniOperace_Nacist();
+                try
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<CheckEdit>(f, "chkArchivovat").Checked = false;
+                    Prvek<BaseEdit>(f, "cmbeImportFormat").EditValue = (int)format;
+                    Prvek<BaseEdit>(f, "txtKodBanky").EditValue = "0100";
+                    Prvek<TextEdit>(f, "txtAdresarImportu").Text = slozka;
+                    Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                    Application.DoEvents();
+                    nactene = f.CtrlBankovniOperace1.nerozpoznaneBO?.ToList();
+                    if (nactene?.Any(o => o.VS?.TrimStart('0') == vs) == true)
+                        Prvek<SimpleButton>(f, "btnZaraditVsechnyPlatby").PerformClick();
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    foreach (Form souhrn in Application.OpenForms.OfType<frmSouhrnVysledku>().ToList())
+                        souhrn.Close();
+                    if (!f.IsDisposed)
+                        f.Close();
+                    Dobehnout();
+                }
+            });
+            Assert.True(nactene != null, string.Join(" ;; ", dialogy));
+            EBankovniOperace prichozi = Assert.Single(nactene, o => o.VS?.TrimStart('0') == vs);
+            Assert.Equal((1250m, new DateTime(2021, 3, 15)), (prichozi.Castka, prichozi.DatumOperace));
+            Assert.True(!dialogy.Any(d => d.StartsWith("fChyboveHlaseni")), string.Join(" ;; ", dialogy));
+            EBankovniOperace ulozena = Assert.Single(EBankovniOperace.NacistRozsirene(null, null, "vs = @vs OR vs = @vs10", new Database.DBParametry { { "@vs", vs }, { "@vs10", vs.PadLeft(10, '0') } }));
+            Assert.Equal(StavRozpoznaniBO.Nerozpoznano, ulozena.StavRozpoznani);
+
+            // pravidlo z platby (tlačítko nového pravidla u nezpracované platby): zařadit a zpracovat do příjmů spisu
+            ERozpoznavaciPravidlaPlateb pravidlo = null;
+            Cesky(() =>
+            {
+                pravidlo = ManazerBankovnichOperaci.VytvorPravidloZBankovniOperace(ulozena, false);
+                pravidlo.id_rizeni = spis.IdSpis;
+                pravidlo.PrijemZaraditDo = ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.FinancePrijmy;
+                pravidlo.Vytvorit();
+                pravidlo.Ulozit();
+                ManazerBankovnichOperaci.GetCachePravidel(true);
+            });
+
+            // Nedokončené importy: dávka výpisu se rozpozná podle pravidel a zařadí
+            bool zpracovano = false;
+            dialogy = Cesky(() =>
+            {
+                using (var f = new frmBankovniOperace_Nedokoncene())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    f.cmbDavky.EditValue = ulozena.BatchIdentifikator;
+                    Application.DoEvents();
+                    zpracovano = f.CtrlBankovniOperace1.rozpoznaneBO.Any(o => o.IdBankovniOperace == ulozena.IdBankovniOperace);
+                    if (zpracovano)
+                        Prvek<SimpleButton>(f, "btnZaraditVsechnyPlatby").PerformClick();
+                    f.Close();
+                }
+                Dobehnout();
+            });
+            Assert.True(zpracovano, string.Join(" ;; ", dialogy));
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+            EBankovniOperace zarazena = EBankovniOperace.NacistRozsirene(null, null, "id = @id", new Database.DBParametry { { "@id", ulozena.IdBankovniOperace } }).Single();
+            Assert.Equal((StavRozpoznaniBO.VlozenaPrichoziPrijem, spis.IdSpis, pravidlo.id), (zarazena.StavRozpoznani, zarazena.IdRizeni, zarazena.RozpPravidlo));
+            EPrijem prijem = Assert.Single(EPrijem.NacistVsePodleSpisu(spis.IdSpis.Value));
+            Assert.Equal((1250m, ulozena.IdBankovniOperace), (prijem.Castka, prijem.IdBankovniOperace));
+
+            // historie bankovních operací: dávka výpisu se zařazenou platbou
+            dialogy = Cesky(() =>
+            {
+                using (var f = new frmBankovniOperace_Prehled())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    f.cmbDavky.EditValue = ulozena.BatchIdentifikator;
+                    f.btnVyhledatDavku.PerformClick();
+                    Assert.Contains(f.CtrlBankovniOperace1.rozpoznaneBO, o => o.IdBankovniOperace == ulozena.IdBankovniOperace && o.IdRizeni == spis.IdSpis);
+                    f.Close();
+                }
+                Dobehnout();
+            });
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+        }
+    }
+}
