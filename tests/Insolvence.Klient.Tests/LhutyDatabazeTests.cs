@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Insolvence.Klient.Entity;
+using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Lhuty;
 using Obecne.GUI.View;
@@ -103,6 +104,52 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { ("Odevzdat soupis", termin, termin.AddMinutes(15), typ.IdVzorLhuty), ("Jednání s dlužníkem", termin.AddDays(1), den.AddDays(1).AddHours(10), typ.IdVzorLhuty) },
                 lhuty.OrderBy(l => l.Od).Select(l => (l.Popis, l.Od.Value, l.SplnitDo.Value, (int?)l.IdTypuLhuty)));
             int idLhuty = lhuty.Single(l => l.Popis == "Odevzdat soupis").IdLhuta.Value;
+
+            // upomínka e-mailem: tlačítko upomínky ve formuláři lhůty, v dialogu upomínky interní upomínka na adresu
+            // referenta; uloží se se lhůtou a čeká na odeslání
+            int idJednani = lhuty.Single(l => l.Popis == "Jednání s dlužníkem").IdLhuta.Value;
+            List<string> hlaseni = ZakladSpisu.VOkne(() =>
+            {
+                var texty = new List<string>();
+                bool vyplneno = false;
+                var f = new fLhutaEdit(ELhutaBase.Nacist(idJednani));
+                using (var casovac = new Timer { Interval = 200 })
+                {
+                    casovac.Tick += (o, e) =>
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
+                        {
+                            object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
+                            texty.Add(dialog.GetType().Name + ": " + dialog.Text + " | " + zprava);
+                            if (dialog is fLhutaUpominka upominka && !vyplneno)
+                            {
+                                vyplneno = true;
+                                // mimo obsluhu časovače, aby ten zavřel i hlášení, která potvrzení ukáže
+                                upominka.BeginInvoke((Action)(() =>
+                                {
+                                    Prvek<BaseEdit>(upominka, "rgrTypUpominkyInterni").EditValue = true;
+                                    Prvek<BaseEdit>(upominka, "tokenPrijemci").EditValue = "referent@seznam.cz";
+                                    Prvek<SimpleButton>(upominka, "btnOdeslat").PerformClick();
+                                }));
+                            }
+                            else if (!(dialog is fLhutaUpominka))
+                                dialog.Close();
+                        }
+                    };
+                    casovac.Start();
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<SimpleButton>(f, "btnUpominkaEmailem").PerformClick();
+                    Prvek<SimpleButton>(f, "btnUlozit").PerformClick();
+                    Application.DoEvents();
+                    if (!f.IsDisposed)
+                        f.Close();
+                }
+                return texty;
+            });
+            Assert.Equal(new[] { "fLhutaUpominka" }, hlaseni.Select(h => h.Split(':')[0]).Distinct());
+            ELhutaUpominka ulozena = ELhutaUpominka.NacistPodleLhuty(idJednani);
+            Assert.Equal(("referent@seznam.cz", (bool?)true, false), (ulozena?.Prijemci, ulozena?.Interni, ulozena?.Odeslano ?? true));
             // seznam lhůt hlavního okna (bez spisu) za příští dva týdny
             Assert.Contains(LhutaViewBase.NacistVse(null, true, false, DateTime.Today, DateTime.Today.AddDays(14)), l => l.IdLhuta == idLhuty);
 

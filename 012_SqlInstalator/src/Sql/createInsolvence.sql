@@ -3171,9 +3171,12 @@ INSERT INTO [dbo].[cis_typ_rizeni] ([id], [nazev]) VALUES (1, N'konkurs'), (2, N
 	(5, N'nerozhodnuto'), (6, N'likvidace'), (7, N'moratorium'), (8, N'oddlužení zpeněžením'), (9, N'insolvenční návrh'), (10, N'správa pohledávek');
 SET IDENTITY_INSERT [dbo].[cis_typ_rizeni] OFF;
 
--- Měny, běžné právní formy (kód ČSÚ; id = kód), druhy příloh formulářů (typ_formulare = výčet EFormular)
+-- Měny, výchozí vzory upomínek lhůt, běžné právní formy (kód ČSÚ; id = kód), druhy příloh formulářů (typ_formulare = výčet EFormular)
 -- a několik katastrálních území (kód ČÚZK, kraj = výčet EKraj).
 INSERT INTO [dbo].[cis_mena] ([nazev]) VALUES (N'EUR'), (N'USD');
+INSERT INTO [dbo].[tbl_lhuta_upominka_nastaveni] ([predmet_interni], [obsah_html_interni], [predmet_externi], [obsah_html_externi], [dni_predem]) VALUES
+	(N'Upomínka lhůty: <<lhuta_popis>> <<termin_od_datum>>', N'<p>Připomínáme lhůtu &lt;&lt;lhuta_typ&gt;&gt; &lt;&lt;lhuta_popis&gt;&gt; s termínem &lt;&lt;termin_od_datum&gt;&gt; &lt;&lt;termin_od_cas&gt;&gt;.</p>',
+	N'Upomínka termínu <<termin_od_datum>>', N'<p>Připomínáme termín &lt;&lt;termin_od_datum&gt;&gt; &lt;&lt;termin_od_cas&gt;&gt;: &lt;&lt;lhuta_popis&gt;&gt;.</p>', 2);
 
 -- Stavy a kategorie majetku, na které program odkazuje svými čísly: stav 2 je seznam majetku ke zpeněžení,
 -- 3 zpeněžení (i přebytek), 6 stav po smazání stavu u položky, 1 a 2 se zveřejňují; kategorie 2 je seznam
