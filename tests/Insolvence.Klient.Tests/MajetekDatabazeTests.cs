@@ -48,7 +48,7 @@ namespace Insolvence.Klient.Tests
         }
 
         [Fact]
-        public void MajetekZajistenyPohledavkouSeZpenezivydanimVytezkuZajistenemuVeriteli()
+        public void MajetekSeZpeneziVydanimVytezkuZajistenemuVeriteliARozvrhemNezajistenym()
         {
             ESpis spis = ZakladSpisu.Zalozit();
             EVeritel banka = ZakladPrihlasek.Veritel("Hypo banka a.s.", "45317054");
@@ -142,6 +142,34 @@ namespace Insolvence.Klient.Tests
             var druhy = naklady.Where(n => n.IdPohledavka != pohledavka.IdPohledavka)
                 .Select(n => (EPohledavka.Nacist(n.IdPohledavka.Value).Druh, n.CastkaSDPH)).OrderBy(d => d.CastkaSDPH).ToList();
             Assert.Equal(new (Druh?, decimal)[] { (Druh.OdmenaSpravceZpenezeniZajisteny, 9000m), (Druh.ZpenezeniZajistenyPrebytek, 91000m) }, druhy);
+
+            // nezajištěný výtěžek: automobil mimo zajištění v částečném rozvrhu, příjem 40 000 nestačí na nezajištěnou
+            // pohledávku 50 000, rozdělí se celý mezi věřitele a odměnu správce z nezajištěného výtěžku (náklady zpeněžení)
+            EVeritel dodavatel = ZakladPrihlasek.Veritel("Dodavatel s.r.o.", "27082440");
+            var prihlaska2 = EPrihlaska.Vytvorit(spis.IdSpis.Value, 2, new DateTime(2024, 3, 5));
+            var nezajistena = new EPohledavka(prihlaska2, dodavatel.IdVeritel.Value, 2, 1, EStavPohledavky.KUspokojeni, false)
+            {
+                IdPrihlaska = prihlaska2.IdPrihlaska, Skupina = EPohledavka.ESkupinaPohledavky.PrihlaskaPohledavek, TypPohledavky = EPohledavka.ETypPohledavky.Nezajistena,
+                Jistina = 50000, Celkem = 50000, UspokojitBezPrava = 50000,
+            }.Vytvorit();
+            var auto = new EMajetek { IdRizeni = spis.IdSpis.Value, Poradi = EMajetek.NacistNovyPoradi(spis.IdSpis.Value) };
+            Assert.True(UlozitMajetek(auto, "Osobní automobil", 1, f => Prvek<BaseEdit>(f, "txtProdanoZa").EditValue = 40000m));
+            EZpenezeni rozvrh = EZpenezeni.Vytvorit(spis.IdSpis.Value, 2, null, "Prodej automobilu", null, EZpenezeni.EZpusobZpenezeni.CastecnyRozvrh, null, false, null, "2024", EZpenezeni.EStav.ZpenzeniVPriprave);
+            var prijem2 = EPrijem.Vytvorit(spis.IdSpis.Value, Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, null, DateTime.Now, null, null, "Kupní cena automobilu", "Kupec", 40000m, new DateTime(2024, 4, 9), null, null, null, null, null, null);
+            EPrijemZpenezeni.Vytvorit(prijem2.IdPrijem.Value, rozvrh.IdZpenezeni.Value, 40000m);
+            zpenezeni = rozvrh;
+            using (var db = new Database.DB(true))
+            {
+                db.BeginTransaction();
+                new ZpenezeniOznacitMajetek(rozvrh, auto.IdMajetek.Value, db).Provest();
+                db.CommitTransaction();
+            }
+            Prepocitat();
+            List<ENaklad> uspokojeni = ENaklad.NacistVsePodleZpenezeni(rozvrh.IdZpenezeni.Value);
+            decimal veriteli = uspokojeni.Where(n => n.IdPohledavka == nezajistena.IdPohledavka).Sum(n => n.CastkaSDPH);
+            decimal odmena = uspokojeni.Where(n => EPohledavka.Nacist(n.IdPohledavka.Value).Druh == Druh.OdmenaSpravceZpenezeniNezajisteny).Sum(n => n.CastkaSDPH);
+            // odměna 25 % z vyplaceného věřitelům: 32 000 + 8 000 = 40 000
+            Assert.Equal((32000m, 8000m, 40000m), (veriteli, odmena, uspokojeni.Sum(n => n.CastkaSDPH)));
         }
     }
 }
