@@ -40,13 +40,12 @@ namespace Insolvence.Klient.Tests
             }.Vytvorit();
         }
 
-        // Rozesílka ze skupiny adresátů odeslaná hromadně (fKorespondenceOdeslani): dopis adresáta s e-mailem dojde jako PDF
-        // příloha s předmětem a textem z adresáta skupiny, odeslání se zaznamená a dopis je vyřešený; dopis pro Dopis Online
-        // bez zvolené služby se neodešle, vypíše se a zůstane nevyřešený.
-        [Fact]
-        public void RozesilkaEmailemDojdeAdresatoviSDopisemVPriloze()
+        /// <summary>
+        /// Dopisy spisu vygenerované ze vzoru pro skupinu adresátů (dlužník s adresou pro Dopis Online bez zvolené služby
+        /// a s e-mailem), jak je vytvoří formulář generování korespondence.
+        /// </summary>
+        private static List<EKorespondence> Dopisy(ESpis spis, string predmet)
         {
-            ESpis spis = ZakladSpisu.Zalozit();
             var dluznik = spis.Dluznik;
             var adresa = new EAdresa { IdOsoba = dluznik.IdOsoba, Typ = EAdresa.ETyp.Trvala, Ulice = "Dlouhá 12", Mesto = "Praha", Psc = "11000" }.Vytvorit();
             var email = new EOsobaEmail { IdOsoba = dluznik.IdOsoba, EmailAdresa = "jan.dluzny@example.cz", Primarni = true }.Vytvorit();
@@ -61,11 +60,9 @@ namespace Insolvence.Klient.Tests
             EKorespondenceSkupina skupina;
             using (var db = new Database.DB(true))
                 skupina = EKorespondenceSkupina.Vytvorit("Dlužník " + spis.SpisovaZnacka, EKorespondenceSkupina.ETypSpisu.KonkursSamostatny, false, db);
-            string predmet = "Výzva k součinnosti " + spis.SpisovaZnacka;
             EKorespondenceSkupinaAdresat.Vytvorit(skupina.IdSkupina.Value, vzor.Id, dluznik.IdOsoba, adresa.IdAdresa, null, null, EZpusobKomunikace.DopisOnline, null, null, null, null);
             EKorespondenceSkupinaAdresat.Vytvorit(skupina.IdSkupina.Value, vzor.Id, dluznik.IdOsoba, null, email.IdOsobaEmail, null, EZpusobKomunikace.Email, predmet, "Dobrý den, zasíláme výzvu.", null, null);
-
-            var hlaseni = ZakladSpisu.Dialogy(() =>
+            Assert.Empty(ZakladSpisu.Dialogy(() =>
             {
                 using (var formular = new fKorespondenciGenerovat(spis))
                 {
@@ -73,6 +70,22 @@ namespace Insolvence.Klient.Tests
                     ((LookUpEdit)formular.Controls.Find("lueSkupina", true).Single()).EditValue = skupina.IdSkupina;
                     ((SimpleButton)formular.Controls.Find("btnVygenerovat", true).Single()).PerformClick();
                 }
+            }));
+            return EKorespondence.NacistVsePodleRizeni(spis.IdSpis.Value).OrderBy(k => k.IdKorespondence).ToList();
+        }
+
+        // Rozesílka ze skupiny adresátů odeslaná hromadně (fKorespondenceOdeslani): dopis adresáta s e-mailem dojde jako PDF
+        // příloha s předmětem a textem z adresáta skupiny, odeslání se zaznamená a dopis je vyřešený; dopis pro Dopis Online
+        // bez zvolené služby se neodešle, vypíše se a zůstane nevyřešený.
+        [Fact]
+        public void RozesilkaEmailemDojdeAdresatoviSDopisemVPriloze()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string predmet = "Výzva k součinnosti " + spis.SpisovaZnacka;
+            var dopisy = Dopisy(spis, predmet);
+
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
                 using (var formular = new fKorespondenceOdeslani(spis))
                 {
                     formular.Show();
@@ -81,7 +94,6 @@ namespace Insolvence.Klient.Tests
                 }
             });
 
-            var dopisy = EKorespondence.NacistVsePodleRizeni(spis.IdSpis.Value).OrderBy(k => k.IdKorespondence).ToList();
             Assert.Contains(hlaseni, h => h.Contains("Odesláno 1 z 2 korespondencí"));
             var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily(predmet));
             Assert.Equal("jan.dluzny@example.cz", prijaty.To.Mailboxes.Single().Address);
@@ -98,6 +110,70 @@ namespace Insolvence.Klient.Tests
             ESoubor ulozeny = Assert.Single(ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value));
             Assert.Equal((priloha.FileName, ETypProvazanehoObjektu.Email), (ulozeny.Nazev, ulozeny.TypProvazanehoObjektu));
             Assert.Contains(ulozeny.Stitky, s => s.Typ == EStitekSystemovy.OdeslaneEmaily);
+        }
+
+        /// <summary>
+        /// Odešle zásilku e-mailem jako položka nabídky Odeslat (Zasilka.OdeslatEmailem): ve formuláři e-mailu zadá
+        /// příjemce a adresu pro odpovědi a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
+        /// </summary>
+        private static List<string> OdeslatFormularem(Obecne.GUI.ObecneOdeslani.Zasilka zasilka, string prijemci, Func<bool> odeslano) => ZakladSpisu.VOkne(() =>
+        {
+            var hlaseni = new List<string>();
+            bool zadano = false;
+            using (var casovac = new Timer { Interval = 200 })
+            {
+                casovac.Tick += (o, e) => Tik();
+                void Tik()
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        if (dialog is Obecne.GUI.ObecneOdeslani.Email.fOdeslatEmail formular && !zadano)
+                        {
+                            zadano = true;
+                            ((TokenEdit)formular.Controls.Find("tokenPrijemci", true).Single()).EditValue = prijemci;
+                            ((TextEdit)formular.Controls.Find("txtHodnota", true).Single()).Text = TestovaciSluzby.SmtpLogin;
+                            ((SimpleButton)formular.Controls.Find("btnOdeslat", true).Single()).PerformClick();
+                            continue;
+                        }
+                        hlaseni.Add(dialog.GetType().Name + ": " + dialog.Text);
+                        Button ano = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
+                        if (ano != null) ano.PerformClick(); else dialog.DialogResult = DialogResult.Cancel;
+                    }
+                }
+                casovac.Start();
+                zasilka.OdeslatEmailem();
+                DateTime konec = DateTime.Now.AddSeconds(30);
+                while (!odeslano() && DateTime.Now < konec)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+            }
+            return hlaseni;
+        });
+
+        // Dopis spisu odeslaný e-mailem z nabídky Odeslat: příjemce zadaný ve formuláři e-mailu dostane dopis jako PDF, do
+        // odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
+        [Fact]
+        public void DopisOdeslanyEmailemZFormulareDojdePrijemci()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            EKorespondence dopis = Dopisy(spis, "Výzva " + spis.SpisovaZnacka)[0];
+            var zasilka = EKorespondence.ZabalitDoZasilky(new List<EKorespondence> { EKorespondence.NacistUdaje(dopis.IdKorespondence.Value) });
+
+            var hlaseni = OdeslatFormularem(zasilka, "jan.dluzny@seznam.cz",
+                () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any());
+
+            Assert.Empty(hlaseni);
+            // Název přílohy je identifikace dopisu se znaky, které v názvu souboru být nesmí, nahrazenými.
+            string nazev = dopis.Identifikace.Replace('/', '_') + ".pdf";
+            var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily(dopis.Identifikace).Where(e => e.HtmlBody.Contains(spis.SpisovaZnacka)));
+            Assert.Equal("jan.dluzny@seznam.cz", prijaty.To.Mailboxes.Single().Address);
+            Assert.Equal(nazev, prijaty.Attachments.OfType<MimeKit.MimePart>().Single().FileName);
+            var odeslani = Assert.Single(Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value));
+            Assert.Equal("jan.dluzny@seznam.cz", EOdeslani.Nacist(odeslani.IdOdeslani.Value).EmailCil);
+            ESoubor ulozeny = Assert.Single(ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value));
+            Assert.Equal((nazev, ETypProvazanehoObjektu.Email), (ulozeny.Nazev, ulozeny.TypProvazanehoObjektu));
         }
     }
 }
