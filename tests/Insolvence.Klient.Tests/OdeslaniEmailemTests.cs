@@ -175,5 +175,53 @@ namespace Insolvence.Klient.Tests
             ESoubor ulozeny = Assert.Single(ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value));
             Assert.Equal((nazev, ETypProvazanehoObjektu.Email), (ulozeny.Nazev, ulozeny.TypProvazanehoObjektu));
         }
+
+        /// <summary>E-maily s daným předmětem, které SMTP server přijal pro adresu (čeká na ně nejvýše 10 s).</summary>
+        private static List<MimeKit.MimeMessage> Prijate(string predmet, string adresa)
+        {
+            List<MimeKit.MimeMessage> prijate = null;
+            for (DateTime konec = DateTime.Now.AddSeconds(10); (prijate == null || prijate.Count == 0) && DateTime.Now < konec; System.Threading.Thread.Sleep(100))
+                prijate = TestovaciSluzby.PrijateEmaily(predmet).Where(e => e.To.Mailboxes.Any(m => m.Address == adresa)).ToList();
+            return prijate;
+        }
+
+        /// <summary>Zapne v obecném nastavení na záložce AI chat, jak to udělá uživatel; vrátí hlášení a zda chat zůstal zapnutý.</summary>
+        private static (List<string> Hlaseni, bool Zapnuto) ZapnoutChatAI()
+        {
+            bool zapnuto = false;
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                using (var nastaveni = new Insolvence.Klient.Spolecne.fNastaveni(Obecne.GUI.Tridy.EZalozkaNastaveni.OdeslaniEmailu))
+                {
+                    nastaveni.Show();
+                    var zalozky = (DevExpress.XtraTab.XtraTabControl)nastaveni.Controls.Find("xtcNastaveni", true).Single();
+                    zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)nastaveni.Controls.Find("xtpAI", true).Single();
+                    Application.DoEvents();
+                    var chat = (CheckEdit)nastaveni.Controls.Find("chkPovolitChat", true).Single();
+                    chat.Checked = true;
+                    zapnuto = chat.Checked;
+                    nastaveni.Close();
+                }
+            });
+            return (hlaseni, zapnuto);
+        }
+
+        // Systémový e-mail: zapnutí chatu AI v nastavení oznámí aktivaci e-mailem z primárního účtu na kontaktní e-mail
+        // kanceláře; bez kontaktního e-mailu program aktivaci odmítne a chat zůstane vypnutý.
+        [Fact]
+        public void AktivaceAIOznamiSystemovymEmailemNaKontaktniAdresu()
+        {
+            string kontakt = "vedouci" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@spravce-novak.cz";
+            Obecne.GUI.Entity.EInfo.NastavKontaktniEmail(null);
+            var bezKontaktu = ZapnoutChatAI();
+            Assert.False(bezKontaktu.Zapnuto);
+            Assert.Contains(bezKontaktu.Hlaseni, h => h.Contains("je nutné mít vyplněný kontaktní e-mail"));
+
+            Obecne.GUI.Entity.EInfo.NastavKontaktniEmail(kontakt);
+            var sKontaktem = ZapnoutChatAI();
+            Assert.True(sKontaktem.Zapnuto, string.Join(Environment.NewLine, sKontaktem.Hlaseni));
+            var prijaty = Assert.Single(Prijate("Byla provedena aktivace funkce AI chatu", kontakt));
+            Assert.Contains("uživatelem '" + Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.Jmeno + "'", prijaty.HtmlBody);
+        }
     }
 }
