@@ -27,7 +27,7 @@ namespace Obecne.GUI.Tests
                 {
                     foreach (Form okno in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        okna.Add(okno.GetType().Name);
+                        okna.Add(okno.GetType().Name + string.Concat(okno.Controls.Find("lblPopisChyby", true).Select(c => ": " + c.Text)));
                         okno.Close();
                     }
                 };
@@ -37,11 +37,20 @@ namespace Obecne.GUI.Tests
             return okna;
         }
 
-        private static void Pridat(string login, string heslo, ERole role)
+        /// <summary>Volba „omezen na pobočky“ v editoru uživatele (vazba ji zapíše při odchodu z pole).</summary>
+        private static void Omezit(fUzivatelEdit formular)
+        {
+            Najit<RadioGroup>(formular, "rgrOmezenNaPobocky").EditValue = true;
+            formular.ValidateChildren();
+        }
+
+        private static void Pridat(string login, string heslo, ERole role, bool omezenNaPobocky = false)
         {
             using (var formular = new fUzivatelEdit(new EUzivatel { Login = login, Jmeno = "Jana " + login, Role = role }, false))
             {
                 formular.Show();
+                if (omezenNaPobocky)
+                    Omezit(formular);
                 Najit<TextEdit>(formular, "txtHeslo").Text = heslo;
                 Najit<TextEdit>(formular, "txtHesloOpis").Text = heslo;
                 Najit<SimpleButton>(formular, "btnUlozit").PerformClick();
@@ -75,6 +84,82 @@ namespace Obecne.GUI.Tests
                 bool povoleno = true;
                 Assert.Equal(new[] { "fNeniOpravneni" }, Zavrit(() => povoleno = EUzivatel.MaOpravneni(Opravneni.Uzivatele.Opravneni.Zmenit)));
                 Assert.False(povoleno);
+            }
+            finally
+            {
+                TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+                Sdilene.Design = true;
+            }
+        }
+
+        // Uživatel s oprávněními a pobočkou: nového uživatele omezeného na pobočky program nezaloží (ještě nemá
+        // pobočku), bez omezení ano; správce založí pobočku, přiřadí ji uživateli, odebere mu právo stáhnout
+        // aktualizaci a omezí jej na pobočky. Znovu otevřené formuláře to ukážou a přihlášený uživatel je omezen
+        // na pobočku a místo odebraného práva dostane dialog chybějícího oprávnění, jiné právo má.
+        [Fact]
+        public void UzivatelSOdebranymOpravnenimAPobockouSePrihlasiSNimi()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            OpravneniExec.Moduly = new[] { typeof(Opravneni.Uzivatele), typeof(Opravneni.Nastaveni), typeof(Opravneni.Obecne) };
+            Sdilene.Design = false;
+            try
+            {
+                OpravneniExec.InicializacePriSpusteni();
+                string login = "referent" + Environment.TickCount % 100000;
+                Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Pridat(login, "Referent123", ERole.Uzivatel, true)));
+                Assert.DoesNotContain(EUzivatel.NacistVse(), u => u.Login == login);
+                Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Pridat(login, "Referent123", ERole.Uzivatel)));
+                EUzivatel uzivatel = EUzivatel.NacistVse().Single(u => u.Login == login);
+
+                OpravneniData stahnout = Opravneni.Nastaveni.Aktualizace.Stahnout;
+                Func<fUzivatelOpravneni, OpravneniData> radek = f => ((List<OpravneniData>)((BindingSource)typeof(fUzivatelOpravneni).GetField("bsOpravneniData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).DataSource)
+                    .Single(o => o.Modul == stahnout.Modul && o.Entita == stahnout.Entita && o.Akce == stahnout.Akce);
+                var pobocka = new EPobockaBase();
+                Assert.Empty(Zavrit(() =>
+                {
+                    using (var formular = new fPobockaEdit(pobocka))
+                    {
+                        formular.Show();
+                        Najit<TextEdit>(formular, "txtNazev").Text = "Pobočka " + login;
+                        Najit<SimpleButton>(formular, "btnUlozit").PerformClick();
+                    }
+                    using (var formular = new fPrirazenePobocky(uzivatel))
+                    {
+                        formular.Show();
+                        ((List<EPobockaBase>)Najit<DevExpress.XtraGrid.GridControl>(formular, "grdPrirazenePobocky").DataSource).Single(p => p.IdPobocka == pobocka.IdPobocka).Prirazen = true;
+                        Najit<SimpleButton>(formular, "btnUlozit").PerformClick();
+                    }
+                    using (var formular = new fUzivatelOpravneni(uzivatel))
+                    {
+                        formular.Show();
+                        Assert.True(radek(formular).NactenePovoleni);
+                        radek(formular).NactenePovoleni = false;
+                        Najit<SimpleButton>(formular, "btnUlozit").PerformClick();
+                    }
+                    using (var formular = new fUzivatelEdit(EUzivatel.Nacist(uzivatel.IdUzivatel.Value), false))
+                    {
+                        formular.Show();
+                        Omezit(formular);
+                        Najit<SimpleButton>(formular, "btnUlozit").PerformClick();
+                        Assert.Equal(DialogResult.OK, formular.DialogResult);
+                    }
+                }));
+
+                using (var formular = new fPrirazenePobocky(uzivatel))
+                    Assert.True(((List<EPobockaBase>)Najit<DevExpress.XtraGrid.GridControl>(formular, "grdPrirazenePobocky").DataSource).Single(p => p.IdPobocka == pobocka.IdPobocka).Prirazen);
+                using (var formular = new fUzivatelOpravneni(uzivatel))
+                    Assert.False(radek(formular).NactenePovoleni);
+
+                Database.DB.ExecuteNonQueryStatic("UPDATE tbl_uzivatel SET souhlas_hosting_eula = GETDATE() WHERE login = @login", new Database.DBParametry { { "@login", login } });
+                TestovaciDatabaze.Prihlasit(login, "Referent123");
+                OpravneniExec.NacistOpravneniProPrihlasenehoUzivatele();
+                Assert.True(Sdilene.PrihlasenyUzivatel.OmezenNaPobocky);
+                bool povoleno = true;
+                Assert.Equal(new[] { "fNeniOpravneni" }, Zavrit(() => povoleno = EUzivatel.MaOpravneni(stahnout)));
+                Assert.False(povoleno);
+                Assert.Empty(Zavrit(() => povoleno = EUzivatel.MaOpravneni(Opravneni.Obecne.Lhuty.ZmenitTerminDo)));
+                Assert.True(povoleno);
             }
             finally
             {

@@ -1960,7 +1960,7 @@ CREATE TABLE [dbo].[tbl_pobocka] (
 	[id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[id_soudu] int NULL,
 	[id_osoba] int NULL,
-	[id_pobocka] int NULL,
+	[id_pobocka] AS ([id]),
 	[odpovedna_osoba] nvarchar(max) NULL,
 	[uredni_hodiny] nvarchar(255) NULL,
 	[sidlo_v] nvarchar(255) NULL

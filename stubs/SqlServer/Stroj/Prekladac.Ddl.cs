@@ -12,8 +12,13 @@ namespace SqlServer.Stroj
         public string DefiniceTabulky(string pg, TableDefinition def, bool docasna)
         {
             var casti = new List<string>();
+            // vypočtený sloupec čte ostatní sloupce téže tabulky
+            var r = def.ColumnDefinitions.Any(c => c.ComputedColumnExpression != null) ? NovyRozsah() : null;
+            r?.Zdroje.Add(new ZdrojDotazu { Sloupce = def.ColumnDefinitions.Where(c => c.ComputedColumnExpression == null).Select(c => new SloupecTabulky { Nazev = c.ColumnIdentifier.Value, Typ = Typy.ZOdkazu(c.DataType) }).ToList() });
             foreach (var c in def.ColumnDefinitions)
                 casti.Add(DefiniceSloupce(c));
+            if (r != null)
+                ZavritRozsah(r);
             foreach (var k in def.TableConstraints)
                 casti.Add(Omezeni(k, null));
             return $"CREATE {(docasna ? "TEMP " : "")}TABLE {pg} ({string.Join(", ", casti)})";
