@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Database;
 
 namespace Obecne.Base.Entity
@@ -9,6 +10,7 @@ namespace Obecne.Base.Entity
     /// Instituce (úřad, banka, pojišťovna…): osoba s řádkem v tbl_instituce.
     /// </summary>
     [Serializable]
+    [Cacheable]
     public class EInstituce : EOsoba
     {
         public int? IdInstituce { get; set; }
@@ -28,6 +30,13 @@ namespace Obecne.Base.Entity
         {
             return DB.ExecuteAndParseReaderStatic("SELECT i.id_instituce, " + NAZVY_SLOUPCU_OSOBA + " FROM tbl_instituce i INNER JOIN tbl_osoba o ON i.id_osoba = o.id_osoba ORDER BY o.nazev",
                 ParseRow);
+        }
+
+        /// <summary>Instituce podle Id z databáze; volá ji cache osob (CacheOsob.NacistZDB).</summary>
+        public static EInstituce NacistZDB(int idInstituce)
+        {
+            return DB.ExecuteAndParseReaderStatic("SELECT i.id_instituce, " + NAZVY_SLOUPCU_OSOBA + " FROM tbl_instituce i INNER JOIN tbl_osoba o ON i.id_osoba = o.id_osoba WHERE i.id_instituce = @id",
+                ParseRow, new DBParametry { { "@id", idInstituce } }).FirstOrDefault();
         }
 
         protected override void VytvoritPotomka(DB context)
