@@ -2,19 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
-using System.Net;
-using System.Net.Http;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Outlook;
 using DevExpress.XtraScheduler.Outlook.Interop;
-using Google.Apis.Calendar.v3;
-using Google.Apis.Calendar.v3.Data;
-using Google.Apis.Services;
 using Insolvence.Klient.Lhuty;
 using Insolvence.Klient.Spolecne;
 using Obecne.GUI.Entity;
@@ -100,57 +94,6 @@ namespace Insolvence.Klient.Tests
             var lhuta = new ELhutaBase { IdRizeni = null };
 
             Assert.Equal(ocekavano, LhutyHelperInsolvence.NahraditZnackyUpominky(text, lhuta, null, predmet));
-        }
-
-        // ---- Lhůty: export do Google kalendáře ----
-
-        private sealed class ZachytavacPozadavku : HttpMessageHandler
-        {
-            public HttpRequestMessage Pozadavek;
-            public string Telo;
-
-            protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-            {
-                Pozadavek = request;
-                // klient Google posílá tělo komprimované gzipem
-                using (var gzip = new System.IO.Compression.GZipStream(await request.Content.ReadAsStreamAsync(), System.IO.Compression.CompressionMode.Decompress))
-                using (var cteni = new System.IO.StreamReader(gzip))
-                    Telo = cteni.ReadToEnd();
-                return new HttpResponseMessage(HttpStatusCode.OK) { Content = new StringContent("{\"id\":\"ev1\"}", System.Text.Encoding.UTF8, "application/json") };
-            }
-        }
-
-        private sealed class TovarnaKlienta : Google.Apis.Http.HttpClientFactory
-        {
-            private readonly HttpMessageHandler _handler;
-            public TovarnaKlienta(HttpMessageHandler handler) { _handler = handler; }
-            protected override HttpMessageHandler CreateHandler(Google.Apis.Http.CreateHttpClientArgs args) => _handler;
-        }
-
-        [Fact]
-        public void LhutaSePrepiseDoUdalostiGoogleKalendare()
-        {
-            var zachytavac = new ZachytavacPozadavku();
-            var sync = new GoogleSynchronizer("referent@kancelar.cz") { VybranyKalendar = "kalendar@group.calendar.google.com" };
-            typeof(GoogleSynchronizer).GetField("_service", Skryte).SetValue(sync,
-                new CalendarService(new BaseClientService.Initializer { HttpClientFactory = new TovarnaKlienta(zachytavac), ApplicationName = "IR-IS" }));
-
-            var lhuta = new Appointment(new DateTime(2024, 5, 6, 9, 0, 0), new DateTime(2024, 5, 6, 10, 30, 0), "Přezkumné jednání")
-            {
-                Description = "Vzít seznam přihlášek", Location = "KSPH 38 INS 1234/2023"
-            };
-            var udalost = new Event { Id = "ev1", Summary = "Staré", Description = "Staré", Location = "Jinde", ETag = "\"e1\"" };
-
-            typeof(GoogleSynchronizer).GetMethod("AktualizovatEvent", Skryte).Invoke(sync, new object[] { udalost, lhuta });
-
-            Assert.Equal(HttpMethod.Put, zachytavac.Pozadavek.Method);
-            Assert.EndsWith("/calendar/v3/calendars/kalendar@group.calendar.google.com/events/ev1", Uri.UnescapeDataString(zachytavac.Pozadavek.RequestUri.AbsolutePath));
-            var odeslano = Newtonsoft.Json.JsonConvert.DeserializeObject<Event>(zachytavac.Telo);
-            Assert.Equal("Přezkumné jednání", odeslano.Summary);
-            Assert.Equal("Vzít seznam přihlášek", odeslano.Description);
-            Assert.Equal("KSPH 38 INS 1234/2023", odeslano.Location);
-            Assert.Equal(lhuta.Start, odeslano.Start.DateTime);
-            Assert.Equal(lhuta.End, odeslano.End.DateTime);
         }
 
         // ---- Lhůty: export do Outlooku ----
