@@ -27,7 +27,7 @@ namespace Obecne.GUI.Tests
                 {
                     foreach (Form okno in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        okna.Add(okno.GetType().Name + string.Concat(okno.Controls.Find("lblPopisChyby", true).Select(c => ": " + c.Text)));
+                        okna.Add(okno.GetType().Name);
                         okno.Close();
                     }
                 };
