@@ -48,16 +48,17 @@ namespace Insolvence.Klient.Tests
                     var pripraveno = new System.Threading.ManualResetEventSlim();
                     var vlakno = new System.Threading.Thread(() =>
                     {
-                        _vlaknoOken = new Control();
-                        _vlaknoOken.CreateControl();
+                        var okno = new Control();
+                        okno.CreateControl();
+                        _vlaknoOken = okno;
                         pripraveno.Set();
+                        Application.Run();
                         // Zavření hlavního okna v jiném testu (Application.Exit) ukončí pod Mono smyčky zpráv všech vláken;
-                        // vlákno oken ji proto spustí znovu.
-                        while (true)
-                            Application.Run();
+                        // další akce pak dostane nové vlákno oken.
+                        if (_vlaknoOken == okno)
+                            _vlaknoOken = null;
                     });
                     vlakno.SetApartmentState(System.Threading.ApartmentState.STA);
-                    vlakno.IsBackground = true;
                     vlakno.Start();
                     pripraveno.Wait();
                 }
@@ -67,12 +68,20 @@ namespace Insolvence.Klient.Tests
             // Mono předává dokončení práce na pozadí (BackgroundWorker) oknu vlákna, které první vytvořilo okno; v testech
             // to může být vlákno jiného testu, proto je po dobu akce převezme toto vlákno a pak je vrátí.
             FieldInfo predani = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
-            _vlaknoOken.Invoke(new Action(() =>
+            Control vlaknoOken = _vlaknoOken;
+            IAsyncResult beh = vlaknoOken.BeginInvoke(new Action(() =>
             {
                 object puvodni = predani.GetValue(null);
-                predani.SetValue(null, _vlaknoOken);
+                predani.SetValue(null, vlaknoOken);
                 try { vysledek = akce(); } catch (Exception ex) { chyba = ex; } finally { predani.SetValue(null, puvodni); }
             }));
+            if (!beh.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
+            {
+                // smyčka vlákna skončila dřív, než akci provedla
+                if (_vlaknoOken == vlaknoOken)
+                    _vlaknoOken = null;
+                throw new TimeoutException("Vlákno oken akci neprovedlo.");
+            }
             if (chyba != null)
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(chyba).Throw();
             return vysledek;
