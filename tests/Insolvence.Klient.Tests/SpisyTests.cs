@@ -34,6 +34,7 @@ namespace Insolvence.Klient.Tests
         }
 
         private static Control _vlaknoOken;
+        private static bool _akceBezi;
 
         /// <summary>
         /// Výsledek akce provedené ve vlákně oken: jedno vlákno popředí (STA) se smyčkou zpráv pro všechny
@@ -51,6 +52,15 @@ namespace Insolvence.Klient.Tests
                         var okno = new Control();
                         okno.CreateControl();
                         _vlaknoOken = okno;
+                        // hlášení, které přijde až po akci testu (dokončení práce na pozadí), se zavře, aby vlákno nečekalo
+                        var zavirac = new Timer { Interval = 500 };
+                        zavirac.Tick += (s, e) =>
+                        {
+                            if (!_akceBezi)
+                                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                                    dialog.Close();
+                        };
+                        zavirac.Start();
                         pripraveno.Set();
                         Application.Run();
                         // Zavření hlavního okna v jiném testu (Application.Exit) ukončí pod Mono smyčky zpráv všech vláken;
@@ -73,7 +83,8 @@ namespace Insolvence.Klient.Tests
             {
                 object puvodni = predani.GetValue(null);
                 predani.SetValue(null, vlaknoOken);
-                try { vysledek = akce(); } catch (Exception ex) { chyba = ex; } finally { predani.SetValue(null, puvodni); }
+                _akceBezi = true;
+                try { vysledek = akce(); } catch (Exception ex) { chyba = ex; } finally { predani.SetValue(null, puvodni); _akceBezi = false; }
             }));
             if (!beh.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
             {
