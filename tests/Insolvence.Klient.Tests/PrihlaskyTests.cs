@@ -27,7 +27,8 @@ namespace Insolvence.Klient.Tests
             Action<fPohledavkaNew> doplnit = null) => ZakladSpisu.Dialogy(() =>
         {
             var formular = new fPohledavkaNew(new EPohledavka { Skupina = EPohledavka.ESkupinaPohledavky.PrihlaskaPohledavek, IdSpis = spis.IdSpis.Value },
-                new EPrihlaska { PoradiPrihlasky = cisloPrihlasky, IdRizeni = spis.IdSpis.Value }, spis);
+                // jako po volbě čísla přihlášky v okně nové pohledávky: přihláška s tím číslem, je-li už založena
+                EPrihlaska.NacistPodlePoradi(spis.IdSpis.Value, cisloPrihlasky) ?? new EPrihlaska { PoradiPrihlasky = cisloPrihlasky, IdRizeni = spis.IdSpis.Value }, spis);
             formular.Show();
             Application.DoEvents();
             T Prvek<T>(string nazev) where T : Control => (T)formular.Controls.Find(nazev, true).Single();

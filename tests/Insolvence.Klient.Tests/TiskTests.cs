@@ -1,142 +1,143 @@
 using System;
-using System.Data;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Insolvence.Klient.Datasety;
+using Insolvence.Klient.Entity;
+using Obecne.GUI.Formulare;
 using Xunit;
 
 namespace Insolvence.Klient.Tests
 {
-    // Tisk seznamů přihlášek pro soud (fTiskVyber): sestava zvolená podle vzoru soudu a voleb uživatele
-    // dostane data jako z SPV_TISK / SPT_SEZNAM_VERITELU a export do textu ukáže, co spočítala.
-    public class TiskTests
+    /// <summary>
+    /// Spis se dvěma přihláškami zadanými formulářem nové pohledávky: Alfa banka (věřitel 1, přihláška 1) 10 000 + 2 500
+    /// popřená ve výši 4 000 a podmíněná 5 000, Obec Lhota (věřitel 2, přihláška 2) uznaná 3 000.
+    /// </summary>
+    public class SpisKTisku
     {
-        // Řádek typované tabulky: prázdné texty, nuly a false (tak vrací procedura), pak zadané hodnoty.
-        private static void Radek(DataTable tabulka, params (string Sloupec, object Hodnota)[] hodnoty)
+        internal readonly ESpis Spis = ZakladSpisu.Zalozit();
+        internal readonly List<string> Dialogy = new List<string>();
+
+        public SpisKTisku()
         {
-            DataRow radek = tabulka.NewRow();
-            foreach (DataColumn sloupec in tabulka.Columns)
+            EVeritel banka = ZakladPrihlasek.Veritel("Alfa banka a.s.", "45317054"), obec = ZakladPrihlasek.Veritel("Obec Lhota", "00123456");
+            Dialogy.AddRange(ZakladPrihlasek.Zadat(Spis, 1, banka, 1, 10000m, 2500m, ZakladPrezkumu.Stanovisko(popiraVeVysi: 4000m)));
+            Dialogy.AddRange(ZakladPrihlasek.Zadat(Spis, 1, banka, 1, 5000m, 0m,
+                f => { ZakladPrezkumu.Stanovisko()(f); ZakladPrezkumu.Prvek<CheckEdit>(f, "chkPodminena").Checked = true; }));
+            Dialogy.AddRange(ZakladPrihlasek.Zadat(Spis, 2, obec, 2, 3000m, 0m, ZakladPrezkumu.Stanovisko()));
+        }
+    }
+
+    // Tisk seznamů přihlášek pro soud: okno výběru tisku (fTiskVyber) jako z přihlášek spisu, zvolená sestava načte
+    // data procedurou z databáze a náhled tisku ukáže sestavu; její export do textu ukáže, co spočítala.
+    public class TiskTests : IClassFixture<SpisKTisku>
+    {
+        private readonly SpisKTisku _data;
+
+        public TiskTests(SpisKTisku data) => _data = data;
+
+        /// <summary>Text sestavy z náhledu, který okno výběru tisku otevře tlačítkem Náhled po volbě sestavy a voleb.</summary>
+        private string Tisk(string skupina, int sestava, Action<fTiskVyber> volby = null)
+        {
+            string text = null;
+            List<string> dialogy = ZakladSpisu.Dialogy(() =>
             {
-                if (sloupec.DataType == typeof(string)) radek[sloupec] = "";
-                else if (sloupec.DataType == typeof(bool)) radek[sloupec] = false;
-                else if (sloupec.DataType == typeof(DateTime)) radek[sloupec] = new DateTime(2024, 3, 1);
-                else if (sloupec.DataType != typeof(byte[])) radek[sloupec] = Convert.ChangeType(0, sloupec.DataType);
-            }
-            foreach (var (sloupec, hodnota) in hodnoty) radek[sloupec] = hodnota;
-            tabulka.Rows.Add(radek);
+                using (var okno = new fTiskVyber(new FiltrProTisk { id_rizeni = _data.Spis.IdSpis }, _data.Spis.SpisovaZnacka, 0))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    // uživatel klepne na volbu sestavy: skupina dostane fokus (Enter), pak se volba vybere
+                    RadioButton volba = ZakladPrezkumu.Prvek<RadioGroup>(okno, skupina).Controls.Cast<Control>().SelectMany(p => p.Controls.Cast<RadioButton>())
+                        .Single(r => Convert.ToInt32(((DevExpress.XtraEditors.Controls.RadioGroupItem)r.Tag).Value) == sestava);
+                    volba.Select();
+                    volba.PerformClick();
+                    volby?.Invoke(okno);
+                    ZakladPrezkumu.Prvek<SimpleButton>(okno, "btnNahled").PerformClick();
+                    foreach (fNahledTisku nahled in Application.OpenForms.OfType<fNahledTisku>().ToList())
+                    {
+                        text = TestovaciSoubory.TextSestavy((XtraReport)nahled.DocumentSource);
+                        nahled.Close();
+                    }
+                    okno.Close();
+                }
+            });
+            Assert.DoesNotContain(_data.Dialogy, d => d.StartsWith("fChyboveHlaseni"));
+            Assert.Empty(dialogy);
+            Assert.NotNull(text);
+            return text;
         }
 
-        // Věřitel 1 má přihlášku se zajištěnou (částečně popřenou) a podmíněnou pohledávkou, věřitel 2 jednu.
-        private static dsTisk Prihlasky()
+        private static Action<fTiskVyber> Vzor(string vzor, bool soudce = false) => okno =>
         {
-            var data = new dsTisk { EnforceConstraints = false };
-            Radek(data.SPV_TISK, ("id", 1), ("veritel", "Banka a.s."), ("poradi_veritele", 1), ("poradi_prihlasky", 1), ("poradi_naroku", 1),
-                ("celkem", 1000m), ("jistina", 800m), ("prislusenstvi", 200m), ("vyse_zajisteni", 600m), ("vyse_nezajisteni", 400m),
-                ("je_zajistena", true), ("spravce_popira_ve_vysi", 100m), ("spisova_znacka", "KSPH 38 INS 1/2024"), ("soudce", "Mgr. Soudce"));
-            Radek(data.SPV_TISK, ("id", 2), ("veritel", "Banka a.s."), ("poradi_veritele", 1), ("poradi_prihlasky", 1), ("poradi_naroku", 2),
-                ("celkem", 500m), ("jistina", 500m), ("vyse_nezajisteni", 500m), ("povaha_podminena", true), ("vyse_podminena", 500m),
-                ("spisova_znacka", "KSPH 38 INS 1/2024"), ("soudce", "Mgr. Soudce"));
-            Radek(data.SPV_TISK, ("id", 3), ("veritel", "Jan Novák"), ("poradi_veritele", 2), ("poradi_prihlasky", 2), ("poradi_naroku", 1),
-                ("celkem", 300m), ("jistina", 300m), ("vyse_nezajisteni", 300m), ("spisova_znacka", "KSPH 38 INS 1/2024"), ("soudce", "Mgr. Soudce"));
-            return data;
-        }
-
-        private static string Text(XtraReport sestava, object data)
-        {
-            sestava.DataSource = data;
-            return TestovaciSoubory.TextSestavy(sestava);
-        }
+            var combo = ZakladPrezkumu.Prvek<LookUpEdit>(okno, "cmbStylSpisu");
+            combo.EditValue = combo.Properties.GetKeyValueByDisplayText(vzor);
+            ZakladPrezkumu.Prvek<CheckEdit>(okno, "chkTisknoutJmenoSoudce").Checked = soudce;
+        };
 
         private static string K(decimal castka) => castka.ToString("c2");
+        private static string N(decimal castka) => castka.ToString("n2");
 
-        // Vzor Univerzální (výchozí první styl): list každé pohledávky s jejími vlastními částkami, součty
-        // za přihlášku a příznaky povahy převedené z True/False na ANO/NE.
+        // Seznam přihlášek, vzor Univerzální: list každé pohledávky se stanoviskem správce, souhrn přihlášky
+        // (počet pohledávek, jistina, celkem) a příznaky povahy jako ANO/NE.
         [Fact]
-        public void UniverzalniSeznamTiskneKazdouPohledavkuSeSouctemPrihlaskyAPovahouAnoNe()
+        public void UniverzalniSeznamTiskneListyPohledavekASouhrnPrihlasky()
         {
-            string text = Text(new repTiskSeznamUni(true, true), Prihlasky());
+            string text = Tisk("rgrPrezkumneListy", 1, Vzor("Univerzální"));
 
-            Assert.Contains($"Celkem přihlášeno:  {K(1500)}  Výše pohledávek (jistina) :  {K(1300)}", text);
-            Assert.Contains($"Celkem přihlášeno:  {K(300)}  Výše pohledávek (jistina) :  {K(300)}", text);
-            Assert.Contains($"Celková výše přihlášené pohledávky:  {K(500)}", text);
-            Assert.Contains("podřízená:  NE  podmíněná:  ANO", text);
-            Assert.Contains("peněžitá:  ANO  splatná:  ANO", text);
+            Assert.Contains($"Věřitel:  Alfa banka a.s.  č.v.  1\nCelkem přihlášeno:  {K(17500)}  Výše pohledávek (jistina) :  {K(15000)}", text);
+            Assert.Contains($"Počet pohledávek:  2  Výše příslušenství:  {K(2500)}", text);
+            Assert.Contains($"Věřitel:  Obec Lhota  č.v.  2\nCelkem přihlášeno:  {K(3000)}", text);
+            Assert.Contains($"Stanovisko insolvenčního správce:  Nepopírá pravost, popírá výši, nepopírá pořadí.\nUznává:  {K(8500)}\nPopírá:  {K(4000)}", text);
+            Assert.Contains("Pořadové číslo pohledávky:  1/2\nDůvod vzniku pohledávky:\n\nPohledávka je:   podřízená:  NE  podmíněná:  ANO", text);
             Assert.DoesNotContain("True", text);
         }
 
-        // Vzor Plzeň slouží seznamu i upravenému seznamu (třetí parametr); jméno soudce jen na přání.
-        [Theory]
-        [InlineData(false, true, "Seznam přihlášených pohledávek")]
-        [InlineData(true, false, "Upravený seznam přihlášených pohledávek")]
-        public void PlzenskySeznamMaNadpisDleDruhuASoudceJenNaPrani(bool upraveny, bool soudce, string nadpis)
-        {
-            string text = Text(new repTiskSeznamPlzen(false, soudce, upraveny), Prihlasky());
-
-            Assert.StartsWith(nadpis + "\n", text.TrimStart('\uFEFF'));
-            Assert.Equal(soudce, text.Contains("Mgr. Soudce"));
-            Assert.Contains($"2  Jan Novák  {K(300)}  {K(0)}  {K(300)}  {K(0)}", text);
-            Assert.Contains($"Celkem  {K(1600)}  {K(200)}  {K(1800)}  {K(600)}  {K(0)}  {K(100)}", text);
-        }
-
-        // Souhrn po věřitelích s podíly: mezisoučty za věřitele (zajištěno / nezajištěno) a celkový součet.
+        // Upravený seznam přihlášek, vzor Plzeň: tabulka pohledávek se součty, se jménem soudce na přání.
         [Fact]
-        public void SouhrnPoVeritelichSecteZajisteneANezajisteneZaKazdehoVeritele()
+        public void PlzenskyUpravenySeznamSeSoudcemSecteTabulkuPohledavek()
         {
-            string text = Text(new repSouhrnVeritelePohledavky(), Prihlasky());
+            string text = Tisk("rgrPrezkumneListy", 2, Vzor("Vzor Plzeň", soudce: true));
 
-            Assert.Contains($"Věřitel č.  1  Banka a.s.\n{K(1000)}", text);
-            Assert.Contains($"Celkem za skupinu  {K(1500)}  {K(600)}  {K(900)}\nVěřitel č.  2  Jan Novák", text);
-            Assert.Contains($"Celkem za skupinu  {K(300)}  {K(0)}  {K(300)}", text);
-            Assert.Contains($"Celkem  {K(1800)}  {K(600)}  {K(1200)}", text);
+            Assert.StartsWith("Upravený seznam přihlášených pohledávek\n", text.TrimStart('\uFEFF'));
+            Assert.Contains("Soudce:  Mgr. Eva Soudná ", text);
+            Assert.Contains($"1  1/1  Alfa banka a.s.  {K(10000)}  {K(2500)}  {K(12500)}  {K(0)}  {K(0)}  {K(4000)}  Nepopírá pravost, popírá výši", text);
+            Assert.Contains($"2  2/1  Obec Lhota  {K(3000)}  {K(0)}  {K(3000)}", text);
+            Assert.Contains($"Celkem  {K(18000)}  {K(2500)}  {K(20500)}  {K(0)}  {K(0)}  {K(4000)}", text);
         }
 
-        // Souhrn věřitelů dle správce: každá volba filtru nahradí předchozí a patička uvede platné omezení.
-        [Theory]
-        [InlineData(false, true, false, "Banka a.s.|Obec Lhota", "zajištěnou.")]
-        [InlineData(true, false, true, "Jan Novák", "popřenou a zároveň podmíněnou.")]
-        [InlineData(true, true, true, "", "popřenou a zajištěnou a podmíněnou.")]
-        public void SouhrnVeriteluDleSpravceFiltrujePodleZvolenychOmezeni(bool poprene, bool zajistene, bool podminene, string vypsani, string konecTextu)
-        {
-            var data = new dsRepSeznamVeritelu { EnforceConstraints = false };
-            DataTable tabulka = data.Tables["SPT_SEZNAM_VERITELU"];
-            Radek(tabulka, ("veritel", "Banka a.s."), ("poradi_veritele", 1), ("celkem", 1000m), ("spravce_popira_ve_vysi", 100m), ("vyse_zajisteni", 600m));
-            Radek(tabulka, ("veritel", "Jan Novák"), ("poradi_veritele", 2), ("celkem", 500m), ("spravce_popira_ve_vysi", 50m), ("vyse_podminena", 500m));
-            Radek(tabulka, ("veritel", "Obec Lhota"), ("poradi_veritele", 3), ("celkem", 300m), ("vyse_zajisteni", 300m), ("vyse_podminena", 300m));
-
-            string text = Text(new repSouhrnVeriteluDleSpravce(false, poprene, zajistene, podminene), data);
-
-            foreach (string veritel in new[] { "Banka a.s.", "Jan Novák", "Obec Lhota" })
-                Assert.Equal(vypsani.Split('|').Contains(veritel), text.Contains(veritel));
-            Assert.Contains("Seznam obsahuje věřitele, kteří mají alespoň jednu pohledávku " + konecTextu, text);
-        }
-
-        // Tisk přehledu přihlášek dle správce (fTiskVyber) přes export sestavy do textu: filtr popřených,
-        // počítané pole Uznáno (IsNull) a součty v zápatí.
+        // Souhrn po věřitelích s podíly: podíl každé pohledávky na celku, mezisoučty za věřitele a celkový součet.
         [Fact]
-        public void TiskPrehleduPrihlasekDleSpravceVynechaNepopreneASecteUznaneCastky()
+        public void SouhrnPoVeritelichSPodilySecteVeriteleAPodilyPohledavek()
         {
-            var data = new dsSeznamPrihlasekV();
-            DataTable tabulka = data.Tables["SPT_SEZNAM_PRIHLASEKV"];
-            void Radek(string veritel, int poradi, decimal popira, decimal nezajisteno, decimal? zajisteno)
-            {
-                DataRow radek = tabulka.NewRow();
-                radek["veritel"] = veritel; radek["poradi_veritele"] = poradi; radek["poradi_prihlasky"] = 1; radek["celkem"] = 1000m;
-                radek["spravce_popira_ve_vysi"] = popira; radek["vyse_nezajisteni_dle_spravce"] = nezajisteno;
-                radek["vyse_zajisteni_dle_spravce"] = (object)zajisteno ?? DBNull.Value;
-                tabulka.Rows.Add(radek);
-            }
-            Radek("Banka a.s.", 1, 100m, 400m, 500m);
-            Radek("Jan Novák", 2, 0m, 1000m, 0m);
-            Radek("Obec Lhota", 3, 50m, 200m, null);
+            string text = Tisk("rgrSouhrnyDleVeritelu", 12);
 
-            string text = Text(new repPrehledPrihlasekDleSpravce(false, poprene: true), data);
+            Assert.Contains($"Věřitel č.  1  Alfa banka a.s.\n1/1  {K(12500)}  60.9756%  {K(0)}  {K(12500)}\n1/2  {K(5000)}  24.3902%", text);
+            Assert.Contains($"Celkem za skupinu  {K(17500)}  {K(0)}  {K(17500)}\nVěřitel č.  2  Obec Lhota\n2/1  {K(3000)}  14.6341%", text);
+            Assert.Contains($"Celkem  {K(20500)}  {K(0)}  {K(20500)}", text);
+        }
 
-            string N(decimal c) => c.ToString("n2");
-            Assert.DoesNotContain("Jan Novák", text);
-            Assert.Contains($"1  1  Banka a.s.  {N(1000)}  {N(100)}  {N(900)}  {N(500)}  {N(400)}  {N(1000)}\n", text);
-            Assert.Contains($"3  1  Obec Lhota  {N(1000)}  {N(50)}  {N(200)}  {N(200)}  {N(1000)}\n", text);
-            Assert.Contains($"{N(2000)}  {N(0)}  {N(0)}  {N(150)}  {N(1100)}  {N(500)}  {N(600)}", text);
+        // Souhrn věřitelů podle správce s filtrem popřených: věřitel bez popřené pohledávky vypadne, podíl nepopřeného
+        // zůstane počítán z celku a patička uvede platné omezení.
+        [Fact]
+        public void SouhrnVeriteluDleSpravceSFiltremPoprenychVynechaNepopreneVeritele()
+        {
+            string text = Tisk("rgrSouhrnyDleVeritelu", 11, okno => ZakladPrezkumu.Prvek<CheckEdit>(okno, "chkPoprene").Checked = true);
+
+            Assert.Contains($"1  Alfa banka a.s.  {N(17500)}  {N(4000)}  {N(0)}  {N(0)}  0.0000%  {N(13500)}  81.8182%", text);
+            Assert.DoesNotContain("Obec Lhota", text);
             Assert.Contains("Seznam obsahuje věřitele, kteří mají alespoň jednu pohledávku popřenou.", text);
+        }
+
+        // Přehled přihlášek podle správce (rozšířený): uznáno celkem po popření správce a součty v zápatí.
+        [Fact]
+        public void PrehledPrihlasekDleSpravceSecteUznaneANepoprene()
+        {
+            string text = Tisk("rgrSouhrnyDlePrihlasek", 28);
+
+            Assert.Contains($"1  1  Alfa banka a.s.  {N(17500)}  {N(0)}  {N(0)}  {N(4000)}  {N(13500)}  {N(0)}  {N(13500)}  81.82%", text);
+            Assert.Contains($"2  2  Obec Lhota  {N(3000)}  {N(0)}  {N(0)}  {N(0)}  {N(3000)}  {N(0)}  {N(3000)}  18.18%", text);
+            Assert.Contains($"{N(20500)}  {N(0)}  {N(0)}  {N(4000)}  {N(16500)}  {N(0)}  {N(16500)}  100.00%", text);
         }
     }
 }
