@@ -8,6 +8,9 @@ using Insolvence.Klient.Majetek;
 using Insolvence.Klient.Moduly.Majetek;
 using Insolvence.Klient.UvodniOkno;
 using Insolvence.Klient.View;
+using Chranene_Obydli.Entity;
+using Obecne.GUI.Entity;
+using Typ = Chranene_Obydli.Struktury.SKoeficientyPoctuOsob.ETypNemovitosti;
 using Xunit;
 using Druh = Insolvence.Klient.Entity.EPohledavkaZapodstatova.EDruh;
 
@@ -24,7 +27,7 @@ namespace Insolvence.Klient.Tests
         static T Prvek<T>(Form f, string nazev) where T : Control => (T)f.Controls.Find(nazev, true).Single();
 
         // Formulář položky majetku vyplněný a uložený tlačítkem Uložit; vrátí, zda se zavřel.
-        static bool UlozitMajetek(EMajetek majetek, string nazev, int? idKategorie, Action<Form> doplnit = null)
+        internal static bool UlozitMajetek(EMajetek majetek, string nazev, int? idKategorie, Action<Form> doplnit = null)
         {
             bool zavren = false;
             List<string> dialogy = ZakladSpisu.Dialogy(() =>
@@ -170,6 +173,100 @@ namespace Insolvence.Klient.Tests
             decimal odmena = uspokojeni.Where(n => EPohledavka.Nacist(n.IdPohledavka.Value).Druh == Druh.OdmenaSpravceZpenezeniNezajisteny).Sum(n => n.CastkaSDPH);
             // odměna 25 % z vyplaceného věřitelům: 32 000 + 8 000 = 40 000
             Assert.Equal((32000m, 8000m, 40000m), (veriteli, odmena, uspokojeni.Sum(n => n.CastkaSDPH)));
+        }
+
+        // Kalkulačka chráněného obydlí z karty Obydlí dlužníka formuláře majetku (rok úpadku z lhůty rozhodnutí o úpadku):
+        // vyplnit vyplní formulář kalkulačky a zavře ho; hodnota zapsaná do položky se uloží s ní. Vrátí texty dialogů.
+        static List<string> KalkulackaObydli(int idMajetek, Func<fChraneneObydli, DialogResult> vyplnit, bool ulozit)
+        {
+            bool vyplneno = false;
+            Exception chyba = null;
+            List<string> dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                var f = new fMajetekEdit(EMajetek.Nacist(idMajetek));
+                f.Show();
+                Application.DoEvents();
+                Prvek<CheckEdit>(f, "chkObydliDluznika").Checked = true;
+                var karty = Prvek<DevExpress.XtraTab.XtraTabControl>(f, "xtcMajetkovaPolozka");
+                karty.SelectedTabPage = karty.TabPages.Single(k => k.Name == "xtpObydliDluznika");
+                Prvek<SimpleButton>(f, "btnKalkulackaChranenehoObydli").PerformClick();
+                Application.DoEvents();
+                if (ulozit)
+                    Prvek<SimpleButton>(f, "btnUlozit").PerformClick();
+                Application.DoEvents();
+                if (!f.IsDisposed)
+                    f.Close();
+            }, (dialog, text) =>
+            {
+                if (!(dialog is fChraneneObydli obydli))
+                    return null;
+                // mimo obsluhu časovače, který mezitím zavírá hlášení kalkulačky; selhání kalkulačku zavře
+                if (!vyplneno)
+                    obydli.BeginInvoke((Action)(() =>
+                    {
+                        try { obydli.DialogResult = vyplnit(obydli); }
+                        catch (Exception ex) { chyba = ex; obydli.DialogResult = DialogResult.Abort; }
+                    }));
+                vyplneno = true;
+                return DialogResult.None;
+            });
+            if (chyba != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(chyba).Throw();
+            return dialogy;
+        }
+
+        // Chráněné obydlí na databázi: byt v Olomouci a dům s pozemkem ve Vyškově (úpadek 2023, počty obyvatel obcí
+        // k 1. 1. 2022 z tabulek 007) spočtené kalkulačkou z formuláře majetku, zapsané do položky a uložené; bez obce
+        // se nic nespočte ani neuloží; po znovuotevření kalkulačka ukáže uložené údaje a znovu spočtenou hodnotu.
+        [Fact]
+        public void ChraneneObydliSeSpocteZTabulekRokuPredUpadkemAUlozi()
+        {
+            var vysledky = new List<(decimal Spocteno, decimal? Polozka, string Obec, decimal Znovu)>();
+            foreach (var (typ, osob, okres, obec, pozemek) in new[] { (Typ.Byt, 2, EOkres.Olomouc, "Olomouc", false), (Typ.Dum, 1, EOkres.Vyskov, "Vyškov", true) })
+            {
+                ESpis spis = ZakladSpisu.Zalozit();
+                DateTime upadek = new DateTime(2023, 5, 10, 9, 0, 0);
+                ELhutaBase.VytvoritSUdalosti(ELhutaBase.ETypLhuty.RozhodnutiSouduOUpadku, spis.IdSpis, null, null, "Rozhodnutí o úpadku", null, upadek, upadek,
+                    Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.IdUzivatel, null);
+                var majetek = new EMajetek { IdRizeni = spis.IdSpis.Value, Poradi = EMajetek.NacistNovyPoradi(spis.IdSpis.Value) };
+                Assert.True(UlozitMajetek(majetek, typ == Typ.Byt ? "Byt 3+1" : "Rodinný dům", 2));
+
+                decimal spocteno = 0, bezObce = -1;
+                bool obecNabidnuta = false, ulozenoBezObce = true;
+                List<string> dialogy = KalkulackaObydli(majetek.IdMajetek.Value, f =>
+                {
+                    Prvek<BaseEdit>(f, "lueTypNemovitosti").EditValue = typ;
+                    Prvek<BaseEdit>(f, "cmbPocetOsobVNemovitosti").EditValue = (decimal)osob;
+                    Prvek<BaseEdit>(f, "chkPozemek").EditValue = pozemek;
+                    Prvek<BaseEdit>(f, "lueOkres").EditValue = okres;
+                    // obce okresu z roku před úpadkem; bez obce se nic nespočte a Uložit neuloží
+                    obecNabidnuta = Prvek<ComboBoxEdit>(f, "cmbObec").Properties.Items.Cast<object>().Contains(obec);
+                    bezObce = Prvek<CalcEdit>(f, "calcStatistickaHodnotaObydli").Value;
+                    Prvek<SimpleButton>(f, "btnUlozit").PerformClick();
+                    ulozenoBezObce = Insolvence.Klient.Entity.EChraneneObydli.NacistPodleSpisu(spis.IdSpis.Value) != null || f.IsDisposed;
+                    Prvek<BaseEdit>(f, "cmbObec").EditValue = obec;
+                    spocteno = Prvek<CalcEdit>(f, "calcStatistickaHodnotaObydli").Value;
+                    Prvek<SimpleButton>(f, "btnUlozitAZapsat").PerformClick();
+                    return DialogResult.OK;
+                }, true);
+                Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+                Assert.Equal((true, 0m, false), (obecNabidnuta, bezObce, ulozenoBezObce));
+
+                decimal znovu = 0;
+                string ulozenaObec = null;
+                KalkulackaObydli(majetek.IdMajetek.Value, f =>
+                {
+                    ulozenaObec = Prvek<BaseEdit>(f, "cmbObec").EditValue as string;
+                    znovu = Prvek<CalcEdit>(f, "calcStatistickaHodnotaObydli").Value;
+                    return DialogResult.Cancel;
+                }, false);
+                var ulozene = Insolvence.Klient.Entity.EChraneneObydli.NacistPodleSpisu(spis.IdSpis.Value);
+                Assert.Equal((typ, osob, okres, pozemek), (ulozene.TypNemovitosti.Value, ulozene.PocetOsobVNemovitosti.Value, ulozene.Okres.Value, ulozene.Pozemek.Value));
+                vysledky.Add((spocteno, EMajetek.Nacist(majetek.IdMajetek.Value).HodnotaObydliDlePredpisu, ulozenaObec, znovu));
+            }
+            // byt: 61 m2 * 33 893 Kč (Olomoucký kraj, obec nad 50 000 obyv.: Olomouc 99 496) = 2 067 473 * růst cen 1,82 = 3 762 800,86 -> 3 762 801
+            // dům: 818 m3 * 3 092 Kč = 2 529 256 + pozemek 530 m2 * 1 188 Kč = 629 640 (Vyškov 20 187 obyv.), 3 158 896 * 1,82 = 5 749 190,72 -> 5 749 191
+            Assert.Equal(new[] { (3762801m, (decimal?)3762801m, "Olomouc", 3762801m), (5749191m, 5749191m, "Vyškov", 5749191m) }, vysledky);
         }
     }
 }

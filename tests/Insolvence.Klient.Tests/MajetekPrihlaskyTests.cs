@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using Chranene_Obydli.Entity;
-using Chranene_Obydli.Struktury;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Majetek;
 using Insolvence.Klient.Tridy;
@@ -162,24 +159,5 @@ namespace Insolvence.Klient.Tests
                 Assert.Equal(100m - prislusenstvi.KVypocet, prislusenstvi.KRozdil);
             }
         }
-
-        // Obce okresu se nabídnou z roku před úpadkem; bez obce se výpočet nespustí a hodnoty zůstanou nulové.
-        [Fact]
-        public void ChraneneObydliSeBezObceNedopocte()
-        {
-            using (var f = new fChraneneObydli(1, 2025))
-            {
-                var obydli = new EChraneneObydli { IdSpisu = 1, TypNemovitosti = SKoeficientyPoctuOsob.ETypNemovitosti.Byt, PocetOsobVNemovitosti = 3, Okres = EOkres.Olomouc, Obec = null, Pozemek = false };
-                Pole(f, "_chraneneObydli").SetValue(f, obydli);
-                ((System.Windows.Forms.BindingSource)Pole(f, "bsChraneneObydli").GetValue(f)).DataSource = obydli;
-                foreach (var metoda in new[] { "NactiObce", "DopoctiHodnoty" })
-                    typeof(fChraneneObydli).GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
-
-                Assert.Equal(new object[] { "Olomouc" }, ((DevExpress.XtraEditors.ComboBoxEdit)Pole(f, "cmbObec").GetValue(f)).Properties.Items.Cast<object>());
-                Assert.Equal(0m, ((DevExpress.XtraEditors.CalcEdit)Pole(f, "calcStatistickaHodnotaObydli").GetValue(f)).Value);
-            }
-        }
-
-        static FieldInfo Pole(object o, string nazev) => o.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance);
     }
 }

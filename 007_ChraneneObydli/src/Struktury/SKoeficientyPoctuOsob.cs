@@ -60,9 +60,12 @@ namespace Chranene_Obydli.Struktury
                 .FirstOrDefault().Hodnota;
         }
 
+        /// <summary>
+        /// Typ nemovitosti; hodnoty od 1 (formulář chráněného obydlí žádá typ větší než 0).
+        /// </summary>
         public enum ETypNemovitosti : byte
         {
-            [Description("Byt")] Byt,
+            [Description("Byt")] Byt = 1,
             [Description("Dům")] Dum
         }
     }

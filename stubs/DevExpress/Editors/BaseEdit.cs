@@ -58,10 +58,14 @@ namespace DevExpress.XtraEditors
             }));
         }
 
-        /// <summary>A cleared value goes to a reference or nullable property as null, as under .NET (Mono's binding hands it DBNull, which such a property refuses).</summary>
+        /// <summary>A cleared value goes to a reference or nullable property as null, as under .NET (Mono's binding hands it DBNull, which such a property refuses);
+        /// a number goes to a nullable number property as its underlying type, as under .NET (Mono's binding converts to the nullable type and fails,
+        /// e.g. a spin editor's decimal to int?).</summary>
         static void NullNotDBNull(object sender, ConvertEventArgs e)
         {
             if (e.Value is DBNull && e.DesiredType != null && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null)) e.Value = null;
+            else if (e.Value is IConvertible && !(e.Value is string) && e.DesiredType != null && Nullable.GetUnderlyingType(e.DesiredType) is Type t && t.IsPrimitive && e.Value.GetType() != t)
+                e.Value = Convert.ChangeType(e.Value, t, System.Globalization.CultureInfo.CurrentCulture);
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
