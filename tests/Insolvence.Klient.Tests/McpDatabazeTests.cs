@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using Insolvence.Klient.Entity;
-using Insolvence.Klient.UvodniOkno;
 using Obecne.GUI.Tridy;
 using Xunit;
 
@@ -17,9 +15,6 @@ namespace Insolvence.Klient.Tests
     /// </summary>
     public class McpDatabazeTests
     {
-        private static void Volat(fUvodniOkno okno, string metoda)
-            => typeof(fUvodniOkno).GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, null);
-
         private static async Task<JsonElement> Nastroj(string nazev, string vstup)
             => await Nastaveni.ZavolatNastrojMcp(nazev, JsonDocument.Parse(vstup).RootElement, CancellationToken.None);
 
@@ -29,11 +24,8 @@ namespace Insolvence.Klient.Tests
             Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
             string prijmeni = "Mcpová" + Guid.NewGuid().ToString("N").Substring(0, 6);
             ESpis spis = FormulareTests.ZalozitSpisImportem(prijmeni, "KSBR 39 INS 4711 / 2024");
-            var okno = new fUvodniOkno();
-            try
+            await McpTests.SHostemProgramu(async () =>
             {
-                Volat(okno, "SpustitMcp");
-
                 JsonElement nalezene = await Nastroj("iris_case_search_v1", $"{{\"query\":\"{prijmeni}\",\"archived\":false,\"offset\":0,\"limit\":10}}");
                 JsonElement polozka = Assert.Single(nalezene.GetProperty("items").EnumerateArray());
                 Assert.Equal(spis.IdSpis.Value, polozka.GetProperty("caseId").GetInt32());
@@ -43,12 +35,7 @@ namespace Insolvence.Klient.Tests
                 JsonElement detail = await Nastroj("iris_case_get_v1", $"{{\"caseId\":{spis.IdSpis.Value}}}");
                 Assert.Equal("Jan " + prijmeni, detail.GetProperty("debtor").GetString());
                 Assert.Equal("KSBR 39 INS 4711 / 2024", detail.GetProperty("courtReference").GetString());
-            }
-            finally
-            {
-                Volat(okno, "ZastavitMcp");
-                okno.Dispose();
-            }
+            });
         }
     }
 }

@@ -1,9 +1,7 @@
 using System.Linq;
-using System.Reflection;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
-using Insolvence.Klient.UvodniOkno;
 using Obecne.GUI.Tridy;
 using Xunit;
 
@@ -11,28 +9,14 @@ namespace Insolvence.Klient.Tests
 {
     public class McpStartTests
     {
-        private static void Volat(fUvodniOkno okno, string metoda)
-            => typeof(fUvodniOkno).GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, null);
-
         // Hlavní okno při startu hostu MCP předá AI chatu seznam nástrojů, jejich vnitřní volání a hlášení chybějícího nástroje.
         [Fact]
-        public async Task StartHostuHlavnihoOknaPredaAiChatuNastrojeJejichVolaniAHlaseniChybejicihoNastroje()
+        public Task StartHostuHlavnihoOknaPredaAiChatuNastrojeJejichVolaniAHlaseniChybejicihoNastroje() => McpTests.SHostemProgramu(async () =>
         {
-            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
-            var okno = new fUvodniOkno();
-            try
-            {
-                Volat(okno, "SpustitMcp");
-                Assert.Contains("iris_entity_describe_v1", Nastaveni.NacistNastrojeMcp().Select(p => p.Nazev));
-                JsonElement popis = await Nastaveni.ZavolatNastrojMcp("iris_entity_describe_v1", JsonDocument.Parse("{\"domain\":\"case_notes\"}").RootElement, CancellationToken.None);
-                Assert.Equal("case_notes", popis.GetProperty("domain").GetString());
-                Assert.True(Nastaveni.NahlasitChybejiciNastrojMcp("iris_hearing_list_v1", "seznam jednání", true, true, null).Uspesno);
-            }
-            finally
-            {
-                Volat(okno, "ZastavitMcp");
-                okno.Dispose();
-            }
-        }
+            Assert.Contains("iris_entity_describe_v1", Nastaveni.NacistNastrojeMcp().Select(p => p.Nazev));
+            JsonElement popis = await Nastaveni.ZavolatNastrojMcp("iris_entity_describe_v1", JsonDocument.Parse("{\"domain\":\"case_notes\"}").RootElement, CancellationToken.None);
+            Assert.Equal("case_notes", popis.GetProperty("domain").GetString());
+            Assert.True(Nastaveni.NahlasitChybejiciNastrojMcp("iris_hearing_list_v1", "seznam jednání", true, true, null).Uspesno);
+        });
     }
 }

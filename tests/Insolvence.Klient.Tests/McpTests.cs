@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
@@ -9,78 +10,76 @@ using Insolvence.Klient.MCP.Nastroje;
 using Insolvence.Klient.UvodniOkno;
 using Mcp.Contracts.Nastroje;
 using Mcp.Contracts.Protokol;
+using Mcp.Contracts.Schema;
 using Mcp.Host;
 using Obecne.GUI.Entity;
+using Obecne.GUI.Tridy;
 using Xunit;
 using Sdilene = Obecne.GUI.Tridy.Sdilene;
 
 namespace Insolvence.Klient.Tests
 {
-    // MCP host programu (fUvodniOkno.Mcp.cs) pod Mono nevznikne (WindowsIdentity.GetCurrent s úrovní
-    // přístupu), proto test skládá části, které host spojuje pro interní volání AI chatu
-    // (SpustitProInterniVolani / ZavolatNastrojInterneAsync): registr nástrojů z identity programu
-    // (McpAplikace) a autorizaci se slovníkem politik programu. Uživatel je přihlášen bez oprávnění MCP
-    // (oprávnění se čtou z databáze, která zde neběží).
-    public class McpTests : IDisposable
+    // Nástroje MCP programu přes host, který hlavní okno spouští pro AI chat (fUvodniOkno.SpustitMcp,
+    // ZavolatNastrojInterneAsync), na databázi testů se správcem. Zápisy má program v konfiguraci vypnuté
+    // (Konfigurace:Mcp:PovolitZapisy) a správce nemá oprávnění MCP k zápisu (výchozí stav), AI chat tedy
+    // dostane jen čtecí nástroje.
+    public class McpTests
     {
         private const string Relace = "relace";
-        private readonly EUzivatel _puvodniUzivatel = Sdilene.PrihlasenyUzivatel;
-        private readonly McpAutorizace _autorizace;
-        private readonly McpRegistrNastroju _registr;
 
-        public McpTests()
+        private static void Volat(fUvodniOkno okno, string metoda)
+            => typeof(fUvodniOkno).GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, null);
+
+        /// <summary>Spustí host MCP hlavního okna na databázi testů se správcem, provede akci, host zastaví a odpojí jej od AI chatu.</summary>
+        internal static async Task SHostemProgramu(Func<Task> akce)
         {
-            Sdilene.PrihlasenyUzivatel = new EUzivatel { IdUzivatel = 7 };
-            _autorizace = new McpAutorizace(() => true, () => false, () => Sdilene.PrihlasenyUzivatel?.IdUzivatel > 0,
-                () => Sdilene.PrihlasenyUzivatel?.IdUzivatel, () => "db", fUvodniOkno.VytvoritSlovnikPolitik(), povolitZapisy: true);
-            _registr = new McpRegistrNastroju(McpAplikace.Identita.SestaveniNastroju, McpAplikace.Identita.JmennyProstorNastroju,
-                _autorizace.ZnamePolitiky, McpPolitiky.PolitikyZapisu, t => Activator.CreateInstance(t, nonPublic: true));
+            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var okno = new fUvodniOkno();
+            try
+            {
+                Volat(okno, "SpustitMcp");
+                Assert.NotNull(typeof(fUvodniOkno).GetField("_mcpHost", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno));
+                await akce();
+            }
+            finally
+            {
+                Volat(okno, "ZastavitMcp");
+                okno.Dispose();
+                Nastaveni.NacistNastrojeMcp = null;
+                Nastaveni.ZavolatNastrojMcp = null;
+                Nastaveni.NahlasitChybejiciNastrojMcp = null;
+            }
         }
 
-        public void Dispose()
-        {
-            Sdilene.PrihlasenyUzivatel = _puvodniUzivatel;
-            McpUiVlakno.Spoustec = null;
-        }
+        private static Task<JsonElement> VolatInterne(string nazev, string argumenty)
+            => Nastaveni.ZavolatNastrojMcp(nazev, JsonDocument.Parse(argumenty).RootElement, CancellationToken.None);
 
-        private async Task<JsonElement> VolatInterne(string nazev, string argumenty)
-        {
-            Assert.True(_registr.ZkusitZiskat(nazev, out McpRegistrovanyNastroj nastroj));
-            McpKontext kontext = _autorizace.AutorizovatInterniVolani(nastroj, Guid.NewGuid().ToString("N"), 30, Relace);
-            JsonElement vysledek = await nastroj.VolatAsync(JsonDocument.Parse(argumenty).RootElement, kontext, CancellationToken.None);
-            _autorizace.OveritPlatnostInternihoKontextu(kontext, Relace);
-            return vysledek;
-        }
-
-        private JsonElement SchemaDomeny(string nazev, bool interni)
-        {
-            Assert.True(_registr.ZkusitZiskat(nazev, out McpRegistrovanyNastroj nastroj));
-            return nastroj.ZiskatPopisProVolajiciho(interni).VstupniSchema.GetProperty("properties").GetProperty("domain");
-        }
+        private static JsonElement SchemaDomeny(string nazev)
+            => Nastaveni.NacistNastrojeMcp().Single(p => p.Nazev == nazev).VstupniSchema.GetProperty("properties").GetProperty("domain");
 
         private static string[] Vycet(JsonElement schema) => schema.GetProperty("enum").EnumerateArray().Select(h => h.GetString()).ToArray();
 
         [Fact]
-        public void NastrojeProgramuSeRegistrujiSeZapisemJenUDomenZapisu()
+        public Task AiChatDostaneCteciNastrojeProgramuSDomenamiZapisuALimitem() => SHostemProgramu(() =>
         {
-            Assert.Equal(new[] { "iris_case_file_add_v1", "iris_case_get_v1", "iris_case_search_v1", "iris_claims_get_v1", "iris_entity_create_v1",
-                "iris_entity_describe_v1", "iris_entity_get_v1", "iris_entity_search_v1", "iris_repayment_schedule_get_v1" }, _registr.Popisy.Select(p => p.Nazev));
-            Assert.Equal(new[] { "iris_case_file_add_v1", "iris_entity_create_v1" },
-                _registr.Popisy.Where(p => !p.PouzeProCteni).Select(p => p.Nazev));
+            IReadOnlyList<McpPopisNastroje> popisy = Nastaveni.NacistNastrojeMcp();
 
-            JsonElement domena = SchemaDomeny("iris_entity_create_v1", interni: false);
+            Assert.Equal(new[] { "iris_case_get_v1", "iris_case_search_v1", "iris_claims_get_v1", "iris_entity_describe_v1", "iris_entity_get_v1",
+                "iris_entity_search_v1", "iris_repayment_schedule_get_v1" }, popisy.Select(p => p.Nazev));
+            Assert.All(popisy, p => Assert.True(p.PouzeProCteni));
+            JsonElement domena = SchemaDomeny("iris_entity_describe_v1");
             Assert.Equal(new[] { "case_notes", "deadlines" }, Vycet(domena));
             Assert.Contains("- deadlines: Lhůta (termín) ke spisu.", domena.GetProperty("description").GetString());
-            Assert.Equal(Vycet(domena), Vycet(SchemaDomeny("iris_entity_describe_v1", interni: true)));
-            JsonElement hledani = _registr.Popisy.Single(p => p.Nazev == "iris_case_search_v1").VstupniSchema.GetProperty("properties").GetProperty("limit");
+            JsonElement hledani = popisy.Single(p => p.Nazev == "iris_case_search_v1").VstupniSchema.GetProperty("properties").GetProperty("limit");
             Assert.Equal(25, hledani.GetProperty("maximum").GetInt32());
-        }
+            return Task.CompletedTask;
+        });
 
         [Fact]
-        public void DomenyObecnychZaznamuNabizejiHledaniJenKdeJdeAUvadejiOdkudVzitId()
+        public Task DomenyObecnychZaznamuNabizejiHledaniJenKdeJdeAUvadejiOdkudVzitId() => SHostemProgramu(() =>
         {
-            JsonElement hledani = SchemaDomeny("iris_entity_search_v1", interni: true);
-            JsonElement nacteni = SchemaDomeny("iris_entity_get_v1", interni: true);
+            JsonElement hledani = SchemaDomeny("iris_entity_search_v1");
+            JsonElement nacteni = SchemaDomeny("iris_entity_get_v1");
             string[] proHledani = Vycet(hledani), proNacteni = Vycet(nacteni);
 
             Assert.Contains("case_assets", proHledani);
@@ -88,29 +87,30 @@ namespace Insolvence.Klient.Tests
             Assert.DoesNotContain("co_administrator_appointments", proHledani);
             Assert.Contains("claim_review_session", proNacteni);
             Assert.DoesNotContain("ai_conversations", proNacteni);
-            Assert.Equal(proNacteni, Vycet(SchemaDomeny("iris_entity_get_v1", interni: false)));
 
             Assert.Contains("- creditors_directory: Adresář věřitelů. Sdílený adresář: bez caseId.\n", hledani.GetProperty("description").GetString());
             string popis = nacteni.GetProperty("description").GetString();
             Assert.Contains("- creditors_directory: Adresář věřitelů. Sdílený adresář: bez caseId, zadejte id záznamu z iris_entity_search_v1.\n", popis);
             Assert.Contains("Jeden záznam na spis: zadejte caseId a stejnou hodnotu jako id.", popis);
             Assert.Matches("- co_administrator_appointments: [^\n]* Vázáno na spis: zadejte caseId a id záznamu\\.\n", popis);
-        }
+            return Task.CompletedTask;
+        });
 
-        [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void AiChatViditJenCteciNastrojeBezOpravneniKZapisuANicBezPrihlaseni(bool prihlasen)
+        [Fact]
+        public Task BezPrihlaseniAiChatNedostaneZadnyNastroj() => SHostemProgramu(() =>
         {
-            if (!prihlasen)
-                Sdilene.PrihlasenyUzivatel = null;
-
-            string[] viditelne = _autorizace.FiltrovatPopisyInterni(_registr).Select(p => p.Nazev).ToArray();
-
-            Assert.Equal(prihlasen ? 7 : 0, viditelne.Length);
-            Assert.DoesNotContain("iris_entity_create_v1", viditelne);
-            Assert.DoesNotContain("iris_case_file_add_v1", viditelne);
-        }
+            EUzivatel prihlaseny = Sdilene.PrihlasenyUzivatel;
+            Sdilene.PrihlasenyUzivatel = null;
+            try
+            {
+                Assert.Empty(Nastaveni.NacistNastrojeMcp());
+            }
+            finally
+            {
+                Sdilene.PrihlasenyUzivatel = prihlaseny;
+            }
+            return Task.CompletedTask;
+        });
 
         [Theory]
         [InlineData(null)]
@@ -130,7 +130,7 @@ namespace Insolvence.Klient.Tests
         }
 
         [Fact]
-        public async Task PopisPoleZapisuPoznamkyVratiTypPovinnostADelku()
+        public Task PopisPoleZapisuPoznamkyVratiTypPovinnostADelku() => SHostemProgramu(async () =>
         {
             JsonElement vysledek = await VolatInterne("iris_entity_describe_v1", "{\"domain\":\"case_notes\"}");
 
@@ -142,7 +142,7 @@ namespace Insolvence.Klient.Tests
             Assert.True(pole.GetProperty("required").GetBoolean());
             Assert.Equal(4000, pole.GetProperty("maxLength").GetInt32());
             Assert.Equal(0, pole.GetProperty("allowedValues").GetArrayLength());
-        }
+        });
 
         [Theory]
         [InlineData("iris_entity_search_v1", "{\"domain\":\"neexistuje\",\"query\":\"\",\"offset\":0,\"limit\":10}", "validation_failed", "Unknown or non-allowlisted domain 'neexistuje'")]
@@ -151,7 +151,7 @@ namespace Insolvence.Klient.Tests
         [InlineData("iris_entity_get_v1", "{\"domain\":\"ai_conversations\",\"id\":1}", "validation_failed", "not available")]
         [InlineData("iris_case_search_v1", "{\"query\":\"Novák\",\"archived\":false,\"offset\":0,\"limit\":40}", null, "Limit")]
         [InlineData("iris_entity_create_v1", "{\"domain\":\"case_notes\",\"caseId\":5,\"fields\":[]}", "forbidden", "not allowed to use this MCP tool")]
-        public async Task InterniVolaniOdmitneNeplatneArgumentyDomenuANastrojBezOpravneni(string nastroj, string argumenty, string kod, string zprava)
+        public Task InterniVolaniOdmitneNeplatneArgumentyDomenuAZapisovyNastroj(string nastroj, string argumenty, string kod, string zprava) => SHostemProgramu(async () =>
         {
             Exception chyba = await Record.ExceptionAsync(() => VolatInterne(nastroj, argumenty));
 
@@ -160,7 +160,7 @@ namespace Insolvence.Klient.Tests
             else
                 Assert.Equal(kod, Assert.IsType<McpVyjimkaAutorizace>(chyba).Kod);
             Assert.Contains(zprava, chyba.Message);
-        }
+        });
 
         [Fact]
         public void ZapisovyNastrojOdmitneNeprihlasenehoADomenuBezZapisu()
@@ -265,13 +265,19 @@ namespace Insolvence.Klient.Tests
             Action naplanovano = null;
             McpUiVlakno.Spoustec = sUiVlaknem ? akce => naplanovano = akce : (Action<Action>)null;
             int spusteno = 0;
+            try
+            {
+                McpUiVlakno.Spustit(() => spusteno++);
+                Assert.Equal(sUiVlaknem ? 0 : 1, spusteno);
+                naplanovano?.Invoke();
 
-            McpUiVlakno.Spustit(() => spusteno++);
-            Assert.Equal(sUiVlaknem ? 0 : 1, spusteno);
-            naplanovano?.Invoke();
-
-            Assert.Equal(1, spusteno);
-            Assert.Throws<ArgumentNullException>(() => McpUiVlakno.Spustit(null));
+                Assert.Equal(1, spusteno);
+                Assert.Throws<ArgumentNullException>(() => McpUiVlakno.Spustit(null));
+            }
+            finally
+            {
+                McpUiVlakno.Spoustec = null;
+            }
         }
 
         [Theory]

@@ -8,9 +8,6 @@ namespace Mcp.Host.Tests.Nastroje
     {
         public static readonly List<string> Zapsano = new List<string>();
 
-        [McpNastroj("test_echo_v1", Titulek = "Echo", Popis = "Returns the text.", Politika = "cteni", PouzeProCteni = true, Idempotentni = true, VychoziTimeoutSekundy = 20)]
-        public OdpovedEcho Echo(PozadavekTextu pozadavek, McpKontext kontext) => new OdpovedEcho { Text = pozadavek.Text, IdUzivatele = kontext.IdUzivatele };
-
         [McpNastroj("test_note_add_v1", Titulek = "Add note", Popis = "Adds a note.", Politika = "zapis", PouzeProCteni = false, VyzadujePotvrzeni = true, VychoziTimeoutSekundy = 60)]
         public McpPripravenyZapis<OdpovedEcho> Pridat(PozadavekTextu pozadavek, McpKontext kontext) =>
             new McpPripravenyZapis<OdpovedEcho>("Add note", new[] { new McpRadekNahledu("Text", pozadavek.Text) }, "TEXT",
