@@ -60,6 +60,8 @@ namespace Insolvence.Klient.Tests
                     Assert.Equal(new[] { true, false }, Enumerable.Range(0, 2).Select(seznam.GetItemChecked));
                     Assert.Equal(1, Najit<RadioGroup>(nastaveni, "rgrPocetSloupcu").SelectedIndex);
                 }
+                // host MCP, který okno spustilo, se zastaví jako při zavření okna (uvolnění jej nechá v procesu registrovaný)
+                McpTests.Volat(okno, "ZastavitMcp");
             }
             }
             finally

@@ -27,7 +27,7 @@ namespace Insolvence.Klient.Tests
     {
         private const string Relace = "relace";
 
-        private static void Volat(fUvodniOkno okno, string metoda)
+        internal static void Volat(fUvodniOkno okno, string metoda)
             => typeof(fUvodniOkno).GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, null);
 
         /// <summary>Spustí host MCP hlavního okna na databázi testů se správcem, provede akci, host zastaví a odpojí jej od AI chatu.</summary>
