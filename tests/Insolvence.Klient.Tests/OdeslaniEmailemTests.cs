@@ -31,7 +31,9 @@ namespace Insolvence.Klient.Tests
         {
             ZakladSpisu.Pripravit();
             Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
-            EKonfiguraceBase.UlozitAzureConnString(new List<Licence> { new Licence { Modul = LicencniModul.SouboroveUloziste, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite } });
+            // Konfigurace úložiště souborů a datových zpráv, jak ji ukládají data licencí obou modulů.
+            EKonfiguraceBase.UlozitAzureConnString(new[] { LicencniModul.SouboroveUloziste, LicencniModul.DatoveSchranky }
+                .Select(m => new Licence { Modul = m, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite }).ToList());
             // Primární účet pro odesílání, jak ho uloží obrazovka nastavení e-mailu.
             new EEmailNastaveni
             {
@@ -113,10 +115,10 @@ namespace Insolvence.Klient.Tests
         }
 
         /// <summary>
-        /// Odešle zásilku e-mailem jako položka nabídky Odeslat (Zasilka.OdeslatEmailem): ve formuláři e-mailu zadá
+        /// Odešle zásilku e-mailem (akce volá Zasilka.OdeslatEmailem): ve formuláři e-mailu zadá
         /// příjemce a adresu pro odpovědi a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
         /// </summary>
-        private static List<string> OdeslatFormularem(Obecne.GUI.ObecneOdeslani.Zasilka zasilka, string prijemci, Func<bool> odeslano) => ZakladSpisu.VOkne(() =>
+        private static List<string> OdeslatFormularem(Action odeslat, string prijemci, Func<bool> odeslano) => ZakladSpisu.VOkne(() =>
         {
             var hlaseni = new List<string>();
             bool zadano = false;
@@ -125,7 +127,8 @@ namespace Insolvence.Klient.Tests
                 casovac.Tick += (o, e) => Tik();
                 void Tik()
                 {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    // Průběh stahování příloh z úložiště (ProgressForm, fProgressSoubor) se zavře sám.
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.GetType().Name.Contains("Progress")).ToList())
                     {
                         if (dialog is Obecne.GUI.ObecneOdeslani.Email.fOdeslatEmail formular && !zadano)
                         {
@@ -135,13 +138,13 @@ namespace Insolvence.Klient.Tests
                             ((SimpleButton)formular.Controls.Find("btnOdeslat", true).Single()).PerformClick();
                             continue;
                         }
-                        hlaseni.Add(dialog.GetType().Name + ": " + dialog.Text);
+                        hlaseni.Add(dialog.GetType().Name + ": " + dialog.Text + " | " + dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(dialog));
                         Button ano = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
                         if (ano != null) ano.PerformClick(); else dialog.DialogResult = DialogResult.Cancel;
                     }
                 }
                 casovac.Start();
-                zasilka.OdeslatEmailem();
+                odeslat();
                 DateTime konec = DateTime.Now.AddSeconds(30);
                 while (!odeslano() && DateTime.Now < konec)
                 {
@@ -161,7 +164,7 @@ namespace Insolvence.Klient.Tests
             EKorespondence dopis = Dopisy(spis, "Výzva " + spis.SpisovaZnacka)[0];
             var zasilka = EKorespondence.ZabalitDoZasilky(new List<EKorespondence> { EKorespondence.NacistUdaje(dopis.IdKorespondence.Value) });
 
-            var hlaseni = OdeslatFormularem(zasilka, "jan.dluzny@seznam.cz",
+            var hlaseni = OdeslatFormularem(zasilka.OdeslatEmailem, "jan.dluzny@seznam.cz",
                 () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any());
 
             Assert.Empty(hlaseni);
@@ -174,6 +177,79 @@ namespace Insolvence.Klient.Tests
             Assert.Equal("jan.dluzny@seznam.cz", EOdeslani.Nacist(odeslani.IdOdeslani.Value).EmailCil);
             ESoubor ulozeny = Assert.Single(ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value));
             Assert.Equal((nazev, ETypProvazanehoObjektu.Email), (ulozeny.Nazev, ulozeny.TypProvazanehoObjektu));
+        }
+
+        // Přijatá datová zpráva přeposlaná e-mailem z detailu spisu (záložka Komunikace, přijaté zprávy, Odpovědět ▸ Přeposlat
+        // na email): příjemce zadaný ve formuláři e-mailu dostane zprávu s předmětem zprávy a s jejími přílohami staženými
+        // z úložiště, odeslání se zaznamená u zprávy a zpráva je označená jako odeslaná e-mailem celá.
+        [Fact]
+        public void PrijataDatovaZpravaPreposlanaEmailemDojdeSPrilohami()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string predmet = "Usnesení o úpadku " + spis.SpisovaZnacka;
+            // Název objektu v úložišti nese id záznamu: jedinečné názvy, aby se nesetkaly s objekty dřívějších databází v témže Azurite.
+            string cislo = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var prilohy = new Dictionary<string, byte[]>
+            {
+                ["Usneseni " + cislo + ".pdf"] = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n% usnesení " + spis.SpisovaZnacka + "\n%%EOF"),
+                ["Vypis " + cislo + ".xml"] = System.Text.Encoding.UTF8.GetBytes("<vypis><znacka>" + spis.SpisovaZnacka + "</znacka></vypis>"),
+            };
+            // Zprávu ze schránky soudu stahuje do databáze a úložiště serverová služba (program ISDS o přijaté zprávy nežádá);
+            // zde ji uloží kód programu pro datové zprávy tak, jak je služba ukládá: úplně staženou, zařazenou ke spisu.
+            var zprava = new DS.GUI.Entity.EZprava
+            {
+                IdSpis = spis.IdSpis, IdDSOdesilatel = "su4kynr", IdDSPrijemce = "spr7knk", IdDSZpravy = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000000 + 100000000).ToString(),
+                StavPrichozi = DS.Base.Entity.EZpravaBase.EStavPrichozi.Prijata, StavZpravy = DS.Base.Entity.EZpravaBase.EStavZpravy.Dodana, Predmet = predmet,
+                Dodani = DateTime.Now.AddHours(-1), Doruceni = DateTime.Now, VelikostPriloh = prilohy.Values.Sum(p => p.Length),
+                Prilohy = prilohy.Select(p => new DS.GUI.Entity.EPrilohaZpravy { Nazev = p.Key, Obsah = p.Value, Velikost = p.Value.Length }).ToList(),
+            };
+            Assert.True(zprava.UlozitVytvorit(rethrow: true));
+
+            fDetailRizeni detail = null;
+            // Seznam přijatých zpráv se při načtení porovnává s hlavním oknem programu (detail spisu ukazuje jen zprávy spisu).
+            var okno = ZakladSpisu.VOkne(() => Obecne.GUI.Tridy.Sdilene.UvodniOkno = new UvodniOkno.fUvodniOkno());
+            List<string> hlaseni;
+            try
+            {
+                hlaseni = OdeslatFormularem(() =>
+                {
+                    detail = new fDetailRizeni(spis.IdSpis.Value);
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                    zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpKomunikace", true).Single();
+                    Application.DoEvents();
+                    var prijate = (DS.GUI.Controls.ucDSPrijate)detail.Controls.Find("UcDSPrijate1", true).Single();
+                    var radky = ZakladSpisu.Nacteno<DS.GUI.Entity.EZprava>(prijate);
+                    var mrizka = prijate.ucZpravyGrid1.grvDatoveZpravy;
+                    mrizka.FocusedRowHandle = mrizka.GetRowHandle(radky.FindIndex(z => z.Id == zprava.Id));
+                    var nabidka = (ContextMenuStrip)typeof(DS.GUI.Controls.ucDSPrijate).GetField("menuOdpovedet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(prijate);
+                    nabidka.Items["miPreposlatNaEmail"].PerformClick();
+                }, "jana.veritelka@seznam.cz", () => DS.GUI.Entity.EZprava.Nacist(zprava.Id).OdeslanoEmailem != DS.Base.Entity.EZpravaBase.EOdeslanoEmailem.Neodeslano);
+            }
+            finally
+            {
+                ZakladSpisu.VOkne(() => { detail?.Close(); detail?.Dispose(); okno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
+            }
+
+            // Detail spisu při otevření načítá spis z insolvenčního rejstříku, jehož služba zde neběží (varování); jiné hlášení nepřišlo.
+            Assert.Empty(hlaseni.Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
+            var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily(predmet));
+            Assert.Equal("jana.veritelka@seznam.cz", prijaty.To.Mailboxes.Single().Address);
+            var dosle = prijaty.Attachments.OfType<MimeKit.MimePart>().ToDictionary(p => p.FileName, p =>
+            {
+                using (var obsah = new MemoryStream())
+                {
+                    p.Content.DecodeTo(obsah);
+                    return obsah.ToArray();
+                }
+            });
+            Assert.Equal(prilohy, dosle);
+            Assert.Equal(DS.Base.Entity.EZpravaBase.EOdeslanoEmailem.OdeslanaCela, DS.GUI.Entity.EZprava.Nacist(zprava.Id).OdeslanoEmailem);
+            // Odeslání zprávy se zaznamená s každou její přílohou; přílohy odeslaného e-mailu jsou v úložišti spisu provázané s e-mailem.
+            var odeslani = Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.DatovaZprava, zprava.Id).Where(o => o.ZpusobOdeslani == EOdeslaniBase.EOdeslaniTypCil.Email).ToList();
+            Assert.Equal(new[] { "jana.veritelka@seznam.cz", "jana.veritelka@seznam.cz" }, odeslani.Select(o => EOdeslani.Nacist(o.IdOdeslani.Value).EmailCil));
+            Assert.Equal(prilohy.Keys.OrderBy(n => n), ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value).Where(u => u.TypProvazanehoObjektu == ETypProvazanehoObjektu.Email).Select(u => u.Nazev).OrderBy(n => n));
         }
 
         /// <summary>E-maily s daným předmětem, které SMTP server přijal pro adresu (čeká na ně nejvýše 10 s).</summary>
