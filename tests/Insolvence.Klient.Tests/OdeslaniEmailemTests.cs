@@ -122,6 +122,7 @@ namespace Insolvence.Klient.Tests
         {
             var hlaseni = new List<string>();
             bool zadano = false;
+            string Texty(Control c) => string.Join(" | ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Texty)).Where(t => !string.IsNullOrWhiteSpace(t)));
             using (var casovac = new Timer { Interval = 200 })
             {
                 casovac.Tick += (o, e) => Tik();
@@ -138,7 +139,7 @@ namespace Insolvence.Klient.Tests
                             ((SimpleButton)formular.Controls.Find("btnOdeslat", true).Single()).PerformClick();
                             continue;
                         }
-                        hlaseni.Add(dialog.GetType().Name + ": " + dialog.Text + " | " + dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(dialog));
+                        hlaseni.Add(dialog.GetType().Name + ": " + Texty(dialog) + " | " + dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(dialog));
                         Button ano = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
                         if (ano != null) ano.PerformClick(); else dialog.DialogResult = DialogResult.Cancel;
                     }
@@ -179,23 +180,12 @@ namespace Insolvence.Klient.Tests
             Assert.Equal((nazev, ETypProvazanehoObjektu.Email), (ulozeny.Nazev, ulozeny.TypProvazanehoObjektu));
         }
 
-        // Přijatá datová zpráva přeposlaná e-mailem z detailu spisu (záložka Komunikace, přijaté zprávy, Odpovědět ▸ Přeposlat
-        // na email): příjemce zadaný ve formuláři e-mailu dostane zprávu s předmětem zprávy a s jejími přílohami staženými
-        // z úložiště, odeslání se zaznamená u zprávy a zpráva je označená jako odeslaná e-mailem celá.
-        [Fact]
-        public void PrijataDatovaZpravaPreposlanaEmailemDojdeSPrilohami()
+        /// <summary>
+        /// Přijatá datová zpráva spisu s přílohami (úplně stažená, ze schránky soudu). Zprávy z ISDS stahuje do databáze a úložiště
+        /// serverová služba (program o přijaté zprávy nežádá); zde ji uloží kód programu pro datové zprávy tak, jak ji služba ukládá.
+        /// </summary>
+        private static DS.GUI.Entity.EZprava PrijataZprava(ESpis spis, string predmet, Dictionary<string, byte[]> prilohy)
         {
-            ESpis spis = ZakladSpisu.Zalozit();
-            string predmet = "Usnesení o úpadku " + spis.SpisovaZnacka;
-            // Název objektu v úložišti nese id záznamu: jedinečné názvy, aby se nesetkaly s objekty dřívějších databází v témže Azurite.
-            string cislo = Guid.NewGuid().ToString("N").Substring(0, 6);
-            var prilohy = new Dictionary<string, byte[]>
-            {
-                ["Usneseni " + cislo + ".pdf"] = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n% usnesení " + spis.SpisovaZnacka + "\n%%EOF"),
-                ["Vypis " + cislo + ".xml"] = System.Text.Encoding.UTF8.GetBytes("<vypis><znacka>" + spis.SpisovaZnacka + "</znacka></vypis>"),
-            };
-            // Zprávu ze schránky soudu stahuje do databáze a úložiště serverová služba (program ISDS o přijaté zprávy nežádá);
-            // zde ji uloží kód programu pro datové zprávy tak, jak je služba ukládá: úplně staženou, zařazenou ke spisu.
             var zprava = new DS.GUI.Entity.EZprava
             {
                 IdSpis = spis.IdSpis, IdDSOdesilatel = "su4kynr", IdDSPrijemce = "spr7knk", IdDSZpravy = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000000 + 100000000).ToString(),
@@ -204,14 +194,22 @@ namespace Insolvence.Klient.Tests
                 Prilohy = prilohy.Select(p => new DS.GUI.Entity.EPrilohaZpravy { Nazev = p.Key, Obsah = p.Value, Velikost = p.Value.Length }).ToList(),
             };
             Assert.True(zprava.UlozitVytvorit(rethrow: true));
+            return zprava;
+        }
 
+        /// <summary>
+        /// Přepošle zprávu e-mailem z detailu spisu (záložka Komunikace, přijaté zprávy, Odpovědět ▸ Přeposlat na email) příjemci
+        /// zadanému ve formuláři e-mailu; vrátí hlášení kromě varování rejstříku (detail spisu při otevření načítá spis
+        /// z insolvenčního rejstříku, jehož služba zde neběží).
+        /// </summary>
+        private static List<string> PreposlatZDetailuSpisu(ESpis spis, DS.GUI.Entity.EZprava zprava, string prijemce, Func<bool> odeslano)
+        {
             fDetailRizeni detail = null;
             // Seznam přijatých zpráv se při načtení porovnává s hlavním oknem programu (detail spisu ukazuje jen zprávy spisu).
             var okno = ZakladSpisu.VOkne(() => Obecne.GUI.Tridy.Sdilene.UvodniOkno = new UvodniOkno.fUvodniOkno());
-            List<string> hlaseni;
             try
             {
-                hlaseni = OdeslatFormularem(() =>
+                return OdeslatFormularem(() =>
                 {
                     detail = new fDetailRizeni(spis.IdSpis.Value);
                     ZakladSpisu.DokoncitRejstrik(detail);
@@ -225,15 +223,34 @@ namespace Insolvence.Klient.Tests
                     mrizka.FocusedRowHandle = mrizka.GetRowHandle(radky.FindIndex(z => z.Id == zprava.Id));
                     var nabidka = (ContextMenuStrip)typeof(DS.GUI.Controls.ucDSPrijate).GetField("menuOdpovedet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(prijate);
                     nabidka.Items["miPreposlatNaEmail"].PerformClick();
-                }, "jana.veritelka@seznam.cz", () => DS.GUI.Entity.EZprava.Nacist(zprava.Id).OdeslanoEmailem != DS.Base.Entity.EZpravaBase.EOdeslanoEmailem.Neodeslano);
+                }, prijemce, odeslano).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")).ToList();
             }
             finally
             {
                 ZakladSpisu.VOkne(() => { detail?.Close(); detail?.Dispose(); okno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
             }
+        }
 
-            // Detail spisu při otevření načítá spis z insolvenčního rejstříku, jehož služba zde neběží (varování); jiné hlášení nepřišlo.
-            Assert.Empty(hlaseni.Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
+        // Přijatá datová zpráva přeposlaná e-mailem z detailu spisu: příjemce zadaný ve formuláři e-mailu dostane zprávu s předmětem
+        // zprávy a s jejími přílohami staženými z úložiště, odeslání se zaznamená u zprávy a zpráva je označená jako odeslaná e-mailem celá.
+        [Fact]
+        public void PrijataDatovaZpravaPreposlanaEmailemDojdeSPrilohami()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string predmet = "Usnesení o úpadku " + spis.SpisovaZnacka;
+            // Název objektu v úložišti nese id záznamu: jedinečné názvy, aby se nesetkaly s objekty dřívějších databází v témže Azurite.
+            string cislo = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var prilohy = new Dictionary<string, byte[]>
+            {
+                ["Usneseni " + cislo + ".pdf"] = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n% usnesení " + spis.SpisovaZnacka + "\n%%EOF"),
+                ["Vypis " + cislo + ".xml"] = System.Text.Encoding.UTF8.GetBytes("<vypis><znacka>" + spis.SpisovaZnacka + "</znacka></vypis>"),
+            };
+            var zprava = PrijataZprava(spis, predmet, prilohy);
+
+            var hlaseni = PreposlatZDetailuSpisu(spis, zprava, "jana.veritelka@seznam.cz",
+                () => DS.GUI.Entity.EZprava.Nacist(zprava.Id).OdeslanoEmailem != DS.Base.Entity.EZpravaBase.EOdeslanoEmailem.Neodeslano);
+
+            Assert.Empty(hlaseni);
             var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily(predmet));
             Assert.Equal("jana.veritelka@seznam.cz", prijaty.To.Mailboxes.Single().Address);
             var dosle = prijaty.Attachments.OfType<MimeKit.MimePart>().ToDictionary(p => p.FileName, p =>
@@ -250,6 +267,25 @@ namespace Insolvence.Klient.Tests
             var odeslani = Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.DatovaZprava, zprava.Id).Where(o => o.ZpusobOdeslani == EOdeslaniBase.EOdeslaniTypCil.Email).ToList();
             Assert.Equal(new[] { "jana.veritelka@seznam.cz", "jana.veritelka@seznam.cz" }, odeslani.Select(o => EOdeslani.Nacist(o.IdOdeslani.Value).EmailCil));
             Assert.Equal(prilohy.Keys.OrderBy(n => n), ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value).Where(u => u.TypProvazanehoObjektu == ETypProvazanehoObjektu.Email).Select(u => u.Nazev).OrderBy(n => n));
+        }
+
+        // Příloha zprávy, kterou úložiště už nemá: přeposlání ohlásí chybu stahování příloh, formulář e-mailu se neotevře,
+        // nic se neodešle a zpráva zůstane neodeslaná e-mailem.
+        [Fact]
+        public void ZpravaSPrilohouChybejiciVUlozistiSeNepreposle()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string predmet = "Vyrozumění " + spis.SpisovaZnacka;
+            var zprava = PrijataZprava(spis, predmet, new Dictionary<string, byte[]> { ["Vyrozumeni " + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf"] = new byte[] { 37, 80, 68, 70 } });
+            var soubor = ESouborBase.Nacist(zprava.Prilohy.Single().IdSouborPriloha);
+            new Azure.Storage.Blobs.BlobServiceClient(TestovaciSluzby.Azurite, new Azure.Storage.Blobs.BlobClientOptions(Azure.Storage.Blobs.BlobClientOptions.ServiceVersion.V2023_11_03))
+                .GetBlobContainerClient("datoveschranky").GetBlobClient(soubor.Identifikator).Delete();
+
+            var hlaseni = PreposlatZDetailuSpisu(spis, zprava, "jana.veritelka@seznam.cz", () => true);
+
+            Assert.Contains(hlaseni, h => h.Contains("Nastala chyba při stahování příloh datové zprávy ze Souborového úložiště."));
+            Assert.Empty(TestovaciSluzby.PrijateEmaily(predmet));
+            Assert.Equal(DS.Base.Entity.EZpravaBase.EOdeslanoEmailem.Neodeslano, DS.GUI.Entity.EZprava.Nacist(zprava.Id).OdeslanoEmailem);
         }
 
         /// <summary>E-maily s daným předmětem, které SMTP server přijal pro adresu (čeká na ně nejvýše 10 s).</summary>
