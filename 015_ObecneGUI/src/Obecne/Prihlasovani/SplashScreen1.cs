@@ -33,13 +33,19 @@ namespace Obecne.Prihlasovani
             peLogo.EditValue = NoveLicence.ZiskatPremiumRegistry() && LogoPremium != null ? LogoPremium : Logo;
         }
 
-        /// <summary>Předá příkaz zobrazenému oknu (v jeho vlákně).</summary>
+        /// <summary>Předá příkaz zobrazenému oknu (v jeho vlákně) a hned ho překreslí, je-li ve vlákně volajícího.</summary>
         public static void Progress(SplashScreenCommand prikaz, object hodnota)
         {
             SplashScreen1 okno = _zobrazene;
             if (okno == null || okno.IsDisposed || !okno.IsHandleCreated)
                 return;
-            okno.BeginInvoke(new Action(() => okno.ZpracovatPrikaz(prikaz, hodnota)));
+            if (okno.InvokeRequired)
+            {
+                okno.BeginInvoke(new Action(() => okno.ZpracovatPrikaz(prikaz, hodnota)));
+                return;
+            }
+            okno.ZpracovatPrikaz(prikaz, hodnota);
+            okno.Update();
         }
 
         private void ZpracovatPrikaz(SplashScreenCommand prikaz, object hodnota)

@@ -1,5 +1,5 @@
-// Stand-in for the DevExpress component suite: splash screens and wait forms (a form shown on its own
-// thread until closed) and the progress panel (a caption over a running progress bar).
+// Stand-in for the DevExpress component suite: splash screens and wait forms (a form shown on the
+// calling thread until closed) and the progress panel (a caption over a running progress bar).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -47,15 +47,16 @@ namespace DevExpress.XtraWaitForm
 namespace DevExpress.XtraSplashScreen
 {
     /// <summary>
-    /// Shows one splash or wait form at a time. The form runs on its own thread, so it stays
-    /// drawn while the calling thread works; CloseForm closes it, and a splash screen (not a wait
-    /// form) closes by itself when the calling thread shows its main form.
+    /// Shows one splash or wait form at a time, without a dialog loop, on the calling thread (Mono's
+    /// X11 driver crashes when a form on a second thread paints while another thread has a caret);
+    /// CloseForm closes it, and a splash screen (not a wait form) closes by itself when the calling
+    /// thread shows its main form.
     /// </summary>
     public class SplashScreenManager : Component
     {
         static readonly object sync = new object();
         static Form form;
-        static Thread thread, mainThread;
+        static Thread mainThread;
 
 
         public static void ShowForm(Type type) => ShowForm(null, type, true, true, false);
@@ -72,56 +73,36 @@ namespace DevExpress.XtraSplashScreen
                     return;
                 }
             }
-            lock (sync) mainThread = typeof(XtraWaitForm.WaitForm).IsAssignableFrom(type) ? null : Thread.CurrentThread;
-            using (var shown = new ManualResetEventSlim())
-            {
-                var t = new Thread(() =>
-                {
-                    Form f = null;
-                    try
-                    {
-                        f = (Form)Activator.CreateInstance(type);
-                        f.StartPosition = FormStartPosition.CenterScreen;
-                        f.ShowInTaskbar = false;
-                        f.Shown += (s, e) => shown.Set();
-                        f.HandleDestroyed += (s, e) => shown.Set();
-                        lock (sync) form = f;
-                        Application.Run(f);
-                    }
-                    finally
-                    {
-                        lock (sync) if (form == f) form = null;
-                        shown.Set();
-                    }
-                }) { IsBackground = true, Name = "SplashScreen" };
-                t.SetApartmentState(ApartmentState.STA);
-                lock (sync) thread = t;
-                t.Start();
-                shown.Wait(5000);
-            }
+            var f = (Form)Activator.CreateInstance(type);
+            f.StartPosition = FormStartPosition.CenterScreen;
+            f.ShowInTaskbar = false;
+            f.FormClosed += (s, e) => { lock (sync) if (form == f) form = null; };
+            lock (sync) { form = f; mainThread = typeof(XtraWaitForm.WaitForm).IsAssignableFrom(type) ? null : Thread.CurrentThread; }
+            f.Show();
+            f.Update();
         }
 
         public static void CloseForm() => CloseForm(true);
         public static void CloseForm(bool throwExceptionIfAlreadyClosed) => CloseForm(throwExceptionIfAlreadyClosed, 0, null);
         public static void CloseForm(bool throwExceptionIfAlreadyClosed, int delay, Form parentForm)
         {
-            Form f; Thread t;
-            lock (sync) { f = form; t = thread; }
+            Form f;
+            lock (sync) f = form;
             if (f == null || f.IsDisposed)
             {
                 if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("Úvodní okno není zobrazeno.");
                 return;
             }
             if (delay > 0) Thread.Sleep(delay);
-            try { if (f.IsHandleCreated) f.Invoke(new Action(f.Close)); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
-            if (t != null && t != Thread.CurrentThread) t.Join(5000);
+            try { if (f.InvokeRequired) f.Invoke(new Action(f.Close)); else f.Close(); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+            lock (sync) if (form == f) form = null;
             parentForm?.Activate();
         }
 
         /// <summary>A form shown (not as a dialog, without an owner) on the thread that showed the splash screen is its main form: the splash screen closes.</summary>
         internal static void OnFormShown(Form shownForm)
         {
-            lock (sync) if (mainThread != Thread.CurrentThread || form == null || shownForm.Modal || shownForm.Owner != null) return;
+            lock (sync) if (mainThread != Thread.CurrentThread || form == null || form == shownForm || shownForm.Modal || shownForm.Owner != null) return;
             CloseForm(false, 0, shownForm);
         }
 
