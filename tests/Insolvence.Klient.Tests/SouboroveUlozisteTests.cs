@@ -7,10 +7,13 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Windows.Forms;
 using Azure.Storage.Blobs;
+using DevExpress.XtraEditors;
+using EZprava = DS.GUI.Entity.EZprava;
 using Insolvence.Klient.Entity;
 using Insolvence.Testy;
 using ISIR.IRIS.Entity;
 using Obecne.Base.ALEX;
+using Obecne.GUI.Entity;
 using SU.Base.Entity;
 using SU.GUI.Entity;
 using SU.GUI.Forms;
@@ -83,11 +86,14 @@ namespace Insolvence.Klient.Tests
             }
         }
 
+        private static T Pole<T>(object objekt, string nazev) => (T)objekt.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(objekt);
+
         /// <summary>
-        /// Provede akci ve vlákně oken; formulář vlastností souboru přiřadí štítek a uloží, na dotazy odpoví Ano,
-        /// nabídku modulu bez licence a ostatní hlášení zavře (průběh nechá doběhnout); vrátí jejich texty.
+        /// Provede akci ve vlákně oken; formulář vlastností souboru vyplní obsluha, která vrátí tlačítko, jež se pak stiskne
+        /// (btnUlozit, btnStorno); na dotazy odpoví Ano, nabídku modulu bez licence a ostatní hlášení zavře (průběh nechá
+        /// doběhnout); vrátí jejich texty.
         /// </summary>
-        private static List<string> VOkneSeSouborEdit(EStitek stitek, Action akce) => ZakladSpisu.VOkne(() =>
+        private static List<string> VOkneSeSouborEdit(Func<fSouborEdit, string> vyplnit, Action akce) => ZakladSpisu.VOkne(() =>
         {
             var hlaseni = new List<string>();
             var vyplneny = new List<Form>();
@@ -112,12 +118,9 @@ namespace Insolvence.Klient.Tests
                                 continue;
                             }
                             vyplneny.Add(edit);
-                            T Pole<T>(string nazev) => (T)typeof(fSouborEdit).GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
-                            var neprirazene = Pole<DevExpress.XtraEditors.ImageListBoxControl>("ilbNeprirazene");
-                            neprirazene.SelectedItem = ((List<EStitek>)neprirazene.DataSource).Single(x => x.Id == stitek.Id);
-                            Pole<DevExpress.XtraEditors.SimpleButton>("btnPridat").PerformClick();
-                            // Uložení až po této obsluze časovače, aby jeho případné hlášení zavřela další.
-                            edit.BeginInvoke(new Action(() => Pole<DevExpress.XtraEditors.SimpleButton>("btnUlozit").PerformClick()));
+                            var tlacitko = Pole<DevExpress.XtraEditors.SimpleButton>(edit, vyplnit(edit));
+                            // Stisk až po této obsluze časovače, aby jeho případné hlášení zavřela další.
+                            edit.BeginInvoke(new Action(() => tlacitko.PerformClick()));
                             continue;
                         }
                         object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
@@ -158,7 +161,13 @@ namespace Insolvence.Klient.Tests
             try
             {
                 fDetailRizeni detail = null;
-                hlaseni = VOkneSeSouborEdit(stitek, () =>
+                hlaseni = VOkneSeSouborEdit(edit =>
+                {
+                    var neprirazene = Pole<DevExpress.XtraEditors.ImageListBoxControl>(edit, "ilbNeprirazene");
+                    neprirazene.SelectedItem = ((List<EStitek>)neprirazene.DataSource).Single(x => x.Id == stitek.Id);
+                    Pole<DevExpress.XtraEditors.SimpleButton>(edit, "btnPridat").PerformClick();
+                    return "btnUlozit";
+                }, () =>
                 {
                     detail = new fDetailRizeni(spis.IdSpis.Value);
                     ZakladSpisu.DokoncitRejstrik(detail);
@@ -197,6 +206,154 @@ namespace Insolvence.Klient.Tests
                     Assert.Equal(soubory[soubor.Nazev], precteny.ToArray());
                 }
             }
+        }
+
+        /// <summary>Soubor uložený do úložiště spisu s obsahem, jak ho ukládají části programu (Nastaveni.UlozitSouborPresSU).</summary>
+        private static ESoubor Ulozit(ESpis spis, string nazev, byte[] obsah, int? idProvazanehoObjektu = null, ETypProvazanehoObjektu typ = null) =>
+            ESoubor.Nacist(Obecne.GUI.Tridy.Nastaveni.UlozitSouborPresSU(spis.IdSpis, idProvazanehoObjektu, typ, nazev, DateTime.Now, new MemoryStream(obsah),
+                new List<EStitekSystemovy> { EStitekSystemovy.UIS }).Value);
+
+        /// <summary>Podrobnosti souboru, jak je otevře tlačítko Upravit seznamu souborů (za kontrolou licence modulu): soubor znovu načtený podle id.</summary>
+        private static void OtevritDetail(ESoubor soubor)
+        {
+            using (var detail = new fSouborEdit(ESoubor.Nacist(soubor.IdSoubor), soubor.IdSpis, null, true))
+                detail.ShowDialog();
+        }
+
+        /// <summary>Řádky seznamu objektů záložky provázaného objektu (hodnota sloupce) a hodnota vybraného řádku.</summary>
+        private static (List<object> Radky, object Vybrany) Objekty(fSouborEdit edit, string sloupec)
+        {
+            var objekty = Pole<SU.GUI.Controls.ucProvazaneObjekty>(edit, "ucProvazaneObjekty1").grvProvazanyObjekt;
+            var radky = Enumerable.Range(0, objekty.RowCount).Select(r => objekty.GetRowCellValue(r, sloupec)).ToList();
+            return (radky, objekty.GetSelectedRows().Select(r => objekty.GetRowCellValue(r, sloupec)).SingleOrDefault());
+        }
+
+        // Podrobnosti souboru uloženého ke korespondenci spisu: název (bez přípony), spis a velikost, na záložce provázaného objektu
+        // druh Korespondence a korespondence spisu s vybranou tou, ke které soubor patří.
+        [Fact]
+        public void DetailSouboruUkazeSpisAProvazanouKorespondenci()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            var vyzva = new EKorespondence { IdSpis = spis.IdSpis, Identifikace = "Výzva k součinnosti" }.Vytvorit();
+            var oznameni = new EKorespondence { IdSpis = spis.IdSpis, Identifikace = "Oznámení věřitelům" }.Vytvorit();
+            string nazev = "Výzva " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            ESoubor soubor = Ulozit(spis, nazev + ".pdf", Encoding.UTF8.GetBytes("%PDF-1.4 výzva"), vyzva.IdKorespondence, ETypProvazanehoObjektu.Korespondence);
+
+            (string Nazev, string Spis, string Velikost, object Druh, List<object> Korespondence, object Vybrana) detail = default;
+            var hlaseni = VOkneSeSouborEdit(edit =>
+            {
+                var (radky, vybrany) = Objekty(edit, "IdKorespondence");
+                detail = (Pole<TextEdit>(edit, "txtNazev").Text, Pole<TextEdit>(edit, "txtInfoORizeni").Text, Pole<TextEdit>(edit, "txtVelikost").Text,
+                    Pole<LookUpEdit>(edit, "icbTypProvazanehoObjektu").EditValue, radky, vybrany);
+                return "btnStorno";
+            }, () => OtevritDetail(soubor));
+
+            Assert.Empty(hlaseni);
+            Assert.Equal(nazev, detail.Nazev);
+            Assert.Equal(spis.SpisovaZnacka + " : Dlužný Jan", detail.Spis);
+            Assert.False(string.IsNullOrWhiteSpace(detail.Velikost));
+            Assert.Equal(ETypProvazanehoObjektu.Korespondence.Id, detail.Druh);
+            Assert.Equal(new object[] { vyzva.IdKorespondence, oznameni.IdKorespondence }.OrderBy(i => i), detail.Korespondence.OrderBy(i => i));
+            Assert.Equal(vyzva.IdKorespondence, detail.Vybrana);
+        }
+
+        // Soubor uložený zpět na disk (detail spisu, záložka Soubory, Exportovat): v dialogu uložení zadaná cesta, na disku
+        // je obsah z Azurite stejný, jak byl uložen; otevření exportovaného souboru odmítnuto.
+        [Fact]
+        public void SouborSeUloziZUlozisteZpetNaDisk()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            byte[] obsah = Encoding.UTF8.GetBytes("Znalecký posudek: byt 2+1, odhad 2 400 000 Kč.");
+            ESoubor soubor = Ulozit(spis, "Posudek " + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt", obsah);
+            string slozka = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(slozka);
+            string cesta = Path.Combine(slozka, "Posudek bytu.txt");
+            // Seznam souborů předává načtená data mřížce přes hlavní okno programu.
+            var okno = ZakladSpisu.VOkne(() =>
+            {
+                var hlavni = new UvodniOkno.fUvodniOkno();
+                // Invoke potřebuje okno systému (nezobrazený formulář ho vytvoří až na požádání).
+                Assert.NotEqual(IntPtr.Zero, hlavni.Handle);
+                return Obecne.GUI.Tridy.Sdilene.UvodniOkno = hlavni;
+            });
+            try
+            {
+                SU.GUI.Controls.ucSoubory seznam = null;
+                var hlaseni = ZakladSpisu.Dialogy(() =>
+                {
+                    var detail = new fDetailRizeni(spis.IdSpis.Value);
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    ((DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single()).SelectedTabPage = detail.xtpUloziste;
+                    seznam = detail.UcSoubory1;
+                    var radky = Pole<DevExpress.XtraGrid.Views.Grid.GridView>(seznam, "grvSoubory");
+                    for (int i = 0; i < 1000 && radky.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    radky.FocusedRowHandle = 0;
+                    radky.SelectRow(0);
+                    Pole<DevExpress.XtraEditors.SimpleButton>(seznam, "btnExport").PerformClick();
+                    detail.Close();
+                    detail.Dispose();
+                }, (dialog, text) =>
+                {
+                    // Dialog uložení souboru: cesta zapsaná do názvu souboru a Uložit (ostatní dialogy zavře, dotaz na otevření tím odmítne).
+                    if (dialog.GetType().Name != "DialogForm")
+                        return null;
+                    FileDialog ulozeni = Pole<SaveFileDialog>(seznam, "sfdExportovat");
+                    T PoleDialogu<T>(string nazev) => (T)typeof(FileDialog).GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ulozeni);
+                    PoleDialogu<ComboBox>("fileNameComboBox").Text = cesta;
+                    PoleDialogu<Button>("openSaveButton").PerformClick();
+                    return DialogResult.OK;
+                });
+
+                Assert.Contains(hlaseni, h => h.Contains("Chcete exportovaný soubor otevřít?"));
+                Assert.DoesNotContain(hlaseni, h => h.StartsWith("fChyboveHlaseni"));
+                Assert.Equal(obsah, File.ReadAllBytes(cesta));
+            }
+            finally
+            {
+                ZakladSpisu.VOkne(() => { okno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
+                Directory.Delete(slozka, true);
+            }
+        }
+
+        // Soubor spisu provázaný s datovou zprávou v jeho podrobnostech: druh Datová zpráva nabídne zprávy spisu, vybraná
+        // zpráva se uloží se souborem a v podrobnostech otevřených znovu je soubor provázaný s ní.
+        [Fact]
+        public void SouborSeVDetailuProvazeSDatovouZpravou()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            // Zprávy ukládá program s přílohami do úložiště modulu datových schránek, jehož konfiguraci dávají data jeho licence.
+            EKonfiguraceBase.UlozitAzureConnString(new[] { LicencniModul.SouboroveUloziste, LicencniModul.DatoveSchranky }
+                .Select(m => new Licence { Modul = m, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite }).ToList());
+            EZprava Koncept(string predmet)
+            {
+                // Koncept odchozí zprávy spisu, jak ho ukládá formulář nové datové zprávy.
+                var zprava = new EZprava { IdSpis = spis.IdSpis, IdDSOdesilatel = "abc2def", IdDSPrijemce = "xyz7uvw", Predmet = predmet, StavOdchozi = DS.Base.Entity.EZpravaBase.EStavOdchozi.OdchoziVytvorena };
+                Assert.True(zprava.UlozitVytvorit(rethrow: true));
+                return zprava;
+            }
+            EZprava vyzva = Koncept("Výzva dlužníkovi"), zprava = Koncept("Zpráva soudu o průběhu");
+            ESoubor soubor = Ulozit(spis, "Příloha zprávy " + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf", Encoding.UTF8.GetBytes("%PDF-1.4 zpráva"));
+
+            List<object> nabidnute = null;
+            var hlaseni = VOkneSeSouborEdit(edit =>
+            {
+                Pole<LookUpEdit>(edit, "icbTypProvazanehoObjektu").EditValue = ETypProvazanehoObjektu.DatovaZprava.Id;
+                nabidnute = Objekty(edit, "Id").Radky;
+                var objekty = Pole<SU.GUI.Controls.ucProvazaneObjekty>(edit, "ucProvazaneObjekty1").grvProvazanyObjekt;
+                int radek = objekty.LocateByValue("Id", zprava.Id);
+                objekty.FocusedRowHandle = radek;
+                objekty.SelectRow(radek);
+                return "btnUlozit";
+            }, () => OtevritDetail(soubor));
+            object vybrana = null;
+            hlaseni.AddRange(VOkneSeSouborEdit(edit => { vybrana = Objekty(edit, "Id").Vybrany; return "btnStorno"; }, () => OtevritDetail(soubor)));
+
+            Assert.Empty(hlaseni);
+            Assert.Equal(new object[] { vyzva.Id, zprava.Id }.OrderBy(i => i), nabidnute.OrderBy(i => i));
+            ESoubor ulozeny = ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value).Single();
+            Assert.Equal((ETypProvazanehoObjektu.DatovaZprava.Id, (int?)zprava.Id), (ulozeny.TypProvazanehoObjektu?.Id, ulozeny.IdProvazanehoObjektu));
+            Assert.Equal(zprava.Id, vybrana);
         }
     }
 }

@@ -289,7 +289,7 @@ namespace Insolvence.Klient.Spolecne
         internal static string ZiskatInfoORizeni(int idRizeni)
         {
             Tuple<string, string> dluznikAspZn = ESpis.NacistDluznikaASpZn(idRizeni);
-            // Result has the form "debtor : case number".
+            // Result has the form "case number : debtor" (the tuple holds the case number first).
             return String.Format("{0} : {1}", dluznikAspZn.Item1, dluznikAspZn.Item2);
         }
         #endregion

@@ -119,6 +119,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int focusedRowHandle = GridControl.InvalidRowHandle;
         GridColumn focusedColumn;
         int selectionLock;
+        HashSet<int> selectionAtBegin;
         bool selectionChangedPending, activeFilterEnabled = true;
         int lastRowCount;
         readonly Dictionary<GridColumn, string> autoFilterText = new Dictionary<GridColumn, string>();
@@ -791,14 +792,16 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (IsRowSelected(rowHandle)) UnselectRow(rowHandle); else SelectRow(rowHandle);
         }
-        public void BeginSelection() => selectionLock++;
+        public void BeginSelection() { if (selectionLock++ == 0) selectionAtBegin = new HashSet<int>(selected); }
         public void EndSelection()
         {
             if (selectionLock > 0) selectionLock--;
             if (selectionLock == 0 && selectionChangedPending)
             {
                 selectionChangedPending = false;
-                OnSelectionChanged(CollectionChangeAction.Refresh, int.MinValue);
+                // A batch that ends with the selection it began with changes nothing (a SelectionChanged handler that
+                // reselects the focused row in a batch would otherwise raise itself again without end).
+                if (!selected.SetEquals(selectionAtBegin)) OnSelectionChanged(CollectionChangeAction.Refresh, int.MinValue);
             }
         }
         public void CancelSelection() { if (selectionLock > 0) selectionLock--; selectionChangedPending = false; }
