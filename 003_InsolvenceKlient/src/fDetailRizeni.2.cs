@@ -300,7 +300,7 @@ namespace Insolvence.Klient
                     // Other windows learn from this event that this case's detail window has
                     // closed; it is raised only when the user closes the window, not for other
                     // close reasons.
-                    ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.Ostatni, false));
+                    ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.FormularZavren, false));
                 }
             }
             catch (Exception ex)

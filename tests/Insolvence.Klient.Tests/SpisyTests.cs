@@ -263,5 +263,143 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { "Rejstřík (ISIR)", "Finance", "&Korespondence", "Komunikace", "&Lhůty", "Poznámky", "Soubory" }, zalozky);
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
         }
+
+        // Kontextové menu spisu v seznamu aktivních spisů (pravé tlačítko na řádku): spoludlužníka lze upravit jen u spisu
+        // se spoludlužníkem, zvýraznění se uloží a řádek ho ukáže, spis otevřený z menu po zavření detailu v seznamu zůstane
+        // a aktuální filtr seznamu se uloží mezi filtry (nabídka filtrů se otevře i bez dříve uloženého filtru).
+        [Fact]
+        public void KontextoveMenuSpisuVSeznamuAktivnichSpisu()
+        {
+            ESpis spis = ZakladSpisu.Zalozit(spoludluznik: true), bezSpoludluznika = ZakladSpisu.Zalozit();
+            string nazevFiltru = "Jen " + spis.VlastniZnacka;
+            var okno = ZakladSpisu.VOkne(() => Obecne.GUI.Tridy.Sdilene.UvodniOkno = new UvodniOkno.fUvodniOkno());
+            var spoludluznikUpravitelny = new List<bool>();
+            SpisView zvyrazneny = null;
+            bool poZavreniDetailu = false;
+            List<string> filtry = null;
+            try
+            {
+                List<string> dialogy = ZakladSpisu.Dialogy(() =>
+                {
+                    // nový název okna: jeho uložené filtry v registru začínají prázdné
+                    using (var hostitel = new Form { Name = "fSpisy" + Guid.NewGuid().ToString("N") })
+                    {
+                        var seznam = new UvodniOkno.ucTabRizeni { Filtr = UvodniOkno.ucTabRizeni.ESpisFiltr.Aktivni, Dock = DockStyle.Fill };
+                        hostitel.Controls.Add(seznam);
+                        hostitel.Show();
+                        ZakladSpisu.Nacteno<SpisView>(seznam);
+                        var menu = (UvodniOkno.ucKontextoveMenuSpis)seznam.ucMenu;
+                        void PraveTlacitko(ESpis s)
+                        {
+                            DataGridViewCell bunka = seznam.BaseView.GridControl.Controls.OfType<DataGridView>().SelectMany(t => t.Rows.Cast<DataGridViewRow>())
+                                .SelectMany(r => r.Cells.Cast<DataGridViewCell>()).First(c => Equals(c.Value, s.SpisovaZnacka));
+                            DataGridView tabulka = bunka.DataGridView;
+                            var misto = tabulka.GetCellDisplayRectangle(bunka.ColumnIndex, bunka.RowIndex, false);
+                            var mys = new MouseEventArgs(MouseButtons.Right, 1, misto.X + 2, misto.Y + 2, 0);
+                            foreach (string udalost in new[] { "OnMouseDown", "OnMouseUp" })
+                                typeof(Control).GetMethod(udalost, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabulka, new object[] { mys });
+                            Application.DoEvents();
+                        }
+                        // klepnutí na položku: nabídka ohlásí položku (ItemClicked), položka své klepnutí (Click) a menu se zavře
+                        void Klik(ToolStripItem polozka)
+                        {
+                            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(polozka.Owner, new object[] { new ToolStripItemClickedEventArgs(polozka) });
+                            polozka.PerformClick();
+                            ((ToolStripMenuItem)menu.menuZakladni.Items["miFiltry"]).HideDropDown();
+                            menu.menuZakladni.Close();
+                            Application.DoEvents();
+                        }
+
+                        // seznam zúžený filtrem na oba spisy testu (jiné testy zakládají své spisy do téže databáze)
+                        seznam.BaseView.ActiveFilterString = $"[IdSpis] = {spis.IdSpis} Or [IdSpis] = {bezSpoludluznika.IdSpis}";
+                        PraveTlacitko(bezSpoludluznika);
+                        spoludluznikUpravitelny.Add(menu.miUpravitSpoludluznika.Enabled);
+                        PraveTlacitko(spis);
+                        spoludluznikUpravitelny.Add(menu.miUpravitSpoludluznika.Enabled);
+                        Klik(menu.miZvyraznitZelena);
+                        zvyrazneny = ZakladSpisu.Nacteno<SpisView>(seznam).Single(s => s.IdSpis == spis.IdSpis);
+
+                        seznam.BaseView.ActiveFilterString = $"[VlastniZnacka] = '{spis.VlastniZnacka}'";
+                        PraveTlacitko(spis);
+                        var nabidkaFiltru = (ToolStripMenuItem)menu.menuZakladni.Items["miFiltry"];
+                        nabidkaFiltru.ShowDropDown();
+                        Klik(nabidkaFiltru.DropDownItems["miUlozitFiltr"]);
+                        PraveTlacitko(spis);
+                        nabidkaFiltru.ShowDropDown();
+                        filtry = nabidkaFiltru.DropDownItems.Cast<ToolStripItem>().Where(p => p.Name == "miUlozenyFiltr").Select(p => p.Text).ToList();
+                        nabidkaFiltru.HideDropDown();
+                        menu.menuZakladni.Close();
+
+                        PraveTlacitko(spis);
+                        Klik(menu.menuZakladni.Items["miOtevritSpis"]);
+                        fDetailRizeni detail = Application.OpenForms.OfType<fDetailRizeni>().Single(d => d.IdRizeni == spis.IdSpis);
+                        ZakladSpisu.DokoncitRejstrik(detail);
+                        detail.Close();
+                        poZavreniDetailu = ZakladSpisu.Nacteno<SpisView>(seznam).Any(s => s.IdSpis == spis.IdSpis);
+                        hostitel.Close();
+                    }
+                }, (dialog, text) =>
+                {
+                    if (!(dialog is Obecne.GUI.Formulare.fZadatText))
+                        return null;
+                    dialog.Controls.Find("txtHodnota", true).Single().Text = nazevFiltru;
+                    return DialogResult.OK;
+                });
+
+                Assert.Equal(new[] { false, true }, spoludluznikUpravitelny);
+                Assert.Equal(UvodniOkno.ObarvovaniGridu.Zelena.ToArgb(), zvyrazneny.Podbarveni);
+                Assert.Equal(new[] { nazevFiltru }, filtry);
+                Assert.True(poZavreniDetailu, "Spis po zavření detailu zmizel ze seznamu.");
+                Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+            }
+            finally
+            {
+                ZakladSpisu.VOkne(() => { okno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
+            }
+        }
+
+        // Statistika detailu spisu (záložka Statistika): přihlášené pohledávky podle stavu s počtem a přihlášenou,
+        // zajištěnou a nezajištěnou výší, řádek celkem za všechny; pohledávka vyřazená na kartě pohledávky je ve svém stavu.
+        [Fact]
+        public void StatistikaDetailuSpisuSectePohledavkyPodleStavu()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            EVeritel banka = ZakladPrihlasek.Veritel("Alfa banka a.s.", "45317054"), obec = ZakladPrihlasek.Veritel("Obec Lhota", "00123456");
+            var dialogy = new List<string>();
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 1, banka, 1, 10000m, 2500m));
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 2, obec, 2, 8000m, 0m,
+                f => ((DevExpress.XtraEditors.BaseEdit)f.Controls.Find("cmbTypPohledavky", true).Single()).EditValue = EPohledavka.ETypPohledavky.ZajistenaMajetkem));
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 2, obec, 2, 3000m, 0m));
+            EPohledavka vyrazena = ZakladPrihlasek.Pohledavky(spis).Single(p => p.Celkem == 3000m);
+            dialogy.AddRange(ZakladSpisu.Dialogy(() =>
+            {
+                fPohledavkaEdit.ZobrazitPohledavku(spis.IdSpis.Value, vyrazena.IdPohledavka);
+                using (var karta = Application.OpenForms.OfType<fPohledavkaEdit>().Single())
+                {
+                    Application.DoEvents();
+                    ((DevExpress.XtraEditors.SimpleButton)karta.Controls.Find("btnVyraditZUspokojeni", true).Single()).PerformClick();
+                    karta.Close();
+                }
+            }));
+
+            List<Moduly.Prihlasky.Statistika.ucTabStatistika.RadekStatistiky> statistika = null;
+            dialogy.AddRange(ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpStatistika;
+                    Application.DoEvents();
+                    var mrizka = (DevExpress.XtraGrid.GridControl)detail.Controls.Find("grdStatistika", true).Single();
+                    statistika = (List<Moduly.Prihlasky.Statistika.ucTabStatistika.RadekStatistiky>)mrizka.DataSource;
+                    detail.Close();
+                }
+            }));
+
+            Assert.Equal(new[] { ("Před přezkumem", 2, 20500m, 8000m, 12500m), ("Vyřazeno", 1, 3000m, 0m, 3000m), ("Celkem", 3, 23500m, 8000m, 15500m) },
+                statistika.Select(r => (r.Stav, r.Pocet, r.Celkem, r.Zajistena, r.Nezajistena)));
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+        }
     }
 }

@@ -26,7 +26,8 @@ namespace Obecne.GUI.Entity
             Obarveni,
             Otevreni,
             Neznamy,
-            Ostatni
+            Ostatni,
+            FormularZavren
 		}
 		[Serializable]
 		public class SpisZmenenEventArgs : EventArgs

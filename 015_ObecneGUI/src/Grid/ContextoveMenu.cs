@@ -401,7 +401,7 @@ namespace Obecne.GUI.Grid
 
             using (RegistryKey key = RegistrBase.OtevritRegistr(SestavitFiltrKlic(), false))
             {
-                var valueNames = key.GetValueNames();
+                var valueNames = key?.GetValueNames() ?? new string[0];
                 separatorFiltry.Visible = valueNames.Length > 0;
                 // Every saved filter is inserted at the same index, just below the separator. They
                 // therefore appear in reverse order of GetValueNames: values A, B, C are listed as

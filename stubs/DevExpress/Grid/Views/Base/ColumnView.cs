@@ -836,10 +836,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        /// <summary>The whole filter as text, the automatic filter row's conditions included; setting it replaces them too.</summary>
         public string ActiveFilterString
         {
-            get => CriteriaOperator.ToString(ActiveFilterCriteria);
-            set => ActiveFilterCriteria = CriteriaOperator.Parse(value);
+            get => CriteriaOperator.ToString(CriteriaOperator.And(ActiveFilterCriteria, AutoFilterCriteria()));
+            set { autoFilterText.Clear(); ActiveFilterCriteria = CriteriaOperator.Parse(value); }
         }
 
         public bool ActiveFilterEnabled
@@ -896,19 +897,20 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 // Text is matched against what the cell shows.
                 Func<string, string, bool> match;
+                string name = "StartsWith";
                 switch (condition)
                 {
-                    case AutoFilterCondition.Contains: match = (s, t) => s.IndexOf(t, StringComparison.CurrentCultureIgnoreCase) >= 0; break;
-                    case AutoFilterCondition.EndsWith: match = (s, t) => s.EndsWith(t, StringComparison.CurrentCultureIgnoreCase); break;
+                    case AutoFilterCondition.Contains: match = (s, t) => s.IndexOf(t, StringComparison.CurrentCultureIgnoreCase) >= 0; name = "Contains"; break;
+                    case AutoFilterCondition.EndsWith: match = (s, t) => s.EndsWith(t, StringComparison.CurrentCultureIgnoreCase); name = "EndsWith"; break;
                     case AutoFilterCondition.Equals: match = (s, t) => string.Equals(s, t, StringComparison.CurrentCultureIgnoreCase); break;
                     case AutoFilterCondition.DoesNotContain: match = (s, t) => s.IndexOf(t, StringComparison.CurrentCultureIgnoreCase) < 0; break;
                     default: match = (s, t) => s.StartsWith(t, StringComparison.CurrentCultureIgnoreCase); break;
                 }
-                return new DisplayTextCriteria(this, column, text, match);
+                return new DisplayTextCriteria(name, this, column, text, match);
             }
             object value;
             try { value = ConvertTo(text, type); }
-            catch (Exception) { return new DisplayTextCriteria(this, column, text, (s, t) => s.StartsWith(t, StringComparison.CurrentCultureIgnoreCase)); }
+            catch (Exception) { return new DisplayTextCriteria("StartsWith", this, column, text, (s, t) => s.StartsWith(t, StringComparison.CurrentCultureIgnoreCase)); }
             BinaryOperatorType op;
             switch (condition)
             {
@@ -929,8 +931,8 @@ namespace DevExpress.XtraGrid.Views.Base
             readonly GridColumn column;
             readonly string text;
             readonly Func<string, string, bool> match;
-            internal DisplayTextCriteria(ColumnView view, GridColumn column, string text, Func<string, string, bool> match)
-                : base("Contains", new OperandProperty(column.FieldName), new OperandValue(text))
+            internal DisplayTextCriteria(string name, ColumnView view, GridColumn column, string text, Func<string, string, bool> match)
+                : base(name, new OperandProperty(column.FieldName), new OperandValue(text))
             {
                 this.view = view; this.column = column; this.text = text; this.match = match;
             }
