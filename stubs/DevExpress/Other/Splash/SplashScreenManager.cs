@@ -113,7 +113,9 @@ namespace DevExpress.XtraSplashScreen
                 return;
             }
             if (delay > 0) Thread.Sleep(delay);
-            try { if (f.IsHandleCreated) f.Invoke(new Action(f.Close)); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+            // Mono disables every form while a modal dialog of another thread is open and ignores Close on a disabled form:
+            // a splash screen left disabled by the dialogs before the main window would stay open with its message loop.
+            try { if (f.IsHandleCreated) f.Invoke(new Action(() => { f.Enabled = true; f.Close(); })); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
             if (t != null && t != Thread.CurrentThread) t.Join(5000);
             parentForm?.Activate();
         }
