@@ -94,7 +94,9 @@ namespace DevExpress.XtraSplashScreen
                 return;
             }
             if (delay > 0) Thread.Sleep(delay);
-            try { if (f.InvokeRequired) f.Invoke(new Action(f.Close)); else f.Close(); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+            // Mono disables every form while a modal dialog is open and ignores Close on a disabled form.
+            Action zavrit = () => { f.Enabled = true; f.Close(); };
+            try { if (f.InvokeRequired) f.Invoke(zavrit); else zavrit(); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
             lock (sync) if (form == f) form = null;
             parentForm?.Activate();
         }
