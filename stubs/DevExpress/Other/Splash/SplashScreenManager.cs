@@ -95,8 +95,8 @@ namespace DevExpress.XtraSplashScreen
             }
             if (delay > 0) Thread.Sleep(delay);
             // Mono disables every form while a modal dialog is open and ignores Close on a disabled form.
-            Action zavrit = () => { f.Enabled = true; f.Close(); };
-            try { if (f.InvokeRequired) f.Invoke(zavrit); else zavrit(); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+            Action close = () => { f.Enabled = true; f.Close(); };
+            try { if (f.InvokeRequired) f.Invoke(close); else close(); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
             lock (sync) if (form == f) form = null;
             parentForm?.Activate();
         }
