@@ -151,7 +151,7 @@ namespace Insolvence.Klient.Tests
                     Ovladac<DevExpress.XtraEditors.ButtonEdit>(f, "beCestaKSouboruImportu").Text = soubor;
                     typeof(Insolvence.Klient.ImportMajetku.fImportMajetku).GetMethod("btnImportovat_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
                 }
-            }).Select(h => h.Split('|')[0].Trim()).ToList();
+            }).Titulky();
 
             // Soupis jiného spisu: uživatel import nepotvrdí a nic se neuloží.
             Assert.Equal(new[] { "MessageBoxForm: Import majetku: Nesouhlasí spisová značka" }, Importovat(Soupis("KSPH 38 INS 999/2023")));
@@ -230,7 +230,7 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new DateTime(1975, 2, 3), spis.Dluznik.DatumNarozeni);
             Assert.Equal("Krajský soud v Praze", spis.Soud.Nazev);
             // Spis s touž značkou už v databázi je: import hlásí duplicitu a zůstane zakázaný.
-            Assert.Equal(new[] { "MessageBoxForm: Varování" }, hlaseni.Select(h => h.Split('|')[0].Trim()));
+            Assert.Equal(new[] { "MessageBoxForm: Varování" }, hlaseni.Titulky());
             Assert.False(importPovolen);
         }
 

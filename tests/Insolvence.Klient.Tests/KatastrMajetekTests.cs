@@ -21,7 +21,7 @@ namespace Insolvence.Klient.Tests
         {
             var tlacitka = detail.Controls.OfType<PanelControl>().SelectMany(p => p.Controls.OfType<SimpleButton>());
             tlacitka.Single(b => b.Text == tlacitko).PerformClick();
-        }, (dialog, text) => dialog.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "Ne") ? DialogResult.No : (DialogResult?)null).Select(h => h.Split('|')[0].Trim()).ToList();
+        }, (dialog, text) => dialog.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.No || b.Text == "No" || b.Text == "Ne") ? DialogResult.No : (DialogResult?)null).Titulky();
 
         [Fact]
         public void ZListuVlastnictviSpisuSeVytvoriMajetekJenJednou()

@@ -31,9 +31,7 @@ namespace Insolvence.Klient.Tests
         {
             ZakladSpisu.Pripravit();
             Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
-            // Konfigurace úložiště souborů a datových zpráv, jak ji ukládají data licencí obou modulů.
-            EKonfiguraceBase.UlozitAzureConnString(new[] { LicencniModul.SouboroveUloziste, LicencniModul.DatoveSchranky }
-                .Select(m => new Licence { Modul = m, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite }).ToList());
+            SouboroveUlozisteTests.UlozitKonfiguraciUloziste();
             // Primární účet pro odesílání, jak ho uloží obrazovka nastavení e-mailu.
             new EEmailNastaveni
             {
@@ -122,7 +120,6 @@ namespace Insolvence.Klient.Tests
         {
             var hlaseni = new List<string>();
             bool zadano = false;
-            string Texty(Control c) => string.Join(" | ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Texty)).Where(t => !string.IsNullOrWhiteSpace(t)));
             using (var casovac = new Timer { Interval = 200 })
             {
                 casovac.Tick += (o, e) => Tik();
@@ -139,7 +136,7 @@ namespace Insolvence.Klient.Tests
                             ((SimpleButton)formular.Controls.Find("btnOdeslat", true).Single()).PerformClick();
                             continue;
                         }
-                        hlaseni.Add(dialog.GetType().Name + ": " + Texty(dialog) + " | " + dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(dialog));
+                        hlaseni.Add(ZakladSpisu.TextDialogu(dialog));
                         Button ano = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
                         if (ano != null) ano.PerformClick(); else dialog.DialogResult = DialogResult.Cancel;
                     }

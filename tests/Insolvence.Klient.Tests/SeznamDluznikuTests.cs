@@ -41,7 +41,7 @@ namespace Insolvence.Klient.Tests
                 Obecne.GUI.Tridy.Sdilene.Design = navrh;
             }
 
-            Assert.Equal(new[] { "MessageBoxForm: Informace" }, hlaseni.Select(h => h.Split('|')[0].Trim()));
+            Assert.Equal(new[] { "MessageBoxForm: Informace" }, hlaseni.Titulky());
             string soubor = Assert.Single(Directory.GetFiles(slozka).Except(predtim));
             string[] radky = File.ReadAllLines(soubor);
             Assert.StartsWith("id_rizeni;spisova_znacka;vlastni_znacka;id_dluznik;spoludluznik;titul_pred;jmeno;nazev;", radky[0]);

@@ -43,8 +43,12 @@ namespace Insolvence.Klient.Tests
                 Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
                 _napojeno = true;
             }
-            EKonfiguraceBase.UlozitAzureConnString(new List<Licence> { new Licence { Modul = LicencniModul.SouboroveUloziste, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite } });
+            UlozitKonfiguraciUloziste();
         }
+
+        /// <summary>Konfigurace úložiště souborů a datových zpráv (Azurite), jak ji ukládají data licencí obou modulů.</summary>
+        internal static void UlozitKonfiguraciUloziste() => EKonfiguraceBase.UlozitAzureConnString(new[] { LicencniModul.SouboroveUloziste, LicencniModul.DatoveSchranky }
+            .Select(m => new Licence { Modul = m, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite }).ToList());
 
         private static int NovySpis(string znacka)
         {
@@ -97,7 +101,6 @@ namespace Insolvence.Klient.Tests
         {
             var hlaseni = new List<string>();
             var vyplneny = new List<Form>();
-            string Text(Control c) => string.Join(" | ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Text)).Where(t => !string.IsNullOrWhiteSpace(t)));
             using (var casovac = new Timer { Interval = 200 })
             {
                 casovac.Tick += (o, e) =>
@@ -123,8 +126,7 @@ namespace Insolvence.Klient.Tests
                             edit.BeginInvoke(new Action(() => tlacitko.PerformClick()));
                             continue;
                         }
-                        object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
-                        hlaseni.Add(dialog.GetType().Name + ": " + Text(dialog) + (zprava == null ? "" : " | " + zprava));
+                        hlaseni.Add(ZakladSpisu.TextDialogu(dialog));
                         // Nabídku vyzkoušet modul bez licence odmítne (úložiště se načte i tak).
                         Button ano = dialog.GetType().Name == "fVyzkousetModul" ? null : dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
                         if (ano != null) ano.PerformClick(); else dialog.Close();
@@ -322,9 +324,6 @@ namespace Insolvence.Klient.Tests
         public void SouborSeVDetailuProvazeSDatovouZpravou()
         {
             ESpis spis = ZakladSpisu.Zalozit();
-            // Zprávy ukládá program s přílohami do úložiště modulu datových schránek, jehož konfiguraci dávají data jeho licence.
-            EKonfiguraceBase.UlozitAzureConnString(new[] { LicencniModul.SouboroveUloziste, LicencniModul.DatoveSchranky }
-                .Select(m => new Licence { Modul = m, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite }).ToList());
             EZprava Koncept(string predmet)
             {
                 // Koncept odchozí zprávy spisu, jak ho ukládá formulář nové datové zprávy.

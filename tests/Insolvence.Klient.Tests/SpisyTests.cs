@@ -131,19 +131,27 @@ namespace Insolvence.Klient.Tests
         /// (hlášení chyb s popisem a výjimkou, zprávy, nabídky modulů bez licence). Odpověď může dialog podle jeho
         /// textu vyplnit a zavřít s výsledkem (např. Ano na dotaz); bez ní se dialog zavře.
         /// </summary>
+        /// <summary>Text dialogu: typ, texty jeho ovládacích prvků a zpráva okna zpráv (MessageBox ji má v poli, ne v ovládacích prvcích).</summary>
+        internal static string TextDialogu(Form dialog)
+        {
+            string Text(Control c) => string.Join(" | ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Text)).Where(t => !string.IsNullOrWhiteSpace(t)));
+            object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
+            return dialog.GetType().Name + ": " + Text(dialog) + (zprava == null ? "" : " | " + zprava);
+        }
+
+        /// <summary>Titulky dialogů z textů, které vrací <see cref="Dialogy"/> ("typ: titulek | …").</summary>
+        internal static List<string> Titulky(this IEnumerable<string> texty) => texty.Select(h => h.Split('|')[0].Trim()).ToList();
+
         internal static List<string> Dialogy(Action akce, Func<Form, string, DialogResult?> odpoved = null) => VOkne(() =>
         {
             var texty = new List<string>();
-            string Text(Control c) => string.Join(" | ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Text)).Where(t => !string.IsNullOrWhiteSpace(t)));
             using (var casovac = new Timer { Interval = 200 })
             {
                 casovac.Tick += (s, e) =>
                 {
                     foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
-                        // zpráva okna zpráv (MessageBox) je v jeho poli, ne v ovládacích prvcích
-                        object zprava = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
-                        string text = dialog.GetType().Name + ": " + Text(dialog) + (zprava == null ? "" : " | " + zprava);
+                        string text = TextDialogu(dialog);
                         texty.Add(text);
                         DialogResult? vysledek = odpoved?.Invoke(dialog, text);
                         if (vysledek != null)

@@ -107,13 +107,5 @@ namespace DevExpress.XtraSplashScreen
             lock (sync) if (mainThread != Thread.CurrentThread || form == null || form == shownForm || shownForm.Modal || shownForm.Owner != null) return;
             CloseForm(false, 0, shownForm);
         }
-
-        /// <summary>Passes the caption to the shown wait form.</summary>
-
-        static void OnForm(Action<XtraWaitForm.WaitForm> action)
-        {
-            Form f; lock (sync) f = form;
-            if (f is XtraWaitForm.WaitForm w && w.IsHandleCreated && !w.IsDisposed) w.BeginInvoke(action, w);
-        }
     }
 }
