@@ -32,43 +32,48 @@ namespace Insolvence.Klient.Tests
             typeof(MainModule.Program).GetMethod("NastavitObecne", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(FormatterServices.GetUninitializedObject(typeof(MainModule.Program)), null);
             Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
-            Sdilene.Design = false;
-            // Nabídky modulů bez licence (licence platí, žádný modul není aktivní) se odmítnou.
-            var odmitnout = new Timer { Interval = 50 };
-            odmitnout.Tick += (s, e) => Application.OpenForms.OfType<Obecne.Licence.fVyzkousetModul>().ToList().ForEach(f => f.Close());
-            odmitnout.Start();
-            try
+            // Okna programu ve vlákně oken testů, jako ostatní testy obrazovek.
+            ZakladSpisu.VOkne(() =>
             {
-            using (var okno = new fUvodniOkno())
-            {
-                okno.Show();
-                Zpracovat();
-                using (var nastaveni = new fNastaveniWidgety())
+                Sdilene.Design = false;
+                // Nabídky modulů bez licence (licence platí, žádný modul není aktivní) se odmítnou.
+                var odmitnout = new Timer { Interval = 50 };
+                odmitnout.Tick += (s, e) => Application.OpenForms.OfType<Obecne.Licence.fVyzkousetModul>().ToList().ForEach(f => f.Close());
+                odmitnout.Start();
+                try
                 {
-                    nastaveni.Show();
-                    var seznam = Najit<CheckedListBoxControl>(nastaveni, "chklSeznamWidgetu");
-                    Assert.Equal(new[] { "ucMiniKalendar", "ucLhuty" }, seznam.Items.Cast<CheckedListBoxItem>().Select(p => p.Value.ToString()));
-                    seznam.SetItemChecked(0, true);
-                    seznam.SetItemChecked(1, false);
-                    Najit<RadioGroup>(nastaveni, "rgrPocetSloupcu").SelectedIndex = 1;
+                using (var okno = new fUvodniOkno())
+                {
+                    okno.Show();
                     Zpracovat();
-                    Najit<SimpleButton>(nastaveni, "btnUlozit").PerformClick();
+                    using (var nastaveni = new fNastaveniWidgety())
+                    {
+                        nastaveni.Show();
+                        var seznam = Najit<CheckedListBoxControl>(nastaveni, "chklSeznamWidgetu");
+                        Assert.Equal(new[] { "ucMiniKalendar", "ucLhuty" }, seznam.Items.Cast<CheckedListBoxItem>().Select(p => p.Value.ToString()));
+                        seznam.SetItemChecked(0, true);
+                        seznam.SetItemChecked(1, false);
+                        Najit<RadioGroup>(nastaveni, "rgrPocetSloupcu").SelectedIndex = 1;
+                        Zpracovat();
+                        Najit<SimpleButton>(nastaveni, "btnUlozit").PerformClick();
+                    }
+                    using (var nastaveni = new fNastaveniWidgety())
+                    {
+                        var seznam = Najit<CheckedListBoxControl>(nastaveni, "chklSeznamWidgetu");
+                        Assert.Equal(new[] { true, false }, Enumerable.Range(0, 2).Select(seznam.GetItemChecked));
+                        Assert.Equal(1, Najit<RadioGroup>(nastaveni, "rgrPocetSloupcu").SelectedIndex);
+                    }
+                    // host MCP, který okno spustilo, se zastaví jako při zavření okna (uvolnění jej nechá v procesu registrovaný)
+                    McpTests.Volat(okno, "ZastavitMcp");
                 }
-                using (var nastaveni = new fNastaveniWidgety())
+                }
+                finally
                 {
-                    var seznam = Najit<CheckedListBoxControl>(nastaveni, "chklSeznamWidgetu");
-                    Assert.Equal(new[] { true, false }, Enumerable.Range(0, 2).Select(seznam.GetItemChecked));
-                    Assert.Equal(1, Najit<RadioGroup>(nastaveni, "rgrPocetSloupcu").SelectedIndex);
+                    odmitnout.Dispose();
+                    Sdilene.Design = true;
                 }
-                // host MCP, který okno spustilo, se zastaví jako při zavření okna (uvolnění jej nechá v procesu registrovaný)
-                McpTests.Volat(okno, "ZastavitMcp");
-            }
-            }
-            finally
-            {
-                odmitnout.Dispose();
-                Sdilene.Design = true;
-            }
+                return 0;
+            });
         }
     }
 }
