@@ -154,10 +154,14 @@ namespace SqlServer.Stroj
 
         /// <summary>
         /// BACKUP DATABASE: pg_dump databáze do souboru a záznam do sys.backupset (msdb.dbo.backupset).
+        /// Soubor zadaný bez složky jde do složky záloh stand-inu (Backup vedle něj), jako SQL Server
+        /// zapisuje do své výchozí složky záloh.
         /// </summary>
         public void Zalohovat(string databaze, string soubor, bool rozdilova, string nazev)
         {
             DateTime zacatek = DateTime.Now;
+            if (soubor.IndexOfAny(new[] { '/', '\\' }) < 0)
+                soubor = Path.Combine(Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "Backup")).FullName, soubor);
             var builder = new NpgsqlConnectionStringBuilder(PripojeniPostgres);
             var proces = new ProcessStartInfo("pg_dump") { RedirectStandardError = true, UseShellExecute = false };
             foreach (var a in new[] { "-Fc", "-f", soubor, "-d", NazevPg(databaze) })
