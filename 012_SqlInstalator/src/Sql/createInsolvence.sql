@@ -1263,12 +1263,12 @@ CREATE TABLE [dbo].[tbl_info] (
 	[posledni_spusteni_sluzby] datetime NULL,
 	[kontaktni_email] nvarchar(255) NULL,
 	[logovat_debug_udalosti] bit NULL DEFAULT (0),
-	[CasProbihajicihoNacteniSledovanychSpisu] datetime NULL,
+	[CasProbihajicihoNacteniSledovanychSpisu] datetime NULL DEFAULT ('19000101'),
 	[seznam_spravcu_odeslan] bit NULL DEFAULT (0),
-	[cas_nacteni_zprav_pro_uzivatele] datetime NULL,
-	[cas_udrzby_databaze] datetime NULL,
+	[cas_nacteni_zprav_pro_uzivatele] datetime NULL DEFAULT (GETDATE()),
+	[cas_udrzby_databaze] datetime NULL DEFAULT (GETDATE()),
 	[verze_dot_net] nvarchar(max) NULL,
-	[cas_nacteni_prihlasek] datetime NULL
+	[cas_nacteni_prihlasek] datetime NULL DEFAULT (GETDATE())
 );
 
 CREATE TABLE [dbo].[tbl_insolvencni_navrh] (
