@@ -94,8 +94,11 @@ namespace Obecne.Base.Tridy
         /// <summary>Osoba podle IdOsoba; osoba mimo cache vrací null.</summary>
         public static EOsoba Nacist(int idOsoba) => VseDleIdOsoba.TryGetValue(idOsoba, out EOsoba osoba) ? osoba : null;
 
-        /// <summary>Osoba podle Id potomka a typu osoby; chybějící se načte z databáze.</summary>
-        public static EOsoba Nacist(int idPotomek, ETypOsoba typOsoby) => Nacist<EOsoba>(typOsoby, idPotomek);
+        /// <summary>
+        /// Osoba podle Id potomka a typu osoby; chybějící se načte z databáze. Nezjištěný typ (seznamy, které typ
+        /// osoby určují jen v některých produktech) je potomek programu, v Insolvenci dlužník.
+        /// </summary>
+        public static EOsoba Nacist(int idPotomek, ETypOsoba typOsoby) => Nacist<EOsoba>(typOsoby == ETypOsoba.Nezjisten ? ETypOsoba.Potomek : typOsoby, idPotomek);
 
         /// <summary>Osoba podle typu osoby a Id potomka; chybějící se načte z databáze.</summary>
         public static T Nacist<T>(ETypOsoba typOsoby, int idPotomek) where T : EOsoba
