@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -74,6 +75,56 @@ namespace Insolvence.Klient.Tests
                 }
                 return 0;
             });
+        }
+
+        // Rejstřík ISIR → Sledované subjekty na nové databázi instalátoru: záložka se otevře s časem načtení
+        // sledovaných osob (řádek tbl_info z dávky má všechny časy, které model rejstříku čte).
+        [Fact]
+        public void SledovaneSubjektySeNaNoveDatabaziOtevrou()
+        {
+            ZakladSpisu.Pripravit();
+            string cas = null;
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                using (var okno = new fUvodniOkno())
+                {
+                    okno.Show();
+                    okno.ZobrazitZalozku(Obecne.GUI.Interface.IUvodniOkno.UZalozka.ISIRDluznici);
+                    Zpracovat();
+                    cas = okno.ucTabIsirOsoby1.lblCasNacteniHlidanychOsob.Text;
+                    McpTests.Volat(okno, "ZastavitMcp");
+                }
+            });
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Chyb") || h.Contains("chyb"));
+            Assert.Matches(@"^\d\d\.\d\d\.\d{4}, \d\d:\d\d$", cas);
+        }
+
+        // Naposledy otevřené spisy (widget domovské obrazovky): spis otevřený v detailu je v seznamu se jménem dlužníka.
+        [Fact]
+        public void NaposledyOtevrenySpisJeVSeznamuSeJmenemDluznika()
+        {
+            var spis = ZakladSpisu.Zalozit();
+            List<Obecne.GUI.View.PosledniOtevreneSpisyView> radky = null;
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    Zpracovat();
+                    detail.Close();
+                }
+                using (var okno = new Form())
+                using (var widget = new Obecne.GUI.Widgety.ucPosledniSpisy())
+                {
+                    okno.Controls.Add(widget);
+                    okno.Show();
+                    radky = ZakladSpisu.Nacteno<Obecne.GUI.View.PosledniOtevreneSpisyView>(widget);
+                }
+            });
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Chyb") || h.Contains("chyb"));
+            var radek = radky.First();
+            Assert.Equal((spis.IdSpis.Value, spis.SpisovaZnacka, "Dlužný Jan"), (radek.IdSpis, radek.SpisovaZnacka, radek.Osoba));
         }
     }
 }
