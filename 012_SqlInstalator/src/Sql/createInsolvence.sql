@@ -3690,7 +3690,7 @@ CREATE PROCEDURE [dbo].[SPV_SEZNAM_MAJETKU_VSECHEN]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT m.id, m.id_rizeni, m.nazev, m.popis, m.cena_odhadni, m.datum_prodeje, m.naklady_na_prodej, m.prodano_za, m.poradi,
+	SELECT m.id, m.id_rizeni, ISNULL(m.nazev, N'') AS nazev, m.popis, m.cena_odhadni, m.datum_prodeje, m.naklady_na_prodej, m.prodano_za, m.poradi,
 		ISNULL(m.podilove_vlastnictvi, 0) AS podilove_vlastnictvi, m.datum_soupisu, ISNULL(m.tvori_predmet_zajisteni, 0) AS tvori_predmet_zajisteni,
 		m.souhlas_zpusob, m.souhlas_prodej, m.k_uspokojeni, m.vymera, m.id_prodejce, m.id_katastralni_uzemi, m.obec, m.list_vlastnictvi,
 		k.nazev AS kategorie, k.poradi AS kategorie_poradi, pk.nazev AS podkategorie, t.nazev AS typ, ISNULL(s.nazev, N'') AS stav,
