@@ -357,13 +357,14 @@ namespace Insolvence.Klient
             xtpZpenezeni.Controls.Add(LabelControl10);
             xtpZpenezeni.Controls.Add(deDatumOdhadu);
             xtpZpenezeni.Controls.Add(LabelControl33);
-            xtpZpenezeni.Controls.Add(lueMena);
             xtpZpenezeni.Controls.Add(lblCenaVMene);
             xtpZpenezeni.Controls.Add(calcCenaOdhadniCiziMena);
             xtpZpenezeni.Controls.Add(LabelControl19);
             xtpZpenezeni.Controls.Add(calcKurz);
             xtpZpenezeni.Controls.Add(LabelControl57);
             xtpZpenezeni.Controls.Add(deDatumKurzu);
+            // měna až po ceně v cizí měně, kurzu a jeho datu: načtená položka jí předá cenu v cizí měně už zobrazenou
+            xtpZpenezeni.Controls.Add(lueMena);
             xtpZpenezeni.Controls.Add(LabelControl14);
             xtpZpenezeni.Controls.Add(uctxtOdhadce);
             xtpZpenezeni.ImageOptions.Image = global::Insolvence.Klient.My.Resources.NoveIkony.Penize32;
