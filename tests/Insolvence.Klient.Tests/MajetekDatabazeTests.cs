@@ -79,6 +79,11 @@ namespace Insolvence.Klient.Tests
             EMajetek ulozeny = EMajetek.Nacist(majetek.IdMajetek.Value);
             Assert.Equal(("Rodinný dům", 2, 2, 2500000m, 1, prodejce.IdOsoba, 200000m),
                 (ulozeny.Nazev, ulozeny.IdKategorie.Value, ulozeny.IdStavu, ulozeny.CenaOdhadni.Value, ulozeny.IdMeny.Value, ulozeny.IdProdejce, ulozeny.ProdanoZa.Value));
+            // znovu otevřená a beze změny uložená položka v cizí měně má obě ceny jako dosud
+            Assert.Equal(100000m, ulozeny.CenaOdhadniEuro);
+            Assert.True(UlozitMajetek(ulozeny, "Rodinný dům", 2));
+            ulozeny = EMajetek.Nacist(majetek.IdMajetek.Value);
+            Assert.Equal((2500000m, 100000m), (ulozeny.CenaOdhadni.Value, ulozeny.CenaOdhadniEuro.Value));
 
             // zajištění pohledávky banky majetkem v prvním pořadí
             List<string> dialogy = ZakladSpisu.Dialogy(() =>
@@ -100,6 +105,14 @@ namespace Insolvence.Klient.Tests
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
             Assert.True(EMajetek.Nacist(majetek.IdMajetek.Value).TvoriPredmetZajisteni);
 
+            // položka bez identifikátoru (formulář ji uloží) je v seznamu všeho majetku
+            var bezNazvu = new EMajetek { IdRizeni = spis.IdSpis.Value, Poradi = EMajetek.NacistNovyPoradi(spis.IdSpis.Value) };
+            Assert.True(UlozitMajetek(bezNazvu, null, 1));
+            Assert.Contains(ZakladSpisu.VOkne(() =>
+            {
+                using (var seznam = new ucTabMajetek { Filtr = ucTabMajetek.EMajetekFiltr.Vse })
+                    return (List<MajetekView>)seznam.LoadData(true, ((int?)null, ucTabMajetek.EMajetekFiltr.Vse));
+            }), m => m.IdMajetek == bezNazvu.IdMajetek && m.Nazev == "");
             // seznamy majetku hlavního okna: všechen, ke zpeněžení (stav 2), zajištěný, nemovitosti (kategorie 2)
             foreach (ucTabMajetek.EMajetekFiltr filtr in Enum.GetValues(typeof(ucTabMajetek.EMajetekFiltr)))
                 Assert.Contains(ZakladSpisu.VOkne(() =>
