@@ -41,11 +41,17 @@ namespace Obecne.GUI.Osoby
             Pridat(nameof(EOsoba.Osloveni), "Oslovení:", new TextEdit());
             Pridat(nameof(EOsoba.Poznamka), "Poznámka:", new MemoEdit { Height = 60 });
 
-            var tlacitka = new FlowLayoutPanel { AutoSize = true, Dock = DockStyle.Fill };
+            // Dohledání v registru vpravo v řádku IČO: řádek pod poznámkou by v okně osoby zakryly prvky pod údaji
+            // (např. právní forma věřitele).
+            var tlacitka = new FlowLayoutPanel { AutoSize = true, Dock = DockStyle.Right };
             tlacitka.Controls.Add(_btnBrameroIco);
             tlacitka.Controls.Add(_btnBrameroNazev);
-            _rozlozeni.Controls.Add(new Label(), 0, _rozlozeni.RowCount);
-            _rozlozeni.Controls.Add(tlacitka, 1, _rozlozeni.RowCount++);
+            Control ico = _editory[nameof(EOsoba.Ico)];
+            var radekIco = new Panel { Dock = DockStyle.Fill, Height = 34, Margin = Padding.Empty };
+            int radek = _rozlozeni.GetRow(ico);
+            radekIco.Controls.Add(ico);
+            radekIco.Controls.Add(tlacitka);
+            _rozlozeni.Controls.Add(radekIco, 1, radek);
             _btnBrameroIco.Click += (s, e) => Dohledat(o => Obecne.GUI.BRAMERO.BRAMERO.GetPodleIcoAsync(o.Ico, o.GetType()));
             _btnBrameroNazev.Click += (s, e) => Dohledat(o => Obecne.GUI.BRAMERO.BRAMERO.GetPodleNazvuAsync(o.Nazev, o.GetType()));
 
@@ -96,6 +102,11 @@ namespace Obecne.GUI.Osoby
                 Osoba.Ico = nalezena.Ico;
                 Osoba.Dic = nalezena.Dic;
                 Osoba.DatumZalozeni = nalezena.DatumZalozeni;
+                // Nová osoba přebírá i sídlo z registru (standardizovanou adresu), uloží se s ní.
+                if (Osoba.IdOsoba == null)
+                {
+                    Osoba.Adresy = nalezena.Adresy;
+                }
                 bsOsoba.ResetBindings(false);
             }
             catch (Exception ex)

@@ -279,6 +279,12 @@ namespace Obecne.Base.Entity
                     + "VALUES (@titulPred, @jmeno, @nazev, @titulZa, @ico, @dic, @poznamka, @narozeni, @zalozeni, @rodneCislo, @osloveni, @statniPrislusnost, @typOsoba); "
                     + "SELECT SCOPE_IDENTITY()", ParametryOsoby()));
                 VytvoritPotomka(db);
+                // Adresy, které nová osoba už nese (sídlo dohledané v registru), se uloží s ní.
+                foreach (EAdresa adresa in _adresy?.Where(a => a.IdAdresa == null) ?? Enumerable.Empty<EAdresa>())
+                {
+                    adresa.IdOsoba = IdOsoba;
+                    adresa.Vytvorit(db);
+                }
             });
             RaiseOsobaZmenena(this, new OsobaZmenenaEventArgs(IdPotomek, IdOsoba, GetType(), TypOsoba, ETypZmeny.Zalozena));
         }
