@@ -29,8 +29,9 @@ namespace Obecne.GUI.Tests
             return pocet;
         }
 
-        // Instituce v editoru osoby: IČO, které ARES (stand-in) nezná, ohlásí, známé doplní název;
-        // uložená instituce s adresou, e-mailem, telefonem a datovou schránkou se načte zpět.
+        // Instituce v editoru osoby: tlačítko dohledání leží navrchu (klepnutím dosažitelné); IČO, které ARES (stand-in)
+        // nezná, ohlásí, známé doplní název a sídlo standardizované v ARES; uložená instituce se sídlem, e-mailem,
+        // telefonem a datovou schránkou se načte zpět.
         [Fact]
         public void InstituceDohledanaVAresSeUloziSKontaktyANacteZpet()
         {
@@ -44,6 +45,12 @@ namespace Obecne.GUI.Tests
                 {
                     formular.Show();
                     var dohledat = Najit<SimpleButton>(formular, b => b.Text == "Dohledat podle IČO");
+                    // prvek okna pod středem tlačítka, kam uživatel klepne myší
+                    Control navrchu = formular;
+                    var bod = formular.PointToClient(dohledat.PointToScreen(new System.Drawing.Point(dohledat.Width / 2, dohledat.Height / 2)));
+                    for (Control dalsi; (dalsi = navrchu.GetChildAtPoint(bod, GetChildAtPointSkip.Invisible)) != null; navrchu = dalsi)
+                        bod = dalsi.PointToClient(navrchu.PointToScreen(bod));
+                    Assert.Same(dohledat, navrchu);
                     Assert.Equal(1, ZavritHlaseni(dohledat.PerformClick));
                     Assert.Null(instituce.Nazev);
                     instituce.Ico = "27182819";
@@ -52,14 +59,14 @@ namespace Obecne.GUI.Tests
                     Najit<SimpleButton>(formular, b => b.Name == "btnUlozitPokracovat").PerformClick();
                 }
                 int idOsoba = instituce.IdOsoba.Value;
-                new EAdresa { IdOsoba = idOsoba, Typ = EAdresa.ETyp.Trvala, Ulice = "Dlouhá", CisloPopisne = "730", CisloOrientacni = "12", Mesto = "Praha", Psc = "11000" }.Vytvorit();
                 new EOsobaEmail { IdOsoba = idOsoba, EmailAdresa = "podatelna@euler.cz", Primarni = true }.Vytvorit();
                 new EOsobaTelefon { IdOsoba = idOsoba, TelCislo = "+420 222 333 444", Primarni = true }.Vytvorit();
                 EOsobaSchranka.Vytvorit(idOsoba, "eu3strq", true, EOsobaSchranka.ETypSchranky.PO, true);
 
                 EInstituce nactena = EInstituce.NacistVse().Single(i => i.IdOsoba == idOsoba);
                 Assert.Equal(("Stavby Euler s.r.o.", "27182819"), (nactena.Nazev, nactena.Ico));
-                Assert.Equal("Dlouhá 730/12, Praha", $"{nactena.TrvalaAdresa.Ulice} {nactena.TrvalaAdresa.CisloPopisne}/{nactena.TrvalaAdresa.CisloOrientacni}, {nactena.TrvalaAdresa.Mesto}");
+                Assert.Equal("Dlouhá 730/12, 110 00 Praha", $"{nactena.TrvalaAdresa.Ulice} {nactena.TrvalaAdresa.CisloPopisne}/{nactena.TrvalaAdresa.CisloOrientacni}, {nactena.TrvalaAdresa.Psc} {nactena.TrvalaAdresa.Mesto}");
+                Assert.Single(nactena.Adresy);
                 Assert.Equal("podatelna@euler.cz", nactena.Emaily.Single().EmailAdresa);
                 Assert.Equal("+420 222 333 444", nactena.PrimarniTelefon.TelCislo);
                 Assert.Equal("eu3strq", nactena.PrimarniSchranka.DatovaSchranka);
