@@ -29,13 +29,16 @@ namespace Obecne.Base
         public static string GetDescription<T>(T hodnota) where T : struct, Enum => ((Enum)hodnota).GetDescription();
 
         /// <summary>
-        /// Hodnoty výčtu jako popis → hodnota (v pořadí výčtu), např. pro nabídku výběru.
+        /// Hodnoty výčtu jako popis → hodnota (v pořadí výčtu), např. pro nabídku výběru; bez hodnot s [Browsable(false)].
         /// </summary>
         public static Dictionary<string, object> GetEnumsWithDescription<T>() where T : struct, Enum
         {
             var vysledek = new Dictionary<string, object>();
             foreach (T hodnota in GetEnums<T>())
             {
+                // Hodnoty označené [Browsable(false)] (např. klíče tabulek) nejsou položkami nabídky.
+                if (Atribut<BrowsableAttribute>(hodnota, a => !a.Browsable) != null)
+                    continue;
                 string popis = GetDescription(hodnota);
                 if (!vysledek.ContainsKey(popis))
                     vysledek.Add(popis, hodnota);
