@@ -246,11 +246,13 @@ namespace Insolvence.Klient.Tests
 
                 decimal spocteno = 0, bezObce = -1;
                 bool obecNabidnuta = false, ulozenoBezObce = true;
+                List<EOkres> okresy = null;
                 List<string> dialogy = KalkulackaObydli(majetek.IdMajetek.Value, f =>
                 {
                     Prvek<BaseEdit>(f, "lueTypNemovitosti").EditValue = typ;
                     Prvek<BaseEdit>(f, "cmbPocetOsobVNemovitosti").EditValue = (decimal)osob;
                     Prvek<BaseEdit>(f, "chkPozemek").EditValue = pozemek;
+                    okresy = ((IEnumerable<KeyValuePair<string, object>>)Prvek<LookUpEdit>(f, "lueOkres").Properties.DataSource).Select(o => (EOkres)o.Value).ToList();
                     Prvek<BaseEdit>(f, "lueOkres").EditValue = okres;
                     // obce okresu z roku před úpadkem; bez obce se nic nespočte a Uložit neuloží
                     obecNabidnuta = Prvek<ComboBoxEdit>(f, "cmbObec").Properties.Items.Cast<object>().Contains(obec);
@@ -264,6 +266,9 @@ namespace Insolvence.Klient.Tests
                 }, true);
                 Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
                 Assert.Equal((true, 0m, false), (obecNabidnuta, bezObce, ulozenoBezObce));
+                // nabídka okresů má jen okresy, ne klíče tabulek cen
+                Assert.Contains(okres, okresy);
+                Assert.DoesNotContain(okresy, o => o == EOkres.o_2015_19 || o == EOkres.o_2020 || o == EOkres.Do2004);
 
                 decimal znovu = 0;
                 string ulozenaObec = null;
