@@ -42,6 +42,15 @@ namespace Insolvence.Klient.Tests
             lv.Vytvorit(null);
             foreach (var (cislo, vymera, id) in new[] { ("st. 512/3", 640u, 3001L), ("512/4", 1200u, 3002L) })
                 new EParcela { IdListVlastnictvi = lv.IdListVlastnictvi, IdKatParcela = id, CisloParcely = cislo, Vymera = vymera, DruhPozemu = "zahrada", PlatnostOd = platnost, PlatnostDo = platnost }.Vytvorit(null);
+            // Oddíl C listu: zástavní právo a exekuce, delší text než 255 znaků.
+            foreach (var (id, typ, popis, pro, listina) in new[]
+            {
+                (501L, "Zástavní právo smluvní", "\tpohledávka ve výši 1 000 000 Kč", "\t\t\tBanka a.s., Na Příkopě 33, Nové Město, 11000 Praha, IČO: 12345678",
+                    "\tListina Smlouva o zřízení zástavního práva ze dne 01.02.2019.  Právní účinky zápisu ke dni 15.02.2019."),
+                (502L, "Exekuční příkaz k prodeji nemovitosti", "\tpovinný: Jan Novák, nar. 03.02.1975", "\t\t\tExekutorský úřad Praha 1, Národní 10, 11000 Praha",
+                    "\tListina Exekuční příkaz k prodeji nemovitých věcí 120 EX-500/2020 -15 ze dne 10.06.2020.  Právní účinky zápisu ke dni 12.06.2020.")
+            })
+                new EJinaPrava { IdKatJPV = id, IdListVlastnictvi = lv.IdListVlastnictvi, Sekce = EJinaPrava.ESekce.C, TypPravnihoVztahu = typ, Popis = popis, OpravneniProOsobu = pro, Listina = listina }.Vytvorit();
 
             // Listy spisu, jak je načte seznam listů vlastnictví spisu, a detail listu.
             EListVlastnictvi list = Assert.Single(EListVlastnictvi.NacistVseDleSpisu(spis.IdSpis.Value));
@@ -56,6 +65,8 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(("Nemovitosti zapsané na LV 1234", 1840m), (majetek.Nazev, majetek.Vymera));
             Assert.StartsWith("Podíl: 1/2", majetek.Popis);
             Assert.Contains("parcela číslo: st. 512/3, druh pozemku: zahrada, výměra: 640 m²", majetek.Popis);
+            Assert.Equal(list.OddilC, majetek.Prava);
+            Assert.Contains("Exekuční příkaz k prodeji nemovitosti", majetek.Prava);
             EListVlastnictvi vyreseny = Assert.Single(EListVlastnictvi.NacistVseDleSpisu(spis.IdSpis.Value));
             Assert.Equal((majetek.IdMajetek, true), (vyreseny.IdMajetek, vyreseny.Vyreseno));
         }

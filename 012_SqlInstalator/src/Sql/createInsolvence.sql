@@ -1732,7 +1732,7 @@ CREATE TABLE [dbo].[tbl_majetek] (
 	[cena_po_odpisech] decimal(18,2) NULL,
 	[datum_stanoveni_ceny] datetime NULL,
 	[podilove_vlastnictvi] bit NULL DEFAULT (0),
-	[prava] nvarchar(255) NULL,
+	[prava] nvarchar(max) NULL,
 	[datum_vyneti] datetime NULL,
 	[duvod_vyneti] nvarchar(max) NULL,
 	[datum_vylouceni] datetime NULL,
