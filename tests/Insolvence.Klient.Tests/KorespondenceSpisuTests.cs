@@ -52,9 +52,30 @@ namespace Insolvence.Klient.Tests
                 }
                 EVzorKorespondence vzor = EVzorKorespondence.Vytvorit("Výzva dlužníkovi " + znacka, "Dopisy", "výzva");
                 EVzorKorespondence.UlozitObsahDocx(vzor.Id, docx);
-                EKorespondenceSkupina skupina;
-                using (var db = new Database.DB(true))
-                    skupina = EKorespondenceSkupina.Vytvorit("Dlužník " + znacka, EKorespondenceSkupina.ETypSpisu.OddluzeniSamostatne, false, db);
+                // Skupina z formuláře (Vzory → Skupiny → Přidat): název, typ spisu ze seznamu typů produktu, Vytvořit.
+                var hlaseni = ZakladSpisu.Dialogy(() =>
+                {
+                    using (var seznam = new fKorespondenceSeznamSkupin())
+                    {
+                        seznam.Show();
+                        ((SimpleButton)seznam.Controls.Find("btnPridat", true).Single()).PerformClick();
+                    }
+                }, (dialog, text) =>
+                {
+                    // Vytvořená skupina zůstane ve formuláři k úpravě (Upravit skupinu): ten se pak zavře.
+                    if (!(dialog is fKorespondenceSkupinaEdit edit) || edit.Text != "Přidat skupinu")
+                        return null;
+                    ((TextEdit)edit.Controls.Find("txtNazev", true).Single()).EditValue = "Dlužník " + znacka;
+                    var typ = (LookUpEdit)edit.Controls.Find("lueTypSpisu", true).Single();
+                    typ.EditValue = ((System.Collections.Generic.Dictionary<string, EKorespondenceSkupina.ETypSpisu>)typ.Properties.DataSource)["Oddlužení - samostatné"];
+                    edit.ValidateChildren();
+                    edit.BeginInvoke((Action)((SimpleButton)edit.Controls.Find("btnUlozit", true).Single()).PerformClick);
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "fKorespondenceSkupinaEdit: Přidat skupinu", "fKorespondenceSkupinaEdit: Upravit skupinu" }, hlaseni.Titulky());
+                Assert.Equal(new[] { "fKorespondenceSkupinaEdit: Přidat skupinu", "fKorespondenceSkupinaEdit: Upravit skupinu" }, hlaseni.Titulky());
+                EKorespondenceSkupina skupina = EKorespondenceSkupina.NacistVse().Single(s => s.Nazev == "Dlužník " + znacka);
+                Assert.Equal(EKorespondenceSkupina.ETypSpisu.OddluzeniSamostatne, skupina.TypSpisu);
                 EKorespondenceSkupinaAdresat.Vytvorit(skupina.IdSkupina.Value, vzor.Id, dluznik.IdOsoba, adresa.IdAdresa, null, null, EZpusobKomunikace.Tisk, null, null, null, null);
                 EKorespondenceSkupinaAdresat.Vytvorit(skupina.IdSkupina.Value, vzor.Id, dluznik.IdOsoba, null, email.IdOsobaEmail, null, EZpusobKomunikace.Email, "Výzva", "Dobrý den", null, null);
 

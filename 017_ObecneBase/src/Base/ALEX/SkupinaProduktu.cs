@@ -23,7 +23,6 @@ namespace Obecne.Base.ALEX
         Advokat,
         Alex,
         Alex4,
-        AlexOmem,
         AlexOnLine,
         AlexOrs,
         AlexVez,
@@ -57,6 +56,11 @@ namespace Obecne.Base.ALEX
         IR_IS_PRO,
         IR_IS_Zdarma,
         Insolvence,
+        /// <summary>
+        /// Týž produkt jako Insolvence: skupiny korespondence (EKorespondenceSkupina) dávají
+        /// tomuto produktu typy insolvenčních spisů, které vrací ESpis programu.
+        /// </summary>
+        AlexOmem = Insolvence,
         Insolvenci,
         Kompostarny,
         Kvalitex,
