@@ -97,6 +97,17 @@ namespace Insolvence.Klient.Tests
             DateTime den = DateTime.Today.AddDays(7), termin = den.AddHours(9);
             Assert.Contains(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Odevzdat soupis", den, den.AddHours(8)), d => d.Contains("Lhůta musí začínat dříve než končit!"));
             Assert.Empty(LhutaViewBase.NacistVsePodleSpisu(spis));
+            // detail spisu na záložce Lhůty (detail spisu z insolvenčního rejstříku, jehož služba zde neběží, se neotevře)
+            fDetailRizeni detail = null;
+            Assert.Empty(ZakladSpisu.Dialogy(() =>
+            {
+                detail = new fDetailRizeni(spis.IdSpis.Value);
+                ZakladSpisu.DokoncitRejstrik(detail);
+                detail.Show();
+                var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpLhuty", true).Single();
+                Assert.Empty(ZakladSpisu.Nacteno<LhutaView>((ucLhuty)detail.Controls.Find("ucLhuty1", true).Single()));
+            }).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
             Assert.DoesNotContain(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Odevzdat soupis", den), d => d.StartsWith("fChyboveHlaseni"));
             Assert.DoesNotContain(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Jednání s dlužníkem", den.AddDays(1), den.AddDays(1).AddHours(10)), d => d.StartsWith("fChyboveHlaseni"));
 
@@ -104,6 +115,16 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { ("Odevzdat soupis", termin, termin.AddMinutes(15), typ.IdVzorLhuty), ("Jednání s dlužníkem", termin.AddDays(1), den.AddDays(1).AddHours(10), typ.IdVzorLhuty) },
                 lhuty.OrderBy(l => l.Od).Select(l => (l.Popis, l.Od.Value, l.SplnitDo.Value, (int?)l.IdTypuLhuty)));
             int idLhuty = lhuty.Single(l => l.Popis == "Odevzdat soupis").IdLhuta.Value;
+            // záložka Lhůty detailu spisu, otevřená před uložením, ukáže uložené lhůty
+            ucLhuty naZalozce = ZakladSpisu.VOkne(() => (ucLhuty)detail.Controls.Find("ucLhuty1", true).Single());
+            Assert.Equal(new[] { "Jednání s dlužníkem", "Odevzdat soupis" }, ZakladSpisu.VOkne(() =>
+            {
+                DateTime konec = DateTime.Now.AddSeconds(30);
+                while (ZakladSpisu.Nacteno<LhutaView>(naZalozce).Count < 2 && DateTime.Now < konec)
+                    Application.DoEvents();
+                return ZakladSpisu.Nacteno<LhutaView>(naZalozce).Select(l => l.Popis).OrderBy(p => p).ToList();
+            }));
+            ZakladSpisu.VOkne(() => { detail.Dispose(); return 0; });
 
             // upomínka e-mailem: tlačítko upomínky ve formuláři lhůty, v dialogu upomínky interní upomínka na adresu
             // referenta; uloží se se lhůtou a čeká na odeslání
@@ -165,6 +186,51 @@ namespace Insolvence.Klient.Tests
             ELhutaBase.NastavitSplneni(idLhuty, false, spis.IdSpis);
             Assert.Contains(SOdpovediAno(() => LhutyHelper.SmazatLhutu(idLhuty, null)), d => d.Contains("Opravdu chcete smazat lhůtu 'Odevzdat opravený soupis'"));
             Assert.Equal(new[] { "Jednání s dlužníkem" }, LhutaViewBase.NacistVsePodleSpisu(spis).Select(l => l.Popis));
+        }
+
+        // Export lhůt do kalendáře Outlooku (stand-in: Outlook/Kalendar.xml vedle programu) formulářem exportu lhůt:
+        // dvě lhůty v období se vytvoří a provážou (tbl_lhuta_outlook), změněná se dalším exportem přepíše.
+        [Fact]
+        public void LhutySeExportujiDoOutlookuAZmenenaSePrepise()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            System.IO.File.Delete(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Outlook", "Kalendar.xml"));
+            const string kalendar = @"\\Outlook\Kalendář";
+            DateTime den = new DateTime(2031, 5, 12);
+            foreach (var (typ, popis, d) in new[] { (5, "Přezkumné jednání", den), (6, "Schůze věřitelů", den.AddDays(1)) })
+                Assert.DoesNotContain(UlozitLhutu(new ELhutaBase { IdUzivatel = Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.IdUzivatel, IdRizeni = spis.IdSpis, Spis = spis }, typ, popis, d),
+                    h => h.StartsWith("fChyboveHlaseni"));
+            List<int> idLhut = LhutaViewBase.NacistVsePodleSpisu(spis).OrderBy(l => l.Od).Select(l => l.IdLhuta.Value).ToList();
+            Assert.Equal(2, idLhut.Count);
+
+            // formulář exportu: kalendář, IR-IS má prioritu, období května 2031, Exportovat
+            List<string> Exportovat() => ZakladSpisu.Dialogy(() =>
+            {
+                using (var f = new Insolvence.Klient.Lhuty.fExportLhuty(null))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<BaseEdit>(f, "cmbOutlookKalendare").EditValue = kalendar;
+                    Prvek<BaseEdit>(f, "rgrKonflikty").EditValue = "iris";
+                    Prvek<BaseEdit>(f, "dtpOutlookDatumOd").EditValue = new DateTime(2031, 5, 1);
+                    Prvek<BaseEdit>(f, "dtpOutlookDatumDo").EditValue = new DateTime(2031, 5, 31);
+                    Prvek<SimpleButton>(f, "btnExportovatOutlook").PerformClick();
+                }
+            }, (dialog, text) => dialog is Obecne.GUI.Formulare.ProgressForm ? DialogResult.None : (DialogResult?)null).Where(h => !h.StartsWith("ProgressForm")).ToList();
+            List<(string, string)> Polozky() => System.Xml.Linq.XElement.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Outlook", "Kalendar.xml"))
+                .Elements("Slozka").Single(s => (string)s.Attribute("Nazev") == kalendar).Elements("Polozka").Select(p => ((string)p.Attribute("EntryID"), (string)p.Attribute("Subject"))).ToList();
+            List<(int, int)> Provazani() => Database.DB.ExecuteDataTableStatic("SELECT id_lhuta, id_outlook FROM tbl_lhuta_outlook WHERE nazev_kalendare = @k ORDER BY id_lhuta", new Database.DBParametry { { "@k", kalendar } })
+                .Rows.Cast<System.Data.DataRow>().Select(r => ((int)r["id_lhuta"], (int)r["id_outlook"])).ToList();
+
+            Assert.Equal(new[] { "MessageBoxForm: Informace | Bylo exportováno 2 položek." }, Exportovat().Select(h => h.Split('|')[0].Trim() + " | " + h.Split('|').Last().Trim()));
+            List<(string, string)> polozky = Polozky();
+            Assert.Equal(new[] { "Přezkumné jednání", "Schůze věřitelů" }, polozky.Select(p => p.Item2));
+            Assert.Equal(idLhut.Zip(polozky, (l, p) => (l, int.Parse(p.Item1))), Provazani());
+
+            // změněná lhůta: položka se přepíše, nová nevznikne
+            Assert.DoesNotContain(UlozitLhutu(ELhutaBase.Nacist(idLhut[1]), null, "Druhá schůze věřitelů", den.AddDays(1)), h => h.StartsWith("fChyboveHlaseni"));
+            Assert.Equal(new[] { "MessageBoxForm: Informace | Bylo exportováno 2 položek." }, Exportovat().Select(h => h.Split('|')[0].Trim() + " | " + h.Split('|').Last().Trim()));
+            Assert.Equal(new[] { (polozky[0].Item1, "Přezkumné jednání"), (polozky[1].Item1, "Druhá schůze věřitelů") }, Polozky());
         }
     }
 }

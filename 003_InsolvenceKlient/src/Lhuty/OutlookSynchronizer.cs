@@ -164,8 +164,9 @@ namespace Insolvence.Klient.Lhuty
 			}
 			// Counts every synchronized item, including ones cancelled for deletion or conflict.
 			Count++;
-			if (!Worker.CancellationPending)
-				Progress?.Invoke(DelegatProgressu);
+			// Like GoogleSynchronizer: the worker starts before Progress.ShowDialog creates the handle.
+			if (!Worker.CancellationPending && Progress != null && Progress.IsHandleCreated)
+				Progress.Invoke(DelegatProgressu);
 		}
 
 		void synchronizer_AppointmentExportSynchronized(object sender, AppointmentSynchronizedEventArgs e)

@@ -324,7 +324,8 @@ namespace DevExpress.XtraScheduler.Outlook
                 OutlookCalendarItem item = items.FirstOrDefault(i => !string.IsNullOrEmpty(id) && i.EntryID == id);
                 if (item != null) linked.Add(item);
                 if (!OnSynchronizing(new OutlookAppointmentSynchronizingEventArgs(apt, item == null ? SynchronizeOperation.Create : SynchronizeOperation.Replace, item))) continue;
-                if (item == null) { items.Add(item = new OutlookCalendarItem { EntryID = Guid.NewGuid().ToString("N").ToUpperInvariant() }); linked.Add(item); }
+                // A new item's id is the next number of the calendar: the program keeps it as an int (id_outlook).
+                if (item == null) { items.Add(item = new OutlookCalendarItem { EntryID = (calendar.Descendants("Polozka").Select(p => (int)p.Attribute("EntryID")).Concat(items.Select(i => int.Parse(i.EntryID))).DefaultIfEmpty().Max() + 1).ToString() }); linked.Add(item); }
                 item.Subject = apt.Subject; item.Body = apt.Description; item.Location = apt.Location; item.Start = apt.Start; item.End = apt.End;
                 foreignIds[apt] = item.EntryID;
                 OnSynchronized(apt);
