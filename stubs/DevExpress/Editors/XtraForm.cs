@@ -56,6 +56,24 @@ namespace DevExpress.XtraEditors
             XtraSplashScreen.SplashScreenManager.OnFormShown(this);
         }
 
+        /// <summary>
+        /// A form disposed inside its own modal loop ends that dialog, as on Windows: Mono would leave ShowDialog
+        /// waiting (and return any message box shown next at once), so the form is closed now and disposed once
+        /// ShowDialog has returned.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && !IsDisposed)
+            {
+                Close();
+                EventHandler poDialogu = null;
+                poDialogu = (s, e) => { if (Modal) return; Application.Idle -= poDialogu; Dispose(); };
+                Application.Idle += poDialogu;
+                return;
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>The painter of the caption; made once by CreateFormBorderPainter.</summary>
         protected FormPainter FormPainter => formPainter ?? (formPainter = CreateFormBorderPainter());
         protected virtual FormPainter CreateFormBorderPainter() => new FormPainter(this, LookAndFeel);
