@@ -107,7 +107,8 @@ namespace Insolvence.Klient.Tests
                 var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
                 zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpLhuty", true).Single();
                 Assert.Empty(ZakladSpisu.Nacteno<LhutaView>((ucLhuty)detail.Controls.Find("ucLhuty1", true).Single()));
-            }).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
+            }, (dialog, text) => dialog is Obecne.GUI.Formulare.ProgressForm ? DialogResult.None : (DialogResult?)null)
+                .Where(h => !h.StartsWith("ProgressForm") && !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
             Assert.DoesNotContain(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Odevzdat soupis", den), d => d.StartsWith("fChyboveHlaseni"));
             Assert.DoesNotContain(UlozitLhutu(Nova(), typ.IdVzorLhuty, "Jednání s dlužníkem", den.AddDays(1), den.AddDays(1).AddHours(10)), d => d.StartsWith("fChyboveHlaseni"));
 
