@@ -38,5 +38,37 @@ namespace Insolvence.Klient.Tests
             Assert.Null(nacteny.NejvyssiVzdelani);
             Assert.Null(nacteny.InsolvenceProtiPartnerovi);
         }
+
+        // Záložka Návrh detailu spisu insolvenčního návrhu (za licencí modulu návrhů, zde zobrazená jako s ní): formulář
+        // návrhu (ucInsolvencniNavrh) se načte bez hlášení chyby, nabídne druhy úpadku a zvolený druh uloží s návrhem.
+        [Fact]
+        public void FormularNavrhuSeNacteANabidnutyDruhUpadkuUlozi()
+        {
+            ESpis spis = ZakladSpisu.Zalozit(typ: ESpis.ETypSpisu.InsolvencniNavrh);
+            var druhy = new System.Collections.Generic.List<string>();
+            (bool ulozeno, bool chyba) vysledek = default;
+            var dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    detail.xtpNavrh.PageVisible = true;
+                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpNavrh;
+                    System.Windows.Forms.Application.DoEvents();
+                    Navrh.ucInsolvencniNavrh formular = detail.UcNavrh1.UcInsolvencniNavrh1;
+                    druhy.AddRange(formular.rgDruhUpadku.Properties.Items.Select(i => i.Description));
+                    formular.rgDruhUpadku.SelectedIndex = formular.rgDruhUpadku.Properties.Items.GetItemIndexByValue(EInsolvencniNavrh.EDruhUpadku.Upadek);
+                    detail.ValidateChildren();
+                    vysledek = formular.UlozitData(false);
+                    detail.Close();
+                }
+            });
+
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+            Assert.Equal(System.Enum.GetValues(typeof(EInsolvencniNavrh.EDruhUpadku)).Length, druhy.Count);
+            Assert.Equal((true, false), vysledek);
+            Assert.Equal(EInsolvencniNavrh.EDruhUpadku.Upadek, EInsolvencniNavrh.NacistPodleSpisu(spis.IdSpis.Value).DruhUpadku);
+        }
     }
 }

@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>What a binding hands EditValue for a null or DBNull source value: the editor takes it as null, as under .NET
         /// (Mono's binding would hand an object property DBNull).</summary>
-        static readonly object BoundNull = new object();
+        internal static readonly object BoundNull = new object();
 
         /// <summary>A value written to the source shows in the other bindings of the same source property, as under .NET
         /// (there the property's ValueChanged refreshes them; Mono's binding refreshes none).</summary>

@@ -37,6 +37,9 @@ namespace DevExpress.XtraEditors
                 : CheckState == CheckState.Checked && Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
         }
 
+        /// <summary>A binding's null or DBNull source value is held as DBNull, which the program tests for before it casts the value to bool.</summary>
+        public override object EditValue { get => base.EditValue; set => base.EditValue = ReferenceEquals(value, BoundNull) ? DBNull.Value : value; }
+
         [Bindable(true)]
         public CheckState CheckState
         {

@@ -197,6 +197,13 @@ namespace DevExpress.XtraGrid
         public event EventHandler DataSourceChanged;
         public event EventHandler ProcessGridKey;
 
+        /// <summary>Load fires when the grid is first displayed, after the Load of the controls that hold it (which set what it loads), as the real grid's does.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (IsHandleCreated) BeginInvoke((Action)(() => { if (!IsDisposed) base.OnLoad(e); }));
+            else base.OnLoad(e);
+        }
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();

@@ -112,10 +112,11 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
 
-        /// <summary>One item per value of the enumeration (its Description, else its name).</summary>
+        /// <summary>One item per value of the enumeration (its Description, else its name); a nullable enumeration gives its values.</summary>
         public void AddEnum<TEnum>() => AddEnum(typeof(TEnum));
         public void AddEnum(Type enumType)
         {
+            enumType = Nullable.GetUnderlyingType(enumType) ?? enumType;
             Items.BeginUpdate();
             try
             {
