@@ -44,11 +44,20 @@ namespace Obecne.GUI.Tests
             formular.ValidateChildren();
         }
 
+        /// <summary>Přidání uživatele formulářem; roli uživatel vybere klepnutím na tlačítko rozbalení pole Role a na řádek nabídky.</summary>
         private static void Pridat(string login, string heslo, ERole role, bool omezenNaPobocky = false)
         {
-            using (var formular = new fUzivatelEdit(new EUzivatel { Login = login, Jmeno = "Jana " + login, Role = role }, false))
+            using (var formular = new fUzivatelEdit(new EUzivatel { Login = login, Jmeno = "Jana " + login }, false))
             {
                 formular.Show();
+                var roleUzivatele = Najit<LookUpEdit>(formular, "lueRole");
+                roleUzivatele.Controls.OfType<Button>().Single(b => b.Visible && b.Bounds.Width < roleUzivatele.Width).PerformClick();
+                IEnumerable<Control> Vse(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Vse));
+                var nabidka = Vse(roleUzivatele.PopupWindow).OfType<ListView>().Single();
+                Assert.Equal(Enum.GetValues(typeof(ERole)).Cast<ERole>().Distinct().Count(), nabidka.Items.Count);
+                nabidka.Items.Cast<ListViewItem>().Single(r => role.Equals(((Dictionary<string, object>)roleUzivatele.Properties.DataSource).Values.ElementAt((int)r.Tag))).Selected = true;
+                roleUzivatele.ClosePopup();
+                formular.ValidateChildren();
                 if (omezenNaPobocky)
                     Omezit(formular);
                 Najit<TextEdit>(formular, "txtHeslo").Text = heslo;

@@ -49,7 +49,7 @@ namespace DevExpress.XtraEditors
                     Enabled = eb.Enabled, Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Tag = eb, FlatStyle = FlatStyle.System,
                     Margin = Padding.Empty, Padding = Padding.Empty
                 };
-                if (!MaskBox.Visible && eb == Properties.Buttons[0]) b.Dock = DockStyle.Fill;
+                if (Properties.TextEditStyle == TextEditStyles.HideTextEditor && eb == Properties.Buttons[0]) b.Dock = DockStyle.Fill;
                 b.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left) Properties.RaiseButtonPressed(this, new ButtonPressedEventArgs(editorButton)); };
                 b.Click += (s, e) => PerformClick(editorButton);
                 DevExpress.Utils.ToolTipHelper.Set(b, eb.ToolTip, eb.SuperTip);
