@@ -67,5 +67,39 @@ namespace Insolvence.Klient.Tests
                 Sdilene.Design = true;
             }
         }
+
+        // Nastavení, záložka AI: s povoleným chatem uživatel vymaže měsíční limit kreditů (číselné pole vázané na celé číslo);
+        // program neskončí, limit zůstane nastavený a nový limit zadaný po něm se převezme.
+        [Fact]
+        public void VymazanyMesicniLimitAIProgramNeukonciAZadanyLimitSePrevezme()
+        {
+            ZakladSpisu.Pripravit();
+            Version verze = typeof(MainModule).Assembly.GetName().Version;
+            Sdilene.VerzeAplikace = new Version(verze.Major, verze.Minor, verze.Build);
+            Obecne.GUI.Entity.EInfo.NastavKontaktniEmail("kancelar@spravce-novak.cz");
+            (int poVymazani, int poZadani) limity = default;
+            var dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var nastaveni = new fNastaveni(EZalozkaNastaveni.OdeslaniEmailu))
+                {
+                    nastaveni.Show();
+                    Application.DoEvents();
+                    var zalozky = Najit<DevExpress.XtraTab.XtraTabControl>(nastaveni, "xtcNastaveni");
+                    zalozky.SelectedTabPage = zalozky.TabPages.Single(p => p.Name == "xtpAI");
+                    Application.DoEvents();
+                    Najit<CheckEdit>(nastaveni, "chkPovolitChat").Checked = true;
+                    var limit = Najit<CalcEdit>(nastaveni, "calcChatMesicniLimit");
+                    limit.Focus();
+                    limit.MaskBox.Text = "900";
+                    limit.MaskBox.Text = "";
+                    limity.poVymazani = ((EAINastaveni)((BindingSource)limit.DataBindings[0].DataSource).DataSource).ChatMesicniLimit;
+                    limit.MaskBox.Text = "600";
+                    limity.poZadani = ((EAINastaveni)((BindingSource)limit.DataBindings[0].DataSource).DataSource).ChatMesicniLimit;
+                    nastaveni.Close();
+                }
+            });
+            Assert.Equal((900, 600), limity);
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+        }
     }
 }

@@ -64,6 +64,10 @@ namespace DevExpress.XtraEditors
         static void NullNotDBNull(object sender, ConvertEventArgs e)
         {
             if (e.Value is DBNull && e.DesiredType != null && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null)) e.Value = null;
+            // a cleared value that a non-nullable property cannot take leaves the source's value, as .NET's binding does (Mono's binding throws from the editor's change)
+            else if ((e.Value is DBNull || e.Value == null) && e.DesiredType != null && e.DesiredType.IsValueType && sender is Binding b && b.BindingManagerBase?.Current is object zdroj
+                && System.ComponentModel.TypeDescriptor.GetProperties(zdroj).Find(b.BindingMemberInfo.BindingField, true) is PropertyDescriptor vlastnost)
+                e.Value = vlastnost.GetValue(zdroj);
             else if (e.Value is IConvertible && !(e.Value is string) && e.DesiredType != null && Nullable.GetUnderlyingType(e.DesiredType) is Type t && t.IsPrimitive && e.Value.GetType() != t)
                 e.Value = Convert.ChangeType(e.Value, t, System.Globalization.CultureInfo.CurrentCulture);
         }
