@@ -55,7 +55,13 @@ namespace Insolvence.Klient.Tests
             if (idTypu != null)
                 Prvek<BaseEdit>(f, "lueTypLhuty").EditValue = idTypu;
             Prvek<BaseEdit>(f, "txtPopis").EditValue = popis;
-            Prvek<BaseEdit>(f, "dtpTerminOd").EditValue = den;
+            // uživatel termín od nejprve vymaže klávesnicí (prázdný termín editor nepřijme) a pak zadá nový
+            var terminOd = Prvek<DateEdit>(f, "dtpTerminOd");
+            terminOd.Focus();
+            object predVymazanim = terminOd.EditValue;
+            terminOd.MaskBox.Text = "";
+            Assert.Equal(predVymazanim, terminOd.EditValue);
+            terminOd.EditValue = den;
             if (doTerminu != null)
                 Prvek<BaseEdit>(f, "dtpTerminDo").EditValue = doTerminu;
             // zapsaný termín se ukáže i v polích času, která jsou na něj navázaná
@@ -129,6 +135,7 @@ namespace Insolvence.Klient.Tests
                                 {
                                     Prvek<BaseEdit>(upominka, "rgrTypUpominkyInterni").EditValue = true;
                                     Prvek<BaseEdit>(upominka, "tokenPrijemci").EditValue = "referent@seznam.cz";
+                                    ((Obecne.GUI.Controls.ucFormatTextu)upominka.Controls.Find("ucFormatTextuDodatecnyText", true).Single()).recObsah.Text = "Přineste výpisy z účtu.";
                                     Prvek<SimpleButton>(upominka, "btnOdeslat").PerformClick();
                                 }));
                             }
@@ -150,6 +157,7 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { "fLhutaUpominka" }, hlaseni.Select(h => h.Split(':')[0]).Distinct());
             ELhutaUpominka ulozena = ELhutaUpominka.NacistPodleLhuty(idJednani);
             Assert.Equal(("referent@seznam.cz", (bool?)true, false), (ulozena?.Prijemci, ulozena?.Interni, ulozena?.Odeslano ?? true));
+            Assert.Contains("Přineste výpisy z účtu.", System.Net.WebUtility.HtmlDecode(ulozena.DodatecnyText));
             // seznam lhůt hlavního okna (bez spisu) za příští dva týdny
             Assert.Contains(LhutaViewBase.NacistVse(null, true, false, DateTime.Today, DateTime.Today.AddDays(14)), l => l.IdLhuta == idLhuty);
 

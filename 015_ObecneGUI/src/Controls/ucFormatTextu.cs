@@ -19,6 +19,8 @@ namespace Obecne.GUI.Controls
         public ucFormatTextu()
         {
             recObsah = new ucPreddefinovanyTextRichEdit { Dock = DockStyle.Fill, Name = "recObsah" };
+            // editor změnu vázaného obsahu (HtmlText, OpenXmlBytes) nehlásí: vazba jej do zdroje zapíše při každé změně obsahu
+            recObsah.ContentChanged += (s, e) => { foreach (Binding vazba in recObsah.DataBindings) vazba.WriteValue(); };
             _lista = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
             _lista.Items.Add(Tlacitko("B", "Tučné", p => p.Bold = !(p.Bold ?? false)));
             _lista.Items.Add(Tlacitko("I", "Kurzíva", p => p.Italic = !(p.Italic ?? false)));

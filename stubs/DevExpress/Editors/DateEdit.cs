@@ -40,6 +40,8 @@ namespace DevExpress.XtraEditors
         {
             object v = base.ParseText(text, out ok);
             if (ok && v is DateTime d) v = Properties.Clamp(d);
+            // an emptied editor that takes no null keeps its date
+            if (ok && v == null && Properties.AllowNullInput == Utils.DefaultBoolean.False) ok = false;
             return v;
         }
 
