@@ -97,7 +97,17 @@ namespace Insolvence.Klient.Tests
                     Application.DoEvents();
                     Prvek<CheckEdit>(f, "chkArchivovat").Checked = false;
                     Prvek<BaseEdit>(f, "cmbeImportFormat").EditValue = (int)format;
-                    Prvek<BaseEdit>(f, "txtKodBanky").EditValue = "0100";
+                    // kód banky uživatel napíše znak po znaku (pole s maskou "9999" znak, který masce nevyhoví, nepřijme)
+                    var kodBanky = Prvek<TextEdit>(f, "txtKodBanky").MaskBox;
+                    kodBanky.Text = "";
+                    foreach (char znak in "0100")
+                    {
+                        var stisk = new KeyPressEventArgs(znak);
+                        typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(kodBanky, new object[] { stisk });
+                        if (!stisk.Handled)
+                            kodBanky.AppendText(znak.ToString());
+                    }
+                    Assert.Equal("0100", Prvek<BaseEdit>(f, "txtKodBanky").EditValue);
                     Prvek<TextEdit>(f, "txtAdresarImportu").Text = slozka;
                     Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
                     Application.DoEvents();

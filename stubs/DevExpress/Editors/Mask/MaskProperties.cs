@@ -114,6 +114,13 @@ namespace DevExpress.XtraEditors.Mask
                 return true;
             }
             if (!IsRegEx || editMask.Length == 0 || IsMatch(text)) return true;
+            // a simple mask has one placeholder or literal per character: typed text is the beginning of a match when each character fits its place
+            if (MaskType == MaskType.Simple && editMask.IndexOf('\\') < 0)
+            {
+                if (text.Length > editMask.Length) return false;
+                for (int i = 0; i < text.Length; i++) if (!Regex.IsMatch(text[i].ToString(), "^" + ToRegex(editMask[i].ToString()) + "$")) return false;
+                return true;
+            }
             string relaxed = Regex.Replace(ToRegex(editMask), @"\{(\d+)(,(\d*))?\}", m => "{0," + (m.Groups[2].Success ? m.Groups[3].Value : m.Groups[1].Value) + "}").Replace("+", "*");
             try { if (Regex.IsMatch(text, "^(?:" + relaxed + ")$")) return true; } catch (ArgumentException) { return true; }
             // masks with fixed characters (an at-sign, a slash) are checked only when the value is complete
