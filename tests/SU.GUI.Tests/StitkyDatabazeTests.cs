@@ -29,8 +29,10 @@ namespace SU.GUI.Tests
             Pole<TextEdit>("txtNazev").EditValue = nazev;
             Pole<TextEdit>("txtNazev").DataBindings.Cast<Binding>().ToList().ForEach(b => b.WriteValue());
             var galerie = Pole<GalleryControl>("gacIkony").Gallery;
+            // ikonu uživatel vybere klepnutím na ni v galerii
             if (ikona != null)
-                galerie.SetItemCheck(galerie.GetItemByValue(ikona.Value), true, true);
+                Pole<GalleryControl>("gacIkony").Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Tag == galerie.GetItemByValue(ikona.Value)).Selected = true;
+            Application.DoEvents();
             var hlaseni = new List<string>();
             using (var casovac = new Timer { Interval = 200 })
             {

@@ -163,7 +163,8 @@ namespace DevExpress.XtraBars.Ribbon
         public GalleryControl()
         {
             Gallery = new GalleryControlGallery();
-            Gallery.Changed = Fill;
+            // a change made from the list view's own selection (a click) refills it after the list view has finished with the clicked item
+            Gallery.Changed = () => { if (IsHandleCreated) BeginInvoke((Action)(() => { if (!IsDisposed) Fill(); })); else Fill(); };
             view.ItemSelectionChanged += (s, e) => { if (!filling && e.IsSelected && e.Item.Tag is GalleryItem gi) Gallery.Click(gi); };
             view.DoubleClick += (s, e) => { if (view.SelectedItems.Count > 0 && view.SelectedItems[0].Tag is GalleryItem gi) Gallery.DoubleClick(gi); };
             base.Controls.Add(view);
