@@ -174,5 +174,39 @@ namespace Insolvence.Klient.Tests
             Assert.Contains(SOdpovediAno(() => LhutyHelper.SmazatLhutu(idLhuty, null)), d => d.Contains("Opravdu chcete smazat lhůtu 'Odevzdat opravený soupis'"));
             Assert.Equal(new[] { "Jednání s dlužníkem" }, LhutaViewBase.NacistVsePodleSpisu(spis).Select(l => l.Popis));
         }
+
+        // Export lhůt do Outlooku: do pole Od s nabídnutým datem uživatel napíše jiné datum (kurzor na začátku pole,
+        // číslice přepisují zobrazené datum) a pole je převezme.
+        [Fact]
+        public void DatumOdExportuLhutSeNapisePresNabidnute()
+        {
+            ZakladSpisu.Pripravit();
+            // nabídnuté datum je včerejší; napsané je jiný den téhož měsíce se stejným počtem číslic
+            DateTime nabidnute = DateTime.Today.AddDays(-1);
+            DateTime napsane = new DateTime(nabidnute.Year, nabidnute.Month, nabidnute.Day <= 9 ? (nabidnute.Day == 1 ? 2 : 1) : (nabidnute.Day == 28 ? 27 : 28));
+            object prevzate = null;
+            ZakladSpisu.Dialogy(() =>
+            {
+                using (var f = new Lhuty.fExportLhuty(null))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    var od = Prvek<DateEdit>(f, "dtpOutlookDatumOd");
+                    od.Focus();
+                    od.MaskBox.SelectionStart = 0;
+                    od.MaskBox.SelectionLength = 0;
+                    foreach (char znak in napsane.ToString("d"))
+                    {
+                        var stisk = new KeyPressEventArgs(znak);
+                        typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(od.MaskBox, new object[] { stisk });
+                        if (!stisk.Handled)
+                            od.MaskBox.SelectedText = znak.ToString();
+                    }
+                    prevzate = od.EditValue;
+                    f.Close();
+                }
+            });
+            Assert.Equal(napsane, ((DateTime)prevzate).Date);
+        }
     }
 }

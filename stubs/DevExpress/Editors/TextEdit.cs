@@ -50,6 +50,19 @@ namespace DevExpress.XtraEditors
         {
             if (e.Handled || char.IsControl(e.KeyChar) || Properties.ReadOnly) return;
             var box = MaskBox;
+            // a date mask types over the date at the caret: a digit replaces the next digit, a separator steps over the same separator
+            if (Properties.Mask.IsDateTime && box.SelectionLength == 0 && box.SelectionStart < box.Text.Length)
+            {
+                int i = box.SelectionStart;
+                if (char.IsDigit(e.KeyChar)) while (i < box.Text.Length && !char.IsDigit(box.Text[i])) i++;
+                if (i < box.Text.Length && (char.IsDigit(e.KeyChar) ? char.IsDigit(box.Text[i]) : box.Text[i] == e.KeyChar))
+                {
+                    if (char.IsDigit(e.KeyChar)) box.Text = box.Text.Substring(0, i) + e.KeyChar + box.Text.Substring(i + 1);
+                    box.SelectionStart = i + 1;
+                    e.Handled = true;
+                    return;
+                }
+            }
             string candidate = box.Text.Substring(0, box.SelectionStart) + e.KeyChar + box.Text.Substring(box.SelectionStart + box.SelectionLength);
             if (!Properties.Mask.CanBecomeMatch(candidate)) { e.Handled = true; if (Properties.Mask.BeepOnError) System.Media.SystemSounds.Beep.Play(); }
         }
