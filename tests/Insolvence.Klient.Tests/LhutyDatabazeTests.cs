@@ -55,7 +55,13 @@ namespace Insolvence.Klient.Tests
             if (idTypu != null)
                 Prvek<BaseEdit>(f, "lueTypLhuty").EditValue = idTypu;
             Prvek<BaseEdit>(f, "txtPopis").EditValue = popis;
-            Prvek<BaseEdit>(f, "dtpTerminOd").EditValue = den;
+            // uživatel termín od nejprve vymaže klávesnicí (prázdný termín editor nepřijme) a pak zadá nový
+            var terminOd = Prvek<DateEdit>(f, "dtpTerminOd");
+            terminOd.Focus();
+            object predVymazanim = terminOd.EditValue;
+            terminOd.MaskBox.Text = "";
+            Assert.Equal(predVymazanim, terminOd.EditValue);
+            terminOd.EditValue = den;
             if (doTerminu != null)
                 Prvek<BaseEdit>(f, "dtpTerminDo").EditValue = doTerminu;
             // zapsaný termín se ukáže i v polích času, která jsou na něj navázaná
@@ -151,6 +157,7 @@ namespace Insolvence.Klient.Tests
                                 {
                                     Prvek<BaseEdit>(upominka, "rgrTypUpominkyInterni").EditValue = true;
                                     Prvek<BaseEdit>(upominka, "tokenPrijemci").EditValue = "referent@seznam.cz";
+                                    ((Obecne.GUI.Controls.ucFormatTextu)upominka.Controls.Find("ucFormatTextuDodatecnyText", true).Single()).recObsah.Text = "Přineste výpisy z účtu.";
                                     Prvek<SimpleButton>(upominka, "btnOdeslat").PerformClick();
                                 }));
                             }
@@ -172,6 +179,7 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { "fLhutaUpominka" }, hlaseni.Select(h => h.Split(':')[0]).Distinct());
             ELhutaUpominka ulozena = ELhutaUpominka.NacistPodleLhuty(idJednani);
             Assert.Equal(("referent@seznam.cz", (bool?)true, false), (ulozena?.Prijemci, ulozena?.Interni, ulozena?.Odeslano ?? true));
+            Assert.Contains("Přineste výpisy z účtu.", System.Net.WebUtility.HtmlDecode(ulozena.DodatecnyText));
             // seznam lhůt hlavního okna (bez spisu) za příští dva týdny
             Assert.Contains(LhutaViewBase.NacistVse(null, true, false, DateTime.Today, DateTime.Today.AddDays(14)), l => l.IdLhuta == idLhuty);
 
@@ -232,6 +240,40 @@ namespace Insolvence.Klient.Tests
             Assert.DoesNotContain(UlozitLhutu(ELhutaBase.Nacist(idLhut[1]), null, "Druhá schůze věřitelů", den.AddDays(1)), h => h.StartsWith("fChyboveHlaseni"));
             Assert.Equal(new[] { "MessageBoxForm: Informace | Bylo exportováno 2 položek." }, Exportovat().Select(h => h.Split('|')[0].Trim() + " | " + h.Split('|').Last().Trim()));
             Assert.Equal(new[] { (polozky[0].Item1, "Přezkumné jednání"), (polozky[1].Item1, "Druhá schůze věřitelů") }, Polozky());
+        }
+
+        // Export lhůt do Outlooku: do pole Od s nabídnutým datem uživatel napíše jiné datum (kurzor na začátku pole,
+        // číslice přepisují zobrazené datum) a pole je převezme.
+        [Fact]
+        public void DatumOdExportuLhutSeNapisePresNabidnute()
+        {
+            ZakladSpisu.Pripravit();
+            // nabídnuté datum je včerejší; napsané je jiný den téhož měsíce se stejným počtem číslic
+            DateTime nabidnute = DateTime.Today.AddDays(-1);
+            DateTime napsane = new DateTime(nabidnute.Year, nabidnute.Month, nabidnute.Day <= 9 ? (nabidnute.Day == 1 ? 2 : 1) : (nabidnute.Day == 28 ? 27 : 28));
+            object prevzate = null;
+            ZakladSpisu.Dialogy(() =>
+            {
+                using (var f = new Lhuty.fExportLhuty(null))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    var od = Prvek<DateEdit>(f, "dtpOutlookDatumOd");
+                    od.Focus();
+                    od.MaskBox.SelectionStart = 0;
+                    od.MaskBox.SelectionLength = 0;
+                    foreach (char znak in napsane.ToString("d"))
+                    {
+                        var stisk = new KeyPressEventArgs(znak);
+                        typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(od.MaskBox, new object[] { stisk });
+                        if (!stisk.Handled)
+                            od.MaskBox.SelectedText = znak.ToString();
+                    }
+                    prevzate = od.EditValue;
+                    f.Close();
+                }
+            });
+            Assert.Equal(napsane, ((DateTime)prevzate).Date);
         }
     }
 }
