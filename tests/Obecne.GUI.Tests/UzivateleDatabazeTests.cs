@@ -85,6 +85,8 @@ namespace Obecne.GUI.Tests
                 Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Pridat(login, "Ctenar456", ERole.Cteni)));
                 EUzivatel pridany = EUzivatel.NacistVse().Single(u => u.Login == login);
                 Assert.Equal(ERole.Cteni, pridany.Role);
+                // Roli Administrátor formulář přijme (nezvolenou roli 0 odmítá jako povinný údaj).
+                Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Pridat("spravce" + login, "Spravce123", ERole.Admin)));
 
                 // Souhlas s podmínkami služby dá uživatel při prvním přihlášení (jako správci v TestovaciDatabaze).
                 Database.DB.ExecuteNonQueryStatic("UPDATE tbl_uzivatel SET souhlas_hosting_eula = GETDATE() WHERE login = @login", new Database.DBParametry { { "@login", login } });

@@ -3203,10 +3203,10 @@ INSERT INTO [dbo].[cis_formular_priloha] ([typ_formulare], [nazev_prilohy]) VALU
 INSERT INTO [dbo].[cis_katastralni_uzemi] ([katastralni_uzemi], [nazev_uzemi], [kraj]) VALUES
 	(727415, N'Vinohrady', 1), (727181, N'Žižkov', 1), (730122, N'Holešovice', 1), (721981, N'Plzeň', 11), (668303, N'Kolín', 12);
 
--- První správce programu (role Admin = 0): přihlášení „admin“, heslo „Insolvence1“ (první věc ke změně);
+-- První správce programu (role Admin = 1): přihlášení „admin“, heslo „Insolvence1“ (první věc ke změně);
 -- heslo je uložené jako Database.Sifrovani (PBKDF2-SHA256, 10 000 iterací, sůl 16 bajtů, Base64).
 INSERT INTO [dbo].[tbl_uzivatel] ([jmeno], [login], [heslo], [sul], [role], [omezen_na_pobocky], [zablokovany], [interni_pdf_viewer], [ai_chat_limit_kreditu])
-VALUES (N'Administrátor', N'admin', N'fc4ArqN8AVbEcQosM0E+QaIG9w+s/EXbDBRwqroHQk4=', N'Bpxe78lQYxRdj8QSuTCMoA==', 0, 0, 0, 0, 0);
+VALUES (N'Administrátor', N'admin', N'fc4ArqN8AVbEcQosM0E+QaIG9w+s/EXbDBRwqroHQk4=', N'Bpxe78lQYxRdj8QSuTCMoA==', 1, 0, 0, 0, 0);
 -- Systémový uživatel (id 0, zablokovaný, nepřihlásí se): jeho heslem „Konzole1“ se otevírá SQL konzole (fDotaz).
 SET IDENTITY_INSERT [dbo].[tbl_uzivatel] ON;
 INSERT INTO [dbo].[tbl_uzivatel] ([id], [jmeno], [login], [heslo], [sul], [role], [omezen_na_pobocky], [zablokovany], [interni_pdf_viewer], [ai_chat_limit_kreditu])

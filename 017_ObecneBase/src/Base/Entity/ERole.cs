@@ -3,19 +3,20 @@ using System.ComponentModel;
 namespace Obecne.Base.Entity
 {
     /// <summary>
-    /// Role uživatele (sloupec role v tbl_uzivatel, ukládá se číslo).
+    /// Role uživatele (sloupec role v tbl_uzivatel, ukládá se číslo). Čísluje se od 1: 0 je role
+    /// nezvolená, kterou formulář uživatele odmítá jako povinný údaj.
     /// Části programu znají roli pod více jmény; další jména jsou jen jiné názvy téže hodnoty.
     /// </summary>
     public enum ERole
     {
         [Description("Administrátor")]
-        Admin = 0,
+        Admin = 1,
         [Description("Uživatel")]
-        Uzivatel = 1,
+        Uzivatel = 2,
         [Description("Pouze čtení")]
-        Cteni = 2,
+        Cteni = 3,
         [Description("Ekonomický asistent")]
-        UcetniAsistent = 3,
+        UcetniAsistent = 4,
 
         // jiné názvy role Admin
         Administrator = Admin,
