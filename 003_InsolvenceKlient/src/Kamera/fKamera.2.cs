@@ -186,6 +186,8 @@ namespace Insolvence.Klient.Kamera
 
 		private static bool KontrolaOpravneniSlozky(DirectoryInfo slozka)
 		{
+			// Seznamy řízení přístupu má jen Windows (pod Mono jinde PlatformNotSupportedException), jinde platí práva souborového systému.
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT) return true;
 			try
 			{
 				var opravneni = slozka.GetAccessControl(AccessControlSections.Access);
