@@ -1,12 +1,14 @@
 // Stand-in for DirectShowLib, the .NET wrapper of Windows DirectShow (no registry serves it).
-// A plain stand-in of one USB camera and one microphone: each is the only device of its category,
-// and the camera's source filter, added to a filter graph, has a capture pin offering 24-bit RGB
+// A plain stand-in of one USB camera and one microphone: each is the only device of its category
+// (besides video sources registered in the registry's video input category, as the OBS virtual camera's
+// install script registers its own), and the camera's source filter, added to a filter graph, has a capture pin offering 24-bit RGB
 // frames of 1920x1080, 1280x720 and 640x480 (media types with a VIDEOINFOHEADER in unmanaged memory,
 // as DirectShow hands them out).
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using Microsoft.Win32;
 
 namespace DirectShowLib
 {
@@ -33,14 +35,29 @@ namespace DirectShowLib
 
         public string DevicePath { get; private set; }
 
-        /// <summary>Zařízení dané kategorie: jedna kamera, jeden mikrofon.</summary>
+        /// <summary>
+        /// Zařízení dané kategorie: jedna kamera, jeden mikrofon; za kamerou zdroje videa zapsané v registru do kategorie
+        /// (HKLM\SOFTWARE\Classes\CLSID\{kategorie}\Instance\{CLSID filtru}, hodnota FriendlyName), jako je tam zapíše
+        /// instalace virtuální kamery.
+        /// </summary>
         public static DsDevice[] GetDevicesOfCat(Guid FilterCategory)
         {
             if (FilterCategory == DirectShowLib.FilterCategory.VideoInputDevice)
-                return new[] { new DsDevice { Name = "USB kamera", DevicePath = @"@device:pnp:\\?\usb#vid_0c45&pid_6366&mi_00#6&2b1a3f0&0&0000#{65e8773d-8f56-11d0-a3b9-00a0c9223196}\global" } };
+                return new[] { new DsDevice { Name = "USB kamera", DevicePath = @"@device:pnp:\\?\usb#vid_0c45&pid_6366&mi_00#6&2b1a3f0&0&0000#{65e8773d-8f56-11d0-a3b9-00a0c9223196}\global" } }.Concat(Zapsane(FilterCategory)).ToArray();
             if (FilterCategory == DirectShowLib.FilterCategory.AudioInputDevice)
                 return new[] { new DsDevice { Name = "Mikrofon (USB kamera)", DevicePath = @"@device:cm:{33D9A762-90C8-11D0-BD43-00A0C911CE86}\wave:{4F6C0B2E-5A1D-4E0B-9C1E-2D6A1B7F3C10}" } };
             return new DsDevice[0];
+        }
+
+        private static DsDevice[] Zapsane(Guid kategorie)
+        {
+            string cesta = @"SOFTWARE\Classes\CLSID\" + kategorie.ToString("B").ToUpperInvariant() + @"\Instance";
+            using (RegistryKey instance = Registry.LocalMachine.OpenSubKey(cesta))
+                return (instance?.GetSubKeyNames() ?? new string[0]).Select(clsid =>
+                {
+                    using (RegistryKey filtr = instance.OpenSubKey(clsid))
+                        return new DsDevice { Name = (string)filtr.GetValue("FriendlyName"), DevicePath = "@device:sw:" + kategorie.ToString("B").ToUpperInvariant() + "\\" + clsid };
+                }).ToArray();
         }
     }
 

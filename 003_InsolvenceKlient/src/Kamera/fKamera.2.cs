@@ -355,6 +355,8 @@ namespace Insolvence.Klient.Kamera
 					UseShellExecute = true,
 					CreateNoWindow = true
 				};
+				// Mono hledá program spouštěný přes shell jen v aktuální složce procesu a v PATH, ne v pracovní složce jako Windows.
+				if (Environment.OSVersion.Platform != PlatformID.Win32NT) obsStartInfo.FileName = Path.Combine(obsStartInfo.WorkingDirectory, obsStartInfo.FileName);
 
 				Process? tempObsProcess = Process.Start(obsStartInfo);
 				if (tempObsProcess == null) throw new InvalidOperationException("Nepodařilo se spustit OBS Studio");
