@@ -64,14 +64,15 @@ int close(int fd)
 	static int (*systemova)(int);
 	if (!systemova)
 		systemova = dlsym(RTLD_NEXT, "close");
-	pthread_mutex_lock(&_zamek);
-	if (fd == _fd)
+	// Jiné soubory bez zámku (i v potomkovi po fork, kde by zámek mohl zůstat zamčený).
+	if (fd >= 0 && fd == _fd)
 	{
+		pthread_mutex_lock(&_zamek);
 		if (_pamet)
 			munmap(_pamet, (size_t)_pocet * _delka);
 		_fd = -1, _pamet = NULL, _pocet = 0, _bezi = 0;
+		pthread_mutex_unlock(&_zamek);
 	}
-	pthread_mutex_unlock(&_zamek);
 	return systemova(fd);
 }
 
@@ -251,9 +252,13 @@ int ioctl(int fd, unsigned long kod, ...)
 	va_start(a, kod);
 	void *argument = va_arg(a, void *);
 	va_end(a);
-	pthread_mutex_lock(&_zamek);
-	int chyba = fd == _fd && fd >= 0 ? pozadavek(kod, argument) : -1;
-	pthread_mutex_unlock(&_zamek);
+	int chyba = -1;
+	if (fd >= 0 && fd == _fd)
+	{
+		pthread_mutex_lock(&_zamek);
+		chyba = fd == _fd ? pozadavek(kod, argument) : -1;
+		pthread_mutex_unlock(&_zamek);
+	}
 	if (chyba == -1)
 	{
 		static int (*systemova)(int, unsigned long, ...);

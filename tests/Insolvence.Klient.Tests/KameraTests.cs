@@ -4,20 +4,33 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Azure.Storage.Blobs;
 using DevExpress.XtraEditors;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Kamera;
+using Insolvence.Testy;
+using Obecne.Base.ALEX;
+using Obecne.GUI.Entity;
+using SU.Base.Entity;
 using Xunit;
 
 namespace Insolvence.Klient.Tests
 {
     public class KameraTests
     {
+        private static void Cekat(double sekund)
+        {
+            for (DateTime konec = DateTime.Now.AddSeconds(sekund); DateTime.Now < konec; System.Threading.Thread.Sleep(10))
+                Application.DoEvents();
+        }
+
         private static T Pole<T>(object objekt, string nazev) => (T)objekt.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objekt);
 
         // Okno nahrávání přezkumného jednání, jak ho otevře obrazovka přezkumu (fKamera.TryCreate), s OBS Studiem (zástupce)
         // nainstalovaným, jak říká README: nabídne kameru s jejími rozlišeními (vybráno 1280x720) a mikrofon, jehož měřič
-        // hlasitosti (Core Audio) hlásí úroveň, a přihlásí se k oznámením o zařízeních.
+        // hlasitosti (Core Audio) hlásí úroveň, a přihlásí se k oznámením o zařízeních; náhled otevře virtuální kameru OBS.
+        // Nahrávání se spustí, pozastaví, obnoví a zastaví přes OBS a nahrávka (prázdné video nahrané délky) se uloží do
+        // Souborového úložiště s kontrolním součtem (otisk SHA-3 nahrávky) a jeho PDF, provázané jako v programu.
         [Fact]
         public void KameraSeSvymiRozlisenimiAMikrofonSeNabidnouKNahravani()
         {
@@ -32,9 +45,34 @@ namespace Insolvence.Klient.Tests
                 koren = Path.GetDirectoryName(koren.TrimEnd('/'));
             foreach (string soubor in Directory.GetFiles(Path.Combine(koren, "stubs", "ObsStudio", "bin", "Debug", "net48")))
                 File.Copy(soubor, Path.Combine(obs, Path.GetFileName(soubor)), true);
+            foreach (string soubor in Directory.GetFiles(Path.Combine(koren, "stubs", "ObsStudio", "data"), "*", SearchOption.AllDirectories))
+            {
+                string cil = Path.Combine(ObsNastaveni.CESTA_OBS, "data", soubor.Substring(Path.Combine(koren, "stubs", "ObsStudio", "data").Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(cil));
+                File.Copy(soubor, cil, true);
+            }
             string websocket = Path.Combine(ObsNastaveni.CESTA_OBS, "config", "obs-studio", "plugin_config", "obs-websocket");
             Directory.CreateDirectory(websocket);
             File.WriteAllText(Path.Combine(websocket, "config.json"), "{}");
+            // Souborové úložiště nahrávek (Azurite) a pracovní složka bez nahrávek z dřívějška.
+            EKonfiguraceBase.UlozitAzureConnString(new[] { LicencniModul.SouboroveUloziste, LicencniModul.VideoPrezkum }
+                .Select(m => new Licence { Modul = m, PlatnostDo = DateTime.Today.AddYears(1), DalsiData = TestovaciSluzby.Azurite }).ToList());
+            foreach (string nahravka in Directory.GetFiles(KameraHelper.PracovniSlozka))
+                File.Delete(nahravka);
+            // Soubory úložiště se jmenují podle čísla záznamu, které s novou databází testů začíná znovu.
+            var kontejner = new BlobServiceClient(TestovaciSluzby.Azurite, new BlobClientOptions(BlobClientOptions.ServiceVersion.V2023_11_03)).GetBlobContainerClient(LicencniModul.VideoPrezkum.ToString().ToLower());
+            if (kontejner.Exists())
+                foreach (var blob in kontejner.GetBlobs())
+                    kontejner.DeleteBlob(blob.Name);
+            if (Directory.Exists(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka))
+                Directory.Delete(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka, true);
+            // Tlačítko nahrávání se po spuštění a zastavení znovu povolí přes hlavní okno programu.
+            var hlavniOkno = ZakladSpisu.VOkne(() =>
+            {
+                Obecne.GUI.Tridy.Sdilene.UvodniOkno = new UvodniOkno.fUvodniOkno();
+                _ = Obecne.GUI.Tridy.Sdilene.UvodniOkno.Handle;
+                return Obecne.GUI.Tridy.Sdilene.UvodniOkno;
+            });
             try
             {
                 string kamera = null, mikrofon = null, nazevMikrofonu = null;
@@ -42,7 +80,8 @@ namespace Insolvence.Klient.Tests
                 string[] rozliseniKamery = null;
                 float hlasitost = 0;
                 IntPtr[] oznameni = null;
-                ZakladSpisu.Dialogy(() =>
+                bool otevreno = false, nahratPovoleno = false;
+                List<string> dialogy = ZakladSpisu.Dialogy(() =>
                 {
                     fKamera okno = fKamera.TryCreate(spis, true, "Praha", false, out bool jizOtevreno);
                     Assert.NotNull(okno);
@@ -55,9 +94,45 @@ namespace Insolvence.Klient.Tests
                     nazevMikrofonu = zarizeni.AudioMMDevice.FriendlyName;
                     hlasitost = zarizeni.AudioMMDevice.AudioMeterInformation.MasterPeakValue;
                     oznameni = new[] { "_deviceNotificationUsb", "_deviceNotificationVideo", "_deviceNotificationAudioCapture" }.Select(p => Pole<IntPtr>(okno, p)).ToArray();
+                    Cekat(3);
+                    otevreno = Pole<OpenCvSharp.VideoCapture>(okno, "_kamera")?.IsOpened() == true;
+                    SimpleButton nahrat = Pole<SimpleButton>(okno, "btnNahrat"), pauza = Pole<SimpleButton>(okno, "btnPauza");
+                    nahratPovoleno = nahrat.Enabled;
+                    nahrat.PerformClick();
+                    Cekat(1.5);
+                    pauza.PerformClick();
+                    Cekat(1);
+                    pauza.PerformClick();
+                    Cekat(2);
+                    nahrat.PerformClick();
+                    Cekat(3.5);
                     okno.Close();
-                });
+                    Cekat(2);
+                }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
+                var ulozene = Database.DB.ExecuteDataTableStatic("SELECT id, nazev, id_provazaneho_objektu, identifikator FROM tbl_uloziste_soubor WHERE id_rizeni = @id ORDER BY id", new Database.DBParametry().Add("@id", spis.IdSpis.Value))
+                    .Rows.Cast<System.Data.DataRow>().ToList();
+                byte[] Obsah(string nazev) => kontejner.GetBlobClient((string)ulozene.Single(r => (string)r["nazev"] == nazev)["identifikator"]).DownloadContent().Value.Content.ToArray();
+                long Id(string nazev) => Convert.ToInt64(ulozene.Single(r => (string)r["nazev"] == nazev)["id"]);
+                long Provazano(string nazev) => Convert.ToInt64(ulozene.Single(r => (string)r["nazev"] == nazev)["id_provazaneho_objektu"]);
+                byte[] video = Obsah("Přezkumné jednání.mkv");
+                var sha3 = new Org.BouncyCastle.Crypto.Digests.Sha3Digest(512);
+                sha3.BlockUpdate(video, 0, video.Length);
+                byte[] otisk = new byte[64];
+                sha3.DoFinal(otisk, 0);
+                // délka záznamu v Matroska: prvek Duration (0x4489) s osmibajtovým číslem v milisekundách
+                int delka = Enumerable.Range(0, video.Length - 3).First(i => video[i] == 0x44 && video[i + 1] == 0x89 && video[i + 2] == 0x88) + 3;
+                double milisekund = BitConverter.ToDouble(video.Skip(delka).Take(8).Reverse().ToArray(), 0);
 
+                Assert.True(otevreno, "Náhled neotevřel virtuální kameru OBS.");
+                Assert.True(nahratPovoleno);
+                Assert.DoesNotContain(dialogy, d => d.StartsWith(nameof(Obecne.GUI.Formulare.fChyboveHlaseni)));
+                // nahráno 1,5 s, pauza 1 s, pak ještě 2 s
+                Assert.InRange(milisekund, 3000, 5000);
+                // obraz plátna 1280x720 (prvky PixelWidth 0xB0 a PixelHeight 0xBA)
+                Assert.Contains("B0-82-05-00-BA-82-02-D0", BitConverter.ToString(video));
+                Assert.Contains("<Hash>" + BitConverter.ToString(otisk).Replace("-", "").ToLowerInvariant() + "</Hash>", System.Text.Encoding.UTF8.GetString(Obsah("Přezkumné jednání.xml")));
+                Assert.Equal(Id("Přezkumné jednání.xml"), Provazano("Přezkumné jednání.mkv"));
+                Assert.Equal(Id("Přezkumné jednání.mkv"), Provazano("Kontrolní součet.pdf"));
                 Assert.Contains(@"usb#vid_0c45&pid_6366", kamera);
                 Assert.Equal(new[] { "1920x1080", "1280x720", "640x480" }, rozliseniKamery);
                 Assert.Equal((1280, 720), rozliseni);
@@ -67,6 +142,19 @@ namespace Insolvence.Klient.Tests
             }
             finally
             {
+                ZakladSpisu.VOkne(() => { hlavniOkno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
+                // OBS Studio (zástupce) běží pod Mono jako proces mono-sgen, okno ho proto podle jména nenajde a při zavření
+                // nevypne; ukončí ho test, aby další otevření okna nenašlo jeho websocket obsazený.
+                foreach (string proces in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
+                    try
+                    {
+                        if (File.ReadAllText(Path.Combine(proces, "cmdline")).Contains(Path.Combine(ObsNastaveni.CESTA_OBS, "bin")))
+                            System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(proces))).Kill();
+                    }
+                    catch (IOException)
+                    {
+                        // proces mezitím skončil
+                    }
                 Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ident SET serioveCislo = NULL");
             }
         }
