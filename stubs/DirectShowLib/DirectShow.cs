@@ -1,8 +1,8 @@
 // Stand-in for DirectShowLib, the .NET wrapper of Windows DirectShow (no registry serves it).
 // A plain stand-in of one USB camera and one microphone: each is the only device of its category
-// (besides video sources registered in the registry's video input category, as the OBS virtual camera's
-// install script registers its own), and the camera's source filter, added to a filter graph, has a capture pin offering 24-bit RGB
-// frames of 1920x1080, 1280x720 and 640x480 (media types with a VIDEOINFOHEADER in unmanaged memory,
+// (besides video sources registered in the registry's video input category, as the OBS virtual
+// camera's install script registers its own), and the camera's source filter, added to a filter
+// graph, has a capture pin offering 24-bit RGB frames of 1920x1080, 1280x720 and 640x480 (media types with a VIDEOINFOHEADER in unmanaged memory,
 // as DirectShow hands them out).
 using System;
 using System.Linq;
