@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,6 +20,82 @@ namespace Insolvence.Klient.Tests
 {
     public class KorespondenceSpisuTests
     {
+        /// <summary>Řádek vzoru daného názvu v seznamu vzorů (načítá se na pozadí), zaměřený jako kliknutím; nejvýše 30 s.</summary>
+        private static void ZameritVzor(ucVzoryKorespondence vzory, string nazev)
+        {
+            var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)vzory.Controls.Find("grdVzoryKorespondence", true).Single()).MainView;
+            for (DateTime konec = DateTime.Now.AddSeconds(30); ; Application.DoEvents())
+            {
+                int? radek = Enumerable.Range(0, mrizka.RowCount).Select(mrizka.GetRowHandle).Cast<int?>().FirstOrDefault(h => nazev.Equals(mrizka.GetRowCellValue(h.Value, "Nazev")));
+                if (radek != null) { mrizka.FocusedRowHandle = radek.Value; return; }
+                Assert.True(DateTime.Now < konec, "Vzor " + nazev + " se v seznamu neukázal.");
+            }
+        }
+
+        // Korespondence ▸ Vzory: nový vzor uložený tlačítkem "Uložit a otevřít v editoru" otevře editor textu, text napsaný do něj
+        // se uloží tlačítkem "Uložit a zavřít" a "Změnit text" ho v editoru ukáže znovu.
+        [Fact]
+        public void TextVzoruNapsanyVEditoruSeUloziAZmenitTextHoUkaze()
+        {
+            ZakladSpisu.Pripravit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            string nazev = "Výzva k součinnosti " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            const string text = "Vážený pane <<dluznik_cele_jmeno>>, ve věci <<spisova_znacka>> Vás vyzýváme k součinnosti.";
+            var editory = new List<string>();
+
+            var hlaseni = new List<string>();
+            ZakladSpisu.VOkne(() =>
+            {
+                // Dialogy formulář vyplní tlačítky, která ho sama zavřou (ZakladSpisu.Dialogy by ho zavřel ještě jednou).
+                using (var casovac = new Timer { Interval = 200 })
+                using (var formular = new Form { Size = new System.Drawing.Size(1000, 600) })
+                using (var vzory = new ucVzoryKorespondence { Dock = DockStyle.Fill })
+                {
+                    var obslouzene = new HashSet<Form>();
+                    casovac.Tick += (o, e) =>
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && obslouzene.Add(f)).ToList())
+                        {
+                            if (dialog is fVzorKorespondenceEdit vzor)
+                            {
+                                ((TextEdit)vzor.Controls.Find("txtNazev", true).Single()).Text = nazev;
+                                ((SimpleButton)vzor.Controls.Find("btnUlozitAOtevrit", true).Single()).PerformClick();
+                            }
+                            else if (dialog is Obecne.GUI.Formulare.fEditorTextu editor)
+                            {
+                                var textEditoru = (RichEditControl)editor.Controls.Find("RichEditControl1", true).Single();
+                                editory.Add(editor.Text + ": " + textEditoru.Document.Text.Trim());
+                                if (editory.Count == 1)
+                                {
+                                    // text vložený do dokumentu editoru, který pak editor ukáže, než uživatel klepne na tlačítko
+                                    textEditoru.Document.InsertText(textEditoru.Document.CaretPosition, text);
+                                    for (DateTime konec = DateTime.Now.AddMilliseconds(300); DateTime.Now < konec; System.Threading.Thread.Sleep(10))
+                                        Application.DoEvents();
+                                }
+                                ((SimpleButton)editor.Controls.Find(editory.Count == 1 ? "btnUlozitAZavrit" : "btnZavrit", true).Single()).PerformClick();
+                            }
+                            else
+                            {
+                                hlaseni.Add(ZakladSpisu.TextDialogu(dialog));
+                                dialog.Close();
+                            }
+                        }
+                    };
+                    casovac.Start();
+                    formular.Controls.Add(vzory);
+                    formular.Show();
+                    ((SimpleButton)vzory.Controls.Find("btnNovy", true).Single()).PerformClick();
+                    ZameritVzor(vzory, nazev);
+                    ((SimpleButton)vzory.Controls.Find("btnZmenitText", true).Single()).PerformClick();
+                }
+                return 0;
+            });
+
+            Assert.Empty(hlaseni);
+            // Editor nového vzoru má v titulku název zaměřeného řádku seznamu (ten se obnoví až po zavření editoru).
+            Assert.Equal(new[] { "Text vzoru korespondence - : ", "Text vzoru korespondence - " + nazev + ": " + text }, editory);
+        }
+
         // Rozesílka ze skupiny adresátů: každý adresát dostane dopis ze vzoru s hodnotami spisu a se
         // svým způsobem odeslání; dopis jde vyřešit a ze skupiny bez adresátů se nic nevytvoří.
         [Fact]

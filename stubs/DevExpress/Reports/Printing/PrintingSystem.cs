@@ -13,10 +13,13 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting
 {
-    public class PrintingSystemBase : Component
+    public class PrintingSystemBase : Component, ISupportInitialize
     {
         public PrintingSystemBase() { Document = new Document(this); }
         public PrintingSystemBase(IContainer container) : this() { container?.Add(this); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public PageList Pages { get; } = new PageList();
         public Document Document { get; }
