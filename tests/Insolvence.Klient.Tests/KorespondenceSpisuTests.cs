@@ -20,6 +20,38 @@ namespace Insolvence.Klient.Tests
 {
     public class KorespondenceSpisuTests
     {
+        /// <summary>Zpracuje zprávy okna po danou dobu (uživatel mezitím přejde k dalšímu ovládacímu prvku).</summary>
+        private static void Pockat(int ms)
+        {
+            for (DateTime konec = DateTime.Now.AddMilliseconds(ms); DateTime.Now < konec; System.Threading.Thread.Sleep(10))
+                Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Provede akci ve vlákně oken; každý modální formulář, který přitom program otevře, předá jednou obsluze, která ho
+        /// vyplní a zavře jeho vlastním tlačítkem (true); ostatní (hlášení) zavře a vrátí jejich texty.
+        /// </summary>
+        private static List<string> Obslouzit(Action akce, Func<Form, bool> obsluha) => ZakladSpisu.VOkne(() =>
+        {
+            var hlaseni = new List<string>();
+            var obslouzene = new HashSet<Form>();
+            using (var casovac = new Timer { Interval = 200 })
+            {
+                casovac.Tick += (o, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && obslouzene.Add(f)).ToList())
+                        if (!obsluha(dialog))
+                        {
+                            hlaseni.Add(ZakladSpisu.TextDialogu(dialog));
+                            dialog.Close();
+                        }
+                };
+                casovac.Start();
+                akce();
+            }
+            return hlaseni;
+        });
+
         /// <summary>Řádek vzoru daného názvu v seznamu vzorů (načítá se na pozadí), zaměřený jako kliknutím; nejvýše 30 s.</summary>
         private static void ZameritVzor(ucVzoryKorespondence vzory, string nazev)
         {
@@ -43,57 +75,92 @@ namespace Insolvence.Klient.Tests
             const string text = "Vážený pane <<dluznik_cele_jmeno>>, ve věci <<spisova_znacka>> Vás vyzýváme k součinnosti.";
             var editory = new List<string>();
 
-            var hlaseni = new List<string>();
-            ZakladSpisu.VOkne(() =>
+            var hlaseni = Obslouzit(() =>
             {
-                // Dialogy formulář vyplní tlačítky, která ho sama zavřou (ZakladSpisu.Dialogy by ho zavřel ještě jednou).
-                using (var casovac = new Timer { Interval = 200 })
                 using (var formular = new Form { Size = new System.Drawing.Size(1000, 600) })
                 using (var vzory = new ucVzoryKorespondence { Dock = DockStyle.Fill })
                 {
-                    var obslouzene = new HashSet<Form>();
-                    casovac.Tick += (o, e) =>
-                    {
-                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && obslouzene.Add(f)).ToList())
-                        {
-                            if (dialog is fVzorKorespondenceEdit vzor)
-                            {
-                                ((TextEdit)vzor.Controls.Find("txtNazev", true).Single()).Text = nazev;
-                                ((SimpleButton)vzor.Controls.Find("btnUlozitAOtevrit", true).Single()).PerformClick();
-                            }
-                            else if (dialog is Obecne.GUI.Formulare.fEditorTextu editor)
-                            {
-                                var textEditoru = (RichEditControl)editor.Controls.Find("RichEditControl1", true).Single();
-                                editory.Add(editor.Text + ": " + textEditoru.Document.Text.Trim());
-                                if (editory.Count == 1)
-                                {
-                                    // text vložený do dokumentu editoru, který pak editor ukáže, než uživatel klepne na tlačítko
-                                    textEditoru.Document.InsertText(textEditoru.Document.CaretPosition, text);
-                                    for (DateTime konec = DateTime.Now.AddMilliseconds(300); DateTime.Now < konec; System.Threading.Thread.Sleep(10))
-                                        Application.DoEvents();
-                                }
-                                ((SimpleButton)editor.Controls.Find(editory.Count == 1 ? "btnUlozitAZavrit" : "btnZavrit", true).Single()).PerformClick();
-                            }
-                            else
-                            {
-                                hlaseni.Add(ZakladSpisu.TextDialogu(dialog));
-                                dialog.Close();
-                            }
-                        }
-                    };
-                    casovac.Start();
                     formular.Controls.Add(vzory);
                     formular.Show();
                     ((SimpleButton)vzory.Controls.Find("btnNovy", true).Single()).PerformClick();
                     ZameritVzor(vzory, nazev);
                     ((SimpleButton)vzory.Controls.Find("btnZmenitText", true).Single()).PerformClick();
                 }
-                return 0;
+            }, dialog =>
+            {
+                if (dialog is fVzorKorespondenceEdit vzor)
+                {
+                    ((TextEdit)vzor.Controls.Find("txtNazev", true).Single()).Text = nazev;
+                    ((SimpleButton)vzor.Controls.Find("btnUlozitAOtevrit", true).Single()).PerformClick();
+                    return true;
+                }
+                if (!(dialog is Obecne.GUI.Formulare.fEditorTextu editor))
+                    return false;
+                var textEditoru = (RichEditControl)editor.Controls.Find("RichEditControl1", true).Single();
+                editory.Add(editor.Text + ": " + textEditoru.Document.Text.Trim());
+                if (editory.Count == 1)
+                {
+                    // text vložený do dokumentu editoru, který pak editor ukáže, než uživatel klepne na tlačítko
+                    textEditoru.Document.InsertText(textEditoru.Document.CaretPosition, text);
+                    Pockat(300);
+                }
+                ((SimpleButton)editor.Controls.Find(editory.Count == 1 ? "btnUlozitAZavrit" : "btnZavrit", true).Single()).PerformClick();
+                return true;
             });
 
             Assert.Empty(hlaseni);
             // Editor nového vzoru má v titulku název zaměřeného řádku seznamu (ten se obnoví až po zavření editoru).
             Assert.Equal(new[] { "Text vzoru korespondence - : ", "Text vzoru korespondence - " + nazev + ": " + text }, editory);
+        }
+
+        // Detail spisu ▸ Korespondence ▸ Nová: dopis se zvoleným vzorem a způsobem Tisk se založí, editor ukáže jeho text
+        // vygenerovaný s hodnotami spisu (dlužník, spisová značka, správce, dnešní datum) a dopis má text vygenerovaný.
+        [Fact]
+        public void NovyDopisVeSpisuSeVygenerujeSHodnotamiSpisu()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            byte[] docx;
+            using (var editor = new RichEditControl())
+            {
+                editor.Document.Text = "Vážený pane <<dluznik_cele_jmeno>>, ve věci <<spisova_znacka>> Vás dne <<datum>> vyzývá <<spravce_nazev>>.";
+                docx = editor.OpenXmlBytes;
+            }
+            EVzorKorespondence vzor = EVzorKorespondence.Vytvorit("Výzva " + spis.SpisovaZnacka, "Dopisy", "výzva");
+            EVzorKorespondence.UlozitObsahDocx(vzor.Id, docx);
+            string vygenerovano = null;
+
+            var hlaseni = Obslouzit(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                    zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpKorespondence", true).Single();
+                    Application.DoEvents();
+                    ((SimpleButton)detail.UcKorespondence1.Controls.Find("btnNova", true).Single()).PerformClick();
+                    // editor s vygenerovaným textem program otevře vedle detailu spisu
+                    var editor = Application.OpenForms.OfType<Obecne.GUI.Formulare.fEditorTextu>().Single();
+                    vygenerovano = ((RichEditControl)editor.Controls.Find("RichEditControl1", true).Single()).Document.Text.Trim();
+                    editor.Close();
+                }
+            }, dialog =>
+            {
+                if (!(dialog is fKorespondenceEdit novy))
+                    return false;
+                ((LookUpEdit)novy.Controls.Find("lueVzor", true).Single()).EditValue = vzor.Id;
+                ((LookUpEdit)novy.Controls.Find("lueZpusobOdeslani", true).Single()).EditValue = EZpusobKomunikace.Tisk;
+                // uživatel po výběru přejde na další pole (hodnoty se tím zapíšou)
+                novy.ValidateChildren();
+                ((SimpleButton)novy.Controls.Find("btnUlozit", true).Single()).PerformClick();
+                return true;
+            }).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")).ToList();
+
+            Assert.Empty(hlaseni);
+            Assert.Equal($"Vážený pane Jan Dlužný, ve věci {spis.SpisovaZnacka} Vás dne {DateTime.Today.ToShortDateString()} vyzývá JUDr. Petr Správný.", vygenerovano);
+            var dopis = Assert.Single(EKorespondence.NacistVsePodleRizeni(spis.IdSpis.Value));
+            Assert.Equal(("Výzva " + spis.SpisovaZnacka, EZpusobKomunikace.Tisk), (dopis.Identifikace, dopis.ZpusobOdeslani));
         }
 
         // Rozesílka ze skupiny adresátů: každý adresát dostane dopis ze vzoru s hodnotami spisu a se
