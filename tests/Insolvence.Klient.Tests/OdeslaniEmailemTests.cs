@@ -153,19 +153,40 @@ namespace Insolvence.Klient.Tests
             return hlaseni;
         });
 
-        // Dopis spisu odeslaný e-mailem z nabídky Odeslat: příjemce zadaný ve formuláři e-mailu dostane dopis jako PDF, do
+        // Dopis spisu odeslaný e-mailem z nabídky Odeslat (detail spisu ▸ Korespondence, dopis s vygenerovaným textem, šipka
+        // tlačítka odeslání ▸ Odeslat e-mailem): příjemce zadaný ve formuláři e-mailu dostane dopis jako PDF, do
         // odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
         [Fact]
         public void DopisOdeslanyEmailemZFormulareDojdePrijemci()
         {
             ESpis spis = ZakladSpisu.Zalozit();
             EKorespondence dopis = Dopisy(spis, "Výzva " + spis.SpisovaZnacka)[0];
-            var zasilka = EKorespondence.ZabalitDoZasilky(new List<EKorespondence> { EKorespondence.NacistUdaje(dopis.IdKorespondence.Value) });
+            fDetailRizeni detail = null;
+            bool odeslatLze = false;
 
-            var hlaseni = OdeslatFormularem(zasilka.OdeslatEmailem, "jan.dluzny@seznam.cz",
+            var hlaseni = OdeslatFormularem(() =>
+            {
+                detail = new fDetailRizeni(spis.IdSpis.Value);
+                ZakladSpisu.DokoncitRejstrik(detail);
+                detail.Show();
+                var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpKorespondence", true).Single();
+                Application.DoEvents();
+                var radky = ZakladSpisu.Nacteno<Obecne.GUI.View.KorespondenceView>(detail.UcKorespondence1);
+                var mrizka = detail.UcKorespondence1.BaseView;
+                mrizka.FocusedRowHandle = mrizka.GetRowHandle(radky.FindIndex(k => k.IdKorespondence == dopis.IdKorespondence));
+                var odeslat = (DropDownButton)detail.UcKorespondence1.Controls.Find("ddbOdeslat", true).Single();
+                odeslatLze = odeslat.Enabled;
+                odeslat.ShowDropDown();
+                var nabidka = typeof(Obecne.GUI.ObecneOdeslani.menuOdeslat).GetField("menuOdeslat1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .GetValue(typeof(ucKorespondence).GetField("menuOdeslat1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(detail.UcKorespondence1));
+                ((ContextMenuStrip)nabidka).Items["miOdeslatEmailem"].PerformClick();
+            }, "jan.dluzny@seznam.cz",
                 () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any());
+            ZakladSpisu.VOkne(() => { detail?.Close(); detail?.Dispose(); return 0; });
 
-            Assert.Empty(hlaseni);
+            Assert.Empty(hlaseni.Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
+            Assert.True(odeslatLze);
             // Název přílohy je identifikace dopisu se znaky, které v názvu souboru být nesmí, nahrazenými.
             string nazev = dopis.Identifikace.Replace('/', '_') + ".pdf";
             var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily(dopis.Identifikace).Where(e => e.HtmlBody.Contains(spis.SpisovaZnacka)));
