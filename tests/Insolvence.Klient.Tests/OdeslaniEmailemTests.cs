@@ -44,7 +44,7 @@ namespace Insolvence.Klient.Tests
         /// Dopisy spisu vygenerované ze vzoru pro skupinu adresátů (dlužník s adresou pro Dopis Online bez zvolené služby
         /// a s e-mailem), jak je vytvoří formulář generování korespondence.
         /// </summary>
-        private static List<EKorespondence> Dopisy(ESpis spis, string predmet)
+        private static List<EKorespondence> Dopisy(ESpis spis, string predmet, Obecne.Base.DopisOnline.STypVyplatneho? sluzbaDO = null)
         {
             var dluznik = spis.Dluznik;
             var adresa = new EAdresa { IdOsoba = dluznik.IdOsoba, Typ = EAdresa.ETyp.Trvala, Ulice = "Dlouhá 12", Mesto = "Praha", Psc = "11000" }.Vytvorit();
@@ -60,7 +60,7 @@ namespace Insolvence.Klient.Tests
             EKorespondenceSkupina skupina;
             using (var db = new Database.DB(true))
                 skupina = EKorespondenceSkupina.Vytvorit("Dlužník " + spis.SpisovaZnacka, EKorespondenceSkupina.ETypSpisu.KonkursSamostatny, false, db);
-            EKorespondenceSkupinaAdresat.Vytvorit(skupina.IdSkupina.Value, vzor.Id, dluznik.IdOsoba, adresa.IdAdresa, null, null, EZpusobKomunikace.DopisOnline, null, null, null, null);
+            EKorespondenceSkupinaAdresat.Vytvorit(skupina.IdSkupina.Value, vzor.Id, dluznik.IdOsoba, adresa.IdAdresa, null, null, EZpusobKomunikace.DopisOnline, null, null, sluzbaDO, null);
             EKorespondenceSkupinaAdresat.Vytvorit(skupina.IdSkupina.Value, vzor.Id, dluznik.IdOsoba, null, email.IdOsobaEmail, null, EZpusobKomunikace.Email, predmet, "Dobrý den, zasíláme výzvu.", null, null);
             Assert.Empty(ZakladSpisu.Dialogy(() =>
             {
@@ -110,6 +110,57 @@ namespace Insolvence.Klient.Tests
             ESoubor ulozeny = Assert.Single(ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value));
             Assert.Equal((priloha.FileName, ETypProvazanehoObjektu.Email), (ulozeny.Nazev, ulozeny.TypProvazanehoObjektu));
             Assert.Contains(ulozeny.Stitky, s => s.Typ == EStitekSystemovy.OdeslaneEmaily);
+        }
+
+        /// <summary>Hromadně odešle nevyřešenou korespondenci spisu (fKorespondenceOdeslani, Odeslat); vrátí hlášení.</summary>
+        private static List<string> OdeslatHromadne(ESpis spis) => ZakladSpisu.Dialogy(() =>
+        {
+            using (var formular = new fKorespondenceOdeslani(spis))
+            {
+                formular.Show();
+                ((SimpleButton)formular.Controls.Find("btnOdeslat", true).Single()).PerformClick();
+            }
+        });
+
+        // Rozesílka s dopisem pro Dopis Online se zvolenou službou: služba (stand-in) dopis převezme a uchová ve své složce
+        // s adresou adresáta a odesílatele (správce spisu); se špatným heslem účtu Dopis Online se dopis neodešle, hlášení
+        // ho vypíše, odmítnutí přihlášení se zapíše do událostí a dopis zůstane nevyřešený.
+        [Fact]
+        public void RozesilkaDopisOnlinePredaDopisSluzbeASpatnyUcetOdmitne()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            new EAdresa { IdOsoba = ESpravce.NacistVse().Single(s => s.IdSpravce == spis.IdSpravce).IdOsoba, Typ = EAdresa.ETyp.Trvala, Ulice = "Krátká", CisloPopisne = "3", Mesto = "Brno", Psc = "60200" }.Vytvorit();
+            var ucet = new EDONastaveni { Nazev = "Kancelář " + Guid.NewGuid().ToString("N"), Jmeno = "kancelar", Heslo = "dopis", Primarni = true }.Vytvorit();
+            var sluzba = Obecne.Base.DopisOnline.STypVyplatneho.ZPUSOBY_ODESLANI.Single(z => z.TypVyplatneho == 2);
+            string slozkaSluzby = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DopisOnline");
+            List<string> Slozky() => Directory.Exists(slozkaSluzby) ? Directory.GetDirectories(slozkaSluzby).ToList() : new List<string>();
+            var dopisy = Dopisy(spis, "Výzva " + spis.SpisovaZnacka, sluzba);
+            var predtim = Slozky();
+
+            var hlaseni = OdeslatHromadne(spis);
+
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Nepodařilo se odeslat"));
+            string slozka = Assert.Single(Slozky().Except(predtim));
+            string adresa = File.ReadAllText(Path.Combine(slozka, "adresa.txt"));
+            Assert.StartsWith("Dlužný Jan" + Environment.NewLine + "Dlouhá 12", adresa);
+            Assert.Contains("11000 Praha", adresa);
+            Assert.Contains("Krátká 3, 60200 Brno", adresa.Substring(adresa.IndexOf("Odesílatel: ")));
+            Assert.Contains(Directory.GetFiles(slozka), f => f.EndsWith(".pdf"));
+            Directory.Delete(slozka, true);
+            Assert.Equal(new[] { true, true }, dopisy.Select(k => EKorespondence.NacistUdaje(k.IdKorespondence.Value).Vyresena));
+
+            ucet.Heslo = "jine";
+            ucet.Ulozit();
+            var dalsi = Dopisy(spis, "Druhá výzva " + spis.SpisovaZnacka, sluzba).Skip(dopisy.Count).ToList();
+            predtim = Slozky();
+
+            hlaseni = OdeslatHromadne(spis);
+
+            Assert.Contains(hlaseni, h => h.Contains("Odesláno 1 z 2 korespondencí"));
+            Assert.Equal(predtim, Slozky());
+            Assert.Equal(new[] { false, true }, dalsi.Select(k => EKorespondence.NacistUdaje(k.IdKorespondence.Value).Vyresena));
+            Assert.Contains("přihlašovací údaje nejsou platné", (string)Database.DB.ExecuteScalarStatic(
+                "SELECT TOP (1) text_vyjimky FROM tbl_udalost WHERE ostatni_data LIKE @data ORDER BY id DESC", new Database.DBParametry { { "@data", $"ID KORESPONDENCE:{dalsi[0].IdKorespondence},%" } }));
         }
 
         /// <summary>
