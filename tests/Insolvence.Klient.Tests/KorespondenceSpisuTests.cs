@@ -163,6 +163,45 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(("Výzva " + spis.SpisovaZnacka, EZpusobKomunikace.Tisk), (dopis.Identifikace, dopis.ZpusobOdeslani));
         }
 
+        // Detail spisu ▸ Korespondence ▸ Zobrazit text ▸ Tisknout seznam: náhled tisku ukáže seznam korespondence spisu
+        // s řádkem za každý dopis (spisová značka, identifikace, datum vyhotovení, termín).
+        [Fact]
+        public void SeznamKorespondenceSpisuSeVytiskne()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            new EKorespondence { IdSpis = spis.IdSpis, Identifikace = "Výzva k součinnosti", DatumVyhotoveni = new DateTime(2026, 11, 2), ZpusobOdeslani = EZpusobKomunikace.Tisk }.Vytvorit();
+            new EKorespondence { IdSpis = spis.IdSpis, Identifikace = "Vyrozumění o přezkumu", DatumVyhotoveni = new DateTime(2026, 11, 9), TerminProSplneni = new DateTime(2026, 12, 9), ZpusobOdeslani = EZpusobKomunikace.Tisk }.Vytvorit();
+            string text = null;
+            string[] data = null;
+
+            var hlaseni = Obslouzit(() =>
+            {
+                // data v jazyce vlákna oken, v němž sestava formátuje
+                data = new[] { new DateTime(2026, 11, 2), new DateTime(2026, 11, 9), new DateTime(2026, 12, 9) }.Select(d => d.ToString("d")).ToArray();
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                    zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpKorespondence", true).Single();
+                    Application.DoEvents();
+                    Assert.Equal(2, ZakladSpisu.Nacteno<Obecne.GUI.View.KorespondenceView>(detail.UcKorespondence1).Count);
+                    ((ToolStripMenuItem)typeof(ucKorespondence).GetField("miTisknoutSeznam", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(detail.UcKorespondence1)).PerformClick();
+                    foreach (var nahled in Application.OpenForms.OfType<Obecne.GUI.Formulare.fNahledTisku>().ToList())
+                    {
+                        text = TestovaciSoubory.TextSestavy((DevExpress.XtraReports.UI.XtraReport)nahled.DocumentSource);
+                        nahled.Close();
+                    }
+                }
+            }, _ => false).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")).ToList();
+
+            Assert.Empty(hlaseni);
+            Assert.NotNull(text);
+            // řádky podle data vyhotovení, nejnovější nahoře
+            Assert.Contains($"{spis.SpisovaZnacka}  Vyrozumění o přezkumu  {data[1]}  {data[2]}  False\n{spis.SpisovaZnacka}  Výzva k součinnosti  {data[0]}  False", text);
+        }
+
         // Rozesílka ze skupiny adresátů: každý adresát dostane dopis ze vzoru s hodnotami spisu a se
         // svým způsobem odeslání; dopis jde vyřešit a ze skupiny bez adresátů se nic nevytvoří.
         [Fact]
