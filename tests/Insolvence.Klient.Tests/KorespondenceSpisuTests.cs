@@ -29,7 +29,7 @@ namespace Insolvence.Klient.Tests
 
         /// <summary>
         /// Provede akci ve vlákně oken; každý modální formulář, který přitom program otevře, předá jednou obsluze, která ho
-        /// vyplní a zavře jeho vlastním tlačítkem (true); ostatní (hlášení) zavře a vrátí jejich texty.
+        /// vyplní a zavře jeho vlastním tlačítkem (true); ostatní (hlášení) zavře a vrátí jejich texty. Průběh načítání nechá být.
         /// </summary>
         private static List<string> Obslouzit(Action akce, Func<Form, bool> obsluha) => ZakladSpisu.VOkne(() =>
         {
@@ -39,7 +39,8 @@ namespace Insolvence.Klient.Tests
             {
                 casovac.Tick += (o, e) =>
                 {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && obslouzene.Add(f)).ToList())
+                    // Průběh načítání (ProgressForm) se zavře sám.
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.GetType().Name.Contains("Progress") && obslouzene.Add(f)).ToList())
                         if (!obsluha(dialog))
                         {
                             hlaseni.Add(ZakladSpisu.TextDialogu(dialog));
@@ -109,8 +110,10 @@ namespace Insolvence.Klient.Tests
             });
 
             Assert.Empty(hlaseni);
-            // Editor nového vzoru má v titulku název zaměřeného řádku seznamu (ten se obnoví až po zavření editoru).
-            Assert.Equal(new[] { "Text vzoru korespondence - : ", "Text vzoru korespondence - " + nazev + ": " + text }, editory);
+            // Editor nového vzoru je prázdný (v titulku má název zaměřeného řádku seznamu, který se obnoví až po zavření editoru).
+            Assert.Equal(2, editory.Count);
+            Assert.EndsWith(": ", editory[0]);
+            Assert.Equal("Text vzoru korespondence - " + nazev + ": " + text, editory[1]);
         }
 
         // Detail spisu ▸ Korespondence ▸ Nová: dopis se zvoleným vzorem a způsobem Tisk se založí, editor ukáže jeho text
