@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,6 +20,191 @@ namespace Insolvence.Klient.Tests
 {
     public class KorespondenceSpisuTests
     {
+        /// <summary>Zpracuje zprávy okna po danou dobu (uživatel mezitím přejde k dalšímu ovládacímu prvku).</summary>
+        private static void Pockat(int ms)
+        {
+            for (DateTime konec = DateTime.Now.AddMilliseconds(ms); DateTime.Now < konec; System.Threading.Thread.Sleep(10))
+                Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Provede akci ve vlákně oken; každý modální formulář, který přitom program otevře, předá jednou obsluze, která ho
+        /// vyplní a zavře jeho vlastním tlačítkem (true); ostatní (hlášení) zavře a vrátí jejich texty. Průběh načítání nechá být.
+        /// </summary>
+        private static List<string> Obslouzit(Action akce, Func<Form, bool> obsluha) => ZakladSpisu.VOkne(() =>
+        {
+            var hlaseni = new List<string>();
+            var obslouzene = new HashSet<Form>();
+            using (var casovac = new Timer { Interval = 200 })
+            {
+                casovac.Tick += (o, e) =>
+                {
+                    // Průběh načítání (ProgressForm) se zavře sám.
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.GetType().Name.Contains("Progress") && obslouzene.Add(f)).ToList())
+                        if (!obsluha(dialog))
+                        {
+                            hlaseni.Add(ZakladSpisu.TextDialogu(dialog));
+                            dialog.Close();
+                        }
+                };
+                casovac.Start();
+                akce();
+            }
+            return hlaseni;
+        });
+
+        /// <summary>Řádek vzoru daného názvu v seznamu vzorů (načítá se na pozadí), zaměřený jako kliknutím; nejvýše 30 s.</summary>
+        private static void ZameritVzor(ucVzoryKorespondence vzory, string nazev)
+        {
+            var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)vzory.Controls.Find("grdVzoryKorespondence", true).Single()).MainView;
+            for (DateTime konec = DateTime.Now.AddSeconds(30); ; Application.DoEvents())
+            {
+                int? radek = Enumerable.Range(0, mrizka.RowCount).Select(mrizka.GetRowHandle).Cast<int?>().FirstOrDefault(h => nazev.Equals(mrizka.GetRowCellValue(h.Value, "Nazev")));
+                if (radek != null) { mrizka.FocusedRowHandle = radek.Value; return; }
+                Assert.True(DateTime.Now < konec, "Vzor " + nazev + " se v seznamu neukázal.");
+            }
+        }
+
+        // Korespondence ▸ Vzory: nový vzor uložený tlačítkem "Uložit a otevřít v editoru" otevře editor textu, text napsaný do něj
+        // se uloží tlačítkem "Uložit a zavřít" a "Změnit text" ho v editoru ukáže znovu.
+        [Fact]
+        public void TextVzoruNapsanyVEditoruSeUloziAZmenitTextHoUkaze()
+        {
+            ZakladSpisu.Pripravit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            string nazev = "Výzva k součinnosti " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            const string text = "Vážený pane <<dluznik_cele_jmeno>>, ve věci <<spisova_znacka>> Vás vyzýváme k součinnosti.";
+            var editory = new List<string>();
+
+            var hlaseni = Obslouzit(() =>
+            {
+                using (var formular = new Form { Size = new System.Drawing.Size(1000, 600) })
+                using (var vzory = new ucVzoryKorespondence { Dock = DockStyle.Fill })
+                {
+                    formular.Controls.Add(vzory);
+                    formular.Show();
+                    ((SimpleButton)vzory.Controls.Find("btnNovy", true).Single()).PerformClick();
+                    ZameritVzor(vzory, nazev);
+                    ((SimpleButton)vzory.Controls.Find("btnZmenitText", true).Single()).PerformClick();
+                }
+            }, dialog =>
+            {
+                if (dialog is fVzorKorespondenceEdit vzor)
+                {
+                    ((TextEdit)vzor.Controls.Find("txtNazev", true).Single()).Text = nazev;
+                    ((SimpleButton)vzor.Controls.Find("btnUlozitAOtevrit", true).Single()).PerformClick();
+                    return true;
+                }
+                if (!(dialog is Obecne.GUI.Formulare.fEditorTextu editor))
+                    return false;
+                var textEditoru = (RichEditControl)editor.Controls.Find("RichEditControl1", true).Single();
+                editory.Add(editor.Text + ": " + textEditoru.Document.Text.Trim());
+                if (editory.Count == 1)
+                {
+                    // text vložený do dokumentu editoru, který pak editor ukáže, než uživatel klepne na tlačítko
+                    textEditoru.Document.InsertText(textEditoru.Document.CaretPosition, text);
+                    Pockat(300);
+                }
+                ((SimpleButton)editor.Controls.Find(editory.Count == 1 ? "btnUlozitAZavrit" : "btnZavrit", true).Single()).PerformClick();
+                return true;
+            });
+
+            Assert.Empty(hlaseni);
+            // Editor nového vzoru je prázdný (v titulku má název zaměřeného řádku seznamu, který se obnoví až po zavření editoru).
+            Assert.Equal(2, editory.Count);
+            Assert.EndsWith(": ", editory[0]);
+            Assert.Equal("Text vzoru korespondence - " + nazev + ": " + text, editory[1]);
+        }
+
+        // Detail spisu ▸ Korespondence ▸ Nová: dopis se zvoleným vzorem a způsobem Tisk se založí, editor ukáže jeho text
+        // vygenerovaný s hodnotami spisu (dlužník, spisová značka, správce, dnešní datum) a dopis má text vygenerovaný.
+        [Fact]
+        public void NovyDopisVeSpisuSeVygenerujeSHodnotamiSpisu()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            byte[] docx;
+            using (var editor = new RichEditControl())
+            {
+                editor.Document.Text = "Vážený pane <<dluznik_cele_jmeno>>, ve věci <<spisova_znacka>> Vás dne <<datum>> vyzývá <<spravce_nazev>>.";
+                docx = editor.OpenXmlBytes;
+            }
+            EVzorKorespondence vzor = EVzorKorespondence.Vytvorit("Výzva " + spis.SpisovaZnacka, "Dopisy", "výzva");
+            EVzorKorespondence.UlozitObsahDocx(vzor.Id, docx);
+            string vygenerovano = null;
+
+            var hlaseni = Obslouzit(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                    zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpKorespondence", true).Single();
+                    Application.DoEvents();
+                    ((SimpleButton)detail.UcKorespondence1.Controls.Find("btnNova", true).Single()).PerformClick();
+                    // editor s vygenerovaným textem program otevře vedle detailu spisu
+                    var editor = Application.OpenForms.OfType<Obecne.GUI.Formulare.fEditorTextu>().Single();
+                    vygenerovano = ((RichEditControl)editor.Controls.Find("RichEditControl1", true).Single()).Document.Text.Trim();
+                    editor.Close();
+                }
+            }, dialog =>
+            {
+                if (!(dialog is fKorespondenceEdit novy))
+                    return false;
+                ((LookUpEdit)novy.Controls.Find("lueVzor", true).Single()).EditValue = vzor.Id;
+                ((LookUpEdit)novy.Controls.Find("lueZpusobOdeslani", true).Single()).EditValue = EZpusobKomunikace.Tisk;
+                // uživatel po výběru přejde na další pole (hodnoty se tím zapíšou)
+                novy.ValidateChildren();
+                ((SimpleButton)novy.Controls.Find("btnUlozit", true).Single()).PerformClick();
+                return true;
+            }).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")).ToList();
+
+            Assert.Empty(hlaseni);
+            Assert.Equal($"Vážený pane Jan Dlužný, ve věci {spis.SpisovaZnacka} Vás dne {DateTime.Today.ToShortDateString()} vyzývá JUDr. Petr Správný.", vygenerovano);
+            var dopis = Assert.Single(EKorespondence.NacistVsePodleRizeni(spis.IdSpis.Value));
+            Assert.Equal(("Výzva " + spis.SpisovaZnacka, EZpusobKomunikace.Tisk), (dopis.Identifikace, dopis.ZpusobOdeslani));
+        }
+
+        // Detail spisu ▸ Korespondence ▸ Zobrazit text ▸ Tisknout seznam: náhled tisku ukáže seznam korespondence spisu
+        // s řádkem za každý dopis (spisová značka, identifikace, datum vyhotovení, termín).
+        [Fact]
+        public void SeznamKorespondenceSpisuSeVytiskne()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            new EKorespondence { IdSpis = spis.IdSpis, Identifikace = "Výzva k součinnosti", DatumVyhotoveni = new DateTime(2026, 11, 2), ZpusobOdeslani = EZpusobKomunikace.Tisk }.Vytvorit();
+            new EKorespondence { IdSpis = spis.IdSpis, Identifikace = "Vyrozumění o přezkumu", DatumVyhotoveni = new DateTime(2026, 11, 9), TerminProSplneni = new DateTime(2026, 12, 9), ZpusobOdeslani = EZpusobKomunikace.Tisk }.Vytvorit();
+            string text = null;
+            string[] data = null;
+
+            var hlaseni = Obslouzit(() =>
+            {
+                // data v jazyce vlákna oken, v němž sestava formátuje
+                data = new[] { new DateTime(2026, 11, 2), new DateTime(2026, 11, 9), new DateTime(2026, 12, 9) }.Select(d => d.ToString("d")).ToArray();
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                    zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpKorespondence", true).Single();
+                    Application.DoEvents();
+                    Assert.Equal(2, ZakladSpisu.Nacteno<Obecne.GUI.View.KorespondenceView>(detail.UcKorespondence1).Count);
+                    ((ToolStripMenuItem)typeof(ucKorespondence).GetField("miTisknoutSeznam", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(detail.UcKorespondence1)).PerformClick();
+                    foreach (var nahled in Application.OpenForms.OfType<Obecne.GUI.Formulare.fNahledTisku>().ToList())
+                    {
+                        text = TestovaciSoubory.TextSestavy((DevExpress.XtraReports.UI.XtraReport)nahled.DocumentSource);
+                        nahled.Close();
+                    }
+                }
+            }, _ => false).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")).ToList();
+
+            Assert.Empty(hlaseni);
+            Assert.NotNull(text);
+            // řádky podle data vyhotovení, nejnovější nahoře
+            Assert.Contains($"{spis.SpisovaZnacka}  Vyrozumění o přezkumu  {data[1]}  {data[2]}  False\n{spis.SpisovaZnacka}  Výzva k součinnosti  {data[0]}  False", text);
+        }
+
         // Rozesílka ze skupiny adresátů: každý adresát dostane dopis ze vzoru s hodnotami spisu a se
         // svým způsobem odeslání; dopis jde vyřešit a ze skupiny bez adresátů se nic nevytvoří.
         [Fact]
