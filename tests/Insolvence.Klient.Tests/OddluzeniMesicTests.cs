@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Insolvence.Klient.BankaExport;
 using Insolvence.Klient.Entity;
 using Insolvence.Klient.Oddluzeni;
@@ -144,7 +145,7 @@ namespace Insolvence.Klient.Tests
         [Fact]
         public void MesicSeRozpocteVyplatiExportujeAUzavre()
         {
-            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            ZakladSpisu.Pripravit();
             int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
             var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1001/2026", 60000, 40000);
             oddluzeni = SpustitSplatkovyKalendar(oddluzeni);
@@ -163,6 +164,27 @@ namespace Insolvence.Klient.Tests
             var parametryMesice = View.MesicniParametryOddluzeniView.NacistVse(oddluzeni.Id).Single(m => m.IdMesice == idMesice);
             Assert.Equal((1, 9000m, veritelum), (parametryMesice.PoradiMesice, parametryMesice.Prijato, parametryMesice.Rozpocteno));
             Assert.True(EPrednostniPlatby.NacistProMesicOddluzeni(oddluzeni.Id, idMesice).Single(p => p.IdTypuPravidelnePlatby == TypPrednostni.OdmenaSpravce).IdPredrozpoctu.HasValue);
+
+            // Záložka Aktuální měsíc detailu spisu ukáže oba podíly měsíce (mřížka navržená nad datasetem dostane tabulku procedury).
+            var radky = new List<(string, decimal)>();
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    ((DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single()).SelectedTabPage = detail.xtpOddAktualniMesic;
+                    var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)detail.ucAktualniMesic1.grdOddAktualniMesic.MainView;
+                    DateTime konec = DateTime.Now.AddSeconds(30);
+                    while (mrizka.RowCount < 2 && DateTime.Now < konec) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    for (int i = 0; i < mrizka.RowCount; i++)
+                        radky.Add(((string)mrizka.GetRowCellValue(i, "veritel"), (decimal)mrizka.GetRowCellValue(i, "k_vyplaceni")));
+                    detail.Close();
+                }
+            });
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Nastala chyba"));
+            Assert.Equal(prehled.Rows.Cast<DataRow>().Select(r => ((string)r["veritel"], (decimal)r["k_vyplaceni"])), radky);
 
             // Výplata všem věřitelům a export příkazů do ABO.
             using (var db = new Database.DB(true))

@@ -205,6 +205,13 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (source is ISupportInitializeNotification zdroj && !zdroj.IsInitialized)
                         zdroj.Initialized += (s, e) => { if (BindPending) OnDataSourceChanged(); };
                 }
+                catch (ArgumentException)
+                {
+                    // A DataMember left from the designer that the new source has no list of (a DataTable put where a DataSet
+                    // with that table was) is passed over: the source's own rows are shown.
+                    resolved = ListBindingHelper.GetList(source);
+                    BindPending = false;
+                }
                 l = resolved as IList;
                 if (l == null && resolved is IEnumerable e && !(resolved is string)) l = e.Cast<object>().ToList();
                 else if (l == null && resolved != null) l = new List<object> { resolved };
