@@ -60,7 +60,8 @@ namespace Insolvence.Klient.Tests
 
         // Číselníky pravého menu: soud přidaný v seznamu soudů, jeho soudce v seznamu soudců, plátce příjmů
         // založený výběrem osoby (fVybratOsobu) a poznámka správce upravená ze seznamu správců se uloží
-        // (formuláře bez povinného názvu neuloží nic) a ukážou se znovu otevřeným seznamům.
+        // (formuláře bez povinného názvu neuloží nic), a ukážou se znovu otevřeným
+        // seznamům; typ příjmu přidaný v číselníku Typy příjmů se ukáže v jeho seznamu.
         [Fact]
         public void CiselnikyUlozeneFormulariSeUkazouVZnovuOtevrenychSeznamech()
         {
@@ -85,6 +86,13 @@ namespace Insolvence.Klient.Tests
                 }),
                 [typeof(fVybratOsobu)] = f => Najit<SimpleButton>(f, "btnPlatcePrijmu").PerformClick(),
                 [typeof(fPlatcePrijmuEdit)] = f => UlozitPoDoplneni(f, "btnUlozit", () => Najit<TextEdit>(f, "txtNazev").Text = platce),
+                [typeof(Obecne.GUI.Formulare.fZadatText)] = f =>
+                {
+                    Najit<TextEdit>(f, "txtHodnota").Text = "Výživné " + pripona;
+                    Najit<SimpleButton>(f, "btnOK").PerformClick();
+                },
+                // nabídka vyzkoušet modul bez licence (záložky majetku a bankovních profilů číselníků zůstanou skryté)
+                [typeof(Obecne.Licence.fVyzkousetModul)] = f => f.Close(),
                 [typeof(fSpravceEdit)] = f =>
                 {
                     Najit<MemoEdit>(f, "txtPoznamka").Text = "Poznámka " + pripona;
@@ -93,6 +101,7 @@ namespace Insolvence.Klient.Tests
             };
 
             int idPlatce = 0;
+            var typyPrijmu = new List<string>();
             var okno = ZakladSpisu.VOkne(() => Obecne.GUI.Tridy.Sdilene.UvodniOkno = new UvodniOkno.fUvodniOkno());
             try
             {
@@ -116,8 +125,18 @@ namespace Insolvence.Klient.Tests
                     spravci.FocusedRowHandle = spravci.LocateByValue("IdSpravce", spravce.IdSpravce);
                     Najit<SimpleButton>(seznamSpravcu, "btnUpravit").PerformClick();
                     seznamSpravcu.Close();
+                    // Typy příjmů: položka přidaná tlačítkem Přidat (fZadatText).
+                    using (var ciselniky = new Ciselniky.fCiselniky(Ciselniky.fCiselniky.Zalozka.PrijemTypy))
+                    {
+                        ciselniky.Show();
+                        Application.DoEvents();
+                        Najit<SimpleButton>(ciselniky, "btnPridat").PerformClick();
+                        Application.DoEvents();
+                        typyPrijmu = Enumerable.Range(0, ciselniky.grvSeznam.RowCount).Select(i => ciselniky.grvSeznam.GetRowCellDisplayText(i, "nazev")).ToList();
+                    }
                 }, tlacitkoUlozit));
 
+                Assert.Contains("Výživné " + pripona, typyPrijmu);
                 Assert.Equal(platce, EPlatcePrijmu.NacistVse().Single(p => p.IdOsoba == idPlatce).Nazev);
                 ZakladSpisu.VOkne(() =>
                 {
