@@ -108,6 +108,14 @@ namespace DevExpress.XtraLayout
             return item;
         }
 
+        /// <summary>The layout places its controls itself: a docked control keeps the bounds it is given instead of
+        /// covering the other controls.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            e.Control.DockChanged += (s, a) => { if (s is Control c && c.Parent == this && c.Dock != DockStyle.None) c.Dock = DockStyle.None; };
+        }
+
         public void BeginUpdate() => SuspendLayout();
         public void EndUpdate() => ResumeLayout(true);
         public void BeginInit() { }

@@ -1,0 +1,82 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.Utils.Win;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DS.Base.Entity;
+using DS.GUI.Forms;
+using Insolvence.Testy;
+using Xunit;
+using ESchranka = DS.GUI.Entity.ESchranka;
+using EZprava = DS.GUI.Entity.EZprava;
+
+namespace Insolvence.Klient.Tests
+{
+    public class ZpravaEditTests
+    {
+        private static T Pole<T>(Form formular, string nazev) => (T)typeof(fZpravaEdit).GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(formular);
+
+        private static void Pockat(Func<bool> hotovo)
+        {
+            DateTime konec = DateTime.Now.AddSeconds(20);
+            while (!hotovo() && DateTime.Now < konec) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        // Nová zpráva z preferované schránky kanceláře: příjemce hledaný podle IČO není v agendě, mřížka nalezených
+        // na ISDS (stand-in) se ukáže pod vyhledávacím polem; vybraný řádek založí věřitele (fVybratOsobu) a vyplní
+        // příjemce s jeho schránkou; Uložit koncept a Odeslat jsou povolené.
+        [Fact]
+        public void PrijemceNalezenyVIsdsPodleIcoSeVyplniSeSchrankou()
+        {
+            ZakladSpisu.Pripravit();
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            if (ESchranka.Nacist("spr7knk") == null)
+                Assert.True((bool)typeof(ESchranka).GetMethod("UlozitVytvorit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
+                    new ESchranka { IdDS = "spr7knk", Nazev = "Kancelář", Aktivni = true, Preferovana = true, PlnyLogin = new ELogin { Jmeno = "ks7r2m", Heslo = "Spravce2027" }, OmezenyLogin = new ELogin() }, new object[] { true }));
+            foreach (var osoba in Obecne.Base.Tridy.CacheOsob.NacistVseBezSystemove.Where(o => o.Ico == "27182819").ToList())
+                osoba.Smazat();
+            var zprava = new EZprava { StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena };
+            bool podHledanim = false, ulozitLze = false;
+            (object Osoba, object Schranka) prijemce = (null, null);
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                using (var f = new fZpravaEdit(zprava))
+                {
+                    f.Show();
+                    var lookup = Pole<SearchLookUpEdit>(f, "luePrijemceOsoba");
+                    lookup.ShowPopup();
+                    Application.DoEvents();
+                    var popup = ((IPopupControl)lookup).PopupWindow;
+                    var hledat = (TextEdit)popup.Controls.Find("teFind", true).Single();
+                    hledat.EditValue = "27182819";
+                    Pockat(() => popup.Controls.Find("gridISDS", true).Any());
+                    var isds = (GridControl)popup.Controls.Find("gridISDS", true).Single();
+                    podHledanim = isds.Top >= hledat.Bottom;
+                    var nalezene = (GridView)isds.MainView;
+                    nalezene.FocusedRowHandle = 0;
+                    // klik na řádek nalezené schránky
+                    typeof(fZpravaEdit).GetMethod("view_RowClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { nalezene, null });
+                    prijemce = (lookup.EditValue, Pole<BaseEdit>(f, "luePrijemceSchranka").EditValue);
+                    ulozitLze = Pole<SimpleButton>(f, "btnUlozitKoncept").Enabled && Pole<SimpleButton>(f, "btnUlozitAOdeslat").Enabled;
+                    f.Close();
+                }
+            }, (dialog, text) =>
+            {
+                if (dialog is fVybratOsobu)
+                    dialog.BeginInvoke(new Action(() => ((SimpleButton)dialog.Controls.Find("btnVeritel", true).Single()).PerformClick()));
+                return dialog is fVybratOsobu ? DialogResult.None : (DialogResult?)null;
+            });
+
+            Assert.True(podHledanim, "Mřížka nalezených na ISDS zakryla vyhledávací pole.");
+            var veritel = Obecne.Base.Tridy.CacheOsob.NacistVseBezSystemove.Single(o => o.Ico == "27182819");
+            Assert.Equal("Stavby Euler s.r.o.", veritel.Nazev);
+            Assert.Equal(((object)veritel.IdOsoba, (object)"eu3strq"), prijemce);
+            Assert.DoesNotContain(hlaseni, h => !h.StartsWith("fVybratOsobu"));
+            Assert.Equal(("spr7knk", veritel.IdOsoba), (zprava.IdDSOdesilatel, zprava.IdOsoba));
+            Assert.True(ulozitLze);
+        }
+    }
+}
