@@ -127,7 +127,11 @@ namespace Obecne.GUI.Tests
                     using (var formular = new fPrirazenePobocky(uzivatel))
                     {
                         formular.Show();
-                        ((List<EPobockaBase>)Najit<DevExpress.XtraGrid.GridControl>(formular, "grdPrirazenePobocky").DataSource).Single(p => p.IdPobocka == pobocka.IdPobocka).Prirazen = true;
+                        // zaškrtnutí pobočky v mřížce (sloupec s nevázaným typem nad polem Prirazen)
+                        var pobocky = (DevExpress.XtraGrid.Views.Grid.GridView)Najit<DevExpress.XtraGrid.GridControl>(formular, "grdPrirazenePobocky").MainView;
+                        int radekPobocky = pobocky.LocateByValue("IdPobocka", pobocka.IdPobocka);
+                        pobocky.SetRowCellValue(radekPobocky, pobocky.Columns.ColumnByFieldName("Prirazen"), true);
+                        Assert.Equal(true, pobocky.GetRowCellValue(radekPobocky, pobocky.Columns.ColumnByFieldName("Prirazen")));
                         Najit<SimpleButton>(formular, "btnUlozit").PerformClick();
                     }
                     using (var formular = new fUzivatelOpravneni(uzivatel))

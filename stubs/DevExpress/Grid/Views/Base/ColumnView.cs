@@ -488,10 +488,13 @@ namespace DevExpress.XtraGrid.Views.Base
             return column != null ? GetListValue(listIndex, column) : ReadField(listIndex, fieldName);
         }
 
+        /// <summary>A column with an unbound type whose FieldName names a field of the data source shows and edits that field.</summary>
+        bool Unbound(GridColumn column) => column.IsUnbound && (!string.IsNullOrEmpty(column.UnboundExpression) || FindProperty(column.FieldName) == null);
+
         internal object GetListValue(int listIndex, GridColumn column)
         {
             if (listIndex < 0 || listIndex >= List.Count) return null;
-            if (column.IsUnbound)
+            if (Unbound(column))
             {
                 if (!string.IsNullOrEmpty(column.UnboundExpression))
                     return CriteriaOperator.Parse(column.UnboundExpression)?.Evaluate(f => f == column.FieldName ? null : GetListValue(listIndex, f));
@@ -520,7 +523,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void WriteField(int listIndex, GridColumn column, object value)
         {
-            if (column.IsUnbound)
+            if (Unbound(column))
             {
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, List[listIndex], value, false));
                 return;
