@@ -153,8 +153,37 @@ namespace Insolvence.Klient.Tests
             // seznam lhůt hlavního okna (bez spisu) za příští dva týdny
             Assert.Contains(LhutaViewBase.NacistVse(null, true, false, DateTime.Today, DateTime.Today.AddDays(14)), l => l.IdLhuta == idLhuty);
 
-            // úprava: znovu otevřená lhůta s jiným popisem a pozdějším termínem
-            Assert.DoesNotContain(UlozitLhutu(ELhutaBase.Nacist(idLhuty), null, "Odevzdat opravený soupis", den.AddDays(2)), d => d.StartsWith("fChyboveHlaseni"));
+            // úprava: znovu otevřená lhůta s jiným popisem a pozdějším termínem, při otevřeném seznamu lhůt detailu spisu;
+            // seznam se po uložení načte znovu a sloupec Splněno zůstane zaškrtávací
+            var splneno = new List<object>();
+            Assert.DoesNotContain(ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    ((DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single()).SelectedTabPage = detail.xtpLhuty;
+                    var seznam = (Obecne.GUI.Lhuty.ucLhutyBase)detail.Controls.Find("ucLhuty1", true).Single();
+                    DateTime konec = DateTime.Now.AddSeconds(30);
+                    while (seznam.grvLhuty.RowCount < 2 && DateTime.Now < konec) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    var f = new fLhutaEdit(ELhutaBase.Nacist(idLhuty));
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<BaseEdit>(f, "txtPopis").EditValue = "Odevzdat opravený soupis";
+                    Prvek<BaseEdit>(f, "dtpTerminOd").EditValue = den.AddDays(2);
+                    Application.DoEvents();
+                    f.ValidateChildren();
+                    Prvek<SimpleButton>(f, "btnUlozit").PerformClick();
+                    konec = DateTime.Now.AddSeconds(30);
+                    while (!Enumerable.Range(0, seznam.grvLhuty.RowCount).Any(i => (string)seznam.grvLhuty.GetRowCellValue(i, "Popis") == "Odevzdat opravený soupis") && DateTime.Now < konec)
+                    { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    var tabulka = seznam.grdLhuty.Controls.OfType<DataGridView>().Single(t => t.Visible);
+                    foreach (DataGridViewRow radek in tabulka.Rows)
+                        splneno.Add(radek.Cells["colSplneno"] is DataGridViewCheckBoxCell ? radek.Cells["colSplneno"].Value : "text " + radek.Cells["colSplneno"].FormattedValue);
+                    detail.Close();
+                }
+            }), d => d.StartsWith("fChyboveHlaseni"));
+            Assert.Equal(new object[] { false, false }, splneno.Skip(splneno.Count - 2));
             ELhutaBase upravena = ELhutaBase.Nacist(idLhuty);
             Assert.Equal(("Odevzdat opravený soupis", termin.AddDays(2), false), (upravena.Popis, upravena.Od.Value, upravena.Splneno));
 

@@ -38,6 +38,10 @@ namespace Insolvence.Klient.Tests
                     new ESchranka { IdDS = "spr7knk", Nazev = "Kancelář", Aktivni = true, Preferovana = true, PlnyLogin = new ELogin { Jmeno = "ks7r2m", Heslo = "Spravce2027" }, OmezenyLogin = new ELogin() }, new object[] { true }));
             foreach (var osoba in Obecne.Base.Tridy.CacheOsob.NacistVseBezSystemove.Where(o => o.Ico == "27182819").ToList())
                 osoba.Smazat();
+            // vyhledávání schránek na stand-inu ISDS místo ostrého rozhraní z appsettings.json programu
+            var konfigurace = Obecne.Base.Tridy.Sdilene.Configuration;
+            string puvodniAdresa = konfigurace["ISDS:DataBoxSearch"];
+            konfigurace["ISDS:DataBoxSearch"] = "https://127.0.0.1:8442/DS/df";
             var zprava = new EZprava { StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena };
             bool podHledanim = false, ulozitLze = false;
             (object Osoba, object Schranka) prijemce = (null, null);
@@ -70,6 +74,7 @@ namespace Insolvence.Klient.Tests
                 return dialog is fVybratOsobu ? DialogResult.None : (DialogResult?)null;
             });
 
+            konfigurace["ISDS:DataBoxSearch"] = puvodniAdresa;
             Assert.True(podHledanim, "Mřížka nalezených na ISDS zakryla vyhledávací pole.");
             var veritel = Obecne.Base.Tridy.CacheOsob.NacistVseBezSystemove.Single(o => o.Ico == "27182819");
             Assert.Equal("Stavby Euler s.r.o.", veritel.Nazev);
