@@ -154,7 +154,7 @@ namespace Insolvence.Klient.Tests
             Assert.Contains(LhutaViewBase.NacistVse(null, true, false, DateTime.Today, DateTime.Today.AddDays(14)), l => l.IdLhuta == idLhuty);
 
             // úprava: znovu otevřená lhůta s jiným popisem a pozdějším termínem, při otevřeném seznamu lhůt detailu spisu;
-            // seznam se po uložení načte znovu a sloupec Splněno zůstane zaškrtávací
+            // seznam se po uložení načte znovu a sloupec Splněno zůstane zaškrtávací; zaškrtnutí v něm lhůtu splní
             var splneno = new List<object>();
             Assert.DoesNotContain(ZakladSpisu.Dialogy(() =>
             {
@@ -180,15 +180,25 @@ namespace Insolvence.Klient.Tests
                     var tabulka = seznam.grdLhuty.Controls.OfType<DataGridView>().Single(t => t.Visible);
                     foreach (DataGridViewRow radek in tabulka.Rows)
                         splneno.Add(radek.Cells["colSplneno"] is DataGridViewCheckBoxCell ? radek.Cells["colSplneno"].Value : "text " + radek.Cells["colSplneno"].FormattedValue);
+                    // splnění zaškrtnutím v seznamu
+                    int radekLhuty = seznam.grvLhuty.LocateByValue("IdLhuta", idLhuty) + tabulka.RowCount - seznam.grvLhuty.RowCount;
+                    tabulka.CurrentCell = tabulka.Rows[radekLhuty].Cells["colSplneno"];
+                    tabulka.BeginEdit(false);
+                    tabulka.CurrentCell.Value = true;
+                    konec = DateTime.Now.AddSeconds(30);
+                    while (!(bool)seznam.grvLhuty.GetRowCellValue(seznam.grvLhuty.LocateByValue("IdLhuta", idLhuty), "Splneno") || DateTime.Now < konec && !ELhutaBase.Nacist(idLhuty).Splneno)
+                    { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    var bunka = tabulka.Rows[seznam.grvLhuty.LocateByValue("IdLhuta", idLhuty) + tabulka.RowCount - seznam.grvLhuty.RowCount].Cells["colSplneno"];
+                    splneno.Add(bunka is DataGridViewCheckBoxCell ? bunka.Value : "text " + bunka.FormattedValue);
                     detail.Close();
                 }
             }), d => d.StartsWith("fChyboveHlaseni"));
-            Assert.Equal(new object[] { false, false }, splneno.Skip(splneno.Count - 2));
+            Assert.Equal(new object[] { false, false, true }, splneno.Skip(splneno.Count - 3));
             ELhutaBase upravena = ELhutaBase.Nacist(idLhuty);
-            Assert.Equal(("Odevzdat opravený soupis", termin.AddDays(2), false), (upravena.Popis, upravena.Od.Value, upravena.Splneno));
+            Assert.Equal(("Odevzdat opravený soupis", termin.AddDays(2), true), (upravena.Popis, upravena.Od.Value, upravena.Splneno));
 
-            // splnění zaškrtnutím v seznamu; splněnou lhůtu nelze smazat, po zrušení splnění se smaže
-            ELhutaBase.NastavitSplneni(idLhuty, true, spis.IdSpis);
+            // splněnou lhůtu nelze smazat, po zrušení splnění se smaže
             Assert.True(ELhutaBase.Nacist(idLhuty).Splneno);
             Assert.Contains(SOdpovediAno(() => LhutyHelper.SmazatLhutu(idLhuty, null)), d => d.Contains("Splněnou lhůtu nelze smazat."));
             ELhutaBase.NastavitSplneni(idLhuty, false, spis.IdSpis);
