@@ -14,6 +14,7 @@ namespace Insolvence.Klient.Tests
     public class DomovskaObrazovkaTests
     {
         private static T Najit<T>(Control kde, string nazev) where T : Control => (T)kde.Controls.Find(nazev, true).Single();
+        private static T Najit<T>(Control kde) where T : Control => kde.Controls.OfType<T>().Concat(kde.Controls.Cast<Control>().Select(Najit<T>)).FirstOrDefault(c => c != null);
 
         private static void Zpracovat()
         {
@@ -22,7 +23,8 @@ namespace Insolvence.Klient.Tests
         }
 
         // Nastavení domovské obrazovky uložené uživatelem se po novém otevření ukáže znovu: panel
-        // lhůt skrytý, kalendář zobrazený, tři sloupce; bez licencí modulů se nabízí jen tyto dva panely.
+        // lhůt skrytý, kalendář zobrazený, tři sloupce; bez licencí modulů se nabízí jen tyto dva panely. Výchozí
+        // panely zaberou víc sloupců, volba tří sloupců třetí sloupec přidá.
         [Fact]
         public void NastaveniPaneluDomovskeObrazovkySeUloziUzivateliAZobraziZnovu()
         {
@@ -46,6 +48,9 @@ namespace Insolvence.Klient.Tests
                 {
                     okno.Show();
                     Zpracovat();
+                    // Výchozí panely se do prvního sloupce vejdou jen do jeho kapacity, další jdou do dalších sloupců.
+                    var widgety = Najit<ucWidgety>(okno);
+                    Assert.True(widgety.WidgetView1.StackGroups.Count(g => g.Items.Count > 0) >= 2, "Všechny panely jsou v jednom sloupci.");
                     using (var nastaveni = new fNastaveniWidgety())
                     {
                         nastaveni.Show();
@@ -57,6 +62,7 @@ namespace Insolvence.Klient.Tests
                         Zpracovat();
                         Najit<SimpleButton>(nastaveni, "btnUlozit").PerformClick();
                     }
+                    Assert.Equal(3, widgety.WidgetView1.StackGroups.Count);
                     using (var nastaveni = new fNastaveniWidgety())
                     {
                         var seznam = Najit<CheckedListBoxControl>(nastaveni, "chklSeznamWidgetu");

@@ -137,8 +137,13 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
     {
         readonly WidgetView view;
         internal WidgetViewController(WidgetView view) { this.view = view; }
-        /// <summary>Moves the document into the group.</summary>
-        public bool Dock(Document document, StackGroup group) { if (document == null || group == null) return false; group.Items.Add(document); return true; }
+        /// <summary>Moves the document into the group; a group holding its Capacity of documents takes no more (the document stays where it is).</summary>
+        public bool Dock(Document document, StackGroup group)
+        {
+            if (document == null || group == null || group.Properties.Capacity > 0 && group.Items.Count >= group.Properties.Capacity && document.Parent != group) return false;
+            group.Items.Add(document);
+            return true;
+        }
         public bool Maximize(Document document) { if (document == null) return false; foreach (var d in view.Documents.OfType<Document>()) d.IsMaximized = d == document; view.Relayout(); return true; }
         public bool Restore(Document document) { if (document == null) return false; document.IsMaximized = false; view.Relayout(); return true; }
         public bool Close(BaseDocument document) { if (document == null) return false; view.CloseDocument(document); return true; }
