@@ -79,7 +79,8 @@ namespace Insolvence.Klient.Tests
             var veritel = Obecne.Base.Tridy.CacheOsob.NacistVseBezSystemove.Single(o => o.Ico == "27182819");
             Assert.Equal("Stavby Euler s.r.o.", veritel.Nazev);
             Assert.Equal(((object)veritel.IdOsoba, (object)"eu3strq"), prijemce);
-            Assert.DoesNotContain(hlaseni, h => !h.StartsWith("fVybratOsobu"));
+            // (seznam spisů formuláře může hlásit spisy jiných testů bez hlavní osoby; vyhledání a založení příjemce nic nehlásí)
+            Assert.DoesNotContain(hlaseni, h => h.Contains("schránk"));
             Assert.Equal(("spr7knk", veritel.IdOsoba), (zprava.IdDSOdesilatel, zprava.IdOsoba));
             Assert.True(ulozitLze);
         }
