@@ -33,6 +33,9 @@ namespace Insolvence.Klient.Tests
         {
             ZakladSpisu.Pripravit();
             TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            // úložiště příloh zpráv (Azurite), jak jeho konfiguraci ukládají data licence
+            SouboroveUlozisteTests.UlozitKonfiguraciUloziste();
             if (ESchranka.Nacist("spr7knk") == null)
                 Assert.True((bool)typeof(ESchranka).GetMethod("UlozitVytvorit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
                     new ESchranka { IdDS = "spr7knk", Nazev = "Kancelář", Aktivni = true, Preferovana = true, PlnyLogin = new ELogin { Jmeno = "ks7r2m", Heslo = "Spravce2027" }, OmezenyLogin = new ELogin() }, new object[] { true }));
@@ -43,7 +46,7 @@ namespace Insolvence.Klient.Tests
             string puvodniAdresa = konfigurace["ISDS:DataBoxSearch"];
             konfigurace["ISDS:DataBoxSearch"] = "https://127.0.0.1:8442/DS/df";
             var zprava = new EZprava { StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena };
-            bool podHledanim = false, ulozitLze = false;
+            bool podHledanim = false, ulozitLze = false, ulozeno = false;
             (object Osoba, object Schranka) prijemce = (null, null);
             var hlaseni = ZakladSpisu.Dialogy(() =>
             {
@@ -65,6 +68,15 @@ namespace Insolvence.Klient.Tests
                     typeof(fZpravaEdit).GetMethod("view_RowClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { nalezene, null });
                     prijemce = (lookup.EditValue, Pole<BaseEdit>(f, "luePrijemceSchranka").EditValue);
                     ulozitLze = Pole<SimpleButton>(f, "btnUlozitKoncept").Enabled && Pole<SimpleButton>(f, "btnUlozitAOdeslat").Enabled;
+                    var predmet = Pole<TextEdit>(f, "txtPredmet");
+                    predmet.Focus();
+                    predmet.EditValue = "Výzva k doplnění přihlášky";
+                    Pole<SimpleButton>(f, "btnUlozitKoncept").Focus();
+                    // Uložit koncept: oprávnění přihlášeného uživatele projde, nabídku modulu bez licence test odmítne;
+                    // za kontrolou licence pak ověření konceptu (existence schránky příjemce na ISDS) a uložení.
+                    Pole<SimpleButton>(f, "btnUlozitKoncept").PerformClick();
+                    ulozeno = (bool)typeof(fZpravaEdit).GetMethod("ValidaceKonceptu", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null)
+                        && zprava.UlozitVytvorit(Pole<Obecne.GUI.ObecneOdeslani.Zasilka>(f, "_zasilka"));
                     f.Close();
                 }
             }, (dialog, text) =>
@@ -80,9 +92,14 @@ namespace Insolvence.Klient.Tests
             Assert.Equal("Stavby Euler s.r.o.", veritel.Nazev);
             Assert.Equal(((object)veritel.IdOsoba, (object)"eu3strq"), prijemce);
             // (seznam spisů formuláře může hlásit spisy jiných testů bez hlavní osoby; vyhledání a založení příjemce nic nehlásí)
-            Assert.DoesNotContain(hlaseni, h => h.Contains("schránk"));
+            Assert.DoesNotContain(hlaseni, h => h.Contains("schránk") && !h.StartsWith("fVyzkousetModul"));
             Assert.Equal(("spr7knk", veritel.IdOsoba), (zprava.IdDSOdesilatel, zprava.IdOsoba));
             Assert.True(ulozitLze);
+            Assert.True(ulozeno, string.Join(" | ", hlaseni));
+            // oprávnění uživatele prošlo až ke kontrole licence (nabídka vyzkoušet modul)
+            Assert.Contains(hlaseni, h => h.StartsWith("fVyzkousetModul"));
+            var koncept = EZprava.Nacist(zprava.Id);
+            Assert.Equal(("Výzva k doplnění přihlášky", "eu3strq", EZpravaBase.EStavOdchozi.OdchoziVytvorena), (koncept.Predmet, koncept.IdDSPrijemce, koncept.StavOdchozi));
         }
     }
 }
