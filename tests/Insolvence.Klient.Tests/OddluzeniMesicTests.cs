@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Insolvence.Klient.BankaExport;
 using Insolvence.Klient.Entity;
@@ -139,86 +140,102 @@ namespace Insolvence.Klient.Tests
 
         static DataTable Procedura(string nazev, Database.DBParametry parametry) => Database.DB.ExecuteDataTableStatic(nazev, parametry, CommandType.StoredProcedure);
 
-        // Měsíc oddlužení se dvěma věřiteli: příchozí platba rozpočtená na odměnu správce, deponaci zálohy a věřitele,
-        // vyplacení věřitelům platebními příkazy, jejich export do ABO a uzavření měsíce procedurami; podíly dalšího
-        // měsíce začínají koncovou výší uzavřeného měsíce se zůstatky účtů.
+        static DevExpress.XtraEditors.SimpleButton Tlacitko(Control uc, string nazev) => (DevExpress.XtraEditors.SimpleButton)uc.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(uc);
+
+        /// <summary>Detail spisu se záložkou Aktuální měsíc, až mřížka měsíce načte podíly; pak akce nad jejím ovládacím prvkem.</summary>
+        static void VAktualnimMesici(ESpis spis, Action<fDetailRizeni, ucAktualniMesic> akce)
+        {
+            using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+            {
+                ZakladSpisu.DokoncitRejstrik(detail);
+                detail.Show();
+                ((DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single()).SelectedTabPage = detail.xtpOddAktualniMesic;
+                var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)detail.ucAktualniMesic1.grdOddAktualniMesic.MainView;
+                DateTime konec = DateTime.Now.AddSeconds(30);
+                while (mrizka.RowCount < 2 && DateTime.Now < konec) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                akce(detail, detail.ucAktualniMesic1);
+                detail.Close();
+            }
+        }
+
+        // Měsíc oddlužení se dvěma věřiteli ovládacími prvky detailu spisu: příchozí platba rozpočtená na odměnu správce,
+        // deponaci zálohy a věřitele, vyplacení věřitelům platebními příkazy, jejich export do ABO a uzavření měsíce; podíly
+        // dalšího měsíce začínají koncovou výší uzavřeného měsíce se zůstatky účtů; nakonec se oddlužení smaže.
         [Fact]
         public void MesicSeRozpocteVyplatiExportujeAUzavre()
         {
             ZakladSpisu.Pripravit();
+            // oprávnění přihlášeného uživatele, jak je program načte při startu (uzavření měsíce a smazání oddlužení je ověřují)
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
             int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
             var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1001/2026", 60000, 40000);
             oddluzeni = SpustitSplatkovyKalendar(oddluzeni);
             ZapsatPrichoziPlatbu(spis, oddluzeni, 9000);
-            var rozpocet = Rozpocitat(spis, oddluzeni);
+
+            string adresar = Path.Combine(Path.GetTempPath(), "abo-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(adresar);
+            var profil = EBankovniProfil.Vytvorit("ABO test", adresar, EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.ABO, true, null, 50, null, null, null);
+
+            // Záložka Aktuální měsíc: Rozpočet (okno rozpočtu: Provést) rozpočte příchozí platbu, mřížka měsíce pak ukáže
+            // oba podíly s částkami k vyplacení; přechod k vyplácení: Vyplatit všechny; přechod k platebním příkazům:
+            // Export do banky s profilem ABO a datem splatnosti.
+            EPredrozpocet rozpocet = null;
+            var radky = new List<(string, decimal)>();
+            var hlaseni = ZakladSpisu.Dialogy(() => VAktualnimMesici(spis, (detail, mesic) =>
+            {
+                Tlacitko(mesic, "ddbRozpocet").PerformClick();
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)mesic.grdOddAktualniMesic.MainView;
+                for (int i = 0; i < mrizka.RowCount; i++)
+                    radky.Add(((string)mrizka.GetRowCellValue(i, "veritel"), (decimal)mrizka.GetRowCellValue(i, "k_vyplaceni")));
+                Assert.Equal(detail.xtpOddStavUctu, detail.xtcDetailRizeni.SelectedTabPage);
+                Tlacitko(detail.ucKVyplaceni1, "btnVyplatitVsechny").PerformClick();
+                Assert.Equal(detail.xtpPlatebniPrikazy, detail.xtcDetailRizeni.SelectedTabPage);
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                detail.ucPlatebniPrikazySpis1.cmbBankovniProfil.EditValue = profil.IdBankovniProfil.Value;
+                Tlacitko(detail.ucPlatebniPrikazySpis1, "btnExportDoBanky").PerformClick();
+            }), (dialog, text) =>
+            {
+                if (dialog is faPredrozpocet okno)
+                    rozpocet = (EPredrozpocet)typeof(faPredrozpocet).GetField("predrozpocet", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+                return Odpovedet(dialog, text);
+            });
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Nastala chyba"));
+            Assert.Equal(EPredrozpocet.EStatusRozpoctu.UspesneProveden, rozpocet.PredrozpocetStatus);
 
             // Měsíční přehled podílů, parametry měsíce a přednostní platby, jak je čtou obrazovky měsíce.
             DataTable prehled = Procedura("ASPV_MESICNI_PREHLED", new Database.DBParametry { { "@id_oddluzeni", oddluzeni.Id }, { "@id_mesice", idMesice } });
             Assert.Equal(2, prehled.Rows.Count);
             decimal odmena = SOddluzeniKoeficienty.SpoctiMesicniOdmenuSpravce(idMesice, true, false);
-            decimal veritelum = prehled.Rows.Cast<DataRow>().Sum(r => (decimal)r["k_vyplaceni"]);
+            // k vyplacení, jak je ukázala mřížka měsíce po rozpočtu (po výplatě je v přehledu nula)
+            decimal veritelum = radky.Sum(r => r.Item2);
             Assert.Equal(9000 - odmena - rozpocet.RezervaPohyb, veritelum);
             Assert.Equal(rozpocet.KRozpocitavani, veritelum);
             Assert.Equal(new[] { 0.6m, 0.4m }, prehled.Rows.Cast<DataRow>().Select(r => (decimal)r["proc_podilu"]));
-            Assert.Equal(Math.Round(veritelum * 0.6m, 2), (decimal)prehled.Rows[0]["k_vyplaceni"]);
+            Assert.Equal(Math.Round(veritelum * 0.6m, 2), radky[0].Item2);
             var parametryMesice = View.MesicniParametryOddluzeniView.NacistVse(oddluzeni.Id).Single(m => m.IdMesice == idMesice);
             Assert.Equal((1, 9000m, veritelum), (parametryMesice.PoradiMesice, parametryMesice.Prijato, parametryMesice.Rozpocteno));
             Assert.True(EPrednostniPlatby.NacistProMesicOddluzeni(oddluzeni.Id, idMesice).Single(p => p.IdTypuPravidelnePlatby == TypPrednostni.OdmenaSpravce).IdPredrozpoctu.HasValue);
+            Assert.Equal(prehled.Rows.Cast<DataRow>().Select(r => ((string)r["veritel"], 0m)), prehled.Rows.Cast<DataRow>().Select(r => ((string)r["veritel"], (decimal)r["k_vyplaceni"])));
+            Assert.Equal(prehled.Rows.Cast<DataRow>().Select(r => (string)r["veritel"]), radky.Select(r => r.Item1));
 
-            // Záložka Aktuální měsíc detailu spisu ukáže oba podíly měsíce (mřížka navržená nad datasetem dostane tabulku procedury).
-            var radky = new List<(string, decimal)>();
-            var hlaseni = ZakladSpisu.Dialogy(() =>
-            {
-                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
-                {
-                    ZakladSpisu.DokoncitRejstrik(detail);
-                    detail.Show();
-                    ((DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single()).SelectedTabPage = detail.xtpOddAktualniMesic;
-                    var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)detail.ucAktualniMesic1.grdOddAktualniMesic.MainView;
-                    DateTime konec = DateTime.Now.AddSeconds(30);
-                    while (mrizka.RowCount < 2 && DateTime.Now < konec) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-                    for (int i = 0; i < mrizka.RowCount; i++)
-                        radky.Add(((string)mrizka.GetRowCellValue(i, "veritel"), (decimal)mrizka.GetRowCellValue(i, "k_vyplaceni")));
-                    detail.Close();
-                }
-            });
-            Assert.DoesNotContain(hlaseni, h => h.Contains("Nastala chyba"));
-            Assert.Equal(prehled.Rows.Cast<DataRow>().Select(r => ((string)r["veritel"], (decimal)r["k_vyplaceni"])), radky);
-
-            // Výplata všem věřitelům a export příkazů do ABO.
-            using (var db = new Database.DB(true))
-            {
-                db.BeginTransaction();
-                var vyplaceno = VyplatitZUctu.VyplatitVsechnyVeritele(EOddluzeniFull.Nacist(oddluzeni.Id, db), ISIR.IRIS.Entity.EDluznik.Nacist(spis.IdDluznik), db);
-                Assert.Equal((2, veritelum), vyplaceno);
-                db.CommitTransaction();
-            }
             var parametryPrikazu = new Database.DBParametry { { "@id_rizeni", spis.IdSpis.Value }, { "@id_mesice", idMesice }, { "@rozsiritONezpracovane", false } };
             DataTable prikazy = Procedura("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu);
             Assert.Equal(new[] { odmena, Math.Round(veritelum * 0.6m, 2), veritelum - Math.Round(veritelum * 0.6m, 2) }, prikazy.Rows.Cast<DataRow>().Select(r => (decimal)r["castka"]));
-            Assert.All(prikazy.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r["datum_vygen_el_prikazu"]));
 
-            string adresar = Path.Combine(Path.GetTempPath(), "abo-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(adresar);
-            // Profil se před exportem načte znovu jako na obrazovce platebních příkazů.
-            var profil = EBankovniProfil.Nacist(EBankovniProfil.Vytvorit("ABO test", adresar, EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.ABO, true, null, 50, null, null, null).IdBankovniProfil.Value);
-            profil.DatumPoslednihoExportu = DateTime.Now;
-            var export = new ABONewPlatba();
-            export.ZacatekExportu("prikazy", DateTime.Today.AddDays(3), profil);
-            export.PridatSpisDoExportu(spis.IdSpis.Value, idMesice, false);
-            export.KonecExportu();
-            string[] soubor = File.ReadAllLines(Path.Combine(adresar, "prikazy.kpc"));
+            string[] soubor = File.ReadAllLines(Directory.GetFiles(adresar).Single());
             Assert.StartsWith("UHL1", soubor[0]);
             Assert.Contains(soubor, r => r.StartsWith("000035-3000145399 " + (odmena * 100).ToString("F0") + " "));
             Assert.Contains(soubor, r => r.StartsWith("000000-1234567890 " + (Math.Round(veritelum * 0.6m, 2) * 100).ToString("F0") + " 712345 0100"));
             Assert.Contains(soubor, r => r.StartsWith("2 19-2000145399 " + ((odmena + veritelum) * 100).ToString("F0") + " "));
-            prikazy = Procedura("ASPV_PLATEBNI_PRIKAZY", parametryPrikazu);
             Assert.All(prikazy.Rows.Cast<DataRow>(), r => Assert.Equal(DateTime.Today.AddDays(3), (DateTime)r["datum_splatnosti"]));
             Assert.All(prikazy.Rows.Cast<DataRow>(), r => Assert.NotEqual(DBNull.Value, r["datum_vygen_el_prikazu"]));
             Assert.Equal(0, Procedura("ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT", parametryPrikazu).Rows.Count);
 
-            UzavritMesic(oddluzeni);
+            // Uzavřít měsíc na záložce Aktuální měsíc.
+            hlaseni = ZakladSpisu.Dialogy(() => VAktualnimMesici(spis, (detail, mesic) => Tlacitko(mesic, "btnAktMesicUzavrit").PerformClick()), Odpovedet);
+            Assert.False(hlaseni.Any(h => h.Contains("Nastala chyba") || h.Contains("uzavřít měsíc.") || h.Contains("oprávnění")), string.Join(Environment.NewLine, hlaseni));
             var uzavrene = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice).OrderBy(p => p.CisloPodilu).ToList();
             var dalsi = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1).OrderBy(p => p.CisloPodilu).ToList();
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.PocatecniVyse));
@@ -237,6 +254,37 @@ namespace Insolvence.Klient.Tests
                 db.CommitTransaction();
             }
             Assert.Equal(dalsi.Select(p => p.PocatecniVyse), EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1).Select(p => p.PocatecniVyse));
+
+            // Smazat oddlužení (záložka Oddlužení, po prvním měsíci se zálohou databáze a heslem uživatele).
+            hlaseni = ZakladSpisu.Dialogy(() => VAktualnimMesici(spis, (detail, mesic) =>
+            {
+                detail.xtcDetailRizeni.SelectedTabPage = detail.xtpOddluzeniStav;
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                var smazat = Tlacitko(detail.ucOddluzeniStav1, "btnOddZalozitSmazat");
+                Assert.Equal(("Smazat oddlužení", true), (smazat.Text, smazat.Enabled));
+                smazat.PerformClick();
+            }), Odpovedet);
+            Assert.Contains(hlaseni, h => h.Contains("Oddlužení bylo smazáno."));
+            Assert.Null(EOddluzeniFull.NacistPodleRizeni(spis.IdSpis.Value));
+        }
+
+        /// <summary>Odpovědi uživatele v oknech a dotazech obrazovek měsíce: rozpočet se provede, výplata, přechody, datum splatnosti,
+        /// uzavření a smazání se potvrdí (heslo přihlášeného uživatele); ostatní hlášení se zavřou.</summary>
+        static DialogResult? Odpovedet(Form dialog, string text)
+        {
+            switch (dialog)
+            {
+                case faPredrozpocet rozpocet:
+                    rozpocet.BeginInvoke(new Action(() => rozpocet.btnProvest.PerformClick()));
+                    return DialogResult.None;
+                case fDatumSplatnosti datum:
+                    datum.BeginInvoke(new Action(() => { datum.deDatumSplatnosti.DateTime = DateTime.Today.AddDays(3); datum.btnOK.PerformClick(); }));
+                    return DialogResult.None;
+                case Obecne.GUI.Formulare.fZadatText heslo:
+                    heslo.BeginInvoke(new Action(() => { heslo.Controls.Find("txtHodnota", true).Single().Text = TestovaciDatabaze.HesloSpravce; ((DevExpress.XtraEditors.SimpleButton)heslo.Controls.Find("btnOK", true).Single()).PerformClick(); }));
+                    return DialogResult.None;
+            }
+            return new[] { "přejít k vyplácení", "provést výplatu všech", "přejít k platebním příkazům", "uzavřít měsíc", "Opravdu chcete pokračovat" }.Any(text.Contains) ? DialogResult.Yes : (DialogResult?)null;
         }
 
         // Návrat k předchozímu měsíci a vynulování měsíce jako na obrazovce aktuálního měsíce: návrat vrátí oddlužení do

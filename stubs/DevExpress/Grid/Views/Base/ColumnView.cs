@@ -510,7 +510,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (listIndex < 0 || listIndex >= List.Count || string.IsNullOrEmpty(fieldName)) return null;
             object row = List[listIndex];
             var p = FindProperty(fieldName);
-            if (p != null) return p.GetValue(row);
+            // A list of an interface holding rows of several classes (the budget's incoming and priority payments) has its
+            // fields from its first row's class: a row of another class is read by its own fields.
+            if (p != null && (row == null || p.ComponentType.IsInstanceOfType(row))) return p.GetValue(row);
             foreach (var part in fieldName.Split('.'))
             {
                 if (row == null || row is DBNull) return null;
