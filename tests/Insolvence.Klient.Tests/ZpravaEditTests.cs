@@ -79,6 +79,24 @@ namespace Insolvence.Klient.Tests
                         && zprava.UlozitVytvorit(Pole<Obecne.GUI.ObecneOdeslani.Zasilka>(f, "_zasilka"));
                     f.Close();
                 }
+                if (!ulozeno) return;
+                // Koncept znovu otevřený: příloha (jak ji za kontrolou licence přidá seznam příloh z vybraného souboru)
+                // a Odeslat; za kontrolou licence ověření k odeslání (schránka příjemce na ISDS), uložení s přílohou na
+                // úložiště a zpráva schválená k odeslání.
+                using (var f = new fZpravaEdit(EZprava.Nacist(zprava.Id)))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    var koncept = (EZprava)Pole<BindingSource>(f, "bsZprava").DataSource;
+                    var priloha = new DS.GUI.Entity.EPrilohaZpravy { Nazev = "Vyzva.txt", Obsah = System.Text.Encoding.UTF8.GetBytes("Výzva k doplnění přihlášky.") };
+                    priloha.Velikost = priloha.Obsah.Length;
+                    if (koncept.LzePridatPrilohu(priloha)) koncept.Prilohy.Add(priloha);
+                    Pole<SimpleButton>(f, "btnUlozitAOdeslat").PerformClick();
+                    if ((bool)typeof(fZpravaEdit).GetMethod("ValidaceKOdeslani", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null)
+                        && koncept.UlozitVytvorit(Pole<Obecne.GUI.ObecneOdeslani.Zasilka>(f, "_zasilka")))
+                        koncept.NastavitStavOdchozi(EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani);
+                    f.Close();
+                }
             }, (dialog, text) =>
             {
                 if (dialog is fVybratOsobu)
@@ -99,7 +117,9 @@ namespace Insolvence.Klient.Tests
             // oprávnění uživatele prošlo až ke kontrole licence (nabídka vyzkoušet modul)
             Assert.Contains(hlaseni, h => h.StartsWith("fVyzkousetModul"));
             var koncept = EZprava.Nacist(zprava.Id);
-            Assert.Equal(("Výzva k doplnění přihlášky", "eu3strq", EZpravaBase.EStavOdchozi.OdchoziVytvorena), (koncept.Predmet, koncept.IdDSPrijemce, koncept.StavOdchozi));
+            Assert.Equal(("Výzva k doplnění přihlášky", "eu3strq", EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani), (koncept.Predmet, koncept.IdDSPrijemce, koncept.StavOdchozi));
+            Assert.Equal(new[] { "Vyzva.txt" }, koncept.Prilohy.Select(p => p.Nazev));
+            Assert.True(koncept.Prilohy.Single().IdSouborPriloha > 0);
         }
     }
 }
