@@ -189,6 +189,10 @@ namespace Insolvence.Klient.Tests
                 var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)mesic.grdOddAktualniMesic.MainView;
                 for (int i = 0; i < mrizka.RowCount; i++)
                     radky.Add(((string)mrizka.GetRowCellValue(i, "veritel"), (decimal)mrizka.GetRowCellValue(i, "k_vyplaceni")));
+                // příchozí platba je v seznamu plateb měsíce zaškrtnutá jako rozpočtená (sloupec s hodnotami 1 / 0)
+                var platby = mesic.ucPrichoziPlatby1.grdOddPrichoziPlatby.Controls.OfType<DataGridView>().Single(t => t.Columns.Cast<DataGridViewColumn>().Any(c => c.HeaderText == "Rozpočteno"));
+                int rozpocteno = platby.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Rozpočteno").Index;
+                Assert.Equal(CheckState.Checked, platby.Rows[platby.RowCount - 1].Cells[rozpocteno].Value);
                 Assert.Equal(detail.xtpOddStavUctu, detail.xtcDetailRizeni.SelectedTabPage);
                 Tlacitko(detail.ucKVyplaceni1, "btnVyplatitVsechny").PerformClick();
                 Assert.Equal(detail.xtpPlatebniPrikazy, detail.xtcDetailRizeni.SelectedTabPage);
