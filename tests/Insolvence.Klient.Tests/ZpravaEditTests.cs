@@ -47,6 +47,7 @@ namespace Insolvence.Klient.Tests
             konfigurace["ISDS:DataBoxSearch"] = "https://127.0.0.1:8442/DS/df";
             var zprava = new EZprava { StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena };
             bool podHledanim = false, ulozitLze = false, ulozeno = false;
+            string nazevPrilohy = "Vyzva " + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt";
             (object Osoba, object Schranka) prijemce = (null, null);
             var hlaseni = ZakladSpisu.Dialogy(() =>
             {
@@ -88,7 +89,8 @@ namespace Insolvence.Klient.Tests
                     f.Show();
                     Application.DoEvents();
                     var koncept = (EZprava)Pole<BindingSource>(f, "bsZprava").DataSource;
-                    var priloha = new DS.GUI.Entity.EPrilohaZpravy { Nazev = "Vyzva.txt", Obsah = System.Text.Encoding.UTF8.GetBytes("Výzva k doplnění přihlášky.") };
+                    // jedinečný název: objekt v úložišti nese id zprávy a nesmí se setkat s objekty dřívějších databází v témže Azurite
+                    var priloha = new DS.GUI.Entity.EPrilohaZpravy { Nazev = nazevPrilohy, Obsah = System.Text.Encoding.UTF8.GetBytes("Výzva k doplnění přihlášky.") };
                     priloha.Velikost = priloha.Obsah.Length;
                     if (koncept.LzePridatPrilohu(priloha)) koncept.Prilohy.Add(priloha);
                     Pole<SimpleButton>(f, "btnUlozitAOdeslat").PerformClick();
@@ -118,7 +120,7 @@ namespace Insolvence.Klient.Tests
             Assert.Contains(hlaseni, h => h.StartsWith("fVyzkousetModul"));
             var koncept = EZprava.Nacist(zprava.Id);
             Assert.Equal(("Výzva k doplnění přihlášky", "eu3strq", EZpravaBase.EStavOdchozi.OdchoziSchvalenaKOdeslani), (koncept.Predmet, koncept.IdDSPrijemce, koncept.StavOdchozi));
-            Assert.Equal(new[] { "Vyzva.txt" }, koncept.Prilohy.Select(p => p.Nazev));
+            Assert.Equal(new[] { nazevPrilohy }, koncept.Prilohy.Select(p => p.Nazev));
             Assert.True(koncept.Prilohy.Single().IdSouborPriloha > 0);
         }
     }
