@@ -205,6 +205,13 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (source is ISupportInitializeNotification zdroj && !zdroj.IsInitialized)
                         zdroj.Initialized += (s, e) => { if (BindPending) OnDataSourceChanged(); };
                 }
+                catch (ArgumentException)
+                {
+                    // A DataMember left from the designer that the new source has no list of (a DataTable put where a DataSet
+                    // with that table was) is passed over: the source's own rows are shown.
+                    resolved = ListBindingHelper.GetList(source);
+                    BindPending = false;
+                }
                 l = resolved as IList;
                 if (l == null && resolved is IEnumerable e && !(resolved is string)) l = e.Cast<object>().ToList();
                 else if (l == null && resolved != null) l = new List<object> { resolved };
@@ -481,10 +488,13 @@ namespace DevExpress.XtraGrid.Views.Base
             return column != null ? GetListValue(listIndex, column) : ReadField(listIndex, fieldName);
         }
 
+        /// <summary>A column with an unbound type whose FieldName names a field of the data source shows and edits that field.</summary>
+        bool Unbound(GridColumn column) => column.IsUnbound && (!string.IsNullOrEmpty(column.UnboundExpression) || FindProperty(column.FieldName) == null);
+
         internal object GetListValue(int listIndex, GridColumn column)
         {
             if (listIndex < 0 || listIndex >= List.Count) return null;
-            if (column.IsUnbound)
+            if (Unbound(column))
             {
                 if (!string.IsNullOrEmpty(column.UnboundExpression))
                     return CriteriaOperator.Parse(column.UnboundExpression)?.Evaluate(f => f == column.FieldName ? null : GetListValue(listIndex, f));
@@ -500,7 +510,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (listIndex < 0 || listIndex >= List.Count || string.IsNullOrEmpty(fieldName)) return null;
             object row = List[listIndex];
             var p = FindProperty(fieldName);
-            if (p != null) return p.GetValue(row);
+            // A list of an interface holding rows of several classes (the budget's incoming and priority payments) has its
+            // fields from its first row's class: a row of another class is read by its own fields.
+            if (p != null && (row == null || p.ComponentType.IsInstanceOfType(row))) return p.GetValue(row);
             foreach (var part in fieldName.Split('.'))
             {
                 if (row == null || row is DBNull) return null;
@@ -513,7 +525,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void WriteField(int listIndex, GridColumn column, object value)
         {
-            if (column.IsUnbound)
+            if (Unbound(column))
             {
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, List[listIndex], value, false));
                 return;
