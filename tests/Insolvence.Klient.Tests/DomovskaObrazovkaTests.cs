@@ -31,6 +31,9 @@ namespace Insolvence.Klient.Tests
         {
             Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
             Insolvence.Testy.TestovaciDatabaze.Prihlasit(Insolvence.Testy.TestovaciDatabaze.Spravce, Insolvence.Testy.TestovaciDatabaze.HesloSpravce);
+            // Výchozí panely: rozložení a nastavení panelů, která správci uložila hlavní okna jiných testů, se zahodí.
+            Database.DB.ExecuteNonQueryStatic("DELETE FROM tbl_nastaveni_uvodni_okno WHERE id_uzivatel = @id; DELETE FROM tbl_widget_nastaveni WHERE id_uzivatel = @id",
+                new Database.DBParametry { { "@id", Sdilene.PrihlasenyUzivatel.IdUzivatel } });
             // Napojení společných obrazovek na program (panely domovské obrazovky aj.), jak je provede start programu.
             typeof(MainModule.Program).GetMethod("NastavitObecne", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(FormatterServices.GetUninitializedObject(typeof(MainModule.Program)), null);
