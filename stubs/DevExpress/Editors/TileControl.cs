@@ -409,20 +409,41 @@ namespace DevExpress.XtraEditors
                 using (var b = new SolidBrush(item.Enabled ? back : ControlPaint.Light(back))) g.FillRectangle(b, r);
                 if (item == selectedItem && AllowSelectedItem)
                     using (var pen = new Pen(SelectionColor, SelectionBorderWidth)) g.DrawRectangle(pen, r);
-                var inner = new Rectangle(r.X + ItemPadding.Left, r.Y + ItemPadding.Top, r.Width - ItemPadding.Horizontal, r.Height - ItemPadding.Vertical);
+                var inner = InnerBounds(item);
                 foreach (var el in item.ShownElements)
                 {
                     var ea = el.Appearance.Normal;
                     if (el.Image != null) g.DrawImage(el.Image, Place(inner, el.ImageOptions.ImageAlignment, FitImage(el.Image.Size, inner.Size, el.ImageOptions.ImageScaleMode), el.ImageOptions.ImageLocation));
                     if (el.Text.Length == 0) continue;
-                    var font = ea.Options.UseFont ? ea.GetFont() : own.Options.UseFont ? own.GetFont() : Font;
                     var color = ea.Options.UseForeColor ? ea.ForeColor : fore;
-                    string text = System.Text.RegularExpressions.Regex.Replace(el.Text, "</?[a-zA-Z]+(=[^>]*)?>", "");
-                    var size = TextRenderer.MeasureText(text, font, inner.Size, TextFormatFlags.WordBreak);
-                    var place = Place(inner, el.TextAlignment, new Size(Math.Min(size.Width, inner.Width), Math.Min(size.Height, inner.Height)), el.TextLocation);
-                    TextRenderer.DrawText(g, text, font, place, color, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+                    TextRenderer.DrawText(g, ShownText(el), ElementFont(item, el), TextBounds(item, el), color, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
                 }
             }
+        }
+
+        Rectangle InnerBounds(TileItem item)
+        {
+            var r = item.ItemInfo.Bounds;
+            return new Rectangle(r.X + ItemPadding.Left, r.Y + ItemPadding.Top, r.Width - ItemPadding.Horizontal, r.Height - ItemPadding.Vertical);
+        }
+
+        Font ElementFont(TileItem item, TileItemElement el)
+        {
+            var ea = el.Appearance.Normal;
+            var own = StateAppearance(item.AppearanceItem, item);
+            return ea.Options.UseFont ? ea.GetFont() : own.Options.UseFont ? own.GetFont() : Font;
+        }
+
+        static string ShownText(TileItemElement el) => System.Text.RegularExpressions.Regex.Replace(el.Text, "</?[a-zA-Z]+(=[^>]*)?>", "");
+
+        /// <summary>Where the element's text goes in the tile: wrapped to the tile (or to the element's MaxWidth),
+        /// put at its alignment and moved by its TextLocation.</summary>
+        internal Rectangle TextBounds(TileItem item, TileItemElement el)
+        {
+            var inner = InnerBounds(item);
+            int width = el.MaxWidth > 0 ? Math.Min(el.MaxWidth, inner.Width) : inner.Width;
+            var size = TextRenderer.MeasureText(ShownText(el), ElementFont(item, el), new Size(width, inner.Height), TextFormatFlags.WordBreak);
+            return Place(inner, el.TextAlignment, new Size(Math.Min(size.Width, width), Math.Min(size.Height, inner.Height)), el.TextLocation);
         }
 
         static Size FitImage(Size image, Size area, TileItemImageScaleMode mode)
