@@ -3341,7 +3341,7 @@ AS
 SELECT r.id, r.id_pobocka, r.spisova_znacka, d.id_osoba AS id_osoba_spisu, r.zvyrazneni, u.jmeno AS referent, r.id_referenta AS id_referent,
 	CAST(CASE WHEN r.id_stavu IN (4, 5, 8) THEN 1 ELSE 0 END AS bit) AS archivni
 FROM tbl_rizeni r
-LEFT OUTER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
+INNER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik AND d.id_osoba IS NOT NULL
 LEFT OUTER JOIN tbl_uzivatel u ON r.id_referenta = u.id
 GO
 
