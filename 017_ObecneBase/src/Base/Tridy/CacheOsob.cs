@@ -96,9 +96,11 @@ namespace Obecne.Base.Tridy
 
         /// <summary>
         /// Osoba podle Id potomka a typu osoby; chybějící se načte z databáze. Nezjištěný typ (seznamy, které typ
-        /// osoby určují jen v některých produktech) je potomek programu, v Insolvenci dlužník.
+        /// osoby určují jen v některých produktech) je potomek programu, v Insolvenci dlužník. Obecná osoba v modulu
+        /// (spisy datových schránek) je dána přímo Id osoby.
         /// </summary>
-        public static EOsoba Nacist(int idPotomek, ETypOsoba typOsoby) => Nacist<EOsoba>(typOsoby == ETypOsoba.Nezjisten ? ETypOsoba.Potomek : typOsoby, idPotomek);
+        public static EOsoba Nacist(int idPotomek, ETypOsoba typOsoby) => typOsoby == ETypOsoba.COMMON_OSOBA_V_MODULU ? Nacist(idPotomek)
+            : Nacist<EOsoba>(typOsoby == ETypOsoba.Nezjisten ? ETypOsoba.Potomek : typOsoby, idPotomek);
 
         /// <summary>Osoba podle typu osoby a Id potomka; chybějící se načte z databáze.</summary>
         public static T Nacist<T>(ETypOsoba typOsoby, int idPotomek) where T : EOsoba
