@@ -47,10 +47,13 @@ namespace Insolvence.Klient.Tests
                 if (_vlaknoOken == null)
                 {
                     var pripraveno = new System.Threading.ManualResetEventSlim();
+                    Exception chybaVlakna = null;
                     var vlakno = new System.Threading.Thread(() =>
                     {
-                        var okno = new Control();
-                        okno.CreateControl();
+                        // chyba vzniku okna se ohlásí testu, který by jinak čekal bez konce
+                        Control okno;
+                        try { okno = new Control(); okno.CreateControl(); }
+                        catch (Exception ex) { chybaVlakna = ex; pripraveno.Set(); return; }
                         _vlaknoOken = okno;
                         // hlášení, které přijde až po akci testu (dokončení práce na pozadí), se zavře, aby vlákno nečekalo
                         var zavirac = new Timer { Interval = 500 };
@@ -70,7 +73,10 @@ namespace Insolvence.Klient.Tests
                     });
                     vlakno.SetApartmentState(System.Threading.ApartmentState.STA);
                     vlakno.Start();
-                    pripraveno.Wait();
+                    if (!pripraveno.Wait(TimeSpan.FromMinutes(2)))
+                        throw new TimeoutException("Vlákno oken nevzniklo.");
+                    if (chybaVlakna != null)
+                        throw new InvalidOperationException("Vlákno oken nevzniklo.", chybaVlakna);
                 }
             }
             T vysledek = default;
