@@ -31,9 +31,9 @@ namespace Insolvence.Klient.Tests
         // hlasitosti (Core Audio) hlásí úroveň, a přihlásí se k oznámením o zařízeních; náhled otevře virtuální kameru OBS.
         // Nahrávání se spustí, pozastaví, obnoví a zastaví přes OBS a nahrávka (prázdné video nahrané délky) se uloží do
         // Souborového úložiště s kontrolním součtem (otisk SHA-3 nahrávky) a jeho PDF, provázané jako v programu.
-        // Passes on its own; in the whole Klient run it still fails at times after other tests (the data-box editor the
-        // recording opens, the stored files looked up by name), so it is skipped there until that is mended (issue 30).
-        [Fact(Skip = "order-dependent in the full run (issue 30)")]
+        // Bez aktivní datové schránky (jiné testy ji zakládají) program kontrolní součet uloží jako PDF; se schránkou by ho
+        // poslal datovou zprávou.
+        [Fact]
         public void KameraSeSvymiRozlisenimiAMikrofonSeNabidnouKNahravani()
         {
             ZakladSpisu.Pripravit();
@@ -68,6 +68,8 @@ namespace Insolvence.Klient.Tests
                     kontejner.DeleteBlob(blob.Name);
             if (Directory.Exists(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka))
                 Directory.Delete(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka, true);
+            var schranky = Database.DB.ExecuteDataTableStatic("SELECT idds FROM tbl_ds_schranka WHERE aktivni = 1").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["idds"]).ToList();
+            Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 0");
             // Tlačítko nahrávání se po spuštění a zastavení znovu povolí přes hlavní okno programu.
             var hlavniOkno = ZakladSpisu.VOkne(() =>
             {
@@ -158,6 +160,8 @@ namespace Insolvence.Klient.Tests
                         // proces mezitím skončil
                     }
                 Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ident SET serioveCislo = NULL");
+                foreach (string idds in schranky)
+                    Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 1 WHERE idds = @idds", new Database.DBParametry().Add("@idds", idds));
             }
         }
     }

@@ -55,6 +55,8 @@ namespace Insolvence.Klient.Tests
                         try { okno = new Control(); okno.CreateControl(); }
                         catch (Exception ex) { chybaVlakna = ex; pripraveno.Set(); return; }
                         _vlaknoOken = okno;
+                        // dokončení práce na pozadí mimo akce testů patří také tomuto vláknu (vlákno dřívějšího okna už neběží)
+                        typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, okno);
                         // hlášení, které přijde až po akci testu (dokončení práce na pozadí), se zavře, aby vlákno nečekalo
                         var zavirac = new Timer { Interval = 500 };
                         zavirac.Tick += (s, e) =>
