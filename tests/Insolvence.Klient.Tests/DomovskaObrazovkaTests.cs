@@ -52,13 +52,16 @@ namespace Insolvence.Klient.Tests
                 {
                     okno.Show();
                     Zpracovat();
-                    // Texty dlaždice přihlášek ISIR se nepřekrývají: popisky s omezenou šířkou (MaxWidth) se zalomí a
-                    // nezasahují do čísel zarovnaných vpravo.
+                    // Texty dlaždic přihlášek ISIR a datových zpráv se nepřekrývají: popisky s omezenou šířkou (MaxWidth)
+                    // se zalomí a nezasahují do čísel zarovnaných vpravo; řádky dlaždice zpráv se vejdou pod sebe.
                     var dlazdice = Najit<TileControl>(okno, "tileControlDlazdice");
-                    var isir = dlazdice.VisibleItems.Single(t => t.Name == "tileIsirPrihlasky");
-                    var texty = isir.Elements.Where(el => el.Text.Length > 0)
-                        .Select(el => (System.Drawing.Rectangle)typeof(TileControl).GetMethod("TextBounds", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlazdice, new object[] { isir, el })).ToList();
-                    Assert.DoesNotContain(texty, a => texty.Any(b => a != b && a.IntersectsWith(b)));
+                    foreach (string nazev in new[] { "tileIsirPrihlasky", "tileDatoveZpravy" })
+                    {
+                        var tile = dlazdice.VisibleItems.Single(t => t.Name == nazev);
+                        var texty = tile.Elements.Where(el => el.Text.Length > 0)
+                            .Select(el => (System.Drawing.Rectangle)typeof(TileControl).GetMethod("TextBounds", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlazdice, new object[] { tile, el })).ToList();
+                        Assert.DoesNotContain(texty, a => texty.Any(b => a != b && a.IntersectsWith(b)));
+                    }
                     // Výchozí panely se do prvního sloupce vejdou jen do jeho kapacity, další jdou do dalších sloupců.
                     var widgety = Najit<ucWidgety>(okno);
                     Assert.True(widgety.WidgetView1.StackGroups.Count(g => g.Items.Count > 0) >= 2, "Všechny panely jsou v jednom sloupci.");

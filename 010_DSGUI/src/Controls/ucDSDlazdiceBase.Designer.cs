@@ -18,8 +18,10 @@ namespace DS.GUI.Controls
             this.tileControlDlazdice.Location = new System.Drawing.Point(0, 0);
             this.tileControlDlazdice.Name = "tileControlDlazdice";
             this.tileControlDlazdice.Orientation = System.Windows.Forms.Orientation.Vertical;
+            this.tileControlDlazdice.Padding = new System.Windows.Forms.Padding(14, 1, 4, 14);
             this.tileControlDlazdice.Size = new System.Drawing.Size(190, 600);
             this.tileControlDlazdice.TabIndex = 0;
+            this.tileControlDlazdice.WideTileWidth = 172;
             // 
             // tileGroupDlazdice
             // 
@@ -29,7 +31,7 @@ namespace DS.GUI.Controls
             // tileDatoveZpravy
             // 
             this.tileDatoveZpravy.Id = 0;
-            this.tileDatoveZpravy.ItemSize = DevExpress.XtraEditors.TileItemSize.Wide;
+            this.tileDatoveZpravy.ItemSize = DevExpress.XtraEditors.TileItemSize.Large;
             this.tileDatoveZpravy.Name = "tileDatoveZpravy";
             this.tileDatoveZpravy.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileDatoveZpravy_ItemClick);
             // 
