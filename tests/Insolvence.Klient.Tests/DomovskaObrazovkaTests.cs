@@ -52,14 +52,17 @@ namespace Insolvence.Klient.Tests
                 {
                     okno.Show();
                     Zpracovat();
-                    // Texty dlaždic přihlášek ISIR a datových zpráv se nepřekrývají: popisky s omezenou šířkou (MaxWidth)
-                    // se zalomí a nezasahují do čísel zarovnaných vpravo; řádky dlaždice zpráv se vejdou pod sebe.
+                    // Texty dlaždic přihlášek ISIR, datových zpráv a oddlužení se nepřekrývají: popisky s omezenou šířkou
+                    // (MaxWidth) se zalomí a nezasahují do čísel zarovnaných vpravo; řádky dlaždice zpráv se vejdou pod sebe,
+                    // řádky dlaždice oddlužení (široká dlaždice na dva řádky, RowCount) také. V levém horním menu je popisek
+                    // dlaždice bez vlastního zarovnání dole a počet (Spisy, Oddlužení, Majetek) nahoře vpravo.
                     var dlazdice = Najit<TileControl>(okno, "tileControlDlazdice");
-                    foreach (string nazev in new[] { "tileIsirPrihlasky", "tileDatoveZpravy" })
+                    var menu = Najit<TileControl>(okno, "tileBarHlavniMenu");
+                    foreach (var (tiles, tile) in new[] { "tileIsirPrihlasky", "tileDatoveZpravy", "tileOddluzeni" }.Select(n => (dlazdice, dlazdice.VisibleItems.Single(t => t.Name == n)))
+                        .Concat(menu.VisibleItems.Select(t => (menu, t))))
                     {
-                        var tile = dlazdice.VisibleItems.Single(t => t.Name == nazev);
                         var texty = tile.Elements.Where(el => el.Text.Length > 0)
-                            .Select(el => (System.Drawing.Rectangle)typeof(TileControl).GetMethod("TextBounds", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlazdice, new object[] { tile, el })).ToList();
+                            .Select(el => (System.Drawing.Rectangle)typeof(TileControl).GetMethod("TextBounds", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tiles, new object[] { tile, el })).ToList();
                         Assert.DoesNotContain(texty, a => texty.Any(b => a != b && a.IntersectsWith(b)));
                     }
                     // Výchozí panely se do prvního sloupce vejdou jen do jeho kapacity, další jdou do dalších sloupců.

@@ -125,7 +125,8 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get; set; }
         public Padding Padding { get; set; }
         public bool Checked { get; set; }
-        public int RowCount { get; set; } = 1;
+        int rowCount = 1;
+        public int RowCount { get => rowCount; set { rowCount = value; Control?.Relayout(); } }
         public bool AllowAnimation { get; set; }
         public TileItemContentAnimationType ContentAnimation { get; set; }
         public int FrameAnimationInterval { get; set; } = 3000;
@@ -305,10 +306,12 @@ namespace DevExpress.XtraEditors
         {
             int s = ItemSize, gap = IndentBetweenItems;
             int wide = WideTileWidth > 0 ? WideTileWidth : 2 * s + gap;
+            // A wide tile occupies RowCount rows (an extra-large tile when more than one).
+            int rows = Math.Max(1, item.RowCount);
             switch (item.ItemSize)
             {
                 case TileItemSize.Small: return new Size((s - gap) / 2, (s - gap) / 2);
-                case TileItemSize.Wide: return new Size(wide, s);
+                case TileItemSize.Wide: return new Size(wide, rows * s + (rows - 1) * gap);
                 case TileItemSize.Large: return new Size(wide, 2 * s + gap);
                 default: return new Size(s, s);
             }
@@ -443,8 +446,11 @@ namespace DevExpress.XtraEditors
             var inner = InnerBounds(item);
             int width = el.MaxWidth > 0 ? Math.Min(el.MaxWidth, inner.Width) : inner.Width;
             var size = TextRenderer.MeasureText(ShownText(el), ElementFont(item, el), new Size(width, inner.Height), TextFormatFlags.WordBreak);
-            return Place(inner, el.TextAlignment, new Size(Math.Min(size.Width, width), Math.Min(size.Height, inner.Height)), el.TextLocation);
+            return Place(inner, el.TextAlignment == TileItemContentAlignment.Default ? DefaultTextAlignment : el.TextAlignment, new Size(Math.Min(size.Width, width), Math.Min(size.Height, inner.Height)), el.TextLocation);
         }
+
+        /// <summary>Where an element's text goes when its alignment is Default.</summary>
+        protected virtual TileItemContentAlignment DefaultTextAlignment => TileItemContentAlignment.TopLeft;
 
         static Size FitImage(Size image, Size area, TileItemImageScaleMode mode)
         {

@@ -125,6 +125,9 @@ namespace DevExpress.XtraBars.Navigation
 
         protected override void OnMouseUp(MouseEventArgs e) { MouseUpPoint = e.Location; base.OnMouseUp(e); }
 
+        /// <summary>A tile bar puts a caption without its own alignment at the tile's bottom left (a count or glyph keeps the top).</summary>
+        protected override TileItemContentAlignment DefaultTextAlignment => TileItemContentAlignment.BottomLeft;
+
         /// <summary>Draws the drop-down buttons (an arrow at the tile's right end) over the tiles.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
