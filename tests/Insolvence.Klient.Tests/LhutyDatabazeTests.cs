@@ -45,6 +45,18 @@ namespace Insolvence.Klient.Tests
             return texty;
         });
 
+        /// <summary>Znaky napsané do pole od kurzoru, jako je píše uživatel (stisk, který pole nepohltí, vloží znak).</summary>
+        static void Napsat(TextEdit pole, string text)
+        {
+            foreach (char znak in text)
+            {
+                var stisk = new KeyPressEventArgs(znak);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pole.MaskBox, new object[] { stisk });
+                if (!stisk.Handled)
+                    pole.MaskBox.SelectedText = stisk.KeyChar.ToString();
+            }
+        }
+
         // Formulář lhůty vyplněný a uložený tlačítkem Uložit: den začátku vybraný v kalendáři dostane 9:00 a konec
         // 9:15, pokud ho uživatel nezadá jinak.
         static List<string> UlozitLhutu(ELhutaBase lhuta, int? idTypu, string popis, DateTime den, DateTime? doTerminu = null) => ZakladSpisu.Dialogy(() =>
@@ -55,13 +67,22 @@ namespace Insolvence.Klient.Tests
             if (idTypu != null)
                 Prvek<BaseEdit>(f, "lueTypLhuty").EditValue = idTypu;
             Prvek<BaseEdit>(f, "txtPopis").EditValue = popis;
-            // uživatel termín od nejprve vymaže klávesnicí (prázdný termín editor nepřijme) a pak zadá nový
+            // uživatel termín od nejprve vymaže klávesnicí (prázdný termín editor nepřijme) a pak do prázdného pole
+            // napíše nový den (v češtině, jak program běží u uživatele, jen číslice: maska doplní tečky); při odchodu z pole platí
             var terminOd = Prvek<DateEdit>(f, "dtpTerminOd");
             terminOd.Focus();
             object predVymazanim = terminOd.EditValue;
             terminOd.MaskBox.Text = "";
             Assert.Equal(predVymazanim, terminOd.EditValue);
-            terminOd.EditValue = den;
+            var kultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
+            try
+            {
+                Napsat(terminOd, den.ToString("ddMMyyyy"));
+                Prvek<BaseEdit>(f, "txtPopis").Focus();
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = kultura; }
+            Assert.Equal(den, ((DateTime)terminOd.EditValue).Date);
             if (doTerminu != null)
                 Prvek<BaseEdit>(f, "dtpTerminDo").EditValue = doTerminu;
             // zapsaný termín se ukáže i v polích času, která jsou na něj navázaná
@@ -301,13 +322,7 @@ namespace Insolvence.Klient.Tests
                     od.Focus();
                     od.MaskBox.SelectionStart = 0;
                     od.MaskBox.SelectionLength = 0;
-                    foreach (char znak in napsane.ToString("d"))
-                    {
-                        var stisk = new KeyPressEventArgs(znak);
-                        typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(od.MaskBox, new object[] { stisk });
-                        if (!stisk.Handled)
-                            od.MaskBox.SelectedText = znak.ToString();
-                    }
+                    Napsat(od, napsane.ToString("d"));
                     prevzate = od.EditValue;
                     f.Close();
                 }

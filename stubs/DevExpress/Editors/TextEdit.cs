@@ -41,7 +41,9 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The value of typed text; ok is false when the text gives no value (the old one stays).</summary>
-        protected virtual object ParseText(string text, out bool ok) => Properties.Mask.Parse(text, EditValue, out ok);
+        protected virtual object ParseText(string text, out bool ok) => Properties.Mask.Parse(text, EditValue, leaving, out ok);
+
+        bool leaving;
 
         /// <summary>The text shown while the editor has focus.</summary>
         protected virtual string GetEditText() => Properties.GetEditText(EditValue);
@@ -62,6 +64,14 @@ namespace DevExpress.XtraEditors
                     e.Handled = true;
                     return;
                 }
+            }
+            // a digit after a full field at the end of a date goes after the field's separator (the mask moves on to the next field)
+            if (Properties.Mask.IsDateTime && char.IsDigit(e.KeyChar) && box.SelectionLength == 0 && box.SelectionStart == box.Text.Length
+                && Properties.Mask.SeparatorAfterFullField(box.Text) is string separator)
+            {
+                box.SelectedText = separator + e.KeyChar;
+                e.Handled = true;
+                return;
             }
             string candidate = box.Text.Substring(0, box.SelectionStart) + e.KeyChar + box.Text.Substring(box.SelectionStart + box.SelectionLength);
             if (!Properties.Mask.CanBecomeMatch(candidate)) { e.Handled = true; if (Properties.Mask.BeepOnError) System.Media.SystemSounds.Beep.Play(); }
@@ -111,6 +121,13 @@ namespace DevExpress.XtraEditors
 
         protected override void OnLeave(EventArgs e)
         {
+            // a date typed in a shorter form than the mask's (no year, no time) is read when the editor is left
+            if (Properties.Mask.IsDateTime && !Properties.ReadOnly && MaskBox.Text != GetEditText())
+            {
+                leaving = true;
+                try { OnInnerTextChanged(); }
+                finally { leaving = false; }
+            }
             base.OnLeave(e);
             editing = false;
             UpdateDisplay();

@@ -65,7 +65,11 @@ namespace DevExpress.XtraEditors.Mask
         }
 
         /// <summary>Reads typed text as a value of the mask; ok is false when the text is no value of it.</summary>
-        public object Parse(string text, object oldValue, out bool ok)
+        public object Parse(string text, object oldValue, out bool ok) => Parse(text, oldValue, false, out ok);
+
+        /// <summary>As Parse; a date or time is taken while typed only when complete (see IsDateTime below), in a shorter form
+        /// (15.12 for this year's day, a date without its time) when the editor is left.</summary>
+        internal object Parse(string text, object oldValue, bool left, out bool ok)
         {
             ok = true;
             if (string.IsNullOrWhiteSpace(text)) return IsNumeric || IsDateTime ? null : (object)(text ?? "");
@@ -88,12 +92,58 @@ namespace DevExpress.XtraEditors.Mask
             }
             if (IsDateTime)
             {
-                if (DateTime.TryParseExact(text, editMask, culture, DateTimeStyles.AllowWhiteSpaces, out DateTime d)) return d;
-                if (DateTime.TryParse(text, culture, DateTimeStyles.AllowWhiteSpaces, out d)) return d;
+                // complete: every field of the mask's pattern, the day, month and hour with one digit or two (a part typed so far,
+                // as 15.1 on the way to 15.12.2026, is no date yet)
+                string pattern = DatePattern;
+                string[] formats = { editMask.Length == 0 ? "d" : editMask, Regex.Replace(pattern, "(?<!d)dd(?!d)|(?<!M)MM(?!M)|(?<!H)HH(?!H)|(?<!h)hh(?!h)", m => m.Value.Substring(1)) };
+                if (DateTime.TryParseExact(text, formats, culture, DateTimeStyles.AllowWhiteSpaces, out DateTime d)) return d;
+                if (left && DateTime.TryParse(text, culture, DateTimeStyles.AllowWhiteSpaces, out d)) return d;
                 ok = false; return oldValue;
             }
             if (IsRegEx && editMask.Length > 0 && !IsMatch(text)) ok = false;
             return text;
+        }
+
+        /// <summary>The date/time pattern of the mask (a one-letter standard format as the culture writes it).</summary>
+        string DatePattern
+        {
+            get
+            {
+                if (editMask.Length > 1) return editMask;
+                try { return ActiveCulture.DateTimeFormat.GetAllDateTimePatterns(editMask.Length == 0 ? 'd' : editMask[0])[0]; }
+                catch (FormatException) { return editMask; }
+            }
+        }
+
+        /// <summary>For a digit typed at the end of a date or time: the separator that goes before it when the text ends with a full
+        /// field of the mask's pattern (two digits of a day, month or hour, all of a year); the mask's caret moves on to the next field.</summary>
+        internal string SeparatorAfterFullField(string text)
+        {
+            string pattern = DatePattern;
+            int p = 0, t = 0;
+            while (p < pattern.Length)
+            {
+                char c = pattern[p];
+                if ("dMyHhms".IndexOf(c) < 0)
+                {
+                    // a separator of the pattern: the text has it here, or ends before it
+                    if (t == text.Length || text[t] != c) return null;
+                    p++; t++;
+                    continue;
+                }
+                int n = 1;
+                while (p + n < pattern.Length && pattern[p + n] == c) n++;
+                if ((c == 'd' || c == 'M') && n > 2) return null; // names of days and months are not typed as digits
+                int max = c == 'y' ? (n <= 2 ? 2 : Math.Max(n, 4)) : 2, digits = 0;
+                while (t < text.Length && digits < max && char.IsDigit(text[t])) { t++; digits++; }
+                p += n;
+                if (t < text.Length) continue;
+                if (digits < max) return null;
+                int end = p;
+                while (end < pattern.Length && "dMyHhmsfFtzgK".IndexOf(pattern[end]) < 0) end++;
+                return end > p && end < pattern.Length ? pattern.Substring(p, end - p) : null;
+            }
+            return null;
         }
 
         static bool IsNumber(object v) => v is decimal || v is double || v is float || v is int || v is long || v is short || v is byte;
