@@ -44,7 +44,14 @@ namespace Obecne.GUI.Tests
             formular.ValidateChildren();
         }
 
-        /// <summary>Přidání uživatele formulářem; roli uživatel vybere klepnutím na tlačítko rozbalení pole Role a na řádek nabídky.</summary>
+        /// <summary>Role, jak je nabídka pole Role ukazuje uživateli.</summary>
+        private static readonly Dictionary<ERole, string> NazvyRoli = new Dictionary<ERole, string>
+        {
+            { ERole.Admin, "Administrátor" }, { ERole.Uzivatel, "Uživatel" }, { ERole.Cteni, "Pouze čtení" }, { ERole.UcetniAsistent, "Ekonomický asistent" },
+        };
+
+        /// <summary>Přidání uživatele formulářem; roli uživatel vybere klepnutím na tlačítko rozbalení pole Role a na řádek nabídky
+        /// s jejím názvem, který pak pole ukáže.</summary>
         private static void Pridat(string login, string heslo, ERole role, bool omezenNaPobocky = false)
         {
             using (var formular = new fUzivatelEdit(new EUzivatel { Login = login, Jmeno = "Jana " + login }, false))
@@ -54,9 +61,10 @@ namespace Obecne.GUI.Tests
                 roleUzivatele.Controls.OfType<Button>().Single(b => b.Visible && b.Bounds.Width < roleUzivatele.Width).PerformClick();
                 IEnumerable<Control> Vse(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Vse));
                 var nabidka = Vse(roleUzivatele.PopupWindow).OfType<ListView>().Single();
-                Assert.Equal(Enum.GetValues(typeof(ERole)).Cast<ERole>().Distinct().Count(), nabidka.Items.Count);
-                nabidka.Items.Cast<ListViewItem>().Single(r => role.Equals(((Dictionary<string, object>)roleUzivatele.Properties.DataSource).Values.ElementAt((int)r.Tag))).Selected = true;
+                Assert.Equal(NazvyRoli.Values, nabidka.Items.Cast<ListViewItem>().Select(r => r.Text));
+                nabidka.Items.Cast<ListViewItem>().Single(r => r.Text == NazvyRoli[role]).Selected = true;
                 roleUzivatele.ClosePopup();
+                Assert.Equal(NazvyRoli[role], roleUzivatele.Text);
                 formular.ValidateChildren();
                 if (omezenNaPobocky)
                     Omezit(formular);

@@ -37,10 +37,14 @@ namespace DevExpress.XtraEditors.Controls
         public DefaultBoolean AllowSort { get; set; }
         public int Index { get; internal set; }
 
-        /// <summary>A field value as the column shows it.</summary>
+        /// <summary>A field value as the column shows it (a value of an enumeration by its description, when it has one).</summary>
         public string Format(object value)
         {
             if (value == null || value is DBNull) return "";
+            if (value is Enum && string.IsNullOrEmpty(FormatString))
+                foreach (var field in value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                    if (Equals(field.GetValue(null), value) && Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute)) is DescriptionAttribute description)
+                        return description.Description;
             var f = new FormatInfo { FormatType = FormatType, FormatString = FormatString ?? "" };
             return f.GetDisplayText(value);
         }
