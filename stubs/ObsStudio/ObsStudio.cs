@@ -8,7 +8,8 @@
 // created and removed, the window list of a window capture, video settings, the virtual camera, record
 // start, pause, resume and stop, and the vendor request that shuts it down. On stop it writes the
 // recording as a blank video (a Matroska file with the canvas size and the recorded duration, no frames)
-// and answers with its path.
+// and answers with its path. Under Mono it runs in the process of its launcher obs64 next to it (obs64.c), started
+// and waited for, so that the program finds it running as obs64 from the OBS folder.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -42,6 +43,17 @@ namespace ObsStudio
         private static void Main(string[] args)
         {
             string Argument(string nazev) => args.SkipWhile(a => a != nazev).Skip(1).FirstOrDefault();
+            // Pod Mono je proces souborem Mona (mono-sgen) a Mono i po výměně programu (exec) jmenuje svůj dětský proces podle
+            // spuštěného Mona; program OBS hledá jako proces obs64 ze složky OBS, běží proto ve spouštěči obs64 vedle sebe
+            // (obs64.c), na jehož konec čeká.
+            string spoustec = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "obs64");
+            if (File.Exists(spoustec) && Process.GetCurrentProcess().MainModule.FileName != spoustec)
+                using (Process obs = Process.Start(new ProcessStartInfo(spoustec, string.Join(" ", args.Select(a => "\"" + a + "\""))) { UseShellExecute = false }))
+                {
+                    obs.WaitForExit();
+                    Environment.Exit(obs.ExitCode);
+                }
+
             _nastaveni = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "config", "obs-studio"));
             _profil = Path.Combine(_nastaveni, "basic", "profiles", Argument("--profile") ?? "Untitled", "basic.ini");
             _virtualniKamera = args.Contains("--startvirtualcam");

@@ -24,13 +24,27 @@ namespace Insolvence.Klient.Tests
                 Application.DoEvents();
         }
 
+        /// <summary>Procesy spuštěné ze složky OBS (podle jejich příkazové řádky, ať je systém hlásí pod jakýmkoli jménem).</summary>
+        private static List<int> ProcesyOBS() => Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)).Where(d =>
+        {
+            try
+            {
+                return File.ReadAllText(Path.Combine(d, "cmdline")).Contains(Path.Combine(ObsNastaveni.CESTA_OBS, "bin"));
+            }
+            catch (IOException)
+            {
+                return false; // proces mezitím skončil
+            }
+        }).Select(d => int.Parse(Path.GetFileName(d))).ToList();
+
         private static T Pole<T>(object objekt, string nazev) => (T)objekt.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objekt);
 
         // Okno nahrávání přezkumného jednání, jak ho otevře obrazovka přezkumu (fKamera.TryCreate), s OBS Studiem (zástupce)
         // nainstalovaným, jak říká README: nabídne kameru s jejími rozlišeními (vybráno 1280x720) a mikrofon, jehož měřič
         // hlasitosti (Core Audio) hlásí úroveň, a přihlásí se k oznámením o zařízeních; náhled otevře virtuální kameru OBS.
         // Nahrávání se spustí, pozastaví, obnoví a zastaví přes OBS a nahrávka (prázdné video nahrané délky) se uloží do
-        // Souborového úložiště s kontrolním součtem (otisk SHA-3 nahrávky) a jeho PDF, provázané jako v programu.
+        // Souborového úložiště s kontrolním součtem (otisk SHA-3 nahrávky) a jeho PDF, provázané jako v programu. Zavřené okno
+        // OBS Studio vypne (najde ho jako proces obs64 ze složky OBS).
         // Bez aktivní datové schránky (jiné testy ji zakládají) program kontrolní součet uloží jako PDF; se schránkou by ho
         // poslal datovou zprávou.
         [Fact]
@@ -69,7 +83,6 @@ namespace Insolvence.Klient.Tests
             if (Directory.Exists(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka))
                 Directory.Delete(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka, true);
             var schranky = Database.DB.ExecuteDataTableStatic("SELECT idds FROM tbl_ds_schranka WHERE aktivni = 1").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["idds"]).ToList();
-            Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 0");
             // Tlačítko nahrávání se po spuštění a zastavení znovu povolí přes hlavní okno programu.
             var hlavniOkno = ZakladSpisu.VOkne(() =>
             {
@@ -79,12 +92,14 @@ namespace Insolvence.Klient.Tests
             });
             try
             {
+                Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 0");
                 string kamera = null, mikrofon = null, nazevMikrofonu = null;
                 object rozliseni = null;
                 string[] rozliseniKamery = null;
                 float hlasitost = 0;
                 IntPtr[] oznameni = null;
                 bool otevreno = false, nahratPovoleno = false;
+                List<int> obsPoZavreni = null;
                 List<string> dialogy = ZakladSpisu.Dialogy(() =>
                 {
                     fKamera okno = fKamera.TryCreate(spis, true, "Praha", false, out bool jizOtevreno);
@@ -112,6 +127,7 @@ namespace Insolvence.Klient.Tests
                     Cekat(3.5);
                     okno.Close();
                     Cekat(2);
+                    obsPoZavreni = ProcesyOBS();
                 }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
                 var ulozene = Database.DB.ExecuteDataTableStatic("SELECT id, nazev, id_provazaneho_objektu, identifikator FROM tbl_uloziste_soubor WHERE id_rizeni = @id ORDER BY id", new Database.DBParametry().Add("@id", spis.IdSpis.Value))
                     .Rows.Cast<System.Data.DataRow>().ToList();
@@ -143,19 +159,19 @@ namespace Insolvence.Klient.Tests
                 Assert.Equal("Mikrofon (USB kamera)", nazevMikrofonu);
                 Assert.InRange(hlasitost, 0.01f, 1f);
                 Assert.DoesNotContain(IntPtr.Zero, oznameni);
+                // zavřené okno OBS Studio vypnulo
+                Assert.Empty(obsPoZavreni);
             }
             finally
             {
                 ZakladSpisu.VOkne(() => { hlavniOkno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
-                // OBS Studio (zástupce) běží pod Mono jako proces mono-sgen, okno ho proto podle jména nenajde a při zavření
-                // nevypne; ukončí ho test, aby další otevření okna nenašlo jeho websocket obsazený.
-                foreach (string proces in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
+                // OBS Studio, které okno nevypnulo, ukončí test, aby další otevření okna nenašlo jeho websocket obsazený.
+                foreach (int proces in ProcesyOBS())
                     try
                     {
-                        if (File.ReadAllText(Path.Combine(proces, "cmdline")).Contains(Path.Combine(ObsNastaveni.CESTA_OBS, "bin")))
-                            System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(proces))).Kill();
+                        System.Diagnostics.Process.GetProcessById(proces).Kill();
                     }
-                    catch (IOException)
+                    catch (ArgumentException)
                     {
                         // proces mezitím skončil
                     }
