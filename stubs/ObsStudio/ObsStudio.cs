@@ -5,11 +5,12 @@
 // format, the scene collection's inputs and scene items), serves the websocket on 127.0.0.1 (JSON
 // messages: Hello with an authentication challenge, Identify, Request/RequestResponse) and accepts the
 // requests the program sends: the current scene, scene item ids and transforms, input settings, inputs
-// created and removed, the window list of a window capture, video settings, the virtual camera, record
-// start, pause, resume and stop, and the vendor request that shuts it down. On stop it writes the
-// recording as a blank video (a Matroska file with the canvas size and the recorded duration, no frames)
-// and answers with its path. Under Mono it runs in the process of its launcher obs64 next to it (obs64.c), started
-// and waited for, so that the program finds it running as obs64 from the OBS folder.
+// created and removed, the window list of a window capture (the desktop's windows as user32 reports them),
+// video settings, the virtual camera, record start, pause, resume and stop, and the vendor request that
+// shuts it down. On stop it writes the recording as a blank video (a Matroska file with the canvas size and
+// the recorded duration, no frames) and answers with its path. Under Mono it runs in the process of its
+// launcher obs64 next to it (obs64.c), started and waited for, so that the program finds it running as obs64
+// from the OBS folder.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -217,23 +218,45 @@ namespace ObsStudio
             return vysledek;
         }
 
-        /// <summary>Okna běžících programů, jak je nabízí záznam okna (titulek, třída, program).</summary>
+        private delegate bool EnumWindowsProc(IntPtr okno, IntPtr parametr);
+        [System.Runtime.InteropServices.DllImport("user32.dll")] private static extern bool EnumWindows(EnumWindowsProc proc, IntPtr parametr);
+        [System.Runtime.InteropServices.DllImport("user32.dll")] private static extern bool IsWindowVisible(IntPtr okno);
+        [System.Runtime.InteropServices.DllImport("user32.dll")] private static extern int GetWindowTextLength(IntPtr okno);
+        [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode)] private static extern int GetWindowText(IntPtr okno, StringBuilder text, int max);
+        [System.Runtime.InteropServices.DllImport("user32.dll")] private static extern uint GetWindowThreadProcessId(IntPtr okno, out uint proces);
+
+        /// <summary>Okna běžících programů, jak je nabízí záznam okna: viditelná okna plochy s titulkem (titulek, třída, program), jak je
+        /// hlásí user32 (zástupce v stubs/Windows).</summary>
         private static IEnumerable<JObject> Okna()
         {
-            foreach (Process proces in Process.GetProcesses())
+            var okna = new List<JObject>();
+            EnumWindows((okno, parametr) =>
             {
-                string titulek, program;
+                int delka = GetWindowTextLength(okno);
+                if (!IsWindowVisible(okno) || delka == 0)
+                    return true;
+                var titulek = new StringBuilder(delka + 1);
+                GetWindowText(okno, titulek, titulek.Capacity);
+                // program okna, pokud ho okno uvádí (okna programů pod Mono ho neuvádějí)
+                string proces = null;
                 try
                 {
-                    (titulek, program) = (proces.MainWindowTitle, proces.ProcessName + ".exe");
+                    if (GetWindowThreadProcessId(okno, out uint id) != 0)
+                        proces = Process.GetProcessById((int)id).ProcessName;
                 }
-                catch (InvalidOperationException)
+                catch (Exception chyba) when (chyba is ArgumentException || chyba is InvalidOperationException)
                 {
-                    continue; // program mezitím skončil
+                    // program mezitím skončil
                 }
-                if (!string.IsNullOrEmpty(titulek))
-                    yield return new JObject { ["itemName"] = $"[{program}]: {titulek}", ["itemValue"] = $"{titulek}:{proces.ProcessName}:{program}", ["itemEnabled"] = true };
-            }
+                okna.Add(new JObject
+                {
+                    ["itemName"] = proces == null ? titulek.ToString() : $"[{proces}.exe]: {titulek}",
+                    ["itemValue"] = proces == null ? $"{titulek}::" : $"{titulek}:{proces}:{proces}.exe",
+                    ["itemEnabled"] = true
+                });
+                return true;
+            }, IntPtr.Zero);
+            return okna;
         }
 
         /// <summary>Zapíše nahrávku do složky a pod jménem z profilu: prázdné video Matroska s rozměry plátna a délkou nahrávání.</summary>

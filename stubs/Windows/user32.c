@@ -1,8 +1,9 @@
 // Stand-in for the user32 calls of the recording form (Windows' window manager and device notifications),
 // a plain stand-in of the operating system's host over what runs here: device notifications are accepted
 // and kept until unregistered (the stand-in devices never change, so none is sent); the windows are the
-// top-level windows of the X display ($DISPLAY, the window manager's client list), each with its title and
-// visibility, and the monitor of a window is the X screen it is on, with that screen's size.
+// top-level windows of the X display ($DISPLAY, the window manager's client list), each with its title,
+// visibility and process (its _NET_WM_PID; OBS Studio's stand-in lists the windows of its window capture with it),
+// and the monitor of a window is the X screen it is on, with that screen's size.
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -181,6 +182,20 @@ BOOL IsWindowVisible(void *hwnd)
     Display *d = Displej();
     XWindowAttributes a;
     return d && XGetWindowAttributes(d, (Window)(uintptr_t)hwnd, &a) && a.map_state == IsViewable;
+}
+
+// Proces okna je jeho _NET_WM_PID (vlákno X nemá, vrátí se také číslo procesu); 0, když ho okno neuvádí.
+uint32_t GetWindowThreadProcessId(void *hwnd, uint32_t *proces)
+{
+    Display *d = Displej();
+    Atom typ; int format; unsigned long pocet, zbyva; unsigned char *data = NULL;
+    uint32_t pid = 0;
+    if (d && XGetWindowProperty(d, (Window)(uintptr_t)hwnd, XInternAtom(d, "_NET_WM_PID", False), 0, 1, False, XA_CARDINAL,
+            &typ, &format, &pocet, &zbyva, &data) == Success && data && pocet)
+        pid = (uint32_t)*(unsigned long *)data;
+    if (data) XFree(data);
+    if (proces) *proces = pid;
+    return pid;
 }
 
 // Monitor okna je obrazovka X, na které okno je (číslo obrazovky + 1).

@@ -44,7 +44,8 @@ namespace Insolvence.Klient.Tests
         // hlasitosti (Core Audio) hlásí úroveň, a přihlásí se k oznámením o zařízeních; náhled otevře virtuální kameru OBS.
         // Nahrávání se spustí, pozastaví, obnoví a zastaví přes OBS a nahrávka (prázdné video nahrané délky) se uloží do
         // Souborového úložiště s kontrolním součtem (otisk SHA-3 nahrávky) a jeho PDF, provázané jako v programu. Zavřené okno
-        // OBS Studio vypne (najde ho jako proces obs64 ze složky OBS).
+        // OBS Studio vypne (najde ho jako proces obs64 ze složky OBS). Záznam okna nabídne okna plochy, okno schůze Webex
+        // vybere samo a nahraje ho na plátno velikosti jeho obrazovky.
         // Bez aktivní datové schránky (jiné testy ji zakládají) program kontrolní součet uloží jako PDF; se schránkou by ho
         // poslal datovou zprávou.
         [Fact]
@@ -131,6 +132,34 @@ namespace Insolvence.Klient.Tests
                 }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
                 var ulozene = Database.DB.ExecuteDataTableStatic("SELECT id, nazev, id_provazaneho_objektu, identifikator FROM tbl_uloziste_soubor WHERE id_rizeni = @id ORDER BY id", new Database.DBParametry().Add("@id", spis.IdSpis.Value))
                     .Rows.Cast<System.Data.DataRow>().ToList();
+                // Záznam okna: okno nabídne okna plochy a samo vybere okno schůze Webex; plátno nahrávky má velikost obrazovky
+                // toho okna.
+                List<string> nabidnutaOkna = null;
+                string vybraneOkno = null;
+                System.Drawing.Size obrazovka = default;
+                ZakladSpisu.Dialogy(() =>
+                {
+                    using (var schuze = new Form { Text = "Webex schůzka" })
+                    {
+                        schuze.Show();
+                        fKamera okno = fKamera.TryCreate(spis, true, "Praha", true, out bool jizOtevreno);
+                        okno.Show();
+                        Cekat(3);
+                        GridLookUpEdit okna = Pole<GridLookUpEdit>(okno, "cmbOkna");
+                        nabidnutaOkna = ((System.Collections.IEnumerable)okna.Properties.DataSource).Cast<object>().Select(o => (string)o.GetType().GetProperty("itemName").GetValue(o)).ToList();
+                        vybraneOkno = (string)okna.EditValue;
+                        obrazovka = Screen.FromControl(schuze).Bounds.Size;
+                        SimpleButton nahrat = Pole<SimpleButton>(okno, "btnNahrat");
+                        nahrat.PerformClick();
+                        Cekat(3.5);
+                        nahrat.PerformClick();
+                        Cekat(3.5);
+                        okno.Close();
+                        Cekat(2);
+                    }
+                }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
+                string nahravkaOkna = Convert.ToString(Database.DB.ExecuteScalarStatic("SELECT MAX(identifikator) FROM tbl_uloziste_soubor WHERE id_rizeni = @id AND nazev = @nazev AND id > @posledni",
+                    new Database.DBParametry().Add("@id", spis.IdSpis.Value).Add("@nazev", "Přezkumné jednání.mkv").Add("@posledni", ulozene.Max(r => Convert.ToInt64(r["id"])))));
                 byte[] Obsah(string nazev) => kontejner.GetBlobClient((string)ulozene.Single(r => (string)r["nazev"] == nazev)["identifikator"]).DownloadContent().Value.Content.ToArray();
                 long Id(string nazev) => Convert.ToInt64(ulozene.Single(r => (string)r["nazev"] == nazev)["id"]);
                 long Provazano(string nazev) => Convert.ToInt64(ulozene.Single(r => (string)r["nazev"] == nazev)["id_provazaneho_objektu"]);
@@ -161,6 +190,10 @@ namespace Insolvence.Klient.Tests
                 Assert.DoesNotContain(IntPtr.Zero, oznameni);
                 // zavřené okno OBS Studio vypnulo
                 Assert.Empty(obsPoZavreni);
+                Assert.Contains("Webex schůzka", nabidnutaOkna);
+                Assert.StartsWith("Webex schůzka:", vybraneOkno);
+                Assert.Contains($"B0-82-{obrazovka.Width >> 8:X2}-{obrazovka.Width & 0xFF:X2}-BA-82-{obrazovka.Height >> 8:X2}-{obrazovka.Height & 0xFF:X2}",
+                    BitConverter.ToString(kontejner.GetBlobClient(nahravkaOkna).DownloadContent().Value.Content.ToArray()));
             }
             finally
             {
