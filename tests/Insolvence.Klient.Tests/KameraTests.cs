@@ -24,13 +24,28 @@ namespace Insolvence.Klient.Tests
                 Application.DoEvents();
         }
 
+        /// <summary>Procesy spuštěné ze složky OBS (podle jejich příkazové řádky, ať je systém hlásí pod jakýmkoli jménem).</summary>
+        private static List<int> ProcesyOBS() => Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)).Where(d =>
+        {
+            try
+            {
+                return File.ReadAllText(Path.Combine(d, "cmdline")).Contains(Path.Combine(ObsNastaveni.CESTA_OBS, "bin"));
+            }
+            catch (IOException)
+            {
+                return false; // proces mezitím skončil
+            }
+        }).Select(d => int.Parse(Path.GetFileName(d))).ToList();
+
         private static T Pole<T>(object objekt, string nazev) => (T)objekt.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objekt);
 
         // Okno nahrávání přezkumného jednání, jak ho otevře obrazovka přezkumu (fKamera.TryCreate), s OBS Studiem (zástupce)
         // nainstalovaným, jak říká README: nabídne kameru s jejími rozlišeními (vybráno 1280x720) a mikrofon, jehož měřič
         // hlasitosti (Core Audio) hlásí úroveň, a přihlásí se k oznámením o zařízeních; náhled otevře virtuální kameru OBS.
         // Nahrávání se spustí, pozastaví, obnoví a zastaví přes OBS a nahrávka (prázdné video nahrané délky) se uloží do
-        // Souborového úložiště s kontrolním součtem (otisk SHA-3 nahrávky) a jeho PDF, provázané jako v programu.
+        // Souborového úložiště s kontrolním součtem (otisk SHA-3 nahrávky) a jeho PDF, provázané jako v programu. Zavřené okno
+        // OBS Studio vypne (najde ho jako proces obs64 ze složky OBS). Záznam okna nabídne okna plochy, okno schůze Webex
+        // vybere samo a nahraje ho na plátno velikosti jeho obrazovky.
         // Bez aktivní datové schránky (jiné testy ji zakládají) program kontrolní součet uloží jako PDF; se schránkou by ho
         // poslal datovou zprávou.
         [Fact]
@@ -69,7 +84,6 @@ namespace Insolvence.Klient.Tests
             if (Directory.Exists(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka))
                 Directory.Delete(SU.GUI.Tridy.Uloziste.VideoPrezkum.DocasnaSlozka, true);
             var schranky = Database.DB.ExecuteDataTableStatic("SELECT idds FROM tbl_ds_schranka WHERE aktivni = 1").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["idds"]).ToList();
-            Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 0");
             // Tlačítko nahrávání se po spuštění a zastavení znovu povolí přes hlavní okno programu.
             var hlavniOkno = ZakladSpisu.VOkne(() =>
             {
@@ -79,12 +93,14 @@ namespace Insolvence.Klient.Tests
             });
             try
             {
+                Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 0");
                 string kamera = null, mikrofon = null, nazevMikrofonu = null;
                 object rozliseni = null;
                 string[] rozliseniKamery = null;
                 float hlasitost = 0;
                 IntPtr[] oznameni = null;
                 bool otevreno = false, nahratPovoleno = false;
+                List<int> obsPoZavreni = null;
                 List<string> dialogy = ZakladSpisu.Dialogy(() =>
                 {
                     fKamera okno = fKamera.TryCreate(spis, true, "Praha", false, out bool jizOtevreno);
@@ -112,9 +128,38 @@ namespace Insolvence.Klient.Tests
                     Cekat(3.5);
                     okno.Close();
                     Cekat(2);
+                    obsPoZavreni = ProcesyOBS();
                 }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
                 var ulozene = Database.DB.ExecuteDataTableStatic("SELECT id, nazev, id_provazaneho_objektu, identifikator FROM tbl_uloziste_soubor WHERE id_rizeni = @id ORDER BY id", new Database.DBParametry().Add("@id", spis.IdSpis.Value))
                     .Rows.Cast<System.Data.DataRow>().ToList();
+                // Záznam okna: okno nabídne okna plochy a samo vybere okno schůze Webex; plátno nahrávky má velikost obrazovky
+                // toho okna.
+                List<string> nabidnutaOkna = null;
+                string vybraneOkno = null;
+                System.Drawing.Size obrazovka = default;
+                ZakladSpisu.Dialogy(() =>
+                {
+                    using (var schuze = new Form { Text = "Webex schůzka" })
+                    {
+                        schuze.Show();
+                        fKamera okno = fKamera.TryCreate(spis, true, "Praha", true, out bool jizOtevreno);
+                        okno.Show();
+                        Cekat(3);
+                        GridLookUpEdit okna = Pole<GridLookUpEdit>(okno, "cmbOkna");
+                        nabidnutaOkna = ((System.Collections.IEnumerable)okna.Properties.DataSource).Cast<object>().Select(o => (string)o.GetType().GetProperty("itemName").GetValue(o)).ToList();
+                        vybraneOkno = (string)okna.EditValue;
+                        obrazovka = Screen.FromControl(schuze).Bounds.Size;
+                        SimpleButton nahrat = Pole<SimpleButton>(okno, "btnNahrat");
+                        nahrat.PerformClick();
+                        Cekat(3.5);
+                        nahrat.PerformClick();
+                        Cekat(3.5);
+                        okno.Close();
+                        Cekat(2);
+                    }
+                }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
+                string nahravkaOkna = Convert.ToString(Database.DB.ExecuteScalarStatic("SELECT MAX(identifikator) FROM tbl_uloziste_soubor WHERE id_rizeni = @id AND nazev = @nazev AND id > @posledni",
+                    new Database.DBParametry().Add("@id", spis.IdSpis.Value).Add("@nazev", "Přezkumné jednání.mkv").Add("@posledni", ulozene.Max(r => Convert.ToInt64(r["id"])))));
                 byte[] Obsah(string nazev) => kontejner.GetBlobClient((string)ulozene.Single(r => (string)r["nazev"] == nazev)["identifikator"]).DownloadContent().Value.Content.ToArray();
                 long Id(string nazev) => Convert.ToInt64(ulozene.Single(r => (string)r["nazev"] == nazev)["id"]);
                 long Provazano(string nazev) => Convert.ToInt64(ulozene.Single(r => (string)r["nazev"] == nazev)["id_provazaneho_objektu"]);
@@ -143,19 +188,23 @@ namespace Insolvence.Klient.Tests
                 Assert.Equal("Mikrofon (USB kamera)", nazevMikrofonu);
                 Assert.InRange(hlasitost, 0.01f, 1f);
                 Assert.DoesNotContain(IntPtr.Zero, oznameni);
+                // zavřené okno OBS Studio vypnulo
+                Assert.Empty(obsPoZavreni);
+                Assert.Contains("Webex schůzka", nabidnutaOkna);
+                Assert.StartsWith("Webex schůzka:", vybraneOkno);
+                Assert.Contains($"B0-82-{obrazovka.Width >> 8:X2}-{obrazovka.Width & 0xFF:X2}-BA-82-{obrazovka.Height >> 8:X2}-{obrazovka.Height & 0xFF:X2}",
+                    BitConverter.ToString(kontejner.GetBlobClient(nahravkaOkna).DownloadContent().Value.Content.ToArray()));
             }
             finally
             {
                 ZakladSpisu.VOkne(() => { hlavniOkno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
-                // OBS Studio (zástupce) běží pod Mono jako proces mono-sgen, okno ho proto podle jména nenajde a při zavření
-                // nevypne; ukončí ho test, aby další otevření okna nenašlo jeho websocket obsazený.
-                foreach (string proces in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
+                // OBS Studio, které okno nevypnulo, ukončí test, aby další otevření okna nenašlo jeho websocket obsazený.
+                foreach (int proces in ProcesyOBS())
                     try
                     {
-                        if (File.ReadAllText(Path.Combine(proces, "cmdline")).Contains(Path.Combine(ObsNastaveni.CESTA_OBS, "bin")))
-                            System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(proces))).Kill();
+                        System.Diagnostics.Process.GetProcessById(proces).Kill();
                     }
-                    catch (IOException)
+                    catch (ArgumentException)
                     {
                         // proces mezitím skončil
                     }
