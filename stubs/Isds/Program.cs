@@ -5,7 +5,8 @@
 // (ChangeISDSPassword), a new entrusted user of a box (AddDataBoxUser); on /DS/df the search of boxes
 // (ISDSSearch2); on /DS/dz the DummyOperation. Boxes with their owners, users, passwords and
 // password expiry are its records in schranky.json; a changed password and an added user are
-// written back there. A wrong or expired login is refused with 401, as the service does.
+// written back there. A wrong or expired login is refused with 401, as the service does. Every answer
+// closes its connection (see the handler).
 using System.Globalization;
 using System.Text;
 using System.Text.Encodings.Web;
@@ -104,6 +105,9 @@ var operace = new Dictionary<string, Func<JsonObject, JsonObject, XElement, XEle
 
 app.MapPost("/DS/{sluzba}", async (string sluzba, HttpContext http) =>
 {
+    // Každá odpověď ukončí spojení: klient WCF pod Monem volaný synchronně z okna programu jinak na znovu použitém
+    // spojení občas uvízne (HttpWebRequest Mona naváže pokračování na kontext okna, které čeká) až do vypršení.
+    http.Response.Headers.Connection = "close";
     // Basic: jméno a heslo uživatele některé schránky, heslo platné.
     string[] prihlaseni = http.Request.Headers.Authorization.ToString() is var a && a.StartsWith("Basic ")
         ? Encoding.UTF8.GetString(Convert.FromBase64String(a[6..])).Split(':', 2) : null;

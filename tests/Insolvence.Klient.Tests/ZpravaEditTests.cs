@@ -112,10 +112,9 @@ namespace Insolvence.Klient.Tests
             var veritel = Obecne.Base.Tridy.CacheOsob.NacistVseBezSystemove.Single(o => o.Ico == "27182819");
             Assert.Equal("Stavby Euler s.r.o.", veritel.Nazev);
             Assert.Equal(((object)veritel.IdOsoba, (object)"eu3strq"), prijemce);
-            // (seznam spisů formuláře může hlásit spisy jiných testů bez hlavní osoby; vyhledání a založení příjemce nic nehlásí;
-            // ověření schránky při uložení pod Mono občas hlásí nedostupné ISDS: klient Mona po výzvě 401 dotaz někdy znovu
-            // nepošle a čeká do vypršení, program pak pokračuje, jak má)
-            Assert.DoesNotContain(hlaseni, h => h.Contains("schránk") && !h.StartsWith("fVyzkousetModul") && !h.Contains("Nepodařilo se ověřit existenci"));
+            // (seznam spisů formuláře může hlásit spisy jiných testů bez hlavní osoby; vyhledání a založení příjemce ani ověření
+            // schránky při uložení nic nehlásí)
+            Assert.DoesNotContain(hlaseni, h => h.Contains("schránk") && !h.StartsWith("fVyzkousetModul"));
             Assert.Equal(("spr7knk", veritel.IdOsoba), (zprava.IdDSOdesilatel, zprava.IdOsoba));
             Assert.True(ulozitLze);
             Assert.True(ulozeno, string.Join(" | ", hlaseni));
