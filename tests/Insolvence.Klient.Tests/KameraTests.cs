@@ -101,6 +101,9 @@ namespace Insolvence.Klient.Tests
                 IntPtr[] oznameni = null;
                 bool otevreno = false, nahratPovoleno = false;
                 List<int> obsPoZavreni = null;
+                // nahrávka se po zavření okna zpracuje a kontrolní součet uloží do Souborového úložiště
+                Func<Form, string, DialogResult?> zpracovatNahravku = (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK
+                    : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null;
                 List<string> dialogy = ZakladSpisu.Dialogy(() =>
                 {
                     fKamera okno = fKamera.TryCreate(spis, true, "Praha", false, out bool jizOtevreno);
@@ -129,7 +132,7 @@ namespace Insolvence.Klient.Tests
                     okno.Close();
                     Cekat(2);
                     obsPoZavreni = ProcesyOBS();
-                }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
+                }, zpracovatNahravku);
                 var ulozene = Database.DB.ExecuteDataTableStatic("SELECT id, nazev, id_provazaneho_objektu, identifikator FROM tbl_uloziste_soubor WHERE id_rizeni = @id ORDER BY id", new Database.DBParametry().Add("@id", spis.IdSpis.Value))
                     .Rows.Cast<System.Data.DataRow>().ToList();
                 // Záznam okna: okno nabídne okna plochy a samo vybere okno schůze Webex; plátno nahrávky má velikost obrazovky
@@ -157,7 +160,7 @@ namespace Insolvence.Klient.Tests
                         okno.Close();
                         Cekat(2);
                     }
-                }, (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null);
+                }, zpracovatNahravku);
                 string nahravkaOkna = Convert.ToString(Database.DB.ExecuteScalarStatic("SELECT MAX(identifikator) FROM tbl_uloziste_soubor WHERE id_rizeni = @id AND nazev = @nazev AND id > @posledni",
                     new Database.DBParametry().Add("@id", spis.IdSpis.Value).Add("@nazev", "Přezkumné jednání.mkv").Add("@posledni", ulozene.Max(r => Convert.ToInt64(r["id"])))));
                 byte[] Obsah(string nazev) => kontejner.GetBlobClient((string)ulozene.Single(r => (string)r["nazev"] == nazev)["identifikator"]).DownloadContent().Value.Content.ToArray();
