@@ -162,5 +162,31 @@ namespace Insolvence.Klient.Tests
                 ZakladSpisu.VOkne(() => { okno.Dispose(); Obecne.GUI.Tridy.Sdilene.UvodniOkno = null; return 0; });
             }
         }
+
+        // Číselník Štítky souborů: sloupec Ikona ukáže u uživatelského štítku jeho obrázek (z obrázků štítků podle indexu).
+        [Fact]
+        public void StitkySouboruMajiVCiselnikuIkonu()
+        {
+            ZakladSpisu.Pripravit();
+            var stitek = new SU.GUI.Entity.EStitek { Nazev = "Smlouvy " + Guid.NewGuid().ToString("N").Substring(0, 6), IndexObrazku = 3 };
+            stitek.Vytvorit();
+            object ikona = null;
+            var dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var ciselniky = new Ciselniky.fCiselniky(Obecne.GUI.Entity.ECiselnik.VybranaZalozka.Stitky))
+                {
+                    ciselniky.Show();
+                    var seznam = ciselniky.UcStitkyCiselnik1;
+                    ZakladSpisu.Nacteno<SU.GUI.Entity.EStitek>(seznam);
+                    Application.DoEvents();
+                    var tabulka = seznam.BaseView.GridControl.Controls.OfType<DataGridView>().First(t => t.Visible);
+                    int radek = seznam.BaseView.LocateByValue("Nazev", stitek.Nazev);
+                    int sloupec = tabulka.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Ikona").Index;
+                    ikona = tabulka.Rows[radek + tabulka.RowCount - seznam.BaseView.RowCount].Cells[sloupec].FormattedValue;
+                }
+            });
+            Assert.True(ikona != null, string.Join(" ;; ", dialogy));
+            Assert.IsAssignableFrom<System.Drawing.Image>(ikona);
+        }
     }
 }
