@@ -272,6 +272,53 @@ namespace Insolvence.Klient.Tests
             Assert.Null(EOddluzeniFull.NacistPodleRizeni(spis.IdSpis.Value));
         }
 
+        // Okno rozpočtu (Aktuální měsíc → Rozpočet) nabídne v seznamu "Vyberte platby k rozpočtení" obě příchozí platby
+        // měsíce zaškrtnuté; uživatel jednu odškrtne a Provést rozpočte jen tu zaškrtnutou.
+        [Fact]
+        public void RozpocetNabidnePrichoziPlatbyARozpoctejenZaskrtnute()
+        {
+            ZakladSpisu.Pripravit();
+            int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1003/2026", 60000, 40000);
+            oddluzeni = SpustitSplatkovyKalendar(oddluzeni);
+            ZapsatPrichoziPlatbu(spis, oddluzeni, 9000);
+            ZapsatPrichoziPlatbu(spis, oddluzeni, 3500);
+
+            var nabidnute = new List<(string, object)>();
+            bool obslouzeno = false;
+            var hlaseni = ZakladSpisu.Dialogy(() => VAktualnimMesici(spis, (detail, mesic) => Tlacitko(mesic, "ddbRozpocet").PerformClick()), (dialog, text) =>
+            {
+                if (!(dialog is faPredrozpocet okno))
+                    return null;
+                if (!obslouzeno)
+                    okno.BeginInvoke(new Action(() =>
+                    {
+                        obslouzeno = true;
+                        try
+                        {
+                            var tabulka = okno.grdPlatby.Controls.OfType<DataGridView>().Single(t => t.Visible);
+                            int castka = tabulka.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Částka").Index;
+                            int rozpocitat = tabulka.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Rozpočítat").Index;
+                            foreach (DataGridViewRow radek in tabulka.Rows)
+                                nabidnute.Add((Convert.ToString(radek.Cells[castka].FormattedValue), radek.Cells[rozpocitat].Value));
+                            // platbu 3 500 uživatel odškrtne
+                            var radek3500 = tabulka.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(okno.grvPlatby.GetRowCellValue(r.Index, "Castka"), 3500m));
+                            if (radek3500 != null)
+                            {
+                                tabulka.CurrentCell = radek3500.Cells[rozpocitat];
+                                tabulka.CurrentCell.Value = false;
+                            }
+                        }
+                        finally { okno.btnProvest.PerformClick(); }
+                    }));
+                return DialogResult.None;
+            });
+            Assert.Equal(new[] { (9000m.ToString("c2"), (object)true), (3500m.ToString("c2"), true) }, nabidnute);
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Nastala chyba"));
+            var platby = EPrichoziPlatby.NacistProOddluzeni(oddluzeni.Id, idMesice).Where(p => p.IdTypu == TypPrichozi.Mzda).ToList();
+            Assert.Equal(new[] { (9000m, true), (3500m, false) }, platby.OrderByDescending(p => p.Castka).Select(p => (p.Castka, p.IdPredrozpoctu.HasValue)));
+        }
+
         /// <summary>Odpovědi uživatele v oknech a dotazech obrazovek měsíce: rozpočet se provede, výplata, přechody, datum splatnosti,
         /// uzavření a smazání se potvrdí (heslo přihlášeného uživatele); ostatní hlášení se zavřou.</summary>
         static DialogResult? Odpovedet(Form dialog, string text)

@@ -124,9 +124,24 @@ namespace DevExpress.XtraGrid
             set
             {
                 if (ReferenceEquals(dataSource, value)) return;
+                if (dataSource is BindingSource old) old.DataMemberChanged -= OnSourceMemberChanged;
                 dataSource = value;
+                SourceMember = (value as BindingSource)?.DataMember ?? "";
+                if (value is BindingSource bs) bs.DataMemberChanged += OnSourceMemberChanged;
                 OnDataSourceChanged();
             }
+        }
+
+        /// <summary>
+        /// The DataMember of the BindingSource the grid shows. Mono's BindingSource forgets a DataMember set before its DataSource
+        /// (the designer's order); the one it was given while it was being set up is kept here (see ColumnView.Bind).
+        /// </summary>
+        internal string SourceMember { get; private set; } = "";
+
+        void OnSourceMemberChanged(object sender, EventArgs e)
+        {
+            var bs = (BindingSource)sender;
+            if (bs.DataMember != "" || ((ISupportInitializeNotification)bs).IsInitialized) SourceMember = bs.DataMember;
         }
 
         public string DataMember

@@ -113,6 +113,8 @@ namespace DevExpress.XtraGrid.Views.Base
         IList list;
         // The control's DataMember named a list its source did not have yet while the designer was still setting it up.
         internal bool BindPending;
+        // The BindingSource over another BindingSource the list was taken from (see Bind).
+        BindingSource chained;
         PropertyDescriptorCollection properties;
         List<int> rows;
         readonly HashSet<int> selected = new HashSet<int>();
@@ -193,6 +195,16 @@ namespace DevExpress.XtraGrid.Views.Base
             string member = IsDetailView ? "" : GridControl?.DataMember ?? "";
             IList l = null;
             if (source is System.Data.DataSet ds && string.IsNullOrEmpty(member) && ds.Tables.Count > 0) source = ds.Tables[0];
+            // A BindingSource over another BindingSource lists its DataMember of the other's current row (the budget's incoming
+            // payments) and tells of a new one by a Reset; Mono's has lost that member and lists the other's rows. The row is
+            // read from the other's list (Mono's Current throws while that list is being reset).
+            chained = Chained(source);
+            if (chained != null)
+            {
+                var other = (BindingSource)chained.DataSource;
+                source = other.List.Count > 0 ? other.List[Math.Min(Math.Max(other.Position, 0), other.List.Count - 1)] : null;
+                member = GridControl.SourceMember;
+            }
             if (source != null && !(source is Type))
             {
                 object resolved;
@@ -217,7 +229,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 else if (l == null && resolved != null) l = new List<object> { resolved };
             }
             list = l ?? new List<object>();
-            if (list is IBindingList bl) bl.ListChanged += OnListChanged;
+            if (chained != null) chained.ListChanged += OnListChanged;
+            else if (list is IBindingList bl) bl.ListChanged += OnListChanged;
             else if (list is INotifyCollectionChanged nc) nc.CollectionChanged += OnCollectionChanged;
             try { properties = l == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(l); }
             catch (Exception) { properties = PropertyDescriptorCollection.Empty; }
@@ -245,10 +258,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (prev != focusedRowHandle || !ReferenceEquals(prevRow, GetRow(focusedRowHandle))) RaiseFocusedRowChanged(prev, focusedRowHandle);
         }
 
+        BindingSource Chained(object source) =>
+            !IsDetailView && source is BindingSource bs && bs.DataSource is BindingSource && !string.IsNullOrEmpty(GridControl?.SourceMember) ? bs : null;
+
         void Unbind()
         {
-            if (list is IBindingList bl) bl.ListChanged -= OnListChanged;
+            if (chained != null) chained.ListChanged -= OnListChanged;
+            else if (list is IBindingList bl) bl.ListChanged -= OnListChanged;
             else if (list is INotifyCollectionChanged nc) nc.CollectionChanged -= OnCollectionChanged;
+            chained = null;
             list = null;
             properties = null;
             rows = null;
@@ -299,6 +317,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // a BindingSource over another one that is reset may list another member list (see Bind)
+            if (e.ListChangedType == ListChangedType.Reset && Chained(sender) != null) { OnDataSourceChangedKeepFocus(); return; }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.Reset)
             {
