@@ -98,5 +98,40 @@ namespace Insolvence.Klient.Tests
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
             Assert.Equal(2, dialogy.Count(d => d.Contains("byla provedena u 3 pohledávek")));
         }
+
+        // Boční nabídka záložky Přezkum (svislý pruh dlaždic): každou její dlaždici uživatel vybere klepnutím myší do pruhu.
+        [Fact]
+        public void DlazdiceBocniNabidkyPrezkumuJdouVybratMysi()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            List<string> dlazdice = null;
+            var vybrane = new List<string>();
+            ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpPrezkum;
+                    Application.DoEvents();
+                    var menu = detail.UcPrezkum1.TileBarMenuDlazdice;
+                    dlazdice = menu.VisibleItems.Select(d => d.Name).ToList();
+                    foreach (var polozka in menu.VisibleItems.ToList())
+                    {
+                        var stred = new System.Drawing.Point(polozka.ItemInfo.Bounds.X + polozka.ItemInfo.Bounds.Width / 2, polozka.ItemInfo.Bounds.Y + polozka.ItemInfo.Bounds.Height / 2);
+                        if (!menu.ClientRectangle.Contains(stred))
+                            continue;
+                        var mys = new MouseEventArgs(MouseButtons.Left, 1, stred.X, stred.Y, 0);
+                        foreach (string udalost in new[] { "OnMouseDown", "OnMouseUp" })
+                            typeof(Control).GetMethod(udalost, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(menu, new object[] { mys });
+                        Application.DoEvents();
+                        vybrane.Add(menu.SelectedItem?.Name);
+                    }
+                    detail.Close();
+                }
+            });
+            Assert.True(dlazdice.Count > 1);
+            Assert.Equal(dlazdice, vybrane);
+        }
     }
 }

@@ -107,8 +107,9 @@ namespace DevExpress.XtraBars.Navigation
 
     /// <summary>
     /// A tile control in one row: medium tiles are as wide as the bar is high, wide tiles
-    /// WideTileWidth. A tile's drop-down button (or ShowDropDown) opens its drop-down container in a
-    /// window under the bar (DropDownShowing may cancel); a click outside closes it.
+    /// WideTileWidth (a vertical bar: in one column, ItemSize high). A tile's drop-down button (or
+    /// ShowDropDown) opens its drop-down container in a window under the bar (DropDownShowing may
+    /// cancel); a click outside closes it.
     /// </summary>
     public class TileBar : TileControl
     {
@@ -116,7 +117,7 @@ namespace DevExpress.XtraBars.Navigation
         TileBarItem shownItem;
         internal Form Window;
 
-        public TileBar() { WideTileWidth = 150; Dock = DockStyle.Top; Height = 74; }
+        public TileBar() { WideTileWidth = 150; ItemSize = 60; Dock = DockStyle.Top; Height = 74; }
         public TileBarDropDownOptions DropDownOptions { get; } = new TileBarDropDownOptions();
         public int DropDownButtonWidth { get; set; } = 20;
         public int GroupTextToItemsIndent { get; set; }
@@ -141,23 +142,24 @@ namespace DevExpress.XtraBars.Navigation
 
         protected override void LayoutItems()
         {
-            int gap = IndentBetweenItems, x = Padding.Left;
-            int h = Math.Max(8, ClientSize.Height - Padding.Vertical);
+            int gap = IndentBetweenItems, x = Padding.Left, y = Padding.Top;
+            bool vertical = Orientation == Orientation.Vertical;
+            int h = vertical ? ItemSize : Math.Max(8, ClientSize.Height - Padding.Vertical);
             foreach (var g in Groups.Where(gr => gr.Visible))
             {
                 foreach (var item in g.Items.Where(i => i.Visible))
                 {
                     int w = item is TileBarItem tb && tb.ItemSize == TileBarItemSize.Wide || item.ItemSize == TileItemSize.Wide ? WideTileWidth : h;
-                    var bounds = new Rectangle(x, Padding.Top, w, h);
+                    var bounds = new Rectangle(x, y, w, h);
                     item.ItemInfo.Bounds = bounds;
                     if (item is TileBarItem bi)
                     {
                         bi.ViewInfo.Bounds = bounds;
                         bi.ViewInfo.DropDownBounds = bi.HasDropDownButton ? new Rectangle(bounds.Right - DropDownButtonWidth, bounds.Y, DropDownButtonWidth, bounds.Height) : Rectangle.Empty;
                     }
-                    x += w + gap;
+                    if (vertical) y += h + gap; else x += w + gap;
                 }
-                x += IndentBetweenGroups;
+                if (vertical) y += IndentBetweenGroups; else x += IndentBetweenGroups;
             }
         }
 
