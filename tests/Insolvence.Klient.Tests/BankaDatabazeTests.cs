@@ -184,5 +184,59 @@ namespace Insolvence.Klient.Tests
             });
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
         }
+
+        // Nedokončené importy: u poslední nezpracované platby dávky uživatel tlačítkem pravidla vytvoří pravidlo s dlužníkem
+        // (zařadit do příjmů spisu); platba se zařadí a mřížka nezpracovaných ukáže zbylé dvě platby.
+        [Fact]
+        public void PravidloPosledniNezpracovanePlatbyNechaVMrizceZbyvajiciPlatby()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string davka = "DAVKA-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            foreach (var (castka, ucet, den) in new[] { (3000m, "111222333", 12), (2000m, "444555666", 11), (1000m, "777888999", 10) })
+                new EBankovniOperace
+                {
+                    IdTypBankovniOperace = TypBankovniOperace.Prichozi, Castka = castka, CisloUctu = ucet, KodBanky = "0100", VS = ucet.Substring(0, 6),
+                    DatumOperace = new DateTime(2024, 3, den), BatchIdentifikator = davka, BatchDatum = new DateTime(2024, 3, 15), KlientCisloUctu = "123456789", KlientKodBanky = "0800",
+                    StavRozpoznani = StavRozpoznaniBO.Nerozpoznano,
+                }.Vytvorit();
+            var zbyle = new List<decimal>();
+            var dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var f = new frmBankovniOperace_Nedokoncene())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    f.cmbDavky.EditValue = davka;
+                    Application.DoEvents();
+                    var mrizka = f.CtrlBankovniOperace1.grvBO_Nezpracovane;
+                    mrizka.FocusedRowHandle = mrizka.RowCount - 1;
+                    mrizka.FocusedColumn = f.CtrlBankovniOperace1.NovePravidlo;
+                    mrizka.ShowEditor();
+                    Application.DoEvents();
+                    var tlacitka = f.CtrlBankovniOperace1.grdBO_Nezpracovane.Controls.OfType<DataGridView>().SelectMany(t => t.Controls.OfType<ButtonEdit>()).Single();
+                    tlacitka.Controls.OfType<Button>().Single(b => ((DevExpress.XtraEditors.Controls.EditorButton)b.Tag).Caption == "Vytvoř pravidlo").PerformClick();
+                    Application.DoEvents();
+                    zbyle.AddRange(Enumerable.Range(0, mrizka.RowCount).Select(i => (decimal)mrizka.GetRowCellValue(i, "Castka")));
+                    f.Close();
+                }
+                Dobehnout();
+            }, (dialog, text) =>
+            {
+                if (dialog is frmPravidlaRozpoznavani_Edit2 pravidlo)
+                {
+                    pravidlo.BeginInvoke(new Action(() =>
+                    {
+                        Prvek<BaseEdit>(pravidlo, "cmbDluznici").EditValue = spis.IdSpis;
+                        Prvek<BaseEdit>(pravidlo, "rgPrijemZaraditDo").EditValue = ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.FinancePrijmy;
+                        Prvek<SimpleButton>(pravidlo, "btnUlozit").PerformClick();
+                    }));
+                    return DialogResult.None;
+                }
+                return text.Contains("pokračovat?") ? DialogResult.Yes : text.Contains("kolidující") ? DialogResult.No : (DialogResult?)null;
+            });
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+            Assert.Contains(dialogy, d => d.Contains("a podle něj zařazeno 1 plateb"));
+            Assert.Equal(new[] { 3000m, 2000m }, zbyle);
+        }
     }
 }

@@ -301,7 +301,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The control's data source changed: rows are read again and the first row gets the focus.</summary>
         internal void OnDataSourceChanged()
         {
-            var oldRow = IsValidRowHandle(focusedRowHandle) ? GetRow(focusedRowHandle) : null;
+            // The old list may have been shortened in place without telling (a plain List the program sets again): its focused
+            // row is read only where the row map's index still lies in it.
+            var oldRow = IsValidRowHandle(focusedRowHandle) && Rows[focusedRowHandle] < List.Count ? GetRow(focusedRowHandle) : null;
             Unbind();
             selected.Clear();
             autoFilterText.Clear();
