@@ -98,5 +98,30 @@ namespace Insolvence.Klient.Tests
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
             Assert.Equal(2, dialogy.Count(d => d.Contains("byla provedena u 3 pohledávek")));
         }
+
+        // Záložka Přezkum nového spisu (za licencí modulu insolvence, zde zobrazená jako s ní): seznam přihlášek s přílohami
+        // formuláře a po volbě dlaždice zpráva o přezkumu se načtou z prázdného záznamu přezkumu, který záložka založí,
+        // bez hlášení chyby.
+        [Fact]
+        public void ZalozkaPrezkumuNovehoSpisuSeOtevreBezChyby()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            List<string> dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    detail.xtpPrezkum.PageVisible = true;
+                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpPrezkum;
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    detail.UcPrezkum1.TileBarMenuDlazdice.SelectedItem = detail.UcPrezkum1.TileZpravaOPrezkumu;
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    detail.Close();
+                }
+            });
+
+            Assert.True(!dialogy.Any(d => d.StartsWith("fChyboveHlaseni")), string.Join(" ;; ", dialogy));
+        }
     }
 }
