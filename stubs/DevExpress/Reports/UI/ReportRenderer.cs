@@ -187,6 +187,8 @@ namespace DevExpress.XtraReports.UI
             var footers = r.Bands.OfType<GroupFooterBand>().ToList();
             var detailReports = r.Bands.OfType<DetailReportBand>().OrderBy(b => b.Level).ToList();
 
+            // The report header shows the fields of the first row, as the report footer those of the last one.
+            if (n > 0) state.Position = 0;
             PrintBand(r.Bands.OfType<ReportHeaderBand>().FirstOrDefault(), false);
             for (int i = 0; i < n; i++)
             {
