@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Insolvence.Klient.BankImport;
 using Insolvence.Klient.Entity;
+using Insolvence.Testy;
 using Xunit;
 using Format = Insolvence.Klient.BankImport.EFormatyBankImportu.TypFormatu;
 
@@ -64,6 +65,53 @@ namespace Insolvence.Klient.Tests
             using (var zapis = archiv.CreateEntry(polozka).Open())
                 zapis.Write(obsah, 0, obsah.Length);
             return slozka;
+        }
+
+        /// <summary>
+        /// Import z banky ve vlastním procesu (argumenty: server, databáze, login, heslo a výpis) ve formátu Česká Spořitelna
+        /// Export z číselníku formátů, jak ho zvolí okno importu: vypíše načtené platby (částka a VS) a hlášení, která zavře.
+        /// </summary>
+        private const string Import = @"
+using System; using System.Linq; using System.Reflection; using System.Windows.Forms; using Insolvence.Klient; using Insolvence.Klient.BankImport;
+static class Import {
+  [STAThread] static void Main(string[] a) {
+    Database.DB.SQLserver = a[0]; Database.DB.SQLdatabaze = a[1]; Database.DB.SQLautentizace = true; Database.DB.SQLuzivatel = a[2]; Database.DB.SQLheslo = a[3];
+    Database.DB.ResetConnectionString();
+    var casovac = new Timer { Interval = 500 };
+    casovac.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { Console.WriteLine(f.GetType().GetField(""msgbox_text"", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f)); f.Close(); } };
+    casovac.Start();
+    var format = (EFormatyBankImportu)typeof(EFormatyBankImportu).GetMethod(""Nacist"", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 3 });
+    foreach (var o in ManazerBankovnichOperaci.NactiBankovniOperace_ze_souboru(a[4], format, null))
+      Console.WriteLine(""PLATBA "" + o.Castka.ToString(System.Globalization.CultureInfo.InvariantCulture) + "" "" + o.VS);
+  }
+}";
+
+        // Výpis České spořitelny (export CSV s českou hlavičkou "Číslo účtu", dvě platby) v UTF-8 načtený importem
+        // z banky v procesu spuštěném jako program podle README (LANG=cs_CZ.UTF-8): formát se čte ve výchozím
+        // kódování systému, které je UTF-8 jen s vytvořeným českým locale, jinak us-ascii a import skončí "Aborted".
+        [Fact]
+        public void VypisCeskeSporitelnyVUtf8SeNacteVProcesuProgramu()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            string adresar = AppDomain.CurrentDomain.BaseDirectory, vypis = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            File.WriteAllText(vypis, Encoding.GetEncoding(1250).GetString(File.ReadAllBytes(Path.Combine(adresar, "Banka", "cs_export.csv"))), new UTF8Encoding(false));
+            string importer = Path.Combine(adresar, "ImportVypisu.exe");
+            var odkazy = new[] { "System.dll", "System.Core.dll", "System.Windows.Forms.dll" }.Concat(new[] { "Insolvence.Klient.exe", "Database.dll" }.Select(d => Path.Combine(adresar, d))).ToArray();
+            var preklad = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new System.CodeDom.Compiler.CompilerParameters(odkazy, importer) { GenerateExecutable = true }, Import);
+            Assert.False(preklad.Errors.HasErrors, string.Join(Environment.NewLine, preklad.Errors));
+
+            var start = new System.Diagnostics.ProcessStartInfo("mono", string.Join(" ", new[] { importer, TestovaciDatabaze.Server, Databaze.Nazev, TestovaciDatabaze.Login, TestovaciDatabaze.Heslo, vypis }.Select(x => "\"" + x + "\"")))
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = adresar
+            };
+            start.EnvironmentVariables["LANG"] = "cs_CZ.UTF-8";
+            using (var proces = System.Diagnostics.Process.Start(start))
+            {
+                var vystup = proces.StandardOutput.ReadToEndAsync();
+                if (!proces.WaitForExit(120000))
+                    proces.Kill();
+                Assert.Equal(new[] { "PLATBA 1250.00 123456", "PLATBA -500.00 42" }, vystup.Result.Split('\n').Select(r => r.Trim()).Where(r => r.Length > 0).ToArray());
+            }
         }
 
         [Theory]
