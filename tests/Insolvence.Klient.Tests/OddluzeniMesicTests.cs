@@ -272,41 +272,6 @@ namespace Insolvence.Klient.Tests
             Assert.Null(EOddluzeniFull.NacistPodleRizeni(spis.IdSpis.Value));
         }
 
-        // Platební příkazy spisu: Tisk seznamu plateb se třemi neodeslanými příkazy měsíce ukáže v náhledu spisovou značku
-        // a dlužníka spisu, příkazy a jejich součet.
-        [Fact]
-        public void TiskSeznamuPlatebUkazeSpisDluznikaAPrikazy()
-        {
-            ZakladSpisu.Pripravit();
-            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
-            var (spis, oddluzeni) = ZalozitOddluzeni(EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2, ZakladSpisu.Znacka(), 60000, 40000);
-            foreach (var (prijemce, ucet, castka) in new[] { ("Alfa Finance s.r.o.", "1234567890", 3000m), ("Beta Energie a.s.", "987654321", 2000m), ("Gama Leasing a.s.", "555666777", 500m) })
-                BankImport.EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, oddluzeni.IdAktualniMesic, null, null, ucet, "0100", "77", null, null, DateTime.Today, castka, null, false, null, null, prijemce, null, null, null, null, null, null, null);
-
-            string text = null;
-            var hlaseni = ZakladSpisu.Dialogy(() =>
-            {
-                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
-                {
-                    ZakladSpisu.DokoncitRejstrik(detail);
-                    detail.Show();
-                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpPlatebniPrikazy;
-                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-                    Tlacitko(detail.ucPlatebniPrikazySpis1, "btnTiskSeznamuPlateb").PerformClick();
-                    detail.Close();
-                }
-            }, (dialog, t) =>
-            {
-                if (dialog is Obecne.GUI.Formulare.fNahledTisku nahled)
-                    text = TestovaciSoubory.TextSestavy((DevExpress.XtraReports.UI.XtraReport)nahled.DocumentSource);
-                return null;
-            });
-
-            Assert.True(text != null, string.Join(" ;; ", hlaseni));
-            foreach (string radek in new[] { "Spisová značka:  " + spis.SpisovaZnacka, "Dlužník:  Dvořák Petr", "Alfa Finance s.r.o.", "Gama Leasing a.s.", (5500m).ToString("n2") })
-                Assert.Contains(radek, text);
-        }
-
         /// <summary>Odpovědi uživatele v oknech a dotazech obrazovek měsíce: rozpočet se provede, výplata, přechody, datum splatnosti,
         /// uzavření a smazání se potvrdí (heslo přihlášeného uživatele); ostatní hlášení se zavřou.</summary>
         static DialogResult? Odpovedet(Form dialog, string text)

@@ -75,6 +75,40 @@ namespace Insolvence.Klient.Tests
             ZakladPrezkumu.Prvek<CheckEdit>(okno, "chkTisknoutJmenoSoudce").Checked = soudce;
         };
 
+        // Platební příkazy spisu: Tisk seznamu plateb se třemi neodeslanými příkazy ukáže v náhledu spisovou značku
+        // a dlužníka spisu, příkazy a jejich součet.
+        [Fact]
+        public void TiskSeznamuPlatebUkazeSpisDluznikaAPrikazy()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            foreach (var (prijemce, ucet, castka) in new[] { ("Alfa Finance s.r.o.", "1000000005", 3000m), ("Beta Energie a.s.", "1000000013", 2000m), ("Gama Leasing a.s.", "1000000021", 700m) })
+                BankImport.EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, ucet, "0100", "77", null, null, DateTime.Today, castka, null, false, null, null, prijemce, null, null, null, null, null, null, null);
+
+            string text = null;
+            List<string> dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpPlatebniPrikazy;
+                    Application.DoEvents();
+                    ZakladPrezkumu.Prvek<SimpleButton>(detail.ucPlatebniPrikazySpis1, "btnTiskSeznamuPlateb").PerformClick();
+                    detail.Close();
+                }
+            }, (dialog, t) =>
+            {
+                if (dialog is fNahledTisku nahled)
+                    text = TestovaciSoubory.TextSestavy((XtraReport)nahled.DocumentSource);
+                return null;
+            });
+
+            Assert.True(text != null, string.Join(" ;; ", dialogy));
+            foreach (string radek in new[] { "Spisová značka:  " + spis.SpisovaZnacka, "Dlužník:  Dlužný Jan", "Alfa Finance s.r.o.", "Gama Leasing a.s.", "Celkem  " + K(5700) })
+                Assert.Contains(radek, text);
+        }
+
         private static string K(decimal castka) => castka.ToString("c2");
         private static string N(decimal castka) => castka.ToString("n2");
 
