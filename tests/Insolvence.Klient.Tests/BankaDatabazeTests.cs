@@ -114,6 +114,44 @@ static class Import {
             }
         }
 
+        // Import z banky: odchozí platba výpisu (500 Kč na 987654321/0300) se spáruje s neodeslaným platebním příkazem spisu
+        // na stejnou částku, účty a VS (párování porovnává čísla bez nul zleva přes PATINDEX('%[^0]%', …)).
+        [Fact]
+        public void OdchoziPlatbaSeSparujeSNeodeslanymPlatebnimPrikazem()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            string slozka = Vypis("cs_export.csv", vs, null), soubor = Path.Combine(slozka, "cs_export.csv");
+            File.WriteAllBytes(soubor, Encoding.Default.GetBytes(File.ReadAllText(soubor, Encoding.Default).Replace("\"42\"", "\"" + vs + "\"")));
+            EPlatebniPrikaz prikaz = EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, "987654321", "0300", vs, null, null, DateTime.Today, 500m, null, false, null, null, null, null, null, null, null, null, "0123456789", "0800");
+
+            EBankovniOperace odchozi = null;
+            var dialogy = Cesky(() =>
+            {
+                var f = new frmBankovniOperace_Nacist();
+                try
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<CheckEdit>(f, "chkArchivovat").Checked = false;
+                    Prvek<BaseEdit>(f, "cmbeImportFormat").EditValue = (int)Format.SporitelnaExport;
+                    Prvek<TextEdit>(f, "txtAdresarImportu").Text = slozka;
+                    Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                    Application.DoEvents();
+                    odchozi = f.CtrlBankovniOperace1.rozpoznaneBO?.SingleOrDefault(o => o.Castka < 0 && o.VS?.TrimStart('0') == vs);
+                }
+                finally
+                {
+                    foreach (Form souhrn in Application.OpenForms.OfType<frmSouhrnVysledku>().ToList())
+                        souhrn.Close();
+                    f.Close();
+                    Dobehnout();
+                }
+            });
+            Assert.True(odchozi != null, string.Join(" ;; ", dialogy));
+            Assert.Equal((StavRozpoznaniBO.SparovanoSOdchozi, prikaz.id, spis.IdSpis), (odchozi.StavRozpoznani, (int?)odchozi.IdParovani, odchozi.IdRizeni));
+        }
+
         [Theory]
         [InlineData(Format.ABO, "vypis.gpc", null)]
         [InlineData(Format.SporitelnaHistorie, "cs_historie.csv", null)]

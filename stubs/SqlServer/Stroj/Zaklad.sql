@@ -86,9 +86,12 @@ BEGIN
   RETURN 1;
 EXCEPTION WHEN others THEN RETURN 0;
 END $$;
+-- Vzor po částech (%, _, třída [..], znak) jako regulární výraz přes celý text; úvodní % je skupina před shodou.
 CREATE OR REPLACE FUNCTION tsql.patindex(vzor text, s text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
   SELECT coalesce((SELECT length(m[1]) + 1 FROM regexp_match(s COLLATE "cs-x-icu",
-    '^(.*?)' || regexp_replace(regexp_replace(regexp_replace(tsql.regex(vzor), '^%|%$', '', 'g'), '%', '.*', 'g'), '_', '.', 'g'), 'i') m), 0) $$;
+    CASE WHEN left(vzor, 1) = '%' THEN '^(.*?)' ELSE '^()' END || coalesce((SELECT string_agg(CASE WHEN t[1] = '%' THEN '.*' WHEN t[1] = '_' THEN '.'
+      WHEN length(t[1]) > 1 THEN replace(t[1], '\', '\\') ELSE tsql.regex(t[1]) END, '' ORDER BY n)
+      FROM regexp_matches(substr(vzor COLLATE "C", 1 + (left(vzor, 1) = '%')::int), '\[\^?\]?[^]]*\]|.', 'g') WITH ORDINALITY x(t, n)), '') || '$', 'i') m), 0) $$;
 
 -- Datum a čas.
 CREATE OR REPLACE FUNCTION tsql.getdate() RETURNS timestamp(3) LANGUAGE sql STABLE AS
