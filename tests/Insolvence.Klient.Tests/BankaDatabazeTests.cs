@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Insolvence.Klient.BankImport;
 using Insolvence.Klient.Entity;
+using Insolvence.Testy;
 using Xunit;
 using Format = Insolvence.Klient.BankImport.EFormatyBankImportu.TypFormatu;
 
@@ -64,6 +65,91 @@ namespace Insolvence.Klient.Tests
             using (var zapis = archiv.CreateEntry(polozka).Open())
                 zapis.Write(obsah, 0, obsah.Length);
             return slozka;
+        }
+
+        /// <summary>
+        /// Import z banky ve vlastním procesu (argumenty: server, databáze, login, heslo a výpis) ve formátu Česká Spořitelna
+        /// Export z číselníku formátů, jak ho zvolí okno importu: vypíše načtené platby (částka a VS) a hlášení, která zavře.
+        /// </summary>
+        private const string Import = @"
+using System; using System.Linq; using System.Reflection; using System.Windows.Forms; using Insolvence.Klient; using Insolvence.Klient.BankImport;
+static class Import {
+  [STAThread] static void Main(string[] a) {
+    Database.DB.SQLserver = a[0]; Database.DB.SQLdatabaze = a[1]; Database.DB.SQLautentizace = true; Database.DB.SQLuzivatel = a[2]; Database.DB.SQLheslo = a[3];
+    Database.DB.ResetConnectionString();
+    var casovac = new Timer { Interval = 500 };
+    casovac.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { Console.WriteLine(f.GetType().GetField(""msgbox_text"", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f)); f.Close(); } };
+    casovac.Start();
+    var format = (EFormatyBankImportu)typeof(EFormatyBankImportu).GetMethod(""Nacist"", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 3 });
+    foreach (var o in ManazerBankovnichOperaci.NactiBankovniOperace_ze_souboru(a[4], format, null))
+      Console.WriteLine(""PLATBA "" + o.Castka.ToString(System.Globalization.CultureInfo.InvariantCulture) + "" "" + o.VS);
+  }
+}";
+
+        // Výpis České spořitelny (export CSV s českou hlavičkou "Číslo účtu", dvě platby) v UTF-8 načtený importem
+        // z banky v procesu spuštěném jako program podle README (LANG=cs_CZ.UTF-8): formát se čte ve výchozím
+        // kódování systému, které je UTF-8 jen s vytvořeným českým locale, jinak us-ascii a import skončí "Aborted".
+        [Fact]
+        public void VypisCeskeSporitelnyVUtf8SeNacteVProcesuProgramu()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            string adresar = AppDomain.CurrentDomain.BaseDirectory, vypis = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            File.WriteAllText(vypis, Encoding.GetEncoding(1250).GetString(File.ReadAllBytes(Path.Combine(adresar, "Banka", "cs_export.csv"))), new UTF8Encoding(false));
+            string importer = Path.Combine(adresar, "ImportVypisu.exe");
+            var odkazy = new[] { "System.dll", "System.Core.dll", "System.Windows.Forms.dll" }.Concat(new[] { "Insolvence.Klient.exe", "Database.dll" }.Select(d => Path.Combine(adresar, d))).ToArray();
+            var preklad = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new System.CodeDom.Compiler.CompilerParameters(odkazy, importer) { GenerateExecutable = true }, Import);
+            Assert.False(preklad.Errors.HasErrors, string.Join(Environment.NewLine, preklad.Errors));
+
+            var start = new System.Diagnostics.ProcessStartInfo("mono", string.Join(" ", new[] { importer, TestovaciDatabaze.Server, Databaze.Nazev, TestovaciDatabaze.Login, TestovaciDatabaze.Heslo, vypis }.Select(x => "\"" + x + "\"")))
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = adresar
+            };
+            start.EnvironmentVariables["LANG"] = "cs_CZ.UTF-8";
+            using (var proces = System.Diagnostics.Process.Start(start))
+            {
+                var vystup = proces.StandardOutput.ReadToEndAsync();
+                if (!proces.WaitForExit(120000))
+                    proces.Kill();
+                Assert.Equal(new[] { "PLATBA 1250.00 123456", "PLATBA -500.00 42" }, vystup.Result.Split('\n').Select(r => r.Trim()).Where(r => r.Length > 0).ToArray());
+            }
+        }
+
+        // Import z banky: odchozí platba výpisu (500 Kč na 987654321/0300) se spáruje s neodeslaným platebním příkazem spisu
+        // na stejnou částku, účty a VS (párování porovnává čísla bez nul zleva přes PATINDEX('%[^0]%', …)).
+        [Fact]
+        public void OdchoziPlatbaSeSparujeSNeodeslanymPlatebnimPrikazem()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            string slozka = Vypis("cs_export.csv", vs, null), soubor = Path.Combine(slozka, "cs_export.csv");
+            File.WriteAllBytes(soubor, Encoding.Default.GetBytes(File.ReadAllText(soubor, Encoding.Default).Replace("\"42\"", "\"" + vs + "\"")));
+            EPlatebniPrikaz prikaz = EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, "987654321", "0300", vs, null, null, DateTime.Today, 500m, null, false, null, null, null, null, null, null, null, null, "0123456789", "0800");
+
+            EBankovniOperace odchozi = null;
+            var dialogy = Cesky(() =>
+            {
+                var f = new frmBankovniOperace_Nacist();
+                try
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<CheckEdit>(f, "chkArchivovat").Checked = false;
+                    Prvek<BaseEdit>(f, "cmbeImportFormat").EditValue = (int)Format.SporitelnaExport;
+                    Prvek<TextEdit>(f, "txtAdresarImportu").Text = slozka;
+                    Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                    Application.DoEvents();
+                    odchozi = f.CtrlBankovniOperace1.rozpoznaneBO?.SingleOrDefault(o => o.Castka < 0 && o.VS?.TrimStart('0') == vs);
+                }
+                finally
+                {
+                    foreach (Form souhrn in Application.OpenForms.OfType<frmSouhrnVysledku>().ToList())
+                        souhrn.Close();
+                    f.Close();
+                    Dobehnout();
+                }
+            });
+            Assert.True(odchozi != null, string.Join(" ;; ", dialogy));
+            Assert.Equal((StavRozpoznaniBO.SparovanoSOdchozi, prikaz.id, spis.IdSpis), (odchozi.StavRozpoznani, (int?)odchozi.IdParovani, odchozi.IdRizeni));
         }
 
         [Theory]
