@@ -23,9 +23,9 @@ namespace Insolvence.Klient
             IdOddluzeni = idOddluzeni;
             JeNovela2024 = jeNovela2024;
 
-            // The designer also sets 1, but this int replaces its decimal value; 1 is the spin's
-            // minimum, and months before the schedule start are numbered zero or below.
-            spinPoradiPrvnihoMesice.EditValue = 1;
+            // A decimal 1, as the designer sets it and the spin holds it once edited (the caller unboxes a
+            // decimal); 1 is the spin's minimum, and months before the schedule start are numbered zero or below.
+            spinPoradiPrvnihoMesice.EditValue = 1m;
 
             // The fee-for-claims note only applies to cases under the 2024 amendment.
             if (!jeNovela2024)

@@ -272,6 +272,29 @@ namespace Insolvence.Klient.Tests
             Assert.Null(EOddluzeniFull.NacistPodleRizeni(spis.IdSpis.Value));
         }
 
+        // Spustit splátkový kalendář na záložce Aktuální měsíc, v okně spuštění Spustit s nabízeným pořadím měsíce:
+        // kalendář běží od aktuálního měsíce jako prvního a oddlužení je v seznamu Oddlužení → Všechna.
+        [Fact]
+        public void SpusteniSplatkovehoKalendareOknemSpustiOddluzeni()
+        {
+            ZakladSpisu.Pripravit();
+            int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1004/2026", 20000, 10000);
+            EOddluzeniFull.UlozitPlanovanaMesicniSplatka(oddluzeni.Id, 3000m);
+            var hlaseni = ZakladSpisu.Dialogy(() => VAktualnimMesici(spis, (detail, mesic) => Tlacitko(mesic, "btnOddSpustitSplatkovyKalendar").PerformClick()), (dialog, text) =>
+            {
+                if (!(dialog is faSpustitSplatkovyKalendar spusteni))
+                    return null;
+                spusteni.BeginInvoke(new Action(() => spusteni.btnSpustit.PerformClick()));
+                return DialogResult.None;
+            });
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Nastala"));
+            var spusteno = EOddluzeniFull.Nacist(oddluzeni.Id);
+            Assert.Equal(((int?)idMesice, 1), (spusteno.IdMesiceSpusteniSplatkovehoKalendare, spusteno.PoradiMesice));
+            Assert.Contains(View.OddluzeniView.NacistVse(0, EOddluzeni.EOddluzeniFiltr.Vse), o => o.IdSpis == spis.IdSpis);
+        }
+
         /// <summary>Odpovědi uživatele v oknech a dotazech obrazovek měsíce: rozpočet se provede, výplata, přechody, datum splatnosti,
         /// uzavření a smazání se potvrdí (heslo přihlášeného uživatele); ostatní hlášení se zavřou.</summary>
         static DialogResult? Odpovedet(Form dialog, string text)
