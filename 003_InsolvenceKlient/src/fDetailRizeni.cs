@@ -492,9 +492,9 @@ namespace Insolvence.Klient
             }
 
             this.Spis.ZaznamenatOtevreni();
-            // Announces the case as updated so other open windows refresh, which also picks up the
-            // opening recorded just above.
-            ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.Uprava));
+            // Announces the opening recorded just above, so the last-opened list reloads and the case
+            // list refreshes its row as after an edit.
+            ESpisBase.RaiseSpisZmenen(this, new ESpisBase.SpisZmenenEventArgs(IdRizeni, ESpisBase.TypZmeny.Otevreni));
 
             this.Cursor = Cursors.Default;
 

@@ -148,5 +148,35 @@ namespace Insolvence.Klient.Tests
             var radek = radky.First();
             Assert.Equal((spis.IdSpis.Value, spis.SpisovaZnacka, "Dlužný Jan"), (radek.IdSpis, radek.SpisovaZnacka, radek.Osoba));
         }
+
+        // Widget Posledních 20 otevřených spisů na domovské obrazovce: spis otevřený v detailu se v něm ukáže hned.
+        [Fact]
+        public void OtevrenySpisSeHnedUkazeVPoslednichSpisech()
+        {
+            var spis = ZakladSpisu.Zalozit();
+            bool pred = true, po = false;
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                using (var okno = new Form())
+                using (var widget = new Obecne.GUI.Widgety.ucPosledniSpisy())
+                {
+                    okno.Controls.Add(widget);
+                    okno.Show();
+                    pred = ZakladSpisu.Nacteno<Obecne.GUI.View.PosledniOtevreneSpisyView>(widget).Any(r => r.IdSpis == spis.IdSpis);
+                    using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                    {
+                        ZakladSpisu.DokoncitRejstrik(detail);
+                        detail.Show();
+                        Zpracovat();
+                        detail.Close();
+                    }
+                    var konec = System.DateTime.Now.AddSeconds(10);
+                    while (!(po = ZakladSpisu.Nacteno<Obecne.GUI.View.PosledniOtevreneSpisyView>(widget).Any(r => r.IdSpis == spis.IdSpis)) && System.DateTime.Now < konec)
+                        Application.DoEvents();
+                }
+            });
+            Assert.DoesNotContain(hlaseni, h => h.Contains("Chyb") || h.Contains("chyb"));
+            Assert.Equal((false, true), (pred, po));
+        }
     }
 }
