@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Insolvence.Klient.ImportExcel
 {
     /// <summary>
-    /// One case with all its imported data. Every list starts empty except Poznamky.
+    /// One case with all its imported data. Every list starts empty.
     /// </summary>
     public class SpisImport
     {
@@ -85,10 +85,10 @@ namespace Insolvence.Klient.ImportExcel
         /// </summary>
         public OddluzeniImport Oddluzeni { get; set; } = new OddluzeniImport();
         /// <summary>
-        /// This list has no initial value, so it is null unless assigned. PoznamkyImport.Import
+        /// Starts empty like the other lists, as no loader fills it and PoznamkyImport.Import
         /// iterates it directly.
         /// </summary>
-        public List<PoznamkyImport> Poznamky { get; set; }
+        public List<PoznamkyImport> Poznamky { get; set; } = new List<PoznamkyImport>();
         public List<SouborImport> Soubory { get; set; } = new List<SouborImport>();
     }
 }

@@ -1197,10 +1197,10 @@ namespace Insolvence.Klient.ImportExcel
 
                     // A newly created register creditor passes its id to later rows with the same
                     // IC that have no id yet. The same creditor listed more than once is then
-                    // created only once.
+                    // created only once; creditors without an IC are not the same creditor.
                     if (puvodniIdIris != veritel.IdIris)
                     {
-                        foreach (var stejnyVeritel in Spis.Veritele.Where(v => !v.IdIris.HasValue && v.Ic == veritel.Ic))
+                        foreach (var stejnyVeritel in Spis.Veritele.Where(v => !v.IdIris.HasValue && !string.IsNullOrWhiteSpace(v.Ic) && v.Ic == veritel.Ic))
                         {
                             stejnyVeritel.IdIris = veritel.IdIris;
                         }
@@ -1906,8 +1906,8 @@ namespace Insolvence.Klient.ImportExcel
         private void ImportMajetku()
         {
             // Only the first PDF directly in the source folder is read as the asset inventory.
-            // With no PDF, nothing is imported.
-            string soubor = Directory.GetFiles(txtSoubor1.Text, "*.pdf").FirstOrDefault();
+            // With no PDF, or a single-file variant (no folder), nothing is imported.
+            string soubor = Directory.Exists(txtSoubor1.Text) ? Directory.GetFiles(txtSoubor1.Text, "*.pdf").FirstOrDefault() : null;
 
             if (string.IsNullOrWhiteSpace(soubor))
             {
