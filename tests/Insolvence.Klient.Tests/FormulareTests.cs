@@ -234,6 +234,29 @@ namespace Insolvence.Klient.Tests
             Assert.False(importPovolen);
         }
 
+        // Import oddlužení ▸ Procházet… dvakrát: dialog výběru souboru (pod Mono týž formulář) se otevře i podruhé a program běží dál.
+        [Fact]
+        public void SouborImportuOddluzeniLzeVybratOpakovane()
+        {
+            ZakladSpisu.Pripravit();
+            fImportZopo f = ZakladSpisu.VOkne(() =>
+            {
+                fImportZopo.Instance.Show();
+                fImportZopo.Instance.cmbVarianta.EditValue = "Ostrava";
+                return fImportZopo.Instance;
+            });
+            var hlaseni = new List<string>();
+            // před každým kliknutím okno importu (aktivní) nečinně čeká na uživatele
+            for (int i = 0; i < 2; i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                hlaseni.AddRange(ZakladSpisu.Dialogy(f.btnProchazet1.PerformClick));
+            }
+            ZakladSpisu.VOkne(() => { f.Close(); return 0; });
+
+            Assert.Equal(2, hlaseni.Count(h => h.StartsWith("DialogForm: Open")));
+        }
+
         /// <summary>
         /// Spis založený importem, jako z exportu jiné databáze: správce přichází z licence a cache osob se obnovuje
         /// po změně osoby, jak ji program připojí při startu (MainModule).

@@ -50,7 +50,8 @@ namespace Obecne.GUI.Tridy
                     {
                         Rodice.Add(form, _posledniAktivni);
                     }
-                    form.FormClosed += (s, e) => Zname.Remove((Form)s);
+                    // Mono ukazuje dialog (výběr souboru) opakovaně týmž formulářem: zavřený se zapomene i s rodičem.
+                    form.FormClosed += (s, e) => { Zname.Remove((Form)s); Rodice.Remove((Form)s); };
                 }
             }
             _posledniAktivni = Form.ActiveForm ?? _posledniAktivni;
