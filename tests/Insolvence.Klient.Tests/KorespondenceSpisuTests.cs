@@ -152,11 +152,16 @@ namespace Insolvence.Klient.Tests
             {
                 if (!(dialog is fKorespondenceEdit novy))
                     return false;
-                ((LookUpEdit)novy.Controls.Find("lueVzor", true).Single()).EditValue = vzor.Id;
-                ((LookUpEdit)novy.Controls.Find("lueZpusobOdeslani", true).Single()).EditValue = EZpusobKomunikace.Tisk;
-                // uživatel po výběru přejde na další pole (hodnoty se tím zapíšou)
-                novy.ValidateChildren();
-                ((SimpleButton)novy.Controls.Find("btnUlozit", true).Single()).PerformClick();
+                // uživatel vybere vzor (identifikaci vyplní program) a způsob odeslání, každé pole opustí přechodem na další
+                foreach (var (pole, hodnota) in new (string, object)[] { ("lueVzor", vzor.Id), ("lueZpusobOdeslani", EZpusobKomunikace.Tisk) })
+                {
+                    var editor = (LookUpEdit)novy.Controls.Find(pole, true).Single();
+                    editor.Focus();
+                    editor.EditValue = hodnota;
+                }
+                var ulozit = (SimpleButton)novy.Controls.Find("btnUlozit", true).Single();
+                ulozit.Focus();
+                ulozit.PerformClick();
                 return true;
             }).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")).ToList();
 

@@ -52,8 +52,12 @@ namespace Obecne.GUI.Korespondence
         {
             // Bez vlastní identifikace se korespondence pojmenuje podle vybraného vzoru.
             if (string.IsNullOrWhiteSpace(txtIdentifikace.Text) && lueVzor.GetSelectedDataRow() is EVzorKorespondence vzor)
+            {
                 txtIdentifikace.EditValue = vzor.Nazev?.Length > EKorespondence.MAXIMALNI_DELKA_NAZVU_KORESPONDENCE
                     ? vzor.Nazev.Substring(0, EKorespondence.MAXIMALNI_DELKA_NAZVU_KORESPONDENCE) : vzor.Nazev;
+                // pole identifikace uživatel neopustil (zapisuje se až při opuštění): hodnota jde do korespondence hned
+                txtIdentifikace.DataBindings[0].WriteValue();
+            }
         }
 
         private void btnUlozit_Click(object sender, EventArgs e)
