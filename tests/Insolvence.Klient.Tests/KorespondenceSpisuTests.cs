@@ -210,6 +210,70 @@ namespace Insolvence.Klient.Tests
             Assert.Contains($"{spis.SpisovaZnacka}  Vyrozumění o přezkumu  {data[1]}  {data[2]}  False\n{spis.SpisovaZnacka}  Výzva k součinnosti  {data[0]}  False", text);
         }
 
+        // Skupina typu "Konkurs - samostatný": adresát přidaný formulářem adresáta skupiny (Adresát vybraný z rozbalovací
+        // mřížky tlačítkem pole) dostane dopis z rozesílky, kterou formulář generování nabídne ve spisu v konkursu.
+        [Fact]
+        public void SkupinaKonkursuSeVeSpisuNabidneAAdresatVybranyZMrizkyDostaneDopis()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            var email = new EOsobaEmail { IdOsoba = spis.Dluznik.IdOsoba, EmailAdresa = "jan.dluzny@example.cz", Primarni = true }.Vytvorit();
+            EVzorKorespondence vzor = EVzorKorespondence.Vytvorit("Výzva věřitelům " + spis.SpisovaZnacka, "Dopisy", "výzva");
+            using (var editor = new RichEditControl())
+            {
+                editor.Document.Text = "Ve věci <<spisova_znacka>> Vás vyzýváme k součinnosti.";
+                EVzorKorespondence.UlozitObsahDocx(vzor.Id, editor.OpenXmlBytes);
+            }
+            EKorespondenceSkupina skupina;
+            using (var db = new Database.DB(true))
+                skupina = EKorespondenceSkupina.Vytvorit("Věřitelé " + spis.SpisovaZnacka, EKorespondenceSkupina.ETypSpisu.KonkursSamostatny, false, db);
+            bool tlacitkoVeFormulari = false;
+            List<string> nabidnute = null;
+
+            var hlaseni = Obslouzit(() =>
+            {
+                using (var adresat = new fKorespondenceSkupinaAdresat(new EKorespondenceSkupinaAdresat(skupina)))
+                    adresat.ShowDialog();
+                using (var generovat = new fKorespondenciGenerovat(spis))
+                    generovat.ShowDialog();
+            }, dialog =>
+            {
+                if (dialog is fKorespondenceSkupinaAdresat formular)
+                {
+                    T Pole<T>(string nazev) where T : Control => (T)formular.Controls.Find(nazev, true).Single();
+                    Pole<GridLookUpEdit>("lueVzorKorespondence").EditValue = vzor.Id;
+                    Pole<LookUpEdit>("lueZpusobOdeslani").EditValue = EZpusobKomunikace.Email;
+                    var osoba = Pole<GridLookUpEdit>("lueOsoba");
+                    var rozbalit = osoba.Controls.OfType<Button>().Single();
+                    var panel = osoba.Parent;
+                    tlacitkoVeFormulari = panel.ClientRectangle.Contains(panel.RectangleToClient(rozbalit.RectangleToScreen(rozbalit.ClientRectangle)));
+                    rozbalit.PerformClick();
+                    var mrizka = osoba.Properties.View;
+                    mrizka.FocusedRowHandle = Enumerable.Range(0, mrizka.RowCount).Single(r => Equals(mrizka.GetRowCellValue(r, "IdOsoba"), spis.Dluznik.IdOsoba));
+                    osoba.ClosePopup();
+                    Pole<TextEdit>("txtPredmet").EditValue = "Výzva věřitelům";
+                    Pole<MemoEdit>("txtEmailText").EditValue = "Dobrý den";
+                    formular.ValidateChildren();
+                    Pole<SimpleButton>("btnUlozit").PerformClick();
+                    return true;
+                }
+                if (!(dialog is fKorespondenciGenerovat generovani))
+                    return false;
+                var skupiny = (LookUpEdit)generovani.Controls.Find("lueSkupina", true).Single();
+                nabidnute = ((List<EKorespondenceSkupina>)skupiny.Properties.DataSource).Select(s => s.Nazev).ToList();
+                skupiny.EditValue = skupina.IdSkupina;
+                generovani.BeginInvoke((Action)((SimpleButton)generovani.Controls.Find("btnVygenerovat", true).Single()).PerformClick);
+                return true;
+            });
+
+            Assert.Empty(hlaseni);
+            Assert.True(tlacitkoVeFormulari);
+            Assert.Contains("Věřitelé " + spis.SpisovaZnacka, nabidnute);
+            var dopis = Assert.Single(EKorespondence.NacistVsePodleRizeni(spis.IdSpis.Value));
+            Assert.Equal((EZpusobKomunikace?)EZpusobKomunikace.Email, dopis.ZpusobOdeslani);
+            Assert.Equal(email.IdOsobaEmail, dopis.IdAdresatEmail);
+        }
+
         // Rozesílka ze skupiny adresátů: každý adresát dostane dopis ze vzoru s hodnotami spisu a se
         // svým způsobem odeslání; dopis jde vyřešit a ze skupiny bez adresátů se nic nevytvoří.
         [Fact]

@@ -391,9 +391,9 @@ namespace Insolvence.Klient.Entity
                         if ((IdSpoludluznik == null))
                         {
                             // A debtor that cannot be loaded gives a null kind, which is not
-                            // Fyzicka and so falls into the business group.
+                            // Dluznik and so falls into the business group.
                             EOsoba.EDruh? idDluzniku = Dluznik?.Druh;
-                            if (idDluzniku != EOsoba.EDruh.Fyzicka) return EKorespondenceSkupina.ETypSpisu.KonkursPO;
+                            if (idDluzniku != EOsoba.EDruh.Dluznik) return EKorespondenceSkupina.ETypSpisu.KonkursPO;
                             else return EKorespondenceSkupina.ETypSpisu.KonkursSamostatny;
                         }
                         else return EKorespondenceSkupina.ETypSpisu.KonkursManzele;
@@ -401,7 +401,7 @@ namespace Insolvence.Klient.Entity
                         if ((IdSpoludluznik == null))
                         {
                             EOsoba.EDruh? idDluzniku = Dluznik?.Druh;
-                            if (idDluzniku != EOsoba.EDruh.Fyzicka) return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhPO;
+                            if (idDluzniku != EOsoba.EDruh.Dluznik) return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhPO;
                             else return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhSamostatny;
                         }
                         else return EKorespondenceSkupina.ETypSpisu.InsolvencniNavrhManzele;

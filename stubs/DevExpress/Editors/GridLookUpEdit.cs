@@ -118,6 +118,24 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The popup window (made when the popup first opens).</summary>
         public PopupBaseForm GetPopupEditForm() => PopupWindow;
+
+        int? parentRight;
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, height, specified);
+            if (Parent != null) parentRight = Parent.DisplayRectangle.Right;
+        }
+
+        /// <summary>Mono lays out only visible anchored controls: a lookup hidden while its parent was resized (scaled to the
+        /// font and back) kept its old width, its drop-down button beyond the parent's edge. Once shown it follows the parent's
+        /// change, as under .NET.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && Parent != null && parentRight is int right && (Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == (AnchorStyles.Left | AnchorStyles.Right))
+                Width += Parent.DisplayRectangle.Right - right;
+            base.OnVisibleChanged(e);
+        }
     }
 
     public class GridLookUpEdit : GridLookUpEditBase
