@@ -165,9 +165,9 @@ namespace Insolvence.Klient.Tests
 
         /// <summary>
         /// Odešle zásilku e-mailem (akce volá Zasilka.OdeslatEmailem): ve formuláři e-mailu zadá
-        /// příjemce a adresu pro odpovědi a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
+        /// příjemce a adresu pro odpovědi (je-li dána) a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
         /// </summary>
-        private static List<string> OdeslatFormularem(Action odeslat, string prijemci, Func<bool> odeslano) => ZakladSpisu.VOkne(() =>
+        private static List<string> OdeslatFormularem(Action odeslat, string prijemci, Func<bool> odeslano, string odpovedNa = TestovaciSluzby.SmtpLogin) => ZakladSpisu.VOkne(() =>
         {
             var hlaseni = new List<string>();
             bool zadano = false;
@@ -183,7 +183,8 @@ namespace Insolvence.Klient.Tests
                         {
                             zadano = true;
                             ((TokenEdit)formular.Controls.Find("tokenPrijemci", true).Single()).EditValue = prijemci;
-                            ((TextEdit)formular.Controls.Find("txtHodnota", true).Single()).Text = TestovaciSluzby.SmtpLogin;
+                            if (odpovedNa != null)
+                                ((TextEdit)formular.Controls.Find("txtHodnota", true).Single()).Text = odpovedNa;
                             ((SimpleButton)formular.Controls.Find("btnOdeslat", true).Single()).PerformClick();
                             continue;
                         }
@@ -205,8 +206,8 @@ namespace Insolvence.Klient.Tests
         });
 
         // Dopis spisu odeslaný e-mailem z nabídky Odeslat (detail spisu ▸ Korespondence, dopis s vygenerovaným textem, šipka
-        // tlačítka odeslání ▸ Odeslat e-mailem): příjemce zadaný ve formuláři e-mailu dostane dopis jako PDF, do
-        // odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
+        // tlačítka odeslání ▸ Odeslat e-mailem) správcem bez e-mailu, bez adresy pro odpovědi: příjemce zadaný ve formuláři
+        // e-mailu dostane dopis jako PDF, do odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
         [Fact]
         public void DopisOdeslanyEmailemZFormulareDojdePrijemci()
         {
@@ -233,7 +234,7 @@ namespace Insolvence.Klient.Tests
                     .GetValue(typeof(ucKorespondence).GetField("menuOdeslat1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(detail.UcKorespondence1));
                 ((ContextMenuStrip)nabidka).Items["miOdeslatEmailem"].PerformClick();
             }, "jan.dluzny@seznam.cz",
-                () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any());
+                () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any(), null);
             ZakladSpisu.VOkne(() => { detail?.Close(); detail?.Dispose(); return 0; });
 
             Assert.Empty(hlaseni.Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));

@@ -7,7 +7,8 @@ using Obecne.GUI.Tridy;
 namespace Obecne.GUI.Controls
 {
     /// <summary>
-    /// Adresa, na kterou adresát e-mailu odpovídá (Reply-To); předvyplní se e-mail přihlášeného uživatele.
+    /// Adresa, na kterou adresát e-mailu odpovídá (Reply-To); předvyplní se e-mail přihlášeného uživatele. Není povinná:
+    /// uživatel bez e-mailu odešle bez ní a odpovědi jdou na účet odesílatele.
     /// </summary>
     public class ucNastaveniEmailOdpovedi : XtraUserControl
     {
@@ -20,7 +21,7 @@ namespace Obecne.GUI.Controls
             var popisek = new LabelControl { Text = "Odpovědět na:", Dock = DockStyle.Left, AutoSizeMode = LabelAutoSizeMode.None, Width = 100 };
             Controls.Add(txtHodnota);
             Controls.Add(popisek);
-            dxValidationProvider1.SetValidationRule(txtHodnota, new EmailValidationRule());
+            dxValidationProvider1.SetValidationRule(txtHodnota, new EmailValidationRule(true));
             Load += (s, e) =>
             {
                 if (string.IsNullOrEmpty(txtHodnota.Text) && !Sdilene.Design)
