@@ -125,5 +125,35 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { nazevPrilohy }, koncept.Prilohy.Select(p => p.Nazev));
             Assert.True(koncept.Prilohy.Single().IdSouborPriloha > 0);
         }
+
+        // Koncept otevřený ze seznamu zpráv (ZobrazitZpravu, okno bez dialogu): Uložit koncept dojde ke kontrole licence
+        // (nabídku modulu test odmítne); za ní jako tlačítko: formulář zakázaný po dobu uložení, koncept uložen, okno zavřeno.
+        [Fact]
+        public void UlozenyKonceptZavreEditor()
+        {
+            ZakladSpisu.Pripravit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            SouboroveUlozisteTests.UlozitKonfiguraciUloziste();
+            var koncept = new EZprava { StavOdchozi = EZpravaBase.EStavOdchozi.OdchoziVytvorena, IdDSOdesilatel = "spr7knk", IdDSPrijemce = "eu3strq", Predmet = "Výzva k doplnění" };
+            Assert.True(koncept.UlozitVytvorit(rethrow: true));
+            fZpravaEdit f = null;
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                fZpravaEdit.ZobrazitZpravu(EZprava.Nacist(koncept.Id));
+                f = Application.OpenForms.OfType<fZpravaEdit>().Single();
+                Pole<SimpleButton>(f, "btnUlozitKoncept").PerformClick();
+                f.Enabled = false;
+                if (((EZprava)Pole<BindingSource>(f, "bsZprava").DataSource).UlozitVytvorit(Pole<Obecne.GUI.ObecneOdeslani.Zasilka>(f, "_zasilka")))
+                {
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+                f.Enabled = true;
+            }, (dialog, text) => dialog is Obecne.GUI.Formulare.ProgressForm ? DialogResult.None : (DialogResult?)null);
+
+            Assert.Contains(hlaseni, h => h.StartsWith("fVyzkousetModul"));
+            Assert.True(f.IsDisposed, "Editor po uložení konceptu zůstal otevřený.");
+            Assert.Equal(EZpravaBase.EStavOdchozi.OdchoziVytvorena, EZprava.Nacist(koncept.Id).StavOdchozi);
+        }
     }
 }

@@ -57,6 +57,18 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
+        /// Close from code closes the form as on Windows also while the form is disabled (during its own work), where
+        /// Mono ignores WM_CLOSE; a close that FormClosing cancels leaves the form disabled.
+        /// </summary>
+        public new void Close()
+        {
+            bool zakazany = !Enabled;
+            Enabled = true;
+            base.Close();
+            if (zakazany && !IsDisposed) Enabled = false;
+        }
+
+        /// <summary>
         /// A form disposed inside its own modal loop ends that dialog, as on Windows: Mono would leave ShowDialog
         /// waiting (and return any message box shown next at once), so the form is closed now and disposed once
         /// ShowDialog has returned.
