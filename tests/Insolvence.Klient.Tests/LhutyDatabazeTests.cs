@@ -272,20 +272,38 @@ namespace Insolvence.Klient.Tests
             List<int> idLhut = LhutaViewBase.NacistVsePodleSpisu(spis).OrderBy(l => l.Od).Select(l => l.IdLhuta.Value).ToList();
             Assert.Equal(2, idLhut.Count);
 
-            // formulář exportu: kalendář, IR-IS má prioritu, období května 2031, Exportovat
-            List<string> Exportovat() => ZakladSpisu.Dialogy(() =>
+            // formulář exportu jako dialog, jak ho otevře dlaždice hlavního okna: kalendář, IR-IS má prioritu, období května 2031,
+            // Exportovat; okno průběhu se po exportu zavře samo (nezavřené test po 5 s zavře jako Storno uživatele)
+            List<string> Exportovat()
             {
-                using (var f = new Insolvence.Klient.Lhuty.fExportLhuty(null))
+                DateTime? prubehOd = null;
+                bool prubehZustal = false;
+                List<string> hlaseni = ZakladSpisu.Dialogy(() =>
                 {
-                    f.Show();
-                    Application.DoEvents();
-                    Prvek<BaseEdit>(f, "cmbOutlookKalendare").EditValue = kalendar;
-                    Prvek<BaseEdit>(f, "rgrKonflikty").EditValue = "iris";
-                    Prvek<BaseEdit>(f, "dtpOutlookDatumOd").EditValue = new DateTime(2031, 5, 1);
-                    Prvek<BaseEdit>(f, "dtpOutlookDatumDo").EditValue = new DateTime(2031, 5, 31);
-                    Prvek<SimpleButton>(f, "btnExportovatOutlook").PerformClick();
-                }
-            }, (dialog, text) => dialog is Obecne.GUI.Formulare.ProgressForm ? DialogResult.None : (DialogResult?)null).Where(h => !h.StartsWith("ProgressForm")).ToList();
+                    using (var f = new Insolvence.Klient.Lhuty.fExportLhuty(null))
+                    {
+                        f.Shown += (s, e) => f.BeginInvoke(new Action(() =>
+                        {
+                            Prvek<BaseEdit>(f, "cmbOutlookKalendare").EditValue = kalendar;
+                            Prvek<BaseEdit>(f, "rgrKonflikty").EditValue = "iris";
+                            Prvek<BaseEdit>(f, "dtpOutlookDatumOd").EditValue = new DateTime(2031, 5, 1);
+                            Prvek<BaseEdit>(f, "dtpOutlookDatumDo").EditValue = new DateTime(2031, 5, 31);
+                            Prvek<SimpleButton>(f, "btnExportovatOutlook").PerformClick();
+                            f.Close();
+                        }));
+                        f.ShowDialog();
+                    }
+                }, (dialog, text) =>
+                {
+                    if (dialog is Insolvence.Klient.Lhuty.fExportLhuty) return DialogResult.None;
+                    if (!(dialog is Obecne.GUI.Formulare.ProgressForm)) return null;
+                    prubehOd = prubehOd ?? DateTime.Now;
+                    prubehZustal = DateTime.Now - prubehOd > TimeSpan.FromSeconds(5);
+                    return prubehZustal ? (DialogResult?)null : DialogResult.None;
+                }).Where(h => !h.StartsWith("ProgressForm") && !h.StartsWith("fExportLhuty")).ToList();
+                if (prubehZustal) hlaseni.Insert(0, "ProgressForm: | okno průběhu zůstalo po exportu otevřené");
+                return hlaseni;
+            }
             List<(string, string)> Polozky() => System.Xml.Linq.XElement.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Outlook", "Kalendar.xml"))
                 .Elements("Slozka").Single(s => (string)s.Attribute("Nazev") == kalendar).Elements("Polozka").Select(p => ((string)p.Attribute("EntryID"), (string)p.Attribute("Subject"))).ToList();
             List<(int, int)> Provazani() => Database.DB.ExecuteDataTableStatic("SELECT id_lhuta, id_outlook FROM tbl_lhuta_outlook WHERE nazev_kalendare = @k ORDER BY id_lhuta", new Database.DBParametry { { "@k", kalendar } })
@@ -296,10 +314,13 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { "Přezkumné jednání", "Schůze věřitelů" }, polozky.Select(p => p.Item2));
             Assert.Equal(idLhut.Zip(polozky, (l, p) => (l, int.Parse(p.Item1))), Provazani());
 
-            // změněná lhůta: položka se přepíše, nová nevznikne
+            // změněná lhůta: položka se přepíše, nová nevznikne; tak při každém dalším exportu
             Assert.DoesNotContain(UlozitLhutu(ELhutaBase.Nacist(idLhut[1]), null, "Druhá schůze věřitelů", den.AddDays(1)), h => h.StartsWith("fChyboveHlaseni"));
-            Assert.Equal(new[] { "MessageBoxForm: Informace | Bylo exportováno 2 položek." }, Exportovat().Select(h => h.Split('|')[0].Trim() + " | " + h.Split('|').Last().Trim()));
-            Assert.Equal(new[] { (polozky[0].Item1, "Přezkumné jednání"), (polozky[1].Item1, "Druhá schůze věřitelů") }, Polozky());
+            for (int beh = 0; beh < 3; beh++)
+            {
+                Assert.Equal(new[] { "MessageBoxForm: Informace | Bylo exportováno 2 položek." }, Exportovat().Select(h => h.Split('|')[0].Trim() + " | " + h.Split('|').Last().Trim()));
+                Assert.Equal(new[] { (polozky[0].Item1, "Přezkumné jednání"), (polozky[1].Item1, "Druhá schůze věřitelů") }, Polozky());
+            }
         }
 
         // Export lhůt do Outlooku: do pole Od s nabídnutým datem uživatel napíše jiné datum (kurzor na začátku pole,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Insolvence.Testy;
@@ -70,6 +71,53 @@ namespace Obecne.GUI.Tests
                 Assert.Equal("podatelna@euler.cz", nactena.Emaily.Single().EmailAdresa);
                 Assert.Equal("+420 222 333 444", nactena.PrimarniTelefon.TelCislo);
                 Assert.Equal("eu3strq", nactena.PrimarniSchranka.DatovaSchranka);
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+
+        // Editor instituce otevřený jako dialog nad oknem seznamu, jak ho otevírá program: IČO s chybným kontrolním součtem
+        // rejstřík odmítne; když se ukáže hlášení, okno čekání na rejstřík je pryč (zůstalé test zavře jako Storno uživatele).
+        [Fact]
+        public void HlaseniDohledaniVAresNezustaneZaOknemCekani()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                var hlaseni = new List<string>();
+                int zustaloCekani = 0;
+                using (var formular = new fInstituceEdit(new EInstituce { Ico = "12345678" }))
+                using (var casovac = new Timer { Interval = 100 })
+                {
+                    casovac.Tick += (s, e) =>
+                    {
+                        var cekani = Application.OpenForms.OfType<Formulare.ProgressForm>().Where(f => f.Visible).ToList();
+                        Form zprava = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                        if (zprava != null)
+                        {
+                            hlaseni.Add(zprava.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(zprava) + (cekani.Any() ? " (za oknem čekání)" : ""));
+                            zprava.Close();
+                        }
+                        else if (hlaseni.Any())
+                        {
+                            zustaloCekani += cekani.Count;
+                            cekani.ForEach(f => f.DialogResult = DialogResult.Cancel);
+                            formular.Close();
+                        }
+                    };
+                    formular.Shown += (s, e) => formular.BeginInvoke(new Action(Najit<SimpleButton>(formular, b => b.Text == "Dohledat podle IČO").PerformClick));
+                    casovac.Start();
+                    using (var seznam = new Form())
+                    {
+                        seznam.Show();
+                        formular.ShowDialog(seznam);
+                    }
+                }
+                Assert.Equal(new[] { "Zadané IČO není validní." }, hlaseni);
+                Assert.Equal(0, zustaloCekani);
             }
             finally
             {

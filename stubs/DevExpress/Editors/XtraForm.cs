@@ -58,10 +58,18 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// Close from code closes the form as on Windows also while the form is disabled (during its own work), where
-        /// Mono ignores WM_CLOSE; a close that FormClosing cancels leaves the form disabled.
+        /// Mono ignores WM_CLOSE; a close that FormClosing cancels leaves the form disabled. Mono ignores it also on a
+        /// dialog while another dialog is still the active window (a dialog just shown, not yet activated by the window
+        /// manager): a dialog is ended as Close ends it there, with Cancel unless it has a result, and hidden at once.
         /// </summary>
         public new void Close()
         {
+            if (Modal && Visible)
+            {
+                if (DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
+                if (DialogResult != DialogResult.None) Hide();
+                return;
+            }
             bool zakazany = !Enabled;
             Enabled = true;
             base.Close();
