@@ -216,5 +216,39 @@ namespace Insolvence.Klient.Tests
                     Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 1 WHERE idds = @idds", new Database.DBParametry().Add("@idds", idds));
             }
         }
+
+        // Nahrávání přezkumu bez aktivní datové schránky se zeptá, zda ji zadat (ESchranka.DotazPridaniSchranky): Ano otevře
+        // Nastavení datových schránek s formulářem nové schránky, jehož nabídku modulu bez licence test odmítne; okno
+        // nastavení je pak použitelné a zavře se tlačítkem Zavřít, dotaz vrátí, že schránka zadána nebyla.
+        [Fact]
+        public void NastaveniSchranekZDotazuJePouzitelneAZavreSe()
+        {
+            ZakladSpisu.Pripravit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            var schranky = Database.DB.ExecuteDataTableStatic("SELECT idds FROM tbl_ds_schranka WHERE aktivni = 1").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["idds"]).ToList();
+            Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 0");
+            try
+            {
+                bool? pouzitelne = null, zadana = null;
+                var hlaseni = ZakladSpisu.Dialogy(() => zadana = DS.GUI.Entity.ESchranka.DotazPridaniSchranky(), (dialog, text) =>
+                {
+                    if (!(dialog is DS.GUI.Forms.fNastaveniDS nastaveni))
+                        return text.Contains("Přejete si Datovou schránku zadat nyní?") ? DialogResult.Yes : (DialogResult?)null;
+                    pouzitelne = pouzitelne ?? nastaveni.Enabled;
+                    if (!nastaveni.Enabled)
+                        return DialogResult.Cancel;
+                    nastaveni.BeginInvoke(new Action(((SimpleButton)nastaveni.Controls.Find("btnZavrit", true).Single()).PerformClick));
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "MessageBoxForm", "fVyzkousetModul", "fNastaveniDS" }, hlaseni.Select(h => h.Split(':')[0]).Distinct());
+                Assert.True(pouzitelne, "Nastavení datových schránek se otevřelo zakázané.");
+                Assert.False(zadana);
+            }
+            finally
+            {
+                foreach (string idds in schranky)
+                    Database.DB.ExecuteNonQueryStatic("UPDATE tbl_ds_schranka SET aktivni = 1 WHERE idds = @idds", new Database.DBParametry().Add("@idds", idds));
+            }
+        }
     }
 }

@@ -57,6 +57,16 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
+        /// A dialog is not disabled by its own ShowDialog, as on Windows: Mono's ShowDialog disables every open form,
+        /// the dialog too when it was shown before (hidden, still among the open forms).
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && Modal && !Enabled) Enabled = true;
+            base.OnVisibleChanged(e);
+        }
+
+        /// <summary>
         /// Close from code closes the form as on Windows also while the form is disabled (during its own work), where
         /// Mono ignores WM_CLOSE; a close that FormClosing cancels leaves the form disabled. Mono ignores it also on a
         /// dialog while another dialog is still the active window (a dialog just shown, not yet activated by the window
