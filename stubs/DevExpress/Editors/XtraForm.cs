@@ -57,6 +57,36 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
+        /// A dialog is not disabled by its own ShowDialog, as on Windows: Mono's ShowDialog disables every open form,
+        /// the dialog too when it was shown before (hidden, still among the open forms).
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && Modal && !Enabled) Enabled = true;
+            base.OnVisibleChanged(e);
+        }
+
+        /// <summary>
+        /// Close from code closes the form as on Windows also while the form is disabled (during its own work), where
+        /// Mono ignores WM_CLOSE; a close that FormClosing cancels leaves the form disabled. Mono ignores it also on a
+        /// dialog while another dialog is still the active window (a dialog just shown, not yet activated by the window
+        /// manager): a dialog is ended as Close ends it there, with Cancel unless it has a result, and hidden at once.
+        /// </summary>
+        public new void Close()
+        {
+            if (Modal && Visible)
+            {
+                if (DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
+                if (DialogResult != DialogResult.None) Hide();
+                return;
+            }
+            bool zakazany = !Enabled;
+            Enabled = true;
+            base.Close();
+            if (zakazany && !IsDisposed) Enabled = false;
+        }
+
+        /// <summary>
         /// A form disposed inside its own modal loop ends that dialog, as on Windows: Mono would leave ShowDialog
         /// waiting (and return any message box shown next at once), so the form is closed now and disposed once
         /// ShowDialog has returned.
