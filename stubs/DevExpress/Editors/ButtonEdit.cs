@@ -158,6 +158,9 @@ namespace DevExpress.XtraEditors
                 ownerForm = form;
                 if (form != null) { form.Deactivate += OwnerDeactivate; form.Move += OwnerMoved; }
             }
+            // the editor has the focus while its popup is open (as after a click on its button), so a click into another control
+            // leaves it and closes the popup
+            if (!ContainsFocus && MaskBox.CanFocus) MaskBox.Focus();
             if (form != null && !form.IsDisposed) popupForm.Show(form); else { popupForm.TopMost = true; popupForm.Show(); }
             OnPopupShown();
             Properties.RaisePopup(this);
@@ -179,7 +182,8 @@ namespace DevExpress.XtraEditors
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
-            if (IsPopupOpen && !popupForm.ContainsFocus && Form.ActiveForm != popupForm) CancelPopup();
+            // Mono raises Leave before the focus moves on (here from the popup, which took it as it showed): checked after the move
+            if (IsPopupOpen) BeginInvoke((Action)(() => { if (IsPopupOpen && !popupForm.ContainsFocus && Form.ActiveForm != popupForm) CancelPopup(); }));
         }
 
         public override void ClosePopup() => ClosePopup(PopupCloseMode.Normal);

@@ -24,7 +24,9 @@ namespace DevExpress.XtraEditors.Popup
 
         protected override CreateParams CreateParams
         {
-            get { var cp = base.CreateParams; cp.ExStyle |= 0x80; return cp; } // WS_EX_TOOLWINDOW
+            // WS_POPUP: under X, Mono makes a popup without a caption override-redirect, so no window manager activates it (activated,
+            // it deactivated the editor's form, whose check then closed the popup while no window was active yet)
+            get { var cp = base.CreateParams; cp.ExStyle |= 0x80; cp.Style |= unchecked((int)0x80000000); return cp; } // WS_EX_TOOLWINDOW, WS_POPUP
         }
     }
 
