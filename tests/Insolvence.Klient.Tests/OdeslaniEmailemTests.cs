@@ -163,11 +163,43 @@ namespace Insolvence.Klient.Tests
                 "SELECT TOP (1) text_vyjimky FROM tbl_udalost WHERE ostatni_data LIKE @data ORDER BY id DESC", new Database.DBParametry { { "@data", $"ID KORESPONDENCE:{dalsi[0].IdKorespondence},%" } }));
         }
 
+        /// <summary>Prvek, který má focus (dostává, co uživatel píše na klávesnici).</summary>
+        private static Control Zamereny(Control prvek) => prvek.Focused ? prvek : prvek.Controls.Cast<Control>().Select(Zamereny).FirstOrDefault(z => z != null);
+
         /// <summary>
-        /// Odešle zásilku e-mailem (akce volá Zasilka.OdeslatEmailem): ve formuláři e-mailu zadá
-        /// příjemce a adresu pro odpovědi (je-li dána) a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
+        /// Klepnutí myší doprostřed pole: dostane ho prvek okna, které je na tom místě navrchu (okno otevřené později, např. rozbalený
+        /// seznam, leží nad dřívějšími), a dá mu focus, lze-li ho vybrat.
         /// </summary>
-        private static List<string> OdeslatFormularem(Action odeslat, string prijemci, Func<bool> odeslano, string odpovedNa = TestovaciSluzby.SmtpLogin) => ZakladSpisu.VOkne(() =>
+        private static void Kliknout(Control pole)
+        {
+            var bod = pole.PointToScreen(new System.Drawing.Point(pole.Width / 2, pole.Height / 2));
+            Control navrchu = Application.OpenForms.Cast<Form>().Last(f => f.Visible && f.Bounds.Contains(bod));
+            for (Control dalsi; (dalsi = navrchu.GetChildAtPoint(navrchu.PointToClient(bod), GetChildAtPointSkip.Invisible)) != null; )
+                navrchu = dalsi;
+            if (navrchu.CanSelect)
+                navrchu.Focus();
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(navrchu, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Znaky napsané na klávesnici: každý dostane prvek s focusem (stisk, který nepohltí, vloží znak do textového pole).</summary>
+        private static void Napsat(string text)
+        {
+            foreach (char znak in text)
+            {
+                Control prvek = Application.OpenForms.Cast<Form>().Select(Zamereny).First(z => z != null);
+                var stisk = new KeyPressEventArgs(znak);
+                typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(prvek, new object[] { stisk });
+                if (!stisk.Handled && prvek is TextBoxBase pole)
+                    pole.SelectedText = znak.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Odešle zásilku e-mailem (akce volá Zasilka.OdeslatEmailem): ve formuláři e-mailu klepne do pole Komu (otevře seznam
+        /// příjemců) a napíše příjemce, klepne do pole pro odpovědi a napíše adresu, je-li dán předmět, klepne do předmětu, označí
+        /// ho a napíše nový, a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
+        /// </summary>
+        private static List<string> OdeslatFormularem(Action odeslat, string prijemci, Func<bool> odeslano, string predmet = null) => ZakladSpisu.VOkne(() =>
         {
             var hlaseni = new List<string>();
             bool zadano = false;
@@ -182,9 +214,16 @@ namespace Insolvence.Klient.Tests
                         if (dialog is Obecne.GUI.ObecneOdeslani.Email.fOdeslatEmail formular && !zadano)
                         {
                             zadano = true;
-                            ((TokenEdit)formular.Controls.Find("tokenPrijemci", true).Single()).EditValue = prijemci;
-                            if (odpovedNa != null)
-                                ((TextEdit)formular.Controls.Find("txtHodnota", true).Single()).Text = odpovedNa;
+                            Kliknout(formular.Controls.Find("tokenPrijemci", true).Single());
+                            Napsat(prijemci);
+                            Kliknout(formular.Controls.Find("txtHodnota", true).Single());
+                            Napsat(TestovaciSluzby.SmtpLogin);
+                            if (predmet != null)
+                            {
+                                Kliknout(formular.Controls.Find("txtPredmet", true).Single());
+                                (Application.OpenForms.Cast<Form>().Select(Zamereny).First(z => z != null) as TextBoxBase)?.SelectAll();
+                                Napsat(predmet);
+                            }
                             ((SimpleButton)formular.Controls.Find("btnOdeslat", true).Single()).PerformClick();
                             continue;
                         }
@@ -206,8 +245,9 @@ namespace Insolvence.Klient.Tests
         });
 
         // Dopis spisu odeslaný e-mailem z nabídky Odeslat (detail spisu ▸ Korespondence, dopis s vygenerovaným textem, šipka
-        // tlačítka odeslání ▸ Odeslat e-mailem) správcem bez e-mailu, bez adresy pro odpovědi: příjemce zadaný ve formuláři
-        // e-mailu dostane dopis jako PDF, do odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
+        // tlačítka odeslání ▸ Odeslat e-mailem) správcem bez e-mailu: příjemce, adresu pro odpovědi a předmět uživatel napíše
+        // do formuláře e-mailu (seznam příjemců, který se v poli Komu otevře, si klávesnici nevezme a po odchodu z pole se zavře);
+        // příjemce dostane dopis jako PDF s napsaným předmětem, do odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
         [Fact]
         public void DopisOdeslanyEmailemZFormulareDojdePrijemci()
         {
@@ -234,14 +274,14 @@ namespace Insolvence.Klient.Tests
                     .GetValue(typeof(ucKorespondence).GetField("menuOdeslat1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(detail.UcKorespondence1));
                 ((ContextMenuStrip)nabidka).Items["miOdeslatEmailem"].PerformClick();
             }, "jan.dluzny@seznam.cz",
-                () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any(), null);
+                () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any(), "Výzva k součinnosti " + spis.SpisovaZnacka);
             ZakladSpisu.VOkne(() => { detail?.Close(); detail?.Dispose(); return 0; });
 
             Assert.Empty(hlaseni.Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
             Assert.True(odeslatLze);
             // Název přílohy je identifikace dopisu se znaky, které v názvu souboru být nesmí, nahrazenými.
             string nazev = dopis.Identifikace.Replace('/', '_') + ".pdf";
-            var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily(dopis.Identifikace).Where(e => e.HtmlBody.Contains(spis.SpisovaZnacka)));
+            var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily("Výzva k součinnosti " + spis.SpisovaZnacka).Where(e => e.HtmlBody.Contains(spis.SpisovaZnacka)));
             Assert.Equal("jan.dluzny@seznam.cz", prijaty.To.Mailboxes.Single().Address);
             Assert.Equal(nazev, prijaty.Attachments.OfType<MimeKit.MimePart>().Single().FileName);
             var odeslani = Assert.Single(Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value));

@@ -7,8 +7,7 @@ using Obecne.GUI.Tridy;
 namespace Obecne.GUI.Controls
 {
     /// <summary>
-    /// Adresa, na kterou adresát e-mailu odpovídá (Reply-To); předvyplní se e-mail přihlášeného uživatele. Není povinná:
-    /// uživatel bez e-mailu odešle bez ní a odpovědi jdou na účet odesílatele.
+    /// Adresa, na kterou adresát e-mailu odpovídá (Reply-To); předvyplní se e-mail přihlášeného uživatele.
     /// </summary>
     public class ucNastaveniEmailOdpovedi : XtraUserControl
     {
@@ -21,7 +20,7 @@ namespace Obecne.GUI.Controls
             var popisek = new LabelControl { Text = "Odpovědět na:", Dock = DockStyle.Left, AutoSizeMode = LabelAutoSizeMode.None, Width = 100 };
             Controls.Add(txtHodnota);
             Controls.Add(popisek);
-            dxValidationProvider1.SetValidationRule(txtHodnota, new EmailValidationRule(true));
+            dxValidationProvider1.SetValidationRule(txtHodnota, new EmailValidationRule());
             Load += (s, e) =>
             {
                 if (string.IsNullOrEmpty(txtHodnota.Text) && !Sdilene.Design)

@@ -261,6 +261,8 @@ namespace DevExpress.XtraEditors
             popupForm.Size = size;
             var form = FindForm();
             if (form != null) popupForm.Show(form); else popupForm.Show();
+            // Mono focuses the first control of a form it shows; the keyboard stays with the edit box
+            if (input.CanFocus) input.Focus();
         }
 
         void FillTokenList()
@@ -281,6 +283,13 @@ namespace DevExpress.XtraEditors
             if (result is TokenEditToken token) AddToken(token);
             else if (result != null) AddToken(Properties.Tokens.GetTokenByValue(result) ?? new TokenEditToken(Convert.ToString(result), result));
             if (input.CanFocus) input.Focus();
+        }
+
+        /// <summary>The popup closes when the user goes to another control.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            ClosePopup(PopupCloseMode.Cancel);
         }
 
         protected override void OnClick(EventArgs e)
