@@ -48,14 +48,21 @@ namespace Insolvence.Klient.Tests
 
             var hlaseni = ZakladSpisu.Dialogy(() =>
             {
-                using (var okno = fImportZopo.Instance)
+                // v české kultuře, jako program běží u uživatele (podíly se čtou s desetinnou čárkou)
+                var kultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
+                try
                 {
-                    okno.Show();
-                    okno.cmbVarianta.EditValue = "Ostrava - SB";
-                    // soubor vybraný tlačítkem Procházet…
-                    okno.txtSoubor1.Text = soubor;
-                    okno.btnImportovat.PerformClick();
+                    using (var okno = fImportZopo.Instance)
+                    {
+                        okno.Show();
+                        okno.cmbVarianta.EditValue = "Ostrava - SB";
+                        // soubor vybraný tlačítkem Procházet…
+                        okno.txtSoubor1.Text = soubor;
+                        okno.btnImportovat.PerformClick();
+                    }
                 }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = kultura; }
             }, (dialog, text) => text.Contains("Pokračovat v importu") ? DialogResult.Yes : text.Contains("importovat další") ? DialogResult.No : (DialogResult?)null);
 
             Assert.DoesNotContain(hlaseni, h => h.Contains("Nepodařilo") || h.Contains("nebyl úspěšný"));
