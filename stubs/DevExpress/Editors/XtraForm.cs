@@ -77,7 +77,7 @@ namespace DevExpress.XtraEditors
             if (Modal && Visible)
             {
                 if (DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
-                if (DialogResult != DialogResult.None) Hide();
+                Hide();
                 return;
             }
             bool zakazany = !Enabled;
