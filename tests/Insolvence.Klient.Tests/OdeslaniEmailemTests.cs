@@ -196,10 +196,10 @@ namespace Insolvence.Klient.Tests
 
         /// <summary>
         /// Odešle zásilku e-mailem (akce volá Zasilka.OdeslatEmailem): ve formuláři e-mailu klepne do pole Komu (otevře seznam
-        /// příjemců) a napíše příjemce, klepne do pole pro odpovědi a napíše adresu, je-li dán předmět, klepne do předmětu, označí
-        /// ho a napíše nový, a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
+        /// příjemců) a napíše příjemce, klepne do pole pro odpovědi a napíše adresu, je-li dán text, klepne do textu e-mailu a napíše ho,
+        /// je-li dán předmět, klepne do předmětu, označí ho a napíše nový, a odešle; dotazy formuláře odpoví Ano, formulář, který zůstal otevřený, zavře. Počká, až program odeslání dokončí na pozadí (nejvýše 30 s).
         /// </summary>
-        private static List<string> OdeslatFormularem(Action odeslat, string prijemci, Func<bool> odeslano, string predmet = null) => ZakladSpisu.VOkne(() =>
+        private static List<string> OdeslatFormularem(Action odeslat, string prijemci, Func<bool> odeslano, string predmet = null, string text = null) => ZakladSpisu.VOkne(() =>
         {
             var hlaseni = new List<string>();
             bool zadano = false;
@@ -218,6 +218,11 @@ namespace Insolvence.Klient.Tests
                             Napsat(prijemci);
                             Kliknout(formular.Controls.Find("txtHodnota", true).Single());
                             Napsat(TestovaciSluzby.SmtpLogin);
+                            if (text != null)
+                            {
+                                Kliknout(formular.Controls.Find("recObsah", true).Single());
+                                Napsat(text);
+                            }
                             if (predmet != null)
                             {
                                 Kliknout(formular.Controls.Find("txtPredmet", true).Single());
@@ -245,9 +250,10 @@ namespace Insolvence.Klient.Tests
         });
 
         // Dopis spisu odeslaný e-mailem z nabídky Odeslat (detail spisu ▸ Korespondence, dopis s vygenerovaným textem, šipka
-        // tlačítka odeslání ▸ Odeslat e-mailem) správcem bez e-mailu: příjemce, adresu pro odpovědi a předmět uživatel napíše
-        // do formuláře e-mailu (seznam příjemců, který se v poli Komu otevře, si klávesnici nevezme a po odchodu z pole se zavře);
-        // příjemce dostane dopis jako PDF s napsaným předmětem, do odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
+        // tlačítka odeslání ▸ Odeslat e-mailem) správcem bez e-mailu: příjemce, adresu pro odpovědi, text a předmět uživatel napíše
+        // do formuláře e-mailu (seznam příjemců, který se v poli Komu otevře, si klávesnici nevezme a po odchodu z pole se zavře;
+        // z napsaného textu lze klepnutím přejít do předmětu); příjemce dostane dopis jako PDF s napsaným textem a předmětem,
+        // do odeslaných e-mailů se zapíše, odeslání dopisu se zaznamená a jeho PDF se uloží do úložiště spisu provázané s e-mailem.
         [Fact]
         public void DopisOdeslanyEmailemZFormulareDojdePrijemci()
         {
@@ -274,14 +280,15 @@ namespace Insolvence.Klient.Tests
                     .GetValue(typeof(ucKorespondence).GetField("menuOdeslat1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(detail.UcKorespondence1));
                 ((ContextMenuStrip)nabidka).Items["miOdeslatEmailem"].PerformClick();
             }, "jan.dluzny@seznam.cz",
-                () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any(), "Výzva k součinnosti " + spis.SpisovaZnacka);
+                () => Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value).Any(), "Výzva k součinnosti " + spis.SpisovaZnacka,
+                "Zasíláme výzvu " + spis.SpisovaZnacka);
             ZakladSpisu.VOkne(() => { detail?.Close(); detail?.Dispose(); return 0; });
 
             Assert.Empty(hlaseni.Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")));
             Assert.True(odeslatLze);
             // Název přílohy je identifikace dopisu se znaky, které v názvu souboru být nesmí, nahrazenými.
             string nazev = dopis.Identifikace.Replace('/', '_') + ".pdf";
-            var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily("Výzva k součinnosti " + spis.SpisovaZnacka).Where(e => e.HtmlBody.Contains(spis.SpisovaZnacka)));
+            var prijaty = Assert.Single(TestovaciSluzby.PrijateEmaily("Výzva k součinnosti " + spis.SpisovaZnacka).Where(e => System.Net.WebUtility.HtmlDecode(e.HtmlBody).Contains("Zasíláme výzvu " + spis.SpisovaZnacka)));
             Assert.Equal("jan.dluzny@seznam.cz", prijaty.To.Mailboxes.Single().Address);
             Assert.Equal(nazev, prijaty.Attachments.OfType<MimeKit.MimePart>().Single().FileName);
             var odeslani = Assert.Single(Obecne.GUI.View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Korespondence, dopis.IdKorespondence.Value));

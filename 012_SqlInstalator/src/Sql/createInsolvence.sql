@@ -1202,7 +1202,7 @@ CREATE TABLE [dbo].[tbl_email_odeslany] (
 	[id_spis] int NULL,
 	[datum] datetime NULL,
 	[predmet] nvarchar(255) NULL,
-	[obsah] nvarchar(255) NULL,
+	[obsah] nvarchar(max) NULL,
 	[prijemci] nvarchar(255) NULL,
 	[prilohy] nvarchar(255) NULL,
 	[stav] tinyint NULL,

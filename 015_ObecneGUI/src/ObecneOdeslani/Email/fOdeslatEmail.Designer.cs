@@ -182,7 +182,6 @@ namespace Obecne.GUI.ObecneOdeslani.Email
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.ucFormatTextuObsah.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.ucFormatTextuObsah.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bsEmail, "Obsah", true));
 			this.ucFormatTextuObsah.Location = new System.Drawing.Point(62, 75);
 			this.ucFormatTextuObsah.Margin = new System.Windows.Forms.Padding(3, 3, 3, 6);
 			this.ucFormatTextuObsah.MinimumSize = new System.Drawing.Size(500, 26);
