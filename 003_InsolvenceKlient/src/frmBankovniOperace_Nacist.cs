@@ -501,7 +501,8 @@ namespace Insolvence.Klient
                 if (string.IsNullOrEmpty(sKodBanky.Trim()))
                 {
                     Obecne.GUI.Formulare.Msg.Varovani("Musíte zadat kód banky pro příchozí účet.");
-                    this.UseWaitCursor = false;
+                    m_formVysledek.Close();
+                    HideProgress();
                     return;
                 }
                 ManazerBankovnichOperaci.SaveRegistryData(REG_KEY_NAME, REG_VALUE_DEFAULT_KOD_BANKY, txtKodBanky.EditValue.ToString());

@@ -152,6 +152,45 @@ static class Import {
             Assert.Equal((StavRozpoznaniBO.SparovanoSOdchozi, prikaz.id, spis.IdSpis), (odchozi.StavRozpoznani, (int?)odchozi.IdParovani, odchozi.IdRizeni));
         }
 
+        // Import z banky ve formátu ABO s prázdným kódem banky příchozího účtu: po hlášení "Musíte zadat kód banky pro příchozí
+        // účet." zůstane okno použitelné a s napsaným kódem Načíst celý adresář výpis načte.
+        [Fact]
+        public void ImportAboBezKoduBankyPoHlaseniZustanePouzitelny()
+        {
+            ZakladSpisu.Pripravit();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            string slozka = Vypis("vypis.gpc", vs, null);
+            List<EBankovniOperace> nactene = null;
+            var dialogy = Cesky(() =>
+            {
+                var f = new frmBankovniOperace_Nacist();
+                try
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<CheckEdit>(f, "chkArchivovat").Checked = false;
+                    Prvek<BaseEdit>(f, "cmbeImportFormat").EditValue = (int)Format.ABO;
+                    Prvek<TextEdit>(f, "txtAdresarImportu").Text = slozka;
+                    Prvek<BaseEdit>(f, "txtKodBanky").EditValue = "";
+                    Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                    Application.DoEvents();
+                    Prvek<BaseEdit>(f, "txtKodBanky").EditValue = "0100";
+                    Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                    Application.DoEvents();
+                    nactene = f.CtrlBankovniOperace1.nerozpoznaneBO?.ToList();
+                }
+                finally
+                {
+                    foreach (Form souhrn in Application.OpenForms.OfType<frmSouhrnVysledku>().ToList())
+                        souhrn.Close();
+                    f.Close();
+                    Dobehnout();
+                }
+            });
+            Assert.Contains(dialogy, d => d.Contains("Musíte zadat kód banky pro příchozí účet."));
+            Assert.True(nactene?.Any(o => o.VS?.TrimStart('0') == vs) == true, string.Join(" ;; ", dialogy));
+        }
+
         [Theory]
         [InlineData(Format.ABO, "vypis.gpc", null)]
         [InlineData(Format.SporitelnaHistorie, "cs_historie.csv", null)]
