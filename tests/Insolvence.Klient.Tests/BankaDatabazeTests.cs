@@ -114,16 +114,18 @@ static class Import {
             }
         }
 
-        // Import z banky: odchozí platba výpisu (500 Kč na 987654321/0300) se spáruje s neodeslaným platebním příkazem spisu
-        // na stejnou částku, účty a VS (párování porovnává čísla bez nul zleva přes PATINDEX('%[^0]%', …)).
+        // Import z banky: odchozí platba výpisu účtu spisu (500 Kč na 987654321/0300) se spáruje s neodeslaným platebním
+        // příkazem spisu na stejnou částku, účet a VS, zadaným jako v programu bez účtu plátce (plátcem je účet spisu);
+        // párování porovnává čísla bez nul zleva přes PATINDEX('%[^0]%', …).
         [Fact]
         public void OdchoziPlatbaSeSparujeSNeodeslanymPlatebnimPrikazem()
         {
             ESpis spis = ZakladSpisu.Zalozit();
-            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString(), ucet = "2400" + vs;
+            ESpis.UlozitBankovniSpojeni(spis.IdSpis.Value, null, ucet, "0800");
             string slozka = Vypis("cs_export.csv", vs, null), soubor = Path.Combine(slozka, "cs_export.csv");
-            File.WriteAllBytes(soubor, Encoding.Default.GetBytes(File.ReadAllText(soubor, Encoding.Default).Replace("\"42\"", "\"" + vs + "\"")));
-            EPlatebniPrikaz prikaz = EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, "987654321", "0300", vs, null, null, DateTime.Today, 500m, null, false, null, null, null, null, null, null, null, null, "0123456789", "0800");
+            File.WriteAllBytes(soubor, Encoding.Default.GetBytes(File.ReadAllText(soubor, Encoding.Default).Replace("\"42\"", "\"" + vs + "\"").Replace("0123456789/0800", ucet + "/0800")));
+            EPlatebniPrikaz prikaz = EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, "987654321", "0300", vs, null, null, DateTime.Today, 500m, null, false, null, null, null, null, null, null, null, null, null, null);
 
             EBankovniOperace odchozi = null;
             var dialogy = Cesky(() =>
