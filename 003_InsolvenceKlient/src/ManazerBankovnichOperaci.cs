@@ -343,11 +343,6 @@ namespace Insolvence.Klient
             // order amount. Example: -1500 is matched against 1500.
             parametryCastka.Add("@castka", -operace.Castka);
 
-            // Plátcem příkazu je jeho účet plátce, a není-li vyplněn, účet spisu (tak příkazce čtou ASPV_PLATEBNI_PRIKAZY
-            // i export příkazů ASPV_PLATEBNI_PRIKAZY_PRO_EXPORT); příkazy zadané v programu účet plátce nemají.
-            Func<string, string> platce = sloupec => "(CASE WHEN ISNULL(platce_cislo_uctu, N'') = N'' THEN (SELECT r." + sloupec +
-                " FROM tbl_rizeni r WHERE r.id = atbl_platebni_prikazy.id_rizeni) ELSE platce_" + sloupec + " END)";
-
             // Nuly na začátku hodnot se při porovnání ignorují.
             string where = "@DATUM_OD_KDY_PAROVAT <= cast([datum] as Date) AND (id_bankovni_operace IS NULL) AND (platba_odeslana=0) AND " +
                 (StringExtension.IsNullOrWhitespace(operace.VS) || StringExtension.IsNullOrWhitespace(StringExtension.NullOrValue(StringExtension.NullOrValue(operace.VS).TrimStart(new char[] { '0' }))) ?
@@ -363,14 +358,14 @@ namespace Insolvence.Klient
                     "NULLIF(SUBSTRING(kod_banky, PATINDEX('%[^0]%', kod_banky+'.'), LEN(kod_banky)) , N'') IS NULL" :
                     "SUBSTRING(kod_banky, PATINDEX('%[^0]%', kod_banky+'.'), LEN(kod_banky)) = @kod_banky") + " AND " +
                 (StringExtension.IsNullOrWhitespace(operace.KlientPredcisli) || StringExtension.IsNullOrWhitespace(StringExtension.NullOrValue(StringExtension.NullOrValue(operace.KlientPredcisli).TrimStart(new char[] { '0' }))) ?
-                    string.Format("NULLIF(SUBSTRING({0}, PATINDEX('%[^0]%', {0}+'.'), LEN({0})) , N'') IS NULL", platce("predcisli")) :
-                    string.Format("SUBSTRING({0}, PATINDEX('%[^0]%', {0}+'.'), LEN({0})) = @platce_predcisli", platce("predcisli"))) + " AND " +
+                    "NULLIF(SUBSTRING(platce_predcisli, PATINDEX('%[^0]%', platce_predcisli+'.'), LEN(platce_predcisli)) , N'') IS NULL" :
+                    "SUBSTRING(platce_predcisli, PATINDEX('%[^0]%', platce_predcisli+'.'), LEN(platce_predcisli)) = @platce_predcisli") + " AND " +
                 (StringExtension.IsNullOrWhitespace(operace.KlientCisloUctu) || StringExtension.IsNullOrWhitespace(StringExtension.NullOrValue(StringExtension.NullOrValue(operace.KlientCisloUctu).TrimStart(new char[] { '0' }))) ?
-                    string.Format("NULLIF(SUBSTRING({0}, PATINDEX('%[^0]%', {0}+'.'), LEN({0})) , N'') IS NULL", platce("cislo_uctu")) :
-                    string.Format("SUBSTRING({0}, PATINDEX('%[^0]%', {0}+'.'), LEN({0})) = @platce_cislo_uctu", platce("cislo_uctu"))) + " AND " +
+                    "NULLIF(SUBSTRING(platce_cislo_uctu, PATINDEX('%[^0]%', platce_cislo_uctu+'.'), LEN(platce_cislo_uctu)) , N'') IS NULL" :
+                    "SUBSTRING(platce_cislo_uctu, PATINDEX('%[^0]%', platce_cislo_uctu+'.'), LEN(platce_cislo_uctu)) = @platce_cislo_uctu") + " AND " +
                 (StringExtension.IsNullOrWhitespace(operace.KlientKodBanky) || StringExtension.IsNullOrWhitespace(StringExtension.NullOrValue(StringExtension.NullOrValue(operace.KlientKodBanky).TrimStart(new char[] { '0' }))) ?
-                    string.Format("NULLIF(SUBSTRING({0}, PATINDEX('%[^0]%', {0}+'.'), LEN({0})) , N'') IS NULL", platce("kod_banky")) :
-                    string.Format("SUBSTRING({0}, PATINDEX('%[^0]%', {0}+'.'), LEN({0})) = @platce_kod_banky", platce("kod_banky")));
+                    "NULLIF(SUBSTRING(platce_kod_banky, PATINDEX('%[^0]%', platce_kod_banky+'.'), LEN(platce_kod_banky)) , N'') IS NULL" :
+                    "SUBSTRING(platce_kod_banky, PATINDEX('%[^0]%', platce_kod_banky+'.'), LEN(platce_kod_banky)) = @platce_kod_banky");
 
             List<EPlatebniPrikaz> seznamPrikazuFull;
 

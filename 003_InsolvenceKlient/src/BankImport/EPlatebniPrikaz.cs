@@ -343,6 +343,15 @@ namespace Insolvence.Klient.BankImport
         /// </summary>
         public static EPlatebniPrikaz Vytvorit(int id_rizeni, int? id_mesice, int? id_veritele, string predcisli, string cislo_uctu, string kod_banky, string vs, string ks, string ss, DateTime datum, decimal castka, DateTime? datum_vygen_el_prikazu, bool platba_odeslana, DateTime? datum_splatnosti, int? cislo_podilu, string zprOdes, string zprPrij, int? id_pravidelne_platby, int? id_bankovni_operace, bool? sel_hromadny, string platce_predcisli, string platce_cislo_uctu, string platce_kod_banky, DB dbcl = null)
         {
+            // Příkaz bez účtu plátce se platí z účtu spisu (tak jej berou i tisk a export příkazů); ten se uloží jako plátce,
+            // aby se příkaz spároval s odchozí platbou výpisu tohoto účtu.
+            if (string.IsNullOrWhiteSpace(platce_cislo_uctu) && ERizeniBase.Nacist(id_rizeni) is ERizeniBase rizeni)
+            {
+                platce_predcisli = rizeni.predcisli;
+                platce_cislo_uctu = rizeni.cislo_uctu;
+                platce_kod_banky = rizeni.kod_banky;
+            }
+
             string query = string.Format(@"INSERT INTO atbl_platebni_prikazy (id_rizeni, id_mesice, id_veritele, predcisli, cislo_uctu, kod_banky, vs, ks, ss, datum, castka, datum_vygen_el_prikazu, platba_odeslana, datum_splatnosti, cislo_podilu, zprOdes, zprPrij, id_pravidelne_platby, id_bankovni_operace, sel_hromadny, platce_predcisli, platce_cislo_uctu, platce_kod_banky)
                                                     VALUES (@id_rizeni, @id_mesice, @id_veritele, @predcisli, @cislo_uctu, @kod_banky, @vs, @ks, @ss, @datum, @castka, @datum_vygen_el_prikazu, @platba_odeslana, @datum_splatnosti, @cislo_podilu, @zprOdes, @zprPrij, @id_pravidelne_platby, @id_bankovni_operace, @sel_hromadny, @platce_predcisli, @platce_cislo_uctu, @platce_kod_banky); SELECT @@IDENTITY");
 
