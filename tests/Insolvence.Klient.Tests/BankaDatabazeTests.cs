@@ -114,16 +114,18 @@ static class Import {
             }
         }
 
-        // Import z banky: odchozí platba výpisu (500 Kč na 987654321/0300) se spáruje s neodeslaným platebním příkazem spisu
-        // na stejnou částku, účty a VS (párování porovnává čísla bez nul zleva přes PATINDEX('%[^0]%', …)).
+        // Import z banky: odchozí platba výpisu účtu spisu (500 Kč na 987654321/0300) se spáruje s neodeslaným platebním
+        // příkazem spisu na stejnou částku, účet a VS, zadaným jako v programu bez účtu plátce (plátcem je účet spisu);
+        // párování porovnává čísla bez nul zleva přes PATINDEX('%[^0]%', …).
         [Fact]
         public void OdchoziPlatbaSeSparujeSNeodeslanymPlatebnimPrikazem()
         {
             ESpis spis = ZakladSpisu.Zalozit();
-            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString(), ucet = "2400" + vs;
+            ESpis.UlozitBankovniSpojeni(spis.IdSpis.Value, null, ucet, "0800");
             string slozka = Vypis("cs_export.csv", vs, null), soubor = Path.Combine(slozka, "cs_export.csv");
-            File.WriteAllBytes(soubor, Encoding.Default.GetBytes(File.ReadAllText(soubor, Encoding.Default).Replace("\"42\"", "\"" + vs + "\"")));
-            EPlatebniPrikaz prikaz = EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, "987654321", "0300", vs, null, null, DateTime.Today, 500m, null, false, null, null, null, null, null, null, null, null, "0123456789", "0800");
+            File.WriteAllBytes(soubor, Encoding.Default.GetBytes(File.ReadAllText(soubor, Encoding.Default).Replace("\"42\"", "\"" + vs + "\"").Replace("0123456789/0800", ucet + "/0800")));
+            EPlatebniPrikaz prikaz = EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, "987654321", "0300", vs, null, null, DateTime.Today, 500m, null, false, null, null, null, null, null, null, null, null, null, null);
 
             EBankovniOperace odchozi = null;
             var dialogy = Cesky(() =>
@@ -150,6 +152,45 @@ static class Import {
             });
             Assert.True(odchozi != null, string.Join(" ;; ", dialogy));
             Assert.Equal((StavRozpoznaniBO.SparovanoSOdchozi, prikaz.id, spis.IdSpis), (odchozi.StavRozpoznani, (int?)odchozi.IdParovani, odchozi.IdRizeni));
+        }
+
+        // Import z banky ve formátu ABO s prázdným kódem banky příchozího účtu: po hlášení "Musíte zadat kód banky pro příchozí
+        // účet." zůstane okno použitelné a s napsaným kódem Načíst celý adresář výpis načte.
+        [Fact]
+        public void ImportAboBezKoduBankyPoHlaseniZustanePouzitelny()
+        {
+            ZakladSpisu.Pripravit();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            string slozka = Vypis("vypis.gpc", vs, null);
+            List<EBankovniOperace> nactene = null;
+            var dialogy = Cesky(() =>
+            {
+                var f = new frmBankovniOperace_Nacist();
+                try
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Prvek<CheckEdit>(f, "chkArchivovat").Checked = false;
+                    Prvek<BaseEdit>(f, "cmbeImportFormat").EditValue = (int)Format.ABO;
+                    Prvek<TextEdit>(f, "txtAdresarImportu").Text = slozka;
+                    Prvek<BaseEdit>(f, "txtKodBanky").EditValue = "";
+                    Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                    Application.DoEvents();
+                    Prvek<BaseEdit>(f, "txtKodBanky").EditValue = "0100";
+                    Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                    Application.DoEvents();
+                    nactene = f.CtrlBankovniOperace1.nerozpoznaneBO?.ToList();
+                }
+                finally
+                {
+                    foreach (Form souhrn in Application.OpenForms.OfType<frmSouhrnVysledku>().ToList())
+                        souhrn.Close();
+                    f.Close();
+                    Dobehnout();
+                }
+            });
+            Assert.Contains(dialogy, d => d.Contains("Musíte zadat kód banky pro příchozí účet."));
+            Assert.True(nactene?.Any(o => o.VS?.TrimStart('0') == vs) == true, string.Join(" ;; ", dialogy));
         }
 
         [Theory]
