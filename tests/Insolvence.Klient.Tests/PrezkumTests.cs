@@ -158,5 +158,50 @@ namespace Insolvence.Klient.Tests
 
             Assert.True(!dialogy.Any(d => d.StartsWith("fChyboveHlaseni")), string.Join(" ;; ", dialogy));
         }
+
+        // Zpráva pro oddlužení (dlaždice Přezkumu) nového spisu v oddlužení s propočtem plnění: stránka se otevře bez hlášení
+        // chyby, vyplněné povinné položky se uloží tlačítkem Uložit a po opětovném otevření se zobrazí; zavření bez úprav se
+        // na neprovedené změny neptá.
+        [Fact]
+        public void ZpravaProOddluzeniSeOtevreUloziAZobraziZnovu()
+        {
+            ESpis spis = ZakladSpisu.Zalozit(typ: ESpis.ETypSpisu.Oddluzeni);
+            new EOddluzeniPropocet { IdRizeni = spis.IdSpis, DatumVypoctu = DateTime.Today, MesicVypoctu = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id }.Vytvorit();
+            (object, object, object) zobrazeno = default;
+            List<string> Zprava(Action<Prezkum.ucPrezkumZpravaProOddluzeni> akce) => ZakladSpisu.Dialogy(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    detail.xtpPrezkum.PageVisible = true;
+                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpPrezkum;
+                    detail.UcPrezkum1.TileBarMenuDlazdice.SelectedItem = detail.UcPrezkum1.TileZpravaProOddluzeni;
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    var zprava = detail.UcPrezkum1.UcPrezkumZpravaProOddluzeni1;
+                    zobrazeno = (zprava.lueZpusobOddluzeniSpravce.EditValue, zprava.ceVyseZalohy.EditValue, zprava.chSepisovatelPlatceDPH.EditValue);
+                    akce(zprava);
+                    detail.Close();
+                }
+            }, (dialog, text) => text.Contains("Ještě nebylo založeno oddlužení") ? DialogResult.No : (DialogResult?)null);
+
+            // povinné položky: navrhovaný způsob oddlužení (správce i dlužník), výše odměny za sepis návrhu, uhrazená záloha a zda
+            // je sepisovatel plátcem DPH
+            List<string> dialogy = Zprava(zprava =>
+            {
+                foreach (var (pole, hodnota) in new (BaseEdit, object)[] { (zprava.lueZpusobOddluzeniSpravce, PdfExport.XmlVzory.EZpusobOddluzeni.Zpenezeni), (zprava.lueZpusobOddluzeniDluznik, PdfExport.XmlVzory.EZpusobOddluzeni.Kombinace), (zprava.ceVyseOdmenyZpracovatel, 3000m), (zprava.ceVyseZalohy, 4500m), (zprava.chSepisovatelPlatceDPH, true) })
+                {
+                    pole.Focus();
+                    pole.EditValue = hodnota;
+                }
+                zprava.btnUlozit.Focus();
+                zprava.btnUlozit.PerformClick();
+            });
+            dialogy.AddRange(Zprava(zprava => { }));
+
+            Assert.Equal(((object)PdfExport.XmlVzory.EZpusobOddluzeni.Zpenezeni, (object)4500m, (object)true), zobrazeno);
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni") || d.Contains("Provedl jste změny"));
+            Assert.Contains(dialogy, d => d.Contains("Změny jsou uloženy"));
+        }
     }
 }

@@ -730,7 +730,7 @@ namespace Insolvence.Klient.Prezkum
             rgSplatkuStanovitSpoludluznik.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Nevyplněno"), new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Splátku stanovit ve výši", true), new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Splátku stanovit jiným způsobem, předpokládaná výše splátky", true) });
             rgSplatkuStanovitSpoludluznik.Size = new System.Drawing.Size(329, 58);
             rgSplatkuStanovitSpoludluznik.TabIndex = 2;
-            rgSplatkuStanovitSpoludluznik.EditValueChanged += rgSplatkuStanovitSpoludluznik_EditValueChanged;
+            rgSplatkuStanovitSpoludluznik.EditValueChanging += rgSplatkuStanovitSpoludluznik_EditValueChanged;
             // 
             // chkNavrhJineSplatkySpoludluznik
             // 
@@ -1434,7 +1434,7 @@ namespace Insolvence.Klient.Prezkum
             rgSplatkuStanovitDluznik.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Nevyplněno"), new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Splátku stanovit ve výši", true), new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Splátku stanovit jiným způsobem, předpokládaná výše splátky", true) });
             rgSplatkuStanovitDluznik.Size = new System.Drawing.Size(329, 58);
             rgSplatkuStanovitDluznik.TabIndex = 2;
-            rgSplatkuStanovitDluznik.EditValueChanged += rgSplatkuStanovitDluznik_EditValueChanged;
+            rgSplatkuStanovitDluznik.EditValueChanging += rgSplatkuStanovitDluznik_EditValueChanged;
             // 
             // chkNavrhJineSplatkyDluznik
             // 
