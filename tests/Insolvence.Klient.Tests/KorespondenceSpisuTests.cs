@@ -210,6 +210,49 @@ namespace Insolvence.Klient.Tests
             Assert.Contains($"{spis.SpisovaZnacka}  Vyrozumění o přezkumu  {data[1]}  {data[2]}  False\n{spis.SpisovaZnacka}  Výzva k součinnosti  {data[0]}  False", text);
         }
 
+        // Detail spisu ▸ Korespondence: názvy dvou nových dopisů (stav Příprava) jsou ve sloupci Identifikace vidět v každém
+        // řádku, i v tom, na kterém uživatel nestojí (písmo podle barvy pozadí řádku, ne bílé na bílém).
+        [Fact]
+        public void NazevDopisuVPripraveJeVidetVKazdemRadku()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            foreach (string nazev in new[] { "Výzva k součinnosti", "Vyrozumění o přezkumu" })
+                new EKorespondence { IdSpis = spis.IdSpis, Identifikace = nazev, DatumVyhotoveni = DateTime.Today, ZpusobOdeslani = EZpusobKomunikace.Tisk }.Vytvorit();
+            var bodyPisma = new List<int>();
+
+            var hlaseni = Obslouzit(() =>
+            {
+                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+                {
+                    ZakladSpisu.DokoncitRejstrik(detail);
+                    detail.Show();
+                    var zalozky = (DevExpress.XtraTab.XtraTabControl)detail.Controls.Find("xtcDetailRizeni", true).Single();
+                    zalozky.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)detail.Controls.Find("xtpKorespondence", true).Single();
+                    Application.DoEvents();
+                    Assert.Equal(2, ZakladSpisu.Nacteno<Obecne.GUI.View.KorespondenceView>(detail.UcKorespondence1).Count);
+                    Pockat(300);
+                    // mřížka, jak ji uživatel vidí: v buňce názvu každého řádku body jiné barvy než pozadí buňky
+                    var tabulka = detail.UcKorespondence1.Controls.Find("grdKorespondence", true).Single().Controls.OfType<DataGridView>().Single(t => t.Visible);
+                    using (var obrazek = new System.Drawing.Bitmap(tabulka.Width, tabulka.Height))
+                    {
+                        tabulka.DrawToBitmap(obrazek, new System.Drawing.Rectangle(System.Drawing.Point.Empty, tabulka.Size));
+                        foreach (DataGridViewRow radek in tabulka.Rows.Cast<DataGridViewRow>().Where(r => r.Index >= tabulka.RowCount - 2))
+                        {
+                            var bunka = System.Drawing.Rectangle.Inflate(tabulka.GetCellDisplayRectangle(tabulka.Columns["colIdentifikace"].Index, radek.Index, false), -2, -2);
+                            var pozadi = obrazek.GetPixel(bunka.Right - 1, bunka.Bottom - 1);
+                            bodyPisma.Add(Enumerable.Range(bunka.Left, bunka.Width).SelectMany(x => Enumerable.Range(bunka.Top, bunka.Height).Select(y => obrazek.GetPixel(x, y)))
+                                .Count(b => Math.Abs(b.R - pozadi.R) + Math.Abs(b.G - pozadi.G) + Math.Abs(b.B - pozadi.B) > 150));
+                        }
+                    }
+                }
+            }, _ => false).Where(h => !h.Contains("Nepodařilo se otevřít detail spisu z insolvenčního rejstříku")).ToList();
+
+            Assert.Empty(hlaseni);
+            Assert.Equal(2, bodyPisma.Count);
+            Assert.All(bodyPisma, pocet => Assert.True(pocet > 20, "Body písma v buňkách názvu: " + string.Join(", ", bodyPisma)));
+        }
+
         // Skupina typu "Konkurs - samostatný": adresát přidaný formulářem adresáta skupiny (Adresát vybraný z rozbalovací
         // mřížky tlačítkem pole) dostane dopis z rozesílky, kterou formulář generování nabídne ve spisu v konkursu.
         [Fact]

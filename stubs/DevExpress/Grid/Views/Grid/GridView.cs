@@ -322,8 +322,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.RepositoryItem;
         }
 
-        /// <summary>The appearance of a cell: the view's row colours, the column's cell appearance, format rules, then RowStyle and RowCellStyle.</summary>
-        internal AppearanceObject GetCellAppearance(int rowHandle, GridColumn column, GridRowCellState state)
+        /// <summary>The appearance of a cell: the view's row colours, the column's cell appearance, format rules, then RowStyle and RowCellStyle
+        /// (which starts from the colours the cell is painted with, back and fore, where no appearance sets them).</summary>
+        internal AppearanceObject GetCellAppearance(int rowHandle, GridColumn column, GridRowCellState state, Color back, Color fore)
         {
             var a = new AppearanceObject();
             a.Assign(Appearance.Row);
@@ -338,7 +339,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RowStyle(this, rowArgs);
             }
             if (RowCellStyle != null)
+            {
+                if (a.BackColor.IsEmpty) a.BackColor = back;
+                if (a.ForeColor.IsEmpty) a.ForeColor = fore;
                 RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, state, a, GetRowCellValue(rowHandle, column)));
+            }
             return a;
         }
 
