@@ -271,7 +271,8 @@ static class Import {
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
         }
 
-        // Nedokončené importy: u poslední nezpracované platby dávky uživatel tlačítkem pravidla vytvoří pravidlo s dlužníkem
+        // Nedokončené importy: u poslední nezpracované platby dávky uživatel klepne na tlačítko "Vytvoř pravidlo", které buňka
+        // Nové pravidlo ukazuje jako první ze tří (i v řádku, ve kterém ještě nestojí), a vytvoří pravidlo s dlužníkem
         // (zařadit do příjmů spisu); platba se zařadí a mřížka nezpracovaných ukáže zbylé dvě platby.
         [Fact]
         public void PravidloPosledniNezpracovanePlatbyNechaVMrizceZbyvajiciPlatby()
@@ -295,13 +296,19 @@ static class Import {
                     f.cmbDavky.EditValue = davka;
                     Application.DoEvents();
                     var mrizka = f.CtrlBankovniOperace1.grvBO_Nezpracovane;
-                    mrizka.FocusedRowHandle = mrizka.RowCount - 1;
-                    mrizka.FocusedColumn = f.CtrlBankovniOperace1.NovePravidlo;
-                    mrizka.ShowEditor();
-                    Application.DoEvents();
-                    var tlacitka = f.CtrlBankovniOperace1.grdBO_Nezpracovane.Controls.OfType<DataGridView>().SelectMany(t => t.Controls.OfType<ButtonEdit>()).Single();
-                    tlacitka.Controls.OfType<Button>().Single(b => ((DevExpress.XtraEditors.Controls.EditorButton)b.Tag).Caption == "Vytvoř pravidlo").PerformClick();
-                    Application.DoEvents();
+                    var tabulka = f.CtrlBankovniOperace1.grdBO_Nezpracovane.Controls.OfType<DataGridView>().Single(t => t.Visible);
+                    var bunka = tabulka.GetCellDisplayRectangle(tabulka.Columns["NovePravidlo"].Index, tabulka.RowCount - 1, false);
+                    var bod = new System.Drawing.Point(bunka.Left + 10, bunka.Top + bunka.Height / 2);
+                    // tlačítko je v buňce vidět: tmavé body popisku a okraje na místě klepnutí
+                    using (var obrazek = new System.Drawing.Bitmap(tabulka.Width, tabulka.Height))
+                    {
+                        tabulka.DrawToBitmap(obrazek, new System.Drawing.Rectangle(System.Drawing.Point.Empty, tabulka.Size));
+                        Assert.True(Enumerable.Range(bunka.Left, 60).Count(x => Enumerable.Range(bunka.Top, bunka.Height).Any(y => obrazek.GetPixel(x, y).GetBrightness() < 0.4f)) > 20);
+                    }
+                    foreach (string udalost in new[] { "OnMouseDown", "OnMouseUp" })
+                        typeof(Control).GetMethod(udalost, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(tabulka, new object[] { new MouseEventArgs(MouseButtons.Left, 1, bod.X, bod.Y, 0) });
+                    Dobehnout();
                     zbyle.AddRange(Enumerable.Range(0, mrizka.RowCount).Select(i => (decimal)mrizka.GetRowCellValue(i, "Castka")));
                     f.Close();
                 }

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Win;
 using DevExpress.XtraEditors.Controls;
@@ -41,11 +42,9 @@ namespace DevExpress.XtraEditors
             {
                 if (!eb.Visible) continue;
                 var editorButton = eb;
-                string text = eb.DisplayText;
-                int width = eb.Width > 0 ? eb.Width : Math.Max(18, text.Length > 1 ? TextRenderer.MeasureText(text, Font).Width + 8 : 18);
                 var b = new Button
                 {
-                    Text = text, Image = eb.Image, Width = eb.Image != null && eb.Width <= 0 ? eb.Image.Width + 6 : width, TabStop = false,
+                    Text = eb.DisplayText, Image = eb.Image, Width = ButtonWidth(eb, Font), TabStop = false,
                     Enabled = eb.Enabled, Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Tag = eb, FlatStyle = FlatStyle.System,
                     Margin = Padding.Empty, Padding = Padding.Empty
                 };
@@ -56,6 +55,27 @@ namespace DevExpress.XtraEditors
                 buttonControls.Add(b);
                 Controls.Add(b);
             }
+        }
+
+        /// <summary>A button's width: its own, or (automatic) that of its image or caption.</summary>
+        internal static int ButtonWidth(EditorButton eb, Font font) => eb.Width > 0 ? eb.Width : eb.Image != null ? eb.Image.Width + 6
+            : Math.Max(18, eb.DisplayText.Length > 1 ? TextRenderer.MeasureText(eb.DisplayText, font).Width + 8 : 18);
+
+        /// <summary>Where the visible buttons lie in an editor of the given bounds, as RebuildButtons docks them (the last one outermost).</summary>
+        internal static List<KeyValuePair<EditorButton, Rectangle>> ButtonBounds(RepositoryItemButtonEdit item, Rectangle r, Font font)
+        {
+            var bounds = new List<KeyValuePair<EditorButton, Rectangle>>();
+            var buttons = item.Buttons.Where(eb => eb.Visible).ToList();
+            bool fill = item.TextEditStyle == TextEditStyles.HideTextEditor && buttons.Count > 0 && buttons[0] == item.Buttons[0];
+            for (int i = buttons.Count - 1; i >= (fill ? 1 : 0); i--)
+            {
+                int w = Math.Min(ButtonWidth(buttons[i], font), r.Width);
+                bounds.Add(new KeyValuePair<EditorButton, Rectangle>(buttons[i], new Rectangle(buttons[i].IsLeft ? r.X : r.Right - w, r.Y, w, r.Height)));
+                if (buttons[i].IsLeft) r.X += w;
+                r.Width -= w;
+            }
+            if (fill) bounds.Add(new KeyValuePair<EditorButton, Rectangle>(buttons[0], r));
+            return bounds;
         }
 
         /// <summary>Acts on a click of the button (a popup editor opens its popup; others raise ButtonClick).</summary>
