@@ -165,43 +165,91 @@ namespace Insolvence.Klient.Tests
         [Fact]
         public void ZpravaProOddluzeniSeOtevreUloziAZobraziZnovu()
         {
-            ESpis spis = ZakladSpisu.Zalozit(typ: ESpis.ETypSpisu.Oddluzeni);
-            new EOddluzeniPropocet { IdRizeni = spis.IdSpis, DatumVypoctu = DateTime.Today, MesicVypoctu = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id }.Vytvorit();
+            ESpis spis = SpisOddluzeniSPropoctem();
             (object, object, object) zobrazeno = default;
-            List<string> Zprava(Action<Prezkum.ucPrezkumZpravaProOddluzeni> akce) => ZakladSpisu.Dialogy(() =>
+            List<string> dialogy = Zprava(spis, zprava =>
             {
-                using (var detail = new fDetailRizeni(spis.IdSpis.Value))
-                {
-                    ZakladSpisu.DokoncitRejstrik(detail);
-                    detail.Show();
-                    detail.xtpPrezkum.PageVisible = true;
-                    detail.xtcDetailRizeni.SelectedTabPage = detail.xtpPrezkum;
-                    detail.UcPrezkum1.TileBarMenuDlazdice.SelectedItem = detail.UcPrezkum1.TileZpravaProOddluzeni;
-                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-                    var zprava = detail.UcPrezkum1.UcPrezkumZpravaProOddluzeni1;
-                    zobrazeno = (zprava.lueZpusobOddluzeniSpravce.EditValue, zprava.ceVyseZalohy.EditValue, zprava.chSepisovatelPlatceDPH.EditValue);
-                    akce(zprava);
-                    detail.Close();
-                }
-            }, (dialog, text) => text.Contains("Ještě nebylo založeno oddlužení") ? DialogResult.No : (DialogResult?)null);
-
-            // povinné položky: navrhovaný způsob oddlužení (správce i dlužník), výše odměny za sepis návrhu, uhrazená záloha a zda
-            // je sepisovatel plátcem DPH
-            List<string> dialogy = Zprava(zprava =>
-            {
-                foreach (var (pole, hodnota) in new (BaseEdit, object)[] { (zprava.lueZpusobOddluzeniSpravce, PdfExport.XmlVzory.EZpusobOddluzeni.Zpenezeni), (zprava.lueZpusobOddluzeniDluznik, PdfExport.XmlVzory.EZpusobOddluzeni.Kombinace), (zprava.ceVyseOdmenyZpracovatel, 3000m), (zprava.ceVyseZalohy, 4500m), (zprava.chSepisovatelPlatceDPH, true) })
-                {
-                    pole.Focus();
-                    pole.EditValue = hodnota;
-                }
-                zprava.btnUlozit.Focus();
-                zprava.btnUlozit.PerformClick();
+                VyplnitPovinne(zprava);
+                Ulozit(zprava);
             });
-            dialogy.AddRange(Zprava(zprava => { }));
+            dialogy.AddRange(Zprava(spis, zprava => zobrazeno = (zprava.lueZpusobOddluzeniSpravce.EditValue, zprava.ceVyseZalohy.EditValue, zprava.chSepisovatelPlatceDPH.EditValue)));
 
             Assert.Equal(((object)PdfExport.XmlVzory.EZpusobOddluzeni.Zpenezeni, (object)4500m, (object)true), zobrazeno);
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni") || d.Contains("Provedl jste změny"));
             Assert.Contains(dialogy, d => d.Contains("Změny jsou uloženy"));
+        }
+
+        // Zpráva pro oddlužení s návrhem jiné výše splátek dlužníka (C7), okolnostmi bránícími oddlužení a doporučeným
+        // poradenstvím (C8): s jedním povinným textem prázdným se neuloží, se všemi vyplněnými se uloží a znovu zobrazí.
+        [Fact]
+        public void ZpravaProOddluzeniSPovinnymiTextySeUloziJenVyplnena()
+        {
+            ESpis spis = SpisOddluzeniSPropoctem();
+            string[] nazvy = { "uctxtDuvodyUpadkuDluznik", "uctxtDuvodyJineVyseDluznik", "uctxtOpatreniDLuznik", "uctxtDuvodNavrhu", "uctxtNavrhJineSplatkyKomentarDluznik", "uctxtOkolnostiBraniciOddluzeniKomentar", "uctxtDoporuceniSpravceOduvodneni", "uctxtPoradenstviPoskytovatel" };
+            MemoEdit Text(Control zprava, string nazev) => ZakladPrezkumu.Prvek<MemoEdit>(ZakladPrezkumu.Prvek<Control>(zprava, nazev), "txtVlastniText");
+            bool odmitnuto = false;
+            string[] zobrazeno = null;
+            List<string> dialogy = Zprava(spis, zprava =>
+            {
+                VyplnitPovinne(zprava);
+                Vyplnit((zprava.chkNavrhJineSplatkyDluznik, true), (zprava.chkOkolnostBranici, true), (zprava.chkPoradenstviSpravceDoporucuje, true),
+                    (zprava.rgSplatkuStanovitDluznik, PdfExport.XmlVzory.EVyseUrceni.SplatkuStanovitVeVysi), (zprava.ceSplatkuStanovitVeVysiDluznik, 2500m),
+                    (zprava.lueVyjadreniSpravceDluznik, PdfExport.XmlVzory.EVyjadreniSpravce.Doporucuji), (zprava.lueKonkretniOkolnosti, PdfExport.XmlVzory.EKonkretniOkolnosti.NeschopnostSplacet));
+                Vyplnit(nazvy.Take(nazvy.Length - 1).Select(n => ((BaseEdit)Text(zprava, n), (object)("Text " + n))).ToArray());
+                Ulozit(zprava);
+                odmitnuto = zprava.Zmeneno;
+                Vyplnit((Text(zprava, nazvy.Last()), "Text " + nazvy.Last()));
+                Ulozit(zprava);
+            });
+            dialogy.AddRange(Zprava(spis, zprava => zobrazeno = nazvy.Select(n => Text(zprava, n).Text).ToArray()));
+
+            Assert.True(odmitnuto, "s prázdným povinným textem se zpráva uložila");
+            Assert.Single(dialogy, d => d.Contains("Změny jsou uloženy"));
+            Assert.Equal(nazvy.Select(n => "Text " + n), zobrazeno);
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni") || d.Contains("Provedl jste změny"));
+        }
+
+        static ESpis SpisOddluzeniSPropoctem()
+        {
+            ESpis spis = ZakladSpisu.Zalozit(typ: ESpis.ETypSpisu.Oddluzeni);
+            new EOddluzeniPropocet { IdRizeni = spis.IdSpis, DatumVypoctu = DateTime.Today, MesicVypoctu = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id }.Vytvorit();
+            return spis;
+        }
+
+        /// <summary>Otevře Zprávu pro oddlužení spisu (dlaždice Přezkumu v detailu spisu), provede s ní akci a okno zavře.</summary>
+        static List<string> Zprava(ESpis spis, Action<Prezkum.ucPrezkumZpravaProOddluzeni> akce) => ZakladSpisu.Dialogy(() =>
+        {
+            using (var detail = new fDetailRizeni(spis.IdSpis.Value))
+            {
+                ZakladSpisu.DokoncitRejstrik(detail);
+                detail.Show();
+                detail.xtpPrezkum.PageVisible = true;
+                detail.xtcDetailRizeni.SelectedTabPage = detail.xtpPrezkum;
+                detail.UcPrezkum1.TileBarMenuDlazdice.SelectedItem = detail.UcPrezkum1.TileZpravaProOddluzeni;
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                akce(detail.UcPrezkum1.UcPrezkumZpravaProOddluzeni1);
+                detail.Close();
+            }
+        }, (dialog, text) => text.Contains("Ještě nebylo založeno oddlužení") ? DialogResult.No : (DialogResult?)null);
+
+        // povinné položky: navrhovaný způsob oddlužení (správce i dlužník), výše odměny za sepis návrhu, uhrazená záloha a zda
+        // je sepisovatel plátcem DPH
+        static void VyplnitPovinne(Prezkum.ucPrezkumZpravaProOddluzeni zprava) =>
+            Vyplnit((zprava.lueZpusobOddluzeniSpravce, PdfExport.XmlVzory.EZpusobOddluzeni.Zpenezeni), (zprava.lueZpusobOddluzeniDluznik, PdfExport.XmlVzory.EZpusobOddluzeni.Kombinace), (zprava.ceVyseOdmenyZpracovatel, 3000m), (zprava.ceVyseZalohy, 4500m), (zprava.chSepisovatelPlatceDPH, true));
+
+        static void Vyplnit(params (BaseEdit pole, object hodnota)[] polozky)
+        {
+            foreach (var (pole, hodnota) in polozky)
+            {
+                pole.Focus();
+                pole.EditValue = hodnota;
+            }
+        }
+
+        static void Ulozit(Prezkum.ucPrezkumZpravaProOddluzeni zprava)
+        {
+            zprava.btnUlozit.Focus();
+            zprava.btnUlozit.PerformClick();
         }
     }
 }

@@ -90,17 +90,17 @@ namespace Insolvence.Klient.Prezkum
                 case EVyseUrceni.Nevyplneno:
                     DxValidationProvider1.SetValidationRule(spoluDluznik ? ceSplatkuStanovitVeVysiSpoludluznik : ceSplatkuStanovitVeVysiDluznik, null);
                     DxValidationProvider1.SetValidationRule(spoluDluznik ? ceSplatkuStanovitJinakSpoludluznik : ceSplatkuStanovitJinakDluznik, null);
-                    DxValidationProvider1.SetValidationRule(spoluDluznik ? uctxtZpusobUrceniSpoludluznik : uctxtZpusobUrceniDluznik, null);
+                    NastavitValidaciPolozky(spoluDluznik ? uctxtZpusobUrceniSpoludluznik : uctxtZpusobUrceniDluznik, null);
                     break;
                 case EVyseUrceni.SplatkuStanovitVeVysi:
                     DxValidationProvider1.SetValidationRule(spoluDluznik ? ceSplatkuStanovitVeVysiSpoludluznik : ceSplatkuStanovitVeVysiDluznik, _povinnaPolozkaRule);
                     DxValidationProvider1.SetValidationRule(spoluDluznik ? ceSplatkuStanovitJinakSpoludluznik : ceSplatkuStanovitJinakDluznik, null);
-                    DxValidationProvider1.SetValidationRule(spoluDluznik ? uctxtZpusobUrceniSpoludluznik : uctxtZpusobUrceniDluznik, null);
+                    NastavitValidaciPolozky(spoluDluznik ? uctxtZpusobUrceniSpoludluznik : uctxtZpusobUrceniDluznik, null);
                     break;
                 case EVyseUrceni.SplatkuStanovitJinymZpusobem:
                     DxValidationProvider1.SetValidationRule(spoluDluznik ? ceSplatkuStanovitVeVysiSpoludluznik : ceSplatkuStanovitVeVysiDluznik, null);
                     DxValidationProvider1.SetValidationRule(spoluDluznik ? ceSplatkuStanovitJinakSpoludluznik : ceSplatkuStanovitJinakDluznik, _povinnaPolozkaRule);
-                    DxValidationProvider1.SetValidationRule(spoluDluznik ? uctxtZpusobUrceniSpoludluznik : uctxtZpusobUrceniDluznik, _povinnaPolozkaRule);
+                    NastavitValidaciPolozky(spoluDluznik ? uctxtZpusobUrceniSpoludluznik : uctxtZpusobUrceniDluznik, _povinnaPolozkaRule);
                     break;
             }
         }
@@ -153,7 +153,7 @@ namespace Insolvence.Klient.Prezkum
             // The detail and comment are required only while the checkbox is checked, and they are
             // enabled under the same rule.
             DxValidationProvider1.SetValidationRule(lueKonkretniOkolnosti, chkOkolnostBranici.Checked ? _povinnaPolozkaRule : null);
-            DxValidationProvider1.SetValidationRule(uctxtOkolnostiBraniciOddluzeniKomentar, chkOkolnostBranici.Checked ? _povinnaPolozkaRule : null);
+            NastavitValidaciPolozky(uctxtOkolnostiBraniciOddluzeniKomentar, chkOkolnostBranici.Checked ? _povinnaPolozkaRule : null);
         }
 
         private void chkPoradenstviSpravceDoporucuje_CheckedChanged(object sender, EventArgs e)
@@ -161,16 +161,28 @@ namespace Insolvence.Klient.Prezkum
             uctxtDoporuceniSpravceOduvodneni.Enabled = chkPoradenstviSpravceDoporucuje.Checked;
             uctxtPoradenstviPoskytovatel.Enabled = chkPoradenstviSpravceDoporucuje.Checked;
 
-            DxValidationProvider1.SetValidationRule(uctxtDoporuceniSpravceOduvodneni, chkPoradenstviSpravceDoporucuje.Checked ? _povinnaPolozkaRule : null);
-            DxValidationProvider1.SetValidationRule(uctxtPoradenstviPoskytovatel, chkPoradenstviSpravceDoporucuje.Checked ? _povinnaPolozkaRule : null);
+            NastavitValidaciPolozky(uctxtDoporuceniSpravceOduvodneni, chkPoradenstviSpravceDoporucuje.Checked ? _povinnaPolozkaRule : null);
+            NastavitValidaciPolozky(uctxtPoradenstviPoskytovatel, chkPoradenstviSpravceDoporucuje.Checked ? _povinnaPolozkaRule : null);
         }
 
         private void NastavitValidaciPolozek(List<Control> controly, DevExpress.XtraEditors.DXErrorProvider.ValidationRule pravidlo)
         {
             foreach (Control control in controly)
             {
-                DxValidationProvider1.SetValidationRule(control, pravidlo);
+                NastavitValidaciPolozky(control, pravidlo);
             }
+        }
+
+        /// <summary>
+        /// A predefined-text field is made required through its PovinnaPolozka, which puts the rule
+        /// on its inner memo; a rule on the user control itself would check its Text, which is empty.
+        /// </summary>
+        private void NastavitValidaciPolozky(Control control, DevExpress.XtraEditors.DXErrorProvider.ValidationRule pravidlo)
+        {
+            if (control is Obecne.GUI.Controls.ucPreddefinovanyTextMemoEdit text)
+                text.PovinnaPolozka = pravidlo == null ? null : DxValidationProvider1;
+            else
+                DxValidationProvider1.SetValidationRule(control, pravidlo);
         }
 
         protected override void Dispose(bool disposing)
