@@ -93,9 +93,9 @@ namespace ISIR.IRIS.Controls
                 return;
 
             // At least one group must remain, so deletion is refused when only one data row is
-            // left. DataRowCount counts the rows the grid currently shows, so an active
-            // auto-filter row changes this count.
-            if (SkupinyGridView.DataRowCount == 1)
+            // left. ListSourceRowCount counts all rows of the data source, so an active
+            // auto-filter row does not change this count.
+            if (SkupinyGridView.DataController.ListSourceRowCount == 1)
             {
                 Obecne.GUI.Formulare.Msg.Varovani("Nelze smazat poslední skupinu!");
                 return;

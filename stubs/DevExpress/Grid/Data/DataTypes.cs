@@ -52,3 +52,14 @@ namespace DevExpress.Data
         public int GroupLevel { get; internal set; }
     }
 }
+
+namespace DevExpress.Data
+{
+    /// <summary>The view's data controller: counts the rows of the data source, whatever the view's filter shows.</summary>
+    public class BaseGridController
+    {
+        readonly Func<int> listCount;
+        internal BaseGridController(Func<int> listCount) { this.listCount = listCount; }
+        public int ListSourceRowCount => listCount();
+    }
+}

@@ -485,6 +485,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override int RowCount => Rows.Count;
         public int DataRowCount => Rows.Count;
+        public DevExpress.Data.BaseGridController DataController => new DevExpress.Data.BaseGridController(() => List.Count);
         public virtual bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
         public virtual bool IsGroupRow(int rowHandle) => false;
