@@ -228,6 +228,8 @@ namespace ISIR.IRIS.Controls
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UdalostiBraniciRozpoctuOznacitVyresenou, "Nepodařilo se označit události jako vyřešené.", ex, null, "SPISOVA ZNACKA:" + PlnaSpisovaZnacka);
+                NacistData();
+                return;
             }
 
             // Reloading drops the events now marked as resolved and refires RowCountChanged for
