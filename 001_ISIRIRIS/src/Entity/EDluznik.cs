@@ -391,8 +391,8 @@ namespace ISIR.IRIS.Entity
 				: dbcl.ExecuteScalar(sql, p, CommandType.Text);
 			// ExecuteScalar returns DBNull only when a row exists but its value is null. The
 			// ISNULL calls keep the concatenation from being null, so this branch is for that null
-			// case.
-			if (nazevObj == DBNull.Value)
+			// case and for the no-row case, where the result is null.
+			if (nazevObj == null || nazevObj == DBNull.Value)
 			{
 				return String.Empty;
 			}
