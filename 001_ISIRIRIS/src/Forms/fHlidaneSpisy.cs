@@ -243,6 +243,7 @@ namespace ISIR.IRIS.Forms
                 grdSledovane.DataSource = null; // jinak to některé chyby nepobere
                 grdSledovane.DataSource = ss;
                 btnOdebrat.Enabled = ss.Any();
+                Omezeni.NastavitPristup(Controls);
             }
             catch (Exception ex)
             {
@@ -313,6 +314,8 @@ namespace ISIR.IRIS.Forms
                 {
                     btnPridat.Enabled = false;
                 }
+
+                Omezeni.NastavitPristup(Controls);
             }
             catch (Exception ex)
             {
