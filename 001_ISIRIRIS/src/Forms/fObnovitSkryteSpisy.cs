@@ -112,12 +112,14 @@ namespace ISIR.IRIS.Forms
     private void grdSkryteSpisy_DoubleClick(object sender, EventArgs e)
     {
       // A double-click outside a data row, such as on the header or the filter row, moves nothing.
+      if (!grvSkryteSpisy.CalcHitInfo(grdSkryteSpisy.PointToClient(Control.MousePosition)).InDataRow) return;
       if (!grvSkryteSpisy.IsDataRow(grvSkryteSpisy.FocusedRowHandle)) return;
       PresunoutDoZalozeni();
     }
 
     private void grdSpisyKZobrazeni_DoubleClick(object sender, EventArgs e)
     {
+      if (!grvSpisyKZobrazeni.CalcHitInfo(grdSpisyKZobrazeni.PointToClient(Control.MousePosition)).InDataRow) return;
       if (!grvSpisyKZobrazeni.IsDataRow(grvSpisyKZobrazeni.FocusedRowHandle)) return;
       PresunoutDoSkrytych();
     }
