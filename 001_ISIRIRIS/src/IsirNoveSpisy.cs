@@ -175,7 +175,11 @@ namespace ISIR.IRIS
 
         private void _worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (_progress != null) Hide();
+            if (_progress != null)
+            {
+                Hide();
+                _progress = null;
+            }
             if (e.Error != null)
             {
                 if (e.Error.GetType() == typeof(System.ServiceModel.Security.MessageSecurityException))
