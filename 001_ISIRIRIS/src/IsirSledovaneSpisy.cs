@@ -156,9 +156,9 @@ namespace ISIR.IRIS
 						if (_zobrazovatVarovani && !silent)
 						{
 							Msg.Informace("Spisová značka '" + spisovaZnacka + "' je již sledována!");
-							// This check is always true here, because the enclosing if already
-							// tested _zobrazovatVarovani.
-							if (_zobrazovatVarovani)
+							// The follow-up question is asked only while _zobrazovatDotazVarovani
+							// is still set.
+							if (_zobrazovatDotazVarovani)
 							{
 								DialogResult r = Msg.DotazAnoNe(
 									"Přejete si zobrazovat toto varování i u dalších spisových značek, které jsou již sledovány?",
@@ -449,9 +449,11 @@ namespace ISIR.IRIS
 			catch (ObjectDisposedException)
 			{
 				// A fresh context is built when the shared one was already disposed. It is created
-				// here and never disposed.
-				ent = new IsirEntities(DB.GetEntityConnectionString) {CommandTimeout = 120};
-				SpisIsirHelper.ObnovitVsechnySpisy(ent, _worker, _silent);
+				// here and disposed after the refresh.
+				using (var noveEnt = new IsirEntities(DB.GetEntityConnectionString) {CommandTimeout = 120})
+				{
+					SpisIsirHelper.ObnovitVsechnySpisy(noveEnt, _worker, _silent);
+				}
 			}
 
 		}
