@@ -82,6 +82,7 @@ namespace ISIR.IRIS
                             }
 
                             var standardniUcty = new List<StandardniUcetType>();
+                            var nestandardniUcty = new List<NestandardniUcetType>();
 
                             if (platce.zverejneneUcty != null)
                             {
@@ -132,6 +133,8 @@ namespace ISIR.IRIS
 
                                             ucetDb.CisloUctu = nestandardniUcet.cislo;
                                         }
+
+                                        nestandardniUcty.Add(nestandardniUcet);
                                     }
 
                                     ucetDb.SledovanaOsoba = osoba;
@@ -146,13 +149,16 @@ namespace ISIR.IRIS
                                 }
                             }
 
-                            // Every stored account missing from this response's standard accounts
-                            // is stamped as ended today and reported as withdrawn. If it is a
+                            // Every stored account not yet ended and missing from this response's
+                            // accounts is stamped as ended today and reported as withdrawn. If it is a
                             // watched account, its subject is flagged for a warning.
                             foreach (var zuDb in osoba.ZverejneneUcty)
                             {
-                                if (!standardniUcty.Any(zu => zu.cislo == zuDb.CisloUctu && zu.kodBanky == zuDb.KodBanky &&
-                                                              zu.predcisli == zuDb.Predcisli))
+                                if (zuDb.DatumUkonceniZverejneni == null &&
+                                    !standardniUcty.Any(zu => zu.cislo == zuDb.CisloUctu && zu.kodBanky == zuDb.KodBanky &&
+                                                              zu.predcisli == zuDb.Predcisli) &&
+                                    !nestandardniUcty.Any(zu => zu.cislo == zuDb.CisloUctu && zuDb.KodBanky == null &&
+                                                                zuDb.Predcisli == null))
                                 {
                                     zuDb.DatumUkonceniZverejneni = DateTime.Today;
                                     zruseneZverejneneUcty.Add(zuDb);
@@ -191,7 +197,7 @@ namespace ISIR.IRIS
                 // This is raised once per non-empty batch, even when no subject turned unreliable
                 // and no account was withdrawn.
                 RaiseOvereniDokonceno(new OvereniPlatcuEventArgs(nalezeneOsoby, true, 
-                    platci.Any(), zruseneZverejneneUcty));
+                    nalezeneOsoby.Any(), zruseneZverejneneUcty));
             }
         }
     }
