@@ -322,7 +322,7 @@ namespace ISIR.IRIS {
                 if (!sledovany && !ucet.SledovanaOsoba.ZverejneneUcty.Any(u => u.Sledovany)) {
                     ucet.SledovanaOsoba.VarovaniSledovaneUcty = null;
                 } else {
-                    if (ucet.DatumUkonceniZverejneni != null) {
+                    if (sledovany && ucet.DatumUkonceniZverejneni != null) {
                         ucet.SledovanaOsoba.VarovaniSledovaneUcty = true;
                     } else {
                         ucet.SledovanaOsoba.VarovaniSledovaneUcty =
@@ -484,10 +484,11 @@ namespace ISIR.IRIS {
                     ZpracovatSpisy(vybrana_rizeni_po, ent, ref rizeniBylaAktualizovana);
                     ZpracovatSpisyJmenoPrijmeniNarozeni(spisyOsobBezRC, ent, ref rizeniBylaAktualizovana);
 
-                    // Anything still not verified after all rulings are processed was matched by
-                    // no ruling, so it is marked as not found. This has to run after the three
-                    // processing calls.
-                    foreach (SledovanaOsoba o in ent.SledovaneOsoby.Where(o => o.StavRizeniOsoby == "Neověřeno")) {
+                    // Anyone searched in this run and still not verified after all rulings are
+                    // processed was matched by no ruling, so it is marked as not found. This has
+                    // to run after the three processing calls.
+                    int? idOverovaneOsoby = e.Argument != null ? ((SledovanaOsoba)e.Argument).IdOsoba : (int?)null;
+                    foreach (SledovanaOsoba o in ent.SledovaneOsoby.Where(o => o.StavRizeniOsoby == "Neověřeno" && (idOverovaneOsoby == null || o.IdOsoba == idOverovaneOsoby))) {
                         o.StavRizeniOsoby = "Nenalezeno";
                     }
 
@@ -514,8 +515,8 @@ namespace ISIR.IRIS {
         }
 
         private void ZpracovatSpisyJmenoPrijmeniNarozeni(IEnumerable<UpdatedIsirService.Rizeni> spisy, IsirEntities ent, ref bool byloAktualizovano) {
-            var grupovaneDluzniciPodleJmena = spisy.GroupBy(s => (s.SpisDluznika.Dluznik.Jmeno, s.SpisDluznika.Dluznik.Nazev, s.SpisDluznika.Dluznik.DatumNarozeni.Value.Date));
-            var spoludluzniciPodleJmena = spisy.Where(s => s.SpisDluznika.Spoludluznik != null).GroupBy(s => (s.SpisDluznika.Spoludluznik.Jmeno, s.SpisDluznika.Spoludluznik.Nazev, s.SpisDluznika.Spoludluznik.DatumNarozeni.Value.Date));
+            var grupovaneDluzniciPodleJmena = spisy.Where(s => s.SpisDluznika.Dluznik.DatumNarozeni.HasValue).GroupBy(s => (s.SpisDluznika.Dluznik.Jmeno, s.SpisDluznika.Dluznik.Nazev, s.SpisDluznika.Dluznik.DatumNarozeni.Value.Date));
+            var spoludluzniciPodleJmena = spisy.Where(s => s.SpisDluznika.Spoludluznik != null && s.SpisDluznika.Spoludluznik.DatumNarozeni.HasValue).GroupBy(s => (s.SpisDluznika.Spoludluznik.Jmeno, s.SpisDluznika.Spoludluznik.Nazev, s.SpisDluznika.Spoludluznik.DatumNarozeni.Value.Date));
 
             foreach (var dluznik in grupovaneDluzniciPodleJmena) {
                 ZpracovatViceSpisuProOsobu(dluznik, ent, ref byloAktualizovano);
@@ -726,7 +727,7 @@ namespace ISIR.IRIS {
 
             // The result is true when any case data changed. After an error or an empty input,
             // listeners get false.
-            if (e.Result != null) {
+            if (e.Error == null && e.Result != null) {
                 RaiseOvereniDokonceno(bool.Parse(e.Result.ToString()));
                 return;
             }
