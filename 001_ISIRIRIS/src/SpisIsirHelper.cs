@@ -507,6 +507,9 @@ namespace ISIR.IRIS
 		public static bool ObnovitVsechnySpisy(DAL.IsirEntities ent, BackgroundWorker worker, bool silent)
 		{
 			bool chyby = false;
+			var puvodniEnt = ent;
+			try
+			{
 			using (UpdatedIsirService.UpdatedIsirServiceClient isirKlient = IsirServiceWrapper.UpdatedServiceClient())
 			{
 				List<string> sledovaneSpisy = ent.SledovaneSpisy.Select(ss => ss.Spis.KratkaSpisovaZnacka).ToList();
@@ -649,6 +652,14 @@ namespace ISIR.IRIS
 			ent.SaveChanges();
 			IsirSledovaneSpisy.RaiseSledovaneSpisyZmeneny(null, new IsirSledovaneSpisy.SledovaneSpisyZmenenyEventArgs(null, IsirSledovaneSpisy.TypZmeny.ProbehliAktualizace));
 			return true;
+			}
+			finally
+			{
+				if (ent != puvodniEnt)
+				{
+					ent.Dispose();
+				}
+			}
 		}
 		
 		public static DetailSpisu NacistDetailSpisu(DAL.IsirEntities ent, string spisovaZnacka)
@@ -729,7 +740,7 @@ namespace ISIR.IRIS
 		{
 			veriteleDetail.AddRange(veriteleDb.Select(v => new DetailSpisu.Veritel
 			{
-				Poradi = v.DruhOddiluPrihlasky.ToString(),
+				Poradi = v.DruhOddiluPrihlasky,
 				Nazev = v.Nazev,
 				DatumNarozeni = v.DatumNarozeni,
 				DIC = v.DIC,
@@ -745,8 +756,8 @@ namespace ISIR.IRIS
 		{
 			// Events are read through a separate context, so they come straight from the database
 			// and not from the caller's tracked objects.
-			var isir = new ISIR.IRIS.DAL.IsirEntities(DB.GetEntityConnectionString);
 			kratkaSpisovaZnacka = IsirSledovaneSpisy.FormatovatSpisovouZnacku(kratkaSpisovaZnacka);
+			using (var isir = new ISIR.IRIS.DAL.IsirEntities(DB.GetEntityConnectionString))
 			foreach (var udalostDb in isir.UdalostiVDb.Where(u => u.KratkaSpisovaZnacka == kratkaSpisovaZnacka))
 			{
 				if (!string.IsNullOrEmpty(udalostDb.Oddil))
