@@ -24,8 +24,8 @@ namespace ISIR.IRIS.View
 
         /// <summary>
         /// The casts assume the column types match exactly; a null in any debtor column or in
-        /// StavRizeni throws. Only the co-debtor columns allow null, because they come from the
-        /// left join.
+        /// StavRizeni throws. Only CasZalozeniSpisu and the co-debtor columns allow null; the
+        /// co-debtor columns come from the left join.
         /// </summary>
         private static ShodneSpisyProOsobuView Parserow(IDataRecord row)
         {
@@ -43,7 +43,7 @@ namespace ISIR.IRIS.View
                 SpoludluznikRC = (row["spoludluznikRC"] == DBNull.Value) ? null : (string)row["spoludluznikRC"],
                 SpoludluznikDatumNarozeni = (row["spoludluznikDatumNarozeni"] == DBNull.Value) ? (DateTime?)null : (DateTime?)row["spoludluznikDatumNarozeni"],
                 StavRizeni = Base.StavRizeni.Parse((string)row["StavRizeni"]),
-                CasZalozeniSpisu = (DateTime?)row["CasZalozeniSpisu"],
+                CasZalozeniSpisu = (row["CasZalozeniSpisu"] == DBNull.Value) ? (DateTime?)null : (DateTime?)row["CasZalozeniSpisu"],
                 Sledovat = (bool)row["sledovat"]
             };
             return dluznik;
