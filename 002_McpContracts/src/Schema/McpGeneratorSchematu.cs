@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -373,14 +374,38 @@ public static class McpGeneratorSchematu
         var range = vlastnost.GetCustomAttribute<RangeAttribute>();
         if (range != null)
         {
-            writer.WritePropertyName("minimum");
-            // Range bounds are converted to decimal so int and double ranges both serialize as
-            // plain JSON numbers; a bound that does not convert throws.
-            JsonSerializer.Serialize(writer, Convert.ToDecimal(range.Minimum));
-            writer.WritePropertyName("maximum");
-            JsonSerializer.Serialize(writer, Convert.ToDecimal(range.Maximum));
+            // Range bounds are written as plain JSON numbers; string bounds are read with the
+            // invariant culture and an infinite bound adds no constraint, so it is left out.
+            ZapsatMez(writer, "minimum", range.Minimum);
+            ZapsatMez(writer, "maximum", range.Maximum);
         }
         writer.WriteEndObject();
+    }
+
+
+    private static void ZapsatMez(
+        Utf8JsonWriter writer,
+        string nazev,
+        object mez)
+    {
+        if (mez is string text)
+        {
+            if (decimal.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out var desetinne))
+            {
+                writer.WriteNumber(nazev, desetinne);
+                return;
+            }
+            mez = double.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
+        }
+        if (mez is double cislo)
+        {
+            if (!double.IsInfinity(cislo) && !double.IsNaN(cislo))
+            {
+                writer.WriteNumber(nazev, cislo);
+            }
+            return;
+        }
+        writer.WriteNumber(nazev, Convert.ToDecimal(mez, CultureInfo.InvariantCulture));
     }
 
 
