@@ -208,8 +208,8 @@ namespace Insolvence.Klient
 
         /// <summary>
         /// Splits the case's orders into groups of at most MaxPocetPrikazuVeSkupine. When the limit
-        /// is null everything goes into one group. The last group is always written, even when it
-        /// is empty.
+        /// is null everything goes into one group. The last group is written only when it holds
+        /// orders.
         /// </summary>
         public override void PridatSpisDoExportu(int idRizeni, int? idMesice, bool rozsiritONezpracovane)
         {
@@ -233,7 +233,10 @@ namespace Insolvence.Klient
                 celkovaCastka += prikaz.Castka;
                 platebniPrikazy.Add(prikaz.Prikaz);
             }
-            PridatSkupinu(celkovaCastka, platebniPrikazy);
+            if (platebniPrikazy.Count > 0)
+            {
+                PridatSkupinu(celkovaCastka, platebniPrikazy);
+            }
 
             // aktualizace udaju u platebnich prikazu
             const string sql = "ASPS_PLATEBNI_PRIKAZY_EXPORTOVANY";

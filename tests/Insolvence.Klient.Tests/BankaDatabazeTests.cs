@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Insolvence.Klient.BankaExport;
 using Insolvence.Klient.BankImport;
 using Insolvence.Klient.Entity;
 using Insolvence.Testy;
@@ -152,6 +153,37 @@ static class Import {
             });
             Assert.True(odchozi != null, string.Join(" ;; ", dialogy));
             Assert.Equal((StavRozpoznaniBO.SparovanoSOdchozi, prikaz.id, spis.IdSpis), (odchozi.StavRozpoznani, (int?)odchozi.IdParovani, odchozi.IdRizeni));
+        }
+
+        // Export platebních příkazů spisů do jednoho souboru, jak ho program dělá pro více spisů (ExportHelper).
+        static string[] Exportovat(EFormatBankovnihoExportu.TypFormatuBankovnihoExportu format, params ESpis[] spisy)
+        {
+            string slozka = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var profil = new EBankovniProfil { IdBankovniProfil = 7, Nazev = "Profil banky", CestaExportu = slozka, IdFormatBankovnihoExportu = format, JedenSoubor = true };
+            BasePlatba exportator = ExportHelper.VytvorInstanciPodleProfilu(profil);
+            exportator.ZacatekExportu(EBankovniProfil.NazevSouboruExportu(profil, DateTime.Now), DateTime.Today, profil);
+            foreach (ESpis spis in spisy)
+                exportator.PridatSpisDoExportu(spis.IdSpis.Value, null, false);
+            exportator.KonecExportu();
+            return File.ReadAllLines(Directory.GetFiles(slozka).Single());
+        }
+
+        static ESpis SpisSPrikazem()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            ESpis.UlozitBankovniSpojeni(spis.IdSpis.Value, null, "2000145399", "0800");
+            EPlatebniPrikaz.Vytvorit(spis.IdSpis.Value, null, null, null, "987654321", "0300", "1234", null, null, DateTime.Today, 500m, null, false, null, null, null, null, null, null, null, null, null, null);
+            return spis;
+        }
+
+        // ABO, první spis bez příkazů: soubor začne hlavičkou a má jedinou skupinu, tu spisu s příkazem.
+        [Fact]
+        public void ExportAboSpisuBezPrikazuNepridaSkupinu()
+        {
+            string[] radky = Exportovat(EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.ABO, ZakladSpisu.Zalozit(), SpisSPrikazem());
+
+            Assert.StartsWith("UHL1", radky[0]);
+            Assert.Single(radky, r => r.StartsWith("2 "));
         }
 
         // Import z banky ve formátu ABO s prázdným kódem banky příchozího účtu: po hlášení "Musíte zadat kód banky pro příchozí
