@@ -133,8 +133,8 @@ namespace Insolvence.Klient.BankImport
             EPlatebniPrikaz entita = ParseRowSdilene<EPlatebniPrikaz>(dr);
             
             entita.cislo_podilu = dr["cislo_podilu"] != System.DBNull.Value ? (int?)Convert.ToInt32(dr["cislo_podilu"]) : null;
-            // sel_hromadny is read from the platba_odeslana column here.
-            entita.sel_hromadny = dr["platba_odeslana"] != System.DBNull.Value ? (bool?)Convert.ToBoolean(dr["platba_odeslana"]) : null;
+            // sel_hromadny is read from its own column here.
+            entita.sel_hromadny = dr["sel_hromadny"] != System.DBNull.Value ? (bool?)Convert.ToBoolean(dr["sel_hromadny"]) : null;
             entita.platce_predcisli = dr["platce_predcisli"] == System.DBNull.Value ? null : Convert.ToString(dr["platce_predcisli"]);
             entita.platce_cislo_uctu = dr["platce_cislo_uctu"] == System.DBNull.Value ? null : Convert.ToString(dr["platce_cislo_uctu"]);
             entita.platce_kod_banky = dr["platce_kod_banky"] == System.DBNull.Value ? null : Convert.ToString(dr["platce_kod_banky"]);
