@@ -79,11 +79,10 @@ namespace Insolvence.Klient.BankImport
                     wand = ", ";
                 }
             }
-            // Clauses are joined with no separating space before ORDER BY, so a where clause must
-            // end in a way that does not merge with it.
+            // Clauses are joined with a separating space before ORDER BY.
             var sql = "SELECT " + NAZVY_SLOUPCU +
                         " FROM acis_typ_prichozi_platby " +
-                        where + orderbyS;
+                        where + " " + orderbyS;
 
             return Database.DB.ExecuteAndParseReaderStatic(sql, ParseRow, parms);
         }
