@@ -261,11 +261,13 @@ namespace Insolvence.Klient.BankaExport
 
 
 		/// <summary>
-		/// Failures are only logged, not rethrown, so callers cannot tell whether the dates were
-		/// cleared.
+		/// Failures are logged, the dates in memory are restored, and the exception is rethrown
+		/// to the caller.
 		/// </summary>
 		public void SmazatDatum(DB dbcl = null)
 		{
+			DateTime? puvodniExport = DatumPoslednihoExportu;
+			DateTime? puvodniZpracovani = DatumPoslednihoZpracovani;
 			try
 			{
 				DatumPoslednihoExportu = null;
@@ -274,7 +276,10 @@ namespace Insolvence.Klient.BankaExport
 			}
 			catch (Exception ex)
 			{
+				DatumPoslednihoExportu = puvodniExport;
+				DatumPoslednihoZpracovani = puvodniZpracovani;
 				Obecne.EUdalost.ZapsatProblem(Obecne.EUdalostTyp.ETA, "Nepodařilo se odstranit datum posledního exportu z bankovního profilu.", null, string.Format("ID BANKOVNIHO PROFILU:{0}", IdBankovniProfil), ex);
+				throw;
 			}
 		}
 
