@@ -20,7 +20,7 @@ namespace Insolvence.Klient.BankaImport
     {
         /// <summary>
         /// Holds the loaded operations between reloads; the same instance is reused by every call
-        /// to NacistData, so its BankovniOperace_Vsechny list grows with each reload.
+        /// to NacistData, which refills its BankovniOperace_Vsechny list on each reload.
         /// </summary>
         private VysledekRozpoznaniBO m_bankimport_vysledek = new VysledekRozpoznaniBO();
         public ucBankaImport()
@@ -66,8 +66,9 @@ namespace Insolvence.Klient.BankaImport
             {
 
                 this.m_bankimport_vysledek.BankovniOperace_Rozpoznane = ManazerBankovnichOperaci.NactiBankovniOperace_z_DB(this._idSpis, false, false);
-                // AddRange appends to the list kept from earlier loads, so operations accumulate
-                // across reloads rather than being replaced.
+                // The list kept from earlier loads is cleared first, so operations are replaced
+                // on each reload rather than accumulating.
+                this.m_bankimport_vysledek.BankovniOperace_Vsechny.Clear();
                 this.m_bankimport_vysledek.BankovniOperace_Vsechny.AddRange(this.m_bankimport_vysledek.BankovniOperace_Rozpoznane);
                 this.ucTabBankImport.vysledek = this.m_bankimport_vysledek;
                 this.ucTabBankImport.rozpoznaneBO = this.m_bankimport_vysledek.BankovniOperace_Rozpoznane;
@@ -79,11 +80,12 @@ namespace Insolvence.Klient.BankaImport
                 this.ucTabBankImport.splitNactenePlatby.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel2;
                 this.ucTabBankImport.LoadGrids(0, 0, false);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any load failure is swallowed and only the cursor is reset, leaving the grids
+                // Any load failure is reported and the cursor is reset, leaving the grids
                 // with their previous data.
                 this.Cursor = Cursors.Default;
+                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.BankImportNacteni, "Nepodařilo se načíst bankovní transakce.", ex);
             }
 
         }
