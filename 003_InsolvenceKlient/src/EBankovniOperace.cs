@@ -534,7 +534,7 @@ namespace Insolvence.Klient
             {
                 DB.ExecuteNonQueryStatic(@"UPDATE [tbl_bankovni_operace] SET  
                                      id_rizeni = @id_rizeni, 
-                                     zprava_pro_prikazce = N'Nezůčtováno při importu oddlužení' + zprava_pro_prikazce
+                                     zprava_pro_prikazce = N'Nezůčtováno při importu oddlužení' + COALESCE(zprava_pro_prikazce, N'')
                                      WHERE klient_kod_banky = @klient_kod_banky AND klient_cislo_uctu = @klient_cislo_uctu AND
                                            id_rizeni IS NULL", @params);
             }
@@ -542,7 +542,7 @@ namespace Insolvence.Klient
             {
                 context.ExecuteNonQuery(@"UPDATE [tbl_bankovni_operace] SET  
                                      id_rizeni = @id_rizeni, 
-                                     zprava_pro_prikazce = N'Nezůčtováno při importu oddlužení' + zprava_pro_prikazce
+                                     zprava_pro_prikazce = N'Nezůčtováno při importu oddlužení' + COALESCE(zprava_pro_prikazce, N'')
                                      WHERE klient_kod_banky = @klient_kod_banky AND klient_cislo_uctu = @klient_cislo_uctu AND
                                            id_rizeni IS NULL", @params);
             }
