@@ -157,8 +157,8 @@ namespace Insolvence.Klient
         {
             // Because the WHERE clause filters on po.id_spis, the LEFT JOIN behaves like an inner
             // join: spojeni with no pohledavka never appear. A spojeni used by several pohledavky
-            // of the same spis comes back once per pohledavka.
-            string comm = @"SELECT bs.id, bs.id_bankovni_ucet, bs.id_osoba, bs.vs, bs.ss, bs.ks FROM tbl_bankovni_spojeni bs
+            // of the same spis comes back only once.
+            string comm = @"SELECT DISTINCT bs.id, bs.id_bankovni_ucet, bs.id_osoba, bs.vs, bs.ss, bs.ks FROM tbl_bankovni_spojeni bs
 LEFT JOIN tbl_pohledavka po ON (bs.id = po.id_bankovni_spojeni)
 WHERE po.id_spis = @idSpis";
 
