@@ -36,9 +36,9 @@ namespace Insolvence.Klient
             }
             catch (Exception)
             {
-                // Any query or conversion failure is reported the same way as "no event found", so
-                // callers cannot tell the two apart.
-                return null;
+                // Any query or conversion failure is passed on to the caller, so it is not
+                // mistaken for "no event found".
+                throw;
             }
         }
     }
