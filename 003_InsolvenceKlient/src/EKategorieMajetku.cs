@@ -87,6 +87,7 @@ namespace Insolvence.Klient
             // inserted row instead of id 0.
             var newItem = Vytvorit(this.Nazev, this.Poradi, TypSoupisMajetkovePodstaty, dbcl);
             this.Id = newItem.Id;
+            this.Poradi = newItem.Poradi;
             return newItem;
         }
         public static EKategorieMajetku Vytvorit(string nazev, int poradi, byte typSoupisMajetkovePodstaty, DB dbcl = null)
@@ -137,9 +138,9 @@ namespace Insolvence.Klient
             }
             else
             {
-                // Goes through the static overload, so this instance's Id stays 0 after the
-                // insert; a second call inserts again.
-                Vytvorit(this.Nazev, this.Poradi, this.TypSoupisMajetkovePodstaty);
+                // Goes through the instance overload, so this instance takes the new Id after the
+                // insert; a second call updates.
+                Vytvorit();
             }
         }
         public static void Smazat(int id)
