@@ -116,9 +116,8 @@ namespace Insolvence.Klient
 			{
 				this._katastralniUzemi = value;
 				// Setting the object also overwrites the id, which keeps the two consistent for
-				// Ulozit. The value is dereferenced, so assigning null throws
-				// NullReferenceException.
-				this.IdKatastralniUzemi = value.KatastralniUzemi;
+				// Ulozit. Assigning null clears both the object and the id.
+				this.IdKatastralniUzemi = value?.KatastralniUzemi;
 			}
 		}
 		public string Obec { get; set; }
