@@ -169,15 +169,14 @@ namespace Insolvence.Klient
         }
 
         /// <summary>
-        /// Id above zero means stored. The insert branch discards the new Id, so this object stays
-        /// at its old Id.
+        /// Id above zero means stored. The insert branch copies the new Id into this object.
         /// </summary>
         public void UlozitNeboVytvorit()
         {
             if (Id > 0)
                 this.Ulozit();
             else
-                Vytvorit(Nazev, this.IdKategorie.Value);
+                this.Id = Vytvorit(Nazev, this.IdKategorie.Value).Id;
         }
 
         /// <summary>
