@@ -345,7 +345,8 @@ namespace Insolvence.Klient
 			DBParametry parametry = new DBParametry();
 			parametry.Add("@id", id);
 
-			DB.ExecuteNonQueryStatic(queryString, parametry);
+			if (context == null) DB.ExecuteNonQueryStatic(queryString, parametry);
+			else context.ExecuteNonQuery(queryString, parametry);
 		}
 		#endregion
 
@@ -365,7 +366,7 @@ namespace Insolvence.Klient
 		/// <summary>
 		/// Deletes the link between the asset and the claim, then either clears the asset's
 		/// collateral flag or closes the gap in the priorities of the remaining links. Loading and
-		/// deleting use the context passed in, but the delete itself runs without it.
+		/// deleting use the context passed in.
 		/// </summary>
 		internal static void ZrusitZajisteniPohledavky(EMajetek majetek, int idPohledavka, DB context)
 		{
