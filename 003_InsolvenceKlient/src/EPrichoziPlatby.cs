@@ -172,7 +172,7 @@ namespace Insolvence.Klient
                 .Add("@idOddluzeni", idOddluzeni)
                 .Add("@idMesice", idMesice);
 
-            return dbcl == null ? DB.ExecuteAndParseReaderStatic(query, ParseRow, param) : dbcl.ExecuteAndParseReader(query, ParseRow, param, CommandType.Text, CommandBehavior.CloseConnection);
+            return dbcl == null ? DB.ExecuteAndParseReaderStatic(query, ParseRow, param) : dbcl.ExecuteAndParseReader(query, ParseRow, param);
         }
 
         public static List<EPrichoziPlatby> NacistDleBankovniOperace(int idBankovniOperace)
