@@ -113,10 +113,9 @@ namespace Insolvence.Klient
 
             if (dbcl != null)
             {
-                // Only this branch passes CommandBehavior.CloseConnection, so the caller's
-                // connection is closed after the reader finishes; later work on dbcl must not rely
-                // on it staying open.
-                return dbcl.ExecuteAndParseReader(sql, ParseRow, param, CommandType.Text, CommandBehavior.CloseConnection);
+                // The caller's connection stays open after the reader finishes, so later work on
+                // dbcl and its transaction can continue.
+                return dbcl.ExecuteAndParseReader(sql, ParseRow, param, CommandType.Text, CommandBehavior.Default);
             }
 
             return DB.ExecuteAndParseReaderStatic(sql, ParseRow, param);
