@@ -244,8 +244,8 @@ public class ESpravce : EOsoba
 
     protected override void UlozitPotomka(DB context)
     {
-        // The "@PlatceDph" parameter name is spelled differently from "@PlatceDPH" in the SQL, so
-        // the match relies on the provider comparing names without regard to case.
+        // The "@PlatceDPH" parameter name is spelled the same as in the SQL, so the match does
+        // not rely on the provider comparing names without regard to case.
         DBParametry dbParams = new()
         {
             { "@IdSpravce", IdSpravce },
@@ -259,7 +259,7 @@ public class ESpravce : EOsoba
             { "@NazevPodleLicence", NazevPodleLicence },
             { "@NazevKancelare", NazevKancelare },
             { "@Podpis", Podpis == null ? new byte[] { } : Podpis },
-            { "@PlatceDph", PlatceDPH },
+            { "@PlatceDPH", PlatceDPH },
             { "@EmailRizeni", EmailRizeni },
             { "@EmailKancelar", EmailKancelar },
             { "@Fax", Fax },
