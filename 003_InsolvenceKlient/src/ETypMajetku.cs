@@ -115,15 +115,15 @@ namespace Insolvence.Klient
         }
 
         /// <summary>
-        /// An Id of zero or less means not yet stored. The insert branch discards the new Id, so
-        /// this object keeps its old Id, and IdPodkategorie must be set or Value throws.
+        /// An Id of zero or less means not yet stored. The insert branch copies the new Id into
+        /// this object, and IdPodkategorie must be set or Value throws.
         /// </summary>
         internal void UlozitNeboVytvorit()
         {
             if (Id > 0)
                 Ulozit();
             else
-                Vytvorit(IdPodkategorie.Value, Nazev);
+                Vytvorit();
         }
 
         /// <summary>
