@@ -24,7 +24,19 @@ namespace Insolvence.Klient.Entity
         /// <summary>
         /// Další správce.
         /// </summary>
-        public int IdDalsiSpravce { get; set; }
+        public int IdDalsiSpravce
+        {
+            get => _idDalsiSpravce;
+            set
+            {
+                if (_idDalsiSpravce != value)
+                {
+                    _idDalsiSpravce = value;
+                    _dalsiSpravce = null;
+                }
+            }
+        }
+        private int _idDalsiSpravce;
         /// <summary>
         /// Je-li vyplněný, tak je tento další správce vytvořen na nějakém spisu.
         /// </summary>
@@ -39,9 +51,8 @@ namespace Insolvence.Klient.Entity
         public bool RozhodnutiParagraf38 { get; set; }
 
         /// <summary>
-        /// Cache for DalsiSpravce. It is filled on first read and is not cleared when
-        /// IdDalsiSpravce changes later, so a changed id keeps returning the previously loaded
-        /// object.
+        /// Cache for DalsiSpravce. It is filled on first read and is cleared when
+        /// IdDalsiSpravce changes, so the next read loads the trustee for the new id.
         /// </summary>
         private EDalsiSpravce _dalsiSpravce = null;
         /// <summary>
