@@ -160,18 +160,17 @@ namespace Insolvence.Klient.Entity
                                                bool podana,
                                                DB context = null)
         {
-            // The next sequence number is the current maximum for the case file plus one, read in
-            // a separate query before the insert; a case file with no submissions yet starts at 1
-            // because the maximum comes back as DBNull and counts as 0.
-            int interniPoradi = PosledniInterniPoradiProSpis(idSpis, context) + 1;
+            // The next sequence number is the current maximum for the case file plus one, computed
+            // inside the insert statement under a key-range lock; a case file with no submissions
+            // yet starts at 1 because the missing maximum counts as 0.
+            int interniPoradi;
 
             const string COMMAND_TEXT = "INSERT INTO tbl_podani_prihlasky (id_spis, interni_poradi, cislo_uctu, identifikator_platby, datum_podpisu, misto_podpisu, podana) \r\n" +
-                                        "                                     VALUES                            (@IdSpis, @InterniPoradi, @CisloUctu, @IdentifikatorPlaby, @DatumPodpisu, @MistoPodpisu, @Podana); SELECT @@IDENTITY";
+                                        "                                     SELECT @IdSpis, ISNULL(MAX(interni_poradi), 0) + 1, @CisloUctu, @IdentifikatorPlaby, @DatumPodpisu, @MistoPodpisu, @Podana FROM tbl_podani_prihlasky WITH (UPDLOCK, HOLDLOCK) WHERE id_spis = @IdSpis; SELECT @@IDENTITY";
 
             DBParametry parametry = new DBParametry
             {
                 { "@IdSpis",              idSpis              },
-                { "@InterniPoradi",       interniPoradi       },
                 { "@CisloUctu",           cisloUctu           },
                 { "@IdentifikatorPlaby",  identifikatorPlaby  },
                 { "@DatumPodpisu",        datumPodpisu        },
@@ -182,6 +181,8 @@ namespace Insolvence.Klient.Entity
             // The trailing SELECT @@IDENTITY in the command returns the new key as the scalar
             // result; it comes back as a decimal, so it is converted to int below.
             var idPodaniPrihlasky = context == null ? DB.ExecuteScalarStatic(COMMAND_TEXT, parametry, CommandType.Text, true) : context.ExecuteScalar(COMMAND_TEXT, parametry);
+
+            interniPoradi = Nacist(Convert.ToInt32(idPodaniPrihlasky), context).InterniPoradi;
 
             return new EPodaniPrihlasky
             {
