@@ -338,11 +338,13 @@ namespace Insolvence.Klient.Entity
 
         public static void PrecislovaniPoradi(int idPodaniPrihlaskyPohledavka, int puvodniPoradi, int novePoradi, DB context = null)
         {
-            var sql = "DELETE FROM tbl_podani_prihlasky_pohledavka WHERE id_podani_prihlasky_pohledavka = @IdPodaniPrihlaskyPohledavka";
+            var sql = "UPDATE tbl_podani_prihlasky_pohledavka SET poradi = @NovePoradi WHERE id_podani_prihlasky_pohledavka = @IdPodaniPrihlaskyPohledavka AND poradi = @PuvodniPoradi";
 
             var parametry = new DBParametry
             {
-                { "@IdPodaniPrihlaskyPohledavka", idPodaniPrihlaskyPohledavka }
+                { "@IdPodaniPrihlaskyPohledavka", idPodaniPrihlaskyPohledavka },
+                { "@PuvodniPoradi", puvodniPoradi },
+                { "@NovePoradi", novePoradi }
             };
 
             if (context == null)
