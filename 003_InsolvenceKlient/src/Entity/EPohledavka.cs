@@ -1686,9 +1686,9 @@ namespace Insolvence.Klient.Entity {
             pohledavka.IdAdresaVeritel = rdr["id_adresy_veritele"] == DBNull.Value ? null : (int?)Convert.ToInt32(rdr["id_adresy_veritele"]);
             pohledavka.IdZastupce = rdr["id_zastupce"] == DBNull.Value ? null : (int?)Convert.ToInt32(rdr["id_zastupce"]);
             pohledavka.IdAdresaZastupce = rdr["id_adresy_zastupce"] == DBNull.Value ? null : (int?)Convert.ToInt32(rdr["id_adresy_zastupce"]);
-            // The type column is cast without a null check, so id_typu must not be null. A value
+            // A null id_typu is read as a claim with no type. A value
             // outside the enum is kept as a raw number.
-            pohledavka.TypPohledavky = (EPohledavka.ETypPohledavky)Convert.ToInt32(rdr["id_typu"]);
+            pohledavka.TypPohledavky = rdr["id_typu"] == DBNull.Value ? null : (EPohledavka.ETypPohledavky?)Convert.ToInt32(rdr["id_typu"]);
             pohledavka.IdPrezkumZvlastni = rdr["id_prezkum_zvlastni"] == DBNull.Value ? null : (int?)Convert.ToInt32(rdr["id_prezkum_zvlastni"]);
             pohledavka.PrislusenstviZpusobVypoctu = rdr["zpusob_vypoctu_prislusenstvi"] == DBNull.Value ? null : Convert.ToString(rdr["zpusob_vypoctu_prislusenstvi"]);
             pohledavka.DuvodVzniku = rdr["duvod_vzniku"] == DBNull.Value ? null : Convert.ToString(rdr["duvod_vzniku"]);

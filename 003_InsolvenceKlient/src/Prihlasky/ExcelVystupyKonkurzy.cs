@@ -80,7 +80,7 @@ namespace Insolvence.Klient.Prihlasky
                     int idVeritel = p.IdVeritel.GetValueOrDefault();
                     if (!veritele.TryGetValue(idVeritel, out string veritel))
                         veritele[idVeritel] = veritel = p.IdVeritel.HasValue ? EVeritel.Nacist(idVeritel)?.CelaIdentifikaceVeriteleBezRC : null;
-                    radek.TypPohledavkyNazev = EnumHelper.GetDescription(p.TypPohledavky);
+                    radek.TypPohledavkyNazev = p.TypPohledavkyNazev;
                     radek.StavNazev = EnumHelper.GetDescription(p.Stav);
 
                     EBankovniUcet ucet = radek.BankovniUcet;

@@ -57,7 +57,7 @@ namespace Insolvence.Klient.View
 
         /// <summary>
         /// Columns read without a DBNull check (creditor and claim order, amounts, flags, state,
-        /// type, application order) must be non-NULL on every row or the conversion throws.
+        /// application order) must be non-NULL on every row or the conversion throws.
         /// </summary>
         private static PohledavkyProKonkurzyView ParseRowKonkurz(IDataRecord rdr)
         {
@@ -78,7 +78,7 @@ namespace Insolvence.Klient.View
                     VeVyzve = Convert.ToBoolean(rdr["ve_vyzve"]),
                     NeprezkoumavaSe = Convert.ToBoolean(rdr["neprezkoumava_se"]),
                     Stav = (EStavPohledavky)Convert.ToByte(rdr["id_stavu"]),
-                    TypPohledavky = (EPohledavka.ETypPohledavky)Convert.ToInt32(rdr["id_typu"])
+                    TypPohledavky = rdr["id_typu"] == DBNull.Value ? null : (EPohledavka.ETypPohledavky?)Convert.ToInt32(rdr["id_typu"])
                 },
                 CisloPrihlasky = Convert.ToInt32(rdr["poradi_prihlasky"]),
                 BankovniUcet = new EBankovniUcet()
