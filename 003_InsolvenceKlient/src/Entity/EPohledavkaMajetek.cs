@@ -41,15 +41,19 @@ namespace Insolvence.Klient.Entity
         /// <param name="row">DataReader</param>
         static EPohledavkaMajetek ParseRow(IDataRecord row)
         {
-            // Only the primary key is NULL-checked. id_majetek, id_pohledavka and castka are cast
-            // directly, so a NULL in any of them throws instead of giving null.
+            // The id columns are NULL-checked. castka is cast
+            // directly, so a NULL in it throws.
             EPohledavkaMajetek entita = new EPohledavkaMajetek();
 
             entita.IdPohledavkaMajetek = row["id_pohledavka_majetek"] != DBNull.Value
                 ? (int?)row["id_pohledavka_majetek"]
                 : null;
-            entita.IdMajetek = (int?)row["id_majetek"];
-            entita.IdPohledavka = (int?)row["id_pohledavka"];
+            entita.IdMajetek = row["id_majetek"] != DBNull.Value
+                ? (int?)row["id_majetek"]
+                : null;
+            entita.IdPohledavka = row["id_pohledavka"] != DBNull.Value
+                ? (int?)row["id_pohledavka"]
+                : null;
             entita.Castka = (decimal)row["castka"];
 
             return entita;
