@@ -109,8 +109,8 @@ namespace Insolvence.Klient.Entity
 
         /// <summary>
         /// Returns only payments of that month not yet assigned to a pre-budget, i.e. those still
-        /// open for budgeting. With a supplied context the reader is opened with CloseConnection,
-        /// so the connection closes once reading ends.
+        /// open for budgeting. With a supplied context the query runs on that context's connection,
+        /// which stays open once reading ends.
         /// </summary>
         public static List<EPrednostniPlatby> NacistProOddluzeniKRozpoctu( int idOddluzeni, int idMesice,
             DB dbcl = null )
@@ -125,7 +125,7 @@ namespace Insolvence.Klient.Entity
 
             return dbcl == null
                 ? DB.ExecuteAndParseReaderStatic(sql, ParseRow, param)
-                : dbcl.ExecuteAndParseReader(sql, ParseRow, param, CommandType.Text, CommandBehavior.CloseConnection);
+                : dbcl.ExecuteAndParseReader(sql, ParseRow, param, CommandType.Text, CommandBehavior.Default);
         }
 
         public static EPrednostniPlatby Nacist( int id, DB dbcl = null )
