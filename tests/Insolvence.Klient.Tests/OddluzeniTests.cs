@@ -60,6 +60,22 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(platby.Sum(p => p.Uspokojit) + Math.Max(0, rozpocet.RezervaPohyb), rozpocet.Vyplaceno);
         }
 
+        [Fact]
+        public void HalereZaokrouhleniDostanouVyzivnaPoPoradiBezZtraty()
+        {
+            // čtyři výživná po 100 dostanou z 399,99 každé 99,99 a zbudou 3 haléře, které doplní první tři výživná do plné výše
+            var platby = new List<EPrednostniPlatby> { new EPrednostniPlatby { Id = 1, IdTypuPravidelnePlatby = TypPrednostni.OdmenaSpravce, Castka = 1089, IdMesiceVzniku = 500, Rozpocitat = true } };
+            platby.AddRange(Enumerable.Range(2, 4).Select(id => new EPrednostniPlatby { Id = id, IdTypuPravidelnePlatby = TypPrednostni.Vyzivne, Castka = 100, IdMesiceVzniku = 500, Rozpocitat = true }));
+            var rezerva = (ERezerva)Activator.CreateInstance(typeof(ERezerva), true);
+            rezerva.Deponovat = false;
+            var rozpocet = new EPredrozpocet { Prednostni = platby, Prichozi = new List<EPrichoziPlatby> { new EPrichoziPlatby { Castka = 1488.99m } }, Rezerva = rezerva };
+
+            rozpocet.PrepocitatPredrozpocet();
+
+            Assert.Equal(new[] { 1089m, 100m, 100m, 100m, 99.99m }, platby.Select(p => p.Uspokojit));
+            Assert.Equal(0m, rozpocet.KRozpocitavani);
+        }
+
         [Theory]
         [InlineData(VypocetOMU.EPocitat3Nebo5Let.PodlePoctuMesicuOddluzeni, 60, false, false, 0.6)]
         // 3 roky: z 60 měsíců se počítá 36

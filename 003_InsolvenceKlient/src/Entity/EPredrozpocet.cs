@@ -455,7 +455,7 @@ namespace Insolvence.Klient.Entity
                                             }
                                             else
                                             {
-                                                zbyvaCastka = platba.Castka - platba.Uspokojit;
+                                                zbyvaCastka -= platba.Castka - platba.Uspokojit;
                                                 platba.Uspokojit = platba.Castka;
                                                 platba.Rozpocitat = true;
                                                 platba.Rozdelit = false;
@@ -530,7 +530,7 @@ namespace Insolvence.Klient.Entity
                                             }
                                             else
                                             {
-                                                zbyvaCastka = platba.Castka - platba.Uspokojit;
+                                                zbyvaCastka -= platba.Castka - platba.Uspokojit;
                                                 platba.Uspokojit = platba.Castka;
                                                 platba.Rozpocitat = true;
                                                 platba.Rozdelit = false;
@@ -1031,7 +1031,7 @@ namespace Insolvence.Klient.Entity
         /// <returns>DataTable</returns>
         public static System.Data.DataTable NacistVse()
         {
-            return DB.ExecuteDataTableStatic("SELECT id, id_oddluzeni, id_mesice, datum_rozpocteni, celkova_castka, vyplaceno, k_rozpocitavani, poradi_v_mesici, rezerva_pohyb FROM atbl_predrozpocet ORDER BY  ");
+            return DB.ExecuteDataTableStatic("SELECT id, id_oddluzeni, id_mesice, datum_rozpocteni, celkova_castka, vyplaceno, k_rozpocitavani, poradi_v_mesici, rezerva_pohyb FROM atbl_predrozpocet ORDER BY id");
         }
 
         /// <summary>
