@@ -110,13 +110,13 @@ namespace Insolvence.Klient.Entity
         /// <returns>Objekt</returns>
         public static EPrihlaska ParseRow(System.Data.IDataRecord dr)
         {
-            // IdPrihlaska, IdRizeni and PoradiPrihlasky are cast directly, so a NULL in any of
-            // these columns throws here. Only the two dates accept NULL.
+            // IdPrihlaska and IdRizeni are cast directly, so a NULL in either of
+            // these columns throws here. PoradiPrihlasky and the two dates accept NULL.
             return new  EPrihlaska
             {
                 IdPrihlaska = (int)dr["pr_id_prihlaska"],
                 IdRizeni = (int)dr["id_rizeni"],
-                PoradiPrihlasky = (int)dr["poradi_prihlasky"],
+                PoradiPrihlasky = dr["poradi_prihlasky"] == DBNull.Value ? (int?)null : (int)dr["poradi_prihlasky"],
                 DatumDoruceni = dr["datum_doruceni"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["datum_doruceni"],
                 DatumDodani = dr["datum_dodani"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["datum_dodani"]
             };
