@@ -438,11 +438,11 @@ namespace Insolvence.Klient.Entity
         public static void SmazatAVynulovatVazby(int idPrijem, DB context)
         {
             // The row is read before it is deleted because afterwards its bank operation id could
-            // no longer be found. If no row has this id, Nacist returns null and the HasValue
-            // check throws.
+            // no longer be found. If no row has this id, Nacist returns null and only the delete
+            // runs.
             EPrijem prijem = Nacist(idPrijem, context);
             Smazat(idPrijem, context);
-            if (prijem.IdBankovniOperace.HasValue)
+            if (prijem != null && prijem.IdBankovniOperace.HasValue)
             {
                 // The linked bank operation is set back to the "attached to case" recognition
                 // state so it can be assigned again.
