@@ -102,8 +102,8 @@ namespace Insolvence.Klient.Entity
             // class are read below.
             soucinnost.ParseRowBase(dr);
 
-            soucinnost.IdOsoba = (int)dr["id_osoba"];
-            soucinnost.IdOsobaSchranka = (int)dr["id_osoba_schranka"];
+            soucinnost.IdOsoba = dr["id_osoba"] == DBNull.Value ? null : (int?)dr["id_osoba"];
+            soucinnost.IdOsobaSchranka = dr["id_osoba_schranka"] == DBNull.Value ? null : (int?)dr["id_osoba_schranka"];
             // Both columns may be NULL in the table; DBNull is mapped to null rather than cast.
             soucinnost.Odeslano = dr["odeslano"] == DBNull.Value ? null : (DateTime?)dr["odeslano"];
             soucinnost.Poznamka = dr["poznamka"] == DBNull.Value ? null : (string)dr["poznamka"];
