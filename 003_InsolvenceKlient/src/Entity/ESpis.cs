@@ -1097,9 +1097,9 @@ namespace Insolvence.Klient.Entity
                 if (rdr.HasRows)
                 {
                     rdr.Read();
-                    // GetString throws when either column is NULL, so a case without a file number
-                    // fails here instead of returning null.
-                    result = new Tuple<string, string>(rdr.GetString(0), rdr.GetString(1));
+                    // A case without a file number returns a null file number; GetString still
+                    // throws when the names column is NULL.
+                    result = new Tuple<string, string>(rdr.IsDBNull(0) ? null : rdr.GetString(0), rdr.GetString(1));
                 }
             }
             return result;
