@@ -193,8 +193,8 @@ namespace Insolvence.Klient
                     return null;
                 }
 
-                // Stored under the box id returned by the search, not under the id passed in.
-                iddsNazvy.Add(nalezenaSchranka.DatovaSchranka, nalezenaSchranka.Nazev);
+                // Stored under the id passed in, so the lookup below always finds it.
+                iddsNazvy.Add(idds, nalezenaSchranka.Nazev);
             }
 
             return iddsNazvy[idds];
