@@ -32,9 +32,9 @@ namespace Insolvence.Klient
             {
                 if (dr.HasRows)
                 {
-                    // The sequence number restarts at 1 for every case, so numbers repeat across
-                    // cases within one file.
-                    int poradi = 0;
+                    // The sequence number continues from the lines already collected, so numbers
+                    // stay unique across cases within one file.
+                    int poradi = m_platebniPrikazy.Count;
                     // Read once, so every line of the case carries the same creation date even if
                     // reading crosses midnight.
                     DateTime datumExportu = DateTime.Now;

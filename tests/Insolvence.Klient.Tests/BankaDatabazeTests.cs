@@ -186,6 +186,15 @@ static class Import {
             Assert.Single(radky, r => r.StartsWith("2 "));
         }
 
+        // Gemini, dva spisy s příkazem: pořadová čísla řádků pokračují přes spisy.
+        [Fact]
+        public void ExportGeminiDvouSpisuCislujeRadkyPrubezne()
+        {
+            string[] radky = Exportovat(EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.Gemini, SpisSPrikazem(), SpisSPrikazem());
+
+            Assert.Equal(new[] { "000001", "000002" }, radky.Select(r => r.Substring(0, 6)));
+        }
+
         // Import z banky ve formátu ABO s prázdným kódem banky příchozího účtu: po hlášení "Musíte zadat kód banky pro příchozí
         // účet." zůstane okno použitelné a s napsaným kódem Načíst celý adresář výpis načte.
         [Fact]
