@@ -43,7 +43,7 @@ namespace Insolvence.Klient.ImportExcel
                         return Spis;
                     }
 
-                    if (fiPlatby.Extension != ".xlsx")
+                    if (!string.Equals(fiPlatby.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                     {
                         Msg.Varovani($"Soubor {souborPriloha} musí být ve formátu .xlsx (Excel 2010 a novější).");
                         return Spis;
@@ -66,7 +66,8 @@ namespace Insolvence.Klient.ImportExcel
         {
             try
             {
-                using (var package = new ExcelPackage(File.Open(souborPlatby, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (var stream = File.Open(souborPlatby, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = new ExcelPackage(stream))
                 {
                     Manzele = false;
                     PlatbyList = package.Workbook.Worksheets[1];
@@ -274,7 +275,7 @@ namespace Insolvence.Klient.ImportExcel
         }
 
         /// <summary>
-        /// Adds payments downward until the first empty, zero, negative or overflowing cell.
+        /// Adds payments downward until the first empty, zero, negative, non-numeric or overflowing cell.
         /// Amounts are rounded to two decimals, midpoint away from zero, so 10.005 counts as 10.01.
         /// </summary>
         private static decimal SectiPlatby(int prvniradek, int sloupec)
@@ -300,7 +301,7 @@ namespace Insolvence.Klient.ImportExcel
                             }
                             continue;
                         }
-                        catch (OverflowException)
+                        catch (Exception ex) when (ex is OverflowException || ex is FormatException || ex is InvalidCastException)
                         {
                             return splaceno;
                         }

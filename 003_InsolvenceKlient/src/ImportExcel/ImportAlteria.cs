@@ -32,8 +32,7 @@ namespace Insolvence.Klient.ImportExcel
                     return null;
                 }
 
-                // The comparison is case-sensitive, so a file ending in ".XLSX" is refused.
-                if (fiZopo.Extension != ".xlsx")
+                if (!string.Equals(fiZopo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani($"Soubor {souborZopo} musí být ve formátu .xlsx (Excel 2010 a novější.");
                     return null;
