@@ -49,8 +49,7 @@ namespace Insolvence.Klient.ImportExcel
                         Msg.Varovani($"Soubor {souborPlatby} neexistuje, nebo je uzamčen jiným programem.");
                         return Spis;
                     }
-                    // The comparison is case-sensitive, so ".XLSX" is rejected.
-                    if (infsoPlatby.Extension != ".xlsx")
+                    if (!string.Equals(infsoPlatby.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                     {
                         Msg.Varovani($"Soubor {souborPlatby} musí být ve formátu .xlsx (Excel 2010 a novější).");
                         return Spis;
@@ -73,7 +72,8 @@ namespace Insolvence.Klient.ImportExcel
         {
             try
             {
-                using (var package = new ExcelPackage(File.Open(souborPlatby, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (var stream = File.Open(souborPlatby, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = new ExcelPackage(stream))
                 {
                     // EPPlus here indexes worksheets from 1, so this is the first sheet.
                     PlatbyList = package.Workbook.Worksheets[1];
