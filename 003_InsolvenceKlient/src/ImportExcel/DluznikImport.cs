@@ -54,7 +54,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             set
             {
-                _vyzivneOdPocatku = Math.Round((decimal)value, 2);
+                _vyzivneOdPocatku = value.HasValue ? Math.Round(value.Value, 2) : (decimal?)null;
             }
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             set
             {
-                _postizitelne = Math.Round((decimal)value, 2);
+                _postizitelne = value.HasValue ? Math.Round(value.Value, 2) : (decimal?)null;
             }
         }
         /// <summary>
@@ -142,7 +142,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             set
             {
-                _mimoradnyPrijem = Math.Round((decimal)value, 2);
+                _mimoradnyPrijem = value.HasValue ? Math.Round(value.Value, 2) : (decimal?)null;
             }
         }
         /// <summary>
@@ -157,7 +157,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             set
             {
-                _darovaciSmlouvy = Math.Round((decimal)value, 2);
+                _darovaciSmlouvy = value.HasValue ? Math.Round(value.Value, 2) : (decimal?)null;
             }
         }
         /// <summary>
