@@ -39,9 +39,9 @@ namespace Insolvence.Klient.ImportExcel
 
             List<EMesic> eMesice = EMesic.NacistDleOddluzeni(idOddluzeni);
 
-            // Months are written one after another with no transaction around them. A rejected
-            // month returns straight away, so earlier months stay stored while the start, the
-            // opening balances and the recalculation are skipped.
+            // Every month is checked before any is written, so a rejected month stops the import
+            // before anything is stored. Months are then written one after another with no
+            // transaction around them.
             foreach (MesicImport mesic in importovaneMesice)
             {
                 EMesic eMesic = EMesic.Nacist(mesic.Datum.Month, mesic.Datum.Year);
@@ -59,6 +59,11 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Informace($"Měsíc {eMesic.Nazev} nebylo možné importovat, oddlužení bylo zahájeno až v měsíci {puvodniPocatekEvidence.Nazev}.");
                     return;
                 }
+            }
+
+            foreach (MesicImport mesic in importovaneMesice)
+            {
+                EMesic eMesic = EMesic.Nacist(mesic.Datum.Month, mesic.Datum.Year);
 
                 // A creditor failure is reported and the loop goes on, so a month can be stored
                 // with some of its creditors missing.
@@ -305,8 +310,7 @@ namespace Insolvence.Klient.ImportExcel
             using (DB db = new DB(true))
             {
                 // Creditors come from the first month only. A creditor who is missing from a later
-                // month makes FirstOrDefault return null, which throws, and that creditor's
-                // balance is not reduced.
+                // month counts with zero for that month.
                 foreach (VeritelImport veritel in mesiceKImportu.FirstOrDefault().Veritele)
                 {
                     try
@@ -318,8 +322,8 @@ namespace Insolvence.Klient.ImportExcel
                         {
                             // Adds up the creditor's repaid and deposited amounts over all
                             // imported months.
-                            vyplacenoCelkem += mesic.Veritele.FirstOrDefault(v => v.IdIris == veritel.IdIris).SplacenoVMesici;
-                            depozitovanoCelkem += mesic.Veritele.FirstOrDefault(v => v.IdIris == veritel.IdIris).DeponovanoVMesici;
+                            vyplacenoCelkem += mesic.Veritele.FirstOrDefault(v => v.IdIris == veritel.IdIris)?.SplacenoVMesici ?? 0;
+                            depozitovanoCelkem += mesic.Veritele.FirstOrDefault(v => v.IdIris == veritel.IdIris)?.DeponovanoVMesici ?? 0;
                         }
 
                         string sqlSelectObdluzeni = "SELECT splaceno_na_pocatku, deponovano_na_pocatku, id FROM tbl_rizeni_veritel WHERE id_oddluzeni = @idOddluzeni AND id_veritele = @idVeritele";
