@@ -56,7 +56,8 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the workbook be read while Excel still has it open.
-                using (var package = new ExcelPackage(File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (var stream = File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = new ExcelPackage(stream))
                 {
                     Spis = new SpisImport();
                     // Worksheets[1] is the first sheet, because EPPlus indexes sheets from 1 here.
@@ -167,10 +168,14 @@ namespace Insolvence.Klient.ImportExcel
                 var nazev = PrvniList.Cells[i, 2].RichText.Text;
 
                 // ziskat nazev veritele
-                if (nazev == null && string.IsNullOrEmpty(Convert.ToString(nazev)))
+                if (nazev == null || string.IsNullOrEmpty(Convert.ToString(nazev)))
                 {
                     // na radce nemame nazev veritele a muzeme predpokladat, ze pokracujeme s bankovnim spojenim
-                    // predchoziho veritele
+                    // predchoziho veritele; an empty row (no claim, no account) is skipped as before
+                    if (PrvniList.Cells[i, 3].Value == null && PrvniList.Cells[i, 6].Value == null)
+                    {
+                        return;
+                    }
                     var predchozi = Spis.Veritele[Spis.Veritele.ToArray().Length - 1];
                     // This needs at least one creditor already read; otherwise the indexing throws
                     // and the row is only reported.
@@ -219,9 +224,9 @@ namespace Insolvence.Klient.ImportExcel
                 var procenta = PrvniList.Cells[i, 4].Value;
                 if (procenta != null)
                 {
-                    // For "12.5%" this gives 0.125. The dot is swapped for a comma, so parsing
-                    // depends on a culture whose decimal separator is a comma.
-                    veritel.Podil += decimal.Parse(procenta.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim()) / 100;
+                    // For "12.5%" or "12,5%" this gives 0.125. The comma is swapped for a dot and
+                    // parsed with the invariant culture.
+                    veritel.Podil += decimal.Parse(procenta.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture) / 100;
                 }
                 else
                 {
