@@ -2,6 +2,7 @@ using OfficeOpenXml;
 using Obecne.GUI.Formulare;
 using Insolvence.Klient.Tridy;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -30,7 +31,7 @@ namespace Insolvence.Klient.ImportExcel
                     return null;
                 }
 
-                if (_zopo.Extension != ".xlsx")
+                if (!string.Equals(_zopo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani(string.Format("Soubor {0} musí být ve formátu .xlsx (Excel 2010 a novější).", souborZopo));
                     return null;
@@ -50,7 +51,8 @@ namespace Insolvence.Klient.ImportExcel
         {
             try
             {
-                using (ExcelPackage excel = new ExcelPackage(File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream stream = File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage excel = new ExcelPackage(stream))
                 {
                     Spis = new SpisImport();
                     PosledniList = null;
@@ -82,7 +84,7 @@ namespace Insolvence.Klient.ImportExcel
                         }
                     }
 
-                    if (radekZacatkuVeritelu == PosledniList.Dimension.End.Row + 2 | radekZacatkuVeritelu == 5)
+                    if (radekZacatkuVeritelu == 0 | radekZacatkuVeritelu == PosledniList.Dimension.End.Row + 2 | radekZacatkuVeritelu == 5)
                     {
                         Msg.Stopka("Nepodařilo se najít záznamy o věřitelích.");
                         return null;
@@ -160,7 +162,7 @@ namespace Insolvence.Klient.ImportExcel
                 foreach (var list in excelWorksheets)
                 {
                     // Prefers the "věřitelé celkem" row and falls back to "věřitelé". If neither
-                    // exists, the row lookup throws and the search ends with a warning.
+                    // exists, the sheet is skipped.
                     var firstCell = list.Cells
                                         .Where(cell => cell.Value != null && cell.Value.ToString() == "věřitelé celkem")
                                         .FirstOrDefault();
@@ -172,9 +174,12 @@ namespace Insolvence.Klient.ImportExcel
                                         .FirstOrDefault();
                     }
 
-                    // Starts one column earlier than the other layout. The bound is still the row
+                    if (firstCell == null)
+                        continue;
+
+                    // Starts one column earlier than the other layout. The bound is the column
                     // count.
-                    for (int i = 5; i <= list.Dimension.End.Row + 1; i++)
+                    for (int i = 5; i <= list.Dimension.End.Column + 1; i++)
                     {
                         if (list.Cells[5, i].Value == null)
                             continue;
@@ -195,6 +200,10 @@ namespace Insolvence.Klient.ImportExcel
                             catch (OverflowException)
                             {
                                 return;
+                            }
+                            catch (FormatException)
+                            {
+                                continue;
                             }
                         }
                     }
@@ -278,6 +287,7 @@ namespace Insolvence.Klient.ImportExcel
 
         private static VeritelImport NactiVeritele(int i)
         {
+            VeritelImport novyVeritel = null;
             try
             {
                 int poradi;
@@ -308,6 +318,7 @@ namespace Insolvence.Klient.ImportExcel
                     veritel = new VeritelImport();
                     veritel.Poradi = poradi;
                     Spis.Veritele.Add(veritel);
+                    novyVeritel = veritel;
                 }
 
                 if (PosledniList.Cells[i, 2].Value != null)
@@ -338,14 +349,15 @@ namespace Insolvence.Klient.ImportExcel
                 var podil = PosledniList.Cells[i, 4].Value;
                 if (podil != null)
                 {
-                    var podilVefloatormatu = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim());
+                    var podilVefloatormatu = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), CultureInfo.InvariantCulture);
 
-                    if (jeDepozit)
-                    {
-                        veritel.PodilDepozit = podilVefloatormatu / (veritel.Podil + podilVefloatormatu);
-                    }
+                    var podilDepozit = veritel.PodilDepozit * veritel.Podil + (jeDepozit ? podilVefloatormatu : 0);
 
                     veritel.Podil += podilVefloatormatu;
+                    if (veritel.Podil != 0)
+                    {
+                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
+                    }
                 }
                 else
                 {
@@ -369,6 +381,8 @@ namespace Insolvence.Klient.ImportExcel
             }
             catch (Exception)
             {
+                if (novyVeritel != null)
+                    Spis.Veritele.Remove(novyVeritel);
                 Msg.Varovani(string.Format("Nepodařilo se načíst věřitele na řádce {0}.", i));
                 return null;
             }
