@@ -27,7 +27,7 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Varovani($"Soubor {souborVeriteleUcty} neexistuje, nebo je uzamčen jiným programem.");
                     return null;
                 }
-                if (infsoVeriteleUcty.Extension != ".xlsx")
+                if (!string.Equals(infsoVeriteleUcty.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani($"Soubor {souborVeriteleUcty} musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -46,7 +46,8 @@ namespace Insolvence.Klient.ImportExcel
         {
             try
             {
-                using (var package = new ExcelPackage(File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (var stream = File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = new ExcelPackage(stream))
                 {
                     List<SpisImport> Spisy = new List<SpisImport>();
                     sheet = package.Workbook.Worksheets[1];
