@@ -30,7 +30,7 @@ namespace Insolvence.Klient.ImportExcel
 
         /// <summary>
         /// Total owed to all creditors. Each creditor's entitlement is their share multiplied by
-        /// this value. It keeps its previous value if the cell is empty.
+        /// this value. It is 0 if the cell is empty.
         /// </summary>
         private static decimal CelkovyNarok;
 
@@ -48,8 +48,8 @@ namespace Insolvence.Klient.ImportExcel
                     Obecne.GUI.Formulare.Msg.Varovani("Soubor neexistuje, nebo je uzamčen jiným programem.");
                     return null;
                 }
-                // The extension check is case-sensitive, so ".XLSX" is rejected.
-                if (o.Extension != ".xlsx")
+                // The extension check ignores case, so ".XLSX" is accepted.
+                if (!string.Equals(o.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Obecne.GUI.Formulare.Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -67,7 +67,8 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the file be read while Excel still has it open.
-                using (ExcelPackage xlPackage = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream fs = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage xlPackage = new ExcelPackage(fs))
                 {
                     PrvniList = xlPackage.Workbook.Worksheets.FirstOrDefault();
                     if (PrvniList == null)
@@ -123,6 +124,7 @@ namespace Insolvence.Klient.ImportExcel
                         Spis.OdmenaSpravce = Convert.ToDecimal(os);
                     }
 
+                    CelkovyNarok = 0;
                     object cn = PrvniList.Cells[Radky.CelkovyNarok, Sloupce.CelkovyNarok].Value;
                     if (cn != null)
                     {
@@ -140,12 +142,12 @@ namespace Insolvence.Klient.ImportExcel
                         }
                     }
 
-                    // Uses the bank details from the caption cell. This relies on the block above
-                    // having added an entry; otherwise First() throws and the whole import fails.
+                    // Uses the bank details from the caption cell. They are set only when the block
+                    // above has added an entry.
                     if (Sloupce.Vyzivne != 0)
                     {
                         object v2 = PrvniList.Cells[Radky.Vyzivne, Sloupce.Vyzivne].Value;
-                        if (v2 != null)
+                        if (v2 != null && Spis.Oddluzeni.Vyzivne.Any())
                         {
                             Spis.Oddluzeni.Vyzivne.First().BankovniSpojeni = NactiBankovniSpojeni(v2.ToString());
                         }
@@ -430,10 +432,9 @@ namespace Insolvence.Klient.ImportExcel
                 object podil = PrvniList.Cells[Radky.Podil, sloupec].Value;
                 if (podil != null)
                 {
-                    // Strips "%" and turns "." into ",", so parsing follows the current culture.
-                    // For example, "12.5 %" becomes "12,5", read as 12.5 under a comma-decimal
-                    // culture.
-                    v.Podil = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim());
+                    // Strips "%" and turns "," into "." and parses with the invariant culture.
+                    // For example, "12,5 %" and "12.5 %" are both read as 12.5.
+                    v.Podil = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else
                 {
