@@ -25,7 +25,7 @@ namespace Insolvence.Klient.ImportExcel
                     Obecne.GUI.Formulare.Msg.Varovani("Soubor neexistuje, nebo je uzamčen jiným programem.");
                     return null;
                 }
-                if (o.Extension != ".xlsx")
+                if (!string.Equals(o.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Obecne.GUI.Formulare.Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -43,7 +43,8 @@ namespace Insolvence.Klient.ImportExcel
         {
             try
             {
-                using (ExcelPackage xlPackage = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream fs = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage xlPackage = new ExcelPackage(fs))
                 {
                     var listBs = new List<BankovniSpojeniDluznikImport>();
 
