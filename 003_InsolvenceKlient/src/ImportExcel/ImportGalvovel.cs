@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -29,7 +30,7 @@ namespace Insolvence.Klient.ImportExcel
 					Msg.Varovani(string.Format("Soubor {0} neexistuje, nebo je uzamčen jiným programem.", souborZopo));
 					return null;
 				}
-				if (file.Extension != ".xlsx")
+				if (!string.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
 				{
 					Msg.Varovani(string.Format("Soubor {0} musí být ve formátu .xlsx (Excel 2010 a novější).", souborZopo));
 					return null;
@@ -49,7 +50,8 @@ namespace Insolvence.Klient.ImportExcel
 		{
 			try
 			{
-				using (ExcelPackage package = new ExcelPackage(File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+				using (FileStream stream = File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+				using (ExcelPackage package = new ExcelPackage(stream))
 				{
 					Spis = new SpisImport();
 
@@ -59,6 +61,8 @@ namespace Insolvence.Klient.ImportExcel
 
 					Manzele = false;
 					Odsazeni = 0;
+					RadekCelkem = 0;
+					RadekPosledniMesic = 0;
 
 					// spisová značka
 					object objZnacka = PrvniList.Cells[1, 2].Value;
@@ -226,10 +230,9 @@ namespace Insolvence.Klient.ImportExcel
 				object objPodil = PrvniList.Cells[9, sloupec].Value;
 				if (objPodil != null)
 				{
-					// The percent sign is stripped and a dot becomes a comma, so "12.5 %" parses
-					// as 12,5 under a culture with a decimal comma. Under a culture with a decimal
-					// point the parse goes wrong or throws.
-					decimal podil = decimal.Parse(objPodil.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim());
+					// The percent sign is stripped and a comma becomes a dot, so "12,5 %" and
+					// "12.5 %" both parse as 12.5 whatever the current culture is.
+					decimal podil = decimal.Parse(objPodil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), CultureInfo.InvariantCulture);
 					if (kDepozitu)
 						veritel.PodilDepozit = podil / (veritel.Podil + podil);
 					veritel.Podil += podil;
