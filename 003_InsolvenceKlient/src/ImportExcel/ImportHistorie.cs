@@ -41,7 +41,7 @@ namespace Insolvence.Klient.ImportExcel
                 }
 
                 // Nepodporovaný formát souboru
-                if (fi.Extension != ".xlsx")
+                if (!string.Equals(fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -63,7 +63,8 @@ namespace Insolvence.Klient.ImportExcel
             {
                 // The file is opened read-only with FileShare.ReadWrite, so a workbook still open
                 // in Excel can be read. The first worksheet is index 1 in EPPlus.
-                using (var package = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (var stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = new ExcelPackage(stream))
                 {
                     Mesice = new List<MesicImport>();
 
@@ -398,21 +399,21 @@ namespace Insolvence.Klient.ImportExcel
                     var podil = List.Cells[i, Sloupce.Podil].Value;
                     if (podil != null)
                     {
-                        // The cell text has its '%' removed and '.' turned into ',' before
-                        // parsing, so this relies on a culture whose decimal separator is ','.
+                        // The cell text has its '%' removed and ',' turned into '.' before
+                        // parsing with the invariant culture.
                         // Dividing by 100 stores a fraction, e.g. "12.5 %" becomes 0.125.
-                        decimal procento = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim()) / 100;
-                        if (isDepozit)
-                        {
-                            // A creditor can span two rows (paid and deposit) with the same order
-                            // number, so the shares add up. PodilDepozit is the deposit row's
-                            // fraction of the combined share, taken before Podil is increased. For
-                            // example, with 0.10 already recorded and a deposit row of 0.05, the
-                            // result is 0.05 / 0.15 ≈ 0.333. If the deposit row comes first, the
-                            // result is 1.
-                            veritel.PodilDepozit = procento / (veritel.Podil + procento);
-                        }
+                        decimal procento = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture) / 100;
+                        // A creditor can span two rows (paid and deposit) with the same order
+                        // number, so the shares add up. PodilDepozit is the deposit rows'
+                        // fraction of the combined share, recomputed on every row whichever comes
+                        // first. For example, 0.10 and a deposit row of 0.05 give
+                        // 0.05 / 0.15 ≈ 0.333.
+                        decimal podilDepozit = veritel.PodilDepozit * veritel.Podil + (isDepozit ? procento : 0);
                         veritel.Podil = veritel.Podil + procento;
+                        if (veritel.Podil != 0)
+                        {
+                            veritel.PodilDepozit = podilDepozit / veritel.Podil;
+                        }
                     }
                     else
                     {
