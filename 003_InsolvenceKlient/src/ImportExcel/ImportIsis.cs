@@ -91,7 +91,7 @@ namespace Insolvence.Klient.ImportExcel
 					return;
 				}
 
-				if (fi.Extension != ".xlsx")
+				if (!string.Equals(fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
 				{
 					Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
 					return;
@@ -110,7 +110,8 @@ namespace Insolvence.Klient.ImportExcel
 			try
 			{
 				// Opened with FileShare.ReadWrite so a workbook still open in Excel can be read.
-				using (ExcelPackage xlPackage = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+				using (FileStream stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+				using (ExcelPackage xlPackage = new ExcelPackage(stream))
 				{
 					PrvniList = xlPackage.Workbook.Worksheets[1];
 
@@ -220,7 +221,7 @@ namespace Insolvence.Klient.ImportExcel
 					// The search stops at row Dimension.End.Row + 1, so the end value means no
 					// header was found; 5 means the header could only sit on row 4, where the loop
 					// never looked.
-					if (zacatek == ((PrvniList.Dimension.End.Row + 2)) || zacatek == 5)
+					if (zacatek == 0 || zacatek == ((PrvniList.Dimension.End.Row + 2)) || zacatek == 5)
 					{
 						Msg.Stopka("Nepodařilo se najít záznamy o věřitelích.");
 						return;
@@ -356,15 +357,15 @@ namespace Insolvence.Klient.ImportExcel
 		{
 			try
 			{
-				// An empty bank account object is set even when the cell is empty or unparsable.
-				veritel.BankovniSpojeni = new BankovniSpojeniImport();
+				// An empty bank account object is set when none exists yet, even when the cell is empty or unparsable.
+				if (veritel.BankovniSpojeni == null) { veritel.BankovniSpojeni = new BankovniSpojeniImport(); }
 
 				object obj = PrvniList.Cells[index, 18].Value;
 				if (obj == null) { return; }
 
 				// Commas and line breaks are removed first; prefix, VS, KS and SS are optional
 				// groups, and an empty group is stored as null.
-				Match m = Regex.Match(obj.ToString().Replace(",", "").Replace(Environment.NewLine, "").Trim(), @"((\d{1,6})-)?(\d{2,10})\/(\d{4}) \(.*\)( VS:(\d{1,10}))?( KS:(\d{1,4}))?( SS:(\d{1,10}))?");
+				Match m = Regex.Match(obj.ToString().Replace(",", "").Replace("\r", "").Replace("\n", "").Trim(), @"((\d{1,6})-)?(\d{2,10})\/(\d{4}) \(.*\)( VS:(\d{1,10}))?( KS:(\d{1,4}))?( SS:(\d{1,10}))?");
 
 				if (m.Success)
 				{
@@ -458,19 +459,19 @@ namespace Insolvence.Klient.ImportExcel
 				obj = PrvniList.Cells[i, 4].Value; // A 37.47 WP, a.s. 0.10%
 				if (obj != null)
 				{
-					// The percent sign is removed and the dot turned into a comma, so parsing
-					// depends on a culture that uses the comma as decimal separator; "0.10%"
-					// becomes 0,10.
-					decimal podil = decimal.Parse(obj.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim());
-					if (depozit)
-					{
-						// The deposit share is this row's share divided by the running total for
-						// the creditor, so a creditor spread over two rows gets it relative to the
-						// rows read so far, e.g. 0.10 then 0.30 gives 0.30 / 0.40 = 0.75.
-						v.PodilDepozit = podil / (v.Podil + podil);
-					}
+					// The percent sign is removed and the comma turned into a dot, parsed with the
+					// invariant culture; "0,10%" and "0.10%" become 0.10.
+					decimal podil = decimal.Parse(obj.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture);
+					// The deposit share is the share of the creditor's deposit rows divided by the
+					// creditor's total share, recomputed on every row, e.g. 0.10 then a deposit
+					// 0.30 gives 0.30 / 0.40 = 0.75.
+					decimal podilDepozit = v.PodilDepozit * v.Podil + (depozit ? podil : 0);
 
 					v.Podil += podil;
+					if (v.Podil != 0)
+					{
+						v.PodilDepozit = podilDepozit / v.Podil;
+					}
 				}
 				else
 				{
