@@ -27,7 +27,7 @@ namespace Insolvence.Klient.ImportExcel
                     return null;
                 }
 
-                if (info.Extension != ".xlsx")
+                if (!String.Equals(info.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -48,7 +48,8 @@ namespace Insolvence.Klient.ImportExcel
             {
                 // FileShare.ReadWrite lets the file be read while another program still has it
                 // open for writing.
-                using (ExcelPackage package = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage package = new ExcelPackage(stream))
                 {
                     List<BankovniSpojeniDluznikImport> seznam = new List<BankovniSpojeniDluznikImport>();
                     // EPPlus numbers worksheets from 1 here, so this is the first sheet. An empty
