@@ -30,7 +30,7 @@ namespace Insolvence.Klient.ImportExcel
                     return null;
                 }
 
-                if (info.Extension != ".xlsx")
+                if (!string.Equals(info.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -49,7 +49,8 @@ namespace Insolvence.Klient.ImportExcel
         {
             try
             {
-                using (ExcelPackage package = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream proud = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage package = new ExcelPackage(proud))
                 {
                     Spis = new SpisImport();
                     PrvniList = package.Workbook.Worksheets[1];
@@ -123,7 +124,7 @@ namespace Insolvence.Klient.ImportExcel
                         }
                     }
 
-                    if (veritelA == PrvniList.Dimension.End.Row + 2 || veritelA == 5)
+                    if (veritelA == PrvniList.Dimension.End.Row + 2 || veritelA == 0)
                     {
                         Msg.Stopka("Nepodařilo se najít záznamy o věřitelích.");
                         return null;
@@ -308,16 +309,19 @@ namespace Insolvence.Klient.ImportExcel
                 temp3 = PrvniList.Cells[i, 6].Value;
                 if (temp3 != null)
                 {
-                    // The "%" is removed and '.' becomes ',' before parsing, which relies on a
-                    // comma decimal separator in the current culture. Example: "12.5 %" becomes
-                    // 0.125.
-                    decimal podil = decimal.Parse(temp3.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim()) / 100;
+                    // The "%" is removed and ',' becomes '.' before parsing with the invariant
+                    // culture. Example: "12,5 %" becomes 0.125.
+                    decimal podil = decimal.Parse(temp3.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture) / 100;
                     if (depozit)
                     {
                         // The deposit share is the fraction of the running total share. This must
                         // be computed before Podil is increased. Example: an earlier 0.10 plus a
                         // deposit row of 0.05 gives 0.05 / 0.15 = 1/3.
                         v.PodilDepozit = podil / (v.Podil + podil);
+                    }
+                    else if (v.Podil + podil != 0)
+                    {
+                        v.PodilDepozit = v.PodilDepozit * v.Podil / (v.Podil + podil);
                     }
                     v.Podil += podil;
                 }
