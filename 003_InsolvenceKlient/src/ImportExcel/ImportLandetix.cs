@@ -2,6 +2,7 @@ using OfficeOpenXml;
 using Obecne.GUI.Formulare;
 using Insolvence.Klient.Tridy;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -45,8 +46,8 @@ namespace Insolvence.Klient.ImportExcel
                     return null;
                 }
 
-                // The comparison is case-sensitive, so ".XLSX" is rejected.
-                if (_zopo.Extension != ".xlsx")
+                // The comparison ignores case, so ".XLSX" is accepted.
+                if (!string.Equals(_zopo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani(string.Format("Soubor {0} musí být ve formátu .xlsx (Excel 2010 a novější).", souborZopo));
                     return null;
@@ -67,7 +68,8 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the workbook be read while Excel still has it open.
-                using (ExcelPackage excel = new ExcelPackage(File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream souborStream = File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage excel = new ExcelPackage(souborStream))
                 {
                     Spis = new SpisImport();
                     PosledniList = null;
@@ -89,9 +91,8 @@ namespace Insolvence.Klient.ImportExcel
                         }
                     }
 
-                    // radekZacatkuVeritelu keeps 0 when no header is found, so neither test
-                    // matches and the creditor loop starts at row 0.
-                    if (radekZacatkuVeritelu == PosledniList.Dimension.End.Row + 2 | radekZacatkuVeritelu == 5)
+                    // radekZacatkuVeritelu keeps 0 when no header is found.
+                    if (radekZacatkuVeritelu == 0 | radekZacatkuVeritelu == PosledniList.Dimension.End.Row + 2 | radekZacatkuVeritelu == 5)
                     {
                         Msg.Stopka("Nepodařilo se najít záznamy o věřitelích.");
                         return null;
@@ -160,14 +161,15 @@ namespace Insolvence.Klient.ImportExcel
             {
                 foreach (var list in excelWorksheets)
                 {
-                    // Throws when no cell on the sheet equals "věřitelé" exactly, because
-                    // firstCell is null; the catch then leaves the earlier choice in place.
+                    // Sheets with no cell equal to "věřitelé" exactly are skipped.
                     var firstCell = list.Cells
                                         .Where(cell => cell.Value != null && cell.Value.ToString() == "věřitelé")
                                         .FirstOrDefault();
+                    if (firstCell == null)
+                        continue;
 
-                    // The loop walks columns, but its bound is the sheet's last row plus one.
-                    for (int i = 6; i <= list.Dimension.End.Row + 1; i++)
+                    // The loop walks columns up to the sheet's last column plus one.
+                    for (int i = 6; i <= list.Dimension.End.Column + 1; i++)
                     {
                         if (list.Cells[5, i].Value == null)
                             continue;
@@ -177,8 +179,7 @@ namespace Insolvence.Klient.ImportExcel
                         {
                             try
                             {
-                                // Throws FormatException for text; the outer catch turns that into
-                                // a warning and stops the search.
+                                // Text values throw FormatException and are skipped.
                                 if (Convert.ToDecimal(hodnota) >= 0.0M)
                                 {
                                     PosledniList = list;
@@ -190,6 +191,10 @@ namespace Insolvence.Klient.ImportExcel
                             catch (OverflowException)
                             {
                                 return;
+                            }
+                            catch (FormatException)
+                            {
+                                continue;
                             }
                         }
                     }
@@ -343,19 +348,20 @@ namespace Insolvence.Klient.ImportExcel
                 var podil = PosledniList.Cells[i, 5].Value;
                 if (podil != null)
                 {
-                    // Parsing uses the current culture with '.' swapped for ','. For example,
-                    // "12.5 %" becomes "12,5", which is 12.5 only under a comma-decimal culture.
-                    var podilVefloatormatu = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim());
+                    // Parsing uses the invariant culture with ',' swapped for '.'. For example,
+                    // "12,5 %" becomes "12.5", which is 12.5.
+                    var podilVefloatormatu = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), CultureInfo.InvariantCulture);
 
-                    if (jeDepozit)
-                    {
-                        // Deposit share as a fraction of the creditor's total share so far. For
-                        // example, 2 after an earlier 6 gives 2 / 8 = 0.25. It divides by zero
-                        // when both are 0, and the row is then dropped with a warning.
-                        veritel.PodilDepozit = podilVefloatormatu / (veritel.Podil + podilVefloatormatu);
-                    }
+                    // Deposit share as a fraction of the creditor's total share, recomputed on
+                    // every row whichever comes first. For example, 6 and a deposit 2 gives
+                    // 2 / 8 = 0.25.
+                    var podilDepozit = veritel.PodilDepozit * veritel.Podil + (jeDepozit ? podilVefloatormatu : 0);
 
                     veritel.Podil += podilVefloatormatu;
+                    if (veritel.Podil != 0)
+                    {
+                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
+                    }
                 }
                 else
                 {
