@@ -32,7 +32,7 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Varovani($"Soubor {souborZopo} neexistuje, nebo je uzamčen jiným programem.");
                     return null;
                 }
-                if (infsoZopo.Extension != ".xlsx")
+                if (!string.Equals(infsoZopo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani($"Soubor {souborZopo} musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -51,7 +51,8 @@ namespace Insolvence.Klient.ImportExcel
         {
             try
             {
-                using (var package = new ExcelPackage(File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (var stream = File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = new ExcelPackage(stream))
                 {
                     Spis = new SpisImport();
                     PosledniList = null;
@@ -69,10 +70,8 @@ namespace Insolvence.Klient.ImportExcel
                             break;
                         }
                     }
-                    // startIndex stays 0 when no header is found, and that case is not caught
-                    // here. The later loop then reads from row 0 and fails, which gives the
-                    // generic error.
-                    if (startIndex == PosledniList.Dimension.End.Row + 2 | startIndex == 5)
+                    // startIndex stays 0 when no header is found.
+                    if (startIndex == 0 | startIndex == PosledniList.Dimension.End.Row + 2 | startIndex == 5)
                     {
                         Msg.Stopka("Nepodařilo se najít záznamy o věřitelích.");
                         return null;
@@ -140,13 +139,16 @@ namespace Insolvence.Klient.ImportExcel
                 foreach (ExcelWorksheet worksheet in excelWorksheets)
                 {
                     ExcelRangeBase resultSearch = worksheet.Cells.Where<ExcelRangeBase>(cell => cell.Value != null && cell.Value.ToString() == "věřitelé").FirstOrDefault<OfficeOpenXml.ExcelRangeBase>();
+                    if (resultSearch == null)
+                    {
+                        continue;
+                    }
                     // The loop bound uses the row count of the sheet as the column limit.
                     for (int i = 5, cnt = worksheet.Dimension.End.Row + 1; i <= cnt; i++)
                     {
                         if (worksheet.Cells[5, i].Value != null)
                         {
-                            // If a sheet has no "věřitelé" cell, resultSearch is null; this
-                            // throws, the warning is shown, and the search stops.
+                            // Sheets without a "věřitelé" cell are skipped above.
                             var value = worksheet.Cells[resultSearch.Start.Row, i].Value;
                             if (value != null)
                             {
@@ -165,6 +167,10 @@ namespace Insolvence.Klient.ImportExcel
                                 catch (OverflowException)
                                 {
                                     return; //neiterovalo cyklus, vysvětlení: pokud je použit worksheet.Dimension.End.Column a list nemá dostatek megabajtů pro zpracování, tak vrátí List obsahující zhruba 15000 sloupců.. 
+                                }
+                                catch (FormatException)
+                                {
+                                    continue;
                                 }
                             }
                         }
@@ -294,18 +300,18 @@ namespace Insolvence.Klient.ImportExcel
                 var podil = PosledniList.Cells[i, 4].Value;
                 if (podil != null)
                 {
-                    // The percent sign is removed and dots become commas, so parsing relies on a
-                    // comma decimal culture.
-                    decimal podilVeritele = Decimal.Parse(podil.ToString().Replace("%", "").Replace('.', ',').Trim());
-                    if (jeDepozit)
-                    {
-                        // The deposit share is a fraction of the combined share. Example: an
-                        // earlier row with 3 and a deposit row with 1 gives 1/(3+1) = 0.25. This
-                        // only works if the deposit row comes after the other row; if it comes
-                        // first, the fraction is 1.
-                        veritel.PodilDepozit = podilVeritele / (veritel.Podil + podilVeritele);
-                    }
+                    // The percent sign is removed and commas become dots, parsed with the
+                    // invariant culture.
+                    decimal podilVeritele = Decimal.Parse(podil.ToString().Replace("%", "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture);
+                    // The deposit share is a fraction of the combined share, recomputed on every
+                    // row whichever comes first. Example: a row with 3 and a deposit row with 1
+                    // gives 1/(3+1) = 0.25.
+                    decimal podilDepozit = veritel.PodilDepozit * veritel.Podil + (jeDepozit ? podilVeritele : 0);
                     veritel.Podil += podilVeritele;
+                    if (veritel.Podil != 0)
+                    {
+                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
+                    }
                 }
                 else
                 {
@@ -385,10 +391,9 @@ namespace Insolvence.Klient.ImportExcel
                 var mesicRustu = PosledniList.Cells[6, PosledniSloupec].Value;
                 if (rok != null && mesicRustu != null)
                 {
-                    // Builds text like "2020" + "3" + "1" = "202031" and parses it with the
-                    // current culture. Then one month is added, because the evidence starts the
-                    // month after the one given.
-                    Spis.PocatekOddluzeni = DateTime.Parse(rok.ToString().Trim() + mesicRustu.ToString().Trim() + 1);
+                    // Builds the first day of the given year and month. Then one month is added,
+                    // because the evidence starts the month after the one given.
+                    Spis.PocatekOddluzeni = new DateTime(Convert.ToInt32(rok), Convert.ToInt32(mesicRustu), 1);
                     Spis.PocatekOddluzeni =Spis.PocatekOddluzeni.AddMonths(1);
                 }
 
