@@ -57,7 +57,7 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Varovani("Soubor neexistuje, nebo je uzamčen jiným programem.");
                     return null;
                 }
-                if (InputFileInfo.Extension != ".xlsx")
+                if (!string.Equals(InputFileInfo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -79,8 +79,9 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the workbook open while Excel still holds it for
-                // editing; the stream is released when the package is disposed.
-                using (ExcelPackage package = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                // editing; the stream is disposed together with the package.
+                using (FileStream stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage package = new ExcelPackage(stream))
                 {
                     //Dotažení posledního listu v načteném excelu
                     PosledniList = package.Workbook.Worksheets.LastOrDefault();
@@ -279,7 +280,6 @@ namespace Insolvence.Klient.ImportExcel
                 {
                     Veritel = new VeritelImport();
                     Veritel.Poradi = poradi;
-                    Spis.Veritele.Add(Veritel);
                 }
                 object Nazev = PosledniList.Cells[i, Sloupce.Nazev].Value;
                 if (Nazev != null)
@@ -300,10 +300,9 @@ namespace Insolvence.Klient.ImportExcel
                 object Podil = PosledniList.Cells[i, Sloupce.Podil].Value;
                 if (Podil != null)
                 {
-                    // Text such as "12.5 %" becomes "12,5" and then 0.125; the parse uses the
-                    // current culture, so this only works where the comma is the decimal
-                    // separator.
-                    decimal value = Decimal.Parse(Podil.ToString().Replace("%", "").Replace('.', ',').Trim()) / 100;
+                    // Text such as "12,5 %" or "12.5 %" becomes "12.5" and then 0.125; the parse
+                    // uses the invariant culture.
+                    decimal value = Decimal.Parse(Podil.ToString().Replace("%", "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture) / 100;
                     Veritel.Podil += value;
 
                 }
@@ -321,6 +320,10 @@ namespace Insolvence.Klient.ImportExcel
                 else
                 {
                     Msg.Varovani($"Nepodařilo se načíst informace o již splacené částce věřiteli {Veritel.Nazev}.");
+                }
+                if (!Spis.Veritele.Contains(Veritel))
+                {
+                    Spis.Veritele.Add(Veritel);
                 }
                 return Veritel;
             }
@@ -418,21 +421,27 @@ namespace Insolvence.Klient.ImportExcel
             {
                 Spis.BankovniSpojeniPodUcet = new BankovniSpojeniImport();
                 // Taken as text, not through Int64 as for creditors, so a value that already
-                // contains a dash is kept; the length test runs before the trim.
+                // contains a dash is split at the dash; the value is trimmed before any test.
                 object Ucet = PosledniList.Cells[Radky.PrvniVeritel - 1, Sloupce.Ucet].Value;
                 if (Ucet != null)
                 {
-                    // Same 10-digit split as for creditor accounts: any extra leading characters
-                    // become the prefix.
-                    if (Ucet.ToString().Length > 10)
+                    // Without a dash, the same 10-digit split as for creditor accounts: any extra
+                    // leading characters become the prefix.
+                    string Cislo = Ucet.ToString().Trim();
+                    int Pomlcka = Cislo.IndexOf('-');
+                    if (Pomlcka >= 0)
                     {
-                        string Cislo = Ucet.ToString().Trim();
+                        Spis.BankovniSpojeniPodUcet.Predcisli = Cislo.Substring(0, Pomlcka).Trim();
+                        Spis.BankovniSpojeniPodUcet.CisloUctu = Cislo.Substring(Pomlcka + 1).Trim();
+                    }
+                    else if (Cislo.Length > 10)
+                    {
                         Spis.BankovniSpojeniPodUcet.Predcisli = Cislo.Substring(0, Cislo.Length - 10);
                         Spis.BankovniSpojeniPodUcet.CisloUctu = Cislo.Substring(Cislo.Length - 10);
                     }
                     else
                     {
-                        Spis.BankovniSpojeniPodUcet.CisloUctu = Ucet.ToString().Trim();
+                        Spis.BankovniSpojeniPodUcet.CisloUctu = Cislo;
                     }
                 }
                 object KodBanky = PosledniList.Cells[Radky.PrvniVeritel - 1, Sloupce.KodBanky].Value;
