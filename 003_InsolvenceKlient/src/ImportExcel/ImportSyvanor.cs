@@ -37,7 +37,7 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Varovani($"Soubor {soubor} neexistuje nebo je uzamčen jiným programem.");
                     return null;
                 }
-                else if (fileInfo.Extension != ".xlsx")
+                else if (!string.Equals(fileInfo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani($"Soubor {soubor} musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -65,7 +65,7 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the sheet be read while Excel still has it open.
-                var stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                using (var stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 using (ExcelPackage excelPackage = new ExcelPackage(stream))
                 {
                     // Spis is reset on every import, so data from an earlier file is not carried
@@ -285,7 +285,7 @@ namespace Insolvence.Klient.ImportExcel
             catch
             {
                 Msg.Stopka("Nepodařilo se načíst informace o věřitelých.");
-                return;
+                throw;
             }
         }
         static void NactiVeritele(VeritelImport veritel, int sloupec, int radekCisloVeritele)
@@ -330,11 +330,11 @@ namespace Insolvence.Klient.ImportExcel
 
                 if (deponovat)
                 {
-                    veritel.SplacenoDepozit = vyplaceno;
+                    veritel.SplacenoDepozit += vyplaceno;
                 }
                 else
                 {
-                    veritel.SplacenoNaPocatku = vyplaceno;
+                    veritel.SplacenoNaPocatku += vyplaceno;
                 }
 
                 veritel.SplacenoCelkem += vyplaceno;
@@ -353,11 +353,11 @@ namespace Insolvence.Klient.ImportExcel
 
                 if (deponovat)
                 {
-                    veritel.NarokDepozit = narok;
+                    veritel.NarokDepozit += narok;
                 }
                 else
                 {
-                    veritel.NarokVyplacet = narok;
+                    veritel.NarokVyplacet += narok;
                 }
 
             }
@@ -391,13 +391,13 @@ namespace Insolvence.Klient.ImportExcel
                                        
                 }
 
-                if (deponovat)
-                {
-                    //vypočti velikost podílu pouze z depozit                                                           
-                    veritel.PodilDepozit = podil / (veritel.Podil + podil);
-
-                }
+                //vypočti velikost podílu pouze z depozit
+                var podilDepozit = veritel.PodilDepozit * veritel.Podil + (deponovat ? podil : 0);
                 veritel.Podil += podil;
+                if (veritel.Podil != 0)
+                {
+                    veritel.PodilDepozit = podilDepozit / veritel.Podil;
+                }
 
                 return;
             }
