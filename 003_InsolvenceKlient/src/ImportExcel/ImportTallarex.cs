@@ -69,10 +69,9 @@ namespace Insolvence.Klient.ImportExcel
             //doplníme porady věřitelů, vytvořené archivací v OLDu
             foreach (var veritel in veriteleKauzy)
             {
-                // Every creditor matches itself here, so each one in turn is moved to one past the
-                // current highest order; after the loop all orders in the list are distinct and
-                // ascending in list order.
-                if (veriteleKauzy.Any(v => v.poradi == veritel.poradi))
+                // A creditor whose order is already taken by another creditor is moved to one past
+                // the current highest order; creditors with unique orders keep them.
+                if (veriteleKauzy.Any(v => v != veritel && v.poradi == veritel.poradi))
                 {
                     // The cast to byte wraps silently past 255, so a case whose highest order is
                     // 255 gets order 0.
