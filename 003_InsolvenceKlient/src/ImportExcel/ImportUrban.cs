@@ -39,7 +39,7 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Varovani("Soubor neexistuje, nebo je uzamčen jiným programem.");
                     return null;
                 }
-                if (Fi.Extension != ".xlsx")
+                if (!string.Equals(Fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -59,8 +59,9 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the workbook be read while another program, such as
-                // Excel, has it open. Disposing the package also releases the stream.
-                using (ExcelPackage PExcel = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                // Excel, has it open. The stream is disposed together with the package.
+                using (FileStream stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage PExcel = new ExcelPackage(stream))
                 {
                     // načítáme pouze první list
                     PrvniList = PExcel.Workbook.Worksheets.FirstOrDefault();
@@ -330,12 +331,13 @@ namespace Insolvence.Klient.ImportExcel
                 object oPodil = PrvniList.Cells[i, Sloupce.Podil].Value;
                 if (oPodil != null)
                 {
-                    // Removes the percent sign and turns a dot into a comma before parsing, so
-                    // "12.5 %" becomes "12,5" and then 0.125. This relies on a culture whose
-                    // decimal separator is a comma.
-                    decimal podil = decimal.Parse(oPodil.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim()) / 100;
-                    if (Deponovano)
-                        Veritel.PodilDepozit = podil / (Veritel.Podil + podil); // iris ukládá vždy podíl věřitele z celku, tedy nemohu použít pouze hodnotu z excelu
+                    // Removes the percent sign and turns a comma into a dot before parsing with the
+                    // invariant culture, so "12,5 %" and "12.5 %" both become 0.125.
+                    decimal podil = decimal.Parse(oPodil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture) / 100;
+                    decimal puvodniPodil = Convert.ToDecimal(Veritel.Podil);
+                    decimal depozit = Convert.ToDecimal(Veritel.PodilDepozit) * puvodniPodil + (Deponovano ? podil : 0);
+                    if (Deponovano || depozit != 0)
+                        Veritel.PodilDepozit = (puvodniPodil + podil) != 0 ? depozit / (puvodniPodil + podil) : 0; // iris ukládá vždy podíl věřitele z celku, tedy nemohu použít pouze hodnotu z excelu
                     Veritel.Podil = Veritel.Podil + podil;
                 }
                 else
