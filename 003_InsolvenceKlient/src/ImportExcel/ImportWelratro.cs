@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Globalization;
 using OfficeOpenXml;
 using Obecne.GUI.Formulare;
 using System.Text.RegularExpressions;
@@ -76,9 +77,8 @@ namespace Insolvence.Klient.ImportExcel
                     return null;
                 }
 
-                // Only the exact lowercase extension ".xlsx" passes, so a file named with ".XLSX"
-                // is rejected as well.
-                if (excelInfo.Extension != ".xlsx")
+                // The extension ".xlsx" passes in any letter case, so ".XLSX" is accepted as well.
+                if (!string.Equals(excelInfo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Msg.Varovani("Soubor musí být ve formátu .xlsx (Excel 2010 a novější).");
                     return null;
@@ -104,8 +104,9 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the workbook be read while Excel still holds it open.
-                // The stream is not disposed here, only the package.
-                using (ExcelPackage excel = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                // Both the stream and the package are disposed here.
+                using (FileStream stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (ExcelPackage excel = new ExcelPackage(stream))
                 {
                     //získání požadovaných listů
                     ListPosledniSplatka = excel.Workbook.Worksheets.FirstOrDefault(l => l.Name == "Poslední splátka");
@@ -453,11 +454,11 @@ namespace Insolvence.Klient.ImportExcel
                 object podilValue = ListPosledniSplatka.Cells[radek, Sloupce.Podil].Value;
                 if (podilValue != null)
                 {
-                    // The share is read as text. "%" is removed and "." becomes ",", so
-                    // decimal.Parse relies on a culture that uses a decimal comma. For example,
-                    // "12.5 %" gives "12,5" and then 0.125. A cell already holding a number
+                    // The share is read as text. "%" is removed and "," becomes ".", and
+                    // decimal.Parse uses the invariant culture. For example,
+                    // "12,5 %" gives "12.5" and then 0.125. A cell already holding a number
                     // converts via ToString under the current culture.
-                    veritel.Podil = decimal.Parse(podilValue.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim()) / 100;
+                    veritel.Podil = decimal.Parse(podilValue.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), CultureInfo.InvariantCulture) / 100;
                 }
                 else
                 {
