@@ -34,9 +34,10 @@ namespace Insolvence.Klient.ImportExcel
                         return;
                     }
 
-                    if (info.Extension != ".htm")
+                    if (!String.Equals(info.Extension, ".htm", StringComparison.OrdinalIgnoreCase))
                     {
                         Msg.Varovani("Soubor " + souborSubjekty + " musí být ve formátu .htm.");
+                        return;
                     }
 
                     ZpracujSouborPlatby(souborSubjekty);
@@ -72,7 +73,7 @@ namespace Insolvence.Klient.ImportExcel
                         {
                             if (c.Trim().StartsWith("RČ:") || c.Trim().StartsWith("IČ:"))
                             {
-                                veritel.Ic = c.Substring(3).Trim();
+                                veritel.Ic = c.Trim().Substring(3).Trim();
                             }
                         }
 
