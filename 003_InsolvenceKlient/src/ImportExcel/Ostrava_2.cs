@@ -35,8 +35,8 @@ namespace Insolvence.Klient.ImportExcel
                         Obecne.GUI.Formulare.Msg.Varovani(string.Format("Soubor {0} neexistuje, nebo je uzamčen jiným programem.", souborPlatby));
                         return Spis;
                     }
-                    // The comparison is case-sensitive, so ".XLSX" is rejected.
-                    if (fiSouborPlatby.Extension != ".xlsx")
+                    // The comparison ignores case, so ".XLSX" is accepted.
+                    if (!string.Equals(fiSouborPlatby.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                     {
                         Obecne.GUI.Formulare.Msg.Varovani(string.Format("Soubor {0} musí být ve formátu .xlsx (Excel 2010 a novější).", souborPlatby));
                         return Spis;
@@ -58,7 +58,8 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite lets the workbook be read while Excel still has it open.
-                using (OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(File.Open(souborPlatby, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream streamPlatby = File.Open(souborPlatby, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(streamPlatby))
                 {
                     // EPPlus indexes worksheets from 1 here, so this is the first sheet in the
                     // workbook.
@@ -79,7 +80,7 @@ namespace Insolvence.Klient.ImportExcel
                         }
                     }
 
-                    if ((indexPoslednihoVeritele == PlatbyList.Dimension.End.Row + 2) | (indexPoslednihoVeritele == 5))
+                    if ((indexPoslednihoVeritele == PlatbyList.Dimension.End.Row + 2) | (indexPoslednihoVeritele == 5) | (indexPoslednihoVeritele == 0))
                     {
                         Obecne.GUI.Formulare.Msg.Stopka("Nepodařilo se najít záznamy o věřitelích v souboru s platbami.");
                         return;
@@ -195,7 +196,7 @@ namespace Insolvence.Klient.ImportExcel
                     Obecne.GUI.Formulare.Msg.Varovani(string.Format("Soubor {0} neexistuje, nebo je uzamčen jiným programem.", souborZopo));
                     return null;
                 }
-                if (fiSouborZopo.Extension != ".xlsx")
+                if (!string.Equals(fiSouborZopo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     Obecne.GUI.Formulare.Msg.Varovani(string.Format("Soubor {0} musí být ve formátu .xlsx (Excel 2010 a novější).", souborZopo));
                     return null;
@@ -216,7 +217,8 @@ namespace Insolvence.Klient.ImportExcel
             try
             {
                 // FileShare.ReadWrite allows reading a workbook that is open in Excel.
-                using (OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                using (FileStream streamZopo = File.Open(souborZopo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (OfficeOpenXml.ExcelPackage excelPackage = new OfficeOpenXml.ExcelPackage(streamZopo))
                 {
                     // These resets keep a previous import's debtor flag and sheet choices out of
                     // this one.
@@ -286,7 +288,7 @@ namespace Insolvence.Klient.ImportExcel
                         }
                     }
 
-                    if ((zacatekSeznamu == PosledniList.Dimension.End.Row + 2) | (zacatekSeznamu == 5))
+                    if ((zacatekSeznamu == PosledniList.Dimension.End.Row + 2) | (zacatekSeznamu == 5) | (zacatekSeznamu == 0))
                     {
                         Obecne.GUI.Formulare.Msg.Stopka("Nepodařilo se najít záznamy o věřitelích.");
                         return null;
@@ -726,17 +728,18 @@ namespace Insolvence.Klient.ImportExcel
                 var podil = PosledniList.Cells[i, 4].Value;
                 if (podil != null)
                 {
-                    // Removes "%" and turns '.' into ',' before parsing with the current culture.
-                    // This relies on a decimal comma: "12.5 %" becomes 12,5.
-                    var podilVeritele = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace('.', ',').Trim());
+                    // Removes "%" and turns ',' into '.' before parsing with the invariant culture:
+                    // "12,5 %" and "12.5 %" both become 12.5.
+                    var podilVeritele = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture);
 
-                    if (odpor)
-                    {
-                        // Můžu zaznamenat podíl depozitáře kvůli dopočítání při tisku
-                        veritel.PodilDepozit = podilVeritele / (veritel.Podil + podilVeritele);
-                    }
+                    // Můžu zaznamenat podíl depozitáře kvůli dopočítání při tisku
+                    var podilDepozit = veritel.PodilDepozit * veritel.Podil + (odpor ? podilVeritele : 0);
 
                     veritel.Podil += podilVeritele;
+                    if (veritel.Podil != 0)
+                    {
+                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
+                    }
                 }
                 else
                 {
@@ -887,9 +890,8 @@ namespace Insolvence.Klient.ImportExcel
             {
                 // Překontroluji si na ZOPO, v kterém měsíci byly první platby.
                 int indexDataPlatby = Manzele ? 7 : 5; // Snažím se vyhledat platbu. Kontroluji první a poslední záznam.
-                // Rows 5 and 6 (7 and 8 for spouses) of the last column hold the two date parts.
-                // They are joined without a separator, "1" is added, and the result is parsed with
-                // the current culture.
+                // Rows 5 and 6 (7 and 8 for spouses) of the last column hold the year and the
+                // month; the date is the first day of that month.
                 var jeSplaceno = PosledniList.Cells[indexDataPlatby, PosledniSloupec].Value;
 
                 int indexDataMesice = Manzele ? 8 : 6;
@@ -897,7 +899,7 @@ namespace Insolvence.Klient.ImportExcel
 
                 if (jeSplaceno != null & pocatekOddluzeni != null)
                 {
-                    Spis.PocatekOddluzeni = DateTime.Parse(jeSplaceno.ToString().Trim() + pocatekOddluzeni.ToString() + "1");
+                    Spis.PocatekOddluzeni = new DateTime(Convert.ToInt32(jeSplaceno.ToString().Trim()), Convert.ToInt32(pocatekOddluzeni.ToString().Trim()), 1);
                     // Moved one month forward, because the month on the sheet is one earlier than
                     // the month of payments.
                     Spis.PocatekOddluzeni = Spis.PocatekOddluzeni.AddMonths(1); // Měsíc v listu je o jeden dřívější než měsíc plateb, proto posouvám o měsíc.
