@@ -47,7 +47,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             set
             {
-                _odmenaSpravceOdPocatku = Math.Round((decimal)value, 2);
+                _odmenaSpravceOdPocatku = value.HasValue ? Math.Round(value.Value, 2) : value;
             }
         }
         /// <summary>
@@ -62,7 +62,7 @@ namespace Insolvence.Klient.ImportExcel
             }
             set
             {
-                _zalohaNaOdmenu = Math.Round((decimal)value, 2);
+                _zalohaNaOdmenu = value.HasValue ? Math.Round(value.Value, 2) : value;
             }
         }
         /// <summary>
