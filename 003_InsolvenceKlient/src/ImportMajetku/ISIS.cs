@@ -59,8 +59,9 @@ namespace Insolvence.Klient.ImportMajetku
             try
             {
                 // The file is opened read-only with ReadWrite sharing so that a workbook still
-                // open in Excel can be read. Disposing the package disposes the stream.
-                using (var package = new ExcelPackage(File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                // open in Excel can be read. The stream is disposed together with the package.
+                using (var stream = File.Open(soubor, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = new ExcelPackage(stream))
                 {
                     SpisMajetek spis = new SpisMajetek();
                     // Only the first worksheet is read. All the helpers below go through the
