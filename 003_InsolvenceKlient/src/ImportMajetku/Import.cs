@@ -48,7 +48,7 @@ namespace Insolvence.Klient.ImportMajetku
                 if (Msg.DotazAnoNe(
                         string.Format(
                             "Spisová značka '{0}' načtená ze souboru Excelu nesouhlasí se spisovou značkou '{1}' tohoto spisu.{2}Je možné, že importovaný seznam majetku patří jinému spisu. Chcete pokračovat v importu?",
-                            spisova_znacka, spis.SpisovaZnacka, Environment.NewLine),
+                            spis.SpisovaZnacka, spisova_znacka, Environment.NewLine),
                         "Import majetku: Nesouhlasí spisová značka", PredvoleneTlacitko.Druhe
                         ) != System.Windows.Forms.DialogResult.Yes
                     )
