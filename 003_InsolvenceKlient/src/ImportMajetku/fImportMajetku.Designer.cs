@@ -94,7 +94,7 @@ namespace Insolvence.Klient.ImportMajetku
             // 
             // ofdImportMajetek
             // 
-            this.ofdImportMajetek.DefaultExt = "pdf|xlsx";
+            this.ofdImportMajetek.DefaultExt = "pdf";
             this.ofdImportMajetek.Filter = "Format PDF (*.pdf)|*.pdf|Soubory aplikace Excel (*.xlsx)|*.xlsx";
             // 
             // LabelControl3
