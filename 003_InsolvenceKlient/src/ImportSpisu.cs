@@ -1127,7 +1127,7 @@ namespace Insolvence.Klient
 
         /// <summary>
         /// Returns null when there are no files. Names are compared trimmed and case-insensitively
-        /// against existing tags, but grouping is by the raw name.
+        /// against existing tags, and grouping is by the trimmed, lower-cased name.
         /// </summary>
         public static List<EStitek> NactiUnikatniStitkyZExpDB(ESpis spis)
         {
@@ -1139,7 +1139,7 @@ namespace Insolvence.Klient
             List<EStitek> vsechnyStitky = EStitek.NacistVse<EStitek>();
             return (from @group in spis.Soubory.SelectMany((ESoubor s) => s.Stitky)
                     .Where((EStitek stitek) => (int)stitek.Typ == 1001 && !vsechnyStitky.Any((EStitek s) => s.Nazev.Trim().Equals(stitek.Nazev.Trim(), StringComparison.OrdinalIgnoreCase)))
-                    .GroupBy((EStitek s) => s.Nazev)
+                    .GroupBy((EStitek s) => s.Nazev.Trim().ToLower())
                     select @group.First()).ToList();
         }
 
