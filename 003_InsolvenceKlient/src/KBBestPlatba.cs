@@ -196,7 +196,14 @@ namespace Insolvence.Klient
                         platebniPrikaz.Append(' ', 3);
 
                         //    199 - 218	číslo účtu odesílatele
-                        platebniPrikaz.Append(m_ucetSpravceUplny);
+                        if (!String.IsNullOrEmpty(m_ucetSpravceUplny))
+                        {
+                            platebniPrikaz.Append(m_ucetSpravceUplny);
+                        }
+                        else
+                        {
+                            platebniPrikaz.Append('0', 20);
+                        }
 
                         //    219 - 228	variabilní symbol odesílatele
                         if (dr["vs"] != null && !dr.IsDBNull(dr.GetOrdinal("vs")) && !String.IsNullOrEmpty(Convert.ToString(dr["vs"]).Trim()))
