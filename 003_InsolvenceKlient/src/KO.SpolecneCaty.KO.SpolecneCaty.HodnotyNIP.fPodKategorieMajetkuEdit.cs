@@ -65,7 +65,7 @@ namespace Insolvence.Klient
             try
             {
                 ePodKatMajetku.UlozitNeboVytvorit();
-
+                Close();
             }
             catch (Exception ex)
             {
@@ -84,7 +84,8 @@ namespace Insolvence.Klient
             // The rules require a name and a parent category.
             if (!DxValidationProvider1.Validate()) { return; };
 
-            EPodKategorieMajetku ePodKatMaj = (EPodKategorieMajetku)PodKategorieBindingSource.DataSource;
+            EPodKategorieMajetku ePodKatMaj = PodKategorieBindingSource.DataSource as EPodKategorieMajetku;
+            if (ePodKatMaj == null) { Close(); return; }
             // A subcategory that is in use may not change its parent category. The stored parent
             // is read again from the database and compared with the edited one.
             if (EPodKategorieMajetku.JePouzita(ePodKatMaj.Id))
@@ -101,9 +102,8 @@ namespace Insolvence.Klient
                 }
             }
 
+            // UlozitData closes the form only when the save succeeds.
             UlozitData();
-            // Runs whether or not UlozitData succeeded.
-            Close();
         }
         #endregion
     }
