@@ -101,9 +101,10 @@ namespace Insolvence.Klient.Tests
                 IntPtr[] oznameni = null;
                 bool otevreno = false, nahratPovoleno = false;
                 List<int> obsPoZavreni = null;
-                // nahrávka se po zavření okna zpracuje a kontrolní součet uloží do Souborového úložiště
+                // chybějící virtuální kamera OBS se nainstaluje; nahrávka se po zavření okna zpracuje a kontrolní součet uloží
+                // do Souborového úložiště
                 Func<Form, string, DialogResult?> zpracovatNahravku = (dialog, text) => dialog is fZpracovatNahravku ? DialogResult.OK
-                    : text.Contains("Uložit kontrolní součet do Souborového úložiště?") ? DialogResult.Yes : (DialogResult?)null;
+                    : text.Contains("Uložit kontrolní součet do Souborového úložiště?") || text.Contains("Chcete ji nyní nainstalovat?") ? DialogResult.Yes : (DialogResult?)null;
                 List<string> dialogy = ZakladSpisu.Dialogy(() =>
                 {
                     fKamera okno = fKamera.TryCreate(spis, true, "Praha", false, out bool jizOtevreno);

@@ -197,7 +197,8 @@ namespace Insolvence.Klient.Kamera
             {
                 if (DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice).ToList().Any(device => device.Name.Contains("OBS Virtual Camera")))
                     return;
-                Msg.DotazAnoNeVarovani("Virtuální kamera OBS není nainstalována. K instalaci jsou potřeba administrátorská oprávnění. Chcete ji nyní nainstalovat?", "Instalace virtuální kamery OBS", PredvoleneTlacitko.No);
+                if (Msg.DotazAnoNeVarovani("Virtuální kamera OBS není nainstalována. K instalaci jsou potřeba administrátorská oprávnění. Chcete ji nyní nainstalovat?", "Instalace virtuální kamery OBS", PredvoleneTlacitko.No) != DialogResult.Yes)
+                    return;
                 string cesta = Path.Combine(CestaPluginVirtualniKamera, "virtualcam-install.bat");
                 // The install script is expected to be present already. Unlike the uninstall
                 // script, it is not written from resources.
