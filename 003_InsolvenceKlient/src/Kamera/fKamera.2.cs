@@ -374,6 +374,12 @@ namespace Insolvence.Klient.Kamera
 			{
 				void Pripojit(WebSocketConfig konfigurace) // lokální funkce
 				{
+					if (_obsWebSocket != null)
+					{
+						_obsWebSocket.Connected -= OBS_Connected;
+						_obsWebSocket.Disconnect();
+					}
+
 					_obsWebSocket = new OBSWebsocket();
 					_obsWebSocket.Connected += OBS_Connected;
 					_obsWebSocket.ConnectAsync("ws://127.0.0.1:4455", konfigurace.server_password); // `WebsocketURL`, nelze použít 'localhost', musí se použít '127.0.0.1'
@@ -460,8 +466,16 @@ namespace Insolvence.Klient.Kamera
 					// OBS je spuštěn z našeho adresáře, je potřeba jej ukončit
 					VypnoutOBS();
 
+					var citac = 0;
 					while (!obsProcess.HasExited)
 					{
+						if (citac++ > 100) // asi 10s čekání
+						{
+							obsProcess.Kill();
+							obsProcess.WaitForExit(500);
+							break;
+						}
+
 						obsProcess.Refresh();
 						Thread.Sleep(100);
 						Application.DoEvents();
@@ -481,6 +495,7 @@ namespace Insolvence.Klient.Kamera
 					// je spuštěn z jiného adresáře
 					Msg.Stopka("Ukončete prosím program OBS Studio.");
 					Close();
+					throw new OBSException();
 				}
 			}
 		}

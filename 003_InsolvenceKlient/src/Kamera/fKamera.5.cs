@@ -38,7 +38,14 @@ namespace Insolvence.Klient.Kamera
             // combo boxes, which stay valid until the form closes.
             UlozitNastaveniDoRegistru();
             DisposeKamera();
-            VypnoutOBSPokudBezi();
+            try
+            {
+                VypnoutOBSPokudBezi();
+            }
+            catch (OBSException)
+            {
+                // OBS running from another folder is reported there and does not stop the close.
+            }
 
             try
             {
