@@ -20,6 +20,12 @@ namespace DirectShowLib
         public static readonly Guid VideoInputDevice = new Guid("860bb310-5d01-11d0-bd3b-00a0c911ce86");
     }
 
+    /// <summary>Typy bloku formátu média.</summary>
+    public static class FormatType
+    {
+        public static readonly Guid VideoInfo = new Guid("05589f80-c356-11ce-bf01-00aa0055595a");
+    }
+
     /// <summary>Kategorie výstupů (pinů) filtru.</summary>
     public static class PinCategory
     {

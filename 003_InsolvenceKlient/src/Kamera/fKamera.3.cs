@@ -240,7 +240,7 @@ namespace Insolvence.Klient.Kamera
                 ScaleX = 1.0,
                 ScaleY = 1.0,
 
-                X = cameraNazev == "Levá kamera" ? 0f : rozliseni.Item1,
+                X = cameraNazev == "Levá kamera" ? 0f : (((Int32, Int32))cmbRozliseniLeva.EditValue).Item1,
                 Y = 0f,
 
                 Alignnment = 5 // TOP | LEFT
@@ -368,17 +368,19 @@ namespace Insolvence.Klient.Kamera
 
         private Dictionary<String, (Int32, Int32)> NacistRozliseni(DsDevice vidDev)
         {
+            IFilterGraph2 graf = null;
+            IBaseFilter srcFilter = null;
+            IEnumMediaTypes mediaTypeEnum = null;
+            IPin save_pin = null;
             try
             {
                 Dictionary<String, (Int32, Int32)> rozliseni = [];
                 int maxBitCount = 0;
 
-                IBaseFilter srcFilter = null;
+                graf = (IFilterGraph2)(new FilterGraph());
+                graf.AddSourceFilterForMoniker(vidDev.Mon, null, vidDev.Name, out srcFilter);
 
-                ((IFilterGraph2)(new FilterGraph())).AddSourceFilterForMoniker(vidDev.Mon, null, vidDev.Name, out srcFilter);
-
-                IEnumMediaTypes mediaTypeEnum;
-                var save_pin = DsFindPin.ByCategory(srcFilter, PinCategory.Capture, 0);
+                save_pin = DsFindPin.ByCategory(srcFilter, PinCategory.Capture, 0);
 
                 if (save_pin is null)
                 {
@@ -400,9 +402,11 @@ namespace Insolvence.Klient.Kamera
                 // ends the loop; fetched is passed as zero, so the count is not read back.
                 while (cur_media_type[0] != null)
                 {
-                    Marshal.PtrToStructure(cur_media_type[0].formatPtr, vidInfoHdr);
+                    bool jeVideoInfo = cur_media_type[0].formatType == DirectShowLib.FormatType.VideoInfo && cur_media_type[0].formatPtr != IntPtr.Zero;
+                    if (jeVideoInfo)
+                        Marshal.PtrToStructure(cur_media_type[0].formatPtr, vidInfoHdr);
 
-                    if (vidInfoHdr.BmiHeader.Size != 0 && vidInfoHdr.BmiHeader.BitCount != 0)
+                    if (jeVideoInfo && vidInfoHdr.BmiHeader.Size != 0 && vidInfoHdr.BmiHeader.BitCount != 0)
                     {
                         // Only formats with the highest bit depth are kept: a deeper format clears
                         // what was gathered so far, so a camera offering 16-bit and 24-bit modes
@@ -418,6 +422,7 @@ namespace Insolvence.Klient.Kamera
                             rozliseni.Add(rozliseniKey, (vidInfoHdr.BmiHeader.Width, vidInfoHdr.BmiHeader.Height));
                     }
 
+                    Marshal.FreeCoTaskMem(cur_media_type[0].formatPtr);
                     mediaTypeEnum.Next(1, cur_media_type, fetched);
                 }
 
@@ -433,6 +438,13 @@ namespace Insolvence.Klient.Kamera
                 // Any failure while probing falls back to the same single 1280x720 entry after the
                 // error dialog.
                 return new Dictionary<String, (Int32, Int32)> { { "1280x720", (1280, 720) } };
+            }
+            finally
+            {
+                if (mediaTypeEnum != null && Marshal.IsComObject(mediaTypeEnum)) Marshal.ReleaseComObject(mediaTypeEnum);
+                if (save_pin != null && Marshal.IsComObject(save_pin)) Marshal.ReleaseComObject(save_pin);
+                if (srcFilter != null && Marshal.IsComObject(srcFilter)) Marshal.ReleaseComObject(srcFilter);
+                if (graf != null && Marshal.IsComObject(graf)) Marshal.ReleaseComObject(graf);
             }
         }
 
