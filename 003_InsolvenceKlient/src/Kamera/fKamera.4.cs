@@ -68,9 +68,9 @@ namespace Insolvence.Klient.Kamera
         }
         catch (ErrorResponseException ex) when (ex.ErrorCode == 501)
         {
-          // An error response with code 501 repeats the whole stop-and-poll sequence after 100 ms.
+          // An error response with code 501 means the virtual camera is not running, so it counts as stopped.
           // Any other failure is reported and rethrown, which leaves the preview camera disposed.
-          Thread.Sleep(100);
+          virtualniKameraVypnuta = true;
         }
 
         catch (Exception ex)
@@ -161,8 +161,7 @@ namespace Insolvence.Klient.Kamera
           }
           if (Msg.DotazAnoNe("Nelze vybrat dvakrát stejný mikrofon. Chcete mikrofony zaměnit?", "Chyba výběru mikrofonu") == Yes)
           {
-            // In this branch the handler stays detached after the swap. It is re-attached only in
-            // the branch that reverts the choice.
+            // In this branch the handler is detached during the swap and re-attached after it.
             combo.EditValueChanged -= cmbMikrofon_EditValueChanged;
             if (combo.Name == cmbMikrofonLevy.Name)
             {
@@ -174,6 +173,7 @@ namespace Insolvence.Klient.Kamera
             }
 
             ZamenitZarizeni(false, true);
+            combo.EditValueChanged += cmbMikrofon_EditValueChanged;
           }
           else
           {
@@ -294,6 +294,7 @@ namespace Insolvence.Klient.Kamera
         cmbKameraLeva.Enabled = enable;
         cmbRozliseniLeva.Enabled = enable;
         cmbKameraPrava.Enabled = enable;
+        cmbRozliseniPrava.Enabled = enable;
         cmbMikrofonPravy.Enabled = enable;
 
         btnZamenitKamery.Enabled = enable;
@@ -351,12 +352,17 @@ namespace Insolvence.Klient.Kamera
         _stavNahravani = EStav.Nahravase;
 
         // The state is set before OBS is asked to record. If StartRecord fails, the error is shown
-        // here and the state stays Nahravase.
+        // here, the state is reverted and the exception is passed to the caller.
         _obsWebSocket.StartRecord();
       }
       catch (Exception ex)
       {
         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.KameraNahravaniSpusteno, "Nepodařilo se spustit nahrávání videa.", ex, _idSpis);
+        _stavNahravani = EStav.Nenahravase;
+        _stopwatch.Reset();
+        picNahravani.Visible = false;
+        BlokovatGUIProNahravani(true);
+        throw;
       }
     }
 
@@ -576,9 +582,14 @@ namespace Insolvence.Klient.Kamera
         return;
       }
 
-      // Until the capture opens, the method pumps messages and calls itself again without a delay.
-      // Every failed attempt adds one level of recursion.
-      Application.DoEvents();
+      // Until the capture opens, the method pumps messages and retries after a short delay, then
+      // calls itself once to apply the frame size.
+      while (!_kamera.IsOpened() && !_cancelRequested)
+      {
+        Application.DoEvents();
+        Thread.Sleep(100);
+        _kamera.Open(_indexOBSKamery, VideoCaptureAPIs.ANY);
+      }
       ObnovitSpojeniSKamerou();
     }
 
@@ -700,7 +711,8 @@ namespace Insolvence.Klient.Kamera
         // both ways. For example, a 600x300 preview gives min(20, 20) = 20.
         int sirka = picNahled.Size.Width / 30;
         int vyska = picNahled.Size.Height / 15;
-        lblTestovaciNahravka.Font = new System.Drawing.Font("Tahoma", sirka < vyska ? sirka : vyska);
+        if (sirka > 0 && vyska > 0)
+          lblTestovaciNahravka.Font = new System.Drawing.Font("Tahoma", sirka < vyska ? sirka : vyska);
         lblTestovaciNahravka.Location = new System.Drawing.Point((picNahled.Size.Width - lblTestovaciNahravka.Size.Width) / 2, (picNahled.Size.Height - lblTestovaciNahravka.Size.Height) / 2);
       }
     }
