@@ -33,7 +33,7 @@ namespace DirectShowLib
     }
 
     /// <summary>Zařízení dané kategorie.</summary>
-    public class DsDevice
+    public class DsDevice : IDisposable
     {
         public IMoniker Mon { get; private set; }
 
@@ -53,6 +53,12 @@ namespace DirectShowLib
             if (FilterCategory == DirectShowLib.FilterCategory.AudioInputDevice)
                 return new[] { new DsDevice { Name = "Mikrofon (USB kamera)", DevicePath = @"@device:cm:{33D9A762-90C8-11D0-BD43-00A0C911CE86}\wave:{4F6C0B2E-5A1D-4E0B-9C1E-2D6A1B7F3C10}" } };
             return new DsDevice[0];
+        }
+
+        /// <summary>Uvolní moniker zařízení.</summary>
+        public void Dispose()
+        {
+            Mon = null;
         }
 
         private static DsDevice[] Zapsane(Guid kategorie)

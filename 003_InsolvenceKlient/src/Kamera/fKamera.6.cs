@@ -33,27 +33,35 @@ namespace Insolvence.Klient.Kamera
 
             var vyTmp = new List<VstupniZarizeni>();
             var devices = DirectShowLib.DsDevice.GetDevicesOfCat(filterCategory);
-            foreach (var device in devices)
+            try
             {
-                // OBS's own virtual camera is left out so it cannot be chosen as the capture
-                // source.
-                if (device.Name == "OBS Virtual Camera")
-                    continue;
-
-                VstupniZarizeni vyTmpDevice = new VstupniZarizeni();
-                vyTmpDevice.Nazev = device.Name;
-                vyTmpDevice.Klic = device.DevicePath;
-                if (audioDevice != null)
+                foreach (var device in devices)
                 {
-                    // Matches by exact friendly name; with two devices of the same name the first
-                    // active endpoint wins.
-                    var audioId = audioDevice.FirstOrDefault(a => a.FriendlyName == device.Name);
-                    if (audioId != null)
+                    // OBS's own virtual camera is left out so it cannot be chosen as the capture
+                    // source.
+                    if (device.Name == "OBS Virtual Camera")
+                        continue;
+
+                    VstupniZarizeni vyTmpDevice = new VstupniZarizeni();
+                    vyTmpDevice.Nazev = device.Name;
+                    vyTmpDevice.Klic = device.DevicePath;
+                    if (audioDevice != null)
                     {
-                        vyTmpDevice.AudioMMDevice = audioId;
+                        // Matches by exact friendly name; with two devices of the same name the first
+                        // active endpoint wins.
+                        var audioId = audioDevice.FirstOrDefault(a => a.FriendlyName == device.Name);
+                        if (audioId != null)
+                        {
+                            vyTmpDevice.AudioMMDevice = audioId;
+                        }
                     }
+                    vyTmp.Add(vyTmpDevice);
                 }
-                vyTmp.Add(vyTmpDevice);
+            }
+            finally
+            {
+                foreach (var device in devices)
+                    device.Dispose();
             }
 
             return vyTmp;
