@@ -736,7 +736,7 @@ namespace Insolvence.Klient.Kamera
             // 
             this.ofdVideo.Filter = "Video|*.avi; *.asf; *.avchd; *.flv; *.webm; *.mkv; *.wmv; *.mov; *.mpeg; *.mpg; *." +
     "mp4; *.mts; *.m4v; *.ogv; *.ts; *.vob; *.3gp|Vše|*.*";
-            this.ofdVideo.InitialDirectory = "Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)";
+            this.ofdVideo.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             // 
             // colNazev
             // 
