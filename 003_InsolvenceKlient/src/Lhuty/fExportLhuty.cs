@@ -149,6 +149,7 @@ namespace Insolvence.Klient.Lhuty
 
         private void NacistFrekvenciSynchronizace()
         {
+            cmbOutlookFrekvence.Properties.Items.Clear();
             foreach (FrekvenceSynchronizace typ in Enum.GetValues(typeof(FrekvenceSynchronizace)))
             {
                 string text = EnumHelper.GetDescription(typ);
