@@ -158,9 +158,8 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     if(atribut.IdAtribut == atributL.IdAtribut)
                     {
                         exist = true;
-                        // Only a change of name triggers an update. If only the suffix or the
-                        // category changes on the server, the local row stays unchanged.
-                        if(atribut.Nazev != atributL.Nazev)
+                        // A change of name, suffix or category triggers an update.
+                        if(atribut.Nazev != atributL.Nazev || (atribut.Suffix ?? "") != atributL.Suffix || atribut.IdKategorie != atributL._idKategorie)
                             Upravit(atribut.IdAtribut, atribut.Nazev, atribut.IdKategorie, atribut.Suffix);
                     }
                 }
