@@ -28,6 +28,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
         public const int MaximalniStariSouboru = 90;
         public bool Silent;
         private DateTime _casPosledniSynchronizace;
+        private bool _neuplnaSynchronizace;
 
         private SyncServiceClient _sluzba;
         public SyncServiceClient Sluzba => _sluzba;
@@ -104,8 +105,24 @@ namespace Insolvence.Klient.Majetek.CYDABEX
         /// <summary>
         /// vytvori instanci servisni tridy a otevre spojeni
         /// </summary>
+        private void ZavritSluzbu()
+        {
+            if (_sluzba == null) return;
+            try
+            {
+                if (_sluzba.State == CommunicationState.Faulted) _sluzba.Abort();
+                else _sluzba.Close();
+            }
+            catch
+            {
+                _sluzba.Abort();
+            }
+            _sluzba = null;
+        }
+
         private void GetSluzba(ESpravce spravce)
         {
+            ZavritSluzbu();
             try
             {
                 _sluzba = PripojitKeSluzbe(spravce.AutorizacniKlic.Value);
@@ -126,7 +143,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 }
                 else
                 {
-                    new AlertControl().Show(Sdilene.UvodniOkno, "CYDABEX - Nelze navázat spojení s portálem", "", NoveIkony.Varovani24);
+                    OhlasChybu(null, "", "CYDABEX - Nelze navázat spojení s portálem");
                     _worker.CancelAsync();
                 }
             }
@@ -161,7 +178,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     var autorizacniKlic = ESpravce.Nacist(idSpravce).AutorizacniKlic;
                     // A missing key opens the editor for that administrator and is then read
                     // again. If it is still empty, Value will throw and end up in the outer catch.
-                    if (autorizacniKlic == Guid.Empty)
+                    if (!autorizacniKlic.HasValue || autorizacniKlic == Guid.Empty)
                     {
                         DoplnitAutorizacniKlic(ESpravce.Nacist(idSpravce));
                         autorizacniKlic = ESpravce.Nacist(idSpravce).AutorizacniKlic;
@@ -295,6 +312,11 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 _progress.Close();
                 _progress = null;
             }
+
+            if (e.Error != null)
+            {
+                OhlasChybu(e.Error, "CYDABEX - Synchronizace se nezdařila.");
+            }
         }
 
         /// <summary>
@@ -308,6 +330,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             // next administrator.
             foreach (var spravce in ESpravce.NacistVse().Where(s => s.AutorizacniKlic.HasValue && s.AutorizacniKlic.Value != Guid.Empty))
             {
+                ZavritSluzbu();
                 try
                 {
                     _sluzba = PripojitKeSluzbe(spravce.AutorizacniKlic.Value);
@@ -363,6 +386,8 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             // in time. The stored time advances only after a run where no administrator failed, so
             // a failed run is repeated from the old time next time.
             _casPosledniSynchronizace = EInfo.NactiCasSynchronizaceCYDABEXSpisu();
+            var casZacatku = DateTime.UtcNow;
+            _neuplnaSynchronizace = false;
             try
             {
                 var ok = true;
@@ -376,7 +401,11 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                         GetSluzba(spravce);
                         // GetSluzba catches its own errors, so a failed connection shows up only
                         // as a null service or as a cancelled worker.
-                        if (Sluzba == null) continue;
+                        if (Sluzba == null)
+                        {
+                            ok = false;
+                            continue;
+                        }
 
                         if (_worker.CancellationPending) return;
 
@@ -394,9 +423,9 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 // One failed administrator keeps the old sync time, so the changes that were
                 // missed are fetched again on the next run. Records already taken over are then
                 // matched by their sync id and updated, not created twice.
-                if (ok)
+                if (ok && !_neuplnaSynchronizace)
                 {
-                    EInfo.UlozCasSynchronizaceCYDABEXSpisu(DateTime.UtcNow);
+                    EInfo.UlozCasSynchronizaceCYDABEXSpisu(casZacatku);
                 }
             }
             catch (Exception e)
@@ -472,12 +501,14 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                         }
                         catch (Exception ex)
                         {
+                            _neuplnaSynchronizace = true;
                             OhlasChybu(ex, string.Format("CYDABEX - Nepodařilo se uložit spis {0}.", spisS.PlnaSpisovaZnacka));
                         }
                     }
                 }
                 catch (Exception ex)
                 {
+                    _neuplnaSynchronizace = true;
                     OhlasChybu(ex, string.Format("CYDABEX - Nepodařilo se synchronizovat spis {0}.", spisS.PlnaSpisovaZnacka));
                 }
             }
@@ -507,8 +538,8 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     // the record stays unchanged until a sync run with the window shown.
                     if (Silent)
                     {
-                        new AlertControl().Show(Sdilene.UvodniOkno, "CYDABEX Konflikt synchronizace",
-                            "Data byla upravena v databázi IR-IS i na portále CYDABEX.", NoveIkony.Varovani24);
+                        _neuplnaSynchronizace = true;
+                        OhlasChybu(null, "Data byla upravena v databázi IR-IS i na portále CYDABEX.", "CYDABEX Konflikt synchronizace");
                     }
                     else
                     {
@@ -659,12 +690,14 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                         }
                         catch (Exception ex)
                         {
+                            _neuplnaSynchronizace = true;
                             OhlasChybu(ex, string.Format("CYDABEX - Nepodařilo se uložit majetkovovou položku {0}.", polozkaS.Nazev));
                         }
                     }
                 }
                 catch (Exception ex)
                 {
+                    _neuplnaSynchronizace = true;
                     OhlasChybu(ex, string.Format("CYDABEX - Nepodařilo se synchronizovat majetkovovou položku {0}.", polozkaS.Nazev));
                 }
             }
@@ -693,8 +726,8 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     // for the next visible sync.
                     if (Silent)
                     {
-                        new AlertControl().Show(Sdilene.UvodniOkno, "IR-IS Konflikt synchronizace",
-                            "Data byla upravena v databázi IR-IS i v systému CYDABEX.", NoveIkony.Varovani24);
+                        _neuplnaSynchronizace = true;
+                        OhlasChybu(null, "Data byla upravena v databázi IR-IS i v systému CYDABEX.", "IR-IS Konflikt synchronizace");
                     }
                     else
                     {
@@ -863,6 +896,12 @@ namespace Insolvence.Klient.Majetek.CYDABEX
 
         private void OhlasChybu(Exception ex, string text, string nadpis = "CYDABEX - Chyba")
         {
+            if (Sdilene.UvodniOkno != null && Sdilene.UvodniOkno.InvokeRequired)
+            {
+                Sdilene.UvodniOkno.Invoke(new Action(() => OhlasChybu(ex, text, nadpis)));
+                return;
+            }
+
             if (!Silent)
             {
                 Msg.Informace(text);
@@ -919,7 +958,14 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 // smazat soubory starsi nez 90 dni
                 foreach (var file in direc.GetFiles("*", SearchOption.AllDirectories).Where(s => s.CreationTime < DateTime.Today.AddDays(-MaximalniStariSouboru) & !s.DirectoryName.Contains("Fotky - Miniatury")))
                 {
-                    file.Delete();
+                    try
+                    {
+                        file.Delete();
+                    }
+                    catch (Exception ex)
+                    {
+                        EUdalost.ZapsatProblem(EUdalostTyp.AplikaceVarovani, "Nepodařilo se smazat starý soubor.", null, null, ex);
+                    }
                 }
             }
         }
