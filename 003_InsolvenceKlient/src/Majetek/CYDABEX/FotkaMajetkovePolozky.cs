@@ -312,11 +312,12 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             {
                 // Uploads the file already stored on disk under its id based name, then saves the
                 // returned synchronization id locally.
-                FileStream fileStream = System.IO.File.Open(GetPlnaCesta(IdFotka, Nazev, MajetkovaPolozka), FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-
-                SynchronizacniId = sluzba.NahratFotku(Nazev, MajetkovaPolozka.SynchronizacniId, fileStream);
-                fileStream.Flush();
-                fileStream.Close();
+                using (FileStream fileStream = System.IO.File.Open(GetPlnaCesta(IdFotka, Nazev, MajetkovaPolozka), FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    SynchronizacniId = sluzba.NahratFotku(Nazev, MajetkovaPolozka.SynchronizacniId, fileStream);
+                    fileStream.Flush();
+                    fileStream.Close();
+                }
                 this.Ulozit();
             }
         }
@@ -336,11 +337,12 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             CYDABEXManager.OveritPripojitKeSluzbe(ref sluzba, majetkovaPolozka.Spis.IdSpravce, silent);
             if (CYDABEXManager.JePripojena(sluzba))
             {
-                FileStream fileStream = System.IO.File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-
-                nova.SynchronizacniId = sluzba.NahratFotku(nova.Nazev, majetkovaPolozka.SynchronizacniId, fileStream);
-                fileStream.Flush();
-                fileStream.Close();
+                using (FileStream fileStream = System.IO.File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    nova.SynchronizacniId = sluzba.NahratFotku(nova.Nazev, majetkovaPolozka.SynchronizacniId, fileStream);
+                    fileStream.Flush();
+                    fileStream.Close();
+                }
                 return nova;
             }
             return null;
@@ -348,13 +350,19 @@ namespace Insolvence.Klient.Majetek.CYDABEX
 
         public static FotkaMajetkovePolozky VytvorititDoDBaCYDABEX(MajetkovaPolozka majetkovaPolozka, string fileName,bool silent = false)
 	    {
+            if (silent)
+            {
+                DoWorkEventArgs args = new DoWorkEventArgs(new DoWorkEventArgsVytvorit(majetkovaPolozka, fileName, silent));
+                _worker_DoWorkVytvorit(null, args);
+                return (FotkaMajetkovePolozky)args.Result;
+            }
 
             _worker = new BackgroundWorker();
             _worker.DoWork += _worker_DoWorkVytvorit;
             _worker.RunWorkerCompleted += _worker_RunWorkerCompletedVytvorit;
             _worker.RunWorkerAsync(new DoWorkEventArgsVytvorit(majetkovaPolozka, fileName, silent));
-            // The dialog is shown only while the worker still runs; in silent mode nothing waits,
-            // so the returned value is whatever the previous run left in the static result.
+            // The dialog is shown only while the worker still runs; silent mode runs the work
+            // directly above and returns its result.
             if (!silent && _worker.IsBusy)
             {
                 _progress = new ProgressForm(_worker, "obrázek je odesílán na portál CYDABEX.", false);
@@ -388,7 +396,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 _progress.Close();
                 _progress = null;
             }
-            _backgroundWorkerResult = (FotkaMajetkovePolozky)e.Result;
+            _backgroundWorkerResult = (e.Error == null && !e.Cancelled) ? (FotkaMajetkovePolozky)e.Result : null;
         }
 	    public void SmazatZDBaCYDABEX(bool silent = false)
 	    {
@@ -482,15 +490,18 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 // The stream is copied byte by byte into a file that FileMode.Create overwrites if
                 // it already exists.
                 sluzba.StahnoutFotku(miniatura, SynchronizacniId, MajetkovaPolozka.SynchronizacniId, out message);
-                FileStream fsNew = new FileStream(GetPlnaCesta(IdFotka, Nazev, MajetkovaPolozka, miniatura), FileMode.Create);
-                int readByte = message.ReadByte();
-                while (readByte >= 0)
+                using (message)
+                using (FileStream fsNew = new FileStream(GetPlnaCesta(IdFotka, Nazev, MajetkovaPolozka, miniatura), FileMode.Create))
                 {
-                    fsNew.WriteByte((byte)readByte);
-                    readByte = message.ReadByte();
+                    int readByte = message.ReadByte();
+                    while (readByte >= 0)
+                    {
+                        fsNew.WriteByte((byte)readByte);
+                        readByte = message.ReadByte();
+                    }
+                    fsNew.Flush();
+                    fsNew.Close();
                 }
-                fsNew.Flush();
-                fsNew.Close();
                 return;
             }
             CYDABEXManager.OhlasChybu(silent, null, "Nepodařilo se připojit na portál CYDABEX.", "CYDABEX - Chyba");
