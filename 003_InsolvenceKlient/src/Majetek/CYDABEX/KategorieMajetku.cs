@@ -148,15 +148,15 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                         existuje = true;
                         // Any difference in name, parent or active flag rewrites all three
                         // columns.
-                        if (kategoriesluzby1.Nazev != kategorieMajetku1.Nazev || kategoriesluzby1.IdNadrazenaKategorie != kategorieMajetku1.IdNadrazenaKategorie || kategoriesluzby1.Aktivni != kategorieMajetku1.Aktivni)
+                        if (kategoriesluzby1.Nazev != kategorieMajetku1.Nazev || NadrazenaNeboNull(kategoriesluzby1.IdNadrazenaKategorie) != kategorieMajetku1._idNadrazenaKategorie || kategoriesluzby1.Aktivni != kategorieMajetku1.Aktivni)
                         {
-                            Upravit(kategoriesluzby1.IdKategorie, kategoriesluzby1.IdNadrazenaKategorie, kategoriesluzby1.Nazev, kategoriesluzby1.Aktivni);
+                            Upravit(kategoriesluzby1.IdKategorie, NadrazenaNeboNull(kategoriesluzby1.IdNadrazenaKategorie), kategoriesluzby1.Nazev, kategoriesluzby1.Aktivni);
                         }
                     }
                 }
                 if (!existuje)
                 {
-                    Vytvorit(kategoriesluzby1.IdKategorie, kategoriesluzby1.IdNadrazenaKategorie, kategoriesluzby1.Nazev, kategoriesluzby1.Aktivni);
+                    Vytvorit(kategoriesluzby1.IdKategorie, NadrazenaNeboNull(kategoriesluzby1.IdNadrazenaKategorie), kategoriesluzby1.Nazev, kategoriesluzby1.Aktivni);
                 }
             }
         }
@@ -193,6 +193,11 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             // the loaded list first.
             var sql = $"INSERT INTO {NazevTabulky} (id, nazev, id_nadrazena_kategorie, aktivni) VALUES(@id, @nazev, @id_nadrazena_kategorie, @aktivni)";
             Database.DB.ExecuteNonQueryStatic(sql, parametry);
+        }
+
+        private static int? NadrazenaNeboNull(int? id)
+        {
+            return id == 0 ? (int?)null : id;
         }
 
         public override string ToString()
