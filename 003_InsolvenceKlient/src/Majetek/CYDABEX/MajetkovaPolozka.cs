@@ -687,9 +687,9 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             };
 
             DB.ExecuteNonQueryStatic(sql, parametry, CommandType.Text);
-            // Reading Atributy loads them from the database when the list is empty, so an item
-            // with no attributes is written back as loaded.
-            UlozitAtributy(this.Atributy, IdMajetkovaPolozka.Value);
+            // Atributy is read from the database only when the list was never set, so an empty
+            // list set on the item removes all its attributes.
+            UlozitAtributy(this._atributy ?? this.Atributy, IdMajetkovaPolozka.Value);
         }
 
         /// <summary>
@@ -824,8 +824,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 catch (FaultException e)
                 {
                     // UnknownIdFault means the portal no longer has the item. Other FaultException
-                    // codes fall through here with no flag and no timestamp change, and the item
-                    // is then saved locally as if in sync.
+                    // codes are reported and the item is flagged so the next sync sends it again.
                     if (e.Code.Name == "UnknownIdFault")
                     {
                         // Pokud se pracuje v silent režimu, pak se nemůže zobrazit řešení konfliktu a hlavní proces synchronizace může pokračovat dál, konflikt se vyřeší po kliknutí na upozornění.
@@ -850,6 +849,21 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                         }
 
                         EUdalost.ZapsatProblem(EUdalostTyp.tSynchronizacniProblem, "Nepodařilo se odeslat na server majetkovou položku " + Nazev + ".", ex: e);
+
+                        if (!silent && Nacist(this.IdMajetkovaPolozka.Value) == null)
+                        {
+                            // The item was deleted locally, so there is nothing left to save.
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        CYDABEXManager.OhlasChybu(
+                            silent,
+                            e,
+                            string.Format("CYDABEX - Nepodařilo se odeslat na server majetkovou položku {0}.", this.Nazev));
+                        this.PosledniSyncVPoradku = false;
+                        this.CasAktualizaceLokalne = DateTime.UtcNow;
                     }
                 }
                 catch (Exception e)
@@ -1500,9 +1514,12 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                                 // new id of the inserted sale item.
                                 polozka.IdMajetkovaPolozka = null;
                                 // A failure here is reported inside VytvoritSync and does not
-                                // throw, so the row below is marked as published even when the
-                                // portal or the database rejected the item.
-                                polozka.VytvoritSync();
+                                // throw; the row below is marked as published only when the item
+                                // was stored locally.
+                                if (polozka.VytvoritSync() == null)
+                                {
+                                    continue;
+                                }
                                 try
                                 {
                                     DBParametry parametryUpdate = new DBParametry
