@@ -532,6 +532,10 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 _progress.Close();
                 _progress = null;
             }
+            if (e.Error != null)
+            {
+                CYDABEXManager.OhlasChybu(false, e.Error, "Nepodařilo se stáhnout obrázek z portálu CYDABEX.", "CYDABEX - Chyba");
+            }
         }
 
 

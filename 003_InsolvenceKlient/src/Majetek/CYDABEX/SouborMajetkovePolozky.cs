@@ -237,10 +237,12 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             CYDABEXManager.OveritPripojitKeSluzbe(ref sluzba, this.MajetkovaPolozka.Spis.IdSpravce, CYDABEXManager.GetInstance.Silent);
             if (CYDABEXManager.JePripojena(sluzba))
             {
-                FileStream fs = File.Open(GetPlnaCesta(this.IdSouborMajetkovePolozky, this.Nazev, this.MajetkovaPolozka), FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                SynchronizacniId = sluzba.NahratSoubor(this.Nazev, this.MajetkovaPolozka.SynchronizacniId, fs);
-                fs.Flush();
-                fs.Close();
+                using (FileStream fs = File.Open(GetPlnaCesta(this.IdSouborMajetkovePolozky, this.Nazev, this.MajetkovaPolozka), FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    SynchronizacniId = sluzba.NahratSoubor(this.Nazev, this.MajetkovaPolozka.SynchronizacniId, fs);
+                    fs.Flush();
+                    fs.Close();
+                }
                 this.Ulozit();
             }
         }
@@ -262,10 +264,12 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             CYDABEXManager.OveritPripojitKeSluzbe(ref sluzba, majetkovaPolozka.Spis.IdSpravce, silent);
             if (CYDABEXManager.JePripojena(sluzba))
             {
-                FileStream fs = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                soubor.SynchronizacniId = sluzba.NahratSoubor(soubor.Nazev, majetkovaPolozka.SynchronizacniId, fs);
-                fs.Flush();
-                fs.Close();
+                using (FileStream fs = File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    soubor.SynchronizacniId = sluzba.NahratSoubor(soubor.Nazev, majetkovaPolozka.SynchronizacniId, fs);
+                    fs.Flush();
+                    fs.Close();
+                }
 
                 return soubor;
             }
@@ -312,10 +316,17 @@ namespace Insolvence.Klient.Majetek.CYDABEX
         {
             // Closing the form ends ShowDialog in VytvoritDoDBaCYDABEX, which then reads the result
             // stored below.
+            bool silent = _progress == null;
             if (_progress != null)
             {
                 _progress.Close();
                 _progress = null;
+            }
+            if (e.Error != null)
+            {
+                _backgroundWorkerResult = null;
+                CYDABEXManager.OhlasChybu(silent, e.Error, "Nepodařilo se odeslat soubor na portál CYDABEX.", "CYDABEX - Chyba");
+                return;
             }
             _backgroundWorkerResult = (SouborMajetkovePolozky)e.Result;
         }
@@ -401,16 +412,19 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 sluzba.StahnoutSoubor(this.SynchronizacniId, this.MajetkovaPolozka.SynchronizacniId, out fs);
                 // FileMode.Create overwrites any existing local copy, at the path derived from the
                 // id and name.
-                FileStream streamWriter = new FileStream(GetPlnaCesta(this.IdSouborMajetkovePolozky, this.Nazev, this.MajetkovaPolozka), FileMode.Create);
-                int b = fs.ReadByte();
-                while (b >= 0)
+                using (fs)
+                using (FileStream streamWriter = new FileStream(GetPlnaCesta(this.IdSouborMajetkovePolozky, this.Nazev, this.MajetkovaPolozka), FileMode.Create))
                 {
-                    streamWriter.WriteByte((byte)b);
-                    b = fs.ReadByte();
-                }
+                    int b = fs.ReadByte();
+                    while (b >= 0)
+                    {
+                        streamWriter.WriteByte((byte)b);
+                        b = fs.ReadByte();
+                    }
 
-                streamWriter.Flush();
-                streamWriter.Close();
+                    streamWriter.Flush();
+                    streamWriter.Close();
+                }
             }
             else
             {
@@ -446,6 +460,10 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             {
                 _progress.Close();
                 _progress = null;
+            }
+            if (e.Error != null)
+            {
+                CYDABEXManager.OhlasChybu(false, e.Error, "Nepodařilo se stáhnout soubor z portálu CYDABEX.", "CYDABEX - Chyba");
             }
         }
 
