@@ -817,8 +817,25 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     {
                         // The return skips the local save below, because ReseniKonfliktu saves the
                         // item itself in every branch.
-                        ReseniKonfliktu(sluzba.NacistPolozku(this.SynchronizacniId), sluzba, silent);
-                        return;
+                        Insolvence.Klient.SyncService.MajetkovaPolozka polozkaS;
+                        try
+                        {
+                            polozkaS = sluzba.NacistPolozku(this.SynchronizacniId);
+                        }
+                        catch (Exception e)
+                        {
+                            Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(
+                                Obecne.EUdalostTyp.tSynchronizacniProblem,
+                                "Nepodařilo se odeslat na server majetkovou položku " + Nazev
+                                + ", nyní budou data uložena lokálně, později budou automaticky synchronizována.",
+                                e);
+                            polozkaS = null;
+                        }
+                        if (polozkaS != null)
+                        {
+                            ReseniKonfliktu(polozkaS, sluzba, silent);
+                            return;
+                        }
                     }
                 }
                 catch (FaultException e)

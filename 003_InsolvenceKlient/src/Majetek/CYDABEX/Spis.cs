@@ -99,8 +99,8 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             set
             {
                 // The full file number also overwrites the short one. In an object initializer, a
-                // KratkaSpisovaZnacka assigned after this wins. One assigned before it, as in
-                // ParseRow, is replaced by the derived value. A null value throws inside
+                // KratkaSpisovaZnacka assigned after this wins. One assigned before it is
+                // replaced by the derived value. A null value throws inside
                 // ZkratitSpisovouZnacku.
                 KratkaSpisovaZnacka = ZkratitSpisovouZnacku(value);
             m_plnaSpisovaZnacka = value;
@@ -271,8 +271,8 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             {
                 IdSpis = Convert.ToInt32(dr["id_spis"]),                    
                 IdSpravce = Convert.ToInt32(dr["id_spravce"]),
-                KratkaSpisovaZnacka = dr["kratka_spisova_znacka"].ToString(),
                 PlnaSpisovaZnacka = dr["plna_spisova_znacka"].ToString(),
+                KratkaSpisovaZnacka = dr["kratka_spisova_znacka"].ToString(),
                 Ic = dr["ic"].ToString(),
                 Rc = dr["rc"].ToString(),
                 TitulPred = dr["titul_pred"].ToString(),
@@ -350,8 +350,8 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                         {
                             IdSpis = Convert.ToInt32(dr["id_spis"]),
                             IdSpravce = Convert.ToInt32(dr["id_spravce"]),
-                            KratkaSpisovaZnacka = dr["kratka_spisova_znacka"].ToString(),
                             PlnaSpisovaZnacka = dr["plna_spisova_znacka"].ToString(),
+                            KratkaSpisovaZnacka = dr["kratka_spisova_znacka"].ToString(),
                             Ic = dr["ic"].ToString(),
                             Rc = dr["rc"].ToString(),
                             TitulPred = dr["titul_pred"].ToString(),
@@ -607,8 +607,21 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                     {
                         // ReseniKonfliktu saves on its own in every branch, so the local save
                         // below is skipped.
-                        ReseniKonfliktu(sluzba.NacistSpis(SynchronizacniId), sluzba, silent);
-                        return;
+                        SyncService.Spis spisS;
+                        try
+                        {
+                            spisS = sluzba.NacistSpis(SynchronizacniId);
+                        }
+                        catch (Exception ex)
+                        {
+                            fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Upozorneni, "Nepodařilo se odeslat na server spis " + PlnaSpisovaZnacka + ", nyní budou data uložena lokálně, později budou automaticky synchronizována.", ex);
+                            spisS = null;
+                        }
+                        if (spisS != null)
+                        {
+                            ReseniKonfliktu(spisS, sluzba, silent);
+                            return;
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -703,6 +716,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
                 $"CYDABEX - Konflikt synchronizace spisu {PlnaSpisovaZnacka}", "IR-IS", "CYDABEX", "Nyní neřešit", Insolvence.Klient.My.Resources.Resources.Ikona24, null, Insolvence.Klient.My.Resources.NoveIkony.PrejitNaDalsi24, true);
 
             var vysledek = msgKonflikt.ShowDialog();
+            msgKonflikt.Dispose();
             if (vysledek == DialogResult.Yes) // IR-IS
             {
                 // Adopting the portal timestamp lets the repeated UlozitSync pass the portal's
