@@ -85,10 +85,12 @@ namespace Insolvence.Klient.Majetek.CYDABEX
             // comparison is an exact string match on the loaded state.
             if (m_spis.Stav == "Založený")
             {
-                fPolozkaEdit f = new fPolozkaEdit(m_idSpis);
-                if (f.ShowDialog() == DialogResult.OK)
+                using (fPolozkaEdit f = new fPolozkaEdit(m_idSpis))
                 {
-                    NacistPolozky();
+                    if (f.ShowDialog() == DialogResult.OK)
+                    {
+                        NacistPolozky();
+                    }
                 }
             }
             else
@@ -100,12 +102,20 @@ namespace Insolvence.Klient.Majetek.CYDABEX
         private void btnUpravitSpis_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            fSpisEdit f = new fSpisEdit(m_idSpis);
-            f.ShowDialog();
-            // The case is reloaded after the edit dialog closes, whatever its result. This keeps
-            // the shown state, and so the add-item rule, current.
-            Aktualizovat();
-            Cursor = Cursors.Default;
+            try
+            {
+                using (fSpisEdit f = new fSpisEdit(m_idSpis))
+                {
+                    f.ShowDialog();
+                }
+                // The case is reloaded after the edit dialog closes, whatever its result. This keeps
+                // the shown state, and so the add-item rule, current.
+                Aktualizovat();
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
         }
 
         private void NacistPolozky()
