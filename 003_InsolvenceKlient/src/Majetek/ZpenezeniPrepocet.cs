@@ -190,7 +190,8 @@ namespace Insolvence.Klient.Majetek
                 throw new PrepocetZpenezeniException("Uspokojení zapodstatových pohledávek je vyšší než příjem. Nelze přepočítat zpeněžení.");
             }
 
-            (decimal zbyvaUspokojitZajistene, List<ZpenezeniSpolecne.PohledavkaZbyvaUspokojit> pohledavkaZbyvaUspokojit) = ZpenezeniSpolecne.ZajisteniVeritele(_context, ENaklad.NacistVsePodleSpisu(_zpenezeni.IdSpis, _context), _pohledavky, _seznamPohledavkaZajisteni);
+            _nakladySpisu = ENaklad.NacistVsePodleSpisu(_zpenezeni.IdSpis, _context);
+            (decimal zbyvaUspokojitZajistene, List<ZpenezeniSpolecne.PohledavkaZbyvaUspokojit> pohledavkaZbyvaUspokojit) = ZpenezeniSpolecne.ZajisteniVeritele(_context, _nakladySpisu, _pohledavky, _seznamPohledavkaZajisteni);
 
             decimal zbyvaUspokojitPoradi;
             zbyvaUspokojitPoradi = default(decimal);
@@ -398,8 +399,8 @@ namespace Insolvence.Klient.Majetek
                     naklad.IdNaklad = naklad.Vytvorit(_context).IdNaklad;
                     naklad.Pohledavka = _pohledavky.First(p => p.IdPohledavka == pohledavkaZbyva.IdPohledavka);
                     _naklady.Add(naklad);
-                    // _nakladySpisu is only loaded in VypocitatRozvrh, so this list has to be
-                    // filled before this line can run.
+                    // _nakladySpisu is loaded in VypocitatZajistene and VypocitatRozvrh, so this
+                    // list is filled before this line can run.
                     _nakladySpisu.Add(naklad);
                 }
                 else
