@@ -106,6 +106,21 @@ namespace Insolvence.Klient.Tests
         }
 
         [Fact]
+        public void PouzeZapodstatovyRadekVytezkuDostaneJenSvouCastku()
+        {
+            // řádek jen se zapodstatovou pohledávkou 100 nevezme celý výtěžek: zbytek jde nezajištěným a odměně správce
+            var rozvrh = new List<Radek>
+            {
+                new Radek { PoradiUspokojeni = 0 },
+                new Radek { PoradiUspokojeni = 1, KUspokojeniZapodstatove = 100 },
+                new Radek { PoradiUspokojeni = 2, KUspokojeniNezajistene = 1000 },
+            };
+            var pohledavky = new List<EPohledavka> { new EPohledavka { IdPohledavka = 9, Skupina = Skupina.Zapodstatova, Druh = Druh.OdmenaSpravceZpenezeniNezajisteny } };
+
+            Assert.Equal((820m, 180m), ZpenezeniSpolecne.VeriteleVypocetOdmenySpravce(1000, rozvrh, pohledavky, new List<ENaklad>(), 0, ESpis.ETypSpisu.Konkurs, false));
+        }
+
+        [Fact]
         public void UspokojeniPohledavkySePrepocteZNakladuZajistenychANezajistenych()
         {
             var pohledavka = new EPohledavka { UspokojitSPravem = 600, UspokojitBezPrava = 400 };

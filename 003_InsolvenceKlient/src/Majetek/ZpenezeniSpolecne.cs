@@ -354,16 +354,16 @@ namespace Insolvence.Klient.Majetek
                             // je pouze zapodstatové
                             if (rozpis.KUspokojeniZapodstatove <= KRozepsani)
                             {
-                                // For a Zapodstatova-only row, the whole remaining income is
-                                // added, not just the row amount. After that the loop ends.
-                                odmenaSpravceVeritele += KRozepsani;
-                                KRozepsani = 0;
+                                // For a Zapodstatova-only row, the row amount is added and
+                                // taken off the remaining income.
+                                odmenaSpravceVeritele += rozpis.KUspokojeniZapodstatove;
+                                KRozepsani -= rozpis.KUspokojeniZapodstatove;
                             }
                             else
                             {
                                 // podstatového je více než dostupného - na správce už nezbylo nic
-                                odmenaSpravceVeritele += rozpis.KUspokojeniZapodstatove;
-                                odmenaSpravceVeritele -= rozpis.KUspokojeniZapodstatove;
+                                odmenaSpravceVeritele += KRozepsani;
+                                KRozepsani = 0;
                             }
                         }
                         else
