@@ -132,6 +132,7 @@ namespace Insolvence.Klient.Majetek
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ChybaAplikace, "Nepodařilo se uložit změny/vytvořit záznam o chráněném obydlí.",ex, _idSpisu);
+                DialogResult = DialogResult.None;
                 return false;
             }
 
@@ -315,9 +316,18 @@ namespace Insolvence.Klient.Majetek
 
             // The calculation is run again from the entity rather than read from the editors, so
             // the report gets the full Vypocet object.
-            var vypocet = new Chranene_Obydli.Tridy.Vypocet(_rokUpadku, _chraneneObydli.TypNemovitosti.Value, _chraneneObydli.PocetOsobVNemovitosti.Value, _chraneneObydli.Okres.Value, _chraneneObydli.Obec, _chraneneObydli.Pozemek.Value);
+            Chranene_Obydli.Tridy.Vypocet vypocet;
+            try
+            {
+                vypocet = new Chranene_Obydli.Tridy.Vypocet(_rokUpadku, _chraneneObydli.TypNemovitosti.Value, _chraneneObydli.PocetOsobVNemovitosti.Value, _chraneneObydli.Okres.Value, _chraneneObydli.Obec, _chraneneObydli.Pozemek.Value);
 
-            vypocet.Provest();
+                vypocet.Provest();
+            }
+            catch (Exception ex)
+            {
+                Msg.Informace(ex.Message);
+                return;
+            }
 
 
             var repChraneneObydli = new repChraneneObydli();
