@@ -132,11 +132,16 @@ namespace Insolvence.Klient.Majetek {
                         }
 
                         db.CommitTransaction();
-                        EUdalost.ZapsatInformaci(
-                            EUdalostTyp.PrijemZpenezeni,
-                            $"Uložen/vytvořen dílčí příjem v částce {_prijemZpenezeni.Castka} pro zpeněžení '{lueZpenezeni.Properties.GetDisplayText(lueZpenezeni.EditValue)}'.",
-                            _prijem.IdRizeni
-                        );
+                        try {
+                            EUdalost.ZapsatInformaci(
+                                EUdalostTyp.PrijemZpenezeni,
+                                $"Uložen/vytvořen dílčí příjem v částce {_prijemZpenezeni.Castka} pro zpeněžení '{lueZpenezeni.Properties.GetDisplayText(lueZpenezeni.EditValue)}'.",
+                                _prijem.IdRizeni
+                            );
+                        }
+                        catch (Exception) {
+                            // The save is already committed; a missing log entry does not undo it.
+                        }
                     }
                     catch (Exception ex) {
                         db.RollbackTransaction();
