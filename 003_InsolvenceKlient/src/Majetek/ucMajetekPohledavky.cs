@@ -51,11 +51,12 @@ public partial class ucMajetekPohledavky : ucGridBase
     /// <inheritdoc />
     public override object LoadData(bool silent, object parameters)
     {
-        // Without an asset there is nothing to load, so null is returned and no query runs.
-        if (_majetek == null)
+        // Without an asset, or for an asset that has no ID yet, there is nothing to load, so null is returned and no query runs.
+        EMajetek majetek = _majetek;
+        if (majetek == null || !majetek.IdMajetek.HasValue)
             return null;
-        // IdMajetek is read with .Value, so an asset that has no ID yet would throw here.
-        return View.MajetekPohledavkyView.NacistProMajetek(_majetek.IdMajetek.Value);
+        // IdMajetek is read with .Value only after the check above.
+        return View.MajetekPohledavkyView.NacistProMajetek(majetek.IdMajetek.Value);
     }
 
     /// <inheritdoc />
