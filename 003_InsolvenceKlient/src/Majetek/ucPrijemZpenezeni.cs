@@ -78,6 +78,8 @@ namespace Insolvence.Klient.Majetek
 
         private void btnPridat_Click(object sender, EventArgs e)
         {
+            if (_prijem == null || !_prijem.IdPrijem.HasValue) { return; }
+
             EPrijemZpenezeni prijemZpenezeni = new EPrijemZpenezeni
             {
                 IdPrijem = _prijem.IdPrijem.Value
