@@ -109,7 +109,7 @@ namespace Insolvence.Klient.Majetek
 		/// <param name="silent">Má se v případě výjimečné situace zobrazit okno s upozorněním?</param>
 		public override void ShowError(Exception ex, bool silent)
 		{
-			fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpozorneniTestovaci, "Nastala chyba při načítání seznamu zpeněžení z databáze.", ex, _idSpis);
+			fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UpozorneniDatabazove, "Nastala chyba při načítání seznamu zpeněžení z databáze.", ex, _idSpis);
 		}
 
 		private void ucMenu_AktualizovatSeznam()
