@@ -394,7 +394,8 @@ namespace Insolvence.Klient
             // A rule already chosen by hand (id > 0) means the operation is already listed as
             // recognised, so it is only removed from the unrecognised list and not added twice.
             bool rucneVyberanaBankovniOperace = operace.RozpPravidlo != null && operace.RozpPravidlo > 0;
-            NastavBankovniOperaciJakoRozpoznanou(operace, pravidlo);
+            if (NastavBankovniOperaciJakoRozpoznanou(operace, pravidlo) == null)
+                return vysledek;
             vysledek.BankovniOperace_Nerozpoznane.Remove(operace);
             if (!rucneVyberanaBankovniOperace)
                 vysledek.BankovniOperace_Rozpoznane.Add(operace);
@@ -540,10 +541,12 @@ namespace Insolvence.Klient
                     if (selectedPravidlo == null)
                         selectedPravidlo = nalezenaPravidla[0];
 
-                    // This call shows an error dialog and returns null on unexpected errors. The
-                    // operation is still added as recognised.
-                    NastavBankovniOperaciJakoRozpoznanou(operace, selectedPravidlo);
-                    vysledek.BankovniOperace_Rozpoznane.Add(operace);
+                    // This call shows an error dialog and returns null on unexpected errors. Such
+                    // an operation is added as unrecognised.
+                    if (NastavBankovniOperaciJakoRozpoznanou(operace, selectedPravidlo) == null)
+                        vysledek.BankovniOperace_Nerozpoznane.Add(operace);
+                    else
+                        vysledek.BankovniOperace_Rozpoznane.Add(operace);
                 }
             }
             AktualizujVysledkovyFormular(formVysledek, index, true);
@@ -609,6 +612,7 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.BankoveOperace_Rozpoznavani_Obecna_Chyba, "Při rozpoznávání platby došlo k neočekáváné chybě, zkuste to prosím později.", ex);
+                operace.StavRozpoznani = StavRozpoznaniBO.Nerozpoznano;
                 return null;
             }
         }
@@ -644,9 +648,10 @@ namespace Insolvence.Klient
             }
             else
             {
-                // If the id is not in the cache, rizeni is null and DoplnInfoCisloUctu will throw.
+                // If the id is not in the cache, rizeni is null and no account info is filled in.
                 rizeni = GetCacheRizeni(false).FirstOrDefault(r => r.id == id_rizeni.Value);
-                DoplnInfoCisloUctu(operace, rizeni);
+                if (rizeni != null)
+                    DoplnInfoCisloUctu(operace, rizeni);
             }
         }
 
@@ -745,8 +750,8 @@ namespace Insolvence.Klient
             if (operace.Castka < 0)
                 return;
 
-            // Without a řízení on the rule, rizeni is null. The calendar branch then returns
-            // early, but the income branch dereferences it.
+            // Without a řízení on the rule, rizeni is null. The calendar and income branches then
+            // return early.
             ERizeniBase rizeni = GetCacheRizeni().FirstOrDefault(r => pravidlo.id_rizeni != null && r.id == pravidlo.id_rizeni.Value);
                 
             if (pravidlo.PrijemZaraditDo == ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.SplatkovyKalendar)
@@ -782,6 +787,8 @@ namespace Insolvence.Klient
             }
             else if (pravidlo.PrijemZaraditDo == ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.FinancePrijmy)
             {
+                if (rizeni == null) return;
+
                 EPrijem prijem = VytvoritPrijem(operace, pravidlo);
 
                 operace.Prijem = prijem;

@@ -183,7 +183,9 @@ private void repitem_EditPravidlo_ButtonClick(System.Object sender, ButtonPresse
 			if (Msg.DotazAnoNe($"Zařadit platbu dle pravidla ID {pravidlo.id} do spisu '{rizeni.Dluznik.Nazev}'?", "Zařazení dle pravidla") == DialogResult.No)
 			{ grvPravidla.FocusedRowHandle = hod; return; }
 
-			ManazerBankovnichOperaci.NastavBankovniOperaciJakoRozpoznanou(operace, pravidlo);
+			// A null result means an error was shown; the payment stays where it was.
+			if (ManazerBankovnichOperaci.NastavBankovniOperaciJakoRozpoznanou(operace, pravidlo) == null)
+				return;
 
 			// The payment is moved between the result lists in memory so the counts agree without
 			// a fresh recognition run. Calling Remove on a list that lacks the payment does
