@@ -44,14 +44,14 @@ namespace Insolvence.Klient
         public bool MinimalniCastkaProVyplaceni { get; set; }
 
         /// <summary>
-        /// Text columns map DBNull to null; numeric and flag columns are converted directly, so a
+        /// Text columns map DBNull to null and pocatek_* map it to zero; other numeric and flag columns are converted directly, so a
         /// DBNull in any of them throws instead of yielding zero or false.
         /// </summary>
         static MesicniParametryVeriteView ParseRow(IDataRecord row)
         {
-            // PocatekSplaceno, PocatekDepozit and PodrizenaVyse use a direct cast, so they throw
-            // unless the column arrives as SQL decimal; pocatek_* also come from the outer-joined
-            // side and throw when no matching tbl_rizeni_veritel row exists.
+            // PodrizenaVyse uses a direct cast, so it throws unless the column arrives as SQL
+            // decimal; pocatek_* come from the outer-joined side and yield zero when no matching
+            // tbl_rizeni_veritel row exists.
             return new MesicniParametryVeriteView
             {
                 IdMesicniParametryVeritele = Convert.ToInt32(row["id"]),
@@ -76,8 +76,8 @@ namespace Insolvence.Klient
                 PocitatDoUspokojeni = Convert.ToBoolean(row["pocitat_do_uspokojeni"]),
                 ZobrazovatVeZprave = Convert.ToBoolean(row["zobrazovat_ve_zprave"]),
                 CisloPrihlasky = row["cislo_prihlasky"] == DBNull.Value ? null : Convert.ToString(row["cislo_prihlasky"]),
-                PocatekSplaceno = (decimal)row["pocatek_splaceno"],
-                PocatekDepozit = (decimal)row["pocatek_depozit"],
+                PocatekSplaceno = row["pocatek_splaceno"] == DBNull.Value ? 0m : Convert.ToDecimal(row["pocatek_splaceno"]),
+                PocatekDepozit = row["pocatek_depozit"] == DBNull.Value ? 0m : Convert.ToDecimal(row["pocatek_depozit"]),
                 PosunUspokojeni = Convert.ToDecimal(row["posun_uspokojeni"]),
                 PodrizenostVyresena = Convert.ToBoolean(row["podrizenost_vyresena"]),
                 PodrizenaVyse = (decimal)row["podrizena_vyse"],

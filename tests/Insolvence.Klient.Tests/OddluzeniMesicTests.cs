@@ -242,6 +242,8 @@ namespace Insolvence.Klient.Tests
             Assert.False(hlaseni.Any(h => h.Contains("Nastala chyba") || h.Contains("uzavřít měsíc.") || h.Contains("oprávnění")), string.Join(Environment.NewLine, hlaseni));
             var uzavrene = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice).OrderBy(p => p.CisloPodilu).ToList();
             var dalsi = EMesicniParametryVeritele.NacistPodleMesiceOddluzeni(oddluzeni.Id, idMesice + 1).OrderBy(p => p.CisloPodilu).ToList();
+            // Úprava podílů (faUpravaPodilu) načte podíly i uzavřeného měsíce, kde se počáteční splaceno a deponováno nepřipojí.
+            Assert.Equal(new[] { 0m, 0m }, MesicniParametryVeriteView.Nacist(oddluzeni.Id, idMesice).Select(p => p.PocatekSplaceno));
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.PocatecniVyse));
             Assert.Equal(uzavrene.Select(p => p.KoncovaVyse), dalsi.Select(p => p.KoncovaVyse));
             Assert.Equal(uzavrene.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)), dalsi.Select(p => (p.StavUctuKVyplaceni, p.StavUctuDepozit, p.ProcPodilu)));
