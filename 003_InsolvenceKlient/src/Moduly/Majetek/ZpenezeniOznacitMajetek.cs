@@ -74,8 +74,10 @@ namespace Insolvence.Klient.Moduly.Majetek
             this._majetek = EMajetek.Nacist(this._idMajetek, this._context);
             this._pohledavkyMajetek = EPohledavkaMajetek.NacistProMajetek(this._majetek.IdMajetek.Value, this._context);
 
-            // An asset with no sale round is marked into this round. An asset that has any sale
-            // round is unmarked.
+            // An asset with no sale round is marked into this round. An asset in this round is
+            // unmarked. An asset in another round is refused.
+            if (this._majetek.IdZpenezeni.HasValue && this._majetek.IdZpenezeni != this._zpenezeni.IdZpenezeni)
+                throw new OznacitMajetekException("Nelze označit ani odznačit majetek, protože je přiřazen do jiného zpeněžení.");
             this._oznacitMajetek = !this._majetek.IdZpenezeni.HasValue;
         }
 
@@ -299,6 +301,7 @@ namespace Insolvence.Klient.Moduly.Majetek
                         naklad.HradiVeritel = naklad.HradiVeritel - odectiZNakladu;
                     }
 
+                    naklad.CastkaBezDPH = this._platceDPH ? IRIS_Funkce.CastkaBezDPH(naklad.CastkaSDPH) : naklad.CastkaSDPH;
                     naklad.Ulozit(this._context);
                     zbyvajiciCastka -= odectiZNakladu;
                     // Records that reach zero are only collected here. Removing them from the list
