@@ -28,6 +28,8 @@ namespace Insolvence.Klient.Moduly.Prezkum
     public partial class ucPrezkumPotencialDluznika : XtraUserControl
     {
         private ESpis Spis => (ESpis)((fDetailRizeni)this.ParentForm).Spis;
+        private int _posledniVyhledani;
+        private Tuple<EDluznik.EOborCinnost, EDluznik.ERegion, EDluznik.EVzdelani, string, DateTime> _parametryVyhledani;
         internal EDluznik Dluznik
         {
             get => bsDluznik.DataSource as EDluznik;
@@ -35,6 +37,7 @@ namespace Insolvence.Klient.Moduly.Prezkum
             {
                 bsDluznik.DataSource = value;
 
+                this.luePercentil.EditValueChanged -= this.luePercentil_EditValueChanged;
                 this.luePercentil.EditValueChanged += this.luePercentil_EditValueChanged;
 
                 UrcitRegion();
@@ -128,6 +131,7 @@ namespace Insolvence.Klient.Moduly.Prezkum
 
         private async void VyhledatPercentilAsync()
         {
+            var cislo = ++this._posledniVyhledani;
             try
             {
                 // All five parameters are required. Without any one of them no lookup is made and
@@ -141,7 +145,10 @@ namespace Insolvence.Klient.Moduly.Prezkum
 
                 // Reading the workbook runs off the UI thread. The controls and Dluznik are
                 // updated after the await, back on the calling context.
+                this._parametryVyhledani = Tuple.Create(_oborCinnost, _region, _vzdelani, _pohlavi, _datumNarozeni.Value);
                 var percentily = await Task.Run(VyhledatPercentil);
+                if (cislo != this._posledniVyhledani)
+                    return;
                 this.luePercentil.Properties.DataSource = percentily;
 
                 // If no row matches, the percentile and income are both cleared so that no stale
@@ -217,14 +224,15 @@ namespace Insolvence.Klient.Moduly.Prezkum
 
         private int? VyhledatRadku(ExcelWorksheet ws)
         {
-            var skupinaOboru = EnumHelper.GetDescendantDescription<EDluznik.EOborCinnost, EDluznik.Skupina>(this._oborCinnost);
-            var skupinaRegionu = EnumHelper.GetDescendantDescription<EDluznik.ERegion, EDluznik.Skupina>(this._region);
-            var vzdelani = EnumHelper.GetDescription(this._vzdelani);
-            var pohlavi = this._pohlavi;
+            var p = this._parametryVyhledani;
+            var skupinaOboru = EnumHelper.GetDescendantDescription<EDluznik.EOborCinnost, EDluznik.Skupina>(p.Item1);
+            var skupinaRegionu = EnumHelper.GetDescendantDescription<EDluznik.ERegion, EDluznik.Skupina>(p.Item2);
+            var vzdelani = EnumHelper.GetDescription(p.Item3);
+            var pohlavi = p.Item4;
             // Subtracting the birth date from today gives a span whose ticks, read as a DateTime,
             // count from year 1, so Year - 1 is the age in whole years. Someone born 15 June 2000
             // is 24 on 14 June 2025, because the span is just under 25 years.
-            var vek = new DateTime(DateTime.Today.Subtract(this._datumNarozeni.Value).Ticks).Year - 1;
+            var vek = new DateTime(DateTime.Today.Subtract(p.Item5).Ticks).Year - 1;
             var skupinaVeku = EnumHelper.GetDescription(vek <= 34 ? EVek.Do34
                             : (vek <= 54 ? EVek.Od35Do54 : EVek.Od55));
 
