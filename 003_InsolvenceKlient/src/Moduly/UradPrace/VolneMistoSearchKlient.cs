@@ -22,7 +22,7 @@ namespace Insolvence.Klient.Moduly.UradPrace
             // The address is read once here; a missing or malformed key throws from the
             // constructor, so the client cannot be built without it. WinHttpHandler is used
             // because gRPC over HTTP/2 on .NET Framework needs it.
-            _channel = GrpcChannel.ForAddress(Obecne.Base.Tridy.Sdilene.Configuration["Konfigurace:URL:UradPraceSluzba"], new GrpcChannelOptions { HttpHandler = _httpHandler });
+            _channel = GrpcChannel.ForAddress(Obecne.Base.Tridy.Sdilene.Configuration["Konfigurace:URL:UradPraceSluzba"], new GrpcChannelOptions { HttpHandler = _httpHandler, DisposeHttpClient = true });
             _client = new global::UradPrace.Grpc.VolneMistoSearchService.VolneMistoSearchServiceClient(_channel);
         }
 
