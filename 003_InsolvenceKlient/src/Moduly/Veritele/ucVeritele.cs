@@ -154,7 +154,8 @@ namespace Insolvence.Klient.Moduly.Veritele
             {
                 // Ids of zero or below open no dialog.
                 if (Id > 0)
-                    new fVeritelEdit(EVeritel.Nacist(Id), true, true).ShowDialog();
+                    using (fVeritelEdit f = new fVeritelEdit(EVeritel.Nacist(Id), true, true))
+                        f.ShowDialog();
             }
             catch (Exception exp)
             {
