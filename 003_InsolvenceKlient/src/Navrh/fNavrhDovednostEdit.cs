@@ -81,6 +81,7 @@ namespace Insolvence.Klient.Navrh
             {
                 fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba, "Nepodařilo se vytvořit/změnit údaje u dovednosti.",
                 ex, _navrh.IdSpis);
+                this.DialogResult = DialogResult.None;
             }
         }
         #endregion
