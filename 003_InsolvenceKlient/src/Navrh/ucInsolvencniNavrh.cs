@@ -419,6 +419,7 @@ namespace Insolvence.Klient.Navrh
             // would throw. The panel is shown only when the debtor has no birth number and the
             // chosen form is anything other than PlatebniNeschopnost.
             if(Spis.Dluznik != null &&
+                lueUpadekForma.EditValue != null &&
                 lueUpadekForma.EditValue != DBNull.Value &&
                 string.IsNullOrWhiteSpace(Spis.Dluznik.RodneCislo))
                 NavstavitViditelnostPaneluZavazkymajetek((EInsolvencniNavrh.EFormaUpadku)lueUpadekForma.EditValue != EInsolvencniNavrh.EFormaUpadku.PlatebniNeschopnost);
@@ -556,6 +557,9 @@ namespace Insolvence.Klient.Navrh
             }
 
             var navrh = (bsNavrh.DataSource as EInsolvencniNavrh);
+
+            if (navrh is null)
+                return (false, chyba);
 
             // A petition without an id has not been stored yet, so it is created. Otherwise it is
             // updated.
