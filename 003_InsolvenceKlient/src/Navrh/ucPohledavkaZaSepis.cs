@@ -143,7 +143,7 @@ namespace Insolvence.Klient.Navrh
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DatabazovaOperace,
-                    $"Nepodařilo se {(this.pohledavkaZaSepis.IdPohledavkaZaSepis == null ? "vytvořit" : "uložit")} pohledávku za sepis.", ex,
+                    $"Nepodařilo se {(this.pohledavkaZaSepis?.IdPohledavkaZaSepis == null ? "vytvořit" : "uložit")} pohledávku za sepis.", ex,
                     this.pohledavkaZaSepis?.IdSpis);
                 chyba = true;
             }
