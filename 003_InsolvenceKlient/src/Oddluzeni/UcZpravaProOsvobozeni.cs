@@ -265,9 +265,9 @@ namespace Insolvence.Klient.Oddluzeni
         zpos.MistoPodpisu = PrezkumManager.NacistMistoPodpisuV(spis, true);
 
       // True and null both pass this test, so the VAT fields are enabled unless the administrator
-      // is explicitly a non-payer. Spravce can be null if loading failed, and then this line
-      // throws.
-      if (Spravce.PlatceDPH != false)
+      // is explicitly a non-payer. Spravce can be null if loading failed, and then the fields are
+      // enabled as for a payer.
+      if (Spravce?.PlatceDPH != false)
         lblCelkovaOdmenaDPH.Enabled = calcCelkOdmenaSpravceVyseDPH.Enabled = calcCelkOdmenaSpravceNeuhrazenoDPH.Enabled =
           calcCelkOdmenaSpravceZbyvaUspokojitDPH.Enabled = lblOdmenaSpravceDoSchvaleniDPH21.Enabled =
           calcOdmenaSpravceCelkemDoSchvaleniDPH21.Enabled = lblOdmenaSpravceCelkemDoSchvaleniSDPH.Enabled =
@@ -277,11 +277,10 @@ namespace Insolvence.Klient.Oddluzeni
       // This appends to the filing-date warning on a new line rather than replacing it.
       if (spis.PoslanoSoudu == null)
         upozorneni += (String.IsNullOrWhiteSpace(upozorneni) ? "" : Environment.NewLine) + "Není vyplněno datum úpadku. Zadejte datum úpadku ve vlastnostech spisu a pak znovu otevřete spis.";
-      // The legal-amendment check runs last and assigns instead of appending, so it replaces any
-      // earlier warnings about missing dates with the single amendment message; a missing filing
-      // date also fails this check, because the null date is passed straight in.
-      if (!IRIS_Funkce.JeNovela2024(hluta?.Od)) 
-        upozorneni = "Zpráva pro osvobození se vyplňuje až po novele z října 2024.";
+      // The legal-amendment check runs last and appends to any earlier warnings; it is only
+      // evaluated when the filing date is known.
+      if (hluta?.Od != null && !IRIS_Funkce.JeNovela2024(hluta.Od)) 
+        upozorneni += (String.IsNullOrWhiteSpace(upozorneni) ? "" : Environment.NewLine) + "Zpráva pro osvobození se vyplňuje až po novele z října 2024.";
       // Any warning blocks the whole panel; the user must fix the case properties and reopen it,
       // because the data is not reloaded here.
       if (!String.IsNullOrWhiteSpace(upozorneni))
