@@ -38,9 +38,12 @@ namespace Insolvence.Klient.Oddluzeni
             this.CloseBox = false;
             if (_zpozdeniTimer == null)
             {
-                _vterinDoOdblokovani = 3;
                 _zpozdeniTimer = new Timer() { Interval = 1000 };
                 _zpozdeniTimer.Tick += ZpozdeniTimer_Tick;
+            }
+            if (!_zpozdeniTimer.Enabled)
+            {
+                _vterinDoOdblokovani = 3;
                 _zpozdeniTimer.Start();
             }
         }
