@@ -777,7 +777,7 @@ public class ucAktualniMesic : ucGridBase
 								}
 							}, CommandType.StoredProcedure);
 						}
-						catch (Exception exceptionUzavreni)
+						catch (Exception exceptionUzavreni) when (!(exceptionUzavreni is SqlException sqlUzavreni && sqlUzavreni.State == 129))
 						{
 							dB.RollbackTransaction();
 							EUdalost.ZapsatSystemovyProblem(EUdalostTyp.UzavreniMesice, "Možná nastala databázová chyba při uzavírání měsíce oddlužení.", exceptionUzavreni, Spis.IdSpis, $"ID AKTUALNI MESIC:{_detailRizeni.IdAktualniMesic}");
@@ -1262,7 +1262,7 @@ public class ucAktualniMesic : ucGridBase
 		}
 		else if (xtcPrichoziPlatby.SelectedTabPage == xtpOddPresunutePlatby)
 		{
-			idPlatby = (int)ucPresunutePlatby1.grvOddPresunutePlatby.GetFocusedRowCellValue(ucPresunutePlatby1.colId);
+			idPlatby = (ucPresunutePlatby1.grvOddPresunutePlatby.GetFocusedRowCellValue(ucPresunutePlatby1.colId) as int?) ?? 0;
 		}
 		// An id of 0 means no tab supplied a row, for example on the events tab.
 		if (idPlatby <= 0)
@@ -1773,6 +1773,7 @@ public class ucAktualniMesic : ucGridBase
 		this.colMesic.Caption = "Měsíc";
 		this.colMesic.FieldName = "mesic";
 		this.colMesic.Name = "colMesic";
+		this.colMesic.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
 		this.colMesic.Visible = true;
 		this.colMesic.VisibleIndex = 2;
 		this.colMesic.Width = 107;
