@@ -114,7 +114,7 @@ partial class ucDalsiSpravci
         // colICO
         // 
         this.colICO.Caption = "IČO";
-        this.colICO.FieldName = ".Ico";
+        this.colICO.FieldName = "Ico";
         this.colICO.Name = "colICO";
         this.colICO.Visible = true;
         this.colICO.VisibleIndex = 1;
