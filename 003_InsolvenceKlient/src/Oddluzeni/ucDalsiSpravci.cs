@@ -18,7 +18,7 @@ public partial class ucDalsiSpravci : ucGridBase
     {
         InitializeComponent();
 
-        this.bsSpravci.DataSource = new List<EFormularDalsiSpravce>();
+        this.bsSpravci.DataSource = new List<EDalsiSpravce>();
     }
 
     public List<EDalsiSpravce> Spravci
