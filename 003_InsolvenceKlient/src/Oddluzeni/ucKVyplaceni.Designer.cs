@@ -554,6 +554,7 @@ namespace Insolvence.Klient.Oddluzeni
             {
                 Obecne.EUdalost.ZapsatSystemovyProblem(Obecne.EUdalostTyp.PlatebniPrikaz_VytvoreniVsem,
                     "Nastala chyba při zjišťování, zda byly vygenerovány nějaké platební příkazy.", ex, _idSpis, string.Format("ID ODDLUZENI:{0}", _idOddluzeni));
+                return;
             }
 
             if (Obecne.GUI.Formulare.Msg.DotazAnoNe(string.Format("Opravdu chcete provést výplatu všech věřitelů v tomto měsíci ? {0}" +
