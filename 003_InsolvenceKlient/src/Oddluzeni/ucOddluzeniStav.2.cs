@@ -242,10 +242,11 @@ namespace Insolvence.Klient.Oddluzeni
 
         private void txtOddPresnostPodilu_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Changing the precision checks only the role and an existing relief, not the edit
+            // Changing the precision checks the role, an existing relief and the edit
             // permission used by the other fields.
             if (Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.Role == ERole.Neplatici
-                || _idOddluzeni < 1)
+                || _idOddluzeni < 1
+                || !EUzivatel.MaOpravneni(Opravneni.Oddluzeni.ZakladniNastaveni.Upravit, _idOddluzeni))
                 return;
 
             int presnostPodilu = _detailRizeni.PresnostPodilu;
@@ -367,12 +368,12 @@ namespace Insolvence.Klient.Oddluzeni
 				if (calcOMU.EditValue == null || string.IsNullOrWhiteSpace(calcOMU.Text))
 					return;
 
-				// The expected rate is compared as a fraction times 100 against the planned rate,
-				// without multiplying the planned rate. Green means above, red means below, black
+				// The expected rate is compared as a fraction against the planned rate, also a
+				// fraction. Green means above, red means below, black
 				// means equal.
-				if (((decimal)calcOMU.EditValue * 100) > (decimal)calcPlanovanaMiraUspokojeni.EditValue)
+				if ((decimal)calcOMU.EditValue > (decimal)calcPlanovanaMiraUspokojeni.EditValue)
 					calcOMU.ForeColor = System.Drawing.Color.Green;
-				else if (((decimal)calcOMU.EditValue * 100) < (decimal)calcPlanovanaMiraUspokojeni.EditValue)
+				else if ((decimal)calcOMU.EditValue < (decimal)calcPlanovanaMiraUspokojeni.EditValue)
 					calcOMU.ForeColor = System.Drawing.Color.Red;
 				else
 					calcOMU.ForeColor = System.Drawing.Color.Black;
