@@ -53,6 +53,7 @@ namespace Insolvence.Klient.Oddluzeni
                 Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DetailRizeniZ_ZmenaStavuHromadnehoSplatkovahoAutomatu,
                     "Nepodařilo se změnit nastavení hromaného rozpočtení ve splátkovém automatu.", exc, idRizeni:_idRizeni,
                     $"ID ODDLUZENI:{_idOddluzeni}");
+                e.Cancel = true;
                 
             }
         }
@@ -72,9 +73,8 @@ namespace Insolvence.Klient.Oddluzeni
                 if (rezerva.Deponovat.Value)
                 {
                     txtDeponaceStav.EditValue = rezerva.Stav;
-                    // The tooltip is rebuilt only in the depositing branch; the suspended branch
-                    // adds a line to whatever items are already there, so repeated loads can stack
-                    // that warning.
+                    // The tooltip is rebuilt in both branches, so repeated loads do not stack
+                    // the suspension warning.
                     txtDeponaceStav.SuperTip.Items.Clear();
                     txtDeponaceStav.SuperTip.Items.AddTitle("Deponace zálohy na odměnu správce");
                     txtDeponaceStav.SuperTip.Items.Add("Ukazuje aktuální částku v depozitu na odměnu správce. Další hodnoty zobrazíte stisknutím tlačítka ... v pravé části pole." + Environment.NewLine + "Soudem stanovená cílová výše depozitu je " + rezerva.Stanovena?.ToString("C0"));
@@ -98,6 +98,9 @@ namespace Insolvence.Klient.Oddluzeni
                         txtDeponaceStav.ForeColor = Color.Maroon;
 
                         txtDeponaceStav.EditValue = rezerva.Stav;
+                        txtDeponaceStav.SuperTip.Items.Clear();
+                        txtDeponaceStav.SuperTip.Items.AddTitle("Deponace zálohy na odměnu správce");
+                        txtDeponaceStav.SuperTip.Items.Add("Ukazuje aktuální částku v depozitu na odměnu správce. Další hodnoty zobrazíte stisknutím tlačítka ... v pravé části pole." + Environment.NewLine + "Soudem stanovená cílová výše depozitu je " + rezerva.Stanovena?.ToString("C0"));
                         txtDeponaceStav.SuperTip.Items.Add(Environment.NewLine + "Deponace je pozastavena!");
                     }
                 }
@@ -244,8 +247,8 @@ namespace Insolvence.Klient.Oddluzeni
             using (Database.DB db = new Database.DB(true))
             {
                 // The OMU settings and the recalculation share one transaction, so a failed
-                // recalculation also discards the saved settings. The rollback swallows the
-                // exception, so callers still log the change as successful.
+                // recalculation also discards the saved settings. After the rollback the
+                // exception is passed on to the callers.
                 db.BeginTransaction();
 
                 try
@@ -267,11 +270,12 @@ namespace Insolvence.Klient.Oddluzeni
                 catch (Exception)
                 {
                     db.RollbackTransaction();
+                    throw;
                 }
             }
 
-            // Raised after the using block whether the transaction committed or rolled back, so
-            // listeners refresh statistics in both cases.
+            // Raised after the using block once the transaction has committed, so
+            // listeners refresh statistics.
             EOddluzeni.RaiseOddluzeniZmeneno(this,
                 new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.PrepocetStatistiky, _idOddluzeni, _idRizeni));
         }
