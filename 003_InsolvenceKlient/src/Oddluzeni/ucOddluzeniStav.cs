@@ -308,6 +308,7 @@ namespace Insolvence.Klient.Oddluzeni
             calcPlanovanaMiraUspokojeni.EditValue = null;
             calcPlanovanaMesicniSplatka.EditValue = null;
             calcOMU.EditValue = null;
+            calcOMUaktualniDS.EditValue = null;
             calcMeloBytSplacenoDlePlanu.EditValue = null;
             lblNerozpoctenePlaby.Visible = false;
             lblNevyplaceniVeritele.Visible = false;
@@ -419,6 +420,7 @@ namespace Insolvence.Klient.Oddluzeni
 
             // The cursor is reset on both outcomes. SmazatOddluzeni shows its own error dialog on
             // failure.
+            int idOddluzeni = _idOddluzeni;
             Cursor = Cursors.WaitCursor;
             if (SmazatOddluzeni())
             {
@@ -433,7 +435,7 @@ namespace Insolvence.Klient.Oddluzeni
             // The case is reloaded and the change event raised even when deletion failed, so the
             // screen always reflects what is actually in the database.
             _detailRizeni.NacistData_CeleRizeni();
-            EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Smazani, _idOddluzeni, _idRizeni));
+            EOddluzeni.RaiseOddluzeniZmeneno(this, new EOddluzeni.OddluzeniZmenenoEventArgs(EOddluzeni.TypZmeny.Smazani, idOddluzeni, _idRizeni));
         }
 
         /// <summary>
@@ -471,9 +473,6 @@ namespace Insolvence.Klient.Oddluzeni
 
                         tr.ExecuteNonQuery("ASP_SMAZ_ODDLUZENI",
                             new DBParametry { { "@id_oddluzeni", _idOddluzeni } }, CommandType.StoredProcedure);
-                        // The form's plan id is cleared before commit, so later reads of
-                        // _idOddluzeni return 0.
-                        _detailRizeni.IdOddluzeni = 0;
                         tr.CommitTransaction();
                     }
                     catch (Exception ex)
@@ -488,6 +487,9 @@ namespace Insolvence.Klient.Oddluzeni
                     // The log entry is written only after a successful commit, because the failure
                     // path has already returned.
                     EUdalost.ZapsatVarovani(EUdalostTyp.NepodarilaSeOperaceSOddluzenim, "Oddlužení bylo kompletně vymazáno.", _idRizeni, $"ID ODDLUZENI:{_idOddluzeni}");
+                    // The form's plan id is cleared after commit and logging, so later reads of
+                    // _idOddluzeni return 0.
+                    _detailRizeni.IdOddluzeni = 0;
                 }
             }
             catch (Exception ex)
