@@ -112,9 +112,9 @@ namespace Insolvence.Klient.Oddluzeni
                 int cislo_podilu = Convert.ToInt32(grvOddStavyUctu.GetFocusedRowCellValue(colCisloPodilu));
                 string jmenoVeritele = Convert.ToString(grvOddStavyUctu.GetFocusedRowCellValue(colVeritel));
 
-                // This grid value is used only in the log text. The log records the row balance,
-                // not the amount the user entered, so paying 300 from a 500 balance logs 500.
-                decimal castka = Convert.ToDecimal(grvOddStavyUctu.GetFocusedRowCellValue(colUcet));
+                // This value is used only in the log text. The log records the amount the user
+                // entered, so paying 300 from a 500 balance logs 300.
+                decimal castka = castkaKVyplaceni;
 
                 using (DB dB = new DB(true))
                 {
