@@ -109,6 +109,7 @@ namespace Insolvence.Klient.Oddluzeni
     {
       if(!dxValidationProvider1.Validate())
         return;
+      Zmeneno = true;
       var ObdobiTypyMesicu = EObdobiTypMesice.NacistPodleOddluzeni(_oddluzeniFull.Id);
       PrepocetOdmenyOdDo.Prepocet(_zpos, spis, _oddluzeniFull, ObdobiTypyMesicu, Spravce?.PlatceDPH ?? true, false);
       PrepocetOdmenyOdDo.PrepocetVyuctovani(_zpos, spis, _oddluzeniFull, false, Spravce?.PlatceDPH ?? true, ObdobiTypyMesicu, EOddluzeniPropocet.Nacist(spis.IdSpis.Value));
