@@ -167,11 +167,11 @@ namespace Insolvence.Klient
                 // raises a warning and changes no data.
                 if (pohl.Popirani.Popira_poradi?.Poradi_ins == "Ano")
                 {
-                    Obecne.GUI.Formulare.Msg.Informace($"Správce popírá pořadí u věřitele {veritel.Nazev} (číslo {veritel.Poradi}) s textem:{Environment.NewLine}'{pohl.Popirani.Poradi_skutecne.Poradi_skutecne_ins}'.{Environment.NewLine}Je nutno prověřit podřízenost u pohledávky {pohl.Dilci_rozpad.Cislo_dilci_pohledavky}.");
+                    Obecne.GUI.Formulare.Msg.Informace($"Správce popírá pořadí u věřitele {veritel.Nazev} (číslo {veritel.Poradi}) s textem:{Environment.NewLine}'{pohl.Popirani.Poradi_skutecne?.Poradi_skutecne_ins}'.{Environment.NewLine}Je nutno prověřit podřízenost u pohledávky {pohl.Dilci_rozpad.Cislo_dilci_pohledavky}.");
                 }
                 if (pohl.Popirani.Popira_poradi?.Poradi_dluz == "Ano")
                 {
-                    Obecne.GUI.Formulare.Msg.Informace($"Dlužník popírá pořadí u věřitele {veritel.Nazev} (číslo {veritel.Poradi}) s textem:{Environment.NewLine}'{pohl.Popirani.Poradi_skutecne.Poradi_skutecne_dluz}'.{Environment.NewLine}Je nutno prověřit podřízenost u pohledávky {pohl.Dilci_rozpad.Cislo_dilci_pohledavky}.");
+                    Obecne.GUI.Formulare.Msg.Informace($"Dlužník popírá pořadí u věřitele {veritel.Nazev} (číslo {veritel.Poradi}) s textem:{Environment.NewLine}'{pohl.Popirani.Poradi_skutecne?.Poradi_skutecne_dluz}'.{Environment.NewLine}Je nutno prověřit podřízenost u pohledávky {pohl.Dilci_rozpad.Cislo_dilci_pohledavky}.");
                 }
 
             }
