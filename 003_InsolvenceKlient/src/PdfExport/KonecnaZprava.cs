@@ -38,6 +38,9 @@ namespace Insolvence.Klient.PdfExport
             if (!konecnaZprava.ZdrojDatProRozvrh.HasValue)
                 throw new GenerovaniPdfException("Před vygenerováním Konečné zprávy prosím vyplňte jestli se data pro rozdělení v rozvrhu mají načítat z pohledávek nebo ze splátkového kalendáře.");
 
+            if (!konecnaZprava.ZpusobReseniUpadku.HasValue)
+                throw new GenerovaniPdfException("Před vygenerováním Konečné zprávy prosím vyplňte a uložte způsob řešení úpadku na tomto formuláři.");
+
 
 
             // Assets marked as not part of the estate are dropped before anything else. Everything
@@ -409,7 +412,7 @@ namespace Insolvence.Klient.PdfExport
         {
             return new Vydaj()
             {
-                vydaj_switch = zapodstatove,
+                vydaj_switch = true,
                 pohledavka_opak = VyplnitPohledavkyOpakovani(zapodstatove ? zprava.PohledavkyZapodstatoveKomentar : zprava.PohledavkyNaRovenKomentar, pohledavky, naklady),
             };
         }
