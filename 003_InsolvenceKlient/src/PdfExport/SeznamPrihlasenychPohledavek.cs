@@ -110,6 +110,14 @@ namespace Insolvence.Klient.PdfExport
                 zarazeneDoPrilohy.Where(p => p.TypPohledavky != EPohledavka.ETypPohledavky.ZajistenaMajetkem), popreniJinymiVeriteli, prezkum);
             lsepp.Priloha_zajistena = VyplnitPrezkumneListy(lsepp.pohledavky.zajistene.prihlasky?.prihlasky,
                 zarazeneDoPrilohy.Where(p => p.TypPohledavky == EPohledavka.ETypPohledavky.ZajistenaMajetkem), popreniJinymiVeriteli, prezkum);
+            foreach (var pr53 in lsepp.priloha_par_53)
+            {
+                pr53.cisloElPrilohy = _cisloElPrilohy++;
+            }
+            foreach (var prNez in lsepp.priloha_nezarazena)
+            {
+                prNez.cisloElPrilohy = _cisloElPrilohy++;
+            }
 
             lsepp.generovane_prilohy = VyplnitgenerovanePrilohy(lsepp.Priloha_nezajistena, lsepp.Priloha_zajistena,
                 lsepp.priloha_par_53, lsepp.priloha_nezarazena, hlasovaciPravoVeritele);
@@ -572,7 +580,7 @@ namespace Insolvence.Klient.PdfExport
             }
             prl.popis_podminky = pohledavka.TextPodminky;
 
-            prl.podrizena_vyse = pohledavka.PrihlasenoOcistenoOdVylouceno - (pohledavka.PovahaPodrizena ? pohledavka.PodrizenaPrihlaseno : 0m);
+            prl.podrizena_vyse = pohledavka.PovahaPodrizena ? pohledavka.PodrizenaPrihlaseno : 0m;
             prl.podrizena_vyse = Math.Round(prl.podrizena_vyse < 0 ? 0 : prl.podrizena_vyse, 2);
             prl.podrizena_skutecnosti = pohledavka.ZpusobPodrizeni;
             if (pohledavka.DuplicitniKPr.HasValue)
