@@ -165,7 +165,7 @@ namespace Insolvence.Klient.PdfExport
             smp.Verze = "2-b";
             // Generation stops here when no signature date is stored, before any items are loaded.
             // The date becomes both the date of issue and the signature date.
-            if (prezkum.DatumPodpisu == null)
+            if (prezkum?.DatumPodpisu == null)
             {
                 throw new GenerovaniPdfException($"Není uloženo datum podpisu dokumentu.");
             }
