@@ -792,10 +792,10 @@ namespace Insolvence.Klient.PdfExport
         {
 			Dist_schemaCelkem celkem = new Dist_schemaCelkem();
 
-            // The deposit balance counts only when a deposit is set up. ZalohaStav.Value then has
-            // to be present. Fee payments are summed from the start of the plan up to the last
+            // The deposit balance counts only when a deposit is set up. A missing ZalohaStav then
+            // counts as zero. Fee payments are summed from the start of the plan up to the last
             // report month, not only within the window.
-            celkem.celkem_is = Math.Round((oddluzeni.ZalohaDeponovat.HasValue ? oddluzeni.ZalohaStav.Value : 0) + EPrednostniPlatby.NacistProOddluzeni(oddluzeni.Id)
+            celkem.celkem_is = Math.Round((oddluzeni.ZalohaDeponovat.HasValue ? oddluzeni.ZalohaStav.GetValueOrDefault() : 0) + EPrednostniPlatby.NacistProOddluzeni(oddluzeni.Id)
                 .Where(odmena => (odmena.IdTypuPravidelnePlatby.Value == 
                     ETypPravidelnePlatby.ETypPrednostniPlatby.OdmenaPredZahajenim || odmena.IdTypuPravidelnePlatby.Value == 
                     ETypPravidelnePlatby.ETypPrednostniPlatby.OdmenaSpravce || odmena.IdTypuPravidelnePlatby.Value == 
