@@ -43,6 +43,8 @@ namespace Insolvence.Klient.PdfExport
                 throw new GenerovaniPdfException("Před vygenerováním Zprávy pro osvobození prosím vyplňte a uložte údaje na tomto formuláři.");
             if (!zoo.DatumPodpisu.HasValue)
                 throw new GenerovaniPdfException("Před vygenerováním Zprávy pro osvobození prosím vyplňte a uložte datum podpisu na tomto formuláři.");
+            if (lhuta == null)
+                throw new GenerovaniPdfException("Před vygenerováním Zprávy pro osvobození prosím vyplňte a uložte lhůtu s datem podání insolvenčního návrhu.");
 
             ELZOO elzoo = new ELZOO();
             elzoo.hlavicka = SpolecneCasti.VyplnitHlavicku(eSpis);
