@@ -99,7 +99,8 @@ namespace Insolvence.Klient.PodaniPrihlasky
         public DataTable NactiData()
         {
             // FileShare.ReadWrite allows reading a workbook that is still open in another program.
-            using (ExcelPackage package = new ExcelPackage(System.IO.File.Open(_souborExcel, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)))
+            using (System.IO.FileStream stream = System.IO.File.Open(_souborExcel, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
+            using (ExcelPackage package = new ExcelPackage(stream))
             {
                 // Pripravi si pro práci první list
                 ExcelWorksheet workSheet = package.Workbook.Worksheets.FirstOrDefault();
@@ -328,10 +329,11 @@ namespace Insolvence.Klient.PodaniPrihlasky
                 }
                 catch (Exception ex)
                 {
-                    // The error is shown to the user here and is not rethrown, so the method still
-                    // falls through to return true.
+                    // The error is shown to the user here and is not rethrown; the method returns
+                    // false.
                     dbcl.RollbackTransaction();
                     fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.IRIS, "Nepodařilo se provést import podání přihlášek z excelu.", ex, _idSpisu);
+                    return false;
                 }
             }
 
