@@ -162,13 +162,13 @@ namespace Insolvence.Klient
                 // Null means the change is neither an addition nor a removal, and then nothing is
                 // logged.
                 bool? prirazeniAnebo = null;
-                if (string.IsNullOrWhiteSpace(puvodniBankovni) && pohledavka.IdBankovniSpojeni != null)
+                if (puvodniBankovniSpojeni == null && pohledavka.IdBankovniSpojeni != null)
                 {
                     prirazeniAnebo = true;
                 }
                 else
                 {
-                    if (!string.IsNullOrWhiteSpace(puvodniBankovni) && pohledavka.IdBankovniSpojeni == null)
+                    if (puvodniBankovniSpojeni != null && pohledavka.IdBankovniSpojeni == null)
                     {
                         prirazeniAnebo = false;
                     }
