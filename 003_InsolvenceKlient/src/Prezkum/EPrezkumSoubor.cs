@@ -42,7 +42,7 @@ namespace Insolvence.Klient.Prezkum
 			{
 				IdPrezkumSoubor = Convert.ToInt32(rdr["id_prezkum_soubor"]),
 				IdSpis = Convert.ToInt32(rdr["id_spis"]),
-				IdSoubor = Convert.ToInt32(rdr["id_soubor"]),
+				IdSoubor = Convert.ToInt64(rdr["id_soubor"]),
 				IdStitek = Convert.ToInt32(rdr["id_stitek"])
 			};
 		}
@@ -129,6 +129,12 @@ namespace Insolvence.Klient.Prezkum
 				// VlozitPrilohuDoZpravy whenever the size limit split them off.
 				UlozitZpravu(ref zprava, ref rovnouOdeslat);
 
+				if(_pocetDSZprav == 0)
+				{
+					// Žádná zpráva nebyla uložena, úkon nebude splněn
+					return;
+				}
+
 				if(rovnouOdeslat)
 				{
 					if(_pocetDSZprav == 1)
@@ -168,8 +174,8 @@ namespace Insolvence.Klient.Prezkum
 			}
 			
 			// This runs only when no exception reached the catch above and no check returned
-			// early. It is reached even when the messages ended up as drafts or saving failed
-			// inside UlozitZpravu.
+			// early. It is reached even when the messages ended up as drafts, but not when no
+			// message was saved.
 			NastavitSplneniUkonu(idSpis);
 		}
 		
