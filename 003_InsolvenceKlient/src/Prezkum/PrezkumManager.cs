@@ -100,7 +100,7 @@ namespace Insolvence.Klient.Prezkum
                             pdf.CopyTo(fs);
                         }
 
-                        EUdalost.ZapsatStatistiku(EUdalostTyp.PrezkumNeniEvidovan, $"Soubor '{fi.Name}.pdf' uložen na disk.", uc.IdSpis, $"CESTA:{fi.FullName}");
+                        EUdalost.ZapsatStatistiku(EUdalostTyp.PrezkumNeniEvidovan, $"Soubor '{fi.Name}' uložen na disk.", uc.IdSpis, $"CESTA:{fi.FullName}");
 
                         if (Msg.DotazAnoNe("Přejete si zobrazit vytvořený soubor?", "Soubor vytvořen", PredvoleneTlacitko.Druhe) == DialogResult.Yes)
                         {
