@@ -11,13 +11,13 @@ namespace Insolvence.Klient.Prezkum
     public class VolneMisto
     {
         public UradPrace.Grpc.SearchVolneMistoItem grpcItem { get; set; }
-        public DateTime? DatumVytvoreni => grpcItem?.DatumVlozeni.ToDateTime();
+        public DateTime? DatumVytvoreni => grpcItem?.DatumVlozeni?.ToDateTime();
         public string ReferencniCislo => grpcItem?.ReferencniCislo;
         public string WebUrl
         {
             get
             {
-                if (!string.IsNullOrEmpty(grpcItem.Id))
+                if (!string.IsNullOrEmpty(grpcItem?.Id))
                 {
                     // Only the last '/'-separated segment of the Id goes into the detail link, so
                     // "a/b/123" yields ".../volna-mista-detail/123".
@@ -41,7 +41,7 @@ namespace Insolvence.Klient.Prezkum
         public double? PocetHodinTydne => grpcItem == null || !grpcItem.HasPocetHodinTydne ? (double?)null : grpcItem.PocetHodinTydne;
         public DateTime? DatumVlozeni => grpcItem?.DatumVlozeni?.ToDateTime();
         public DateTime? DatumZmeny => grpcItem?.DatumZmeny?.ToDateTime();
-        public string Popis => grpcItem.UpresnujiciInformaceCs;
+        public string Popis => grpcItem?.UpresnujiciInformaceCs;
         public string MesicniMzdaText
         {
             get
