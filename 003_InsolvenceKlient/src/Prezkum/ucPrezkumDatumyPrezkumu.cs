@@ -173,11 +173,12 @@ namespace Insolvence.Klient.Prezkum
             if (e.Column.Name == this.colVybrano.Name)
             {
                 EPrezkumZvlastni datum = (EPrezkumZvlastni)this.grvDatumyPrezkumu.GetRow(e.RowHandle);
+                var puvodniVybrano = datum.Vybrano;
 
                 try
                 {
                     // The flag is flipped and saved as soon as the cell is clicked. If Ulozit
-                    // throws, the bound object keeps the flipped value until the next reload.
+                    // throws, the bound object gets its previous value back.
                     datum.Vybrano = !datum.Vybrano;
                     datum.Ulozit();
                     // false means only the values are refreshed; the property list of the bound
@@ -186,6 +187,8 @@ namespace Insolvence.Klient.Prezkum
                 }
                 catch (Exception ex)
                 {
+                    datum.Vybrano = puvodniVybrano;
+                    this.bsEPrezkumZvlastni.ResetBindings(false);
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DatumyPrezkumuUlozit,
                         "Nepodařilo se vybrat datum zvláštního přezkumu.",
                         ex, this.IdSpis, $"ID PREZKUM ZVLASTNI:{datum.IdPrezkumZvlastni}");
