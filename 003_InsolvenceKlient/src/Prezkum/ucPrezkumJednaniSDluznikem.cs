@@ -246,7 +246,7 @@ namespace Insolvence.Klient.Prezkum
                 return;
             }
 
-            var data = (EJednaniSDluznikem)bsJednaniSDluznikem.DataSource;
+            var data = bsJednaniSDluznikem.DataSource as EJednaniSDluznikem;
             // Recording needs the debtor's place of signature, which is passed on with the
             // recording.
             if (string.IsNullOrWhiteSpace(data?.MistoPodpisuDluznik))
@@ -292,7 +292,7 @@ namespace Insolvence.Klient.Prezkum
 
             // The same licence and place-of-signature checks as in ZobrazitKameru apply before an
             // existing video file is attached.
-            var data = (EJednaniSDluznikem)bsJednaniSDluznikem.DataSource;
+            var data = bsJednaniSDluznikem.DataSource as EJednaniSDluznikem;
             if (string.IsNullOrWhiteSpace(data?.MistoPodpisuDluznik))
             {
                 Obecne.GUI.Formulare.Msg.Informace("Nejprve vyplňte místo podpisu.");
