@@ -59,17 +59,15 @@ namespace Insolvence.Klient.Prezkum
 
             if (Obecne.Licence.NoveLicence.SouboroveUloziste.Platna(false, true))
             {
-                // A null from either delegate ends Load early, so the access restrictions below
-                // are then not applied.
+                // A null from either delegate skips loading the file content; the access
+                // restrictions below are still applied.
                 var prezkumSoubory = PrezkumSouboryDelegate();
-                if (prezkumSoubory == null) return;
+                var souborySpisu = prezkumSoubory == null ? null : SouborySpisuDelegate();
 
-                var souborySpisu = SouborySpisuDelegate();
-                if (souborySpisu == null) return;
-
-                NacistObsahUc(obsluhaSeznamPrihlasenychPohledavek
-                            , prezkumSoubory
-                            , souborySpisu);
+                if (prezkumSoubory != null && souborySpisu != null)
+                    NacistObsahUc(obsluhaSeznamPrihlasenychPohledavek
+                                , prezkumSoubory
+                                , souborySpisu);
             }
 
             Omezeni.NastavitPristup(this.Controls);

@@ -64,18 +64,18 @@ namespace Insolvence.Klient.Prezkum
 			NacistPrezkumZprava();
 
 			// The linked files are filled only under a valid file-storage licence. If either
-			// delegate returns null, loading stops here and the access restriction at the end is
-			// not applied.
+			// delegate returns null, the files are not loaded; the access restriction at the end
+			// is still applied.
 			if (NoveLicence.SouboroveUloziste.Platna(spustitNavazneAkce: false, bezObjednani: true))
 			{
 				var prezkumSoubory = this.PrezkumSouboryDelegate();
-				if (prezkumSoubory == null) return;
+				var souborySpisu = prezkumSoubory == null ? null : this.SouborySpisuDelegate();
 
-				var souborySpisu = this.SouborySpisuDelegate();
-				if (souborySpisu == null) return;
-
-				NacistObsahUc(this.obsluhaSoupisMajetkovePodstaty, prezkumSoubory, souborySpisu);
-				NacistObsahUc(this.obsluhaZpravaProOddluzeni, prezkumSoubory, souborySpisu);
+				if (prezkumSoubory != null && souborySpisu != null)
+				{
+					NacistObsahUc(this.obsluhaSoupisMajetkovePodstaty, prezkumSoubory, souborySpisu);
+					NacistObsahUc(this.obsluhaZpravaProOddluzeni, prezkumSoubory, souborySpisu);
+				}
 			}
 
 			Omezeni.NastavitPristup(this.Controls);
