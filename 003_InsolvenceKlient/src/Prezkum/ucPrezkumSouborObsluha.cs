@@ -190,14 +190,16 @@ namespace Insolvence.Klient.Prezkum
             try
             {
                 Cursor = Cursors.WaitCursor;
-                // The result replaces the held record, so regeneration must return the record to
+                // A non-null result replaces the held record, so regeneration must return the record to
                 // keep using, or null.
-                _prezkumSoubor = PrezkumManager.VytvoritSouborDoSU(this, _prezkumSoubor, _ucZmeneno);
+                var vytvoreny = PrezkumManager.VytvoritSouborDoSU(this, _prezkumSoubor, _ucZmeneno);
 
                 // A null result leaves the current buttons and caption untouched, so an existing
                 // document keeps its state.
-                if (_prezkumSoubor == null)
+                if (vytvoreny == null)
                     return;
+
+                _prezkumSoubor = vytvoreny;
 
                 NastavitZobrazeniProExistujici();
             }
