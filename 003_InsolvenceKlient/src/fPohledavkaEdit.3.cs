@@ -831,9 +831,10 @@ namespace Insolvence.Klient
             }
 
             // The text editor opens only for correspondence confirmed with OK.
+            Spolecne.fEditorTextuIRIS ui = null;
             try
             {
-                var ui = new Spolecne.fEditorTextuIRIS();
+                ui = new Spolecne.fEditorTextuIRIS();
                 if(!ui.IsDisposed)
                 { 
                     ui.GenerujVyzvu(korespondence, true);
@@ -842,6 +843,7 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
+                ui?.Dispose();
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaVeStaviZprav, "Nastala chyba při vytváření obsahu korespondence.", ex,
                                       korespondence.IdSpis,
                                       string.Format("ID KORESPONDENCE:{0}", korespondence.IdKorespondence));

@@ -387,9 +387,10 @@ namespace Insolvence.Klient
 					return;
 				}
 			}
+			fEditorTextuIRIS editor = null;
 			try
 			{
-				fEditorTextuIRIS editor = new fEditorTextuIRIS();
+				editor = new fEditorTextuIRIS();
 				if (editor != null && !editor.IsDisposed)
 				{
 					editor.GenerujVyzvu(eKorespondence, true);
@@ -400,6 +401,7 @@ namespace Insolvence.Klient
 			{
 				// Errors in generating the content are reported with the file and correspondence
 				// identifiers instead of being thrown out of the click handler.
+				editor?.Dispose();
 				fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Z618_EditovatKorespondenci, "Nastala chyba při vytváření obsahu korespondence.", ex, eKorespondence.IdSpis, $"ID KORESPONDENCE:{eKorespondence.IdKorespondence}");
 			}
 		}

@@ -161,9 +161,10 @@ namespace Insolvence.Klient.Prezkum
                 }
             }
 
+            fEditorTextuIRIS formular = null;
             try
             {
-                fEditorTextuIRIS formular = new fEditorTextuIRIS();
+                formular = new fEditorTextuIRIS();
                 if (formular != null && !formular.IsDisposed)
                 {
                     formular.GenerujVyzvu(korespondence, true);
@@ -175,6 +176,7 @@ namespace Insolvence.Klient.Prezkum
             }
             catch (Exception ex)
             {
+                formular?.Dispose();
                 fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.GNRT_KORESPONDENCE_Error, "Nastala chyba při vytváření obsahu korespondence.", ex, korespondence.IdSpis, $"ID KORESPONDENCE:{korespondence.IdKorespondence}");
             }
 
