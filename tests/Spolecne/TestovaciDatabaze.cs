@@ -59,8 +59,6 @@ namespace Insolvence.Testy
                 Database.DB.NezobrazovatDialog = true;
                 Database.DB.ResetConnectionString();
                 Database.DB.ExecuteNonQueryStatic("UPDATE tbl_uzivatel SET souhlas_hosting_eula = GETDATE() WHERE login = @login", new Database.DBParametry { { "@login", Spravce } });
-                // Klíč programu v registru, který program zakládá uložením nastavení databáze (přihlášení z něj čte).
-                Obecne.Base.Tridy.RegistrBase.OtevritRegistr().Dispose();
                 Prihlasit(Spravce, HesloSpravce);
                 _pripravena = nazev;
             }
@@ -71,6 +69,8 @@ namespace Insolvence.Testy
         /// </summary>
         public static void Prihlasit(string login, string heslo)
         {
+            // Klíč programu v registru, který program zakládá uložením nastavení databáze (přihlášení z něj čte).
+            Obecne.Base.Tridy.RegistrBase.OtevritRegistr().Dispose();
             Sdilene.PrihlasenyUzivatel = new EUzivatel { Login = login };
             try
             {
