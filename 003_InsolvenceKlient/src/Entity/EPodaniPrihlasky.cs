@@ -163,8 +163,6 @@ namespace Insolvence.Klient.Entity
             // The next sequence number is the current maximum for the case file plus one, computed
             // inside the insert statement under a key-range lock; a case file with no submissions
             // yet starts at 1 because the missing maximum counts as 0.
-            int interniPoradi;
-
             const string COMMAND_TEXT = "INSERT INTO tbl_podani_prihlasky (id_spis, interni_poradi, cislo_uctu, identifikator_platby, datum_podpisu, misto_podpisu, podana) \r\n" +
                                         "                                     SELECT @IdSpis, ISNULL(MAX(interni_poradi), 0) + 1, @CisloUctu, @IdentifikatorPlaby, @DatumPodpisu, @MistoPodpisu, @Podana FROM tbl_podani_prihlasky WITH (UPDLOCK, HOLDLOCK) WHERE id_spis = @IdSpis; SELECT @@IDENTITY";
 
@@ -182,7 +180,7 @@ namespace Insolvence.Klient.Entity
             // result; it comes back as a decimal, so it is converted to int below.
             var idPodaniPrihlasky = context == null ? DB.ExecuteScalarStatic(COMMAND_TEXT, parametry, CommandType.Text, true) : context.ExecuteScalar(COMMAND_TEXT, parametry);
 
-            interniPoradi = Nacist(Convert.ToInt32(idPodaniPrihlasky), context).InterniPoradi;
+            int interniPoradi = Nacist(Convert.ToInt32(idPodaniPrihlasky), context).InterniPoradi;
 
             return new EPodaniPrihlasky
             {
@@ -195,30 +193,6 @@ namespace Insolvence.Klient.Entity
                 MistoPodpisu = mistoPodpisu,
                 Podana = podana
             };
-        }
-
-        private static int PosledniInterniPoradiProSpis(int idSpis, DB context = null)
-        {
-            const string COMMAND_TEXT = "SELECT MAX(interni_poradi) FROM tbl_podani_prihlasky WHERE id_spis = @IdSpis";
-
-            DBParametry parametry = new DBParametry
-            {
-                { "@IdSpis", idSpis }
-            };
-
-            var posledniInterniPoradi = context == null ? DB.ExecuteScalarStatic(COMMAND_TEXT, parametry, CommandType.Text, true) : context.ExecuteScalar(COMMAND_TEXT, parametry);
-
-            // MAX over no rows yields a single NULL row, which the scalar call returns as DBNull
-            // rather than null.
-            if (posledniInterniPoradi != DBNull.Value)
-            {
-                // MAX over an int column returns a boxed int here, so the direct cast holds only
-                // while interni_poradi stays an int column; a wider or narrower type would make
-                // this unboxing throw.
-                return (int)posledniInterniPoradi;
-            }
-
-            return 0;
         }
 
         /// <summary>
