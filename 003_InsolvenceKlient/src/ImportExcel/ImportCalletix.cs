@@ -351,13 +351,7 @@ namespace Insolvence.Klient.ImportExcel
                 {
                     var podilVefloatormatu = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), CultureInfo.InvariantCulture);
 
-                    var podilDepozit = veritel.PodilDepozit * veritel.Podil + (jeDepozit ? podilVefloatormatu : 0);
-
-                    veritel.Podil += podilVefloatormatu;
-                    if (veritel.Podil != 0)
-                    {
-                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
-                    }
+                    veritel.PridatPodil(podilVefloatormatu, jeDepozit);
                 }
                 else
                 {

@@ -408,12 +408,7 @@ namespace Insolvence.Klient.ImportExcel
                         // fraction of the combined share, recomputed on every row whichever comes
                         // first. For example, 0.10 and a deposit row of 0.05 give
                         // 0.05 / 0.15 ≈ 0.333.
-                        decimal podilDepozit = veritel.PodilDepozit * veritel.Podil + (isDepozit ? procento : 0);
-                        veritel.Podil = veritel.Podil + procento;
-                        if (veritel.Podil != 0)
-                        {
-                            veritel.PodilDepozit = podilDepozit / veritel.Podil;
-                        }
+                        veritel.PridatPodil(procento, isDepozit);
                     }
                     else
                     {

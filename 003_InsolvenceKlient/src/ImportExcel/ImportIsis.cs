@@ -465,13 +465,7 @@ namespace Insolvence.Klient.ImportExcel
 					// The deposit share is the share of the creditor's deposit rows divided by the
 					// creditor's total share, recomputed on every row, e.g. 0.10 then a deposit
 					// 0.30 gives 0.30 / 0.40 = 0.75.
-					decimal podilDepozit = v.PodilDepozit * v.Podil + (depozit ? podil : 0);
-
-					v.Podil += podil;
-					if (v.Podil != 0)
-					{
-						v.PodilDepozit = podilDepozit / v.Podil;
-					}
+					v.PridatPodil(podil, depozit);
 				}
 				else
 				{

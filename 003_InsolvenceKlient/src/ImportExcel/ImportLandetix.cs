@@ -355,13 +355,7 @@ namespace Insolvence.Klient.ImportExcel
                     // Deposit share as a fraction of the creditor's total share, recomputed on
                     // every row whichever comes first. For example, 6 and a deposit 2 gives
                     // 2 / 8 = 0.25.
-                    var podilDepozit = veritel.PodilDepozit * veritel.Podil + (jeDepozit ? podilVefloatormatu : 0);
-
-                    veritel.Podil += podilVefloatormatu;
-                    if (veritel.Podil != 0)
-                    {
-                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
-                    }
+                    veritel.PridatPodil(podilVefloatormatu, jeDepozit);
                 }
                 else
                 {

@@ -306,12 +306,7 @@ namespace Insolvence.Klient.ImportExcel
                     // The deposit share is a fraction of the combined share, recomputed on every
                     // row whichever comes first. Example: a row with 3 and a deposit row with 1
                     // gives 1/(3+1) = 0.25.
-                    decimal podilDepozit = veritel.PodilDepozit * veritel.Podil + (jeDepozit ? podilVeritele : 0);
-                    veritel.Podil += podilVeritele;
-                    if (veritel.Podil != 0)
-                    {
-                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
-                    }
+                    veritel.PridatPodil(podilVeritele, jeDepozit);
                 }
                 else
                 {

@@ -392,12 +392,7 @@ namespace Insolvence.Klient.ImportExcel
                 }
 
                 //vypočti velikost podílu pouze z depozit
-                var podilDepozit = veritel.PodilDepozit * veritel.Podil + (deponovat ? podil : 0);
-                veritel.Podil += podil;
-                if (veritel.Podil != 0)
-                {
-                    veritel.PodilDepozit = podilDepozit / veritel.Podil;
-                }
+                veritel.PridatPodil(podil, deponovat);
 
                 return;
             }

@@ -733,13 +733,7 @@ namespace Insolvence.Klient.ImportExcel
                     var podilVeritele = decimal.Parse(podil.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture);
 
                     // Můžu zaznamenat podíl depozitáře kvůli dopočítání při tisku
-                    var podilDepozit = veritel.PodilDepozit * veritel.Podil + (odpor ? podilVeritele : 0);
-
-                    veritel.Podil += podilVeritele;
-                    if (veritel.Podil != 0)
-                    {
-                        veritel.PodilDepozit = podilDepozit / veritel.Podil;
-                    }
+                    veritel.PridatPodil(podilVeritele, odpor);
                 }
                 else
                 {

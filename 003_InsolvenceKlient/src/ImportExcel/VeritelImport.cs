@@ -24,6 +24,21 @@ namespace Insolvence.Klient.ImportExcel
         public decimal Podil { get; set; }
         public decimal PodilDepozit { get; set; }
 
+        /// <summary>
+        /// Adds one row's share of a creditor spread over several rows. PodilDepozit stays the
+        /// deposit rows' part of the whole share whichever row comes first, e.g. 6 and a deposit
+        /// 2 give 2 / 8 = 0.25; while the whole share is 0 it keeps its value.
+        /// </summary>
+        public void PridatPodil(decimal podil, bool depozit)
+        {
+            decimal podilDepozit = PodilDepozit * Podil + (depozit ? podil : 0);
+            Podil += podil;
+            if (Podil != 0)
+            {
+                PodilDepozit = podilDepozit / Podil;
+            }
+        }
+
         private decimal m_SplacenoCelkem;
         public decimal SplacenoCelkem { get { return m_SplacenoCelkem; } set { m_SplacenoCelkem = Math.Round(value, 2); } }
         private decimal m_SplacenoNaPocatku;
