@@ -161,11 +161,15 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
             // Pokud je definován zástupce, tak se přiřadí. Pokud se nedefinuje jako objekt, nemá atribut smysl vytvořit.
             if (v.zastupce != null)
             {
-                p._idZastupce = p.PriraditVeritele(v.zastupce, false)?.IdVeritel;
+                p._idZastupce = p.PriraditVeritele(v.zastupce, false, dbcl)?.IdVeritel;
             }
 
             // Zakládám nebo aktualizuji přihlášku
             var prihlaska = p.VytvoritAktualizovatPrihlasku(prihlaskaKonverze.DatumDodani, dbcl);
+            if (prihlaska == null)
+            {
+                return null;
+            }
 
             // Vytvoření bankovniho účtu věřitele
             int? idBankovniSpojeni = null;
@@ -199,7 +203,11 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                     (int)dbcl.ExecuteScalar(sql, parametry) :
                     (int)DB.ExecuteScalarStatic(sql, parametry);
 
-                if (count >= p._prihlaska.prihlaska_pohledavky.pohledavka_opak.Count())
+                int ocekavano = p._prihlaska.prihlaska_pohledavky.pohledavka_opak.Sum(po =>
+                    po.pohledavka_typ == EPohledavkaTyp.HromadnaNezajistena
+                        ? ((NezajistenaHromadne)po.pohledavka).pohledavky.Count()
+                        : 1);
+                if (count >= ocekavano)
                 {
                     if (prihlaskaKonverze.IdPrihlaskaKonverze != null)
                     {
@@ -449,7 +457,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
             }
         }
 
-        private void ZapsatKorespondencniAdresu(koresp_adresaType adresa, EVeritel veritel, bool jeVeritel)
+        private void ZapsatKorespondencniAdresu(koresp_adresaType adresa, EVeritel veritel, bool jeVeritel, DB dbcl = null)
         {
             if (adresa == null)
             {
@@ -468,7 +476,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                     Mesto = adresa.obec,
                     Psc = adresa.psc,
                     Stat = EStat.GetZemePodleNazvu(adresa.stat) ?? EStat.Cesko
-                }.Vytvorit();
+                }.Vytvorit(dbcl);
 
                 if (jeVeritel)
                 {
@@ -527,7 +535,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                     {
                         return null;
                     }
-                    ZapsatKorespondencniAdresu(veritelType.osoba.koresp_adresa, veritel, jeVeritel);
+                    ZapsatKorespondencniAdresu(veritelType.osoba.koresp_adresa, veritel, jeVeritel, dbcl);
                 }
                 else
                 {
@@ -537,13 +545,13 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                     if (string.IsNullOrWhiteSpace(os.kontakt?.dat_schr) == false &&
                         veritel.DatoveSchranky.Any(d => d.DatovaSchranka == os.kontakt.dat_schr) == false)
                     {
-                        VytvoritSchranku(veritel.IdOsoba.Value, os.kontakt?.dat_schr, veritel.PrimarniSchranka == null);
+                        VytvoritSchranku(veritel.IdOsoba.Value, os.kontakt?.dat_schr, veritel.PrimarniSchranka == null, dbcl);
                     }
 
                     if (string.IsNullOrWhiteSpace(os.kontakt?.email) == false &&
                         veritel.Emaily.Any(e => e.EmailAdresa == os.kontakt.email) == false)
                     {
-                        VytvoritEmail(veritel.IdOsoba.Value, os.kontakt?.email, veritel.Emaily.Any() == false);
+                        VytvoritEmail(veritel.IdOsoba.Value, os.kontakt?.email, veritel.Emaily.Any() == false, dbcl);
                     }
 
                     if (string.IsNullOrWhiteSpace(os.kontakt?.tel) == false &&
@@ -551,7 +559,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                             o.TelCislo.Replace(" ", string.Empty).Replace("+420", string.Empty) ==
                             os.kontakt.tel.Replace(" ", string.Empty).Replace("+420", string.Empty)) == false)
                     {
-                        VytvoritTelefon(veritel.IdOsoba.Value, os.kontakt?.tel, veritel.Telefony.Any() == false);
+                        VytvoritTelefon(veritel.IdOsoba.Value, os.kontakt?.tel, veritel.Telefony.Any() == false, dbcl);
                     }
 
                     if (os.adresa != null)
@@ -561,7 +569,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                         if (adresa == null)
                         {
                             VytvoritAdresu(veritel.IdOsoba.Value, os.adresa,
-                                veritel.TrvalaAdresa == null ? EAdresa.ETyp.Trvala : EAdresa.ETyp.Adresat);
+                                veritel.TrvalaAdresa == null ? EAdresa.ETyp.Trvala : EAdresa.ETyp.Adresat, dbcl);
                         }
                     }
 
@@ -571,7 +579,7 @@ namespace Insolvence.Klient.Prihlasky.ISIRImport
                             os.koresp_adresa.obec, os.koresp_adresa.psc);
                         if (ka == null)
                         {
-                            ZapsatKorespondencniAdresu(os.koresp_adresa, veritel, jeVeritel);
+                            ZapsatKorespondencniAdresu(os.koresp_adresa, veritel, jeVeritel, dbcl);
                         }
                         else
                         {
