@@ -83,6 +83,7 @@ namespace Insolvence.Klient.Prihlasky
         #region Události skupiny Ulozit
         private void btnUlozit_Click(object sender, EventArgs e)
         {
+            base.DialogResult = DialogResult.None;
             if (!dxValidationProvider1.Validate())
             {
                 return;
@@ -184,6 +185,7 @@ namespace Insolvence.Klient.Prihlasky
                             if (EPohledavkaMajetek.RozdeleniDoMajetkuJeVyssiNezKUspokojeni(prihlaskaPohledavka, EPohledavkaMajetek.NacistProPohledavku(_pohledavkaMajetek.IdPohledavka.Value, db)))
                             {
                                 db.RollbackTransaction();
+                                _pohledavkaMajetek.IdPohledavkaMajetek = null;
 
                                 Msg.Stopka("Jednotlivé rozdělení částek do majetků je vyšší než celková částka k uspokojení.");
                                 return;
@@ -196,6 +198,7 @@ namespace Insolvence.Klient.Prihlasky
                         catch (Exception ex)
                         {
                             db.RollbackTransaction();
+                            _pohledavkaMajetek.IdPohledavkaMajetek = null;
 
                             if (ex.Message.Contains("IX_tbl_pohledavka_majetek_1"))
                             {
@@ -217,6 +220,7 @@ namespace Insolvence.Klient.Prihlasky
                 EUdalost.ZapsatInformaci(EUdalostTyp.PrihlaskaPohledavkaMajetekEdit, string.Format("Vytvořeny údaje rozdělení částky k uspokojení do majetku u pohledávky '{0}', ve výši '{1:c2}'.", prihlaskaPohledavka.CisloPrihlasky, _pohledavkaMajetek.Castka), _idSpis);
                 #endregion
             }
+            base.DialogResult = DialogResult.OK;
         }
         #endregion
 
