@@ -81,7 +81,7 @@ namespace Insolvence.Klient.Prihlasky
                             IdSpis = _spis.IdSpis.Value,
                             PoradiPohledavky = EPohledavka.VratNejvyssiPoradiPohledavkyZapodstatove(_spis.IdSpis.Value, db) + 1,
                         };
-                        Pohledavka.IdPohledavka = Pohledavka.Vytvorit(null).IdPohledavka;
+                        Pohledavka.IdPohledavka = Pohledavka.Vytvorit(db).IdPohledavka;
 
                         db.CommitTransaction();
                     }
