@@ -255,7 +255,7 @@ namespace Insolvence.Klient.Prihlasky
             var index = Pohledavky.FindIndex(p => p.IdPohledavka == idPohledavka);
             if (index != -1)
             {
-                Pohledavky[index] = NacistRadku(idPohledavka);
+                Pohledavky[index] = NacistRadku(idPohledavka) ?? Pohledavky[index];
                 bsPrihlasky.ResetBindings(false);
             }
         }
@@ -268,7 +268,7 @@ namespace Insolvence.Klient.Prihlasky
                 return;
             }
 
-            var novaRadky = NacistRadky(idPrihlaska);
+            var novaRadky = NacistRadky(idPrihlaska) ?? new List<PohledavkaView>();
 
             // Placeholder rows (IdPrihlaska == 0) for the number are removed only when the
             // database returned real rows for the form. This keeps the number visible until then.
