@@ -88,10 +88,10 @@ namespace Insolvence.Klient.Majetek
                 try
                 {
                     item = EMajetekTvoriciPredmetZajisteni.Nacist(predmetZajisteni.IdMajetek);
-                    // If the stored flag is already set, it may have been set by another user
-                    // since the list loaded, so clearing it needs confirmation; declining leaves
-                    // both storage and grid unchanged.
-                    if (item.Vyreseno)
+                    // If the stored flag is set while the row still shows it unresolved, another
+                    // user set it since the list loaded, so clearing it needs confirmation;
+                    // declining leaves both storage and grid unchanged.
+                    if (item.Vyreseno && !predmetZajisteni.Vyreseno)
                     {
                         if (Msg.DotazAnoNe("Problém s uvedeným majetkem již vyřešil jiný uživatel. Opravdu si přejete " +
                             "přepnout zpět na nevyřešeno?", "Vyřešený předmět zajištěný") != DialogResult.Yes)
@@ -103,7 +103,7 @@ namespace Insolvence.Klient.Majetek
                     }
                     else
                     {
-                        item.Vyreseno = true;
+                        item.Vyreseno = !predmetZajisteni.Vyreseno;
                     }
 
                     // Whoever toggled last is recorded as the changer, in either direction.

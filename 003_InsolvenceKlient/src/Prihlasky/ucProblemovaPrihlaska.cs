@@ -49,8 +49,8 @@ namespace Insolvence.Klient.Prihlasky
         }
 
         /// <summary>
-        /// The state is reloaded from storage rather than taken from the row, so a resolution made
-        /// by another user since the list loaded is seen and needs confirming before it is undone.
+        /// The state is reloaded from storage and compared with the row, so a resolution made by
+        /// another user since the list loaded is seen and needs confirming before it is undone.
         /// </summary>
         private void grvProblemovaPrihlaska_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
@@ -65,7 +65,7 @@ namespace Insolvence.Klient.Prihlasky
                 try
                 {
                     EProblemovaPrihlaska domenovyObjekt = EProblemovaPrihlaska.Nacist(view.IdProblemovaPrihlaska);
-                    if (domenovyObjekt.Vyreseno == true)
+                    if (domenovyObjekt.Vyreseno == true && view.Vyreseno != true)
                     {
                         if (Msg.DotazAnoNe("Problém s uvedeným bankovním spojením u přihlášky již vyřešil jiný uživatel. Opravdu si přejete přepnout zpět na nevyřešeno?", "Vyřešený bankovní spojení u přihlášky", Obecne.GUI.Formulare.PredvoleneTlacitko.Tlacitko1) == DialogResult.Yes)
                         {
@@ -80,7 +80,7 @@ namespace Insolvence.Klient.Prihlasky
                     }
                     else
                     {
-                        domenovyObjekt.Vyreseno = true;
+                        domenovyObjekt.Vyreseno = !view.Vyreseno;
                     }
                     // Throws if the logged-in user has no id; the catch below reports it and
                     // nothing is saved.
