@@ -136,7 +136,7 @@ namespace Insolvence.Klient
             {
                 try
                 {
-                    const string cmdText = @"SELECT vo.nazev AS Veritel, vo.ico, r.id AS id_rizeni, r.id_stavu AS stav_spisu, r.spisova_znacka, o.nazev AS Dluznik, o.jmeno, atbl_mesicni_par_veritele.id_veritele, atbl_mesicni_par_veritele.cislo_podilu,  atbl_mesicni_par_veritele.predcisli, atbl_mesicni_par_veritele.cislo_uctu, atbl_mesicni_par_veritele.kod_banky, atbl_mesicni_par_veritele.vs,  atbl_mesicni_par_veritele.ks, atbl_mesicni_par_veritele.ss, atbl_mesicni_par_veritele.proc_podilu, atbl_mesicni_par_veritele.celkova_castka,  atbl_mesicni_par_veritele.koncova_vyse, atbl_mesicni_par_veritele.celkova_castka - atbl_mesicni_par_veritele.koncova_vyse AS Splaceno,  cis_mesic.nazev AS Mesic, atbl_mesicni_par_veritele.stav_uctu_k_vyplaceni AS Vyplatit, atbl_mesicni_par_veritele.stav_uctu_depozit
+                    const string cmdText = @"SELECT DISTINCT vo.nazev AS Veritel, vo.ico, r.id AS id_rizeni, r.id_stavu AS stav_spisu, r.spisova_znacka, o.nazev AS Dluznik, o.jmeno, atbl_mesicni_par_veritele.id_veritele, atbl_mesicni_par_veritele.cislo_podilu,  atbl_mesicni_par_veritele.predcisli, atbl_mesicni_par_veritele.cislo_uctu, atbl_mesicni_par_veritele.kod_banky, atbl_mesicni_par_veritele.vs,  atbl_mesicni_par_veritele.ks, atbl_mesicni_par_veritele.ss, atbl_mesicni_par_veritele.proc_podilu, atbl_mesicni_par_veritele.celkova_castka,  atbl_mesicni_par_veritele.koncova_vyse, atbl_mesicni_par_veritele.celkova_castka - atbl_mesicni_par_veritele.koncova_vyse AS Splaceno,  cis_mesic.nazev AS Mesic, atbl_mesicni_par_veritele.stav_uctu_k_vyplaceni AS Vyplatit, atbl_mesicni_par_veritele.stav_uctu_depozit
                      FROM tbl_rizeni r
                      INNER JOIN atbl_oddluzeni ON r.id = atbl_oddluzeni.id_rizeni
                      INNER JOIN tbl_dluznik d ON r.id_dluznika = d.id_dluznik
@@ -294,6 +294,10 @@ namespace Insolvence.Klient
                 catch(Exception ex)
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaExportuFrontStage, "Nepodařilo se odeslat seznam dlužníků do systému FrontStage.", ex);
+                }
+                finally
+                {
+                    rd?.Close();
                 }
             }
             finally
