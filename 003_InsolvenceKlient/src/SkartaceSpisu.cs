@@ -281,9 +281,9 @@ namespace Insolvence.Klient
                             catch (Exception chyba)
                             {
                                 db.RollbackTransaction();
-                                // Only the inner exception is kept; when the caught exception has
-                                // none, the original cause is not passed on.
-                                SkartaceException exception = new SkartaceException("Nepodařilo se smazat datovou zprávu s předmětem '" + zpravaSpisu.Predmet + "'. Skarta spisu nebude dokončena.", chyba.InnerException);
+                                // The caught exception is kept as the inner exception, so the
+                                // original cause is passed on.
+                                SkartaceException exception = new SkartaceException("Nepodařilo se smazat datovou zprávu s předmětem '" + zpravaSpisu.Predmet + "'. Skarta spisu nebude dokončena.", chyba);
                                 exception.IdEntity = zpravaSpisu.Id;
                                 e.Result = exception;
                                 return;
@@ -358,7 +358,7 @@ namespace Insolvence.Klient
                         }
                         catch (Exception chyba)
                         {
-                            SkartaceException exception = new SkartaceException("Nepodařilo se smazat soubor '" + souborSpisu.Nazev + "'. Skartace spisu nebyla dokončena. Kontaktujte linku podpory.", chyba.InnerException);
+                            SkartaceException exception = new SkartaceException("Nepodařilo se smazat soubor '" + souborSpisu.Nazev + "'. Skartace spisu nebyla dokončena. Kontaktujte linku podpory.", chyba);
                             exception.IdEntity = souborSpisu.IdSoubor;
                             e.Result = exception;
                             return;
@@ -368,7 +368,7 @@ namespace Insolvence.Klient
             }
             catch (Exception chyba)
             {
-                SkartaceException exception = new SkartaceException("Nepodařilo se smazat soubory v souborovém úložišti. Skartace spisu nebyla dokončena.", chyba.InnerException);
+                SkartaceException exception = new SkartaceException("Nepodařilo se smazat soubory v souborovém úložišti. Skartace spisu nebyla dokončena.", chyba);
                 e.Result = exception;
                 return;
             }
@@ -447,7 +447,7 @@ namespace Insolvence.Klient
             }
             catch (SqlException chyba)
             {
-                SkartaceException exception = new SkartaceException("Nepodařilo se smazat události " + (JeTimeout(chyba) ? "v časovém limitu " : "") + "- skartace spisu nebyla dokončena. Zkuste spustit skartaci ve večerních/nočních hodinách(obecně v době kdy ostatní uživatelé nepracují s IR-IS). Jestli nebudete úspěšní ani v této době kontaktujte linku podpory.", chyba.InnerException);
+                SkartaceException exception = new SkartaceException("Nepodařilo se smazat události " + (JeTimeout(chyba) ? "v časovém limitu " : "") + "- skartace spisu nebyla dokončena. Zkuste spustit skartaci ve večerních/nočních hodinách(obecně v době kdy ostatní uživatelé nepracují s IR-IS). Jestli nebudete úspěšní ani v této době kontaktujte linku podpory.", chyba);
                 e.Result = exception;
                 return;
             }
@@ -505,7 +505,7 @@ namespace Insolvence.Klient
                     // Only SqlException is rolled back here; other exception types leave the using
                     // block without an explicit rollback.
                     db.RollbackTransaction();
-                    SkartaceException exception = new SkartaceException("Nepodařilo se skartovat spis " + (JeTimeout(chyba) ? "v časovém limitu " : "") + "- skartace spisu nebyla dokončena. Zkuste spustit skartaci ve večerních/nočních hodinách(obecně v době kdy ostatní uživatelé nepracují s IR-IS). Jestli nebudete úspěšní ani v této době kontaktujte linku podpory.", chyba.InnerException);
+                    SkartaceException exception = new SkartaceException("Nepodařilo se skartovat spis " + (JeTimeout(chyba) ? "v časovém limitu " : "") + "- skartace spisu nebyla dokončena. Zkuste spustit skartaci ve večerních/nočních hodinách(obecně v době kdy ostatní uživatelé nepracují s IR-IS). Jestli nebudete úspěšní ani v této době kontaktujte linku podpory.", chyba);
                     e.Result = exception;
                     return;
                 }
@@ -551,7 +551,7 @@ namespace Insolvence.Klient
 
         private void _worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            SkartaceException error = (SkartaceException)e.Result;
+            SkartaceException error = e.Error != null ? new SkartaceException("Nepodařilo se skartovat spis - skartace spisu nebyla dokončena.", e.Error) : (SkartaceException)e.Result;
 
             if (error == null)
                 _smazaniDatVDBProbehlo = true;
