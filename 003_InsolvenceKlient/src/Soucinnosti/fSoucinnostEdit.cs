@@ -102,12 +102,14 @@ namespace Insolvence.Klient.Soucinnosti
 
       bsOsobaSchranky.DataSource = schranky;
 
-      // Preselects the primary box; if none is primary, the previously bound IdOsobaSchranka stays
-      // even though it may belong to another person.
+      // Preselects the primary box; if none is primary, the box selection is cleared so a box of
+      // the previous person is not kept.
       var zvolenaSchranka = schranky.FirstOrDefault(s => s.Primarni);
 
       if (zvolenaSchranka != null)
         _soucinnost.IdOsobaSchranka = zvolenaSchranka.IdOsobaSchranka.Value;
+      else
+        lueDatovaSchranka.EditValue = null;
     }
 
     private void lueDatovaSchranka_EditValueChanged(object sender, EventArgs e)
