@@ -92,13 +92,17 @@ namespace Insolvence.Klient.Soucinnosti
 
             // The person's primary mailbox is preselected by writing its id straight into the
             // bound template. The lookup then shows it and is checked for being inactive. With no
-            // primary mailbox the previous mailbox id stays in place.
+            // primary mailbox the mailbox lookup is cleared.
             EOsobaSchranka primarniSchrankaNove = schrankyOsoby
                 .FirstOrDefault(s => s.Primarni);
             if (primarniSchrankaNove != null)
             {
                 _vzor.IdOsobaSchranka = primarniSchrankaNove.IdOsobaSchranka.Value;
                 OsobaSchrankaHelper.ZkontrolovatAktivniSchranku(primarniSchrankaNove);
+            }
+            else
+            {
+                lueDatovaSchranka.EditValue = null;
             }
         }
 
