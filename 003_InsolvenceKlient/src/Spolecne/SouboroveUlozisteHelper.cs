@@ -81,7 +81,11 @@ namespace Insolvence.Klient.Spolecne
             else if (soubor.TypProvazanehoObjektu.Id == ETypProvazanehoObjektuIRIS.Pohledavka.Id)
             {
                 EPohledavka pohledavka = EPohledavka.Nacist(soubor.IdProvazanehoObjektu.Value);
-                if (pohledavka.Skupina == EPohledavka.ESkupinaPohledavky.PrihlaskaPohledavek)
+                if (pohledavka == null)
+                {
+                    Msg.Informace("Nepodařilo se načíst provázanou pohledávku, pravděpodobně již byla smazána.");
+                }
+                else if (pohledavka.Skupina == EPohledavka.ESkupinaPohledavky.PrihlaskaPohledavek)
                 {
                     fPohledavkaEdit.ZobrazitPohledavku(soubor.IdSpis.Value, soubor.IdProvazanehoObjektu.Value);
                 }
