@@ -150,9 +150,10 @@ namespace Insolvence.Klient.Spolecne
 			{
 				Msg.DbChyba(ex);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				// ignored
+				Cursor = Cursors.Default;
+				fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.GenerovaniKorespondence, "Nepodařilo se vygenerovat text korespondence.", ex, _korespondence?.IdSpis);
 			}
 		}
 
