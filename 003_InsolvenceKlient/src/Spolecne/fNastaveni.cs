@@ -31,6 +31,7 @@ namespace Insolvence.Klient.Spolecne
                 // Binds the logged-in user itself, so toggling the PDF viewer changes the shared
                 // user object before Save is pressed.
                 bsUzivatel.DataSource = Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel;
+                _puvodniInterniPDFViewer = Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.PouzivatInterniPDFViewer;
 
                 if(zalozka != null)
                 switch (zalozka)
@@ -121,6 +122,17 @@ namespace Insolvence.Klient.Spolecne
 
         private bool _jeDBNaHostingu { get; set; } = (Database.DB.SQLserver == Database.DB.DbHostingUrl);
         private bool _jeDBNaAktualnimPC { get; set; } = (Obecne.Databaze.DB.IsLocalhost(Database.DB.SQLserver));
+
+        private bool _puvodniInterniPDFViewer;
+        private bool _uzivatelUlozen;
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            Obecne.GUI.Entity.EUzivatel uzivatel = bsUzivatel.DataSource as Obecne.GUI.Entity.EUzivatel;
+            if (!_uzivatelUlozen && uzivatel != null)
+                uzivatel.PouzivatInterniPDFViewer = _puvodniInterniPDFViewer;
+            base.OnFormClosed(e);
+        }
 
 
         private void NacistUdajeLicence()
@@ -250,6 +262,7 @@ namespace Insolvence.Klient.Spolecne
                 }
 
                 ((Obecne.GUI.Entity.EUzivatel)bsUzivatel.DataSource).Ulozit();
+                _uzivatelUlozen = true;
                 // The reminder settings are saved from the instance bound at construction,
                 // including any subject and body edits made through the reminder buttons.
                 _lhutaUpominkaNastaveni.Ulozit();
