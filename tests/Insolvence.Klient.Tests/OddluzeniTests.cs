@@ -211,5 +211,24 @@ namespace Insolvence.Klient.Tests
             Assert.Equal((decimal)mira, podil.MiraUspokojeni);
             Assert.Equal((decimal)ocekavanaMira, podil.OcekavanaMiraUspokojeni);
         }
+
+        // Zpráva pro oddlužení podle novely 2024: od schválení do poslední platby 12 měsíců, z nich 2 přerušené
+        // (odměna období 450) a 3 prodloužené (odměna období 1 500). Odměna po schválení ocení 7 běžných a 3 prodloužené
+        // měsíce (5 250 + 1 500) a přičte jen odměnu přerušení; prodloužené měsíce se nezapočtou podruhé.
+        [Fact]
+        public void OdmenaPoSchvaleniZapocteProdlouzeneMesiceJednou()
+        {
+            int m0 = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            var (spis, oddluzeni) = OddluzeniMesicTests.ZalozitOddluzeni(m0, "KSBR 41 INS 3/2026", 12000, 8000);
+            OddluzeniMesicTests.ZapsatPrichoziPlatbu(spis, oddluzeni, 5000);
+            EObdobiTypMesice.Vytvorit(oddluzeni.Id, m0 - 8, m0 - 7, null, null, EMesicniParametryOddluzeni.ETypMesice.Preruseno, 450, 0, 450);
+            EObdobiTypMesice.Vytvorit(oddluzeni.Id, m0 - 5, m0 - 3, null, null, EMesicniParametryOddluzeni.ETypMesice.Prodlouzeno, 1500, 0, 1500);
+            var mesic = EMesic.Nacist(m0);
+            DateTime schvaleni = new DateTime(mesic.Rok, mesic.Mesic, 1).AddMonths(-12);
+
+            var zprava = new EZpravaProOsvobozeni(spis, oddluzeni, false, new List<EMesicniParametryVeritele>(), schvaleni);
+
+            Assert.Equal(7200m, zprava.OdmenaPoSchvaleniVyse);
+        }
     }
 }

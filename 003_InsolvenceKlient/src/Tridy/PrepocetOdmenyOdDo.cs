@@ -193,9 +193,9 @@ namespace Insolvence.Klient.Tridy
     // post-approval row.
     odmenaSpravce.OdmenaPredSchvalenimVyse = predNovelou2024 ? 0 : odmenaSpravce.OdmenaPredSchvalenimBezDph;
 
-    // Fees of interrupted and extended periods are added on top of the month-based fee, which
-    // already excludes interrupted months.
-    odmenaSpravce.OdmenaPoSchvaleniVyse = (predNovelou2024 ? odmenaSpravce.OdmenaSpravceCelkemBezDph : odmenaSpravce.OdmenaPoSchvaleniBezDph) + seznamObdobiTypMesice.Where(otm => otm.TypMesice == EMesicniParametryOddluzeni.ETypMesice.Preruseno || otm.TypMesice == EMesicniParametryOddluzeni.ETypMesice.Prodlouzeno).Sum(otm2 => otm2.OdmenaSpravceCelkemBezDPH);
+    // Fees of interrupted periods, and under the old rules also of extended periods, are added on
+    // top of the month-based fee, which already excludes interrupted months.
+    odmenaSpravce.OdmenaPoSchvaleniVyse = (predNovelou2024 ? odmenaSpravce.OdmenaSpravceCelkemBezDph : odmenaSpravce.OdmenaPoSchvaleniBezDph) + seznamObdobiTypMesice.Where(otm => otm.TypMesice == EMesicniParametryOddluzeni.ETypMesice.Preruseno || (predNovelou2024 && otm.TypMesice == EMesicniParametryOddluzeni.ETypMesice.Prodlouzeno)).Sum(otm2 => otm2.OdmenaSpravceCelkemBezDPH);
 
     // Only payments tied to a budget (IdPredrozpoctu set) and of the three fee payment types count
     // as already paid.
