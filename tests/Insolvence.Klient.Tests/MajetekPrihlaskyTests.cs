@@ -140,8 +140,8 @@ namespace Insolvence.Klient.Tests
         [InlineData(true, 300, 500, 0.384615)]
         // nepodřízená část pokryje celou částku s právem: podřízená pohledávka nepřispěje
         [InlineData(true, 0, 200, 0.2)]
-        // vše: každý zajištěný náklad, i u pohledávky mimo zajištěné
-        [InlineData(false, 300, 800, 0.4)]
+        // vše: každý zajištěný náklad zajištěných pohledávek k uspokojení, náklad pohledávky mimo ně ne
+        [InlineData(false, 300, 700, 0.35)]
         public void UspokojeniZajistenychPohledavekSPodrizenymiCastkami(bool jenNepodrizene, double bezPrava, double vyse, double mira)
         {
             var pohledavky = new List<EPohledavka>

@@ -78,9 +78,8 @@ namespace Insolvence.Klient.Tridy
             }
             else
             {
-                // Without the filter, every secured cost counts, even one whose claim was filtered
-                // out.
-                foreach (var naklad in nakladyJenZajistene)
+                // Without the filter, every secured cost of a claim that is to be satisfied counts.
+                foreach (var naklad in nakladyJenZajistene.Where(n => n.IdPohledavka.HasValue && prihlaskaPohledavky.Any(p => p.IdPohledavka == n.IdPohledavka.Value)))
                 {
                     vyseUspokojeni += naklad.CastkaSDPH;
                 }
