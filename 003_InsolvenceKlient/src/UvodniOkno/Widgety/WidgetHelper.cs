@@ -35,8 +35,9 @@ namespace Insolvence.Klient.UvodniOkno.Widgety
             if (nazevWidgetu == "ucPosledniSpisy")
             {
                 var dokument = WidgetManager.VytvoritDokument<ucPosledniSpisy>();
-                // The handler is attached to a static event, so each call adds another
-                // subscription and a single OtevritSpis may run OtevritDetail several times.
+                // The handler is attached to a static event, so any earlier subscription is
+                // removed first to keep a single OtevritSpis running OtevritDetail only once.
+                ucPosledniSpisy.OtevritSpis -= RizeniFormManager.OtevritDetail;
                 ucPosledniSpisy.OtevritSpis += RizeniFormManager.OtevritDetail;
 
                 return dokument;
@@ -176,6 +177,7 @@ namespace Insolvence.Klient.UvodniOkno.Widgety
         public static void VytvoritVychoziWidgety()
         {
             WidgetManager.VytvoritDokument<ucPosledniSpisy>();
+            ucPosledniSpisy.OtevritSpis -= RizeniFormManager.OtevritDetail;
             ucPosledniSpisy.OtevritSpis += RizeniFormManager.OtevritDetail;
 
             WidgetManager.VytvoritDokument<ucLhuty>();
