@@ -108,6 +108,7 @@ namespace Insolvence.Klient.UvodniOkno.Widgety
             // 
             this.colCasAktualizace.Caption = "Čas aktualizace";
             this.colCasAktualizace.DisplayFormat.FormatString = "g";
+            this.colCasAktualizace.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colCasAktualizace.FieldName = "CasAktualizace";
             this.colCasAktualizace.Name = "colCasAktualizace";
             this.colCasAktualizace.Visible = true;
