@@ -52,7 +52,7 @@ namespace Insolvence.Klient.UvodniOkno
         private void EOsobaBramero_OsobaBrameroZmenena(object sender, EOsobaBramero.OsobaBrameroZmenenaEventArgs e)
         {
             // Rozpoznani barvy a pocty neignorovanych zmen
-            if (EOsobaBramero.NacistPocetNeignorovanych() > 0)
+            if (EOsobaBramero.NacistPocetNeignorovanych() > 0 || EOsobaSchrankaISDS.NacistPocetNeignorovanych() > 0)
             {
                 tileAgendyKontrolaBRAMERO.AppearanceItem.Normal.BackColor = Color.DarkOrange;
                 tileAgendy.AppearanceItem.Normal.BackColor = Color.DarkOrange;
