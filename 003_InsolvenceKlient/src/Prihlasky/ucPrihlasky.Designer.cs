@@ -304,19 +304,19 @@ namespace Insolvence.Klient.Prihlasky
             styleFormatCondition2.Appearance.Options.UseForeColor = true;
             styleFormatCondition2.Column = this.colCelkem;
             styleFormatCondition2.Condition = DevExpress.XtraGrid.FormatConditionEnum.Expression;
-            styleFormatCondition2.Expression = " [celkem] != [jistina] + [prislusenstvi]";
+            styleFormatCondition2.Expression = " [Celkem] != [Jistina] + [Prislusenstvi]";
             styleFormatCondition2.Value1 = "True";
             styleFormatCondition3.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             styleFormatCondition3.Appearance.Options.UseBackColor = true;
             styleFormatCondition3.Column = this.colCelkem;
             styleFormatCondition3.Condition = DevExpress.XtraGrid.FormatConditionEnum.Expression;
-            styleFormatCondition3.Expression = "[Zpetvzeti_popreni] > 0";
+            styleFormatCondition3.Expression = "[ZpetvzetiPopreni] > 0";
             styleFormatCondition3.Value1 = "True";
             styleFormatCondition4.Appearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             styleFormatCondition4.Appearance.Options.UseBorderColor = true;
             styleFormatCondition4.Column = this.colCelkem;
             styleFormatCondition4.Condition = DevExpress.XtraGrid.FormatConditionEnum.Expression;
-            styleFormatCondition4.Expression = "[Zpetvzeti_prihlasky] > 0";
+            styleFormatCondition4.Expression = "[ZpetvzetiPrihlasky] > 0";
             styleFormatCondition4.Value1 = "True";
             this.grvPohledavky.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
             styleFormatCondition1,

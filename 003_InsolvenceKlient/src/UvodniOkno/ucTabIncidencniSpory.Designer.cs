@@ -126,7 +126,7 @@ namespace Insolvence.Klient.UvodniOkno
             styleFormatCondition1.Appearance.Options.UseForeColor = true;
             styleFormatCondition1.Column = this.col4TerminZaloby;
             styleFormatCondition1.Condition = DevExpress.XtraGrid.FormatConditionEnum.Expression;
-            styleFormatCondition1.Expression = "(Now() >= AddDays([datum_termin_zaloby], -5)) And (IsNullOrEmpty([datum_podani_zaloby]))";
+            styleFormatCondition1.Expression = "(Now() >= AddDays([DatumTerminZaloby], -5)) And (IsNullOrEmpty([DatumPodaniZaloby]))";
             this.grvIncidencniSpory.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
             styleFormatCondition1});
             this.grvIncidencniSpory.GridControl = this.grdIncidencniSpory;
