@@ -126,8 +126,9 @@ namespace Insolvence.Klient.UvodniOkno
             {
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    // Each successful add attaches another handler; the reload then happens once
-                    // per attached handler.
+                    // The handler is detached before attaching, so repeated adds keep a single
+                    // handler and the reload happens once.
+                    SledovaneOsoby.Instance.OvereniDokonceno -= BindSledovaneOsobyGrid;
                     SledovaneOsoby.Instance.OvereniDokonceno += BindSledovaneOsobyGrid;
                     // Only the newly entered VAT id is checked, not the whole list.
                     NespolehlivyPlatceClient.Instance.Overit(f.Dic);
