@@ -278,6 +278,8 @@ namespace Insolvence.Klient.UvodniOkno.Widgety
             // and called back.
             EListVlastnictvi.ListVlastnictviZmenen -= new EListVlastnictvi.ListVlastnictviZmenenEventHandler(ListVlastnictviZmenen);
             ELogin.LoginZmenen -= new ELogin.LoginZmenenEventHandler(LoginZmenen);
+            if (disposing && components != null)
+                components.Dispose();
             base.Dispose(disposing);
         }
     }
