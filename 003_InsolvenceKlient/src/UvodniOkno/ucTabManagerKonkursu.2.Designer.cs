@@ -1372,7 +1372,7 @@ namespace Insolvence.Klient.UvodniOkno
             TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 122.0f));
             TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 400.0f));
             TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20.0f));
-            TableLayoutPanel1.Controls.Add(pcAktualizovat, 0, 1);
+            TableLayoutPanel1.Controls.Add(pcAktualizovat, 1, 1);
             TableLayoutPanel1.Controls.Add(grdManagerSpisu, 0, 0);
             TableLayoutPanel1.Controls.Add(pcCasNacteni, 0, 1);
             TableLayoutPanel1.Controls.Add(pcFiltry, 2, 1);
