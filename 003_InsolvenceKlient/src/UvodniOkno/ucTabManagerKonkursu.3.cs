@@ -226,9 +226,8 @@ namespace Insolvence.Klient.UvodniOkno
             if (e.Column.FieldName == colVlastniZnacka.FieldName ||
                 e.Column.FieldName == colSpisovaZnacka.FieldName)
             {
-                // ToString throws on a null cell value, so both columns are expected to always
-                // hold a value.
-                e.Result = new AlphanumComparator().Compare(e.Value1.ToString(), e.Value2.ToString());
+                // A null cell value is compared as an empty string.
+                e.Result = new AlphanumComparator().Compare(Convert.ToString(e.Value1), Convert.ToString(e.Value2));
                 // Handled must be set, or the grid ignores Result and falls back to its own
                 // ordering.
                 e.Handled = true;
@@ -253,7 +252,7 @@ namespace Insolvence.Klient.UvodniOkno
             GridHitInfo hitInfo = grvManagerSpisu.CalcHitInfo((e as MouseEventArgs).Location);
             // Group rows, headers and empty space are ignored, so GetRow below always returns a
             // data row.
-            if (!hitInfo.InDataRow) return;
+            if (!hitInfo.InDataRow || hitInfo.Column == null) return;
 
             // Loading and the modal editor can take a while; every exit path puts the cursor back
             // to the default.
@@ -474,11 +473,13 @@ namespace Insolvence.Klient.UvodniOkno
                     lhuta.IdRizeni = spis.IdSpis;
                     lhuta.Spis = this.Spis;
                     lhuta.IdTypuLhuty = (int)typ.Value;
-                    fLhutaEdit detail = new fLhutaEdit(lhuta);
-                    // Repetition settings are hidden only when creating a deadline from this grid;
-                    // an existing deadline opens with the full editor.
-                    detail.SkrytOpakovani();
-                    detail.ShowDialog();
+                    using (fLhutaEdit detail = new fLhutaEdit(lhuta))
+                    {
+                        // Repetition settings are hidden only when creating a deadline from this grid;
+                        // an existing deadline opens with the full editor.
+                        detail.SkrytOpakovani();
+                        detail.ShowDialog();
+                    }
                 }
                 else
                 {
@@ -487,8 +488,10 @@ namespace Insolvence.Klient.UvodniOkno
                     // lands in the catch below.
                     lhuta = ELhutaBase.Nacist(lhuta.IdLhuta.Value);
                     lhuta.Spis = this.Spis;
-                    fLhutaEdit detail = new fLhutaEdit(lhuta);
-                    detail.ShowDialog();
+                    using (fLhutaEdit detail = new fLhutaEdit(lhuta))
+                    {
+                        detail.ShowDialog();
+                    }
                 }
             }
             catch (Exception)

@@ -174,7 +174,7 @@ namespace Insolvence.Klient.UvodniOkno
             // 10/2020" rather than after it as plain text would.
             if ((e.Column.FieldName == colVlastniZnacka.FieldName) || (e.Column.FieldName == colSpisovaZnacka.FieldName))
             {
-                e.Result = new Obecne.GUI.Tridy.AlphanumComparator().Compare(e.Value1.ToString(), e.Value2.ToString());
+                e.Result = new Obecne.GUI.Tridy.AlphanumComparator().Compare(Convert.ToString(e.Value1), Convert.ToString(e.Value2));
                 e.Handled = true;
             }
         }
@@ -194,7 +194,7 @@ namespace Insolvence.Klient.UvodniOkno
             // grid passes.
             GridHitInfo obetza = grvManagerSpisu.CalcHitInfo((e as MouseEventArgs).Location);
 
-            if (!obetza.InDataRow)
+            if (!obetza.InDataRow || obetza.Column == null)
                 return;
 
             Cursor = Cursors.WaitCursor;
