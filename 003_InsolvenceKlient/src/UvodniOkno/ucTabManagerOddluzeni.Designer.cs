@@ -533,7 +533,7 @@ namespace Insolvence.Klient.UvodniOkno
             TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 122f));
             TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 400f));
             TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20f));
-            TableLayoutPanel1.Controls.Add(pcAktualizovat, 0, 1);
+            TableLayoutPanel1.Controls.Add(pcAktualizovat, 1, 1);
             TableLayoutPanel1.Controls.Add(grdManagerSpisu, 0, 0);
             TableLayoutPanel1.Controls.Add(pcCasNacteni, 0, 1);
             TableLayoutPanel1.Controls.Add(pcFiltry, 2, 1);
