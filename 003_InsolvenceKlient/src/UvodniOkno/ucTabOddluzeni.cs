@@ -165,13 +165,13 @@ namespace Insolvence.Klient.UvodniOkno
                 bsOddluzeniView.ResetBindings(false);
                 return;
             }
-            // The row is swapped in place, so its position in the list stays the same. Assigning
-            // DataSource again makes the grid pick up the new object.
+            // The row is swapped in place, so its position in the list stays the same. Resetting
+            // the bindings makes the grid pick up the new object.
             var index = seznam.FindIndex(s => s.IdSpis == noveOddluzeni.IdSpis);
             if(index != -1)
             {
                 seznam[index] = noveOddluzeni;
-                bsOddluzeniView.DataSource = seznam;
+                bsOddluzeniView.ResetBindings(false);
             }
         }
 

@@ -204,8 +204,7 @@ namespace DS.GUI.Controls
             if (pozice != -1)
             {
                 seznam[pozice] = novaZprava;
-                // Assigning the same list back makes the binding source refresh the replaced item.
-                ucZpravyGrid1.bsEZprava.DataSource = seznam;
+                ucZpravyGrid1.bsEZprava.ResetBindings(false);
             }
         }
 

@@ -312,9 +312,7 @@ namespace DS.GUI.Controls
                     if (pozice != -1)
                     {
                         puvodniData[pozice] = novaZprava;
-                        // Reassigning DataSource refreshes the grid after the in-place
-                        // replacement. The other branches use ResetBindings instead.
-                        this.ucZpravyGrid1.bsEZprava.DataSource = puvodniData;
+                        this.ucZpravyGrid1.bsEZprava.ResetBindings(false);
                     }
                 }
             }
