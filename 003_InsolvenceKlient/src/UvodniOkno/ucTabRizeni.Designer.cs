@@ -886,7 +886,7 @@ namespace Insolvence.Klient.UvodniOkno
             {
                 list[rowIndex] = novySpis;
                 // Musí se obnovit Datasource
-                bsSpisView.DataSource = list;
+                bsSpisView.ResetBindings(false);
             }
         }
 
