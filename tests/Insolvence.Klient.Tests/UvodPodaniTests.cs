@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 using Insolvence.Klient.Entity;
@@ -88,6 +89,22 @@ namespace Insolvence.Klient.Tests
             Assert.Equal("Banka a.s.", tabulka.Rows[1][0]);
             Assert.Equal(DBNull.Value, tabulka.Rows[1][1]);
             Assert.Equal("250", tabulka.Rows[2][2]);
+        }
+
+        // Přehled podání přihlášek spisu (ucPodaniPrihlaskyPrehled.LoadData, PodaniPrihlasekView): jistina pohledávky
+        // se dvěma příslušenstvími (úroky 500 a 300 Kč) se do jistiny celkem počítá jednou, příslušenství se sečtou.
+        [Fact]
+        public void PrehledPodaniPocitaJistinuPohledavkySVicePrislusenstvimiJednou()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            EPodaniPrihlasky podani = new EPodaniPrihlasky { IdSpis = spis.IdSpis.Value }.Vytvorit();
+            EPodaniPrihlaskyPohledavka pohledavka = new EPodaniPrihlaskyPohledavka { IdPodaniPrihlasky = podani.IdPodaniPrihlasky.Value, Jistina = 10000m }.Vytvorit();
+            foreach (decimal vyse in new[] { 500m, 300m })
+                new EPodaniPrihlaskyPohledavkaPrislusenstvi { IdPodaniPrihlaskyPohledavka = pohledavka.IdPodaniPrihlaskyPohledavka.Value, DruhPrislusenstvi = EDruhPrislusenstvi.Urok, Vyse = vyse }.Vytvorit();
+
+            var radek = View.PodaniPrihlasekView.NacistVse().Single(p => p.IdPodaniPrihlasky == podani.IdPodaniPrihlasky);
+
+            Assert.Equal((10000m, 800m), (radek.JistinaCelekm, radek.PrislusenstviCelkem));
         }
     }
 }

@@ -96,15 +96,15 @@ namespace Insolvence.Klient.View
 
         public static List<PodaniPrihlasekView> NacistVse()
         {
-            // The accessory join multiplies claim rows, so a claim with several accessories adds
-            // its principal once per accessory to jistina_celkem. Only one creditor is taken per
+            // Accessories are summed per claim before the join, so each claim's principal is
+            // counted once in jistina_celkem. Only one creditor is taken per
             // application, with no ordering, via TOP 1.
             const string sqlDotaz = @"SELECT tpp.id_podani_prihlasky, tpp.id_spis, tpp.interni_poradi, tpp.cislo_uctu, tpp.identifikator_platby, tpp.podana,
 (SELECT TOP 1 tppv.id_veritel FROM tbl_podani_prihlasky_veritel tppv WHERE tppv.id_podani_prihlasky = tpp.id_podani_prihlasky) AS id_veritel,
 SUM(tppp.jistina) AS jistina_celkem, SUM(tpppp.vyse) AS prislusenstvi_celkem
 FROM tbl_podani_prihlasky tpp
 LEFT JOIN tbl_podani_prihlasky_pohledavka tppp ON (tpp.id_podani_prihlasky = tppp.id_podani_prihlasky)
-LEFT JOIN tbl_podani_prihlasky_pohledavka_prislusenstvi tpppp ON (tppp.id_podani_prihlasky_pohledavka = tpppp.id_podani_prihlasky_pohledavka) 
+LEFT JOIN (SELECT id_podani_prihlasky_pohledavka, SUM(vyse) AS vyse FROM tbl_podani_prihlasky_pohledavka_prislusenstvi GROUP BY id_podani_prihlasky_pohledavka) tpppp ON (tppp.id_podani_prihlasky_pohledavka = tpppp.id_podani_prihlasky_pohledavka) 
 GROUP BY tpp.id_spis, tpp.id_podani_prihlasky, tpp.interni_poradi, tpp.cislo_uctu, tpp.identifikator_platby, tpp.podana";
 
             return DB.ExecuteAndParseReaderStatic(sqlDotaz, ParseRow);
