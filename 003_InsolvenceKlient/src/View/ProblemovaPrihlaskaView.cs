@@ -68,7 +68,7 @@ namespace Insolvence.Klient.View
             // DISTINCT collapses rows duplicated by joining claims on filing and creditor. With
             // left joins, a filing without a case gives null id_spis, which ParseRow cannot
             // convert.
-            string sql = "SELECT DISTINCT pp.id_problemova_prihlaska, ri.id AS id_spis, pp.vyreseno, pri.poradi_prihlasky, po.id_veritele, \r\nri.spisova_znacka, ri.id_stavu, pp.id_uzivatele, tu.jmeno\r\nFROM tbl_problemova_prihlaska pp\r\nLEFT JOIN tbl_prihlaska pri ON (pp.id_prihlaska = pri.id_prihlaska)\r\nLEFT JOIN tbl_pohledavka po ON (pp.id_prihlaska = po.id_prihlaska AND pp.id_veritele = po.id_veritele)\r\nLEFT JOIN tbl_rizeni ri ON (pri.id_rizeni = ri.id) \r\nLEFT JOIN tbl_uzivatel tu ON (pp.id_uzivatele = tu.id)" + podminkaPoboky;
+            string sql = "SELECT DISTINCT pp.id_problemova_prihlaska, ri.id AS id_spis, pp.vyreseno, pri.poradi_prihlasky, pp.id_veritele, \r\nri.spisova_znacka, ri.id_stavu, pp.id_uzivatele, tu.jmeno\r\nFROM tbl_problemova_prihlaska pp\r\nLEFT JOIN tbl_prihlaska pri ON (pp.id_prihlaska = pri.id_prihlaska)\r\nLEFT JOIN tbl_pohledavka po ON (pp.id_prihlaska = po.id_prihlaska AND pp.id_veritele = po.id_veritele)\r\nLEFT JOIN tbl_rizeni ri ON (pri.id_rizeni = ri.id) \r\nLEFT JOIN tbl_uzivatel tu ON (pp.id_uzivatele = tu.id)" + podminkaPoboky;
             List<ProblemovaPrihlaskaView> problemove = DB.ExecuteAndParseReaderStatic<ProblemovaPrihlaskaView>(sql, ParseRow);
             return problemove;
         }
