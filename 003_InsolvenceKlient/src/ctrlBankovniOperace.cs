@@ -295,11 +295,12 @@ namespace Insolvence.Klient
 				return;
 			if ((e.Button.Index == 0))
 			{
-				var formEditPravidla = new frmPravidlaRozpoznavani_Edit2();
+				using var formEditPravidla = new frmPravidlaRozpoznavani_Edit2();
 				string textPridat = "";
 				if (operace.RozpPravidlo is object && operace.RozpPravidlo > 0)
 				{
 					var pravidlo = ManazerBankovnichOperaci.GetCachePravidel().FirstOrDefault(o => o.id == operace.RozpPravidlo.Value);
+					int idPravidla = operace.RozpPravidlo.Value;
 					if (pravidlo is not null)
 					{
 						formEditPravidla.id_pravidla = pravidlo.id;
@@ -313,12 +314,12 @@ namespace Insolvence.Klient
 						// The grid is rebuilt for this one payment and rule, and the lower grid
 						// keeps the clicked row position. The count below covers every payment now
 						// assigned to the rule.
-						LoadGrids_Vysledek(ref vysledek, 0, index, pravidlo.id, operace);
+						LoadGrids_Vysledek(ref vysledek, 0, index, idPravidla, operace);
 						if (vysledek.BankovniOperace_Konflikty.Count() > 0)
 							textPridat = $" Nalezeno {vysledek.BankovniOperace_Konflikty.Count} konfliktů!";
 
-						int poc = vysledek.BankovniOperace_Vsechny.Where(b => b.RozpPravidlo == pravidlo.id).Select(b => b.IdBankovniOperace).Count();
-						Msg.Informace($"Bylo upraveno pravidlo ID {pravidlo.id} a podle něj zařazeno {poc} plateb.{textPridat}");
+						int poc = vysledek.BankovniOperace_Vsechny.Where(b => b.RozpPravidlo == idPravidla).Select(b => b.IdBankovniOperace).Count();
+						Msg.Informace($"Bylo upraveno pravidlo ID {idPravidla} a podle něj zařazeno {poc} plateb.{textPridat}");
 					}
 				}
 			}
@@ -369,7 +370,7 @@ namespace Insolvence.Klient
 					pravidlo.id_rizeni = pravidlo?.Rizeni.id;
 					pravidlo.PrijemZaraditDo = pravidlo.id_typ_pravidla == ERozpoznavaciPravidlaPlateb.ETypPravidla.ZaraditAZpracovat ? pravidlo.Rizeni.typ_rizeni == Insolvence.Klient.Entity.ESpis.ETypSpisu.Oddluzeni ? ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.SplatkovyKalendar : ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.FinancePrijmy : null;
 				}
-				var formEditPravidla = new frmPravidlaRozpoznavani_Edit2() { vysledek = vysledek, nove_pravidlo = pravidlo, operace = operace };
+				using var formEditPravidla = new frmPravidlaRozpoznavani_Edit2() { vysledek = vysledek, nove_pravidlo = pravidlo, operace = operace };
 				if ((formEditPravidla.ShowDialog() == DialogResult.Cancel))
 					return;
 				string textPridat = "";
@@ -396,7 +397,7 @@ namespace Insolvence.Klient
 					pravidlo.id_rizeni = pravidlo.Rizeni?.id;
 					pravidlo.PrijemZaraditDo = pravidlo.id_typ_pravidla == ERozpoznavaciPravidlaPlateb.ETypPravidla.ZaraditAZpracovat ? pravidlo.Rizeni.typ_rizeni == Insolvence.Klient.Entity.ESpis.ETypSpisu.Oddluzeni ? ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.SplatkovyKalendar : ERozpoznavaciPravidlaPlateb.EPrijemZaraditDo.FinancePrijmy : null;
 				}
-				var editAVytvorReferencePravidla = new frmPravidlaRozpoznavani_Edit2() { ZaraditBezPravidla = true, vysledek = vysledek, nove_pravidlo = pravidlo, operace = operace };
+				using var editAVytvorReferencePravidla = new frmPravidlaRozpoznavani_Edit2() { ZaraditBezPravidla = true, vysledek = vysledek, nove_pravidlo = pravidlo, operace = operace };
 				if ((editAVytvorReferencePravidla.ShowDialog() == DialogResult.OK))
 				{
 
@@ -662,8 +663,8 @@ namespace Insolvence.Klient
 			var columnPrichozi = grvBO_Nezpracovane.Columns["IdTypBankovniOperace"];
 			var columnDupNezpracovane = grvBO_Nezpracovane.Columns["colTypDuplicity"];
 
-			var columnPrichozi2 = grvBO_Nezpracovane.Columns["IdTypBankovniOperace1"];
-			var columnDupNezpracovane2 = grvBO_Nezpracovane.Columns["colTypDuplicity1"];
+			var columnPrichozi2 = grvBO_Zpracovane.Columns["IdTypBankovniOperace"];
+			var columnDupNezpracovane2 = grvBO_Zpracovane.Columns["colTypDuplicity1"];
 
 			grvBO_Nezpracovane.ActiveFilter.Remove(columnPrichozi);
 			grvBO_Nezpracovane.ActiveFilter.Remove(columnDupNezpracovane);
@@ -675,15 +676,15 @@ namespace Insolvence.Klient
 			// row, including duplicates and outgoing payments.
 			int poc = grvBO_Nezpracovane.RowCount;
 
-			var filter = new ViewColumnFilterInfo(columnPrichozi, new ColumnFilterInfo("[" + colTypDuplicity.FieldName + "] = 0"));
+			var filter = new ViewColumnFilterInfo(columnPrichozi, new ColumnFilterInfo("[" + colid_typ_bankovni_operace.FieldName + "] = 0"));
 			grvBO_Nezpracovane.ActiveFilter.Add(filter);
-			var filter2 = new ViewColumnFilterInfo(columnDupNezpracovane, new ColumnFilterInfo("[" + colTypDuplicity1.FieldName + "] = 0"));
+			var filter2 = new ViewColumnFilterInfo(columnDupNezpracovane2, new ColumnFilterInfo("[" + colTypDuplicity1.FieldName + "] = 0"));
 			grvBO_Zpracovane.ActiveFilter.Add(filter2);
 
 
-			var filter3 = new ViewColumnFilterInfo(columnPrichozi2, new ColumnFilterInfo("[" + colid_typ_bankovni_operace.FieldName + "] = 1"));
+			var filter3 = new ViewColumnFilterInfo(columnDupNezpracovane, new ColumnFilterInfo("[" + colTypDuplicity.FieldName + "] = 0"));
 			grvBO_Nezpracovane.ActiveFilter.Add(filter3);
-			var filter4 = new ViewColumnFilterInfo(columnDupNezpracovane2, new ColumnFilterInfo("[" + GridColumn2.FieldName + "] = 1"));
+			var filter4 = new ViewColumnFilterInfo(columnPrichozi2, new ColumnFilterInfo("[" + GridColumn2.FieldName + "] = 0"));
 			grvBO_Zpracovane.ActiveFilter.Add(filter4);
 
 
@@ -748,8 +749,8 @@ namespace Insolvence.Klient
 			if (souhrnVysledku is null)
 			{
 				// A null argument closes the summary window opened by this control. Calling this
-				// without one being open throws.
-				formVysledek.Close();
+				// without one being open closes nothing.
+				formVysledek?.Close();
 			}
 			else
 			{

@@ -92,7 +92,7 @@ private void grvPravidla_RowClick(System.Object sender, DevExpress.XtraGrid.View
 		var pravidlo = (BankImport.ERozpoznavaciPravidlaPlateb)grvPravidla.GetRow(e.RowHandle);
 		if (pravidlo != null)
 		{
-			frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
+			using frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
 			frm.id_pravidla = pravidlo.id;
 
 			// The rule is recorded as edited before the editor opens, so its row is greyed even if
@@ -159,7 +159,7 @@ private void repitem_EditPravidlo_ButtonClick(System.Object sender, ButtonPresse
 
 	if (e.Button.Index == 0)
 	{
-		frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
+		using frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
 		frm.id_pravidla = pravidlo.id;
 		frm.ShowDialog();
 	}
