@@ -129,6 +129,7 @@ namespace Insolvence.Klient
                 catch (Exception ex)
                 {
                     fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ChybaDatabaze,"Nastala chyba databáze při ukládání bankovního účtu.", ex);
+                    this.DialogResult = DialogResult.None;
                     return;
                 }
             }
