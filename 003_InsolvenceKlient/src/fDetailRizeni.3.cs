@@ -403,6 +403,10 @@ namespace Insolvence.Klient
             // from _zobrazenaZalozka, so that field must name the page being left until the switch
             // has happened.
             NacistData_DleTabPage(e.Page);
+            if (xtcDetailRizeni.SelectedTabPage != e.Page)
+            {
+                return;
+            }
             PriraditVybranouZalozku(e);
         }
         #region Přiřaď vybranou záložku
