@@ -473,17 +473,21 @@ namespace Insolvence.Klient
             {
                 // A case in claims-record state, or a joint debt relief case, opens on claims even
                 // when debt relief exists; otherwise the current month tab opens first.
-                if (!_jeSpojeneOddluzeni && IdOddluzeni > 0 && ((ESpis)this.Spis).StavSpisu != ESpis.EStavSpisu.EvidencePohledavek)
+                if (!_jeSpojeneOddluzeni && IdOddluzeni > 0 && ((ESpis)this.Spis).StavSpisu != ESpis.EStavSpisu.EvidencePohledavek && xtpOddAktualniMesic.PageVisible)
                 {
                     // Data is loaded for the chosen tab before it is selected, so the first tab
                     // shown already has its data.
                     NacistData_DleTabPage(xtpOddAktualniMesic);
                     xtcDetailRizeni.SelectedTabPage = xtpOddAktualniMesic;
                 }
-                else
+                else if (xtpPohledavky.PageVisible)
                 {
                     NacistData_DleTabPage(xtpPohledavky);
                     xtcDetailRizeni.SelectedTabPage = xtpPohledavky;
+                }
+                else
+                {
+                    NacistData_DleTabPage(xtcDetailRizeni.SelectedTabPage);
                 }
             }
             else
