@@ -102,9 +102,12 @@ namespace Insolvence.Klient
                     chkExportovatSU.Enabled = false;
                 }
 
-                if (!EZpravaExportImport.NacistVseProExport(_spis.IdSpis.Value, new Database.DB(true)).Any())
+                using (Database.DB dbZpravy = new Database.DB(true))
                 {
-                    chkExportovatDS.Enabled = false;
+                    if (!EZpravaExportImport.NacistVseProExport(_spis.IdSpis.Value, dbZpravy).Any())
+                    {
+                        chkExportovatDS.Enabled = false;
+                    }
                 }
             }
             catch (Exception ex)
