@@ -68,15 +68,17 @@ namespace Insolvence.Klient
         /// </summary>
         private static void Prochazet(DevExpress.XtraEditors.TextEdit txt)
         {
-            OpenFileDialog dialog = new OpenFileDialog();
-            dialog.InitialDirectory = PosledniPouzitaSlozka.VratitSlozku();
-            var result = dialog.ShowDialog();
-            if (result == DialogResult.OK)
+            using (OpenFileDialog dialog = new OpenFileDialog())
             {
-                txt.Text = null;
-                txt.Text = dialog.FileName;
-                var fileInfo = new FileInfo(dialog.FileName);
-                PosledniPouzitaSlozka.NastavitSlozku(fileInfo.DirectoryName);
+                dialog.InitialDirectory = PosledniPouzitaSlozka.VratitSlozku();
+                var result = dialog.ShowDialog();
+                if (result == DialogResult.OK)
+                {
+                    txt.Text = null;
+                    txt.Text = dialog.FileName;
+                    var fileInfo = new FileInfo(dialog.FileName);
+                    PosledniPouzitaSlozka.NastavitSlozku(fileInfo.DirectoryName);
+                }
             }
         }
     }

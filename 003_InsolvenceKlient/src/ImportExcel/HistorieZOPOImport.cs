@@ -12,7 +12,7 @@ namespace Insolvence.Klient.ImportExcel
     {
         public static void Import(int idRizeni, int idOddluzeni, int idMesicePocatkuEvidence, int poradiPrvnihoMesiceEvidence)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
+            using OpenFileDialog openFileDialog = new OpenFileDialog();
 
             if (openFileDialog.ShowDialog() != DialogResult.OK) { return; }
 
