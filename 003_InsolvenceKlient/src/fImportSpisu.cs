@@ -418,6 +418,7 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 e.Result = ex;
+                return;
             }
 
             e.Result = (spis, importHelper);
@@ -436,6 +437,12 @@ namespace Insolvence.Klient
             // On cancellation the buttons are restored but no message is shown and DialogResult
             // stays unset.
             if (e.Cancelled) return;
+
+            if (e.Error != null)
+            {
+                fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Import, $"Nastala chyba při importu spisu do databáze.", e.Error);
+                return;
+            }
 
             if (e.Result is Exception)
             {
