@@ -14,6 +14,10 @@ namespace Insolvence.Klient
         [System.Diagnostics.DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
             base.Dispose(disposing);
         }
         internal DevExpress.XtraReports.UI.DetailBand Detail;
