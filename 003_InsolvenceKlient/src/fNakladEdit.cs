@@ -113,7 +113,7 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Zpenezeni, "Nastala chyba při načítání seznamu zpenezení.",
-                                                                ex, _spis.IdSpis.Value, $"ID ZPENEZENI:{Naklad.IdZpenezeni}, ID POHLEDAVKY:{Naklad.IdPohledavka}");
+                                                                ex, _spis.IdSpis.Value, $"ID ZPENEZENI:{Naklad?.IdZpenezeni}, ID POHLEDAVKY:{Naklad?.IdPohledavka}");
             }
         }
 
@@ -155,11 +155,12 @@ namespace Insolvence.Klient
         /// </summary>
         private void AktualizaceHodnotZPohledavky()
         {
-            // Looked up in the combo source, which holds only claims in the KUspokojeni state,
-            // rather than loaded again.
+            // Looked up in the combo source, which holds only claims in the KUspokojeni state;
+            // a claim not found there is loaded again.
             if (Naklad.IdPohledavka != null)
             {
-                EPohledavka pohledavka = ((List<EPohledavka>)luePohledavka.Properties.DataSource).FirstOrDefault(p => p.IdPohledavka == Naklad.IdPohledavka);
+                EPohledavka pohledavka = ((List<EPohledavka>)luePohledavka.Properties.DataSource).FirstOrDefault(p => p.IdPohledavka == Naklad.IdPohledavka)
+                    ?? EPohledavka.Nacist(Naklad.IdPohledavka.Value);
                 spinPoradiPohledavky.EditValue = pohledavka.PoradiPohledavky;
                 // Only claims of the filing group have a filing order; for other claims the field
                 // is blank.
@@ -433,6 +434,8 @@ namespace Insolvence.Klient
                 EUdalost.ZapsatInformaci(EUdalostTyp.Uspokojeni, $"Vytvořeno uspokojení '{Naklad.Popis}', ve výši '{Naklad.CastkaSDPH:c2}'.{(ulozitAVytvoritPrikaz ? " Příkaz k úhradě byl vytvořen." : "")}", Naklad.IdRizeni, "ID NAKLADU:" + Naklad.IdNaklad);
             }
 
+            _puvodniIdPohledavka = Naklad.IdPohledavka;
+
             // Both save branches have set IdNaklad by this point, so Value is read for the change
             // notification.
             ENaklad.RaiseNakladZmenen(this, new ENaklad.NakladZmenenEventArgs(Naklad.IdNaklad.Value, Naklad.IdRizeni, Naklad.IdPohledavka, udalostRezimNovy ? ENaklad.TypZmeny.Zalozeni : ENaklad.TypZmeny.Uprava));
@@ -655,7 +658,8 @@ namespace Insolvence.Klient
                     Msg.Informace("Nelze přenést zbývající uspokojení z pohledávky, protože není jasné, zda uspokojení je ze zajištěné či nezajištěné části.");
                     return;
                 }
-                EPohledavka pohledavka = ((List<EPohledavka>)luePohledavka.Properties.DataSource).FirstOrDefault(p => p.IdPohledavka == Naklad.IdPohledavka);
+                EPohledavka pohledavka = ((List<EPohledavka>)luePohledavka.Properties.DataSource).FirstOrDefault(p => p.IdPohledavka == Naklad.IdPohledavka)
+                    ?? EPohledavka.Nacist(Naklad.IdPohledavka.Value);
                 // Sums the other settlements of the same claim and the same part, leaving out this
                 // record so its current amount is not subtracted from itself.
                 decimal jizPriraddenoKUspokojeni = ENaklad.NacistVsePodlePohledavky(Naklad.IdPohledavka.Value).Where(n => n.IdNaklad != Naklad.IdNaklad && n.Zajistena == Naklad.Zajistena).Sum(n => n.CastkaSDPH);
