@@ -62,6 +62,13 @@ namespace Insolvence.Klient
             profil.MaxPocetSkupinVUcetnimSouboru = _nezmenenyProfil.MaxPocetSkupinVUcetnimSouboru;
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (DialogResult != DialogResult.OK && _nezmenenyProfil != null)
+                btnStorno_Click(this, EventArgs.Empty);
+            base.OnFormClosed(e);
+        }
+
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
