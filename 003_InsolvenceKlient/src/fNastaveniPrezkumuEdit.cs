@@ -37,6 +37,7 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaJine, "Nastala chyba při úpravě nastavení vzoru korespondence pro přezkum.", ex);
+                DialogResult = DialogResult.None;
             }
         }
     }
