@@ -34,7 +34,7 @@ namespace Insolvence.Klient
 			this.col01PoprenaCastka.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.col01PoprenaCastka.FieldName = "PoprenoCastka";
 			this.col01PoprenaCastka.Name = "col01PoprenaCastka";
-			this.col01PoprenaCastka.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "popreno_castka", "{0:c2}")});
+			this.col01PoprenaCastka.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "PoprenoCastka", "{0:c2}")});
 			this.col01PoprenaCastka.Visible = true;
 			this.col01PoprenaCastka.VisibleIndex = 3;
 			this.col01PoprenaCastka.Width = 132;
