@@ -42,6 +42,9 @@ namespace Insolvence.Klient
 
 
             object res = DB.ExecuteScalarStatic(sql, p);
+
+            if (!spinVeritel.ReadOnly)
+                this._posledniVeritel = this.Veritel;
             
             // No row means the filing number is new, so the last creditor the user entered comes
             // back and stays editable.
