@@ -316,8 +316,12 @@ namespace Insolvence.Klient
 
 		private void btnDetailVeritele_Click(object sender, EventArgs e)
 		{
-			// IdVeritel.Value throws if no creditor is set. After the dialog returns, the creditor
+			// Nothing happens if no creditor is set. After the dialog returns, the creditor
 			// list is reloaded and sorted by name so that edits show up in the lookup.
+			if (!Pohledavka.IdVeritel.HasValue)
+			{
+				return;
+			}
 			using (fVeritelEdit formVeritel = new fVeritelEdit(EVeritel.Nacist(Pohledavka.IdVeritel.Value), true, true))
 			{
 				if (formVeritel.ShowDialog() == DialogResult.Cancel)
