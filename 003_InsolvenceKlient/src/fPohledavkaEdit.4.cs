@@ -370,7 +370,7 @@ namespace Insolvence.Klient
             if (bankSpoj == null)
                 _bankovniUcet = null;
             else
-                _bankovniUcet = EBankovniUcet.Nacist((int)_bankovniSpojeni.IdBankovniUcet);
+                _bankovniUcet = _bankovniSpojeni?.IdBankovniUcet == null ? null : EBankovniUcet.Nacist((int)_bankovniSpojeni.IdBankovniUcet);
 
             // The filing's order number is parsed from the text box. A blank or non-numeric value
             // throws here.

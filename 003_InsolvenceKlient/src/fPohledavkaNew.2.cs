@@ -31,7 +31,7 @@ namespace Insolvence.Klient
             // The link and account are reloaded from the claim's stored Ids. This way the dialog
             // always opens on the saved state and not on leftovers in memory.
             _bankovniSpojeni = _pohledavka.IdBankovniSpojeni == null ? null : EBankovniSpojeni.Nacist(_pohledavka.IdBankovniSpojeni.Value);
-            _bankovniUcet = _bankovniSpojeni == null ? null : EBankovniUcet.Nacist(_bankovniSpojeni.IdBankovniUcet.Value);
+            _bankovniUcet = _bankovniSpojeni?.IdBankovniUcet == null ? null : EBankovniUcet.Nacist(_bankovniSpojeni.IdBankovniUcet.Value);
 
             using (var f = new fUcetVeriteleProPrihlasku(_pohledavka.IdSpis, poradiPrihlasky: null, bankovniSpojeni: _bankovniSpojeni, bankovniUcet: _bankovniUcet, dluznik: _spis.Dluznik, idOsoby: EVeritel.Nacist(_pohledavka.IdVeritel.Value).IdOsoba.Value))
             {

@@ -395,9 +395,9 @@ namespace Insolvence.Klient
 
         private void lueVeritelZastupce_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // This checks the creditor editor's read-only state, not the representative's, so the
-            // representative's plus button works only while the creditor is being changed.
-            if (lueVeritel.Properties.ReadOnly) { return; }
+            // The representative's plus button does nothing while the representative editor is
+            // read-only.
+            if (lueVeritelZastupce.Properties.ReadOnly) { return; }
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 using (var f = new fVeritelEdit(new EVeritel()))
@@ -426,7 +426,7 @@ namespace Insolvence.Klient
         {
             // The connection and account are reloaded from the database before the dialog opens,
             // so the dialog starts from stored data rather than values cached at load. A
-            // connection without an account id throws.
+            // connection without an account id leaves the account null.
             _bankovniSpojeni = Pohledavka.IdBankovniSpojeni!=null? EBankovniSpojeni.Nacist(Pohledavka.IdBankovniSpojeni.Value):null;
             if (_bankovniSpojeni == null)
             {
@@ -434,7 +434,7 @@ namespace Insolvence.Klient
             }
             else
             {
-                _bankovniUcet = EBankovniUcet.Nacist(_bankovniSpojeni.IdBankovniUcet.Value);
+                _bankovniUcet = _bankovniSpojeni.IdBankovniUcet != null ? EBankovniUcet.Nacist(_bankovniSpojeni.IdBankovniUcet.Value) : null;
             }
             // The dialog is given the case's debtor and the creditor's person id, which assumes
             // the case is an ESpis and the creditor has a person. A different case type makes the
