@@ -205,6 +205,7 @@ namespace Insolvence.Klient
 			if (uzelKategorie != null)
 			{
 				uzelKategorie.Selected = true;
+				treKategorie.FocusedNode = uzelKategorie;
 			}
 
 			// Vyplneni editacnich poli
@@ -353,7 +354,10 @@ namespace Insolvence.Klient
 
 			m_majetkovaPolozka.Popis = el.Export();
 			m_majetkovaPolozka.JednoradkovyPopis = this.txtKratkyPopis.EditValue.ToString();
-			m_majetkovaPolozka.CasVytvoreni = DateTime.UtcNow;
+			if (!m_idPolozka.HasValue)
+			{
+				m_majetkovaPolozka.CasVytvoreni = DateTime.UtcNow;
+			}
 		}
 
 		private void btnZavrit_Click(object sender, EventArgs e)
