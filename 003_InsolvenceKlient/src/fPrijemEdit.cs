@@ -179,6 +179,7 @@ namespace Insolvence.Klient
                     using (DB db = new DB(true))
                     {
                         db.BeginTransaction();
+                        EPrijem puvodniPrijem = Prijem;
                         try
                         {
                             Prijem.DatumVytvoreni = DateTime.Now;
@@ -200,6 +201,8 @@ namespace Insolvence.Klient
                                 if (_bankovniOperace.IdParovani != 0)
                                 {
                                     db.RollbackTransaction();
+                                    Prijem = puvodniPrijem;
+                                    Prijem.IdPrijem = null;
                                     Msg.Informace("Pro vybranou bankovní transakci již byl vytvořen příjem/vytvořena příchozí platba.");
                                     return false;
                                 }
@@ -219,6 +222,8 @@ namespace Insolvence.Klient
                         catch (Exception ex)
                         {
                             db.RollbackTransaction();
+                            Prijem = puvodniPrijem;
+                            Prijem.IdPrijem = null;
                             fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DataSeNevytvorila, "Nastala databázová chyba při vytváření příjmu.", ex, Prijem.IdRizeni);
                             return false;
                         }
@@ -270,7 +275,7 @@ namespace Insolvence.Klient
                     {
                         if (Msg.DotazAnoNe("Zadané číslo účtu se jeví jako neplatné. Opravdu jej chcete uložit?", "Kontrola čísla účtu") != DialogResult.Yes)
                         {
-                            DialogResult = DialogResult.No;
+                            DialogResult = DialogResult.None;
                             return;
                         }
                     }

@@ -413,5 +413,41 @@ static class Import {
             Assert.Contains(dialogy, d => d.Contains("a podle něj zařazeno 1 plateb"));
             Assert.Equal(new[] { 3000m, 2000m }, zbyle);
         }
+
+        // Příjem z příchozí platby (Vytvořit příjem v importu z banky), kterou mezitím spároval někdo jiný: vytvoření se
+        // vrátí a ohlásí, okno zůstane otevřené a druhé klepnutí na Vytvořit se ohlásí znovu (nezapíše se jako úprava
+        // příjmu, jehož řádek vrácení odstranilo); spis žádný příjem nemá.
+        [Fact]
+        public void PrijemZPlatbySparovaneJindeSeNevytvoriAniDruhymKlepnutim()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            var operace = new EBankovniOperace
+            {
+                IdTypBankovniOperace = TypBankovniOperace.Prichozi, Castka = 700m, CisloUctu = "111222333", KodBanky = "0100", VS = "4455",
+                DatumOperace = new DateTime(2024, 3, 12), BatchIdentifikator = "DAVKA-" + Guid.NewGuid().ToString("N").Substring(0, 8), BatchDatum = new DateTime(2024, 3, 15),
+                KlientCisloUctu = "123456789", KlientKodBanky = "0800", StavRozpoznani = StavRozpoznaniBO.Nerozpoznano,
+            };
+            operace.Vytvorit();
+            var dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var okno = new fPrijemEdit(new EPrijem { IdRizeni = spis.IdSpis.Value }, operace, false))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var sparovana = EBankovniOperace.Nacist(operace.IdBankovniOperace.Value);
+                    sparovana.IdParovani = 1;
+                    sparovana.Ulozit();
+                    for (int i = 0; i < 2 && !okno.IsDisposed; i++)
+                    {
+                        Prvek<SimpleButton>(okno, "btnUlozit").PerformClick();
+                        Application.DoEvents();
+                    }
+                    if (!okno.IsDisposed)
+                        okno.Close();
+                }
+            });
+            Assert.Equal(2, dialogy.Count(d => d.Contains("již byl vytvořen příjem")));
+            Assert.Empty(EPrijem.NacistVsePodleSpisu(spis.IdSpis.Value));
+        }
     }
 }
