@@ -211,7 +211,15 @@ namespace Insolvence.Klient
         [DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
-            base.Dispose(disposing);
+            try
+            {
+                if (disposing && components != null)
+                    components.Dispose();
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
         }
 
         [DebuggerStepThrough]
