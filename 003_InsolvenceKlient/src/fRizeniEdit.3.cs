@@ -257,6 +257,10 @@ namespace Insolvence.Klient
                     f.ShowDialog();
                     f.BringToFront();
                 }
+
+                rep.Dispose();
+                da.Dispose();
+                selectCommand.Dispose();
             }
         }
         #endregion
@@ -701,7 +705,7 @@ namespace Insolvence.Klient
                     if (!NoveLicence.DatoveSchranky.Platna()) return;
                     if (ESchranka.PocetSchranekPrekrocen()) return;
 
-                    var fs = new DS.GUI.Forms.fSchrankaEdit(new ESchranka());
+                    using (var fs = new DS.GUI.Forms.fSchrankaEdit(new ESchranka()))
                     if (fs.ShowDialog() == System.Windows.Forms.DialogResult.OK
                         && fs.IdDS != null)
                     {
