@@ -20,7 +20,7 @@ namespace Insolvence.Klient
             {
                 // A null old value means the combo is being filled on load, not changed by the
                 // user, so no question is asked and nothing is deleted.
-                if (e.OldValue != null)
+                if (e.OldValue != null && (EStavSpisu)e.OldValue != EStavSpisu.Skartace)
                 {
                     if (Msg.DotazAnoNe("Při ukončení/zrušení spisu dojde k odstranění všech bankovních pravidel, která byla přiřazena tomuto spisu a " +
                         "nepůjde již k němu přiřadit příchozí platbu." + Environment.NewLine
@@ -55,8 +55,8 @@ namespace Insolvence.Klient
                 }
             }
 
-            // This check runs even after an ended/cancelled change was confirmed, but the
-            // shredding state is never one of those, so the two branches do not overlap.
+            // A case in the shredding state skips the question above, so its rules are not
+            // deleted before this check refuses the change.
             if (e.OldValue != null)
             {
                 // Shredding can neither be chosen here nor left from here; it is set only by the
