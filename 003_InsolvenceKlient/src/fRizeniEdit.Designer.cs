@@ -233,12 +233,17 @@ namespace Insolvence.Klient
                 IsirNoveSpisy.OdebratSpis(IsirSledovaneSpisy.FormatovatSpisovouZnacku(plnaSpisovaZnacka)); //odebrání spisu z nově založených spisů
 
                 // Spárování ISIR zpráv se spisem asynchronně
+                int idSpisu = m_id.Value;
+                int? idPobocka = (int?)luePobocka.EditValue;
                 Task.Factory.StartNew(() =>
                 {
-                    DS.GUI.Entity.ESpis.SparovatZpravy(m_id.Value,
-                        (int?)luePobocka.EditValue,
+                    DS.GUI.Entity.ESpis.SparovatZpravy(idSpisu,
+                        idPobocka,
                         plnaSpisovaZnacka);
-                });
+                }).ContinueWith(t =>
+                {
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Rizeni_ZalozitSpis, "Nepodařilo se spárovat zprávy se spisem.", t.Exception, idSpisu, null, null);
+                }, System.Threading.CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
             }
             else
             {
@@ -300,7 +305,7 @@ namespace Insolvence.Klient
         private void ZalozitLhutyProManazeraKonkursu()
         {
             //pokud je zapnuté zobrazení v manažeru konkursu -> vložit lhůty pro manažer konkursu
-            if (chkZobrazitVManazeruKonkursu.Checked && !zobrazitVManazeruKonkursu)
+            if (chkZobrazitVManazeruKonkursu.Checked && !zobrazitVManazeruKonkursu && dtpPrezkumneJednani.EditValue != null && dtpPrezkumneJednani.EditValue != DBNull.Value)
             {
                 var zakladniDatum = Convert.ToDateTime(dtpPrezkumneJednani.EditValue).AddHours(9); //z přezkumného jednání vzniknou lhůty
                 ZalozitLhutuDleNastaveni(EL.ETypLhuty.ZpravaOStavuRizeni, zakladniDatum.AddDays(90));
