@@ -126,12 +126,24 @@ namespace Insolvence.Klient
 
             // The bitmap is decoded only to check its size. The limit is inclusive, so exactly
             // 640x128 passes. What gets stored is the raw file bytes, not a re-encoded image.
-            Image img = new Bitmap(fDialog.FileName);
-            if (img.Width > 640
-                || img.Height > 128)
+            Image img;
+            try
             {
-                Msg.Stopka($"Vybrali jste příliš velký obrázek ({img.Width}x{img.Height}). Maximální povolená velikost je 640x128 px. Obrázek nebude uložen.");
+                img = new Bitmap(fDialog.FileName);
+            }
+            catch (Exception)
+            {
+                Msg.KritickaChyba("Obrázek podpisu se nepodařilo načíst!");
                 return;
+            }
+            using (img)
+            {
+                if (img.Width > 640
+                    || img.Height > 128)
+                {
+                    Msg.Stopka($"Vybrali jste příliš velký obrázek ({img.Width}x{img.Height}). Maximální povolená velikost je 640x128 px. Obrázek nebude uložen.");
+                    return;
+                }
             }
 
 
