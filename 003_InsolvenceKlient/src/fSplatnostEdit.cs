@@ -156,6 +156,7 @@ namespace Insolvence.Klient
                 catch (Exception ex)
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.GuiProvedenaAkce, $"Nastala databázová chyba při ukládání údajů splatnosti pohledávky.", ex, m_id_rizeni, $"ID POHLEDAVKY:{m_id_pohledavky}, ID SPLATNOSTI:{m_id_splatnosti}");
+                    return;
                 }
             }
             else
@@ -175,7 +176,7 @@ namespace Insolvence.Klient
                     }
                     else
                     {
-                        // Returning here skips the close below, unlike the exception paths.
+                        // Returning here skips the close below, as the exception paths do.
                         fChyboveHlaseni.ZobrazitDialogBezOdeslani(EUdalostTyp.GuiPridaniZaznamu, $"Nepodařilo se přidat splatnost pohledávky, databáze nevrátila nové ID.", null, m_id_rizeni, $"ID POHLEDAVKY:" + m_id_pohledavky.ToString());
                         return;
                     }
@@ -183,13 +184,13 @@ namespace Insolvence.Klient
 
                 catch (Exception ex)
                 {
-                    // After an exception the form still falls through and closes with OK.
+                    // After an exception the form stays open.
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.GuiPridaniZaznamu, $"Nastala databázová chyba při přidávání splatnosti pohledávky.", ex, m_id_rizeni, $"POPIS SPLATNOSTI:{memoPopis.Text.Trim()}");
+                    return;
                 }
             }
 
-            // Every save path except a missing new Id ends here, whether or not the write
-            // succeeded.
+            // Every save path except a missing new Id or a database exception ends here.
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
