@@ -134,6 +134,8 @@ namespace Insolvence.Klient
 
             catch (Exception ex)
             {
+                Obecne.EUdalost.ZapsatAReportovatProblem(udalostTyp: Obecne.EUdalostTyp.KLIENT_ERROR, text: "Nepodařilo se zobrazit náhled tiskové sestavy", ex: ex);
+                XtraMessageBox.Show("Nepodařilo se zobrazit náhled tiskové sestavy.\n" + ex.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -203,6 +205,8 @@ namespace Insolvence.Klient
 
             catch (Exception ex)
             {
+                Obecne.EUdalost.ZapsatAReportovatProblem(udalostTyp: Obecne.EUdalostTyp.KLIENT_ERROR, text: "Nepodařilo se vytisknout tiskovou sestavu", ex: ex);
+                XtraMessageBox.Show("Nepodařilo se vytisknout tiskovou sestavu.\n" + ex.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             finally
@@ -257,6 +261,9 @@ namespace Insolvence.Klient
 
             catch (Exception ex)
             {
+                Obecne.EUdalost.ZapsatAReportovatProblem(udalostTyp: Obecne.EUdalostTyp.KLIENT_ERROR, text: "Nepodařilo se exportovat tiskovou sestavu do PDF", ex: ex);
+                XtraMessageBox.Show("Nepodařilo se exportovat tiskovou sestavu do PDF.\n" + ex.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             finally
@@ -264,14 +271,14 @@ namespace Insolvence.Klient
                 Cursor = Cursors.Default;
             }
             Cursor = Cursors.Default;
-            // This runs after the try block even when the export threw, so the user may be offered
-            // a file that was not written, and the form closes either way.
+            // This runs only after a successful export; a failed export returns above and the form
+            // stays open.
             if (!Obecne.GUI.Tridy.Sdilene.NeotviratSouboryPoExportu)
             {
                 if (Msg.DotazAnoNe("Export byl proveden. Chcete otevřít vyexportovaný soubor?", "Otevření souboru") == DialogResult.Yes)
                     System.Diagnostics.Process.Start(savPDF.FileName);
             }
-            // The form closes after every confirmed export attempt, whether or not the file was
+            // The form closes after every successful export, whether or not the file was
             // opened.
             Close();
         }
