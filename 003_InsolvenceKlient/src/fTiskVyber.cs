@@ -414,7 +414,7 @@ namespace Insolvence.Klient
 
             // Tables[0] is the only table each typed dataset is filled into. Fewer than one row
             // ends the action here, before any report is shown or logged.
-            if (_ds.Tables[0].Rows.Count < 1)
+            if (_ds == null || _ds.Tables[0].Rows.Count < 1)
             {
                 Msg.Stopka("Nebyly nalezeny žádné záznamy!");
                 // A plain Exception is used only to unwind. The button handlers catch it without a
@@ -1029,8 +1029,8 @@ namespace Insolvence.Klient
         #region  eventy formulare
 
         /// <summary>
-        /// Any exception from building the report is swallowed. The cursor is restored either way,
-        /// and the user has usually already seen a message from NactiData.
+        /// An exception from building the report is shown, except the plain one NactiData throws
+        /// after its own message. The cursor is restored either way.
         /// </summary>
         private void btnNahled_Click(object sender, EventArgs e)
         {
@@ -1040,8 +1040,12 @@ namespace Insolvence.Klient
                 NastaveniSestavy(true, false, false);
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (ex.GetType() != typeof(Exception))
+                {
+                    Msg.Stopka(ex.Message);
+                }
             }
             this.Cursor = Cursors.Default;
         }
@@ -1054,8 +1058,12 @@ namespace Insolvence.Klient
                 NastaveniSestavy(false, true, false);
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (ex.GetType() != typeof(Exception))
+                {
+                    Msg.Stopka(ex.Message);
+                }
             }
             this.Cursor = Cursors.Default;
         }
@@ -1068,8 +1076,12 @@ namespace Insolvence.Klient
                 NastaveniSestavy(false, false, true);
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (ex.GetType() != typeof(Exception))
+                {
+                    Msg.Stopka(ex.Message);
+                }
             }
             this.Cursor = Cursors.Default;
         }
@@ -1162,9 +1174,9 @@ namespace Insolvence.Klient
                         }
                         break;
                     case VybranaSestava.PodlePrihlasenychCastek:
-                        XtraReportDesignerExtensions.ShowDesigner(new repSouhrnNeprezkoumavane()
+                        XtraReportDesignerExtensions.ShowDesigner(new repSouhrnVeriteluDlePrihlasek(false, chkPoprene.Checked, chkZajistene.Checked, chkPodminene.Checked)
                         {
-                            DataSource = (dsTiskZbyle)NactiData()
+                            DataSource = (dsRepSeznamVeritelu)NactiData()
                         });
                         this.Cursor = Cursors.Default;
                         break; 
@@ -1176,9 +1188,9 @@ namespace Insolvence.Klient
                         this.Cursor = Cursors.Default;
                         break;
                     case VybranaSestava.PrehledUspokojeni:
-                        XtraReportDesignerExtensions.ShowDesigner(new repSouhrnPodrobnyPoPrezkumu()
+                        XtraReportDesignerExtensions.ShowDesigner(new repSouhrnVeriteluDleSpravceUspokojeni(false, chkPoprene.Checked, chkZajistene.Checked, chkPodminene.Checked)
                         {
-                            DataSource = (dsTisk)NactiData()
+                            DataSource = (dsRepSeznamVeritelu)NactiData()
                         });
                         this.Cursor = Cursors.Default;
                         break;
@@ -1193,8 +1205,9 @@ namespace Insolvence.Klient
         /// <summary>
         /// Exports the selected report's data through one generic layout, repSouhrnExport, as .xls.
         /// The file is chosen before any data is loaded, so cancelling does no database work. After
-        /// success the user may open the file, and the dialog closes. Errors are swallowed, and the
-        /// finally block restores the cursor.
+        /// success the user may open the file, and the dialog closes. Errors other than the plain
+        /// one NactiData throws after its own message are shown, and the finally block restores
+        /// the cursor.
         /// </summary>
         private void btnExportDoXLS_Click(object sender, EventArgs e)
         {
@@ -1218,6 +1231,8 @@ namespace Insolvence.Klient
                         rep.DataSource =(dsRepSeznamVeritelu)NactiData();
                         break;
                     case VybranaSestava.PodleSpravcePoPrihlaskach:
+                    case VybranaSestava.PodleSpravcePoPrihlaskachRozsireny:
+                    case VybranaSestava.PodlePrihlasenychPoPrihlaskachRozsireny:
                         rep.DataSource =(dsSeznamPrihlasekV)NactiData();
                         break;
                     case VybranaSestava.PohledavkyVeVyzve:
@@ -1242,8 +1257,12 @@ namespace Insolvence.Klient
                 Close();
                 return;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (ex.GetType() != typeof(Exception))
+                {
+                    Msg.Stopka(ex.Message);
+                }
                 return;
             }
             finally
