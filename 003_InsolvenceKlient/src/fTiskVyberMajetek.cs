@@ -21,6 +21,7 @@ namespace Insolvence.Klient
         private List<MajetekSeznamView> _majetek;
         private DateTime m_sm_vytvoren;
         private DateTime m_sm_aktualizovan;
+        private bool m_chybaNacteniSM = false;
 
         public fTiskVyberMajetek(List<MajetekSeznamView> majetek, int id_rizeni)
         {
@@ -68,9 +69,10 @@ namespace Insolvence.Klient
                 deVytvoreni.EditValue = m_sm_vytvoren;
                 deAktualizace.EditValue = m_sm_aktualizovan;
             }
-            catch
+            catch (Exception ex)
             {
-                // do nothing
+                m_chybaNacteniSM = true;
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaPrace, "Načtení data vytvoření/aktualizace soupisu majetkové podstaty se nezdařilo.", ex, null, null);
             }
         }
 
@@ -92,6 +94,9 @@ namespace Insolvence.Klient
         /// </summary>
         private void UlozitDataSM()
         {
+            if (m_chybaNacteniSM)
+                return;
+
             DateTime datumVytvoreni = deVytvoreni.EditValue == null ? DateTime.Now
                 : Convert.ToDateTime(deVytvoreni.EditValue);
             DateTime datumAktualizace = deAktualizace.EditValue == null ? DateTime.Now
@@ -105,7 +110,7 @@ namespace Insolvence.Klient
             }
 
             // The fields take the new values before the UPDATE, so they hold them even if the
-            // write throws. Write errors are swallowed.
+            // write throws. Write errors are shown to the user.
             m_sm_vytvoren = datumVytvoreni;
             m_sm_aktualizovan = datumAktualizace;
 
@@ -120,9 +125,9 @@ namespace Insolvence.Klient
 
                 Database.DB.ExecuteNonQueryStatic(sql, p);
             }
-            catch
+            catch (Exception ex)
             {
-                // do nothing
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaPrace, "Uložení data vytvoření/aktualizace soupisu majetkové podstaty se nezdařilo.", ex, null, null);
             }
         }
 
