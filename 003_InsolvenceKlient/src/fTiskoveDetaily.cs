@@ -23,6 +23,7 @@ namespace Insolvence.Klient
         /// </summary>
         private readonly SortedSet<int> m_CislaPrihlasek;
         private int m_indexPrihlasky;
+        private bool m_ulozitSelhalo;
 
         internal DevExpress.XtraEditors.SimpleButton btnUlozit;
         internal DevExpress.XtraEditors.SimpleButton btnStorno;
@@ -96,8 +97,8 @@ namespace Insolvence.Klient
                 dbPar.Add("@id_rizeni", m_id_rizeni);
                 dbPar.Add("@poradi_prihlasky", m_poradi_prihlasky);
                 // SingleRow and CloseConnection let the connection close when the reader is
-                // disposed. With no row, the boxes keep their previous text, so after moving to a
-                // claim that has no saved details, the last claim's texts remain.
+                // disposed. With no row, the boxes are cleared, so texts of the previous claim
+                // do not remain.
                 var rd = (System.Data.SqlClient.SqlDataReader)DB.ExecuteReaderStatic(strDotaz, dbPar, System.Data.CommandType.Text, closeConnection: true, System.Data.CommandBehavior.SingleRow | System.Data.CommandBehavior.CloseConnection);
                 using (rd)
                 {
@@ -110,6 +111,13 @@ namespace Insolvence.Klient
                         this.txtDalsiOkolnosti.Text = rd.IsDBNull(2) ? string.Empty : rd.GetString(2);
                         this.txtVysledekPrezkumu.Text = rd.IsDBNull(3) ? string.Empty : rd.GetString(3);
                     }
+                    else
+                    {
+                        this.txtStanoviskoDluznika.Text = string.Empty;
+                        this.txtStanoviskoSpravce.Text = string.Empty;
+                        this.txtDalsiOkolnosti.Text = string.Empty;
+                        this.txtVysledekPrezkumu.Text = string.Empty;
+                    }
                 }
             }
             catch (Exception ex)
@@ -121,20 +129,22 @@ namespace Insolvence.Klient
 
         private void btnUlozit_Click(object sender, EventArgs e)
         {
-            // UlozData sets DialogResult to None on failure, but the next line overwrites it with
-            // OK, so the dialog closes even when saving failed.
+            // The dialog stays open when saving failed.
             this.UlozData();
+            if (m_ulozitSelhalo)
+                return;
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
 
         /// <summary>
         /// Saves all four texts of the current claim through one stored procedure call, keyed by
-        /// proceeding and claim number. Errors are shown and not rethrown, so callers cannot tell
-        /// whether the save succeeded.
+        /// proceeding and claim number. Errors are shown and not rethrown; a failure is recorded
+        /// in m_ulozitSelhalo.
         /// </summary>
         private void UlozData()
         {
+            m_ulozitSelhalo = false;
             try
             {
                 string strProc = "SPS_PRIHLASKA_TISK_DETAIL";
@@ -153,6 +163,7 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.AZM007, "Nastala chyba databáze při ukládání tiskových detailů přihlášky.", ex, m_id_rizeni, "PORADI PRIHLASKY:" + m_poradi_prihlasky.ToString(), null);
+                m_ulozitSelhalo = true;
                 this.DialogResult = System.Windows.Forms.DialogResult.None;
             }
         }
@@ -278,10 +289,11 @@ namespace Insolvence.Klient
 
         private void btnDalsiPrihlaska_Click(object sender, EventArgs e)
         {
-            // The current claim is saved before moving. A save failure only shows the error dialog
-            // and navigation still goes ahead, so the unsaved text is replaced by the next claim's
-            // data.
+            // The current claim is saved before moving. A save failure shows the error dialog
+            // and navigation does not go ahead.
             this.UlozData();
+            if (m_ulozitSelhalo)
+                return;
             // Wraps around: past the last claim it returns to the first. With a single claim this
             // reloads the same one.
             if (Enumerable.Count(m_CislaPrihlasek) > m_indexPrihlasky + 1)
@@ -303,6 +315,8 @@ namespace Insolvence.Klient
         private void btnPredchoziPrihlaska_Click(object sender, EventArgs e)
         {
             this.UlozData();
+            if (m_ulozitSelhalo)
+                return;
             // Wraps to the last claim when at the first. For example, with claims {1, 4, 7} and
             // index 0, it moves to index 2, claim 7.
             if (m_indexPrihlasky > 0)

@@ -74,5 +74,36 @@ namespace Insolvence.Klient.Tests
                 pohledavky.OrderBy(p => p.PoradiPohledavky).Select(p => (p.Prihlaska.PoradiPrihlasky.Value, p.PoradiPohledavky.Value, p.Celkem, p.VyseNezajisteni, p.PovahaPodrizena)));
             Assert.All(pohledavky, p => Assert.Equal(banka.IdVeritel, p.IdVeritel));
         }
+
+        // Tiskové detaily přihlášky (tlačítko Tiskové detaily v přihláškách): stanovisko zapsané u první přihlášky se
+        // při přechodu na další přihlášku uloží k první; další přihláška bez detailů má pole prázdná a uloží se bez něj.
+        [Fact]
+        public void TiskoveDetailyPrihlaskySePriPrechoduNaDalsiNeprenesou()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            EVeritel banka = ZakladPrihlasek.Veritel("Alfa banka a.s.", "45317054"), obec = ZakladPrihlasek.Veritel("Obec Lhota", "00123456");
+            List<string> dialogy = ZakladPrihlasek.Zadat(spis, 1, banka, 1, 10000m, 0m);
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 2, obec, 2, 5000m, 0m));
+            string naDalsi = null;
+            dialogy.AddRange(ZakladSpisu.Dialogy(() =>
+            {
+                using (var okno = new fTiskoveDetaily(spis.IdSpis.Value, 1))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    okno.txtStanoviskoDluznika.Text = "Dlužník pohledávku uznává.";
+                    okno.btnDalsiPrihlaska.PerformClick();
+                    naDalsi = okno.txtStanoviskoDluznika.Text;
+                    okno.btnUlozit.PerformClick();
+                    if (!okno.IsDisposed)
+                        okno.Close();
+                }
+            }));
+            string Stanovisko(int prihlaska) => Convert.ToString(Database.DB.ExecuteScalarStatic(
+                "SELECT stanovisko_dluznika FROM tbl_prihlaska_tisk_detail WHERE id_rizeni = @id AND poradi_prihlasky = @prihlaska",
+                new Database.DBParametry { { "@id", spis.IdSpis.Value }, { "@prihlaska", prihlaska } }));
+            Assert.Equal(("", "Dlužník pohledávku uznává.", ""), (naDalsi, Stanovisko(1), Stanovisko(2)));
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+        }
     }
 }
