@@ -12,6 +12,9 @@ namespace Insolvence.Klient
     {
         public ETypMajetku Typ { get; set; }
 
+        private bool _jeNovy;
+        private bool _ulozeno;
+
         public fTypMajetkuEdit(ETypMajetku typ)
         {
 
@@ -37,6 +40,7 @@ namespace Insolvence.Klient
                 if (Typ is null)
                 {
                     Typ = new ETypMajetku();
+                    _jeNovy = true;
                 }
                 else
                 {
@@ -58,10 +62,11 @@ namespace Insolvence.Klient
             {
                 (((ETypMajetku)BindingSourceTypMajetku.DataSource))
                     .UlozitNeboVytvorit();
+                _ulozeno = true;
             }
             catch (Exception ex)
             {
-                if (Typ is object)
+                if (!_jeNovy)
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ChybaPriSave, "Nepodařilo se uložit typ majetku", ex, null, $"ID TYP MAJETKU:{Typ?.Id}", null);
                 }
@@ -78,6 +83,10 @@ namespace Insolvence.Klient
             if (DxValidationProvider1.Validate())
             {
                 var novyTyp = (ETypMajetku)BindingSourceTypMajetku.DataSource;
+                if (novyTyp is null)
+                {
+                    return;
+                }
 
                 // The bound object already holds the edited subcategory, so the stored record is
                 // reloaded by Id to compare against.
@@ -92,7 +101,10 @@ namespace Insolvence.Klient
                 }
 
                 UlozitData();
-                Close();
+                if (_ulozeno)
+                {
+                    Close();
+                }
             }
         }
     }
