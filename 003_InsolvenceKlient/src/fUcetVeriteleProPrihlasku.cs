@@ -36,10 +36,11 @@ namespace Insolvence.Klient
                     btn_odebrat_BS.Enabled = true;
                     ZvolitRadekDleID((int)BankovniSpojeni.IdBankovniUcet);
 
-                    // This reads the focused row after ZvolitRadekDleID has selected the account,
-                    // to build the displayed text for the original account.
-                    var uctyAktivni = (EBankovniUcet)grvBankovniUcty.FocusedRowObject;
-                    _puvodniUcet = IRIS_Funkce.FormatovatCisloUctu(uctyAktivni.Predcisli, uctyAktivni.CisloUctu, uctyAktivni.KodBanky);
+                    // This reads the row of the original account by its Id, to build the displayed
+                    // text for the original account.
+                    var uctyAktivni = grvBankovniUcty.GetRow(grvBankovniUcty.LocateByValue("Id", (int)BankovniSpojeni.IdBankovniUcet)) as EBankovniUcet;
+                    if (uctyAktivni != null)
+                        _puvodniUcet = IRIS_Funkce.FormatovatCisloUctu(uctyAktivni.Predcisli, uctyAktivni.CisloUctu, uctyAktivni.KodBanky);
                 }
                 else
                 {
@@ -118,8 +119,11 @@ namespace Insolvence.Klient
             BankovniSpojeni.SS = UBankSymboly1.SS;
             BankovniSpojeni.KS = UBankSymboly1.KS;
             // At most one row is selected, because SelectionChanged keeps it that way.
-            var radekTable = grvBankovniUcty.GetSelectedRows().FirstOrDefault();
-            BankovniUcet = (EBankovniUcet)grvBankovniUcty.GetRow(radekTable);
+            // No row is selected only when the original account is not in the list; it is then
+            // loaded by its kept id.
+            var radekTable = grvBankovniUcty.GetSelectedRows();
+            BankovniUcet = radekTable.Length > 0 ? (EBankovniUcet)grvBankovniUcty.GetRow(radekTable[0])
+                : EBankovniUcet.Nacist(BankovniSpojeni.IdBankovniUcet.Value);
 
             Close();
         }
