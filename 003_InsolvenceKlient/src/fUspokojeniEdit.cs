@@ -98,7 +98,7 @@ namespace Insolvence.Klient
             if (PohledavkaUspokojovani.MiraUspokojeni < 0)
             {
                 Msg.Varovani("Hodnota musí být v rozsahu 0 až " +
-                             ((100 * txtNarokZbyva.Value) / txtNarokCelkem.Value).ToString() + " %");
+                             (txtNarokCelkem.Value == 0 ? 0 : (100 * txtNarokZbyva.Value) / txtNarokCelkem.Value).ToString() + " %");
                 PohledavkaUspokojovani.Castka = 0;
                 PohledavkaUspokojovani.MiraUspokojeni = 0;
             }
