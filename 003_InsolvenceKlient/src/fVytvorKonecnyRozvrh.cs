@@ -65,18 +65,17 @@ namespace Insolvence.Klient
                 cmd.Parameters.AddWithValue("@id_rizeni", m_id_rizeni);
 
                 cmd.CommandText = "SELECT odmena_spravce_castecny FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                // Convert.ToDecimal turns a null result (no row) into 0 but throws on a database
-                // NULL. An exception here skips every later load and the title change, because the
-                // catch is empty.
-                this.txtOdmenaVCastecnem.EditValue = System.Convert.ToDecimal(cmd.ExecuteScalar());
+                // A null result (no row) and a database NULL both become 0. An exception here
+                // skips every later load and the title change; a database error is reported.
+                this.txtOdmenaVCastecnem.EditValue = NaCislo(cmd.ExecuteScalar());
 
                 cmd.CommandText = "SELECT k_rozpocteni_castecny FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                this.txtVyplacenoVCastecnem.EditValue = System.Convert.ToDecimal(cmd.ExecuteScalar());
+                this.txtVyplacenoVCastecnem.EditValue = NaCislo(cmd.ExecuteScalar());
 
                 // TOP(1) has no ORDER BY, so the value comes from whichever row the server returns
                 // first.
                 cmd.CommandText = "SELECT TOP(1) celkova_vyse FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni";
-                this.txtCelkovaVyseNaroku.EditValue = System.Convert.ToDecimal(cmd.ExecuteScalar());
+                this.txtCelkovaVyseNaroku.EditValue = NaCislo(cmd.ExecuteScalar());
 
                 // ISNULL keeps the sum at 0 when no assets match. Assets flagged ne_do_majetku or
                 // tvori_predmet_zajisteni are left out of both sums.
@@ -101,6 +100,10 @@ namespace Insolvence.Klient
                     this.LabelControl5.Visible = false;
                 }
             }
+            catch (System.Data.SqlClient.SqlException ex)
+            {
+                Obecne.GUI.Formulare.Msg.DbChyba(ex);
+            }
             catch (System.Exception ex)
             {
             }
@@ -114,13 +117,17 @@ namespace Insolvence.Klient
             this.Close();
         }
 
+        private static decimal NaCislo(object hodnota)
+        {
+            return hodnota == null || hodnota == DBNull.Value ? 0m : System.Convert.ToDecimal(hodnota);
+        }
+
         private void txtCastkaKrozvrhu_EditValueChanged(System.Object sender, System.EventArgs e)
         {
             try
             {
-                // This subtracts only the fee. The calculation below also subtracts the partial
-                // payout, so the field shows whichever of the two ran last.
-                this.txtCastkaKRozpocteni.EditValue = System.Convert.ToDecimal(this.txtCastkaKrozvrhu.EditValue) - System.Convert.ToDecimal(this.txtOdmenaSpravce.EditValue);
+                // This subtracts the partial payout and the fee, as the calculation below does.
+                this.txtCastkaKRozpocteni.EditValue = System.Convert.ToDecimal(this.txtCastkaKrozvrhu.EditValue) - System.Convert.ToDecimal(this.txtVyplacenoVCastecnem.EditValue) - System.Convert.ToDecimal(this.txtOdmenaSpravce.EditValue);
                 // The satisfaction ratio is the creditors' amount divided by total claims, rounded
                 // to 10 places, so 250000 / 1000000 gives 0.25, shown as 25.000 %. If total claims
                 // are zero, the division throws, the catch below swallows it, and the ratio keeps
@@ -196,6 +203,7 @@ namespace Insolvence.Klient
                 // distribution, minus a 120000 fee, leaves 580000 for creditors. The button is
                 // hidden, but this handler is still called from code.
                 this.txtCastkaKRozpocteni.EditValue = System.Convert.ToDecimal(this.txtCastkaKrozvrhu.EditValue) - System.Convert.ToDecimal(this.txtVyplacenoVCastecnem.EditValue) - System.Convert.ToDecimal(this.txtOdmenaSpravce.EditValue);
+                this.txtProcUspokojeni.EditValue = Math.Round((txtCastkaKRozpocteni.Value / txtCelkovaVyseNaroku.Value), 10);
             }
             catch (System.Exception ex)
             {

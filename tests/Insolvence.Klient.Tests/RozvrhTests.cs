@@ -105,5 +105,37 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { (banka.IdVeritel.Value, 6000m, 0.5455m, 0m), (obec.IdVeritel.Value, 5000m, 0.4545m, 0m) }, Rozvrh(spis));
             Assert.DoesNotContain(dialogy.Concat(karta), d => d.StartsWith("fChyboveHlaseni"));
         }
+
+        // Konečný rozvrh po částečném: z částky k rozvrhu zapsané v okně konečného rozvrhu dostanou věřitelé jen to,
+        // co nerozvrhl částečný rozvrh (9000 - 3000 = 6000, poměrně 4000 a 2000).
+        [Fact]
+        public void KonecnyRozvrhRozvrhneCastkuBezCastecnehoRozvrhu()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            EVeritel banka = ZakladPrihlasek.Veritel("Alfa banka a.s.", "45317054"), obec = ZakladPrihlasek.Veritel("Obec Lhota", "00123456");
+            var dialogy = new List<string>();
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 1, banka, 1, 8000m, 2000m, ZakladPrezkumu.Stanovisko()));
+            dialogy.AddRange(ZakladPrihlasek.Zadat(spis, 2, obec, 2, 5000m, 0m, ZakladPrezkumu.Stanovisko()));
+            dialogy.AddRange(ZakladPrezkumu.HromadnaZmena(spis, 0));
+            dialogy.AddRange(ZakladPrezkumu.HromadnaZmena(spis, 1));
+            dialogy.AddRange(Pripravit(spis, o => o.btnPrezkum));
+
+            // částečný rozvrh 3000, pak konečný rozvrh 9000 (typ rozvrhu jako u tlačítka konečného rozvrhu)
+            foreach (var (vytvorit, castka) in new (Func<Form>, decimal)[] { (() => new fVytvorCastecnyRozvrh(spis.IdSpis.Value), 3000m),
+                (() => new fVytvorKonecnyRozvrh(spis.IdSpis.Value, ERozvrhInfo.Nacist(spis.IdSpis.Value).RozvrhPripraven), 9000m) })
+                dialogy.AddRange(ZakladSpisu.Dialogy(() =>
+                {
+                    using (var okno = vytvorit())
+                    {
+                        okno.Show();
+                        ZakladPrezkumu.Prvek<BaseEdit>(okno, "txtCastkaKrozvrhu").EditValue = castka;
+                        ZakladPrezkumu.Prvek<SimpleButton>(okno, "btnVytvorit").PerformClick();
+                        if (!okno.IsDisposed)
+                            okno.Close();
+                    }
+                }));
+            Assert.Equal(new[] { (2000m, 4000m), (1000m, 2000m) }, RozvrhView.NacistVse(spis.IdSpis.Value).Select(r => (r.CastecnyRozvrh, r.KonecnyRozvrh)));
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+        }
     }
 }
