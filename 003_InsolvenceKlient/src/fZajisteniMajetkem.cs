@@ -60,10 +60,16 @@ namespace Insolvence.Klient
             if (!Obecne.GUI.Tridy.Sdilene.Design && LicenseManager.UsageMode != LicenseUsageMode.Designtime)
             {
                 Cursor = Cursors.WaitCursor;
-                NacistData();
-                // Pushes the defaults set on the entity in code to the bound editors.
-                bsPohledavkaZajisteni.ResetBindings(false);
-                Cursor = Cursors.Default;
+                try
+                {
+                    NacistData();
+                    // Pushes the defaults set on the entity in code to the bound editors.
+                    bsPohledavkaZajisteni.ResetBindings(false);
+                }
+                finally
+                {
+                    Cursor = Cursors.Default;
+                }
                 // kvůli problémům s focusem, když se pohledávka zajišťuje na spisu v hlavním okně
                 spinPoradi.Focus();
             }
@@ -121,7 +127,7 @@ namespace Insolvence.Klient
                 // A new security gets the next free rank on the asset. Max over nullable ranks
                 // gives null when the asset has no securities yet, so the rank starts at 1;
                 // otherwise it is one above the highest, e.g. existing ranks 1, 2, 4 give 5.
-                _pohledavkaZajisteni.Poradi = EPohledavkaZajisteni.NacistVsePodleMajetku(_pohledavkaZajisteni.IdMajetek.Value).Max(pm => pm.Poradi);
+                _pohledavkaZajisteni.Poradi = _pohledavkaZajisteni.IdMajetek.HasValue ? EPohledavkaZajisteni.NacistVsePodleMajetku(_pohledavkaZajisteni.IdMajetek.Value).Max(pm => pm.Poradi) : null;
 
                 if (_pohledavkaZajisteni.Poradi == null)
                     _pohledavkaZajisteni.Poradi = 1;
@@ -496,7 +502,7 @@ namespace Insolvence.Klient
                         }
                         catch (Exception ex)
                         {
-                            Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Zmena,
+                            Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ChybaDatabaze,
                                 "Nastala databázová chyba při přidávání zajištění pohledávky majetkem.", ex, _idSpis,
                                 $"ID MAJETKU:{_pohledavkaZajisteni.IdMajetek}, ID POHLEDAVKY:{_pohledavkaZajisteni.IdPohledavka}");
                             return;
@@ -505,7 +511,7 @@ namespace Insolvence.Klient
                 }
                 catch (Exception ex)
                 {
-                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Zmena,
+                    Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ChybaDatabaze,
                         "Nastala databázová chyba při přidávání zajištění pohledávky majetkem.", ex, _idSpis,
                         $"ID MAJETKU:{_pohledavkaZajisteni.IdMajetek}, ID POHLEDAVKY:{_pohledavkaZajisteni.IdPohledavka}");
                     return;
@@ -533,6 +539,8 @@ namespace Insolvence.Klient
         [System.Diagnostics.DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+                components.Dispose();
             base.Dispose(disposing);
         }
 
