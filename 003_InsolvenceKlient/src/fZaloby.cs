@@ -633,6 +633,10 @@ namespace Insolvence.Klient
 			int id_pohledavky = m_id_pohledavka;
 			int id_lhuty;
 
+			// A new suit is saved first so that the deadline is linked to its real id.
+			if (m_id_zaloba == 0 && (!DxValidationProvider1.Validate() || !UlozitData()))
+				return;
+
 			// If a deadline of this type is already linked to the suit, it is opened for editing
 			// instead of a second one being created.
 			int id_lhuty_odkaz = fZalobyVyhledat.LhutaZaloby(m_id_zaloba, id_typu_lhuty);
