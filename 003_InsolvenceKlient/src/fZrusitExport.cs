@@ -53,8 +53,8 @@ namespace Insolvence.Klient
             try
             {
                 // Each case is updated in its own call with no shared transaction. If one call
-                // throws, the earlier cases stay cleared but remain in the grid, because the rows
-                // are only removed after the loop.
+                // throws, the earlier cases stay cleared and their rows are removed in the catch
+                // block.
                 foreach (OddluzeniZruseniExportuView oddluzeni in oddluzeniKExportu)
                 {
                     BankImport.EPlatebniPrikaz.ZrusitDatumExportu(oddluzeni.IdRizeni, oddluzeni.DatumExportu);
@@ -67,6 +67,7 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
+                OdstranitRadkyZGridu(oddluzeniKOdstraneni);
                 // The detail shows the export date of the first selected case only, not of the
                 // case that failed.
                 fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba,
