@@ -95,7 +95,7 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, "Nastala chyba při načítání typů příchozích plateb. Nelze pokračovat, okno bude uzavřeno.", ex, null, $"ID DLUZNIK PRIJEM:{(bsDlunikPrijem.DataSource as EDluznikPrijem)?.IdDluznikPrijem}");
-                Close();
+                Load += (s, a) => Close();
             }
         }
 
