@@ -121,6 +121,7 @@ namespace Insolvence.Klient
                     btnPozastavit.Enabled = false;
                     txtStavDeponace.Text = "Pozastaveno";
                     txtStavDeponace.ForeColor = System.Drawing.Color.Maroon;
+                    m_deaktivace = true;
                 }
             }
         }
@@ -232,8 +233,8 @@ namespace Insolvence.Klient
                 {
                     lRezerva.Stanovena = cleDepozitCilova.Value;
                     lRezerva.Mesicne = cleDepozitMesicne.Value;
-                    // Saving does not undo a pause made in this dialog; otherwise saving after
-                    // pausing would turn the set-aside back on.
+                    // Saving does not undo a pause, whether made earlier or in this dialog;
+                    // otherwise saving after pausing would turn the set-aside back on.
                     if (m_deaktivace == false)
                     {
                         lRezerva.Deponovat = true;

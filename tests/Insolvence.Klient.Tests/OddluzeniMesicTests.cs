@@ -344,6 +344,35 @@ namespace Insolvence.Klient.Tests
             Assert.Contains(View.OddluzeniView.NacistVse(0, EOddluzeni.EOddluzeniFiltr.Vse), o => o.IdSpis == spis.IdSpis);
         }
 
+        // Nastavení deponace zálohy na odměnu (okno nastavení deponace ze stavu oddlužení): deponace pozastavená tlačítkem
+        // Pozastavit zůstane pozastavená i po pozdější změně měsíční částky a Uložit.
+        [Fact]
+        public void PozastavenaDeponaceZustanePoUlozeniNastaveniPozastavena()
+        {
+            ZakladSpisu.Pripravit();
+            int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1009/2026", 20000, 10000);
+            var hlaseni = new List<string>();
+            void Nastaveni(Action<faNastaveniRezervy> akce) => hlaseni.AddRange(ZakladSpisu.Dialogy(() =>
+            {
+                using (var okno = new faNastaveniRezervy(oddluzeni.Id, spis.IdSpis.Value, oddluzeni.IdAktualniMesic))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    akce(okno);
+                    if (!okno.IsDisposed)
+                        okno.Close();
+                }
+            }));
+            Nastaveni(okno => { okno.cleDepozitCilova.EditValue = 24000m; okno.cleDepozitMesicne.EditValue = 2000m; okno.btnUlozit.PerformClick(); });
+            Assert.True(ERezerva.Nacist(oddluzeni.Id).Deponovat);
+            Nastaveni(okno => okno.btnPozastavit.PerformClick());
+            Nastaveni(okno => { okno.cleDepozitMesicne.EditValue = 3000m; okno.btnUlozit.PerformClick(); });
+            var rezerva = ERezerva.Nacist(oddluzeni.Id);
+            Assert.Equal((false, 24000m, 3000m), (rezerva.Deponovat, rezerva.Stanovena, rezerva.Mesicne));
+            Assert.DoesNotContain(hlaseni, h => h.StartsWith("fChyboveHlaseni"));
+        }
+
         /// <summary>Odpovědi uživatele v oknech a dotazech obrazovek měsíce: rozpočet se provede, výplata, přechody, datum splatnosti,
         /// uzavření a smazání se potvrdí (heslo přihlášeného uživatele); ostatní hlášení se zavřou.</summary>
         static DialogResult? Odpovedet(Form dialog, string text)
