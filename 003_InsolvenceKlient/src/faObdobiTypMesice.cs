@@ -59,6 +59,7 @@ namespace Insolvence.Klient
             if (!Obecne.GUI.Tridy.Sdilene.Design && LicenseManager.UsageMode != LicenseUsageMode.Designtime)
             {
                 NastavitCombaDleEnumu();
+                NastavitPlatceDPH();
                 // Cleared only after the lists are filled, so the amount handlers ignore value
                 // changes raised while the form loads.
                 _nacteni = false;
