@@ -58,10 +58,9 @@ namespace Insolvence.Klient
             catch (Exception ex)
             {
                 Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba, "Nastala databázová chyba při načítání seznamu typů pravidelných plateb. Nelze pokračovat.", ex, _spis.IdSpis);
-                // OK is set even on failure, so the caller cannot tell a failed load from a
-                // successful save by the result alone.
-                DialogResult = DialogResult.OK;
-                Close();
+                // After a failed load the form closes as soon as it is loaded and reports Cancel,
+                // so the caller does not take it for a successful save.
+                Load += (sender, args) => { DialogResult = DialogResult.Cancel; Close(); };
             }
         }
 
