@@ -48,6 +48,7 @@ namespace Insolvence.Klient
             // Access rules are applied only at run time, never in the designer.
             if (!Obecne.GUI.Tridy.Sdilene.Design && System.ComponentModel.LicenseManager.UsageMode != System.ComponentModel.LicenseUsageMode.Designtime)
             {
+                lblPopisSpecialniAkce.Text = "";
                 Obecne.GUI.Tridy.Omezeni.NastavitPristup(Controls);
             }
         }
