@@ -519,8 +519,8 @@ public class faPrednostniPlatbaEdit : Obecne.GUI.Formulare.FormBase
         catch (Exception ex)
         {
             Obecne.GUI.Formulare.fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.EChybaNacitaniDat, "Nastala databázová chyba při načítání seznamu typů přednostních plateb. Nelze pokračovat.", ex, _spis.IdSpis);
-            DialogResult = DialogResult.OK;
-            Close();
+            // Closing here, before the form has a handle, would dispose it before the caller shows it.
+            Load += (sender, args) => { DialogResult = DialogResult.Cancel; Close(); };
         }
     }
 
