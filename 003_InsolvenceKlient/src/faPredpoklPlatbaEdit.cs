@@ -76,8 +76,7 @@ namespace Insolvence.Klient
                 // Without the type list the required type field cannot be filled, so the dialog
                 // reports the error and closes.
                 fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Chyba_DatabazoveOperace, "Nastala databázová chyba při načítání seznamu typů příchozích plateb. Nelze pokračovat.", ex, _spis.IdSpis);
-                DialogResult = DialogResult.OK;
-                this.Close();
+                this.Load += (s, e) => { DialogResult = DialogResult.Cancel; this.Close(); };
             }
         }
 
