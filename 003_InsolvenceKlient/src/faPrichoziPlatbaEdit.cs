@@ -404,6 +404,11 @@ namespace Insolvence.Klient
           {
             db.BeginTransaction();
 
+            // On a rollback the form goes back to this object, with the Id that VytvoritSVratkou
+            // gave it cleared, so the next save inserts again.
+            EPrichoziPlatby puvodni = this.PrichoziPlatba;
+            bool ulozeno = false;
+
             try
             {
               // The binding source is replaced with the object that VytvoritSVratkou returns.
@@ -422,6 +427,8 @@ namespace Insolvence.Klient
                 if(_bankovniOperace.IdParovani != 0)
                 {
                   db.RollbackTransaction();
+                  this.bsPrichoziPlatba.DataSource = puvodni;
+                  puvodni.Id = null;
                   Msg.Informace("Pro vybranou bankovní transakci již byl vytvořen příjem/vytvořena příchozí platba.");
                   return;
                 }
@@ -435,9 +442,10 @@ namespace Insolvence.Klient
               }
 
               // Statistics are recalculated and the change event is raised only after the commit.
-              // A failure in those steps lands in the catch below, which calls RollbackTransaction
-              // after the commit has already happened.
+              // A failure in those steps lands in the catch below, which then skips the rollback
+              // and lets the dialog close, because the payment is already stored.
               db.CommitTransaction();
+              ulozeno = true;
 
               EOddluzeni.PrepocitatStatistiku(PrichoziPlatba.IdOddluzeni);
 
@@ -447,13 +455,19 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
-              db.RollbackTransaction();
+              if (!ulozeno)
+              {
+                db.RollbackTransaction();
+                this.bsPrichoziPlatba.DataSource = puvodni;
+                puvodni.Id = null;
+              }
 
               fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.UvolneniPredmetuSpravyDluznika,
                 "Nastala databázová chyba při vytváření příchozí platby.", ex, m_id_rizeni,
                 "ID ODDLUZENI:" + PrichoziPlatba.IdOddluzeni);
 
-              return;
+              if (!ulozeno)
+                return;
             }
           }
         }
