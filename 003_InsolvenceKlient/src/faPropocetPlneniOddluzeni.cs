@@ -90,9 +90,9 @@ namespace Insolvence.Klient
             bool? platceDph;
             try
             {
-                // A missing VAT flag from the loaded administrator is treated as a payer here, so
-                // the null check below never fires after a successful load.
-                platceDph = ESpravce.Nacist(spis.IdSpravce).PlatceDPH ?? true;
+                // A missing VAT flag from the loaded administrator stays null here, so the null
+                // check below can warn the user.
+                platceDph = ESpravce.Nacist(spis.IdSpravce).PlatceDPH;
             }
             catch (Exception ex)
             {
