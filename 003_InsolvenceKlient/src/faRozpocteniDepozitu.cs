@@ -272,6 +272,7 @@ namespace Insolvence.Klient
             using (DB db = new DB(true)) // ve výchozím databázovém kontextu jsou již uloženy nove hodnoty uznáno popřeno, s nimiž se pracuje a přepočítávají, a ukládají
             {
                 db.BeginTransaction();
+                bool potvrzeno = false;
                 try
                 {
                     // aktuální stav deponace ve všech parametrech ve společném kontextu
@@ -300,6 +301,7 @@ namespace Insolvence.Klient
                     prepocetOddluzeni.PrepocetCastek(true, true);
 
                     db.CommitTransaction();
+                    potvrzeno = true;
 
                     // Statistics and the change event run only after commit, so listeners never
                     // see uncommitted data.
@@ -338,11 +340,17 @@ namespace Insolvence.Klient
                 }
                 catch (Exception ex)
                 {
-                    // Any failure rolls back the whole settlement and keeps the dialog open with
-                    // its values for another attempt.
-                    db.RollbackTransaction();
+                    // A failure before commit rolls back the whole settlement and keeps the dialog
+                    // open with its values for another attempt; after commit the dialog closes.
+                    if (!potvrzeno)
+                    {
+                        db.RollbackTransaction();
+                    }
                     fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Oddluzeni_RozpocteniDepozituUznaniVeritele, "Nastala chyba databáze při rozpočítávání depozitu.", ex, oddluzeni.IdRizeni, "ID ODDLUZENI:" + oddluzeni.Id.ToString());
-                    return;
+                    if (!potvrzeno)
+                    {
+                        return;
+                    }
                 }
             }
             // nastaví se dialogové OK
