@@ -171,10 +171,10 @@ namespace Insolvence.Klient
             if (e.CloseReason == CloseReason.UserClosing)
             {
                 // The grid's data source holds a list only after a successful load. If the first
-                // load failed, it still holds the design-time type, and this cast throws. The
+                // load failed, it still holds the design-time type, and no total is checked. The
                 // check compares with exactly 1, so a total such as 0.9999999999 also triggers the
                 // warning.
-                decimal soucetPodilu = ((List<MesicniParametryVeriteView>)bsMesicniParametryVeritelu.DataSource).Sum(p => p.ProcentoPodilu);
+                decimal soucetPodilu = (bsMesicniParametryVeritelu.DataSource as List<MesicniParametryVeriteView>)?.Sum(p => p.ProcentoPodilu) ?? 1m;
                 if (soucetPodilu != 1m && Msg.DotazAnoNe("Součet podílů všech věřitelů není roven přesných 100 %! Chcete přesto zavřít okno?", "Varování", PredvoleneTlacitko.Ne) != DialogResult.Yes)
                 {
                     e.Cancel = true;
@@ -343,8 +343,9 @@ namespace Insolvence.Klient
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Msg.DbChyba(ex);
                 }
             }
             NacistGrid();
