@@ -88,7 +88,7 @@ namespace Insolvence.Klient
 					);
 				// If the load fails, the error is shown and the dialog ends with Cancel.
 				this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-				this.Close();
+				this.Load += (s, a) => { this.DialogResult = System.Windows.Forms.DialogResult.Cancel; this.Close(); };
 			}
 
 			try
@@ -107,7 +107,7 @@ namespace Insolvence.Klient
 					"ID ODDLUZENI:" + id_oddluzeni.ToString()
 					);
 				this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-				this.Close();
+				this.Load += (s, a) => { this.DialogResult = System.Windows.Forms.DialogResult.Cancel; this.Close(); };
 			}
 		}
 		#endregion
@@ -143,7 +143,9 @@ namespace Insolvence.Klient
 						}
 						break;
 					case DevExpress.XtraEditors.Controls.ButtonPredefines.Right: // Posun doprava
-						lueMesic.EditValue = Convert.ToInt32(lueMesic.EditValue) + 1;
+						int id_dalsi = Convert.ToInt32(lueMesic.EditValue) + 1;
+						if (lueMesic.Properties.GetDataSourceRowIndex(lueMesic.Properties.ValueMember, id_dalsi) >= 0)
+							lueMesic.EditValue = id_dalsi;
 						break;
 					case DevExpress.XtraEditors.Controls.ButtonPredefines.Redo: // Reset
 						// This restores the start month read in NacistData.
