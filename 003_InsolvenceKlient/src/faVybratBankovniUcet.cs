@@ -181,6 +181,7 @@ namespace Insolvence.Klient
                 // Assigning the data source again drops the previous focus; the focus is set again
                 // only when a match is found.
                 this.grdCislaUctuVeritele.DataSource = EBankovniUcet.NacistVseProOsobu(_osoba.IdOsoba.Value);
+                this.btnOK.Enabled = true;
 
                 if (ucet != null)
                 {
