@@ -33,9 +33,9 @@ namespace Insolvence.Klient
             {
                 if (spinPresnostPodilu.EditValue == null || Math.Round(this.spinPresnostPodilu.Value) <= 0)
                 {
-                    // Zero, negative or empty input gives 10, which is the spin's MaxValue, not a
-                    // minimum. For example, 0 → 10 and 3 → 3.
-                    return 10; // výchozí hodnota
+                    // Zero, negative or empty input gives 4, the designer default. For example,
+                    // 0 → 4 and 3 → 3.
+                    return 4; // výchozí hodnota
                 }
                 else
                 {
