@@ -756,7 +756,7 @@ namespace Insolvence.Klient {
 			//col_pravidla_datum_vytvoreni
 			//
 			this.col_pravidla_datum_vytvoreni.Caption = "Vytvořeno";
-			this.col_pravidla_datum_vytvoreni.DisplayFormat.FormatString = "d.MM.yy hh:mm:ss";
+			this.col_pravidla_datum_vytvoreni.DisplayFormat.FormatString = "d.MM.yy HH:mm:ss";
 			this.col_pravidla_datum_vytvoreni.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 			this.col_pravidla_datum_vytvoreni.FieldName = "datum_vytvoreni";
 			this.col_pravidla_datum_vytvoreni.Name = "col_pravidla_datum_vytvoreni";
