@@ -48,7 +48,7 @@ private void grvBOKonfliktni_FocusedRowChanged(System.Object sender, DevExpress.
 	{
 		var slozene = ManazerBankovnichOperaci.GetCachePravidel(false)
 			.Join(ManazerBankovnichOperaci.GetCacheRizeni(false), pravidla => pravidla.id_rizeni, rizeni => rizeni.id, (pravidla, rizeni) => new { pravidla, rizeni })
-			.Join(EDluznik.NacistVse(), a => a.rizeni.id_dluznika, dluznici => dluznici.IdDluznik, (a, dluznici) => a.pravidla);
+			.Join(EDluznik.NacistVse(), a => a.rizeni.id_dluznika, dluznici => dluznici.IdDluznik, (a, dluznici) => new { a.pravidla.id, nazevDluznika = dluznici.Nazev });
 
 		konfliktniPrav.ForEach(p =>
 		{
@@ -180,7 +180,7 @@ private void repitem_EditPravidlo_ButtonClick(System.Object sender, ButtonPresse
 
 			// A No answer restores the focused rule row before returning. Any other answer
 			// proceeds with the assignment.
-			if (Msg.DotazAnoNe($"Zařadit platbu dle pravidla ID {pravidlo.id} do spisu '{rizeni.Dluznik.Nazev}'?", "Zařazení dle pravidla") == DialogResult.No)
+			if (Msg.DotazAnoNe($"Zařadit platbu dle pravidla ID {pravidlo.id} do spisu '{rizeni?.Dluznik?.Nazev}'?", "Zařazení dle pravidla") == DialogResult.No)
 			{ grvPravidla.FocusedRowHandle = hod; return; }
 
 			// A null result means an error was shown; the payment stays where it was.
