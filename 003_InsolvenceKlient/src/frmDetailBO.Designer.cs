@@ -119,7 +119,7 @@ namespace Insolvence.Klient
             this.spinCastka.Location = new System.Drawing.Point(127, 156);
             this.spinCastka.Name = "spinCastka";
             this.spinCastka.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true)});
             this.spinCastka.Properties.Mask.EditMask = "n2";
             this.spinCastka.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.spinCastka.Properties.ReadOnly = true;
