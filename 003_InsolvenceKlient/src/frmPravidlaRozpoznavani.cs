@@ -196,7 +196,7 @@ namespace Insolvence.Klient
 		{
 			// These are the matching fields of a rule. A cell whose trimmed value is exactly "%"
 			// is coloured so wildcard values stand out.
-			if (e.Column.FieldName == "KlientCisloUctu" ||e.Column.FieldName == "KlientKodBanky" || e.Column.FieldName == "KlientPredcisli" || e.Column.FieldName == "CisloUctu" || e.Column.FieldName == "KodBanky" || e.Column.FieldName == "Predcisli" || e.Column.FieldName == "VS" || e.Column.FieldName == "KS" || e.Column.FieldName == "SS" || e.Column.FieldName == "ZpravaProPrijemce" || e.Column.FieldName == "ZpravaProPrikazce" || e.Column.FieldName == "Castka" || e.Column.FieldName == "DoplnujiciUdaj")
+			if (e.Column.FieldName == "klient_cislo_uctu" ||e.Column.FieldName == "klient_kod_banky" || e.Column.FieldName == "klient_predcisli" || e.Column.FieldName == "cislo_uctu" || e.Column.FieldName == "kod_banky" || e.Column.FieldName == "predcisli" || e.Column.FieldName == "vs" || e.Column.FieldName == "ks" || e.Column.FieldName == "ss" || e.Column.FieldName == "zprava_pro_prijemce" || e.Column.FieldName == "zprava_pro_prikazce" || e.Column.FieldName == "castka" || e.Column.FieldName == "doplnujici_udaj")
 			{
 				if (e.CellValue != null && e.CellValue.ToString().Trim() == "%" && !String.IsNullOrEmpty(e.CellValue.ToString().Trim()))
 				{
@@ -243,7 +243,7 @@ namespace Insolvence.Klient
             ERozpoznavaciPravidlaPlateb row = (ERozpoznavaciPravidlaPlateb)this.grvPravidla.GetRow(e.RowHandle);
             if (row == null)
                 return;
-            if (e.Column.FieldName == "DoplnujiciUdaj")
+            if (e.Column.FieldName == "doplnujici_udaj")
             {
                 // metody_hledani is a bit set. Bit 64 brackets DoplnujiciUdaj, 128 brackets
                 // ZpravaProPrijemce and 256 brackets ZpravaProPrikazce. For example, 192 brackets
@@ -253,7 +253,7 @@ namespace Insolvence.Klient
                     e.DisplayText = string.Format("[{0}]", (object)e.CellValue);
                 }
             }
-            else if (e.Column.FieldName == "ZpravaProPrijemce")
+            else if (e.Column.FieldName == "zprava_pro_prijemce")
             {
                 if ((row.metody_hledani & 128) == 128)
                 {
@@ -263,7 +263,7 @@ namespace Insolvence.Klient
             else
             {
                 // Every other column keeps its default display text.
-                if (!(e.Column.FieldName == "ZpravaProPrikazce") || (row.metody_hledani & 256) != 256)
+                if (!(e.Column.FieldName == "zprava_pro_prikazce") || (row.metody_hledani & 256) != 256)
                     return;
                 e.DisplayText = string.Format("[{0}]", (object)e.CellValue);
             }
@@ -648,7 +648,7 @@ namespace Insolvence.Klient
 			// colDatumVytvoreni
 			// 
 			this.colDatumVytvoreni.Caption = "Vytvořeno";
-			this.colDatumVytvoreni.DisplayFormat.FormatString = "d.MM.yy hh:mm:ss";
+			this.colDatumVytvoreni.DisplayFormat.FormatString = "d.MM.yy HH:mm:ss";
 			this.colDatumVytvoreni.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 			this.colDatumVytvoreni.FieldName = "datum_vytvoreni";
 			this.colDatumVytvoreni.Name = "colDatumVytvoreni";

@@ -864,63 +864,63 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
       ERozpoznavaciPravidlaPlateb pravidlo = this.pravidlo;
       if (pravidlo == null)
         return;
-      if (e.Column.FieldName == "Predcisli")
+      if (e.Column.FieldName == "predcisli")
       {
         if (pravidlo.predcisli == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "CisloUctu")
+      else if (e.Column.FieldName == "cislo_uctu")
       {
         if (pravidlo.cislo_uctu == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "KodBanky")
+      else if (e.Column.FieldName == "kod_banky")
       {
         if (pravidlo.kod_banky == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "VS")
+      else if (e.Column.FieldName == "vs")
       {
         if (pravidlo.vs == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "KS")
+      else if (e.Column.FieldName == "ks")
       {
         if (pravidlo.ks == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "SS")
+      else if (e.Column.FieldName == "ss")
       {
         if (pravidlo.ss == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "Castka")
+      else if (e.Column.FieldName == "castka")
       {
         if (pravidlo.castka == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "DoplnujiciUdaj")
+      else if (e.Column.FieldName == "doplnujici_udaj")
       {
         if (pravidlo.doplnujici_udaj == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
         else
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_PRAVIDLO;
       }
-      else if (e.Column.FieldName == "ZpravaProPrijemce")
+      else if (e.Column.FieldName == "zprava_pro_prijemce")
       {
         if (pravidlo.zprava_pro_prijemce == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
@@ -929,7 +929,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
       }
       else
       {
-        if (!(e.Column.FieldName == "ZpravaProPrikazce"))
+        if (!(e.Column.FieldName == "zprava_pro_prikazce"))
           return;
         if (pravidlo.zprava_pro_prikazce == e.DisplayText)
           e.Appearance.BackColor = ManazerBankovnichOperaci.BARVA_KONFLIKT;
