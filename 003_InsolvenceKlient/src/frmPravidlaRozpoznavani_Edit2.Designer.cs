@@ -1451,7 +1451,7 @@ namespace Insolvence.Klient
             this.txtDatumVytvoreni.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsPravidlo, "datum_vytvoreni", true));
             this.txtDatumVytvoreni.Location = new System.Drawing.Point(606, 9);
             this.txtDatumVytvoreni.Name = "txtDatumVytvoreni";
-            this.txtDatumVytvoreni.Properties.DisplayFormat.FormatString = "d.M.yyyy hh:mm:ss";
+            this.txtDatumVytvoreni.Properties.DisplayFormat.FormatString = "d.M.yyyy HH:mm:ss";
             this.txtDatumVytvoreni.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.txtDatumVytvoreni.Properties.ReadOnly = true;
             this.txtDatumVytvoreni.Size = new System.Drawing.Size(111, 20);
