@@ -94,13 +94,13 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
   /// <summary>
   /// Shared CheckedChanged handler for all nine checkboxes, dispatched on Tag. Checking a row is
   /// allowed only when its value is non-empty, and the field is then tinted with the rule colour.
-  /// Unchecking restores white. Index 0, the incoming account, can never be unchecked.
+  /// Unchecking restores white. Index 0, the incoming account, can never be unchecked while it has a value.
   /// </summary>
   private void CheckEdit_pouzit1_CheckedChanged(object sender, EventArgs e)
   {
     CheckEdit checkEdit = (CheckEdit) sender;
     int index = Convert.ToInt32(checkEdit.Tag);
-    if (index == 0 & !checkEdit.Checked)
+    if (index == 0 & !checkEdit.Checked & !string.IsNullOrEmpty(this.cisloUctu_Oddluzeni.cislo_uctu))
     {
       Msg.Varovani("Nelze vytvořit pravidlo bez příchozího účtu (podúčtu oddlužení)!");
       // Setting Checked again re-enters this handler with Checked true, which validates and
@@ -681,6 +681,8 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
             this.grdPravidla.DataSource = (object) null;
             this.grdPravidla.Enabled = false;
           }
+          if (this.pravidlo.id == -1)
+            this.pravidlo.id = 0;
           this.pravidlo.format_info = frmPravidlaRozpoznavani_Edit2.ZiskejFormatInfo_Pravidlo(this.pravidlo);
           // Only id 0 gets a creation date and a Vytvorit call before Ulozit.
           if (this.pravidlo.id == 0)
@@ -817,7 +819,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
   /// A duplicate means the same id is not present and every listed field is equal. The test uses a
   /// freshly reloaded cache.
   /// </summary>
-  public static bool ExistujePravidlo(ERozpoznavaciPravidlaPlateb pravidlo) => ManazerBankovnichOperaci.GetCachePravidel(true).Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (pr => pr.id != pravidlo.id && pr.klient_cislo_uctu.IsEqual(pravidlo.klient_cislo_uctu) && pr.klient_kod_banky.IsEqual(pravidlo.klient_kod_banky) && pr.klient_predcisli.IsEqual(pravidlo.klient_predcisli) && pr.cislo_uctu.IsEqual(pravidlo.cislo_uctu) && pr.kod_banky.IsEqual(pravidlo.kod_banky) && pr.predcisli.IsEqual(pravidlo.predcisli) && pr.vs.IsEqual(pravidlo.vs) && pr.ks.IsEqual(pravidlo.ks) && pr.ss.IsEqual(pravidlo.ss) && pr.castka.IsEqual(pravidlo.castka) && pr.zprava_pro_prijemce.IsEqual(pravidlo.zprava_pro_prijemce) && pr.zprava_pro_prikazce.IsEqual(pravidlo.zprava_pro_prikazce))).Any<ERozpoznavaciPravidlaPlateb>();
+  public static bool ExistujePravidlo(ERozpoznavaciPravidlaPlateb pravidlo) => ManazerBankovnichOperaci.GetCachePravidel(true).Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (pr => pr.id != pravidlo.id && pr.klient_cislo_uctu.IsEqual(pravidlo.klient_cislo_uctu) && pr.klient_kod_banky.IsEqual(pravidlo.klient_kod_banky) && pr.klient_predcisli.IsEqual(pravidlo.klient_predcisli) && pr.cislo_uctu.IsEqual(pravidlo.cislo_uctu) && pr.kod_banky.IsEqual(pravidlo.kod_banky) && pr.predcisli.IsEqual(pravidlo.predcisli) && pr.vs.IsEqual(pravidlo.vs) && pr.ks.IsEqual(pravidlo.ks) && pr.ss.IsEqual(pravidlo.ss) && pr.castka.IsEqual(pravidlo.castka) && pr.doplnujici_udaj.IsEqual(pravidlo.doplnujici_udaj) && pr.zprava_pro_prijemce.IsEqual(pravidlo.zprava_pro_prijemce) && pr.zprava_pro_prikazce.IsEqual(pravidlo.zprava_pro_prikazce))).Any<ERozpoznavaciPravidlaPlateb>();
 
   /// <summary>
   /// Each payment-type button stores the type id in its Tag. For example, Tag "1" on btnPlat

@@ -353,6 +353,23 @@ static class Import {
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
         }
 
+        // Editor pravidla (frmPravidlaRozpoznavani_Edit2): pravidlo, které se od uloženého liší jen doplňujícím údajem,
+        // není duplicitní a jde uložit; se stejným doplňujícím údajem už pravidlo existuje.
+        [Fact]
+        public void PravidloSJinymDoplnujicimUdajemNeniDuplicitni()
+        {
+            ZakladSpisu.Pripravit();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            ERozpoznavaciPravidlaPlateb Pravidlo(string udaj) => new ERozpoznavaciPravidlaPlateb
+            {
+                klient_cislo_uctu = "2000145399", klient_kod_banky = "0800", vs = vs, doplnujici_udaj = udaj, id_typ_pravidla = ERozpoznavaciPravidlaPlateb.ETypPravidla.Ignorovat
+            };
+            Pravidlo("NAJEM").Vytvorit();
+
+            Assert.False(frmPravidlaRozpoznavani_Edit2.ExistujePravidlo(Pravidlo("ZALOHA")));
+            Assert.True(frmPravidlaRozpoznavani_Edit2.ExistujePravidlo(Pravidlo("NAJEM")));
+        }
+
         // Nedokončené importy: u poslední nezpracované platby dávky uživatel klepne na tlačítko "Vytvoř pravidlo", které buňka
         // Nové pravidlo ukazuje jako první ze tří (i v řádku, ve kterém ještě nestojí), a vytvoří pravidlo s dlužníkem
         // (zařadit do příjmů spisu); platba se zařadí a mřížka nezpracovaných ukáže zbylé dvě platby.
