@@ -74,7 +74,7 @@ namespace Insolvence.Klient
 
             if (Strankovat)
             {
-                GroupHeader1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+                GroupHeader1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
                 GroupHeader2.RepeatEveryPage = true;
             }
         }
