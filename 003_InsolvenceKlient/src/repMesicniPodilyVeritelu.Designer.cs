@@ -924,7 +924,7 @@ namespace Insolvence.Klient
             this.XrTableCell21.StylePriority.UseTextAlignment = false;
             xrSummary23.FormatString = "{0:c2}";
             xrSummary23.IgnoreNullValues = true;
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrTableCell21.Summary = xrSummary23;
             this.XrTableCell21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.XrTableCell21.Weight = 1.0817169667464437D;
@@ -945,7 +945,7 @@ namespace Insolvence.Klient
             this.XrTableCell22.StylePriority.UsePadding = false;
             this.XrTableCell22.StylePriority.UseTextAlignment = false;
             xrSummary24.FormatString = "{0:0.0000%}";
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrTableCell22.Summary = xrSummary24;
             this.XrTableCell22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.XrTableCell22.Weight = 0.74293683961590026D;
@@ -966,7 +966,7 @@ namespace Insolvence.Klient
             this.XrTableCell23.StylePriority.UsePadding = false;
             this.XrTableCell23.StylePriority.UseTextAlignment = false;
             xrSummary25.FormatString = "{0:0.0000%}";
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrTableCell23.Summary = xrSummary25;
             this.XrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.XrTableCell23.Weight = 0.74293758888308177D;
@@ -987,7 +987,7 @@ namespace Insolvence.Klient
             this.XrTableCell24.StylePriority.UsePadding = false;
             this.XrTableCell24.StylePriority.UseTextAlignment = false;
             xrSummary26.FormatString = "{0:0.0000%}";
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrTableCell24.Summary = xrSummary26;
             this.XrTableCell24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.XrTableCell24.Weight = 0.74293720545632476D;
@@ -1009,7 +1009,7 @@ namespace Insolvence.Klient
             this.XrTableCell25.StylePriority.UseTextAlignment = false;
             xrSummary27.FormatString = "{0:c2}";
             xrSummary27.IgnoreNullValues = true;
-            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrTableCell25.Summary = xrSummary27;
             this.XrTableCell25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.XrTableCell25.Weight = 0.74293793658236068D;
@@ -1031,7 +1031,7 @@ namespace Insolvence.Klient
             this.XrTableCell26.StylePriority.UseTextAlignment = false;
             xrSummary28.FormatString = "{0:c2}";
             xrSummary28.IgnoreNullValues = true;
-            xrSummary28.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary28.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrTableCell26.Summary = xrSummary28;
             this.XrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.XrTableCell26.Weight = 0.74293720658740207D;

@@ -163,6 +163,19 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(0m, veritele.Last().ProcDoDepozitu);
         }
 
+        // Přehled podílů věřitelů měsíce přes více stran: řádek celkem za všechny věřitele sečte všechny strany, ne jen poslední.
+        [Fact]
+        public void PrehledPodiluVeriteluSecteCelkemZeVsechStran()
+        {
+            var sestava = new repMesicniPodilyVeritelu();
+            for (int i = 1; i <= 80; i++)
+                sestava.DsaMesicniPodilyVeritelu1.ASPV_MESICNI_PODILY_VERITELU.AddASPV_MESICNI_PODILY_VERITELURow(i, "Věřitel " + i, 1000m, 0.0125m, 0.0125m, 0m, 100m, 0m, 0.1m, "Petr Dvořák", "", "01/2025", "KSBR 41 INS 1/2025");
+            string text = TestovaciSoubory.TextSestavy(sestava);
+
+            Assert.Contains("--- Strana 2 z ", text);
+            Assert.Contains(string.Format("Celkem za všechny věřitele  {0:c2}  {1:0.0000%}", 80000m, 1m), text);
+        }
+
         [Theory]
         // první měsíc splátkového kalendáře: rozpočty a depozity předchozích měsíců se neodečítají
         [InlineData(true, 11300, 10600, 0.1167, 0.42)]
