@@ -613,7 +613,7 @@ namespace Insolvence.Klient
             this.XrLabel16.StylePriority.UseFont = false;
             this.XrLabel16.StylePriority.UseTextAlignment = false;
             xrSummary7.FormatString = "{0:c2}";
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel16.Summary = xrSummary7;
             this.XrLabel16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -630,7 +630,7 @@ namespace Insolvence.Klient
             this.XrLabel15.StylePriority.UseFont = false;
             this.XrLabel15.StylePriority.UseTextAlignment = false;
             xrSummary8.FormatString = "{0:c2}";
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel15.Summary = xrSummary8;
             this.XrLabel15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 

@@ -178,6 +178,25 @@ namespace Insolvence.Klient.Tests
             }
         }
 
+        // Přehled nákladů dle příjemce přes více stran: celkový součet v patičce sestavy sečte všechny strany, ne jen poslední.
+        [Fact]
+        public void TiskNakladuDlePrijemceSecteCelekZeVsechStran()
+        {
+            EOsoba banka = Veritel(1, "Banka a.s.");
+            var data = new NakladyTiskovyData
+            {
+                NakladyView = Enumerable.Range(1, 80).Select(i => new NakladView
+                {
+                    NazevTypuNakladu = "Poplatek", Prijemce = banka, Popis = "Poplatek " + i, CastkaBezDPH = 100m, CastkaSDPH = 121m, Datum = new DateTime(2024, 1, 1).AddDays(i)
+                }).ToList(),
+                Dluznik = "Jan Novák", Soud = "Krajský soud v Brně", SpisovaZnacka = "KSBR 1 INS 1/2024", Spravce = "Kancelář, Brno"
+            };
+            string text = TestovaciSoubory.TextSestavy(new repNakladyPrehledDlePrijemce(data));
+
+            Assert.Contains("--- Strana 2 z ", text);
+            Assert.Contains(string.Format("Celkem  {0:c2}  {1:c2}", 8000m, 9680m), text);
+        }
+
         // Incidenční spor pohledávky založený jako z vyhledání sporů (EIncidencniSpor.VytvoritJednoduchy) se načte
         // podle pohledávky (EIncidencniSpor): spis, soud a žalující strana vyplněné, nezadané částky a data jako null.
         [Fact]
