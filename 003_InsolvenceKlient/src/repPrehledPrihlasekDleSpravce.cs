@@ -1331,7 +1331,7 @@ namespace Insolvence.Klient
             this.XrLabel9.BackColor = System.Drawing.Color.Gainsboro;
             this.XrLabel9.BorderColor = System.Drawing.Color.Gray;
             this.XrLabel9.Borders = DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.XrLabel9.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "SPT_SEZNAM_PRIHLASEKV.vykonatelna_ve_vysi") });
+            this.XrLabel9.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "SPT_SEZNAM_PRIHLASEKV.vykonatelne") });
             this.XrLabel9.Dpi = 254F;
             this.XrLabel9.Font = new DXFont("Arial", 7F);
             this.XrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(2233.444F, 0F);
