@@ -311,7 +311,7 @@ namespace Insolvence.Klient
             this.xrTableCell164.Weight = 0.78308899496744441D;
             this.xrTableCell167.BorderColor = System.Drawing.Color.Gray;
             this.xrTableCell167.Borders = DevExpress.XtraPrinting.BorderSide.Right;
-            this.xrTableCell167.BorderWidth = 1F;
+            this.xrTableCell167.BorderWidth = 2F;
             this.xrTableCell167.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", this.bsOddluzeniPropocet, "OdmenaFinancniKombinace")});
             this.xrTableCell167.Dpi = 254F;
