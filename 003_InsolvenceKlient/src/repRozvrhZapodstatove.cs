@@ -34,7 +34,13 @@ namespace Insolvence.Klient {
         
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing) {
-            base.Dispose(disposing);
+            try {
+                if (disposing && this.components != null) {
+                    this.components.Dispose();
+                }
+            } finally {
+                base.Dispose(disposing);
+            }
         }
 
         internal DetailBand Detail;
