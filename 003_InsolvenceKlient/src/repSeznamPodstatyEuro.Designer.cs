@@ -7,6 +7,10 @@ namespace Insolvence.Klient
         [System.Diagnostics.DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
             base.Dispose(disposing);
         }
 
