@@ -22,6 +22,9 @@ namespace Insolvence.Klient {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
             base.Dispose(disposing);
         }
 
