@@ -318,6 +318,7 @@ namespace Insolvence.Klient
             // 
             XrTableCell13.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "SPV_TISK.vyse_zajisteni", "{0:$0.00}") });
             XrTableCell13.Dpi = 254F;
+            XrTableCell13.FormattingRules.Add(PodbarviZajistenouVysi);
             XrTableCell13.Name = "XrTableCell13";
             XrTableCell13.StylePriority.UseTextAlignment = false;
             XrTableCell13.Text = "XrTableCell13";
@@ -354,6 +355,7 @@ namespace Insolvence.Klient
             // 
             XrTableCell15.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "SPV_TISK.spravce_popira_ve_vysi", "{0:$0.00}") });
             XrTableCell15.Dpi = 254F;
+            XrTableCell15.FormattingRules.Add(PodbarviVysiPopreni);
             XrTableCell15.Name = "XrTableCell15";
             XrTableCell15.StylePriority.UseTextAlignment = false;
             XrTableCell15.Text = "XrTableCell15";
