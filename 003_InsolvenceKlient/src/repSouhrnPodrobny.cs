@@ -1354,7 +1354,7 @@ namespace Insolvence.Klient {
             this.XrLabel53.StylePriority.UseTextAlignment = false;
             xrSummary7.FormatString = "{0:c2}";
             xrSummary7.IgnoreNullValues = true;
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel53.Summary = xrSummary7;
             this.XrLabel53.Text = "XrLabel53";
             this.XrLabel53.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1377,7 +1377,7 @@ namespace Insolvence.Klient {
             this.XrLabel52.StylePriority.UseTextAlignment = false;
             xrSummary8.FormatString = "{0:c2}";
             xrSummary8.IgnoreNullValues = true;
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel52.Summary = xrSummary8;
             this.XrLabel52.Text = "XrLabel52";
             this.XrLabel52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1400,7 +1400,7 @@ namespace Insolvence.Klient {
             this.XrLabel51.StylePriority.UseTextAlignment = false;
             xrSummary9.FormatString = "{0:c2}";
             xrSummary9.IgnoreNullValues = true;
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel51.Summary = xrSummary9;
             this.XrLabel51.Text = "XrLabel51";
             this.XrLabel51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1423,7 +1423,7 @@ namespace Insolvence.Klient {
             this.XrLabel50.StylePriority.UseTextAlignment = false;
             xrSummary10.FormatString = "{0:c2}";
             xrSummary10.IgnoreNullValues = true;
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel50.Summary = xrSummary10;
             this.XrLabel50.Text = "XrLabel50";
             this.XrLabel50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1446,7 +1446,7 @@ namespace Insolvence.Klient {
             this.XrLabel49.StylePriority.UseTextAlignment = false;
             xrSummary11.FormatString = "{0:c2}";
             xrSummary11.IgnoreNullValues = true;
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel49.Summary = xrSummary11;
             this.XrLabel49.Text = "XrLabel49";
             this.XrLabel49.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1480,7 +1480,7 @@ namespace Insolvence.Klient {
             this.XrLabel47.StylePriority.UseTextAlignment = false;
             xrSummary12.FormatString = "{0:c2}";
             xrSummary12.IgnoreNullValues = true;
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel47.Summary = xrSummary12;
             this.XrLabel47.Text = "XrLabel47";
             this.XrLabel47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;

@@ -38,12 +38,12 @@ namespace Insolvence.Klient.Tests
         public TiskTests(SpisKTisku data) => _data = data;
 
         /// <summary>Text sestavy z náhledu, který okno výběru tisku otevře tlačítkem Náhled po volbě sestavy a voleb.</summary>
-        private string Tisk(string skupina, int sestava, Action<fTiskVyber> volby = null)
+        private string Tisk(string skupina, int sestava, Action<fTiskVyber> volby = null, ESpis spis = null)
         {
             string text = null;
             List<string> dialogy = ZakladSpisu.Dialogy(() =>
             {
-                using (var okno = new fTiskVyber(new FiltrProTisk { id_rizeni = _data.Spis.IdSpis }, _data.Spis.SpisovaZnacka, 0))
+                using (var okno = new fTiskVyber(new FiltrProTisk { id_rizeni = (spis ?? _data.Spis).IdSpis }, (spis ?? _data.Spis).SpisovaZnacka, 0))
                 {
                     okno.Show();
                     Application.DoEvents();
@@ -173,5 +173,22 @@ namespace Insolvence.Klient.Tests
             Assert.Contains($"2  2  Obec Lhota  {N(3000)}  {N(0)}  {N(0)}  {N(0)}  {N(3000)}  {N(0)}  {N(3000)}  18.18%", text);
             Assert.Contains($"{N(20500)}  {N(0)}  {N(0)}  {N(4000)}  {N(16500)}  {N(0)}  {N(16500)}  100.00%", text);
         }
+
+        // Podrobný se stanoviskem dlužníka na více stranách: celkový součet v zápatí sestavy sečte věřitele všech stran.
+        [Fact]
+        public void PodrobnySeStanoviskemDluznikaNaViceStranachSecteVsechnyVeritele()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            var dialogy = new List<string>();
+            for (int i = 1; i <= 8; i++)
+                dialogy.AddRange(ZakladPrihlasek.Zadat(spis, i, ZakladPrihlasek.Veritel("Věřitel " + i), i, 1000m, 0m, ZakladPrezkumu.Stanovisko()));
+            Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+
+            string text = Tisk("rgrSouhrnyDlePrihlasek", 20, spis: spis);
+
+            Assert.Contains("Stránka 2 z 2", text);
+            Assert.Contains($"Celkem:  {K(8000)}  {K(8000)}  {K(0)}", text);
+        }
+
     }
 }
