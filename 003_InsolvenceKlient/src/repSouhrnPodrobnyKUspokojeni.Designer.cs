@@ -966,7 +966,7 @@ namespace Insolvence.Klient
             this.XrLabel39.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.XrLabel39.BorderColor = System.Drawing.SystemColors.AppWorkspace;
             this.XrLabel39.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK.prislusenstvi")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK.vyse_nezajisteni")});
             this.XrLabel39.Dpi = 254F;
             this.XrLabel39.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.XrLabel39.LocationFloat = new DevExpress.Utils.PointFloat(1354F, 60.99999F);
@@ -1214,7 +1214,7 @@ namespace Insolvence.Klient
             this.XrLabel46.StylePriority.UseTextAlignment = false;
             xrSummary13.FormatString = "{0:c2}";
             xrSummary13.IgnoreNullValues = true;
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel46.Summary = xrSummary13;
             this.XrLabel46.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1236,7 +1236,7 @@ namespace Insolvence.Klient
             this.XrLabel47.StylePriority.UseTextAlignment = false;
             xrSummary14.FormatString = "{0:c2}";
             xrSummary14.IgnoreNullValues = true;
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel47.Summary = xrSummary14;
             this.XrLabel47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1258,7 +1258,7 @@ namespace Insolvence.Klient
             this.XrLabel49.StylePriority.UseTextAlignment = false;
             xrSummary15.FormatString = "{0:c2}";
             xrSummary15.IgnoreNullValues = true;
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel49.Summary = xrSummary15;
             this.XrLabel49.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1280,7 +1280,7 @@ namespace Insolvence.Klient
             this.XrLabel50.StylePriority.UseTextAlignment = false;
             xrSummary16.FormatString = "{0:c2}";
             xrSummary16.IgnoreNullValues = true;
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel50.Summary = xrSummary16;
             this.XrLabel50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1302,7 +1302,7 @@ namespace Insolvence.Klient
             this.XrLabel51.StylePriority.UseTextAlignment = false;
             xrSummary17.FormatString = "{0:c2}";
             xrSummary17.IgnoreNullValues = true;
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel51.Summary = xrSummary17;
             this.XrLabel51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1324,7 +1324,7 @@ namespace Insolvence.Klient
             this.XrLabel52.StylePriority.UseTextAlignment = false;
             xrSummary18.FormatString = "{0:c2}";
             xrSummary18.IgnoreNullValues = true;
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel52.Summary = xrSummary18;
             this.XrLabel52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1350,7 +1350,7 @@ namespace Insolvence.Klient
             this.XrLabel54.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.XrLabel54.BorderColor = System.Drawing.SystemColors.AppWorkspace;
             this.XrLabel54.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK.prislusenstvi")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK.vyse_nezajisteni")});
             this.XrLabel54.Dpi = 254F;
             this.XrLabel54.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.XrLabel54.LocationFloat = new DevExpress.Utils.PointFloat(1354F, 87.5833F);
@@ -1363,7 +1363,7 @@ namespace Insolvence.Klient
             this.XrLabel54.StylePriority.UseTextAlignment = false;
             xrSummary19.FormatString = "{0:c2}";
             xrSummary19.IgnoreNullValues = true;
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel54.Summary = xrSummary19;
             this.XrLabel54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1385,7 +1385,7 @@ namespace Insolvence.Klient
             this.XrLabel55.StylePriority.UseTextAlignment = false;
             xrSummary20.FormatString = "{0:c2}";
             xrSummary20.IgnoreNullValues = true;
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel55.Summary = xrSummary20;
             this.XrLabel55.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1407,7 +1407,7 @@ namespace Insolvence.Klient
             this.XrLabel56.StylePriority.UseTextAlignment = false;
             xrSummary21.FormatString = "{0:c2}";
             xrSummary21.IgnoreNullValues = true;
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel56.Summary = xrSummary21;
             this.XrLabel56.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1429,7 +1429,7 @@ namespace Insolvence.Klient
             this.XrLabel57.StylePriority.UseTextAlignment = false;
             xrSummary22.FormatString = "{0:c2}";
             xrSummary22.IgnoreNullValues = true;
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel57.Summary = xrSummary22;
             this.XrLabel57.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1451,7 +1451,7 @@ namespace Insolvence.Klient
             this.XrLabel58.StylePriority.UseTextAlignment = false;
             xrSummary23.FormatString = "{0:c2}";
             xrSummary23.IgnoreNullValues = true;
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel58.Summary = xrSummary23;
             this.XrLabel58.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -1473,7 +1473,7 @@ namespace Insolvence.Klient
             this.XrLabel62.StylePriority.UseTextAlignment = false;
             xrSummary24.FormatString = "{0:c2}";
             xrSummary24.IgnoreNullValues = true;
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel62.Summary = xrSummary24;
             this.XrLabel62.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 

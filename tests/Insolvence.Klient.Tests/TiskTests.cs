@@ -190,5 +190,15 @@ namespace Insolvence.Klient.Tests
             Assert.Contains($"Celkem:  {K(8000)}  {K(8000)}  {K(0)}", text);
         }
 
+        // Podrobný k uspokojení: zápatí věřitele i sestavy sečte ve sloupci nezajištěných částek nezajištěnou výši,
+        // ne příslušenství.
+        [Fact]
+        public void PodrobnyKUspokojeniSecteNezajistenouVysi()
+        {
+            string text = Tisk("rgrSouhrnyDlePrihlasek", 50);
+
+            Assert.Contains($"Celkem pro věřitele: 1  {K(17500)}  {K(2500)}  {K(17500)}", text);
+            Assert.Contains($"Celkem všichni věřitelé:  {K(20500)}  {K(2500)}  {K(20500)}", text);
+        }
     }
 }
