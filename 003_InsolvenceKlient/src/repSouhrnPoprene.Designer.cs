@@ -907,7 +907,7 @@ namespace Insolvence.Klient
             this.XrLabel34.StylePriority.UseTextAlignment = false;
             xrSummary4.FormatString = "{0:c2}";
             xrSummary4.IgnoreNullValues = true;
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel34.Summary = xrSummary4;
             this.XrLabel34.Text = "XrLabel34";
             this.XrLabel34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -977,7 +977,7 @@ namespace Insolvence.Klient
             this.XrLabel30.StylePriority.UseTextAlignment = false;
             xrSummary5.FormatString = "{0:c2}";
             xrSummary5.IgnoreNullValues = true;
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel30.Summary = xrSummary5;
             this.XrLabel30.Text = "XrLabel30";
             this.XrLabel30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1009,7 +1009,7 @@ namespace Insolvence.Klient
             this.XrLabel25.StylePriority.UseTextAlignment = false;
             xrSummary6.FormatString = "{0:C2}";
             xrSummary6.IgnoreNullValues = true;
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel25.Summary = xrSummary6;
             this.XrLabel25.Text = "XrLabel25";
             this.XrLabel25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
