@@ -1111,7 +1111,7 @@ namespace Insolvence.Klient
             this.XrLabel55.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0:c2}";
             xrSummary1.IgnoreNullValues = true;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel55.Summary = xrSummary1;
             this.XrLabel55.Text = "XrLabel55";
             this.XrLabel55.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1146,7 +1146,7 @@ namespace Insolvence.Klient
             this.XrLabel49.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:c2}";
             xrSummary2.IgnoreNullValues = true;
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel49.Summary = xrSummary2;
             this.XrLabel49.Text = "XrLabel49";
             this.XrLabel49.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1186,7 +1186,7 @@ namespace Insolvence.Klient
             this.XrLabel51.StylePriority.UseTextAlignment = false;
             xrSummary3.FormatString = "{0:c2}";
             xrSummary3.IgnoreNullValues = true;
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel51.Summary = xrSummary3;
             this.XrLabel51.Text = "XrLabel51";
             this.XrLabel51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1209,7 +1209,7 @@ namespace Insolvence.Klient
             this.XrLabel54.StylePriority.UseTextAlignment = false;
             xrSummary4.FormatString = "{0:c2}";
             xrSummary4.IgnoreNullValues = true;
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel54.Summary = xrSummary4;
             this.XrLabel54.Text = "XrLabel54";
             this.XrLabel54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1232,7 +1232,7 @@ namespace Insolvence.Klient
             this.XrLabel53.StylePriority.UseTextAlignment = false;
             xrSummary5.FormatString = "{0:c2}";
             xrSummary5.IgnoreNullValues = true;
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel53.Summary = xrSummary5;
             this.XrLabel53.Text = "XrLabel53";
             this.XrLabel53.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1255,7 +1255,7 @@ namespace Insolvence.Klient
             this.XrLabel52.StylePriority.UseTextAlignment = false;
             xrSummary6.FormatString = "{0:c2}";
             xrSummary6.IgnoreNullValues = true;
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel52.Summary = xrSummary6;
             this.XrLabel52.Text = "XrLabel52";
             this.XrLabel52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1298,7 +1298,7 @@ namespace Insolvence.Klient
             // XrLabel5
             // 
             this.XrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK.veritel")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK_VE_VYZVE.veritel")});
             this.XrLabel5.Dpi = 254F;
             this.XrLabel5.Font = new DevExpress.Drawing.DXFont("Arial", 10F, DevExpress.Drawing.DXFontStyle.Bold);
             this.XrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(444.5F, 22.25F);
@@ -1467,7 +1467,7 @@ namespace Insolvence.Klient
             // XrLabel32
             // 
             this.XrLabel32.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK.poradi_veritele", "Celkem pro věřitele: {0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "SPV_TISK_VE_VYZVE.poradi_veritele", "Celkem pro věřitele: {0}")});
             this.XrLabel32.Dpi = 254F;
             this.XrLabel32.Font = new DevExpress.Drawing.DXFont("Arial", 9F);
             this.XrLabel32.LocationFloat = new DevExpress.Utils.PointFloat(2.645833F, 12.50004F);
