@@ -486,7 +486,7 @@ namespace Insolvence.Klient {
             this.Nevykonatelna_ve_vysi.Name = "Nevykonatelna_ve_vysi";
             this.Spravce_nepopira_zajisteno.Expression = resources.GetString("Spravce_nepopira_zajisteno.Expression");
             this.Spravce_nepopira_zajisteno.Name = "Spravce_nepopira_zajisteno";
-            this.Spravce_nepopira_nezajisteno.Expression = "iif( [SPV_TISK.spravce_popira_pravost],[vyse_nezajisteni] ,[vyse_nezajisteni] - Iif" +
+            this.Spravce_nepopira_nezajisteno.Expression = "iif( [SPV_TISK.spravce_popira_pravost],0 ,[vyse_nezajisteni] - Iif" +
                 "([spravce_popira_ve_vysi_cislo]-[vyse_zajisteni]>0,[spravce_popira_ve_vysi_cisl" +
                 "o]-[vyse_zajisteni]  ,0 ))";
             this.Spravce_nepopira_nezajisteno.Name = "Spravce_nepopira_nezajisteno";

@@ -477,7 +477,7 @@ namespace Insolvence.Klient {
             this.Spravce_Nepopira_Zajisteno.Expression = resources.GetString("Spravce_Nepopira_Zajisteno.Expression");
             this.Spravce_Nepopira_Zajisteno.Name = "Spravce_Nepopira_Zajisteno";
             this.Spravce_nepopira_nezajisteno.DisplayName = "Spravce_nepopira_nezajisteno";
-            this.Spravce_nepopira_nezajisteno.Expression = "iif( [SPV_TISK.spravce_popira_pravost],[vyse_nezajisteni] ,[vyse_nezajisteni] - Ii" +
+            this.Spravce_nepopira_nezajisteno.Expression = "iif( [SPV_TISK.spravce_popira_pravost],0 ,[vyse_nezajisteni] - Ii" +
                 "f([spravce_popira_ve_vysi_cislo]-[vyse_zajisteni]>0,[spravce_popira_ve_vysi_cisl" +
                 "o]-[vyse_zajisteni]  ,0 ))";
             this.Spravce_nepopira_nezajisteno.Name = "Spravce_nepopira_nezajisteno";
