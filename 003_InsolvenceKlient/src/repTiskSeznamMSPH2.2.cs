@@ -39,7 +39,7 @@ namespace Insolvence.Klient {
             this.XrLabel27.StylePriority.UseFont = false;
             this.XrLabel27.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0}";
-            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Min;
+            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
             xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.XrLabel27.Summary = xrSummary1;
             this.XrLabel27.Text = "XrLabel27";

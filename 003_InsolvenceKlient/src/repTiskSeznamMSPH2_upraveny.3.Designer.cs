@@ -33,7 +33,7 @@ namespace Insolvence.Klient {
             this.XrLabel27.StylePriority.UseFont = false;
             this.XrLabel27.StylePriority.UseTextAlignment = false;
             xrSummary10.FormatString = "{0}";
-            xrSummary10.Func = DevExpress.XtraReports.UI.SummaryFunc.Min;
+            xrSummary10.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
             xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.XrLabel27.Summary = xrSummary10;
             this.XrLabel27.Text = "XrLabel27";

@@ -49,7 +49,7 @@ namespace Insolvence.Klient
             this.XrLabel27.StylePriority.UseFont = false;
             this.XrLabel27.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0}";
-            xrSummary2.Func = DevExpress.XtraReports.UI.SummaryFunc.Min;
+            xrSummary2.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
             xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.XrLabel27.Summary = xrSummary2;
             this.XrLabel27.Text = "XrLabel27";

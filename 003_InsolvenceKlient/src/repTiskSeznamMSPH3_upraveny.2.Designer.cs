@@ -173,7 +173,7 @@ namespace Insolvence.Klient {
             this.XrLabel27.StylePriority.UseFont = false;
             this.XrLabel27.StylePriority.UseTextAlignment = false;
             summary6.FormatString = "{0}";
-            summary6.Func = DevExpress.XtraReports.UI.SummaryFunc.Min;
+            summary6.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
             summary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.XrLabel27.Summary = summary6;
             this.XrLabel27.Text = "XrLabel27";
