@@ -255,11 +255,19 @@ namespace Insolvence.Klient
 	            picPodpis.Visible = false;
             }
 
-            // A secured claim only sets the heading. The security detail labels are changed only
-            // in the unsecured branch.
+            // A secured claim sets the heading and shows the security detail labels. The
+            // unsecured branch hides them.
             if (je_zajistena)
             {
 	            lblZaj.Text = "Pohledávka je ZAJIŠTĚNÁ";
+	            lbDatumVzniku.Visible = true;
+	            lblDatumVzniku.Visible = true;
+	            lbDuvod.Visible = true;
+	            lblDuvod.Visible = true;
+	            lbZpusob.Visible = true;
+	            lblZpusob.Visible = true;
+	            lbVyseZaj.Visible = true;
+	            lblVyseZaj.Visible = true;
             }
             else
             {
