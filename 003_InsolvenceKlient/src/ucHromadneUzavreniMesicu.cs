@@ -150,6 +150,8 @@ namespace Insolvence.Klient
             if (oddluzeni.Count >= 5)
             {
                 _progress.ShowDialog();
+                _progress.Dispose();
+                _progress = null;
                 // The result window may have opened while the progress dialog was modal, so it is
                 // brought to the front.
                 _frmVysledek?.Activate();

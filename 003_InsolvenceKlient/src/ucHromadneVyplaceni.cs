@@ -145,6 +145,8 @@ namespace Insolvence.Klient
             if (oddluzeni.Count() >= 5)
             {
                 _progress.ShowDialog();
+                _progress.Dispose();
+                _progress = null;
 
                 // The result window is opened from the completed handler while the modal dialog is
                 // still closing. This brings it back to the front.
@@ -321,8 +323,8 @@ namespace Insolvence.Klient
                 Result result = (Result)e.Result;
                 if (result.VyjimkyRizeni.Any())
                 {
-                    // The failure count is derived as total minus processed.
-                    Msg.Varovani($"Během hromadného vyplácení došlo k chybě u {result.CelkovyPocetOddluzeni - result.PocetZpracovanych} z {result.CelkovyPocetOddluzeni} oddlužení.{Environment.NewLine}Podrobnosti naleznete v následujícím okně.");
+                    // The failure count is the number of recorded case exceptions.
+                    Msg.Varovani($"Během hromadného vyplácení došlo k chybě u {result.VyjimkyRizeni.Count()} z {result.CelkovyPocetOddluzeni} oddlužení.{Environment.NewLine}Podrobnosti naleznete v následujícím okně.");
 
                     _frmVysledek = new fVysledekHromadneAkce(result.VyjimkyRizeni);
                     _frmVysledek.Show();

@@ -141,6 +141,8 @@ namespace Insolvence.Klient
                 // ShowDialog blocks until RunWorkerCompleted closes the dialog. The result window
                 // opened there is then brought to the front.
                 this._progress.ShowDialog();
+                this._progress.Dispose();
+                this._progress = null;
                 this._frmVysledek?.Activate();
             }    
         }
