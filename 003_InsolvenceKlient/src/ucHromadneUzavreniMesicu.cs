@@ -114,6 +114,10 @@ namespace Insolvence.Klient
             {
                 return;
             }
+            if (_worker != null && _worker.IsBusy)
+            {
+                return;
+            }
             // Only rows that pass the current grid filter and are ticked for the action are
             // closed. A ticked row hidden by a filter is left alone.
             List<OddluzeniHromadneUzavreniMesicuView> oddluzeni = Obecne.GUI.Grid.GridHelper.OdfiltrovaneRadkyGridu<OddluzeniHromadneUzavreniMesicuView>(grvUzavreniMesicu).Where(o => o.ProvestAkci).ToList();

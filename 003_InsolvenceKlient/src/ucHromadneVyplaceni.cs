@@ -104,6 +104,11 @@ namespace Insolvence.Klient
             {
                 return;
             }
+
+            if (_worker != null && _worker.IsBusy)
+            {
+                return;
+            }
             
             // Only rows that pass the current grid filter and have the action box ticked are paid.
             List<OddluzeniHromadneVyplaceniView> oddluzeni = Obecne.GUI.Grid.GridHelper.OdfiltrovaneRadkyGridu<OddluzeniHromadneVyplaceniView>(grvVyplatit).Where(o => o.ProvestAkci).ToList();

@@ -98,6 +98,9 @@ namespace Insolvence.Klient
             if (!EUzivatel.MaOpravneni(Opravneni.Oddluzeni.SplatkovyAutomat.Exportovat))
                 return;
 
+            if (this._worker != null && this._worker.IsBusy)
+                return;
+
             if (this.grvExport.DataRowCount == 0)
                 return;
 
@@ -298,6 +301,8 @@ namespace Insolvence.Klient
                         continue;
                     }
 
+                    List<OddluzeniHromadnyExportView> exportovanaOddluzeni = new List<OddluzeniHromadnyExportView>();
+
                     foreach (var oddluzeniDotaz in skupinaOddluzeni)
                     {
                         zpracovano += 1;
@@ -357,18 +362,27 @@ namespace Insolvence.Klient
                             bankovniProfil.Ulozit();
 
                             result.PocetZpracovanych++;
+                            exportovanaOddluzeni.Add(oddluzeniDotaz);
                         }
                         catch (Exception ex)
                         {
                             // A failure on one case is recorded and the loop moves on to the next
                             // case of the same profile.
                             result.VyjimkyRizeni.Add(new VyjimkaHromadneAkce(oddluzeniDotaz, ex, Obecne.EUdalostTyp.HromadneGenerovaniPrikazuChyba, "Nepodařilo se exportovat platební příkazy."));
+
+                            // The failed case's own file is dropped unwritten, as its orders are not
+                            // marked exported, and the next case opens a new file.
+                            if (!bankovniProfil.JedenSoubor)
+                            {
+                                exportator = null;
+                                pouzitExportator = false;
+                            }
                         }
                     }
 
                     // Single-file mode closes the shared file only after every case of the profile
                     // has been added.
-                    if(bankovniProfil.JedenSoubor)
+                    if(bankovniProfil.JedenSoubor && pouzitExportator)
                     {
                         exportator.KonecExportu();
                         exportator = null;
@@ -378,7 +392,7 @@ namespace Insolvence.Klient
                     // completes without an exception escaping to the outer catch.
                     bankovniProfil.SmazatDatum();
 
-                    foreach (OddluzeniHromadnyExportView ohe in skupinaOddluzeni)
+                    foreach (OddluzeniHromadnyExportView ohe in exportovanaOddluzeni)
                         Obecne.EUdalost.ZapsatInformaci(Obecne.EUdalostTyp.ExportPlatebDoBanky, $"Export plateb do banky ve formátu '{EnumHelper.GetDescription(bankovniProfil.IdFormatBankovnihoExportu)}', v měsíci oddlužení {EMesic.Nacist(ohe.IdAktualniMesic).Nazev}, s datem splatnosti {datumSplatnosti:d}.", spis: ohe.IdSpis, eUdalostParametry: "ID MESICE EXPORTU:" + ohe.IdAktualniMesic);
                 }
                 catch (Exception ex)

@@ -169,6 +169,8 @@ namespace Insolvence.Klient
         {
             if (!(EUzivatel.MaOpravneni(SplatkovyAutomat.Rozpocitat) && grvRozpocet.DataRowCount != 0))
                 return;
+            if (m_worker != null && m_worker.IsBusy)
+                return;
             // Cleared so that a result window from an earlier run is not activated after this one.
             _frmVysledek = null;
             // Only rows left by the grid filter that are also ticked for the action are processed.
