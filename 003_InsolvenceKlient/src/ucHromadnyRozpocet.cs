@@ -204,6 +204,8 @@ namespace Insolvence.Klient
                 // ShowDialog blocks until Worker_RunWorkerCompleted closes the form. The result
                 // window opened there is then brought back to the front.
                 m_progress.ShowDialog();
+                m_progress.Dispose();
+                m_progress = null;
                 _frmVysledek?.Activate();
             }
         }
