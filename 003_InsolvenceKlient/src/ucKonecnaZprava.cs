@@ -97,7 +97,7 @@ namespace Insolvence.Klient
 				}
 				catch (Exception ex)
 				{
-					fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.PridaniVeritelePohledavky,
+					fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.EditaceFormulare,
 						"Nepodařilo se uložit údaje Konečné zprávy", ex, IdSpis);
 					zprava = true;
 				}
@@ -217,8 +217,8 @@ namespace Insolvence.Klient
 
 		void NastavitEditaciPodleZpusobuUpadku()
 		{
-			// With no method selected, the editors keep their current enabled and read-only state.
-			if (!_konecnaZprava.ZpusobReseniUpadku.HasValue) return;
+			// With no report or no method selected, the editors keep their current enabled and read-only state.
+			if (_konecnaZprava?.ZpusobReseniUpadku.HasValue != true) return;
 
 			var zdrojDatProUsneseniEnabled = _konecnaZprava.ZpusobReseniUpadku ==
 		                                     EKonecnaZprava.EZpusobReseniUpadku.OddluzeniSplatkamiAZpenezenim
