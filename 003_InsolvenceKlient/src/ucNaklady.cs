@@ -241,6 +241,10 @@ namespace Insolvence.Klient
                 {
                     NacistData(false, null);
                 }
+                else if (NakladZpusobZobrazeni == ENakladZpusobZobrazeni.Zpenezeni)
+                {
+                    NacistData(false, null);
+                }
                 else if (NakladZpusobZobrazeni == ENakladZpusobZobrazeni.Pohledavka)
                 {
                     // In claim mode only changes linked to this same claim reload the list, and
@@ -500,10 +504,10 @@ namespace Insolvence.Klient
 
                             // načte se majetek náskladu ke kterému je náklad připojen abychom mohli vytvořit odpovídající vazbu
                             EMajetek majetek = null;
-                            // First throws InvalidOperationException when no old-style record has
-                            // this cost's Id, so the null check below never fires and the
-                            // conversion rolls back through the outer catch.
-                            var nakladOld = ENakladOld.NacistPodleSpisu(_idSpis, db).First(n => n.Id == nakladView.IdNaklad);
+                            // FirstOrDefault returns null when no old-style record has this
+                            // cost's Id, and the conversion then continues without an asset
+                            // link.
+                            var nakladOld = ENakladOld.NacistPodleSpisu(_idSpis, db).FirstOrDefault(n => n.Id == nakladView.IdNaklad);
                             if(nakladOld != null)
                             {
                                 if (nakladOld.IdMajetku != null)
