@@ -44,10 +44,10 @@ namespace Insolvence.Klient
                                             (propocet.OdmenaPrihlaskyDoms ? propocet.OdmenaPrihlasky : 0) + propocet.OdmenaNavrh + (propocet.OdmenaZnalecDoms ? propocet.OdmenaZnalec : 0) +
                                             (propocet.OdmZapodstatoveDoms ? propocet.PohledavkyZapodstatoveJ : 0) - (propocet.StavUctuDoms ? propocet.StavUctuMp : 0)) / propocet.PocetMesicu, 0);
 
-            // These fields use DluzneVyzivne without "?? 0", so a null value on the debtor shows
-            // as empty even when the co-debtor has arrears.
-            calcDluzneVyzivneCelkem.EditValue = (dluznik.DluzneVyzivne + (spoludluznik?.DluzneVyzivne ?? 0));
-            calcDluzneVyzivneMS.EditValue = (dluznik.DluzneVyzivne + (spoludluznik?.DluzneVyzivne ?? 0)) / propocet.PocetMesicu;
+            // These fields count a null DluzneVyzivne as zero for both the debtor and the
+            // co-debtor.
+            calcDluzneVyzivneCelkem.EditValue = ((dluznik.DluzneVyzivne ?? 0) + (spoludluznik?.DluzneVyzivne ?? 0));
+            calcDluzneVyzivneMS.EditValue = ((dluznik.DluzneVyzivne ?? 0) + (spoludluznik?.DluzneVyzivne ?? 0)) / propocet.PocetMesicu;
             calcOdmenaPrihlaskyMS.EditValue = (propocet.OdmenaPrihlaskyDoms ? propocet.OdmenaPrihlasky : 0) / propocet.PocetMesicu;
             // Display figures per month. Unlike the sums above, this one and the next two ignore
             // their Doms flags.
