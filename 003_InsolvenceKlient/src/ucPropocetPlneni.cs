@@ -344,7 +344,7 @@ namespace Insolvence.Klient
                 val = ((CheckEdit)sender).Checked;
             else if (sender.GetType() == typeof(ComboBoxEdit))
                 val = ((ComboBoxEdit)sender).SelectedIndex;
-            else if (sender.GetType() == typeof(TextEdit))
+            else if (sender is TextEdit)
                 val = ((TextEdit)sender).EditValue;
             else
                 return;
