@@ -103,6 +103,7 @@ namespace Insolvence.Klient
             ucMenu.NazevSouboru = null;
             ucMenu.TypExportu = DevExpress.Export.ExportType.DataAware;
             ucMenu.ZalozkaSpisu = null;
+            ucMenu.AktualizovatSeznam += ucMenu_AktualizovatSeznam;
             // 
             // ucStat06_Odmeny
             // 
