@@ -245,7 +245,7 @@ namespace Insolvence.Klient
             }
             // The business check on amount, unpaid and remaining runs before the form validator,
             // and also before the null check on _zoso.
-            if (!PrepocetOdmenyOdDo.ValidaceVyseNeuhrazenoZbyva(_zoso, _predNovelou2024, _spravce.PlatceDPH ?? true, false))
+            if (!PrepocetOdmenyOdDo.ValidaceVyseNeuhrazenoZbyva(_zoso, _predNovelou2024, _spravce?.PlatceDPH ?? true, false))
             {
                 chyba = true;
                 return (false, chyba);
