@@ -148,6 +148,8 @@ namespace Insolvence.Klient
                 }
                 catch (Exception ex)
                 {
+                    odita.Vybrano = !odita.Vybrano;
+                    bsODITA.ResetBindings(false);
                     fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.ZPU_3_Rizeni_192, "Nepodařilo se vybrat změnu ODITA.", ex, Oddluzeni.IdRizeni, string.Format("ID ODITA:{0}", odita.IdOdita));
                 }
             }
