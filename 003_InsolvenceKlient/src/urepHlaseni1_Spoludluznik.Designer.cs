@@ -301,10 +301,12 @@ namespace Insolvence.Klient
             // 
             this.XrTableCell22.BorderColor = System.Drawing.Color.DarkGray;
             this.XrTableCell22.Borders = DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right;
-            this.XrTableCell22.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "calcDluznikovi") });
+            this.XrTableCell22.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "calcDluznikovi", "{0:n2}") });
             this.XrTableCell22.Dpi = 254F;
             this.XrTableCell22.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.XrTableCell22.Name = "XrTableCell22";
+            this.XrTableCell22.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 5, 0, 0, 254F);
+            this.XrTableCell22.StylePriority.UsePadding = false;
             this.XrTableCell22.StylePriority.UseBorderColor = false;
             this.XrTableCell22.StylePriority.UseBorders = false;
             this.XrTableCell22.StylePriority.UseFont = false;
