@@ -37,7 +37,7 @@ namespace BankIO
                 bo = new tbl_bankovni_operace(true);
                 // Spaces are removed first so thousands separators written as spaces, for example
                 // "1 250,00", parse.
-                bo.castka = decimal.Parse(parts[3].Replace(" ", ""), System.Globalization.NumberFormatInfo.CurrentInfo);
+                bo.castka = decimal.Parse(parts[3].Replace(" ", ""), System.Globalization.CultureInfo.GetCultureInfo("cs-CZ").NumberFormat);
                 bo.predcisli = CisloUctu.GetPredcisli(parts[2], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD, true);
                 bo.cislo_uctu = CisloUctu.GetCislo(parts[2], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD, true);
                 bo.kod_banky = CisloUctu.GetKodBanky(parts[2], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD);

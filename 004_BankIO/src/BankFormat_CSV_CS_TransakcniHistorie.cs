@@ -30,9 +30,9 @@ namespace BankIO
             else
             {
                 tbl_bankovni_operace bo = new tbl_bankovni_operace(true);
-                // The amount is parsed in the current culture, so the decimal separator in the
-                // file must match the machine's setting.
-                bo.castka = decimal.Parse(parts[8], System.Globalization.NumberFormatInfo.CurrentInfo);
+                // The amount is parsed with the comma decimal separator the file uses, whatever the
+                // machine's setting.
+                bo.castka = decimal.Parse(parts[8], System.Globalization.CultureInfo.GetCultureInfo("cs-CZ").NumberFormat);
                 bo.predcisli = CisloUctu.GetPredcisli(parts[5], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD, true);
                 bo.cislo_uctu = CisloUctu.GetCislo(parts[5], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD, true);
                 bo.kod_banky = CisloUctu.GetKodBanky(parts[5], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD);

@@ -18,7 +18,7 @@ namespace BankIO
             if (CurrentRadek > 1)
             {
                 bo = new tbl_bankovni_operace(true);
-                bo.castka = decimal.Parse(parts[7].Replace(" ", ""), System.Globalization.NumberFormatInfo.CurrentInfo);
+                bo.castka = decimal.Parse(parts[7].Replace(" ", ""), System.Globalization.CultureInfo.GetCultureInfo("cs-CZ").NumberFormat);
                 bo.predcisli = CisloUctu.GetPredcisli(parts[5], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD, true);
                 bo.cislo_uctu = CisloUctu.GetCislo(parts[5], EFormatCislaUctu.PREDC_MINUS_CISLO_LOMENO_KOD, true);
                 bo.kod_banky = (parts[6]).Trim();

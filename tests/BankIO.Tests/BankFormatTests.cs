@@ -135,6 +135,26 @@ namespace BankIO.Tests
         }
 
         [Theory]
+        [InlineData(typeof(BankFormat_CSV_CS_Export), "cs_export.csv", Cp1250)]
+        [InlineData(typeof(BankFormat_CSV_CS_TransakcniHistorie), "cs_historie.csv", Cp1250)]
+        [InlineData(typeof(BankFormat_CSV_KB), "kb.csv", Cp1250)]
+        public void CastkySDesetinnouCarkouNezavisiNaNastaveniSystemu(Type format, string soubor, int kodovaStranka)
+        {
+            // A machine set to English formats (comma = thousands separator) reads the same amounts.
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                var f = Nacti(format, soubor, kodovaStranka, _ => Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US"));
+                Assert.Equal("Import OK", f.Status);
+                Assert.Equal(new[] { 1250m, -500m }, f.lstOperace.Select(o => o.castka));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultura;
+            }
+        }
+
+        [Theory]
         [InlineData(typeof(BankFormat_CSV_KB))]
         [InlineData(typeof(BankFormat_ABO))]
         [InlineData(typeof(BankFormat_Gemini))]
