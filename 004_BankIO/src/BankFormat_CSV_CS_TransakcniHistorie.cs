@@ -11,9 +11,8 @@ namespace BankIO
         {
             if (line == "") { return null; }
             char SeparatorCharacter = ';';
-            // This splits on every ';', so a quoted field that holds a semicolon moves all later
-            // columns along.
-            string[] parts = line.Split(SeparatorCharacter);
+            // This splits on every ';' outside double quotes, so a quoted field may hold a semicolon.
+            string[] parts = SplitEnclosed(line, '"', SeparatorCharacter);
             for (int i = 0; i < parts.Length; i++)
             {
                 parts[i] = parts[i].Replace("\"", "");

@@ -85,6 +85,26 @@ namespace BankIO.Tests
         }
 
         [Fact]
+        public void CSV_CS_TransakcniHistorie_StrednikVPoliVUvozovkach()
+        {
+            // The first item holds a semicolon inside its quotes; the later columns stay in place.
+            var kodovani = Encoding.GetEncoding(Cp1250);
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            File.WriteAllText(soubor, File.ReadAllText(Cesta("cs_historie.csv"), kodovani).Replace("\"Příchozí úhrada\"", "\"Příchozí úhrada; splátka\""), kodovani);
+            try
+            {
+                Assert.Equal(new[] {
+                    "2021-03-15|1250.00|19-2000145399/0800|123456|0308|77|-/||Příchozí úhrada; splátka|Splátka dluhu|Jan Novák",
+                    "2021-03-16|-500.00|-987654321/0300|42|||-/||Odchozí úhrada|Nájem|Nájem březen" },
+                    Operace(typeof(BankFormat_CSV_CS_TransakcniHistorie), soubor, Cp1250));
+            }
+            finally
+            {
+                File.Delete(soubor);
+            }
+        }
+
+        [Fact]
         public void CSV_KB()
         {
             Assert.Equal(new[] {
