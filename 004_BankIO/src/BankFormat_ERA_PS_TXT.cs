@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace BankIO
 {
@@ -23,7 +24,7 @@ namespace BankIO
             // Only this layout skips lines made only of whitespace.
             if (line.Trim() == "") { return bo; }
 
-            string[] parts = line.Split(':');
+            string[] parts = line.Split(new[] { ':' }, 2);
 
             // The label contains a no-break space (U+00A0) and has to match exactly.
             if (parts[0] == "Pohyby na účtu\u00A0č.")
@@ -37,8 +38,9 @@ namespace BankIO
             if (parts[0] == "datum zaúčtování")
             {
                 tmp_bo = new tbl_bankovni_operace(true);
-                // DateTime.Parse uses the current culture; a bad date throws and ends the import.
-                tmp_bo.datum_operace = DateTime.Parse(parts[1].Trim());
+                // The date is read in the Czech format whatever the current culture; a bad date
+                // throws and ends the import.
+                tmp_bo.datum_operace = DateTime.Parse(parts[1].Trim(), CultureInfo.GetCultureInfo("cs-CZ"));
                 tmp_bo.klient_cislo_uctu = klient_cislo_uctu;
                 tmp_bo.klient_predcisli = klient_predcisli;
                 tmp_bo.klient_kod_banky = klient_kod_banky;
@@ -46,9 +48,9 @@ namespace BankIO
             if (parts[0] == "částka")
             {
                 decimal dec = new decimal();
-                // Points become commas before TryParse in the current culture, so "12.50" reads as
-                // 12.50 only where the comma is the decimal separator; a failure gives 0.
-                decimal.TryParse((parts[1].Trim()).Replace('.', ','), out dec);
+                // Points become commas before parsing with a comma decimal separator; an unparsable
+                // amount throws and ends the import.
+                dec = decimal.Parse((parts[1].Trim()).Replace('.', ','), NumberStyles.Number, CultureInfo.GetCultureInfo("cs-CZ"));
                 // A field line before any "datum zaúčtování" line finds tmp_bo null and throws.
                 tmp_bo.castka = dec;
             }

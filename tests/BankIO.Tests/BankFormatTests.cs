@@ -158,6 +158,7 @@ namespace BankIO.Tests
         [InlineData(typeof(BankFormat_CSV_CS_Export), "cs_export.csv", Cp1250)]
         [InlineData(typeof(BankFormat_CSV_CS_TransakcniHistorie), "cs_historie.csv", Cp1250)]
         [InlineData(typeof(BankFormat_CSV_KB), "kb.csv", Cp1250)]
+        [InlineData(typeof(BankFormat_ERA_PS_TXT), "era.txt", Utf8)]
         public void CastkySDesetinnouCarkouNezavisiNaNastaveniSystemu(Type format, string soubor, int kodovaStranka)
         {
             // A machine set to English formats (comma = thousands separator) reads the same amounts.
