@@ -16,7 +16,7 @@ namespace BankIO
     {
         /// <summary>
         /// Holds the record opened by the last ":61:" line so that a following ":86:" line can
-        /// complete it; it is returned only when a ":86:" line arrives.
+        /// complete it; it is returned when a ":86:" line arrives, or else with the next other line.
         /// </summary>
         tbl_bankovni_operace tmp_bo;
         public bool zipped = false;
@@ -25,6 +25,11 @@ namespace BankIO
         protected override tbl_bankovni_operace ReadFileRow(string line)
         {
             tbl_bankovni_operace bo = null;
+            if (tmp_bo != null && !line.Contains(":86:"))
+            {
+                bo = tmp_bo;
+                tmp_bo = null;
+            }
             // A ":20:" line starts a new statement, so the client name carried into later records
             // is reset here.
             if (line.Contains(":20:"))
@@ -48,8 +53,7 @@ namespace BankIO
                     cisloArr = cisloAKod[1].Split(' ');
                 }
 
-                // With only one part, the prefix is not cleared, so a prefix from an earlier
-                // ":25:" line is kept.
+                // With only one part, the prefix is cleared.
                 if (cisloArr.Length > 1)
                 {
                     klient_predcisli = cisloArr[0];
@@ -57,6 +61,7 @@ namespace BankIO
                 }
                 else
                 {
+                    klient_predcisli = "";
                     klient_cislo_uctu = cisloArr[0];
                 }
             }
@@ -194,18 +199,18 @@ namespace BankIO
                     }
                 }
 
-                // The record is returned only here, so a ":61:" line with no ":86:" line after it
-                // never reaches the output list.
+                // The record is returned here; one with no ":86:" line after it is returned when
+                // the next other line arrives.
                 bo = tmp_bo;
+                tmp_bo = null;
             }
 
             return bo;
         }
         /// <summary>
         /// Reads text up to two digits after the first comma. For example, "1234,56NTRF" becomes
-        /// 1234.56. With no comma, or if parsing fails, the result is 0. double.TryParse uses the
-        /// current culture, so the comma is read as a decimal separator only where the culture uses
-        /// one.
+        /// 1234.56. With no comma, or if parsing fails, the result is 0. The comma is read as the
+        /// decimal separator whatever the current culture.
         /// </summary>
         private double ParseCastku(string retezec)
         {
@@ -218,7 +223,7 @@ namespace BankIO
             }
             else
             {
-                double.TryParse(retezec.Substring(0, pozice + 3), out cislo);
+                double.TryParse(retezec.Substring(0, pozice + 3).Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out cislo);
             }
             return cislo;
         }

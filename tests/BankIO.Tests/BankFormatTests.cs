@@ -134,6 +134,25 @@ namespace BankIO.Tests
         }
 
         [Fact]
+        public void Gemini_PohybBezRadku86SeNeztrati()
+        {
+            // The first ":61:" line has no ":86:" line after it; it still becomes an operation.
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ace");
+            File.WriteAllLines(soubor, new[] { ":20:STMT0001", ":25:0300/19 123456789", ":61:210315C1250,00NTRFNONREF",
+                ":61:210316D500,00NMSCNONREF", ":86:Poplatek", ":62F:C210316CZK10750,00", "-" });
+            try
+            {
+                var f = Nacti(typeof(BankFormat_Gemini), soubor, Utf8);
+                Assert.Equal("Import OK", f.Status);
+                Assert.Equal(new[] { 1250m, -500m }, f.lstOperace.Select(o => o.castka));
+            }
+            finally
+            {
+                File.Delete(soubor);
+            }
+        }
+
+        [Fact]
         public void Gemini_v41()
         {
             // The third line is a reversal (RC) and gives no operation; VBCZ maps to 6800.
@@ -159,6 +178,7 @@ namespace BankIO.Tests
         [InlineData(typeof(BankFormat_CSV_CS_TransakcniHistorie), "cs_historie.csv", Cp1250)]
         [InlineData(typeof(BankFormat_CSV_KB), "kb.csv", Cp1250)]
         [InlineData(typeof(BankFormat_ERA_PS_TXT), "era.txt", Utf8)]
+        [InlineData(typeof(BankFormat_Gemini), "vypis.ace", Utf8)]
         public void CastkySDesetinnouCarkouNezavisiNaNastaveniSystemu(Type format, string soubor, int kodovaStranka)
         {
             // A machine set to English formats (comma = thousands separator) reads the same amounts.
