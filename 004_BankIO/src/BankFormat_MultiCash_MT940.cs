@@ -54,6 +54,7 @@ namespace BankIO
                 }
                 else
                 {
+                    klient_predcisli = "";
                     klient_cislo_uctu = cisloArr[0];
                 }
             }
@@ -256,7 +257,10 @@ namespace BankIO
             }
             else
             {
-                double.TryParse(retezec.Substring(0, pozice + 3), out cislo);
+                int konec = pozice + 1;
+                while (konec < retezec.Length && char.IsDigit(retezec[konec]))
+                    konec++;
+                double.TryParse(retezec.Substring(0, konec), NumberStyles.AllowDecimalPoint, new NumberFormatInfo { NumberDecimalSeparator = "," }, out cislo);
             }
             return cislo;
         }

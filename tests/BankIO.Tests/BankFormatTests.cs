@@ -179,6 +179,7 @@ namespace BankIO.Tests
         [InlineData(typeof(BankFormat_CSV_KB), "kb.csv", Cp1250)]
         [InlineData(typeof(BankFormat_ERA_PS_TXT), "era.txt", Utf8)]
         [InlineData(typeof(BankFormat_Gemini), "vypis.ace", Utf8)]
+        [InlineData(typeof(BankFormat_MultiCash_MT940), "vypis.sta", Utf8)]
         public void CastkySDesetinnouCarkouNezavisiNaNastaveniSystemu(Type format, string soubor, int kodovaStranka)
         {
             // A machine set to English formats (comma = thousands separator) reads the same amounts.
