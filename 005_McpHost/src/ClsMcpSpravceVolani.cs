@@ -181,7 +181,14 @@ namespace Mcp.Host
             }
             foreach (McpAktivniVolani volani in aktivni)
             {
-                volani.ZdrojZruseni.Cancel();
+                try
+                {
+                    volani.ZdrojZruseni.Cancel();
+                }
+                catch (ObjectDisposedException)
+                {
+                    // Invokace se mezitím sama ukončila; zrušení již nemá efekt.
+                }
                 volani.Dispose();
             }
             foreach (McpCekajiciZruseni zruseni in cekajici)
