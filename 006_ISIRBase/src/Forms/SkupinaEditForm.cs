@@ -110,7 +110,8 @@ namespace ISIR.Base.Forms {
             this.EmailTextBox = new DevExpress.XtraEditors.TextEdit();
             this.UlozitButton = new DevExpress.XtraEditors.SimpleButton();
             this.StornoButton = new DevExpress.XtraEditors.SimpleButton();
-            this.dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider();
+            this.components = new System.ComponentModel.Container();
+            this.dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
