@@ -58,6 +58,11 @@ namespace ISIR.Base
 					}
 					_worker.ReportProgress(Convert.ToInt32(((decimal) i/sheet.Dimension.End.Row)*100));
 
+					if (sheet.Cells[i, 1].Value == null || sheet.Cells[i, 2].Value == null)
+					{
+						continue;
+					}
+
 					ucty.Add(new UcetKImportu(sheet.Cells[i, 1].Value.ToString().Trim(), sheet.Cells[i, 2].Value.ToString().Trim()));
 				}
 			}
@@ -266,9 +271,9 @@ namespace ISIR.Base
 					}
 
 					// With BRAMERO lookups the reading loop already reported the first half, so
-					// saving uses a 0–50 scale, otherwise 0–100. For example, 30 of 60 saved gives
-					// 25 with details and 50 without.
-					_worker.ReportProgress(Convert.ToInt32((zpracovano/count)*(_nacistDetaily ? 50 : 100)));
+					// saving uses a 50–100 scale, otherwise 0–100. For example, 30 of 60 saved gives
+					// 75 with details and 50 without.
+					_worker.ReportProgress(Convert.ToInt32(_nacistDetaily ? 50 + (zpracovano/count)*50 : (zpracovano/count)*100));
 
 					var vysledekUlozeni = _sledovaneOsobyContext.PridatSledovanouOsobu(sledovana, sledovana.Adresa, true);
 					switch (vysledekUlozeni)
