@@ -663,9 +663,10 @@ namespace ISIR.Base
                 }
                 catch (Exception ex)
                 {
-                    // After this error the code falls through and downloads the file again over
-                    // the existing copy.
+                    // After this error the existing copy is used without the size check.
                     EUdalost.ZapsatProblem(EUdalostTyp.ISIRDokumentyPorovnaniVelikostiSouboru, "Při porovnávání velikostí souborů nastala chyba.", null, null, ex);
+                    e.Result = new VysledekStazeni(slozkaSpisu: slozkaSpisu, viceSouboru: false, stav: VysledekStazeni.StavyStazeni.JizExistuje, vzdaleneUmisteni: vzdaleneUmisteni, lokalniUmisteni: lokalniUmisteni);
+                    return;
                 }
             }
 
