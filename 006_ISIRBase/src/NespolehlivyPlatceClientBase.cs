@@ -61,9 +61,10 @@ namespace ISIR.Base
             }
 
 
+            if (!aktualniDavky.Any(dic => !string.Equals(dic, "Skupinove_DPH", StringComparison.OrdinalIgnoreCase) && !String.IsNullOrWhiteSpace(dic))) return;
+
             var informace = Overit(aktualniDavky);
-            // Null comes from a failed call or from a batch with no usable numbers; either way the
-            // whole batch returns to the end of the queue.
+            // Null comes from a failed call; the whole batch returns to the end of the queue.
             if (informace == null)
             {
                 foreach (var dic in aktualniDavky)
@@ -81,7 +82,7 @@ namespace ISIR.Base
         private static List<InformaceOPlatciType> Overit(List<string> kOvereni)
         {
             // The "Skupinove_DPH" marker and blank entries are never sent to the service.
-            kOvereni = kOvereni.Where(dic => dic != "Skupinove_DPH" && !String.IsNullOrWhiteSpace(dic)).ToList();
+            kOvereni = kOvereni.Where(dic => !string.Equals(dic, "Skupinove_DPH", StringComparison.OrdinalIgnoreCase) && !String.IsNullOrWhiteSpace(dic)).ToList();
             if (!kOvereni.Any()) return null;
 
             try
