@@ -59,9 +59,9 @@ namespace Chranene_Obydli.Struktury
         /// </summary>        
         public static decimal NajdiHodnotu(int rok)
         {
-            // A missing year returns the default struct, so the value is 0; callers multiplying
-            // the results get zero for any year beyond the table.
-            return Koeficienty.FirstOrDefault(k => k.Rok == rok).Hodnota;
+            // A missing year throws InvalidOperationException rather than yielding 0,
+            // so callers never multiply by zero for any year beyond the table.
+            return Koeficienty.First(k => k.Rok == rok).Hodnota;
         }
     }
 }

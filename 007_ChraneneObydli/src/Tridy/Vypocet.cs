@@ -707,8 +707,7 @@ namespace Chranene_Obydli.Tridy
 
                 for (int i = 2020; i <= _rokUpadku - 2; i++)
                 {                    
-                    // Each index is a percentage, so 110.1 becomes 1.101; a missing year yields
-                    // zero and zeroes the whole product.
+                    // Each index is a percentage, so 110.1 becomes 1.101; a missing year throws.
                     vypocet *= SKoeficientRustuCenPozemku.NajdiHodnotu(i) / 100;
                 }
 
