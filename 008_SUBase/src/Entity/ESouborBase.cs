@@ -937,6 +937,11 @@ namespace SU.Base.Entity
                     break;
             }
 
+            if (udalostTyp == null)
+            {
+                return;
+            }
+
             // The column name is added by concatenation, but it comes only from the fixed strings
             // in the switch above. The ids are passed as parameters.
             string dbDotaz = @"UPDATE tbl_uloziste_soubor SET " + udalostTyp + " = @UdalostId WHERE id = @Id";
