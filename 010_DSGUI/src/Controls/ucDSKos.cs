@@ -264,6 +264,8 @@ namespace DS.GUI.Controls
             if (e.Error != null)
             {
                 fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.DSKosVysypani, "Nepodařilo se vysypat datové zprávy z koše.", e.Error);
+                // Messages committed before the failure stay purged, so the views reload here too.
+                Base.Entity.EZpravaBase.RaiseZpravaZmenena(this, new Base.Entity.EZpravaBase.ZpravaZmenenaEventArgs(null, null, null, null, Base.Entity.EZpravaBase.TypZmeny.SmazatZKose));
             }
             else
             {
