@@ -262,9 +262,9 @@ namespace DS.GUI.Controls
                     if (index != -1)
                     {
                         lstZpravy[index] = novaZprava;
-                        // Assigning the same list back to the binding source makes the grid show
+                        // Resetting the binding source bindings makes the grid show
                         // the replaced item.
-                        ucZpravyGrid1.bsEZprava.DataSource = lstZpravy;
+                        ucZpravyGrid1.bsEZprava.ResetBindings(false);
                     }
                 }
             }
