@@ -183,7 +183,8 @@ namespace DS.GUI.Controls
             {
                 stareData = seznam.FirstOrDefault(z => z.Id == idZprava);
             }
-            var novaZprava = NacistRadku(idZprava);
+            // Read directly, so a failed read reaches the caller's handler and keeps the row.
+            var novaZprava = EZprava.NacistPodleKriterii(idZprava, EZprava.FiltrZpravy.Koncepty, null, Spis?.IdSpis);
 
             // The message was not listed but now matches the filter, so it is appended.
             if (stareData == null)

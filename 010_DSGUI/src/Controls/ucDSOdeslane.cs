@@ -233,7 +233,8 @@ namespace DS.GUI.Controls
             {
                 puvodniZprava = lstZpravy.FirstOrDefault(z => z.Id == idZprava);
             }
-            EZprava novaZprava = NacistRadku(idZprava);
+            // Read directly, so a failed read reaches the caller's handler and keeps the row.
+            EZprava novaZprava = EZprava.NacistPodleKriterii(idZprava, EZprava.FiltrZpravy.Odeslane, ZobrazitOdDatumu, Spis?.IdSpis);
 
             // The row is reloaded with the current period and file filter, so a null result means
             // the message no longer matches this view. Four cases follow: absent and still absent,

@@ -290,7 +290,7 @@ namespace DS.GUI.Controls
             {
                 puvodniZprava = puvodniData.FirstOrDefault(z => { return z.Id == idZprava; });
             }
-            var novaZprava = this.NacistRadku(idZprava);
+            var novaZprava = EZprava.NacistPodleKriterii(idZprava, zobrazitPodleStavu: DS.GUI.Entity.EZprava.FiltrZpravy.Prijate, zobrazitOdDatumu: this.ZobrazitOdDatumu, zobrazitPodleIdSpisu: this.Spis?.IdSpis);
             if (puvodniZprava == null)
             {
                 if (novaZprava == null) return;
@@ -340,8 +340,8 @@ namespace DS.GUI.Controls
         {
             try
             {
-                // Load failures return null, which callers treat as "not in the filtered set". A
-                // failed read in AktualizovatRadku therefore removes the row.
+                // Load failures return null, which callers treat as "not in the filtered set".
+                // AktualizovatRadku reads the message directly, so a failed read there keeps the row.
                 return EZprava.NacistPodleKriterii(idZprava, zobrazitPodleStavu: DS.GUI.Entity.EZprava.FiltrZpravy.Prijate, zobrazitOdDatumu: this.ZobrazitOdDatumu, zobrazitPodleIdSpisu: this.Spis?.IdSpis);
             }
             catch (Exception e)
@@ -681,7 +681,7 @@ namespace DS.GUI.Controls
             // 470000 ms, shown as 07:50. When no box has a value, zadni stays DateTime.MinValue
             // and the elapsed time is very large, but the modulo still keeps the result within one
             // interval.
-            this.stahnoutOdpocet = TimeSpan.FromSeconds((int)Math.Round(DateTime.Now.Subtract(zadni).TotalSeconds));
+            this.stahnoutOdpocet = TimeSpan.FromSeconds((long)Math.Round(DateTime.Now.Subtract(zadni).TotalSeconds));
             // The result lies in the range (0, interval]. An elapsed time that is an exact
             // multiple gives a full interval rather than zero.
             this.stahnoutOdpocet = TimeSpan.FromMilliseconds(OBKonstanty.DS_DLOUHY_INTERVAL - (this.stahnoutOdpocet.TotalMilliseconds % OBKonstanty.DS_DLOUHY_INTERVAL));
@@ -697,8 +697,8 @@ namespace DS.GUI.Controls
         {
             this.stahnoutOdpocet = this.stahnoutOdpocet.Subtract(TimeSpan.FromSeconds((double)1));
             // Once the countdown is below one second, the tick stops counting down and starts
-            // polling every 15 s. The timer is released only when no active box still has
-            // StahnoutNyni set, and that flag is not cleared by this control.
+            // polling every 15 s. The timer is released when no active box still has StahnoutNyni
+            // set (a flag this control does not clear) or when the control is disposed.
             if (this.stahnoutOdpocet.TotalSeconds < 1)
             {
                 this.btnStahnoutObsahZprav.Text = "Stahování" + Environment.NewLine + "probíhá";
@@ -840,6 +840,12 @@ namespace DS.GUI.Controls
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && this.stahnoutNyniTimer != null)
+            {
+                this.stahnoutNyniTimer.Stop();
+                this.stahnoutNyniTimer.Dispose();
+                this.stahnoutNyniTimer = null;
             }
             // Handlers are detached even when disposing is false. The static events would
             // otherwise keep this control alive and keep calling into it.
