@@ -2097,7 +2097,7 @@ namespace Insolvence.Klient
 			// ofdNahratSoubor
 			// 
 			this.ofdNahratSoubor.Filter = "Všechny soubory |*.*";
-			this.ofdNahratSoubor.InitialDirectory = "Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)";
+			this.ofdNahratSoubor.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
 			// 
 			// ofdNahratFotku
 			// 

@@ -377,13 +377,13 @@ namespace DS.GUI.Controls
             // ofdNahratPrilohu
             // 
             this.ofdNahratPrilohu.Filter = resources.GetString("ofdNahratPrilohu.Filter");
-            this.ofdNahratPrilohu.InitialDirectory = "Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)";
+            this.ofdNahratPrilohu.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             this.ofdNahratPrilohu.Multiselect = true;
             // 
             // fbdExportovat
             // 
             this.fbdExportovat.Description = "Vyberte složku pro uložení příloh";
-            this.fbdExportovat.SelectedPath = "Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)";
+            this.fbdExportovat.SelectedPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             // 
             // sfdExportovat
             // 

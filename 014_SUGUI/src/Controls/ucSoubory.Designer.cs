@@ -968,7 +968,7 @@ namespace SU.GUI.Controls
             // 
             // ofdNahratSoubory
             // 
-            this.ofdNahratSoubory.InitialDirectory = "Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)";
+            this.ofdNahratSoubory.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             this.ofdNahratSoubory.Multiselect = true;
             // 
             // splitContainerControl1

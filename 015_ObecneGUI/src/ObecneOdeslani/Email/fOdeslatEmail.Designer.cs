@@ -233,7 +233,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 			// ofdNahratPrilohu
 			// 
 			this.ofdNahratPrilohu.Filter = resources.GetString("ofdNahratPrilohu.Filter");
-			this.ofdNahratPrilohu.InitialDirectory = "Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)";
+			this.ofdNahratPrilohu.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
 			this.ofdNahratPrilohu.Multiselect = true;
 			// 
 			// grdPriloha
