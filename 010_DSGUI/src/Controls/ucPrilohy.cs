@@ -296,11 +296,11 @@ namespace DS.GUI.Controls
                     continue;
                 }
 
-                // Here Velikost is assigned only after LzePridatPrilohu accepts the attachment, so
-                // that check runs while Velikost still holds its default.
+                // Velikost is assigned before LzePridatPrilohu is asked, so that check sees the
+                // real size.
+                priloha.Velikost = priloha.Obsah.Length;
                 if (_zprava.LzePridatPrilohu(priloha))
                 {
-                    priloha.Velikost = priloha.Obsah.Length;
                     _zprava.Prilohy.Add(priloha);
                 }
             }
@@ -657,6 +657,7 @@ namespace DS.GUI.Controls
                                                    "Nepodařilo se otevřít přílohu datové zprávy '" + priloha.Zprava.Predmet + "'", ex, _zprava?.IdSpis, 
                                                string.Format("ID DATOVE ZPRAVY:{0}, ID PRILOHY:{1}, ID SOUBORU:{2}", 
                                                _zprava.Id, priloha.Id, priloha.Soubor?.IdSoubor));
+                    return;
                 }
 
                 // Opening is logged only for attachments already saved (non-zero Id).
