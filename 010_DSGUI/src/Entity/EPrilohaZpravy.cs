@@ -202,6 +202,11 @@ namespace DS.GUI.Entity
             }
             catch (Exception ex)
             {
+                if (rethrow)
+                {
+                    throw;
+                }
+
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DS_SMAZANA_PRILOHA, $"Nepodařilo se smazat ze Souborového úložiště přílohu s názvem {Nazev}",
                                                ex, idRizeni: Zprava?.IdSpis, dalsiData: $"ID DATOVE ZPRAVY: {IdZpravy}, ID SOUBORU PRILOHY: {IdSouborPriloha}");
                 return false;
