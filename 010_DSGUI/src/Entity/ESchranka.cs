@@ -415,6 +415,7 @@ namespace DS.GUI.Entity
                 progressForm.Close();
 
             asyncVysledek = e.Result;
+            worker = null;
         }
 
         public static void VyhledatSchrankyAsync(List<Obecne.Base.Entity.EOsoba> osoby)
@@ -527,6 +528,7 @@ namespace DS.GUI.Entity
             }
 
             worker.Dispose();
+            worker = null;
         }
 
         public static (List<ENalezenaSchranka> seznam, bool nacteno) VyhledatSchranky(string ico, string nazev = null, DateTime? datumNarozeni = default(DateTime?))
