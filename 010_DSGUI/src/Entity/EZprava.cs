@@ -911,15 +911,34 @@ namespace DS.GUI.Entity
                 {"@Vyreseno", Vyreseno},
             };
 
-            dbcl.ExecuteNonQuery(sql, kriteria);
-
-            // @@IDENTITY is read on the same connection straight after the insert. Any other
-            // insert in between would change the value returned.
-            this.Id = int.Parse((dbcl.ExecuteScalar("SELECT @@IDENTITY")).ToString());
-
-            if (transakceSeSpojuje)
+            try
             {
-                dbcl.CommitTransaction();
+                dbcl.ExecuteNonQuery(sql, kriteria);
+
+                // @@IDENTITY is read on the same connection straight after the insert. Any other
+                // insert in between would change the value returned.
+                this.Id = int.Parse((dbcl.ExecuteScalar("SELECT @@IDENTITY")).ToString());
+
+                if (transakceSeSpojuje)
+                {
+                    dbcl.CommitTransaction();
+                }
+            }
+            catch (Exception)
+            {
+                if (transakceSeSpojuje && dbcl.Transaction != null)
+                {
+                    dbcl.RollbackTransaction();
+                }
+
+                throw;
+            }
+            finally
+            {
+                if (transakceSeSpojuje)
+                {
+                    dbcl.Dispose();
+                }
             }
 
             // Raised after the commit, with a null previous state, so listeners treat the message
@@ -1088,7 +1107,7 @@ namespace DS.GUI.Entity
         /// <summary>
         /// Runs only when the case differs from the one loaded from the database. It moves the
         /// message file, the delivery receipt and every stored attachment to the new case.
-        /// PuvodniIdSpisu is not updated here, so repeated saves repeat the move.
+        /// Afterwards PuvodniIdSpisu takes the new case, so repeated saves do not repeat the move.
         /// </summary>
         private void AktualizovatSouboryIdSpisu()
         {
@@ -1114,6 +1133,8 @@ namespace DS.GUI.Entity
                     this.ZmenitSpis(priloha.Soubor);
                     ESouborBase.RaiseSouborZmenen(this, new ESouborBase.SouborZmenenEventArgs(Id, IdSpis, ESouborBase.TypZmeny.Uprava));
                 }
+
+                this.PuvodniIdSpisu = IdSpis;
             }
         }
 
@@ -1272,7 +1293,7 @@ namespace DS.GUI.Entity
             }
             catch (Exception exc)
             {
-                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OznaceniZpravyJakoVyrizene, "Nepodařilo se označit datovou zprávu jako " + textVyreseni + "vyřešenou.", exc, IdSpis, string.Format("ID DATOVE ZPRAVY:{0}, NASTAVOVANA HODNOTA VYRESENI:{1}", Id, textVyreseni));
+                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.OznaceniZpravyJakoVyrizene, "Nepodařilo se označit datovou zprávu jako " + textVyreseni + "vyřešenou.", exc, IdSpis, string.Format("ID DATOVE ZPRAVY:{0}, NASTAVOVANA HODNOTA VYRESENI:{1}", Id, vyreseno));
             }
         }
 
@@ -1675,8 +1696,8 @@ namespace DS.GUI.Entity
         }
 
         /// <summary>
-        /// Downloads the original contents and adds new unsaved attachments. Insert(0) leaves them
-        /// in reverse of the original order.
+        /// Downloads the original contents and adds new unsaved attachments. They keep the
+        /// original order.
         /// </summary>
         private void ZkopirovatPrilohy(List<EPrilohaZpravy> puvodniPrilohy)
         {
@@ -1692,7 +1713,7 @@ namespace DS.GUI.Entity
                     Velikost = priloha.Velikost
                 };
 
-                this.Prilohy.Insert(0, nova);
+                this.Prilohy.Add(nova);
             }
         }
 
@@ -1765,8 +1786,8 @@ namespace DS.GUI.Entity
                 return null;
             }
 
-            if ((!ESchranka.ExistujiSchranky() && interagovatSUzivatelem) &&
-                !ESchranka.DotazPridaniSchranky())
+            if (!ESchranka.ExistujiSchranky() &&
+                (!interagovatSUzivatelem || !ESchranka.DotazPridaniSchranky()))
             {
                 var msg = "Nebyl nastaven žádný způsob odesílání datových zpráv. Proto není možno vytvořit novou zprávu.";
                 if (interagovatSUzivatelem == false)
