@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -108,9 +109,9 @@ namespace DS.GUI.Forms
 
         private void NastavitZobrazeniProDeaktivovanouSchranku()
         {
-            // Only direct children of the form are visited. Editors become read-only except the
+            // All nested controls of the form are visited. Editors become read-only except the
             // name, and groups are disabled.
-            foreach (Control c in Controls)
+            foreach (Control c in VsechnyOvladace(Controls))
             {
                 if (c is DevExpress.XtraEditors.BaseEdit && c.Name != txtNazev.Name)
                 {
@@ -118,6 +119,16 @@ namespace DS.GUI.Forms
                 }
                 else if (c is DevExpress.XtraEditors.GroupControl)
                     ((DevExpress.XtraEditors.GroupControl)c).Enabled = false;
+            }
+        }
+
+        private static IEnumerable<Control> VsechnyOvladace(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                yield return c;
+                foreach (var d in VsechnyOvladace(c.Controls))
+                    yield return d;
             }
         }
 
@@ -216,17 +227,18 @@ namespace DS.GUI.Forms
             if (!schranka.OveritPrihlasovaciUdaje(true, false))
                 return;
 
-            var fom = new fOmezenyLogin(schranka);
-
-            if (fom.ShowDialog() == DialogResult.OK)
+            using (var fom = new fOmezenyLogin(schranka))
             {
-                Msg.Informace("Vytvoření nového účtu proběhlo úspěšně." +
-                              Environment.NewLine + "Po obdržení dopisu s přihlašovacími údaji je nutné se pomocí nich nejprve přihlásit do webového rozhraní ISDS." +
-                              Environment.NewLine + "Tam proběhne aktivace účtu. Dále je vhodné nastavit neomezenou platnost přihlašovacích údajů." +
-                              Environment.NewLine + "Poté zadejte údaje do formuláře editace datové schránky v aplikaci.");
-                // After the account request, the mode returns to index 0, which disables the
-                // delegated login group until the user chooses another mode.
-                rgrKomunikace.SelectedIndex = 0;
+                if (fom.ShowDialog() == DialogResult.OK)
+                {
+                    Msg.Informace("Vytvoření nového účtu proběhlo úspěšně." +
+                                  Environment.NewLine + "Po obdržení dopisu s přihlašovacími údaji je nutné se pomocí nich nejprve přihlásit do webového rozhraní ISDS." +
+                                  Environment.NewLine + "Tam proběhne aktivace účtu. Dále je vhodné nastavit neomezenou platnost přihlašovacích údajů." +
+                                  Environment.NewLine + "Poté zadejte údaje do formuláře editace datové schránky v aplikaci.");
+                    // After the account request, the mode returns to index 0, which disables the
+                    // delegated login group until the user chooses another mode.
+                    rgrKomunikace.SelectedIndex = 0;
+                }
             }
         }
 
