@@ -291,9 +291,11 @@ namespace DS.GUI.Forms
 
                 // The dialog edits a clone, so cancelling leaves the grid row untouched. The list
                 // is reloaded only after OK.
-                var f = new fSchrankaEdit((DS.GUI.Entity.ESchranka)schranka.Clone());
-                if (f.ShowDialog() == DialogResult.OK)
-                    BindSchrankyGrid();
+                using (var f = new fSchrankaEdit((DS.GUI.Entity.ESchranka)schranka.Clone()))
+                {
+                    if (f.ShowDialog() == DialogResult.OK)
+                        BindSchrankyGrid();
+                }
             }
         }
 
