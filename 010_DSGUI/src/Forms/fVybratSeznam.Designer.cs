@@ -27,7 +27,8 @@ namespace DS.GUI.Forms
             this.btnStorno = new DevExpress.XtraEditors.SimpleButton();
             this.lblPopis = new DevExpress.XtraEditors.LabelControl();
             this.ucMenu = new Obecne.GUI.Grid.ContextoveMenu();
-            this.eSchrankaBindingSource = new System.Windows.Forms.BindingSource();
+            this.components = new System.ComponentModel.Container();
+            this.eSchrankaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.grdVybratSeznam)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvVybratSeznam)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eSchrankaBindingSource)).BeginInit();
