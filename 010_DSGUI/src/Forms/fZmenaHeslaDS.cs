@@ -16,10 +16,10 @@ namespace DS.GUI.Forms
         /// </summary>
         private const string POVOLENE_ZNAKY_REGEX = @"^[a-zA-Z0-9\ \!\#\$\%\^\(\)\*\+\,\-\.\:\=\?\@\[\]_\{\|\}\~]*$";
         /// <summary>
-        /// Matches each run of one word character repeated; a run of three or more like "aaa" fails
-        /// rule 4. Non-word characters such as "!!!" never form a run here.
+        /// Matches each run of one character repeated; a run of three or more like "aaa" fails
+        /// rule 4. Non-word characters such as "!!!" form runs as well.
         /// </summary>
-        private const string OPAKUJICI_SE_ZNAKY_REGEX = @"(\w)\1*";
+        private const string OPAKUJICI_SE_ZNAKY_REGEX = @"(.)\1*";
 
         private Entity.ESchranka schranka { get; }
         /// <summary>
