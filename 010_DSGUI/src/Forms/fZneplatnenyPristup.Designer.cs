@@ -32,7 +32,7 @@ partial class fZneplatnenyPristup
         | System.Windows.Forms.AnchorStyles.Left)
         | System.Windows.Forms.AnchorStyles.Right)));
     this.lblDotaz.Appearance.Options.UseTextOptions = true;
-    this.lblDotaz.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+    this.lblDotaz.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
     this.lblDotaz.Size = new System.Drawing.Size(296, 104);
     this.lblDotaz.Text = resources.GetString("lblDotaz.Text");
     // 
