@@ -243,7 +243,11 @@ namespace DS.GUI.Forms
                     edit.ReadOnly = true;
                     edit.Properties.ReadOnly = true;
                 }
-                else if (!(control is GroupControl))
+                else if (control is GroupControl)
+                {
+                    DisableNeboReadOnly(control.Controls);
+                }
+                else
                 {
                     control.Enabled = false;
                 }
