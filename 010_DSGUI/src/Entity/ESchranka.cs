@@ -334,10 +334,12 @@ namespace DS.GUI.Entity
             }
             else
             {
-                var fDS = new fVyhledaniSchranky(vysledek.seznam);
-                if (fDS.ShowDialog() == DialogResult.OK)
+                using (var fDS = new fVyhledaniSchranky(vysledek.seznam))
                 {
-                    return fDS.VybranaSchranka;
+                    if (fDS.ShowDialog() == DialogResult.OK)
+                    {
+                        return fDS.VybranaSchranka;
+                    }
                 }
                 return null;
             }

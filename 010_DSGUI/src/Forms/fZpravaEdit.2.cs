@@ -479,6 +479,7 @@ namespace DS.GUI.Forms
 
                     // A box ID is required, since the new box is selected through the ID text box,
                     // which then syncs the name lookup.
+                    using (form)
                     if (form.ShowDialog() == DialogResult.OK && form.IdDS != null)
                     {
                         bsSchranka.DataSource = ESchranka.NacistVse();
@@ -591,6 +592,7 @@ namespace DS.GUI.Forms
                     // must derive from XtraForm and implement IOsoba, or the casts below throw.
                     var okno = Activator.CreateInstance(_typFormulareProVyberOsoby, new object[] { null });
 
+                    using ((XtraForm)okno)
                     if (((XtraForm)okno).ShowDialog() == DialogResult.OK)
                     {
                         // The persons are rebound before the new Id is set so the lookup already

@@ -93,6 +93,7 @@ namespace DS.GUI.Forms
       }
 
       var f = Activator.CreateInstance(_typFormulareProVyberOsoby, schranka);
+      using ((XtraForm)f)
       if (((XtraForm)f).ShowDialog() == DialogResult.OK)
       {
         layoutControl.GetControlByName("gridAgenda")?.BringToFront();

@@ -109,8 +109,8 @@ namespace DS.GUI.Tridy
                     Predmet = sablona.Predmet,
                 };
 
-                fZpravaEdit f = new fZpravaEdit(zprava, true);
-                f.ShowDialog();
+                using (fZpravaEdit f = new fZpravaEdit(zprava, true))
+                    f.ShowDialog();
             }
             catch (Exception e)
             {
@@ -145,8 +145,8 @@ namespace DS.GUI.Tridy
                     IdPobocka = idSpisu == null ? null : ESpis.Nacist(idSpisu.Value).IdPobocka
                 };
 
-                fZpravaEdit f = new fZpravaEdit(zprava);
-                f.ShowDialog();
+                using (fZpravaEdit f = new fZpravaEdit(zprava))
+                    f.ShowDialog();
             }
             catch (Exception e)
             {
