@@ -103,8 +103,7 @@ namespace Insolvence.Klient.Kamera
             foreach (var file in new DirectoryInfo(KameraHelper.PracovniSlozka).GetFiles().Where(f => f.Name.Contains(KameraHelper.HashSerioveCislo)
                 && f.Name.Split('_')[2].Length < 40))
             {
-                // Replace removes every occurrence of the extension text, not just the suffix.
-                var pole = file.Name.Replace(file.Extension, string.Empty).Split('_');
+                var pole = file.Name.Substring(0, file.Name.Length - file.Extension.Length).Split('_');
                 if (idSpis != null && int.Parse(pole[0]) != idSpis)
                 {
                     continue;

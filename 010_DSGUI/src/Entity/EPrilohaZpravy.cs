@@ -62,10 +62,9 @@ namespace DS.GUI.Entity
                 if (Soubor == null)
                 {
                     var souborInfo = new FileInfo(Nazev);
-                    // Replace removes every occurrence of the extension text in the name, not only
-                    // the trailing one. The GUID keeps repeated openings of the same attachment
-                    // from colliding on one file name.
-                    var nazev = $"{souborInfo.Name.Replace(souborInfo.Extension, string.Empty)} - {Guid.NewGuid()}{souborInfo.Extension}";
+                    // Only the trailing extension is cut off the name. The GUID keeps repeated
+                    // openings of the same attachment from colliding on one file name.
+                    var nazev = $"{souborInfo.Name.Substring(0, souborInfo.Name.Length - souborInfo.Extension.Length)} - {Guid.NewGuid()}{souborInfo.Extension}";
                     using (var stream = new MemoryStream(Obsah))
                     {
                         Uloziste.DatoveSchranky.Otevrit(nazev, stream, true);

@@ -116,7 +116,7 @@ namespace DS.GUI.Tridy
             if (nazevS.Length + delkaCesty > 259)
             {
                 FileInfo fi = new FileInfo(nazevS);
-                string nazev = nazevS.Replace(fi.Extension, string.Empty);
+                string nazev = nazevS.Substring(0, nazevS.Length - fi.Extension.Length);
                 int celkovaDelka = 259 - fi.Extension.Length - delkaCesty;
 
                 nazevS = nazev.Substring(0, celkovaDelka - 1) + fi.Extension;
