@@ -205,6 +205,7 @@ namespace Insolvence.Klient
 			if (uzelKategorie != null)
 			{
 				uzelKategorie.Selected = true;
+				treKategorie.FocusedNode = uzelKategorie;
 			}
 
 			// Vyplneni editacnich poli
@@ -353,7 +354,10 @@ namespace Insolvence.Klient
 
 			m_majetkovaPolozka.Popis = el.Export();
 			m_majetkovaPolozka.JednoradkovyPopis = this.txtKratkyPopis.EditValue.ToString();
-			m_majetkovaPolozka.CasVytvoreni = DateTime.UtcNow;
+			if (!m_idPolozka.HasValue)
+			{
+				m_majetkovaPolozka.CasVytvoreni = DateTime.UtcNow;
+			}
 		}
 
 		private void btnZavrit_Click(object sender, EventArgs e)
@@ -2093,7 +2097,7 @@ namespace Insolvence.Klient
 			// ofdNahratSoubor
 			// 
 			this.ofdNahratSoubor.Filter = "Všechny soubory |*.*";
-			this.ofdNahratSoubor.InitialDirectory = "Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)";
+			this.ofdNahratSoubor.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
 			// 
 			// ofdNahratFotku
 			// 

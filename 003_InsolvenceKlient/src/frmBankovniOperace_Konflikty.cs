@@ -48,7 +48,7 @@ private void grvBOKonfliktni_FocusedRowChanged(System.Object sender, DevExpress.
 	{
 		var slozene = ManazerBankovnichOperaci.GetCachePravidel(false)
 			.Join(ManazerBankovnichOperaci.GetCacheRizeni(false), pravidla => pravidla.id_rizeni, rizeni => rizeni.id, (pravidla, rizeni) => new { pravidla, rizeni })
-			.Join(EDluznik.NacistVse(), a => a.rizeni.id_dluznika, dluznici => dluznici.IdDluznik, (a, dluznici) => a.pravidla);
+			.Join(EDluznik.NacistVse(), a => a.rizeni.id_dluznika, dluznici => dluznici.IdDluznik, (a, dluznici) => new { a.pravidla.id, nazevDluznika = dluznici.Nazev });
 
 		konfliktniPrav.ForEach(p =>
 		{
@@ -92,7 +92,7 @@ private void grvPravidla_RowClick(System.Object sender, DevExpress.XtraGrid.View
 		var pravidlo = (BankImport.ERozpoznavaciPravidlaPlateb)grvPravidla.GetRow(e.RowHandle);
 		if (pravidlo != null)
 		{
-			frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
+			using frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
 			frm.id_pravidla = pravidlo.id;
 
 			// The rule is recorded as edited before the editor opens, so its row is greyed even if
@@ -159,7 +159,7 @@ private void repitem_EditPravidlo_ButtonClick(System.Object sender, ButtonPresse
 
 	if (e.Button.Index == 0)
 	{
-		frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
+		using frmPravidlaRozpoznavani_Edit2 frm = new frmPravidlaRozpoznavani_Edit2();
 		frm.id_pravidla = pravidlo.id;
 		frm.ShowDialog();
 	}
@@ -180,7 +180,7 @@ private void repitem_EditPravidlo_ButtonClick(System.Object sender, ButtonPresse
 
 			// A No answer restores the focused rule row before returning. Any other answer
 			// proceeds with the assignment.
-			if (Msg.DotazAnoNe($"Zařadit platbu dle pravidla ID {pravidlo.id} do spisu '{rizeni.Dluznik.Nazev}'?", "Zařazení dle pravidla") == DialogResult.No)
+			if (Msg.DotazAnoNe($"Zařadit platbu dle pravidla ID {pravidlo.id} do spisu '{rizeni?.Dluznik?.Nazev}'?", "Zařazení dle pravidla") == DialogResult.No)
 			{ grvPravidla.FocusedRowHandle = hod; return; }
 
 			// A null result means an error was shown; the payment stays where it was.

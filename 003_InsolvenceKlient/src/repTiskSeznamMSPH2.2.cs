@@ -39,7 +39,7 @@ namespace Insolvence.Klient {
             this.XrLabel27.StylePriority.UseFont = false;
             this.XrLabel27.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0}";
-            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Min;
+            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
             xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.XrLabel27.Summary = xrSummary1;
             this.XrLabel27.Text = "XrLabel27";
@@ -486,7 +486,7 @@ namespace Insolvence.Klient {
             this.Nevykonatelna_ve_vysi.Name = "Nevykonatelna_ve_vysi";
             this.Spravce_nepopira_zajisteno.Expression = resources.GetString("Spravce_nepopira_zajisteno.Expression");
             this.Spravce_nepopira_zajisteno.Name = "Spravce_nepopira_zajisteno";
-            this.Spravce_nepopira_nezajisteno.Expression = "iif( [SPV_TISK.spravce_popira_pravost],[vyse_nezajisteni] ,[vyse_nezajisteni] - Iif" +
+            this.Spravce_nepopira_nezajisteno.Expression = "iif( [SPV_TISK.spravce_popira_pravost],0 ,[vyse_nezajisteni] - Iif" +
                 "([spravce_popira_ve_vysi_cislo]-[vyse_zajisteni]>0,[spravce_popira_ve_vysi_cisl" +
                 "o]-[vyse_zajisteni]  ,0 ))";
             this.Spravce_nepopira_nezajisteno.Name = "Spravce_nepopira_nezajisteno";

@@ -114,6 +114,10 @@ namespace Insolvence.Klient
             {
                 return;
             }
+            if (_worker != null && _worker.IsBusy)
+            {
+                return;
+            }
             // Only rows that pass the current grid filter and are ticked for the action are
             // closed. A ticked row hidden by a filter is left alone.
             List<OddluzeniHromadneUzavreniMesicuView> oddluzeni = Obecne.GUI.Grid.GridHelper.OdfiltrovaneRadkyGridu<OddluzeniHromadneUzavreniMesicuView>(grvUzavreniMesicu).Where(o => o.ProvestAkci).ToList();
@@ -150,6 +154,8 @@ namespace Insolvence.Klient
             if (oddluzeni.Count >= 5)
             {
                 _progress.ShowDialog();
+                _progress.Dispose();
+                _progress = null;
                 // The result window may have opened while the progress dialog was modal, so it is
                 // brought to the front.
                 _frmVysledek?.Activate();

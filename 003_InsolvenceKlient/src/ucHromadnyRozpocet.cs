@@ -169,6 +169,8 @@ namespace Insolvence.Klient
         {
             if (!(EUzivatel.MaOpravneni(SplatkovyAutomat.Rozpocitat) && grvRozpocet.DataRowCount != 0))
                 return;
+            if (m_worker != null && m_worker.IsBusy)
+                return;
             // Cleared so that a result window from an earlier run is not activated after this one.
             _frmVysledek = null;
             // Only rows left by the grid filter that are also ticked for the action are processed.
@@ -202,6 +204,8 @@ namespace Insolvence.Klient
                 // ShowDialog blocks until Worker_RunWorkerCompleted closes the form. The result
                 // window opened there is then brought back to the front.
                 m_progress.ShowDialog();
+                m_progress.Dispose();
+                m_progress = null;
                 _frmVysledek?.Activate();
             }
         }

@@ -85,6 +85,26 @@ namespace BankIO.Tests
         }
 
         [Fact]
+        public void CSV_CS_TransakcniHistorie_StrednikVPoliVUvozovkach()
+        {
+            // The first item holds a semicolon inside its quotes; the later columns stay in place.
+            var kodovani = Encoding.GetEncoding(Cp1250);
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            File.WriteAllText(soubor, File.ReadAllText(Cesta("cs_historie.csv"), kodovani).Replace("\"Příchozí úhrada\"", "\"Příchozí úhrada; splátka\""), kodovani);
+            try
+            {
+                Assert.Equal(new[] {
+                    "2021-03-15|1250.00|19-2000145399/0800|123456|0308|77|-/||Příchozí úhrada; splátka|Splátka dluhu|Jan Novák",
+                    "2021-03-16|-500.00|-987654321/0300|42|||-/||Odchozí úhrada|Nájem|Nájem březen" },
+                    Operace(typeof(BankFormat_CSV_CS_TransakcniHistorie), soubor, Cp1250));
+            }
+            finally
+            {
+                File.Delete(soubor);
+            }
+        }
+
+        [Fact]
         public void CSV_KB()
         {
             Assert.Equal(new[] {
@@ -114,6 +134,25 @@ namespace BankIO.Tests
         }
 
         [Fact]
+        public void Gemini_PohybBezRadku86SeNeztrati()
+        {
+            // The first ":61:" line has no ":86:" line after it; it still becomes an operation.
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ace");
+            File.WriteAllLines(soubor, new[] { ":20:STMT0001", ":25:0300/19 123456789", ":61:210315C1250,00NTRFNONREF",
+                ":61:210316D500,00NMSCNONREF", ":86:Poplatek", ":62F:C210316CZK10750,00", "-" });
+            try
+            {
+                var f = Nacti(typeof(BankFormat_Gemini), soubor, Utf8);
+                Assert.Equal("Import OK", f.Status);
+                Assert.Equal(new[] { 1250m, -500m }, f.lstOperace.Select(o => o.castka));
+            }
+            finally
+            {
+                File.Delete(soubor);
+            }
+        }
+
+        [Fact]
         public void Gemini_v41()
         {
             // The third line is a reversal (RC) and gives no operation; VBCZ maps to 6800.
@@ -132,6 +171,29 @@ namespace BankIO.Tests
                 "2021-03-15|1250.00|-123456789/0300|123456|308|77|19-2000145399/0800|STARTUMS|Jan Novak|Splatka dluhu|",
                 "2021-03-16|-500.00|19-987654321/0100|42|||19-2000145399/0800|STARTUMS||Najem|" },
                 Operace(typeof(BankFormat_MultiCash_MT940), soubor, Utf8, f => ((BankFormat_MultiCash_MT940)f).zipped = zipped));
+        }
+
+        [Theory]
+        [InlineData(typeof(BankFormat_CSV_CS_Export), "cs_export.csv", Cp1250)]
+        [InlineData(typeof(BankFormat_CSV_CS_TransakcniHistorie), "cs_historie.csv", Cp1250)]
+        [InlineData(typeof(BankFormat_CSV_KB), "kb.csv", Cp1250)]
+        [InlineData(typeof(BankFormat_ERA_PS_TXT), "era.txt", Utf8)]
+        [InlineData(typeof(BankFormat_Gemini), "vypis.ace", Utf8)]
+        [InlineData(typeof(BankFormat_MultiCash_MT940), "vypis.sta", Utf8)]
+        public void CastkySDesetinnouCarkouNezavisiNaNastaveniSystemu(Type format, string soubor, int kodovaStranka)
+        {
+            // A machine set to English formats (comma = thousands separator) reads the same amounts.
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                var f = Nacti(format, soubor, kodovaStranka, _ => Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US"));
+                Assert.Equal("Import OK", f.Status);
+                Assert.Equal(new[] { 1250m, -500m }, f.lstOperace.Select(o => o.castka));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultura;
+            }
         }
 
         [Theory]

@@ -353,6 +353,23 @@ static class Import {
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
         }
 
+        // Editor pravidla (frmPravidlaRozpoznavani_Edit2): pravidlo, které se od uloženého liší jen doplňujícím údajem,
+        // není duplicitní a jde uložit; se stejným doplňujícím údajem už pravidlo existuje.
+        [Fact]
+        public void PravidloSJinymDoplnujicimUdajemNeniDuplicitni()
+        {
+            ZakladSpisu.Pripravit();
+            string vs = (Math.Abs(Guid.NewGuid().GetHashCode()) % 900000 + 100000).ToString();
+            ERozpoznavaciPravidlaPlateb Pravidlo(string udaj) => new ERozpoznavaciPravidlaPlateb
+            {
+                klient_cislo_uctu = "2000145399", klient_kod_banky = "0800", vs = vs, doplnujici_udaj = udaj, id_typ_pravidla = ERozpoznavaciPravidlaPlateb.ETypPravidla.Ignorovat
+            };
+            Pravidlo("NAJEM").Vytvorit();
+
+            Assert.False(frmPravidlaRozpoznavani_Edit2.ExistujePravidlo(Pravidlo("ZALOHA")));
+            Assert.True(frmPravidlaRozpoznavani_Edit2.ExistujePravidlo(Pravidlo("NAJEM")));
+        }
+
         // Nedokončené importy: u poslední nezpracované platby dávky uživatel klepne na tlačítko "Vytvoř pravidlo", které buňka
         // Nové pravidlo ukazuje jako první ze tří (i v řádku, ve kterém ještě nestojí), a vytvoří pravidlo s dlužníkem
         // (zařadit do příjmů spisu); platba se zařadí a mřížka nezpracovaných ukáže zbylé dvě platby.
@@ -412,6 +429,42 @@ static class Import {
             Assert.DoesNotContain(dialogy, d => d.StartsWith("fChyboveHlaseni"));
             Assert.Contains(dialogy, d => d.Contains("a podle něj zařazeno 1 plateb"));
             Assert.Equal(new[] { 3000m, 2000m }, zbyle);
+        }
+
+        // Příjem z příchozí platby (Vytvořit příjem v importu z banky), kterou mezitím spároval někdo jiný: vytvoření se
+        // vrátí a ohlásí, okno zůstane otevřené a druhé klepnutí na Vytvořit se ohlásí znovu (nezapíše se jako úprava
+        // příjmu, jehož řádek vrácení odstranilo); spis žádný příjem nemá.
+        [Fact]
+        public void PrijemZPlatbySparovaneJindeSeNevytvoriAniDruhymKlepnutim()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            var operace = new EBankovniOperace
+            {
+                IdTypBankovniOperace = TypBankovniOperace.Prichozi, Castka = 700m, CisloUctu = "111222333", KodBanky = "0100", VS = "4455",
+                DatumOperace = new DateTime(2024, 3, 12), BatchIdentifikator = "DAVKA-" + Guid.NewGuid().ToString("N").Substring(0, 8), BatchDatum = new DateTime(2024, 3, 15),
+                KlientCisloUctu = "123456789", KlientKodBanky = "0800", StavRozpoznani = StavRozpoznaniBO.Nerozpoznano,
+            };
+            operace.Vytvorit();
+            var dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var okno = new fPrijemEdit(new EPrijem { IdRizeni = spis.IdSpis.Value }, operace, false))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var sparovana = EBankovniOperace.Nacist(operace.IdBankovniOperace.Value);
+                    sparovana.IdParovani = 1;
+                    sparovana.Ulozit();
+                    for (int i = 0; i < 2 && !okno.IsDisposed; i++)
+                    {
+                        Prvek<SimpleButton>(okno, "btnUlozit").PerformClick();
+                        Application.DoEvents();
+                    }
+                    if (!okno.IsDisposed)
+                        okno.Close();
+                }
+            });
+            Assert.Equal(2, dialogy.Count(d => d.Contains("již byl vytvořen příjem")));
+            Assert.Empty(EPrijem.NacistVsePodleSpisu(spis.IdSpis.Value));
         }
     }
 }

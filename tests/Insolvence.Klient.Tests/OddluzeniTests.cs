@@ -163,6 +163,19 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(0m, veritele.Last().ProcDoDepozitu);
         }
 
+        // Přehled podílů věřitelů měsíce přes více stran: řádek celkem za všechny věřitele sečte všechny strany, ne jen poslední.
+        [Fact]
+        public void PrehledPodiluVeriteluSecteCelkemZeVsechStran()
+        {
+            var sestava = new repMesicniPodilyVeritelu();
+            for (int i = 1; i <= 80; i++)
+                sestava.DsaMesicniPodilyVeritelu1.ASPV_MESICNI_PODILY_VERITELU.AddASPV_MESICNI_PODILY_VERITELURow(i, "Věřitel " + i, 1000m, 0.0125m, 0.0125m, 0m, 100m, 0m, 0.1m, "Petr Dvořák", "", "01/2025", "KSBR 41 INS 1/2025");
+            string text = TestovaciSoubory.TextSestavy(sestava);
+
+            Assert.Contains("--- Strana 2 z ", text);
+            Assert.Contains(string.Format("Celkem za všechny věřitele  {0:c2}  {1:0.0000%}", 80000m, 1m), text);
+        }
+
         [Theory]
         // první měsíc splátkového kalendáře: rozpočty a depozity předchozích měsíců se neodečítají
         [InlineData(true, 11300, 10600, 0.1167, 0.42)]
@@ -210,6 +223,25 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(-200m, podil.RozpoctenoDoDepozitu);
             Assert.Equal((decimal)mira, podil.MiraUspokojeni);
             Assert.Equal((decimal)ocekavanaMira, podil.OcekavanaMiraUspokojeni);
+        }
+
+        // Zpráva pro oddlužení podle novely 2024: od schválení do poslední platby 12 měsíců, z nich 2 přerušené
+        // (odměna období 450) a 3 prodloužené (odměna období 1 500). Odměna po schválení ocení 7 běžných a 3 prodloužené
+        // měsíce (5 250 + 1 500) a přičte jen odměnu přerušení; prodloužené měsíce se nezapočtou podruhé.
+        [Fact]
+        public void OdmenaPoSchvaleniZapocteProdlouzeneMesiceJednou()
+        {
+            int m0 = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            var (spis, oddluzeni) = OddluzeniMesicTests.ZalozitOddluzeni(m0, "KSBR 41 INS 3/2026", 12000, 8000);
+            OddluzeniMesicTests.ZapsatPrichoziPlatbu(spis, oddluzeni, 5000);
+            EObdobiTypMesice.Vytvorit(oddluzeni.Id, m0 - 8, m0 - 7, null, null, EMesicniParametryOddluzeni.ETypMesice.Preruseno, 450, 0, 450);
+            EObdobiTypMesice.Vytvorit(oddluzeni.Id, m0 - 5, m0 - 3, null, null, EMesicniParametryOddluzeni.ETypMesice.Prodlouzeno, 1500, 0, 1500);
+            var mesic = EMesic.Nacist(m0);
+            DateTime schvaleni = new DateTime(mesic.Rok, mesic.Mesic, 1).AddMonths(-12);
+
+            var zprava = new EZpravaProOsvobozeni(spis, oddluzeni, false, new List<EMesicniParametryVeritele>(), schvaleni);
+
+            Assert.Equal(7200m, zprava.OdmenaPoSchvaleniVyse);
         }
     }
 }

@@ -183,7 +183,8 @@ namespace DS.GUI.Controls
             {
                 stareData = seznam.FirstOrDefault(z => z.Id == idZprava);
             }
-            var novaZprava = NacistRadku(idZprava);
+            // Read directly, so a failed read reaches the caller's handler and keeps the row.
+            var novaZprava = EZprava.NacistPodleKriterii(idZprava, EZprava.FiltrZpravy.Koncepty, null, Spis?.IdSpis);
 
             // The message was not listed but now matches the filter, so it is appended.
             if (stareData == null)
@@ -204,8 +205,7 @@ namespace DS.GUI.Controls
             if (pozice != -1)
             {
                 seznam[pozice] = novaZprava;
-                // Assigning the same list back makes the binding source refresh the replaced item.
-                ucZpravyGrid1.bsEZprava.DataSource = seznam;
+                ucZpravyGrid1.bsEZprava.ResetBindings(false);
             }
         }
 

@@ -233,7 +233,8 @@ namespace DS.GUI.Controls
             {
                 puvodniZprava = lstZpravy.FirstOrDefault(z => z.Id == idZprava);
             }
-            EZprava novaZprava = NacistRadku(idZprava);
+            // Read directly, so a failed read reaches the caller's handler and keeps the row.
+            EZprava novaZprava = EZprava.NacistPodleKriterii(idZprava, EZprava.FiltrZpravy.Odeslane, ZobrazitOdDatumu, Spis?.IdSpis);
 
             // The row is reloaded with the current period and file filter, so a null result means
             // the message no longer matches this view. Four cases follow: absent and still absent,
@@ -262,9 +263,9 @@ namespace DS.GUI.Controls
                     if (index != -1)
                     {
                         lstZpravy[index] = novaZprava;
-                        // Assigning the same list back to the binding source makes the grid show
+                        // Resetting the binding source bindings makes the grid show
                         // the replaced item.
-                        ucZpravyGrid1.bsEZprava.DataSource = lstZpravy;
+                        ucZpravyGrid1.bsEZprava.ResetBindings(false);
                     }
                 }
             }

@@ -334,10 +334,12 @@ namespace DS.GUI.Entity
             }
             else
             {
-                var fDS = new fVyhledaniSchranky(vysledek.seznam);
-                if (fDS.ShowDialog() == DialogResult.OK)
+                using (var fDS = new fVyhledaniSchranky(vysledek.seznam))
                 {
-                    return fDS.VybranaSchranka;
+                    if (fDS.ShowDialog() == DialogResult.OK)
+                    {
+                        return fDS.VybranaSchranka;
+                    }
                 }
                 return null;
             }
@@ -415,6 +417,7 @@ namespace DS.GUI.Entity
                 progressForm.Close();
 
             asyncVysledek = e.Result;
+            worker = null;
         }
 
         public static void VyhledatSchrankyAsync(List<Obecne.Base.Entity.EOsoba> osoby)
@@ -527,6 +530,7 @@ namespace DS.GUI.Entity
             }
 
             worker.Dispose();
+            worker = null;
         }
 
         public static (List<ENalezenaSchranka> seznam, bool nacteno) VyhledatSchranky(string ico, string nazev = null, DateTime? datumNarozeni = default(DateTime?))
