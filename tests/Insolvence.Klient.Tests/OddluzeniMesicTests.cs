@@ -373,6 +373,30 @@ namespace Insolvence.Klient.Tests
             Assert.DoesNotContain(hlaseni, h => h.StartsWith("fChyboveHlaseni"));
         }
 
+        // Propočet plnění oddlužení (okno ze stavu oddlužení): čistý příjem dlužníka zapsaný do okna se zapíše do výpočtu
+        // a dopočte z něj zabavitelnou částku (část příjmu nad nezabavitelnou částkou).
+        [Fact]
+        public void PropocetPlneniZCistehoPrijmuDopocteZabavitelnouCastku()
+        {
+            ZakladSpisu.Pripravit();
+            int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id - 2;
+            var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1011/2026", 20000, 10000);
+            object zabavitelna = null;
+            var hlaseni = ZakladSpisu.Dialogy(() =>
+            {
+                using (var okno = new faPropocetPlneniOddluzeni(spis.IdSpis.Value, oddluzeni.Id))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    okno.Controls.Find("calcCistyPrijem", true).OfType<DevExpress.XtraEditors.CalcEdit>().Single().EditValue = 40000m;
+                    zabavitelna = okno.Controls.Find("calcZabavitelna", true).OfType<DevExpress.XtraEditors.CalcEdit>().Single().EditValue;
+                    okno.Close();
+                }
+            });
+            Assert.DoesNotContain(hlaseni, h => h.StartsWith("fChyboveHlaseni"));
+            Assert.InRange(Convert.ToDecimal(zabavitelna), 1m, 39999m);
+        }
+
         /// <summary>Odpovědi uživatele v oknech a dotazech obrazovek měsíce: rozpočet se provede, výplata, přechody, datum splatnosti,
         /// uzavření a smazání se potvrdí (heslo přihlášeného uživatele); ostatní hlášení se zavřou.</summary>
         static DialogResult? Odpovedet(Form dialog, string text)

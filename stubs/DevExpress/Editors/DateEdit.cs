@@ -144,6 +144,14 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void DoSpin(bool up) => Value = Value + (up ? Properties.Increment : -Properties.Increment);
+
+        public event EventHandler ValueChanged { add => Properties.ValueChanged += value; remove => Properties.ValueChanged -= value; }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            Properties.RaiseValueChanged(this);
+        }
     }
 
     public class TimeEdit : BaseSpinEdit

@@ -30,6 +30,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool IsFloatValue { get => isFloatValue; set => isFloatValue = value; }
         public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
         public bool AllowMouseWheelScroll { get; set; } = true;
+        /// <summary>Occurs after the editor's Value has changed.</summary>
+        public event EventHandler ValueChanged;
+        internal void RaiseValueChanged(object sender) => ValueChanged?.Invoke(sender, EventArgs.Empty);
 
         /// <summary>The value kept within MinValue..MaxValue (when a range is set) and whole when not float.</summary>
         public decimal Clamp(decimal value)
