@@ -190,6 +190,16 @@ namespace Insolvence.Klient.Tests
             Assert.Contains($"Celkem:  {K(8000)}  {K(8000)}  {K(0)}", text);
         }
 
+        // Se stanoviskem správce: mezisoučet za věřitele se vytiskne v zápatí každého věřitele, ne jen posledního.
+        [Fact]
+        public void SeStanoviskemSpravceSecteKazdehoVeritele()
+        {
+            string text = Tisk("rgrSouhrnyDlePrihlasek", 24);
+
+            Assert.Contains($"Podmíněná\nCelkem za věřitele  přihlášeno:  {K(17500)}  nepopřeno:  {K(13500)}  popřeno:  {K(4000)}\nObec Lhota  2", text);
+            Assert.Contains($"Celkem za věřitele  přihlášeno:  {K(3000)}  nepopřeno:  {K(3000)}  popřeno:  {K(0)}\nCelkem  ", text);
+        }
+
         // Podrobný k uspokojení: zápatí věřitele i sestavy sečte ve sloupci nezajištěných částek nezajištěnou výši,
         // ne příslušenství.
         [Fact]

@@ -209,14 +209,15 @@ namespace DevExpress.XtraReports.UI
                 for (int k = headers.Count - 1; k >= 0; k--)
                 {
                     if (!ends(k, i)) continue;
-                    foreach (var f in footers.Where(f => f.Level == headers[k].Level)) PrintBand(f, i == n - 1);
+                    // A footer without a header of its level belongs to the nearest enclosing group (Level 0 is nearest to the detail).
+                    foreach (var f in footers.Where(f => headers.LastOrDefault(h => h.Level >= f.Level)?.Level == headers[k].Level).OrderBy(f => f.Level)) PrintBand(f, i == n - 1);
                     repeatedHeaders.Remove(headers[k]);
                 }
             }
             if (n > 0)
             {
                 state.Position = n - 1;
-                foreach (var f in footers.Where(f => headers.All(h => h.Level != f.Level))) PrintBand(f, true);
+                foreach (var f in footers.Where(f => headers.All(h => h.Level < f.Level))) PrintBand(f, true);
             }
             PrintBand(r.Bands.OfType<ReportFooterBand>().FirstOrDefault(), true);
         }
