@@ -1032,6 +1032,18 @@ namespace Insolvence.Klient
         /// An exception from building the report is shown, except the plain one NactiData throws
         /// after its own message. The cursor is restored either way.
         /// </summary>
+        /// <summary>
+        /// Shows an exception from building or exporting a report, except the plain one NactiData
+        /// throws after its own message.
+        /// </summary>
+        private static void ZobrazitChybuSestavy(Exception ex)
+        {
+            if (ex.GetType() != typeof(Exception))
+            {
+                Msg.Stopka(ex.Message);
+            }
+        }
+
         private void btnNahled_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
@@ -1042,10 +1054,7 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
-                if (ex.GetType() != typeof(Exception))
-                {
-                    Msg.Stopka(ex.Message);
-                }
+                ZobrazitChybuSestavy(ex);
             }
             this.Cursor = Cursors.Default;
         }
@@ -1060,10 +1069,7 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
-                if (ex.GetType() != typeof(Exception))
-                {
-                    Msg.Stopka(ex.Message);
-                }
+                ZobrazitChybuSestavy(ex);
             }
             this.Cursor = Cursors.Default;
         }
@@ -1078,10 +1084,7 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
-                if (ex.GetType() != typeof(Exception))
-                {
-                    Msg.Stopka(ex.Message);
-                }
+                ZobrazitChybuSestavy(ex);
             }
             this.Cursor = Cursors.Default;
         }
@@ -1259,10 +1262,7 @@ namespace Insolvence.Klient
             }
             catch (Exception ex)
             {
-                if (ex.GetType() != typeof(Exception))
-                {
-                    Msg.Stopka(ex.Message);
-                }
+                ZobrazitChybuSestavy(ex);
                 return;
             }
             finally
