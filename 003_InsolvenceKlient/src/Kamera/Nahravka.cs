@@ -103,7 +103,7 @@ namespace Insolvence.Klient.Kamera
             foreach (var file in new DirectoryInfo(KameraHelper.PracovniSlozka).GetFiles().Where(f => f.Name.Contains(KameraHelper.HashSerioveCislo)
                 && f.Name.Split('_')[2].Length < 40))
             {
-                var pole = file.Name.Substring(0, file.Name.Length - file.Extension.Length).Split('_');
+                var pole = Path.GetFileNameWithoutExtension(file.Name).Split('_');
                 if (idSpis != null && int.Parse(pole[0]) != idSpis)
                 {
                     continue;

@@ -632,7 +632,7 @@ namespace Insolvence.Klient.Kamera
           }
           else
           {
-            var parts = soubor.Name.Substring(0, soubor.Name.Length - soubor.Extension.Length).Split('_');
+            var parts = Path.GetFileNameWithoutExtension(soubor.Name).Split('_');
             EStitekSystemovy stitek;
             // Any label other than review hearing is treated as a debtor meeting.
             if (parts[1] == EStitekSystemovy.PrezkumneJednani.ToString())

@@ -64,7 +64,7 @@ namespace DS.GUI.Entity
                     var souborInfo = new FileInfo(Nazev);
                     // Only the trailing extension is cut off the name. The GUID keeps repeated
                     // openings of the same attachment from colliding on one file name.
-                    var nazev = $"{souborInfo.Name.Substring(0, souborInfo.Name.Length - souborInfo.Extension.Length)} - {Guid.NewGuid()}{souborInfo.Extension}";
+                    var nazev = $"{Path.GetFileNameWithoutExtension(souborInfo.Name)} - {Guid.NewGuid()}{souborInfo.Extension}";
                     using (var stream = new MemoryStream(Obsah))
                     {
                         Uloziste.DatoveSchranky.Otevrit(nazev, stream, true);
