@@ -67,15 +67,15 @@ namespace Insolvence.Klient
                 cmd.CommandText = "SELECT odmena_spravce_castecny FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
                 // A null result (no row) and a database NULL both become 0. An exception here
                 // skips every later load and the title change; a database error is reported.
-                this.txtOdmenaVCastecnem.EditValue = NaCislo(cmd.ExecuteScalar());
+                this.txtOdmenaVCastecnem.EditValue = Tridy.IRIS_Funkce.HodnotaNeboNula(cmd.ExecuteScalar());
 
                 cmd.CommandText = "SELECT k_rozpocteni_castecny FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                this.txtVyplacenoVCastecnem.EditValue = NaCislo(cmd.ExecuteScalar());
+                this.txtVyplacenoVCastecnem.EditValue = Tridy.IRIS_Funkce.HodnotaNeboNula(cmd.ExecuteScalar());
 
                 // TOP(1) has no ORDER BY, so the value comes from whichever row the server returns
                 // first.
                 cmd.CommandText = "SELECT TOP(1) celkova_vyse FROM tbl_rozvrh WHERE id_rizeni = @id_rizeni";
-                this.txtCelkovaVyseNaroku.EditValue = NaCislo(cmd.ExecuteScalar());
+                this.txtCelkovaVyseNaroku.EditValue = Tridy.IRIS_Funkce.HodnotaNeboNula(cmd.ExecuteScalar());
 
                 // ISNULL keeps the sum at 0 when no assets match. Assets flagged ne_do_majetku or
                 // tvori_predmet_zajisteni are left out of both sums.
@@ -115,11 +115,6 @@ namespace Insolvence.Klient
         private void btnZavrit_Click(System.Object sender, System.EventArgs e)
         {
             this.Close();
-        }
-
-        private static decimal NaCislo(object hodnota)
-        {
-            return hodnota == null || hodnota == DBNull.Value ? 0m : System.Convert.ToDecimal(hodnota);
         }
 
         private void txtCastkaKrozvrhu_EditValueChanged(System.Object sender, System.EventArgs e)
