@@ -221,6 +221,7 @@ namespace DS.GUI
             // 
             this.gridBandOstatni.Columns.Add(this.colIdDSZpravy);
             this.gridBandOstatni.Columns.Add(this.colReferent);
+            this.gridBandOstatni.Columns.Add(this.colPobocka);
             this.gridBandOstatni.Columns.Add(this.colVyrizuje);
             this.gridBandOstatni.Columns.Add(this.colPredmet);
             this.gridBandOstatni.Columns.Add(this.colDoVlastnichRukou);
