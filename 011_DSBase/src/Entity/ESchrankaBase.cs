@@ -548,6 +548,8 @@ namespace DS.Base.Entity
             System.ServiceModel.EndpointAddress endPoint = new System.ServiceModel.EndpointAddress(Sdilene.Configuration["ISDS:" + typeof (TChannel).Name.Replace("PortType", string.Empty)]);
 
             T client = (T)Activator.CreateInstance(typeof(T), new object[] { binFactory, endPoint });
+            try
+            {
 
             // The login choice is made once and cached. Clearing PouzitPlnyLogin back to null
             // makes the next client re-evaluate the schedule and the blocked states.
@@ -575,6 +577,12 @@ namespace DS.Base.Entity
             // Credentials and behaviors must be set before Open. After the channel is opened, WCF
             // no longer accepts changes to them.
             client.Open();
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
 
             return client;
         }
