@@ -867,7 +867,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class tDBUsers2_admin_output : object, System.ComponentModel.INotifyPropertyChanged {
         private tDBUsers2_admin_entry_output[] dataBoxUserField;
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2")]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://isds.czechpoint.cz/v20/function/DataBoxManipulation2")]
         [System.Xml.Serialization.XmlArrayItemAttribute("dataBoxUser", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
         public tDBUsers2_admin_entry_output[] dataBoxUser {
             get {
@@ -887,7 +887,7 @@ namespace DS.Base.ISDS.DataBoxManipulations {
     public partial class tDBUsers2_static_output : object, System.ComponentModel.INotifyPropertyChanged {
         private tDBUsers2_static_entry_output[] dataBoxUserField;
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("dataBoxUser", Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
         public tDBUsers2_static_entry_output[] dataBoxUser {
             get {
