@@ -471,6 +471,10 @@ namespace SqlInstalator {
 					}
 					catch ( Exception ex ) {
 						Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB( Obecne.EUdalostTyp.UzivatelskaAkce, "Nepodařilo se smazat databázi.", ex, null, System.Diagnostics.EventLogEntryType.Error );
+						Obecne.GUI.Formulare.Msg.KritickaChyba( "Nepodařilo se smazat databázi. Ověřte, že máte k databázi přístup!" );
+						// The database is still there: signing in again shows it, and the delete button stays.
+						this.Prihlasit();
+						return;
 					}
 				}
 				// Signs in again so the labels and buttons reflect that the database is now
