@@ -553,8 +553,8 @@ namespace Katastr.Base.Entity
             KontrolaLV(prehled);
             JinaPrava = new List<EJinaPrava>();
 
-            JinaPrava.AddRange(EJinaPrava.Parse(IdKatLV.Value, EJinaPrava.ESekce.C, prehled.LIST_TEXT.TEXTY.SelectMany(text => text.JINA_PRAVA.SEKCE_LIST.FirstOrDefault(jpv => jpv.SEKCE == SekceListSekceType.C).JPV_LIST.JPV)));
-            JinaPrava.AddRange(EJinaPrava.Parse(IdKatLV.Value, EJinaPrava.ESekce.D, prehled.LIST_TEXT.TEXTY.SelectMany(text => text.JINA_PRAVA.SEKCE_LIST.FirstOrDefault(jpv => jpv.SEKCE == SekceListSekceType.D).JPV_LIST.JPV)));
+            JinaPrava.AddRange(EJinaPrava.Parse(IdKatLV.Value, EJinaPrava.ESekce.C, prehled.LIST_TEXT.TEXTY.SelectMany(text => text.JINA_PRAVA.SEKCE_LIST.Where(jpv => jpv.SEKCE == SekceListSekceType.C).Take(1).SelectMany(jpv => jpv.JPV_LIST.JPV))));
+            JinaPrava.AddRange(EJinaPrava.Parse(IdKatLV.Value, EJinaPrava.ESekce.D, prehled.LIST_TEXT.TEXTY.SelectMany(text => text.JINA_PRAVA.SEKCE_LIST.Where(jpv => jpv.SEKCE == SekceListSekceType.D).Take(1).SelectMany(jpv => jpv.JPV_LIST.JPV))));
         }
 
         /// <summary>
