@@ -288,6 +288,7 @@ namespace Katastr.Base.Tridy
                 var idSestava = response.reportList.FirstOrDefault()?.id;
                 if (string.IsNullOrWhiteSpace(idSestava)) return null;
                 var xmlFile = OdebratSestavu(idSestava, login);
+                if (xmlFile == null) return null;
                 try
                 {
                     using (MemoryStream stream = new MemoryStream(xmlFile))
@@ -340,10 +341,11 @@ namespace Katastr.Base.Tridy
 
         private static bool UspesnyVysledek(ZpravaServeruType[] vysledek, ELogin login)
         {
-            // A message counts as a problem only with kod 0 and a level other than VAROVANI; codes
+            // A message counts as a problem unless it is a kod 0 INFORMACE message or has the level
+            // VAROVANI; codes
             // 205, 206, 316 and 392 and the two known CHYBA texts are excluded, so they are never
             // reported as a survey event.
-            var chyby = vysledek.Where(v => v.kod == 0 && v.uroven != TypZpravyServeruType.VAROVANI && v.kod != 205 && v.kod != 206 && v.kod != 316 && v.kod != 392 && !(v.kod == 0 && v.uroven == TypZpravyServeruType.CHYBA && v.Value.Contains("Neexistuje záznam s daným identifikátorem:")) && !(v.kod == 0 && v.uroven == TypZpravyServeruType.CHYBA && v.Value == "Platnost Vašeho hesla vypršela. Změňte jej."));
+            var chyby = vysledek.Where(v => !(v.kod == 0 && v.uroven == TypZpravyServeruType.INFORMACE) && v.uroven != TypZpravyServeruType.VAROVANI && v.kod != 205 && v.kod != 206 && v.kod != 316 && v.kod != 392 && !(v.kod == 0 && v.uroven == TypZpravyServeruType.CHYBA && v.Value.Contains("Neexistuje záznam s daným identifikátorem:")) && !(v.kod == 0 && v.uroven == TypZpravyServeruType.CHYBA && v.Value == "Platnost Vašeho hesla vypršela. Změňte jej."));
             if (chyby.Any())
             {
                 EUdalost.ReportovatPruzkum(EUdalostTyp.WSDP, SestavitLog(chyby));
