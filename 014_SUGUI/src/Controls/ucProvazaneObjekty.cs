@@ -50,8 +50,8 @@ namespace SU.GUI.Controls
                 return null;
             }
 
-            // With no selection FirstOrDefault gives 0, not null, so row 0 is read then.
-            Int32? vybrane = grvProvazanyObjekt.GetSelectedRows().FirstOrDefault();
+            // With no selection FirstOrDefault gives null, so no row is read then.
+            Int32? vybrane = grvProvazanyObjekt.GetSelectedRows().Cast<Int32?>().FirstOrDefault();
             if (vybrane != null && vybrane != -1)
             {
                 // The cast throws if the SloupecId column holds anything but an int or null.
