@@ -72,10 +72,10 @@ namespace SU.GUI.Controls
             {
                 if (grdSoubory.DataSource != null)
                 {
-                    return (List<ESoubor>)grdSoubory.DataSource;
+                    return ((IEnumerable<ESoubor>)grdSoubory.DataSource).ToList();
                 }
 
-                return (List<ESoubor>)grdSouboryPruzkumnik.DataSource;
+                return ((IEnumerable<ESoubor>)grdSouboryPruzkumnik.DataSource)?.ToList();
             }
         }
 
@@ -364,9 +364,9 @@ namespace SU.GUI.Controls
                     // back onto the window does nothing.
                     if (!ParentForm.Bounds.Contains(Cursor.Position))
                     {
-                        // Evidence-only documents are not excluded here, unlike in the path list
-                        // built for the drag.
-                        var vybraneSoubory = ZiskatVybraneSoubory();
+                        // Evidence-only documents are excluded here, as in the path list built
+                        // for the drag.
+                        var vybraneSoubory = ZiskatVybraneSoubory(true);
                         if (vybraneSoubory.Count > 1)
                         {
                             Uloziste.SouboroveUloziste.ExportovatViceAsync(vybraneSoubory.ToList<ESouborBase>(), null, "exportuji soubory", true);
@@ -550,7 +550,7 @@ namespace SU.GUI.Controls
                 }
                 else
                 {
-                    popis = $"ID PRVNIHO STITKU:{stitekTree.Rodic.Stitek}, ID DRUHEHO STITKU:{stitekTree.Stitek.Id}";
+                    popis = $"ID PRVNIHO STITKU:{stitekTree.Rodic.Stitek.Id}, ID DRUHEHO STITKU:{stitekTree.Stitek.Id}";
                 }
 
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.PriNacteniSouboruZAdresareProDanyStitek, "Nepodařilo se načíst soubory k vybraným štítkům.", ex, Spis?.IdSpis, popis);
