@@ -199,6 +199,8 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(new[] { "Výpis z účtu " + cislo + ".csv" }, ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value).Select(s => s.Nazev));
             var vKosi = ESoubor.NacistVsePodleRizeni(spis.IdSpis.Value, true);
             Assert.Equal(new[] { "Kupní smlouva " + cislo + ".txt" }, vKosi.Select(s => s.Nazev));
+            // Soubor v koši si nese své štítky.
+            Assert.Contains(vKosi.Single().Stitky, t => t.Id == stitek.Id);
             foreach (ESoubor soubor in ulozene)
             {
                 Assert.Contains(soubor.Stitky, t => t.Id == stitek.Id);

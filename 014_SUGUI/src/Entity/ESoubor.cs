@@ -401,7 +401,7 @@ namespace SU.GUI.Entity
 				}
 			}
 
-			dict = NacistNajednouStitkySouboruRizeni(dict, idRizeni, dbcl: dbcl);
+			dict = NacistNajednouStitkySouboruRizeni(dict, idRizeni, nacistZKose, dbcl: dbcl);
 
 			return dict.Values.ToList();
 		}
@@ -770,9 +770,8 @@ namespace SU.GUI.Entity
 
 			List<long> idsUdalosti = new List<long>();
 
-			// Event Ids are taken only from files that are not deleted. uniSoubory, which also
-			// includes deleted files, is not used here.
-			foreach (var s in soubory)
+			// Event Ids are taken from uniSoubory, which holds both deleted and non-deleted files.
+			foreach (var s in uniSoubory)
 			{
 				if (s.IdUdalostOtevreno.HasValue)
 				{
