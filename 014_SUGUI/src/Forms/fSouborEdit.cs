@@ -199,7 +199,7 @@ namespace SU.GUI.Forms
                 {
                     return;
                 }
-                var vsechnyStitky = (List<EStitek>)ilbPrirazene.DataSource;
+                var vsechnyStitky = ((List<EStitek>)ilbPrirazene.DataSource).ToList();
                 // NacistTabStitky puts the same EStitek instance into both lists when only some of
                 // the files carry that tag. Their intersection is therefore the set of partial
                 // tags, which this dialog does not change on any file.
