@@ -120,7 +120,8 @@ namespace SU.GUI.Tridy
                 else
                     treeStitky.SetFocusedNode(nodeFound);
 
-                treeStitky.SetFocusedNode(nodeFound);
+                if (nodeFound != null)
+                    treeStitky.SetFocusedNode(nodeFound);
             }
             else
                 treeStitky.MoveFirst();
