@@ -1,5 +1,9 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Microsoft.Extensions.AI;
 using Obecne.Base.AI;
 using Obecne.GUI.AI;
@@ -31,6 +35,36 @@ namespace Obecne.GUI.Tests
             Assert.Contains("„Kdy se koná přezkumné jednání?“", rychla.Text);
             Assert.True(Kredity(rychla) > 0);
             Assert.Equal(Kredity(rychla) * 25, Kredity(nejlepsi));
+        }
+
+        // Příloha chatu z disku (Přidat přílohu, Z disku): uživatel v dialogu vybere textový soubor a příloha se k dotazu připojí.
+        [Fact]
+        public void PrilohaZDiskuSePripojiKDotazu()
+        {
+            string cesta = Path.Combine(Path.GetTempPath(), "Smlouva " + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            File.WriteAllText(cesta, "Kupní smlouva na byt 2+1.");
+            try
+            {
+                using (var hostitel = new Form())
+                using (var chat = new fAIChat(hostitel, null))
+                using (var casovac = new Timer { Interval = 200 })
+                {
+                    // Dialog výběru souborů: cesta do pole názvu souboru a tlačítko Otevřít.
+                    casovac.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.Text == "Vyberte přílohy").ToList().ForEach(f =>
+                    {
+                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = cesta;
+                        f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    });
+                    casovac.Start();
+                    typeof(fAIChat).GetMethod("PridatPrilohyZDisku", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(chat, null);
+                    var prilohy = ((TokenEdit)typeof(fAIChat).GetField("tokenPrilohy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(chat)).Properties.Tokens;
+                    Assert.Equal("📎 " + Path.GetFileName(cesta), Assert.Single(prilohy).Description);
+                }
+            }
+            finally
+            {
+                File.Delete(cesta);
+            }
         }
     }
 }

@@ -773,6 +773,7 @@ namespace Obecne.GUI.AI
 					using (MemoryStream streamDoc = new MemoryStream())
 					{
 						stream.CopyTo(streamDoc);
+						streamDoc.Position = 0;
 						PridatPrilohu(Path.GetFileName(cestaSouboru), cestaSouboru, streamDoc);
 					}
 				}
