@@ -242,7 +242,7 @@ namespace Obecne.GUI.AI
         {
             // A zero value, an unchanged value, or chat switched off skips every check. The editor
             // fires this only after a 700 ms pause in typing (Buffered mode).
-            if (calcChatMesicniLimit.Value == 0 || calcChatMesicniLimit.EditValue == calcChatMesicniLimit.OldEditValue || !chkPovolitChat.Checked)
+            if (calcChatMesicniLimit.Value == 0 || Equals(calcChatMesicniLimit.EditValue, calcChatMesicniLimit.OldEditValue) || !chkPovolitChat.Checked)
                 return;
 
             // Monthly must be at least twice daily. Otherwise daily is rewritten to a third of
@@ -299,7 +299,7 @@ namespace Obecne.GUI.AI
 
         private void calcChatDenniLimit_EditValueChanged(object sender, EventArgs e)
         {
-            if (calcChatDenniLimit.Value == 0 || calcChatDenniLimit.EditValue == calcChatDenniLimit.OldEditValue || !chkPovolitChat.Checked)
+            if (calcChatDenniLimit.Value == 0 || Equals(calcChatDenniLimit.EditValue, calcChatDenniLimit.OldEditValue) || !chkPovolitChat.Checked)
                 return;
 
             // This mirrors the monthly handler but rewrites monthly instead. Daily 600 with
@@ -472,7 +472,7 @@ namespace Obecne.GUI.AI
         {
             // Unlike chat, summary checks also skip when the other limit is zero, so no ratio is
             // applied against a zero partner.
-            if (calcShrnutiMesicniLimit.Value == 0 || calcShrnutiDenniLimit.Value == 0 || calcShrnutiMesicniLimit.EditValue == calcShrnutiMesicniLimit.OldEditValue || !chkPovolitShrnuti.Checked)
+            if (calcShrnutiMesicniLimit.Value == 0 || calcShrnutiDenniLimit.Value == 0 || Equals(calcShrnutiMesicniLimit.EditValue, calcShrnutiMesicniLimit.OldEditValue) || !chkPovolitShrnuti.Checked)
             {
                 return;
             }
@@ -501,7 +501,7 @@ namespace Obecne.GUI.AI
 
         private void calcShrnutiDenniLimit_EditValueChanged(object sender, EventArgs e)
         {
-            if (calcShrnutiDenniLimit.Value == 0 || calcShrnutiMesicniLimit.Value == 0 || calcShrnutiDenniLimit.EditValue == calcShrnutiDenniLimit.OldEditValue || !chkPovolitShrnuti.Checked)
+            if (calcShrnutiDenniLimit.Value == 0 || calcShrnutiMesicniLimit.Value == 0 || Equals(calcShrnutiDenniLimit.EditValue, calcShrnutiDenniLimit.OldEditValue) || !chkPovolitShrnuti.Checked)
             {
                 return;
             }
