@@ -39,7 +39,9 @@ namespace Obecne.GUI.BezpecnostniDlazdice
                     LabelControl label = new LabelControl { Text = bezpecnostnePrvky[i].Nazev, Dock = DockStyle.Fill };
                     // The name column only grows, to fit the widest name, and never drops below
                     // 108.
-                    float sirkaNazvu = Graphics.FromHwnd(label.Handle).MeasureString(label.Text, label.Font).Width;
+                    float sirkaNazvu;
+                    using (Graphics g = Graphics.FromHwnd(label.Handle))
+                        sirkaNazvu = g.MeasureString(label.Text, label.Font).Width;
                     if (sirkaNazvu > tableLayoutPanel1.ColumnStyles[1].Width)
                         tableLayoutPanel1.ColumnStyles[1].Width = sirkaNazvu;
                     tableLayoutPanel1.Controls.Add(label, 1, i);
