@@ -1,6 +1,11 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Insolvence.Testy;
 using Obecne.GUI.CisloJednaci;
 using Obecne.GUI.Entity;
+using Obecne.GUI.Tridy;
 using Xunit;
 using Hodnota = Obecne.GUI.Entity.ECiselnaRadaBase.EHodnotaTyp;
 
@@ -16,6 +21,33 @@ namespace Obecne.GUI.Tests
             Assert.Equal($"KSPH 42/{DateTime.Today.Year}-S", CisloJednaciHelperBase.Vygenerovat(nastaveni));
             // Vygenerovat číslo nepřiděluje, řada zůstává na posledním použitém čísle.
             Assert.Equal(41, nastaveni.PoradoveCislo);
+        }
+
+        [Fact]
+        public void SmazaniPoradovehoCislaVNastaveniNespadne()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var rada = new ECisloJednaci { Pouzivat = true, Hodnota1 = Hodnota.PoradoveCislo, Hodnota2 = Hodnota.RokKalYYYY, PoradoveCislo = 41 };
+            rada.Vytvorit();
+            Sdilene.Design = false;
+            try
+            {
+                using (var formular = new Form())
+                using (var nastaveni = new ucNastaveniCislaJednaciho())
+                {
+                    formular.Controls.Add(nastaveni);
+                    formular.Show();
+                    Assert.True(nastaveni.BindCisloJednaci(rada.IdCisloJednaci));
+                    var poradoveCislo = (SpinEdit)nastaveni.Controls.Find("spinPoradoveCislo", true).Single();
+                    poradoveCislo.Text = "57";
+                    poradoveCislo.Text = "";
+                    Assert.Equal(57, nastaveni.CisloJednaci.PoradoveCislo);
+                }
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
         }
     }
 }

@@ -260,7 +260,13 @@ namespace Obecne.GUI.CisloJednaci
         {
             // The spin edit reports a decimal when spun and a string when typed; the maximum of
             // 999999999 fits in an int.
-            CisloJednaci.PoradoveCislo = e.NewValue is decimal ? (int)(decimal)e.NewValue : Int32.Parse((string)e.NewValue);
+            int cislo;
+            if (e.NewValue is decimal)
+                cislo = (int)(decimal)e.NewValue;
+            else if (!Int32.TryParse(e.NewValue as string, out cislo))
+                return;
+
+            CisloJednaci.PoradoveCislo = cislo;
 
             AktualizovatUkazku();
         }
