@@ -83,6 +83,7 @@ namespace Obecne.GUI.Controls
 
                     // Refresh triggers Paint, which moves the buttons to account for the scrollbar
                     // width being added or removed.
+                    _zobrazitScrollBar = value;
                     if (_vykresleno)
                         Refresh();
                 }
@@ -145,15 +146,29 @@ namespace Obecne.GUI.Controls
                         txtVlastniText.DataBindings.Add(VytvoritBinding(binding));
                     break;
                 case CollectionChangeAction.Remove:
-                    txtVlastniText.DataBindings.Remove(binding);
+                    Binding odebirany = NajitVnitrniBinding(binding);
+                    if (odebirany != null)
+                        txtVlastniText.DataBindings.Remove(odebirany);
                     break;
                 case CollectionChangeAction.Refresh:
                     // Refresh is handled as remove plus add, so the inner binding picks up the
                     // current settings of the outer one.
-                    txtVlastniText.DataBindings.Remove(binding);
+                    Binding obnovovany = NajitVnitrniBinding(binding);
+                    if (obnovovany != null)
+                        txtVlastniText.DataBindings.Remove(obnovovany);
                     txtVlastniText.DataBindings.Add(VytvoritBinding(binding));
                     break;
             }
+        }
+
+        private Binding NajitVnitrniBinding(Binding vnejsi)
+        {
+            foreach (Binding vnitrni in txtVlastniText.DataBindings)
+            {
+                if (Equals(vnitrni.DataSource, vnejsi.DataSource) && vnitrni.BindingMemberInfo.BindingMember == vnejsi.BindingMemberInfo.BindingMember)
+                    return vnitrni;
+            }
+            return null;
         }
 
         /// <summary>
@@ -330,15 +345,16 @@ namespace Obecne.GUI.Controls
         private bool JePresahTextuMimoControl()
         {
             MemoEditViewInfo viewInfo = txtVlastniText.GetViewInfo() as MemoEditViewInfo;
-            GraphicsCache cache = new GraphicsCache(txtVlastniText.CreateGraphics());
+            Graphics grafika = txtVlastniText.CreateGraphics();
+            GraphicsCache cache = new GraphicsCache(grafika);
             // Height of the whole wrapped text, measured at the width of the editor's text area.
             int vyskaTextu = ((IHeightAdaptable)viewInfo).CalcHeight(cache, viewInfo.MaskBoxRect.Width);
             ObjectInfoArgs args = new ObjectInfoArgs();
-            txtVlastniText.CreateGraphics();
             args.Bounds = new Rectangle(0, 0, viewInfo.ClientRect.Width, vyskaTextu);
             // Borders are added back so the result compares against the full control height.
             Rectangle hranice = viewInfo.BorderPainter.CalcBoundsByClientRectangle(args);
             cache.Dispose();
+            grafika.Dispose();
             return hranice.Height > txtVlastniText.Height;
         }
 
