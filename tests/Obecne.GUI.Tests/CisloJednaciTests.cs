@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Database;
 using DevExpress.XtraEditors;
 using Insolvence.Testy;
 using Obecne.GUI.CisloJednaci;
@@ -21,6 +22,22 @@ namespace Obecne.GUI.Tests
             Assert.Equal($"KSPH 42/{DateTime.Today.Year}-S", CisloJednaciHelperBase.Vygenerovat(nastaveni));
             // Vygenerovat číslo nepřiděluje, řada zůstává na posledním použitém čísle.
             Assert.Equal(41, nastaveni.PoradoveCislo);
+        }
+
+        [Fact]
+        public void PrideleniCislaNevraciRaduZpetPoPrideleniJinymKlientem()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var rada = new ECisloJednaci { Pouzivat = true, Hodnota1 = Hodnota.PoradoveCislo, PoradoveCislo = 41 };
+            rada.Vytvorit();
+            // Druhý klient načetl řadu dřív, než první přidělil své číslo.
+            ECisloJednaci druhyKlient = ECisloJednaci.Nacist(rada.IdCisloJednaci);
+            using (var db = new DB(true))
+            {
+                Assert.Equal("42", CisloJednaciHelperBase.PridelitCisloJednaci(db, rada.IdCisloJednaci));
+                druhyKlient.InkrementovatAUlozitPoradoveCislo(db);
+            }
+            Assert.Equal(43, ECisloJednaci.Nacist(rada.IdCisloJednaci).PoradoveCislo);
         }
 
         [Fact]

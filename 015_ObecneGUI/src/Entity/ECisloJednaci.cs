@@ -229,12 +229,15 @@ namespace Obecne.GUI.Entity
                 { "@IdCisloJednaci", IdCisloJednaci }
             };
 
-            // This writes the in-memory value plus one, not the column plus one. For example,
-            // PoradoveCislo 41 stores 42 whatever the row currently holds. The PoradoveCislo
-            // property itself is not changed. With ProKorespondenci set, every row flagged
+            // This writes the column plus one, whatever the in-memory value is. The PoradoveCislo
+            // property is then set to the stored value. With ProKorespondenci set, every row flagged
             // pro_korespondenci is updated as well.
-            context.ExecuteNonQuery(@"UPDATE tbl_cislo_jednaci SET poradove_cislo = @PoradoveCislo + 1 
+            object novaHodnota = context.ExecuteScalar(@"UPDATE tbl_cislo_jednaci SET poradove_cislo = poradove_cislo + 1 
+                                    WHERE  id_cislo_jednaci = @IdCisloJednaci OR (@ProKorespondenci = 1 AND pro_korespondenci = 1)
+                                    SELECT poradove_cislo FROM tbl_cislo_jednaci
                                     WHERE  id_cislo_jednaci = @IdCisloJednaci OR (@ProKorespondenci = 1 AND pro_korespondenci = 1)", parametry);
+            if (novaHodnota != null && novaHodnota != DBNull.Value)
+                PoradoveCislo = Convert.ToInt32(novaHodnota);
         }
 
         /// <summary>
