@@ -32,10 +32,10 @@ namespace Obecne.GUI.Entity
                 EUdalost.ZapsatAReportovatProblem(EUdalostTyp.DTB_CHYBA_EVENTS_007, "Nepodařilo se vykonat události navázané na změnu Dopisu online.", ex);
             }
 
-            // Runs when globalniZmena is true or a handler threw. The change is written to the
-            // database unless the sender is an EventRaiser, which keeps changes replayed from
-            // there from being written again.
-            if (sender == null || !(sender is EventRaiser))
+            // Runs when globalniZmena is true or a handler threw; only a global change is written.
+            // The change is written to the database unless the sender is an EventRaiser, which
+            // keeps changes replayed from there from being written again.
+            if (globalniZmena && (sender == null || !(sender is EventRaiser)))
             {
                 // The frame is this method itself, so the recorded type and method name are always
                 // this class and RaiseDopisOnlineZmenen.
@@ -94,10 +94,10 @@ namespace Obecne.GUI.Entity
                                             WHERE id_odeslani = @id_odeslani";
 
             // ExecuteScalar returns the first column of the first row; a dispatch with no letter
-            // is treated as false only when this comes back as DBNull.
+            // is treated as false when this comes back as null or DBNull.
             var rozbalOpravnenyZaznam = DB.ExecuteScalarStatic(sql, new DBParametry { { "@id_odeslani", idOdeslani } });
 
-            if (rozbalOpravnenyZaznam == DBNull.Value)
+            if (rozbalOpravnenyZaznam == null || rozbalOpravnenyZaznam == DBNull.Value)
                 return false;
             else
                 return true;
