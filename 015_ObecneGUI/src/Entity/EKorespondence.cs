@@ -358,7 +358,7 @@ namespace Obecne.GUI.Entity
                     new DBParametry { { "@IdKorespondence", IdKorespondence } });
                 // Without a matching row the document stays null and is reported as not yet
                 // generated.
-                if (dr.Read()) dokument = (byte[])dr[0];
+                if (dr.Read() && dr[0] != DBNull.Value) dokument = (byte[])dr[0];
             }
             catch (Exception ex)
             {
@@ -568,9 +568,15 @@ namespace Obecne.GUI.Entity
         {
             const string sql = "UPDATE tbl_vyzva set cislo_jednaci = @CisloJednaci where id = @Id";
 
+            if (CisloJednaci == null)
+            {
+                using var dbCj = new DB(true);
+                CisloJednaci = CisloJednaciHelperBase.PridelitCisloJednaci(dbCj, null, true);
+            }
+
             var parametr = new DBParametry
             {
-                { "@CisloJednaci", CisloJednaci ?? (CisloJednaci = CisloJednaciHelperBase.PridelitCisloJednaci(new DB(true), null, true)) },
+                { "@CisloJednaci", CisloJednaci },
                 { "@Id", IdKorespondence }
             };
 
@@ -914,7 +920,10 @@ namespace Obecne.GUI.Entity
                 else
                 {
                     // Pokud značka existuje jako atribut povolujici psát technickou značku, povol psát do dokumentu rtf style.
-                    jeRtfText = Attribute.IsDefined(entita.GetType().GetProperty(znacka), typeof(JeRtfText));
+                    PropertyInfo vlastnostInfo = entita.GetType().GetProperties().Count(p => p.Name == znacka) == 1
+                        ? entita.GetType().GetProperty(znacka)
+                        : entita.GetType().GetProperty(znacka, BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance);
+                    jeRtfText = Attribute.IsDefined(vlastnostInfo, typeof(JeRtfText));
 
                     // Pokud je hodnota datetime kontroluj zda jej nelze formátovat.
                     if (vlastnost.GetType() == typeof(DateTime))
@@ -923,7 +932,7 @@ namespace Obecne.GUI.Entity
                         string arg = "d.M.yyyy";
 
                         // Zjištění jak má být typ datetime atribut formátován.
-                        if (Attribute.GetCustomAttribute(entita.GetType().GetProperty(znacka), typeof(FormatDateTime)) is FormatDateTime formatDateTime)
+                        if (Attribute.GetCustomAttribute(vlastnostInfo, typeof(FormatDateTime)) is FormatDateTime formatDateTime)
                         {
                             arg = formatDateTime.Format;
                         }
