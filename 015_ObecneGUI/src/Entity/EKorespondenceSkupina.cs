@@ -157,11 +157,11 @@ public class EKorespondenceSkupina
     {
         string sql = $"SELECT {SLOUPCE_TABULKY} FROM tbl_korespondence_skupina";
 
-        // With a context, CommandBehavior.CloseConnection closes that context's connection after
-        // reading, which NacistDleTypu and Nacist do not do.
+        // With a context, that context's connection stays open after reading, as in NacistDleTypu
+        // and Nacist.
         return context == null 
             ? DB.ExecuteAndParseReaderStatic(sql, ParseRow)
-            : context.ExecuteAndParseReader(sql, ParseRow, null, CommandType.Text, CommandBehavior.CloseConnection);
+            : context.ExecuteAndParseReader(sql, ParseRow, null, CommandType.Text, CommandBehavior.Default);
     }
 
     /// <summary>
