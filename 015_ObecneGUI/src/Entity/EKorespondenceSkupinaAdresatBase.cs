@@ -68,9 +68,9 @@ namespace Obecne.GUI.Entity
             skupinaAdresat.IdSkupinaAdresat = (int?)row["id_skupina_adresat"];
             // id_skupina is read without a DBNull check, so a NULL there throws.
             skupinaAdresat.IdSkupina = (int)row["id_skupina"];
-            // The direct casts here assume non-NULL values; a NULL in id_vzor_korespondence or
-            // zpusob_komunikace throws on unboxing DBNull.
-            skupinaAdresat.IdVzorKorespondence = (int?)row["id_vzor_korespondence"];
+            // The direct cast of zpusob_komunikace below assumes a non-NULL value; a NULL there
+            // throws on unboxing DBNull.
+            skupinaAdresat.IdVzorKorespondence = (row["id_vzor_korespondence"] != DBNull.Value) ? (int?)row["id_vzor_korespondence"] : null;
             skupinaAdresat.IdOsoba = (row["id_osoba"] != DBNull.Value) ? (int?)row["id_osoba"] : null;
             skupinaAdresat.IdAdresa = (row["id_adresa"] != DBNull.Value) ? (int?)row["id_adresa"] : null;
             skupinaAdresat.IdEmail = (row["id_email"] != DBNull.Value) ? (int?)row["id_email"] : null;
