@@ -127,7 +127,7 @@ namespace Obecne.GUI.Entity
 
         public static List<EOdeslani> NacistVse()
         {
-            string SQL = "SELECT o.id_odeslani, id_udalost, id_soubor_zdroj, id_korespondence_zdroj, id_datova_zprava_zdroj, id_datova_zprava_cil, id_dopis_cil, email_cil, zpusob_odeslani, systemove, poznamka, datum_odeslani FROM tbl_odeslani";
+            string SQL = "SELECT o.id_odeslani, id_udalost, id_soubor_zdroj, id_korespondence_zdroj, id_datova_zprava_zdroj, id_datova_zprava_cil, id_dopis_cil, email_cil, zpusob_odeslani, systemove, poznamka, datum_odeslani FROM tbl_odeslani o";
             Func<SqlDataReader, EOdeslani> rowParser = ParseRow;
 
             List<EOdeslani> result = DB.ExecuteAndParseReader(SQL, rowParser, null, CommandType.Text, System.Data.CommandBehavior.CloseConnection);
