@@ -204,8 +204,8 @@ namespace Obecne.GUI.Entity
         /// <param name="id">IdOsoba Pobocky</param>
         public static void Smazat(int id)
         {
-            // Deletes by column id, while other queries here key tbl_pobocka by id_pobocka.
-            DB.ExecuteNonQueryStatic("DELETE FROM tbl_pobocka WHERE id = @id", new DBParametry { { "@id", id } });
+            // Deletes the branch row by its id_osoba column.
+            DB.ExecuteNonQueryStatic("DELETE FROM tbl_pobocka WHERE id_osoba = @id", new DBParametry { { "@id", id } });
         }
         #endregion
         #region EOsoba
