@@ -166,8 +166,13 @@ namespace Obecne.GUI.Formulare
             {
                 Msg.DbChyba(sEx);
             }
-            catch (Exception)
-              {
+            catch (Exception chyba)
+            {
+                fChyboveHlaseni.ZobrazitDialog(
+                    EUdalostTyp.KorespondenceEditor,
+                    "Nepodařilo se načíst dokument korespondence.",
+                    chyba,
+                    _korespondence?.IdSpis, $"ID KORESPONDENCE:{_korespondence?.IdKorespondence}");
             }
         }
 
@@ -209,6 +214,10 @@ namespace Obecne.GUI.Formulare
                     if (EUzivatel.MaOpravneni(Vzor.Upravit))
                     {
                         EVzorKorespondence.UlozitObsahDocx(_idVzoru, RichEditControl1.OpenXmlBytes);
+                    }
+                    else
+                    {
+                        vysledek = false;
                     }
                 }
                 catch (ConnectionNullException)
@@ -329,9 +338,12 @@ namespace Obecne.GUI.Formulare
 
             using (RichEditControl rec = new RichEditControl())
             {
-                using (var ms = new MemoryStream(data))
+                if (data != null)
                 {
-                    rec.LoadDocument(ms, DocumentFormat.OpenXml);
+                    using (var ms = new MemoryStream(data))
+                    {
+                        rec.LoadDocument(ms, DocumentFormat.OpenXml);
+                    }
                 }
                 // The document is marked modified right after loading, before the placeholders are
                 // filled.
@@ -527,6 +539,7 @@ namespace Obecne.GUI.Formulare
         /// </summary>
         private void btnPodepsat_Click(object sender, EventArgs e)
         {
+            RichEditControl richControl = null;
             try
             {
                 if (!NoveLicence.SouboroveUloziste.Platna() || !EUzivatel.MaOpravneni(Soubor.Nahrat))
@@ -541,7 +554,7 @@ namespace Obecne.GUI.Formulare
                 }
                 // The content is copied into a separate control. The signature images go into the
                 // copy, and the document being edited stays unchanged.
-                var richControl = new RichEditControl();
+                richControl = new RichEditControl();
                 richControl.Document.InsertDocumentContent(richControl.Document.CaretPosition,
                     new MemoryStream(RichEditControl1.Document.GetOpenXmlBytes(RichEditControl1.Document.Range)));
                 // Each tagged shape is signed in turn. The lower-cased shape name identifies the
@@ -573,6 +586,10 @@ namespace Obecne.GUI.Formulare
                     "Korespondenci se nepodařilo podepsat.",
                     chyba,
                     _korespondence?.IdSpis, $"ID KORESPONDENCE:{_korespondence?.IdKorespondence}");
+            }
+            finally
+            {
+                richControl?.Dispose();
             }
         }
 
