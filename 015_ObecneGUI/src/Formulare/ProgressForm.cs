@@ -93,6 +93,8 @@ namespace Obecne.GUI.Formulare
             // e.g. UdelatKrok(40) sets both to 40.
             if (pozice < 3)
             {
+                if (Sdilene.Taskbar != null) Sdilene.Taskbar.ProgressMode = TaskbarButtonProgressMode.Indeterminate;
+
                 progressBar.Visible = false;
                 marqueeProgressBar.Visible = true;
 
@@ -143,7 +145,7 @@ namespace Obecne.GUI.Formulare
         {
             // Also runs on Dispose, because a form disposed without closing raises no FormClosing;
             // running twice only resets the mode again.
-            ZrusitProgress();
+            if (disposing) ZrusitProgress();
 
             base.Dispose(disposing);
         }
@@ -154,7 +156,7 @@ namespace Obecne.GUI.Formulare
         private void ZrusitProgress()
         {
             //úvodní okno nemusí již existovat
-            if (Sdilene.Taskbar != null && !Sdilene.UvodniOkno.IsDisposed)
+            if (Sdilene.Taskbar != null && !Sdilene.UvodniOkno.IsDisposed && Sdilene.UvodniOkno.IsHandleCreated)
                 Sdilene.UvodniOkno.Invoke(new Action(() =>
                 {
                     Sdilene.Taskbar.ProgressMode = TaskbarButtonProgressMode.NoProgress;
