@@ -170,7 +170,7 @@ namespace Obecne.GUI.Formulare
                                              Obecne.Base.Tridy.Sdilene.PrihlasenyUzivatel.Login,
                                              Sdilene.VerzeAplikace,
                                              TypReportu.Nespecifikovano,
-                                             m_sestavena_udalost.SystemovaData,
+                                             m_sestavena_udalost == null ? string.Empty : m_sestavena_udalost.SystemovaData,
                                              Sdilene.Produkt,
                                              m_sestavena_udalost == null
                                                  ? "Nepodařilo se sestavit událost!"
@@ -192,7 +192,7 @@ namespace Obecne.GUI.Formulare
             {
                 btnOdeslatHlaseni.Text = "Odesláno";
 
-                // The client is closed only after a successful call; on error it is left as it is.
+                // The client is closed after the call, whether it succeeded or not.
                 if (sender != null)
                 {
                     ((ServisniSluzbaClient)sender).Close();
@@ -201,6 +201,12 @@ namespace Obecne.GUI.Formulare
             else
             {
                 btnOdeslatHlaseni.Text = "Odeslání se nepodařilo!";
+
+                if (sender != null)
+                {
+                    ((ServisniSluzbaClient)sender).OdeslatReportCompleted -= ReportOdeslan;
+                    ((ServisniSluzbaClient)sender).Close();
+                }
             }
         }
 
