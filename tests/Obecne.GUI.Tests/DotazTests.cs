@@ -79,5 +79,17 @@ namespace Obecne.GUI.Tests
                 konzole.Close();
             }
         }
+
+        [Fact]
+        public void VychoziDotazKonzoleSpisuBeziAzPoOvereniHesla()
+        {
+            int idRizeni = Convert.ToInt32(Database.DB.ExecuteScalarStatic("INSERT INTO tbl_rizeni (id_dluznika) VALUES (1); SELECT SCOPE_IDENTITY()"));
+            foreach (var (heslo, zalozek) in new[] { ("Insolvence1", 0), ("Konzole1", 1) })
+                using (var konzole = new fDotaz(idRizeni, 0, 0))
+                {
+                    Otevrit(konzole, heslo);
+                    Assert.Equal(zalozek, Pole<DevExpress.XtraTab.XtraTabControl>(konzole, "tabctrlDotazy").TabPages.Count);
+                }
+        }
     }
 }

@@ -24,6 +24,7 @@ namespace Obecne.GUI.Formulare
         private int m_id_mesice;
         private bool ControlPressed;
         private bool ShiftPressed;
+        private bool m_spustitPoOvereni;
         private List<DbDotaz> lstDotazy = new List<DbDotaz>();
         public string xmlFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Acme Software", Sdilene.Konfigurace.NazevApp, "fDotazy.xml");
 
@@ -72,9 +73,9 @@ namespace Obecne.GUI.Formulare
                 m_id_dluznika = temp;
                 this.Text = String.Format("Parametry: ID řízení {{R}}={0}, ID oddlužení {{O}}={1}, ID dlužníka {{D}}={2}, ID měsíce {{M}}={3}", idRizeni, idOddluzeni, temp, idMesice);
                 txtDotaz.Text = "SELECT * FROM tbl_rizeni WHERE id = " + idRizeni;
-                // Runs the default query at once, so the form opens with one result tab; this
-                // happens before Shown asks for the password.
-                this.btnSpustitDotaz_Click(null, EventArgs.Empty);
+                // The default query runs in Shown once the password is confirmed, so the form then
+                // shows one result tab.
+                m_spustitPoOvereni = true;
             }
             catch (Exception ex)
             {
@@ -93,8 +94,10 @@ namespace Obecne.GUI.Formulare
                 DataTable dt = new DataTable();
                 // The reader is loaded into a DataTable and the grid binds to that table, not to
                 // the reader. Only the first result set of a batch is shown.
-                SqlDataReader dr = Database.DB.ExecuteReaderStatic(NahradParametry(this.txtDotaz.Text).Trim());
-                dt.Load(dr);
+                using (SqlDataReader dr = Database.DB.ExecuteReaderStatic(NahradParametry(this.txtDotaz.Text).Trim()))
+                {
+                    dt.Load(dr);
+                }
                 // The tab title counts the tabs open now. After one of two tabs is closed, the
                 // next tab is again named "Dotaz2".
                 XtraTabPage tabPage = this.tabctrlDotazy.TabPages.Add(String.Format("Dotaz{0}", this.tabctrlDotazy.TabPages.Count + 1));
@@ -141,8 +144,8 @@ namespace Obecne.GUI.Formulare
         }
 
         /// <summary>
-        /// The password is checked on Shown, after every constructor has finished, so the
-        /// parameterized constructor's query has already run once the dialog appears.
+        /// The password is checked on Shown, after every constructor has finished; the
+        /// parameterized constructor's default query runs only after the password is confirmed.
         /// </summary>
         private void fDotaz_Shown(object sender, EventArgs e)
         {
@@ -172,6 +175,10 @@ namespace Obecne.GUI.Formulare
                 {
                     Msg.Stopka("Nesprávné heslo.");
                     this.Close();
+                }
+                else if (m_spustitPoOvereni)
+                {
+                    this.btnSpustitDotaz_Click(null, EventArgs.Empty);
                 }
             }
 
@@ -343,7 +350,7 @@ namespace Obecne.GUI.Formulare
                     string sloupce = this.GetSloupceAsString("", true);
                     // "WHERE 1=2" leaves the generated UPDATE matching no rows until the condition
                     // is edited.
-                    s = string.Format(@"UPDATE {0} SET ({1}) WHERE 1=2", t, sloupce);
+                    s = string.Format(@"UPDATE {0} SET {1} WHERE 1=2", t, sloupce);
                     txtDotaz.SelectedText = s;
                 }
                 else
@@ -453,6 +460,8 @@ namespace Obecne.GUI.Formulare
             // GetRow can return null for non-data rows such as the filter row, so the casts and
             // member reads below expect a real row.
             DbDotaz dbdotaz = (DbDotaz)gvDotazy.GetRow(e.RowHandle);
+            if (dbdotaz == null)
+                return;
             if (e.Clicks == 1)
             {
                 this.txtNazevDotazu.Text = dbdotaz.nazev;
