@@ -694,7 +694,7 @@ namespace Obecne.GUI.Formulare
 
             try
             {
-                PrintPreviewFormEx printPreviewFormEx = new PrintPreviewFormEx();
+                using PrintPreviewFormEx printPreviewFormEx = new PrintPreviewFormEx();
                 printPreviewFormEx.PrintingSystem = printableComponentLink1.PrintingSystem;
                 printPreviewFormEx.Name = NazevIdentifikace;
                 // PDF/A-3a compatibility is set except for the SkupinaProduktu.Malveta product

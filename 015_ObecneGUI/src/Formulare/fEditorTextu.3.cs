@@ -62,11 +62,11 @@ namespace Obecne.GUI.Formulare
                 string soubor;
                 string ext;
                 using (MemoryStream stream = new MemoryStream())
+                using (new DevExpress.XtraPrinting.Preview.PrintPreviewFormEx
                 {
-                    new DevExpress.XtraPrinting.Preview.PrintPreviewFormEx
-                    {
-                        PrintingSystem = printableComponentLink1.PrintingSystem
-                    };
+                    PrintingSystem = printableComponentLink1.PrintingSystem
+                })
+                {
                     printableComponentLink1.CreateDocument();
 
                     ext = ExportHelper.ExportTo(printingSystem1, stream, export, options);
@@ -112,7 +112,7 @@ namespace Obecne.GUI.Formulare
         {
             try
             {
-                if (_korespondence.IdSpis == 0)
+                if (_korespondence == null || _korespondence.IdSpis == null || _korespondence.IdSpis == 0)
                 {
                     Msg.Informace("Z hromadné korespondence nelze vytvořit zprávu.");
                     return;
@@ -137,7 +137,7 @@ namespace Obecne.GUI.Formulare
         }
         private void HackMenuOdeslat_BeforePopup(object sender, CancelEventArgs e)
         {
-            if (_korespondence.IdSpis == 0)
+            if (_korespondence == null || _korespondence.IdSpis == null || _korespondence.IdSpis == 0)
             {
                 Msg.Informace("Z hromadné korespondence nelze vytvořit zprávu.");
             }
@@ -145,6 +145,7 @@ namespace Obecne.GUI.Formulare
             {
                 if (!ExportUlozitZmeny("Před odesláním je třeba uložit provedené změny. Přejete si uložit změny?"))
                 {
+                    e.Cancel = true;
                     return;
                 }
 
@@ -258,6 +259,11 @@ namespace Obecne.GUI.Formulare
                     {
                         section.EndUpdateFooter(douemntUpdating);
                     }
+                }
+
+                if (!RichEditControl1.IsSelectionInHeader && !RichEditControl1.IsSelectionInFooter)
+                {
+                    RichEditControl1.Document.Selection.EndUpdateDocument(douemntUpdating);
                 }
             }
         }
