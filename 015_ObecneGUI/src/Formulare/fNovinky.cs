@@ -79,12 +79,13 @@ public partial class fNovinky : FormBase
 									   "Pokud tuto aktualizaci nainstalujete, nebudete moci pracovat!" + Environment.NewLine +
 									   "Opravdu chcete pokračovat?", "Opravdu stáhnout aktualizaci", tlacitko: PredvoleneTlacitko.Druhe) == DialogResult.No) return;
 		}
+		StahnoutSoubor();
+		if (_client == null) return;
 		lblVelikost.Visible = true;
 		pbStahovani.Visible = true;
 		btnStahnout.Visible = false;
 		btnOdlozit.ImageOptions.Image = Ikony.Stop32;
 		btnOdlozit.Text = "Storno";
-		StahnoutSoubor();
 		btnOdlozit.Click -= btnOdlozit_Odlozit_Click;
 		btnOdlozit.Click += btnOdlozit_Prerusit_Click;
 	}
@@ -114,6 +115,8 @@ public partial class fNovinky : FormBase
 		}
 		catch (Exception ex)
 		{
+			_client?.Dispose();
+			_client = null;
 			fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ProblemSouboru,
 										  "Došlo k chybě během stahování souboru aktualizace. Spusťte prosím stahování aktualizace později.",
 										  ex, dalsiData: _verze != null && _verze.VerzeAplikace != null ? $"Chyba při stahování aktualizace verze: {_verze.VerzeAplikace}" : String.Empty);
@@ -161,8 +164,8 @@ public partial class fNovinky : FormBase
 	}
 	private void DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
 	{
-		lblVelikost.Text = $"Již staženo {Math.Round(e.BytesReceived / 1024.0 / 1024.0, 2):n2} MB z {Math.Round(e.TotalBytesToReceive / 1024.0 / 1024.0, 2):n2} MB ({pbStahovani.EditValue:n0}%)";
 		pbStahovani.EditValue = e.ProgressPercentage;
+		lblVelikost.Text = $"Již staženo {Math.Round(e.BytesReceived / 1024.0 / 1024.0, 2):n2} MB z {Math.Round(e.TotalBytesToReceive / 1024.0 / 1024.0, 2):n2} MB ({pbStahovani.EditValue:n0}%)";
 	}
 
 	private void btnOdlozit_Odlozit_Click(object sender, EventArgs e)
@@ -180,7 +183,9 @@ public partial class fNovinky : FormBase
 	#region zoom aktualizace podle DPI
 	private void ZoomNovinkyPodleDPI()
 	{
-		float dpiX = CreateGraphics().DpiX;
+		float dpiX;
+		using (var g = CreateGraphics())
+			dpiX = g.DpiX;
 		if (dpiX == 96) //100 % - nic
 			return;
 
@@ -190,7 +195,7 @@ public partial class fNovinky : FormBase
 		else if (dpiX == 144) //150%
 			zoom = 1.50f;
 		else //175%
-			zoom = dpiX / 100;
+			zoom = dpiX / 96;
 
 		recNovinky.ActiveView.ZoomFactor = zoom; // https://www.devexpress.com/Support/Center/Question/Details/T958489
 	}
