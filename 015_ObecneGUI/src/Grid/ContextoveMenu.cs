@@ -46,7 +46,7 @@ namespace Obecne.GUI.Grid
                 // Detach the keyboard and load handlers from the previous grid first. Otherwise
                 // its views would still raise shortcuts into this menu after it is switched to
                 // another grid.
-                if (_grid != null) OdebratHandlery();
+                if (_grid != null) { OdebratHandlery(); _grid.ControlRemoved -= GridControlRemoved; }
 
                 _grid = value;
 
@@ -276,9 +276,10 @@ namespace Obecne.GUI.Grid
 
         private int? NastavIdObjektuZobrazeneZalozky()
         {
+            _idObjektuZalozkySpisu = null;
             GridView view = (GridView)Grid.FocusedView;
 
-            // If the row has no int in this column, the field keeps whatever value it held before.
+            // If the row has no int in this column, the field stays null.
             if (view.GetRowCellValue(view.FocusedRowHandle, "IdObjektuZalozkySpisu") is int i)
                 _idObjektuZalozkySpisu = i;
             return _idObjektuZalozkySpisu;
