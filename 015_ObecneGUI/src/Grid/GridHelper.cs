@@ -96,7 +96,7 @@ public class GridHelper
    public static void NastaveniHotTrackedRow(GridView gridView)
    {
       gridView.OptionsSelection.EnableAppearanceHotTrackedRow = DefaultBoolean.False;
-      gridView.OptionsSelection.EnableAppearanceHotTrackedRow = DefaultBoolean.False;
+      gridView.OptionsSelection.EnableAppearanceHotTrackedRow = DefaultBoolean.True;
       gridView.Appearance.HotTrackedRow.BackColor = HOT_TRACKED_COLOR;
       gridView.Appearance.HotTrackedRow.ForeColor = gridView.Appearance.HotTrackedRow.BackColor.VhodnaBarvaFontu();
       gridView.Appearance.HotTrackedRow.Options.UseBackColor = true;
@@ -108,7 +108,7 @@ public class GridHelper
    public static List<T> OdfiltrovaneRadkyGridu<T>(GridView gridView)
    {
       var lstOdfiltrovane = new List<T>();
-      for (int i = 0; i < gridView.RowCount; i++)
+      for (int i = 0; i < gridView.DataRowCount; i++)
       {
          lstOdfiltrovane.Add((T)gridView.GetRow(i));
       }
