@@ -33,7 +33,9 @@ public class fGrid : FormBase
       // PuvodniUmisteni must be set and placed on a form before this window is shown.
       if (!Sdilene.Design && LicenseManager.UsageMode != LicenseUsageMode.Designtime) //je nutné při využití v designeru
       {
-         ((Form)PuvodniUmisteni.FindForm()).FormClosing += PuvodniForm_FormClosing;
+         var puvodniForm = (Form)PuvodniUmisteni.FindForm();
+         puvodniForm.FormClosing += PuvodniForm_FormClosing;
+         FormClosed += (s, a) => puvodniForm.FormClosing -= PuvodniForm_FormClosing;
       }
    }
 
