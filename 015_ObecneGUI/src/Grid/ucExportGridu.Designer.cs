@@ -15,6 +15,10 @@ namespace Obecne.GUI.Grid
         [System.Diagnostics.DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.menuVolbaFormatu != null)
+            {
+                this.menuVolbaFormatu.Dispose();
+            }
             base.Dispose(disposing);
         }
 
