@@ -296,6 +296,13 @@ namespace Obecne.GUI.Grid
 
         private void _worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A load superseded by a newer one is discarded and leaves the panel to the newer load.
+            if (!ReferenceEquals(sender, _worker))
+            {
+                (sender as BackgroundWorker)?.Dispose();
+                return;
+            }
+
             try
             {
                 if (e.Error != null)
