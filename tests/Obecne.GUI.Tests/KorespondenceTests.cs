@@ -102,6 +102,35 @@ namespace Obecne.GUI.Tests
             }
         }
 
+        [Fact]
+        public void VychoziSkupinaSeOtevreKUpraveSeZaskrtnutymPriznakem()
+        {
+            Insolvence.Testy.TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var produkt = Sdilene.Produkt;
+            Sdilene.Produkt = Obecne.Base.ALEX.SkupinaProduktu.Insolvence;
+            Sdilene.Design = false;
+            // Chyba v obsluze zprávy okna (jinak dialog, na který test čeká) se vyhodí do testu.
+            System.Threading.ThreadExceptionEventHandler vyhodit = (o, e) => throw e.Exception;
+            Application.ThreadException += vyhodit;
+            try
+            {
+                EKorespondenceSkupina skupina;
+                using (var db = new Database.DB(true))
+                    skupina = EKorespondenceSkupina.Vytvorit("Výchozí", EKorespondenceSkupina.ETypSpisu.OddluzeniSamostatne, true, db);
+                using (var formular = new fKorespondenceSkupinaEdit(EKorespondenceSkupina.Nacist(skupina.IdSkupina.Value)))
+                {
+                    formular.Show();
+                    Assert.Equal(true, Najit<CheckEdit>(formular, "chbDefaultni").EditValue);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= vyhodit;
+                Sdilene.Design = true;
+                Sdilene.Produkt = produkt;
+            }
+        }
+
         private class Pole { public string Text { get; set; } = "Dlužník nemá jiný majetek."; }
 
         [Theory]

@@ -135,7 +135,7 @@ namespace Obecne.GUI.Korespondence
         /// </summary>
         private bool LzeZaskrtnoutDefaultni(EKorespondenceSkupina.ETypSpisu typSpisu, bool hodnota)
         {
-            var ulozenaSkupinaDefaultni = vsechnySkupiny.FirstOrDefault(s => s.TypSpisu == typSpisu && s.Defaultni);
+            var ulozenaSkupinaDefaultni = vsechnySkupiny?.FirstOrDefault(s => s.TypSpisu == typSpisu && s.Defaultni);
             //pokud není uložena žádná skupina jako výchozí pro daný typ spisu, povol zaškrtnutí
             if (ulozenaSkupinaDefaultni is null) return false;
 
