@@ -387,7 +387,7 @@ namespace Obecne.GUI.Korespondence
             if (grvKorespondence.SelectedRowsCount == 0)
                 return;
 
-            var korespondence = grvKorespondence.GetSelectedRows().Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
+            var korespondence = grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
 
             // A single selection gets a plain yes/no question; several get a warning dialog below.
             // Rows with an id below 1 are skipped during deletion.
@@ -427,7 +427,7 @@ namespace Obecne.GUI.Korespondence
                 catch (Exception ex)
                 {
                     db.RollbackTransaction();
-                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.KorespondenceSmazani, $"Nepodařilo se odstranit vybrané položky korespondence.", ex, Spis?.IdSpis, korespondence.Count == 1 ? $"ID KORESPONDENCE:{korespondence.FirstOrDefault()}" : null);
+                    fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.KorespondenceSmazani, $"Nepodařilo se odstranit vybrané položky korespondence.", ex, Spis?.IdSpis, korespondence.Count == 1 ? $"ID KORESPONDENCE:{korespondence.FirstOrDefault()?.IdKorespondence}" : null);
                 }
             }
         }
@@ -440,7 +440,7 @@ namespace Obecne.GUI.Korespondence
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                var korespondence = grvKorespondence.GetSelectedRows().Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
+                var korespondence = grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
 
                 // Regenerating overwrites existing text, so a bulk run asks first. A single letter
                 // is regenerated without asking and then opened in the editor.
@@ -559,8 +559,7 @@ namespace Obecne.GUI.Korespondence
             if (grvKorespondence.SelectedRowsCount == 0)
                 return;
 
-            // Group and other non-data rows in the selection are filtered out here, unlike in the
-            // delete and print handlers.
+            // Group and other non-data rows in the selection are filtered out here.
             var korespondence = grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => ((KorespondenceView)grvKorespondence.GetRow(r)).IdKorespondence).ToList();
 
             if (korespondence.Count == 0)
@@ -713,7 +712,7 @@ namespace Obecne.GUI.Korespondence
             if (grvKorespondence.GetSelectedRows().Count() == 0)
                 return;
 
-            var korespondence = grvKorespondence.GetSelectedRows().Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
+            var korespondence = grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
 
             try
             {
