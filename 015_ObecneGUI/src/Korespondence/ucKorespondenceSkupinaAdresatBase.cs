@@ -257,7 +257,7 @@ namespace Obecne.GUI.Korespondence
                 this.Cursor = Cursors.WaitCursor;
                 // This return still passes through the finally block, so the wait cursor is always
                 // restored.
-                if (lueZpusobOdeslani.EditValue == DBNull.Value || lueOsoba.EditValue == DBNull.Value || lueOsoba.EditValue == null)
+                if (lueZpusobOdeslani.EditValue == DBNull.Value || lueZpusobOdeslani.EditValue == null || lueOsoba.EditValue == DBNull.Value || lueOsoba.EditValue == null)
                     return;
 
                 EKorespondenceSkupinaAdresatBase.EZpusobKomunikace zpusobOdeslani = (EKorespondenceSkupinaAdresatBase.EZpusobKomunikace)lueZpusobOdeslani.EditValue;
