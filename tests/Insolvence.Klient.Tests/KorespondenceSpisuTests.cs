@@ -110,9 +110,9 @@ namespace Insolvence.Klient.Tests
             });
 
             Assert.Empty(hlaseni);
-            // Editor nového vzoru je prázdný (v titulku má název zaměřeného řádku seznamu, který se obnoví až po zavření editoru).
+            // Editor nového vzoru je prázdný a v titulku má jeho název (seznam vzorů se obnoví až po zavření editoru).
             Assert.Equal(2, editory.Count);
-            Assert.EndsWith(": ", editory[0]);
+            Assert.Equal("Text vzoru korespondence - " + nazev + ": ", editory[0]);
             Assert.Equal("Text vzoru korespondence - " + nazev + ": " + text, editory[1]);
         }
 

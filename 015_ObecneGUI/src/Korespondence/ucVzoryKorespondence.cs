@@ -210,6 +210,7 @@ namespace Obecne.GUI.Korespondence
             if (idVzoru > 0)
             {
                 byte[] originalniDocx = null;
+                string nazevVzoru = null;
 
                 // The wait cursor is shown while the DOCX content loads from the database.
                 Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -217,6 +218,7 @@ namespace Obecne.GUI.Korespondence
                 try
                 {
                     originalniDocx = EVzorKorespondence.NacistObsahDocx(idVzoru);
+                    nazevVzoru = EVzorKorespondence.Nacist(idVzoru)?.Nazev;
                 }
                 catch (Exception ex)
                 {
@@ -236,9 +238,9 @@ namespace Obecne.GUI.Korespondence
                         {
                             editor.DocxObsah = originalniDocx;
 
-                            // Uses the name of the focused row, so the focus must still be on the
-                            // template given by idVzoru.
-                            editor.NastavitJeToVzor((string)grvVzoryKorespondence.GetFocusedRowCellValue(colNazev), idVzoru);
+                            // Uses the stored name of the template given by idVzoru, which the list
+                            // may not show yet (it reloads in the background).
+                            editor.NastavitJeToVzor(nazevVzoru, idVzoru);
 
                             editor.ShowDialog();
                         }
