@@ -182,6 +182,7 @@ public class fLhutaUpominkaNastaveni : FormBase
 			DevExpress.XtraRichEdit.API.Native.SubDocument subDocument = ucFormatTextuObsah.recObsah.Document.Selection.BeginUpdateDocument();
 			subDocument.Delete(ucFormatTextuObsah.recObsah.Document.Selection);
 			subDocument.InsertText(ucFormatTextuObsah.recObsah.Document.CaretPosition, znacka);
+			ucFormatTextuObsah.recObsah.Document.Selection.EndUpdateDocument(subDocument);
 		}
 	}
 
