@@ -96,6 +96,24 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(ocekavano, LhutyHelperInsolvence.NahraditZnackyUpominky(text, lhuta, null, predmet));
         }
 
+        // tělo (HTML) upomínky, jak ho program skládá (s náhradou značek spisu) a ukazuje: popis lhůty v něm zůstane textem
+        [Fact]
+        public void PopisLhutyZustaneVTeleUpominkyTextem()
+        {
+            var puvodni = Obecne.GUI.Tridy.Nastaveni.NahraditZnackyUpominky;
+            Obecne.GUI.Tridy.Nastaveni.NahraditZnackyUpominky = LhutyHelperInsolvence.NahraditZnackyUpominky;
+            try
+            {
+                var lhuta = new ELhutaBase { Popis = "Předložit <seznam> & spisy" };
+                using (var nahled = new RichEditControl())
+                {
+                    nahled.HtmlText = Obecne.GUI.Lhuty.LhutyHelper.NahraditZnackyUpominky("<p>Lhůta: &lt;&lt;lhuta_popis&gt;&gt;</p>", lhuta, null, false);
+                    Assert.Equal("Lhůta: Předložit <seznam> & spisy", nahled.Document.Text.Trim());
+                }
+            }
+            finally { Obecne.GUI.Tridy.Nastaveni.NahraditZnackyUpominky = puvodni; }
+        }
+
         // ---- Lhůty: export do Outlooku ----
 
         private sealed class PolozkaOutlooku : _AppointmentItem

@@ -151,14 +151,14 @@ namespace Obecne.GUI.Lhuty
             // The HTML body stores markers entity-encoded, e.g. <<lhuta_popis>> becomes
             // &lt;&lt;lhuta_popis&gt;&gt;, so the plain form would never match there. A null value
             // removes the marker.
-            text = text.Replace(predmet ? "<<lhuta_typ>>" : "&lt;&lt;lhuta_typ&gt;&gt;", lhuta.VzorLhuty?.Nazev);
-            text = text.Replace(predmet ? "<<lhuta_popis>>" : "&lt;&lt;lhuta_popis&gt;&gt;", lhuta.Popis);
+            text = text.Replace(predmet ? "<<lhuta_typ>>" : "&lt;&lt;lhuta_typ&gt;&gt;", predmet ? lhuta.VzorLhuty?.Nazev : System.Net.WebUtility.HtmlEncode(lhuta.VzorLhuty?.Nazev));
+            text = text.Replace(predmet ? "<<lhuta_popis>>" : "&lt;&lt;lhuta_popis&gt;&gt;", predmet ? lhuta.Popis : System.Net.WebUtility.HtmlEncode(lhuta.Popis));
             text = text.Replace(predmet ? "<<termin_od_datum>>" : "&lt;&lt;termin_od_datum&gt;&gt;", lhuta.Od?.ToShortDateString());
             // 24-hour time, e.g. 14:05.
             text = text.Replace(predmet ? "<<termin_od_cas>>" : "&lt;&lt;termin_od_cas&gt;&gt;", lhuta.Od?.ToString("HH:mm"));
             text = text.Replace(predmet ? "<<termin_do_datum>>" : "&lt;&lt;termin_do_datum&gt;&gt;", lhuta.SplnitDo?.ToShortDateString());
             text = text.Replace(predmet ? "<<termin_do_cas>>" : "&lt;&lt;termin_do_cas&gt;&gt;", lhuta.SplnitDo?.ToString("HH:mm"));
-            text = text.Replace(predmet ? "<<pobocka_nazev>>" : "&lt;&lt;pobocka_nazev&gt;&gt;", pobocka?.Nazev);
+            text = text.Replace(predmet ? "<<pobocka_nazev>>" : "&lt;&lt;pobocka_nazev&gt;&gt;", predmet ? pobocka?.Nazev : System.Net.WebUtility.HtmlEncode(pobocka?.Nazev));
             // The configured hook runs after the built-in markers and may replace further ones.
             text = Obecne.GUI.Tridy.Nastaveni.NahraditZnackyUpominky.Invoke(text, lhuta, pobocka, predmet);
 
