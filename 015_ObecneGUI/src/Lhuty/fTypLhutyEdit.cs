@@ -81,9 +81,9 @@ namespace Obecne.GUI.Lhuty
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.DatabazoveChyby, "Nastala chyba při načítání seznamu typů příjmů pro výběr referenční lhůty. Nelze pokračovat.", ex,
                     null, $"ID TYPU LHUTY:{_lhutaVzor.IdVzorLhuty}");
-                // On a load failure the dialog still returns OK, so the caller sees the same
-                // result as after a successful save.
-                this.DialogResult = DialogResult.OK;
+                // On a load failure the dialog closes with Cancel, so the caller does not treat
+                // it as a successful save.
+                this.DialogResult = DialogResult.Cancel;
             }
         }
 
