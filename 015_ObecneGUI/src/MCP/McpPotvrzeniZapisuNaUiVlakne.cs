@@ -25,6 +25,14 @@ namespace Obecne.GUI.MCP
       // Handle musí existovat, aby BeginInvoke fungoval i z jiného vlákna.
       if (!_vlastnik.IsHandleCreated)
         _vlastnik.Handle.ToString();
+      _vlastnik.HandleDestroyed += VlastnikHandleDestroyed;
+    }
+
+    private void VlastnikHandleDestroyed(object sender, EventArgs e)
+    {
+      // Calls posted to a destroyed handle never run; a recreated handle receives them again.
+      if (!_vlastnik.RecreatingHandle)
+        ZamitnoutVse();
     }
 
     public System.Threading.Tasks.Task<McpRozhodnutiZapisu> VyzadatAsync(
@@ -88,8 +96,8 @@ namespace Obecne.GUI.MCP
     {
       try
       {
-        // Without a handle the dialog has not opened yet; ZobrazitDalsi then sees Zruseno and
-        // skips it.
+        // Without a handle the dialog has not opened yet; its Shown handler in ZobrazitDalsi then
+        // sees Zruseno and closes it.
         if (dialog.IsHandleCreated)
           dialog.BeginInvoke(new Action(delegate()
           {
@@ -163,6 +171,16 @@ namespace Obecne.GUI.MCP
 
           if (!zrusenoPredOtevrenim)
           {
+            dialog.Shown += delegate
+            {
+              bool zrusenoPoOtevreni;
+              lock (_zamek)
+              {
+                zrusenoPoOtevreni = cekajici.Zruseno;
+              }
+              if (zrusenoPoOtevreni)
+                dialog.ZamitnoutZeZvenku();
+            };
             try
             {
               dialog.ShowDialog(_vlastnik);
