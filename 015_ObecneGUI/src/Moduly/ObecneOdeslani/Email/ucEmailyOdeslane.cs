@@ -113,11 +113,11 @@ namespace Obecne.GUI.Moduly.ObecneOdeslani.Email
         {
             var message = new MimeMessage();
             message.Subject = predmet;
-            // Recipients may be separated by semicolons or commas. Each piece goes to
-            // MailboxAddress.Parse as split, so an empty piece from a trailing separator, or a
-            // blank recipient field, reaches the parser.
+            // Recipients may be separated by semicolons or commas. Empty or blank pieces, such as
+            // those from a trailing separator, are skipped before MailboxAddress.Parse.
             foreach (var prijemce in prijemci.Split(';', ','))
             {
+                if (string.IsNullOrWhiteSpace(prijemce)) continue;
                 message.To.Add(MailboxAddress.Parse(prijemce));
             }
 
