@@ -209,6 +209,8 @@ namespace Obecne.GUI.Tests
             Assert.Contains("Spis nelze otevřít.", udalost.TextVyjimky);
             Assert.Contains(nameof(ChyboveHlaseniSeZapiseMeziUdalostiPrihlasenehoUzivatele), udalost.StackTrace);
             Assert.Empty(EUdalostView.NacistDleUzivatele(Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, popis, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(-1)));
+            // bez zadaných dnů (prázdná pole Od a Do)
+            Assert.Equal(udalost.Id, EUdalostView.NacistDleUzivatele(Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, popis, null, null).Single().Id);
         }
     }
 }

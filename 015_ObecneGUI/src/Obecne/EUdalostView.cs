@@ -88,7 +88,7 @@ namespace Obecne
 
       // datum od
       if (!datumOd.HasValue)
-        datumOd = DateTime.MinValue;
+        datumOd = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
 
       // datum do
       if (!datumDo.HasValue)
@@ -104,13 +104,14 @@ namespace Obecne
                     ud.text_vyjimky, ud.stack_trace FROM tbl_udalost ud
                     WHERE ud.uroven IN (0, 1, 2, 3, 6) AND (@idUzivatel = -1 OR ud.id_uzivatele = @idUzivatel)
                     " + slozka + @" AND datum >= @datumOd AND datum < @datumDo 
+                    ORDER BY ud.id DESC
                 ) AS ud1
                 LEFT OUTER JOIN tbl_uzivatel uz ON ud1.id_uzivatele = uz.id 
                 LEFT OUTER JOIN tbl_rizeni r ON ud1.id_rizeni = r.id
                 ORDER BY ud1.id DESC";
 
-      // The TOP 1000 inside the subquery has no ORDER BY, so which 1000 rows are kept is not
-      // fixed; only the outer result is sorted newest first.
+      // The TOP 1000 inside the subquery keeps the newest 1000 rows; the outer result is also
+      // sorted newest first.
       Func<SqlDataReader, EUdalostView> parse = ParseRow;
       DBParametry p = new DBParametry();
       p.Add("@idUzivatel", idUzivatel);
