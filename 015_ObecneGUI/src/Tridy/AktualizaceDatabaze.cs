@@ -593,7 +593,8 @@ namespace Obecne.GUI.Tridy
                 {
                     try
                     {
-                        _databaseName = Obecne.Base.Tridy.RegistrBase.OtevritRegistr(false, true).GetValue("databaze", Sdilene.Konfigurace.VychoziDB.Nazev).ToString();
+                        using (var registr = Obecne.Base.Tridy.RegistrBase.OtevritRegistr(false, true))
+                            _databaseName = registr.GetValue("databaze", Sdilene.Konfigurace.VychoziDB.Nazev).ToString();
                     }
                     catch
                     {
@@ -898,7 +899,8 @@ namespace Obecne.GUI.Tridy
         {
             try
             {
-                return Obecne.Base.Tridy.RegistrBase.OtevritRegistr(false, true).GetValue("server", "").ToString();
+                using (var registr = Obecne.Base.Tridy.RegistrBase.OtevritRegistr(false, true))
+                    return registr.GetValue("server", "").ToString();
             }
             catch
             {

@@ -203,7 +203,9 @@ namespace Obecne.Prihlasovani
             try
             {
                 // Časový limit pro pokus o navázání připojení ke SQL serveru (výchozí 10 sekund) v sekundách
-                var prihlasovaciTimeout = Convert.ToInt32(RegistrBase.OtevritRegistr(false, true).GetValue("SqlTimeoutPrihlasovani", 10));
+                int prihlasovaciTimeout;
+                using (var registrTimeout = RegistrBase.OtevritRegistr(false, true))
+                    prihlasovaciTimeout = Convert.ToInt32(registrTimeout.GetValue("SqlTimeoutPrihlasovani", 10));
                 using (var sqlConnection = DB.GetConnection(prihlasovaciTimeout))
                 {
                     if (!string.IsNullOrWhiteSpace(heslo))
