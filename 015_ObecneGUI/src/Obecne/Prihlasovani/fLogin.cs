@@ -286,7 +286,10 @@ namespace Obecne.Prihlasovani
                     {
                         var server = (string)regP.GetValue("server");
                         if (server == null)
+                        {
+                            DB.ResetConnectionString();
                             return;
+                        }
 
                         // A profile with no database value falls back to "Insolvence".
                         string databaze = regP.GetValue("databaze") == null ? "Insolvence" : (string)regP.GetValue("databaze");
@@ -373,9 +376,9 @@ namespace Obecne.Prihlasovani
 
                 if (!string.IsNullOrWhiteSpace(hodnota))
                 {
-                    // Names are matched exactly against the list, so names that differ only in
-                    // case are both allowed.
-                    if (cmbProfil.Properties.Items.Contains(hodnota))
+                    // Names are matched against the list ignoring case, because registry keys
+                    // ignore case as well.
+                    if (cmbProfil.Properties.Items.Cast<object>().Any(i => string.Equals(i?.ToString(), hodnota, StringComparison.OrdinalIgnoreCase)))
                     {
                         Msg.Varovani("Profil s tímto názvem již existuje!");
                         return;
@@ -426,10 +429,10 @@ namespace Obecne.Prihlasovani
                         }
                         cmbProfil.Properties.Items.Remove((string)cmbProfil.EditValue);
                         cmbProfil.SelectedIndex = 0;
-                        if (cmbProfil.SelectedText.Length > 0)
+                        if (cmbProfil.SelectedItem != null)
                         {
-                            NacistProfil(cmbProfil.SelectedText);
-                            registr.SetValue("PosledniProfil", cmbProfil.SelectedText);
+                            NacistProfil(cmbProfil.SelectedItem.ToString());
+                            registr.SetValue("PosledniProfil", cmbProfil.SelectedItem.ToString());
                         }
                     }
                 }
@@ -824,7 +827,7 @@ namespace Obecne.Prihlasovani
             TableLayoutPanel1.Controls.Add(LabelControl1, 0, 1);
             TableLayoutPanel1.Controls.Add(txtHeslo, 1, 2);
             TableLayoutPanel1.Controls.Add(LabelControl2, 0, 2);
-            TableLayoutPanel1.Controls.Add(GroupControl1, 1, 3);
+            TableLayoutPanel1.Controls.Add(GroupControl1, 0, 4);
             TableLayoutPanel1.Controls.Add(btnPrihlasit, 2, 1);
             TableLayoutPanel1.Controls.Add(lblStavPripojeni, 1, 3);
             TableLayoutPanel1.Controls.Add(peStavPripojeni, 0, 3);
