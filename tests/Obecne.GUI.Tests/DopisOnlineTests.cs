@@ -1,11 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using DevExpress.XtraEditors;
+using Insolvence.Testy;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Obecne.Base.DopisOnline;
 using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
+using Obecne.GUI.ObecneOdeslani;
+using Obecne.GUI.ObecneOdeslani.DopisOnline;
+using Obecne.GUI.Tridy;
 using Xunit;
 
 namespace Obecne.GUI.Tests
@@ -61,6 +67,33 @@ namespace Obecne.GUI.Tests
 
             var chyba = Assert.Throws<LoginNotFoundException>(() => DOManager.Odeslat(dopis, new EDONastaveni { Jmeno = "kancelar", Heslo = "jine" }));
             Assert.Contains("kancelar", chyba.Message);
+        }
+
+        /// <summary>Otevře editor dopisu bez souborů, provede akci a vrátí dopis.</summary>
+        private static Dopis VEditoruDopisu(Dopis dopis, Action<fDopisEdit> akce)
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                using (var formular = new fDopisEdit(dopis, new List<Priloha>(), 1))
+                {
+                    formular.Show();
+                    akce(formular);
+                }
+                return dopis;
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+
+        // Šipka dolů v editoru dopisu bez souborů nic neudělá.
+        [Fact]
+        public void SipkaDoluBezSouboruNicNeudela()
+        {
+            VEditoruDopisu(new Dopis(), f => ((SimpleButton)f.Controls.Find("btnDolu", true).Single()).PerformClick());
         }
     }
 }

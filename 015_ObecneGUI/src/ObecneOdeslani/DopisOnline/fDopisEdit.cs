@@ -400,7 +400,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
             int handle = grvSoubor.FocusedRowHandle;
             // Moving the first row up or the last row down does nothing. With 4 files, handle 3
             // cannot move down because 3 + 1 >= 4.
-            if ((handle <= 0 && nahoru) || (handle + 1 >= Soubory.Count && !nahoru))
+            if (handle < 0 || (handle <= 0 && nahoru) || (handle + 1 >= Soubory.Count && !nahoru))
             {
                 return;
             }
