@@ -89,6 +89,16 @@ namespace Obecne.GUI.Tests
             }
         }
 
+        // Služba uložená u dopisu zůstane zvolená i po otevření editoru; vymazaný typ tisku editor snese.
+        [Fact]
+        public void EditorDopisuPonechaUlozenouSluzbuASneseVymazanyTypTisku()
+        {
+            var sluzba = STypVyplatneho.ZPUSOBY_ODESLANI.Single(z => z.TypVyplatneho == 3);
+            var dopis = VEditoruDopisu(new Dopis { ZpusobOdeslani = sluzba, typtisku = ETypTisku.Oboustranny },
+                f => ((LookUpEdit)f.Controls.Find("lueTypTisku", true).Single()).EditValue = null);
+            Assert.Equal(sluzba, dopis.ZpusobOdeslani);
+        }
+
         // Šipka dolů v editoru dopisu bez souborů nic neudělá.
         [Fact]
         public void SipkaDoluBezSouboruNicNeudela()

@@ -161,7 +161,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
                 if (dopis != null)
                     dopis.ZpusobOdeslani = novyTypVyplatneho;
             }
-            else
+            else if (vybranyZpusob == null || vybranyZpusob.Value.TypOdeslani != typOdeslani)
             {
                 VynulovatSluzbu();
             }
@@ -202,7 +202,8 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
 
         private void lueTypTisku_EditValueChanged(object sender, EventArgs e)
         {
-            VybranyTiskZmenen?.Invoke(this, (ETypTisku)lueTypTisku.EditValue);
+            if (lueTypTisku.EditValue != null)
+                VybranyTiskZmenen?.Invoke(this, (ETypTisku)lueTypTisku.EditValue);
         }
 
         public bool ValidateUC()
