@@ -198,7 +198,7 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
 
         private void grvDopisy_CellMerge(object sender, CellMergeEventArgs e)
         {
-            if (e.Column.Name != colNazevOdeslanehoObjektu.Name || e.Column.Name != colOdeslanyObjektText.Name || e.Column.Name != colPoznamka.Name)
+            if (e.Column.Name != colNazevOdeslanehoObjektu.Name && e.Column.Name != colOdeslanyObjektText.Name && e.Column.Name != colPoznamka.Name)
             {
                 OdeslaniDopisOnlineView view1 = (OdeslaniDopisOnlineView)grvDopisy.GetRow(e.RowHandle1);
                 OdeslaniDopisOnlineView view2 = (OdeslaniDopisOnlineView)grvDopisy.GetRow(e.RowHandle2);
