@@ -37,7 +37,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
         private List<EOsobaPrijemceEmailu> _osoby => bsPrijemci.DataSource as List<EOsobaPrijemceEmailu>;
         private List<EOsoba> _osobySpisu = new List<EOsoba>();
         /// <summary>
-        /// The first ColumnFilterChanged is swallowed; only a later change of the filter loads all
+        /// Cleared once the default filter is in place; only a later change of the filter loads all
         /// recipients.
         /// </summary>
         private bool _ignorovatPrvniColumnFilterChanged = true;
@@ -64,6 +64,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
                     // Starts with only people of the case file shown (JeOsobaSpisu = true).
                     grvPrijemci.ActiveFilter.Add(new ViewColumnFilterInfo(colOsobaSpisu, new ColumnFilterInfo($"[{colOsobaSpisu.FieldName}] = {true}")));
                     grvPrijemci.ColumnFilterChanged += grvPrijemci_ColumnFilterChanged;
+                    _ignorovatPrvniColumnFilterChanged = false;
                 }
             }
         }
