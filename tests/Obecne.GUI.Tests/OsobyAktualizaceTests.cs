@@ -247,6 +247,7 @@ namespace Obecne.GUI.Tests
         [InlineData("jan.novak@firma.cz", false, true)]
         [InlineData("jan.novak@firma", false, false)]
         [InlineData("jan@firma.cz;eva@firma.cz", true, true)]
+        [InlineData("jan@firma.cz; eva@firma.cz;", true, true)] // mezera za oddělovačem a oddělovač na konci
         [InlineData("jan@firma.cz;eva@", true, false)]     // jedna chybná adresa v seznamu
         [InlineData("podpora@kancelar.cz", false, false)]  // adresa podpory programu
         [InlineData(" ", false, false)]

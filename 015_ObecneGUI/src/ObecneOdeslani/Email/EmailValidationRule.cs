@@ -50,7 +50,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 
                 foreach (var email in emaily)
                 {
-                    if (!ValidaceEmailSchranky(email))
+                    if (!string.IsNullOrWhiteSpace(email) && !ValidaceEmailSchranky(email.Trim()))
                     {
                         return false;
                     }
