@@ -4,10 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
+using Insolvence.Testy;
 using Obecne.GUI.Controls;
 using Obecne.GUI.Entity;
 using Obecne.GUI.Korespondence;
 using Obecne.GUI.ObecneOdeslani;
+using Obecne.GUI.ObecneOdeslani.Email;
 using Obecne.GUI.PreddefinovanyText;
 using Obecne.GUI.Tridy;
 using Xunit;
@@ -57,6 +59,42 @@ namespace Obecne.GUI.Tests
         }
 
         private static T Najit<T>(Control kde, string nazev) where T : Control => (T)kde.Controls.Find(nazev, true).Single();
+
+        // Formulář e-mailu: přílohy zkomprimované a zašifrované heslem a pak odebraný ZIP; zbylé přílohy jsou nešifrované,
+        // takže volajícímu (Zasilka) už formulář heslo nepředá.
+        [Fact]
+        public void OdebranyZasifrovanyZipNepredaHeslo()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                var prilohy = new List<EEmailOdeslanyPriloha> { new EEmailOdeslanyPriloha { Nazev = "Výzva.pdf", Obsah = new byte[] { 1, 2, 3 } } };
+                using (var formular = new fOdeslatEmail(new Email("Výzva"), prilohy, null))
+                using (var casovac = new Timer { Interval = 100 })
+                {
+                    formular.Show();
+                    casovac.Tick += (o, e) =>
+                    {
+                        var zip = Application.OpenForms.OfType<fPrilohyZip>().SingleOrDefault();
+                        if (zip == null) return;
+                        Najit<CheckEdit>(zip, "chkSifrovat").Checked = true;
+                        Najit<Control>(zip, "txtHeslo").Text = "Heslo123";
+                        Najit<SimpleButton>(zip, "btnOK").PerformClick();
+                    };
+                    casovac.Start();
+                    Najit<SimpleButton>(formular, "btnKomprimovat").PerformClick();
+                    Assert.Equal("Heslo123", formular.SifrovaciHeslo);
+                    ((DevExpress.XtraGrid.Views.Grid.GridView)Najit<DevExpress.XtraGrid.GridControl>(formular, "grdPriloha").MainView).SelectRow(0);
+                    Najit<SimpleButton>(formular, "btnOdebrat").PerformClick();
+                    Assert.Null(formular.SifrovaciHeslo);
+                }
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
 
         [Theory]
         [InlineData(EZpusobKomunikace.DatovaZpravaKoncept, "lueDS txtPredmet")]

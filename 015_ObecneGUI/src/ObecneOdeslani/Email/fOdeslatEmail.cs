@@ -243,10 +243,10 @@ namespace Obecne.GUI.ObecneOdeslani.Email
             foreach (string adresa in prijemci)
             {
                 string domena = adresa.Substring(adresa.IndexOf('@') + 1);
-                // BEZNE_DOMENY is one space-separated string, so Contains is a substring test. For
-                // example, "mail.cz" passes because it appears inside "seznam.cz". An address
+                // BEZNE_DOMENY is one space-separated string, so it is split and only whole
+                // domains match. An address
                 // without '@' gives IndexOf -1, so the whole address is taken as the domain.
-                if (!BEZNE_DOMENY.Contains(domena) && !VlastniDomeny.Contains(domena))
+                if (!BEZNE_DOMENY.Split(' ').Contains(domena) && !VlastniDomeny.Contains(domena))
                 {
                     var vysledek = Msg.DotazAnoNeVarovani(
                         $"E-mailová adresa '{adresa}' obsahuje nestandardní doménu ({domena})." +
@@ -505,7 +505,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
                     {
                         Msg.Varovani($"Soubor '{file.Name}' nelze přidat.{Environment.NewLine}" +
                                      "Nepodařilo se načíst data z disku.");
-                        break;
+                        continue;
                     }
 
                     Prilohy.Add(priloha);
@@ -528,11 +528,12 @@ namespace Obecne.GUI.ObecneOdeslani.Email
             if (!seznamPriloh.Any()) return;
 
             // Removing the ZIP (always the first row while compressed) drops the saved originals.
-            // The remaining rows become plain uncompressed attachments. SifrovaciHeslo is not
+            // The remaining rows become plain uncompressed attachments. SifrovaciHeslo is
             // cleared here.
             if (PrilohyKomprimovany && seznamPriloh.Contains(Prilohy.First()))
             {
                 PrilohyPredKomprimaci = null;
+                SifrovaciHeslo = null;
                 VykreslitKompresi();
             }
 
