@@ -118,14 +118,16 @@ namespace Obecne.GUI.ObecneOdeslani
         }
 
         /// <summary>
-        /// This path assumes the send produced an id and that IdSpis is set. Both are read with
-        /// .Value, so a missing one throws InvalidOperationException.
+        /// A failed send throws InvalidOperationException carrying the send error. IdSpis must be
+        /// set; it is read with .Value, so a missing one throws InvalidOperationException too.
         /// </summary>
         public void OdeslatEmailemBezFormulare(string predmet, string prijemci, string obsah)
         {
             InicializovatEmail();
             var message = VytvoritEmail(predmet, prijemci, obsah);
             _email.OdeslatEmail(message, out var chyba, IdSpis);
+            if (_email.IdOdeslanehoEmailu == null)
+                throw new InvalidOperationException("Nepodařilo se odeslat e-mail. " + chyba);
             // The recipient string is stored as passed, with its separators. Compression and
             // encryption do not apply here, so no pre-compression list or password is given.
             NahratPrilohyDoSUZaznamenatOdeslani(Prilohy.Select(EEmailOdeslanyPriloha.ZObjektuPrilohy).ToList(), null, _email.IdOdeslanehoEmailu.Value, IdSpis.Value, prijemci.ToString(), null, null);
@@ -142,10 +144,10 @@ namespace Obecne.GUI.ObecneOdeslani
             MimeMessage message = new MimeMessage();
             message.Subject = predmet;
 
-            // Both ';' and ',' separate recipients. MailboxAddress.Parse throws on an entry it
-            // cannot parse, such as the empty entry left by a trailing separator, so one bad
-            // address aborts building the message.
-            foreach (var item in prijemci.Split(';', ','))
+            // Both ';' and ',' separate recipients. Empty entries, such as one left by a trailing
+            // separator, are skipped. MailboxAddress.Parse throws on an entry it cannot parse, so
+            // one bad address aborts building the message.
+            foreach (var item in prijemci.Split(';', ',').Where(s => !string.IsNullOrWhiteSpace(s)))
             {
                 message.To.Add(MailboxAddress.Parse(item));
             }
@@ -515,7 +517,7 @@ namespace Obecne.GUI.ObecneOdeslani
                         default:
                             // Unknown attachment types are still logged, but the record has no
                             // source type or id. The attachment name goes into the note instead.
-                            EOdeslani.ZaznamenatOdeslani(EUdalost.ZapsatInformaci(EUdalostTyp.PrilohaVlozenaDoDatoveZpravy, $"Příloha '{soubor.name}' byla odeslána přes službu Dopis Online, kód objednávky: {dopis.KodZasilky}, podací číslo: {dopis.PodaciCislo}, cena: {dopis.Cena}.", IdSpis, $"ID OBJEKT:{soubor.IdObjektu}, TYP OBJEKT:{soubor.TypObjektu}").Id, null, null, dopis, "Název přílohy: " + soubor.name);
+                            EOdeslani.ZaznamenatOdeslani(EUdalost.ZapsatInformaci(EUdalostTyp.DODopisOdeslan, $"Příloha '{soubor.name}' byla odeslána přes službu Dopis Online, kód objednávky: {dopis.KodZasilky}, podací číslo: {dopis.PodaciCislo}, cena: {dopis.Cena}.", IdSpis, $"ID OBJEKT:{soubor.IdObjektu}, TYP OBJEKT:{soubor.TypObjektu}").Id, null, null, dopis, "Název přílohy: " + soubor.name);
                             break;
                     }
                 }
