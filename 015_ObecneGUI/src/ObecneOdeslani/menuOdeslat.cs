@@ -185,7 +185,8 @@ namespace Obecne.GUI.ObecneOdeslani
         
         private void InitializeComponent()
         {
-            this.menuOdeslat1 = new System.Windows.Forms.ContextMenuStrip();
+            this.components = new System.ComponentModel.Container();
+            this.menuOdeslat1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.miOdeslatDoDS = new System.Windows.Forms.ToolStripMenuItem();
             this.miPridatDoKonceptuDS = new System.Windows.Forms.ToolStripMenuItem();
             this.miOdeslatDoDSSoudu = new System.Windows.Forms.ToolStripMenuItem();
