@@ -212,5 +212,18 @@ namespace Obecne.GUI.Tests
             // bez zadaných dnů (prázdná pole Od a Do)
             Assert.Equal(udalost.Id, EUdalostView.NacistDleUzivatele(Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, popis, null, null).Single().Id);
         }
+
+        // Tabulka oprávnění se starší výchozí hodnotou pro správce: start programu ji srovná s definicí a správce právo má.
+        [Fact]
+        public void StartSrovnaVychoziPravoSpravce()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            OpravneniExec.Moduly = new[] { typeof(Opravneni.Uzivatele), typeof(Opravneni.Nastaveni), typeof(Opravneni.Obecne) };
+            OpravneniExec.InicializacePriSpusteni();
+            Database.DB.ExecuteNonQueryStatic("UPDATE tbl_opravneni SET vychozi_povoleni_admin = 0 WHERE id = @id", new Database.DBParametry { { "@id", Opravneni.Uzivatele.Opravneni.Zmenit.IdOpravneni } });
+            OpravneniExec.InicializacePriSpusteni();
+            Assert.True(EUzivatel.MaOpravneni(Opravneni.Uzivatele.Opravneni.Zmenit, zobrazitFormular: false));
+        }
     }
 }

@@ -342,9 +342,10 @@ namespace Obecne.GUI.Opravneni
                         OpravneniData? dbOpDef = nalezeneOpravneni.FirstOrDefault(o => o.Modul == oprDef.Modul && o.Entita == oprDef.Entita && o.Akce == oprDef.Akce);
                         if (dbOpDef != null)
                         {
-                            // A change in vychozi_povoleni_admin alone does not trigger an update.
+                            // A change in vychozi_povoleni_admin alone also triggers an update.
                             if (!dbOpDef.ModulNazev.Equals(oprDef.ModulNazev) || !dbOpDef.EntitaNazev.Equals(oprDef.EntitaNazev)
-                               || !dbOpDef.AkceNazev.Equals(oprDef.AkceNazev) || dbOpDef.VychoziPovoleni != oprDef.VychoziPovoleni || !dbOpDef.Popis.Equals(oprDef.Popis))
+                               || !dbOpDef.AkceNazev.Equals(oprDef.AkceNazev) || dbOpDef.VychoziPovoleni != oprDef.VychoziPovoleni || !dbOpDef.Popis.Equals(oprDef.Popis)
+                               || dbOpDef.VychoziPovoleniAdmin != oprDef.VychoziPovoleniAdmin)
                             {
                                 // provest update
                                 db.ExecuteNonQuery("UPDATE tbl_opravneni SET modul_nazev = @modulNazev, entita_nazev = @entitaNazev, " +
