@@ -28,15 +28,16 @@ namespace Obecne.GUI.Osoby
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.txtEmail = new DevExpress.XtraEditors.TextEdit();
-            this.bsOsobaEmail = new System.Windows.Forms.BindingSource();
+            this.bsOsobaEmail = new System.Windows.Forms.BindingSource(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.chckPrimarni = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.memoPoznamka = new DevExpress.XtraEditors.MemoEdit();
             this.btnUlozit = new DevExpress.XtraEditors.SimpleButton();
             this.btnStorno = new DevExpress.XtraEditors.SimpleButton();
-            this.dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider();
+            this.dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.txtEmail.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsOsobaEmail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chckPrimarni.Properties)).BeginInit();
