@@ -72,8 +72,8 @@ namespace Obecne.GUI.Osoby
 
         private void btnPridat_Click(object sender, EventArgs e)
         {
-            // Value throws InvalidOperationException while the person has no IdOsoba yet.
-            Pridat(new EAdresa() { IdOsoba = Osoba.IdOsoba.Value });
+            // IdOsoba is null while the person is not saved yet, and Pridat then skips it.
+            Pridat(new EAdresa() { IdOsoba = Osoba.IdOsoba });
         }
 
         private void Pridat(EAdresa adresa)
@@ -219,8 +219,9 @@ namespace Obecne.GUI.Osoby
 
             if (povolit)
             {
-                // The designer already subscribes once. Each true call adds one more subscription,
-                // and each false call removes one.
+                // The designer already subscribes once. A true call keeps exactly one subscription,
+                // and a false call removes it.
+                this.grvBase.DoubleClick -= grvBase_DoubleClick;
                 this.grvBase.DoubleClick += grvBase_DoubleClick;
             }
             else
