@@ -95,12 +95,11 @@ namespace Insolvence.Klient.Agendy
             btnUpravitUcet.Enabled = povolit;
             btnSmazatUcet.Enabled = povolit;
 
-            // Removing a handler that was never attached does nothing, but calling this with true
-            // twice attaches it twice and opens the edit dialog twice.
+            // Removing a handler that was never attached does nothing, so removing first keeps at
+            // most one subscription however often this is called with true.
+            grvBankovniUcty.DoubleClick -= new EventHandler(grvBankovniUcty_DoubleClick);
             if (povolit)
                 grvBankovniUcty.DoubleClick += new EventHandler(grvBankovniUcty_DoubleClick);
-            else
-                grvBankovniUcty.DoubleClick -= new EventHandler(grvBankovniUcty_DoubleClick);
         }
 
         private void btnPridatUcet_Click(object sender, EventArgs e)

@@ -170,6 +170,7 @@ namespace Obecne.GUI.Osoby {
                 btnSmazat.Enabled =
                     btnPridat.Enabled = povolit;
             if (povolit) {
+                grvBase.DoubleClick -= grvBase_DoubleClick;
                 grvBase.DoubleClick += grvBase_DoubleClick;
             }
             else {

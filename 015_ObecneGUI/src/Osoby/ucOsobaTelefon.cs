@@ -173,6 +173,7 @@ namespace Obecne.GUI.Osoby
         {
             btnUpravit.Enabled = btnSmazat.Enabled = btnPridat.Enabled = povolit;
 
+            grvBase.DoubleClick -= grvBase_DoubleClick;
             if (povolit)
                 grvBase.DoubleClick += grvBase_DoubleClick;
             else
