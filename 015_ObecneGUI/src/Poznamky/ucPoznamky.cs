@@ -121,6 +121,11 @@ namespace Obecne.GUI.Poznamky
         /// <param name="silent">Udává zda se bude hlásit chybová hláška na GUI</param>
         public override void ShowError(Exception ex, bool silent)
         {
+            if (silent)
+            {
+                return;
+            }
+
             fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NacitaniPoznamkySeznam, "Nastala chyba při načítání seznamu poznámek v detailu spisu.", ex, this.IdSpis);
         }
 
