@@ -224,7 +224,7 @@ namespace Obecne.GUI.Prihlasovani
             superToolTipHosting.Items.Add(toolTipItemHosting);
             this.txtDbNameHosting.SuperTip = superToolTipHosting;
             this.txtDbNameHosting.TabIndex = 1;
-            this.txtDbNameHosting.EnabledChanged += new System.EventHandler(this.txtDbNameHosting_EditValueChanged);
+            this.txtDbNameHosting.EditValueChanged += new System.EventHandler(this.txtDbNameHosting_EditValueChanged);
             // 
             // LabelControl3
             // 
