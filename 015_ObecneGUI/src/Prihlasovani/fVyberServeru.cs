@@ -188,8 +188,13 @@ namespace Obecne.GUI.Prihlasovani
             if (e.Cancelled == true)
                 return;
 
-            // e.Result is only read when not cancelled. If DoWork threw, reading Result rethrows
-            // that exception here.
+            if (e.Error != null)
+            {
+                Msg.Varovani("Vyhledání serverů selhalo: " + e.Error.Message);
+                return;
+            }
+
+            // e.Result is only read when not cancelled and DoWork did not throw.
             using (DataTable dtServer = (DataTable) e.Result)
             {
                 if (dtServer.Rows.Count < 1)
