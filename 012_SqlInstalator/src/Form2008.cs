@@ -334,6 +334,13 @@ namespace SqlInstalator {
 		}
 
 		private void WorkerRunWorkerCompleted( object sender, RunWorkerCompletedEventArgs e ) {
+			// A database error after the login (reading the version) ends the sign-in with its message.
+			if ( e.Error != null ) {
+				Obecne.GUI.Formulare.Msg.KritickaChyba( "Nepodařilo se zjistit aktuální verzi databáze.\n\n" + e.Error.Message );
+				this.ZmenitStav( true );
+				this.DalsiButton.Enabled = false;
+				return;
+			}
 			// The login result is cast to int. The delete button appears only when that value is
 			// 0; every other Stav leaves it as Prihlasit set it.
 			int result = (int) e.Result;

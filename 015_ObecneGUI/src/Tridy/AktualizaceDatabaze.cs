@@ -836,7 +836,8 @@ namespace Obecne.GUI.Tridy
 
         /// <summary>
         /// Returns 0.0.0 when the version cannot be read, when the value is null, or after a login
-        /// failure that was shown to the user. Callers then treat every script as pending.
+        /// failure that was shown to the user. Callers then treat every script as pending. Other
+        /// SQL errors after login are thrown.
         /// </summary>
         public System.Version GetVerzeDatabaze(string connString)
         {
@@ -871,8 +872,15 @@ namespace Obecne.GUI.Tridy
                 }
 
             }
-            catch (System.Data.SqlClient.SqlException)
+            catch (System.Data.SqlClient.SqlException ex)
             {
+                // After a successful login, only a missing database (911) or version table (208)
+                // means there is no version yet. Other errors must not look like an empty database.
+                if (conn.State == System.Data.ConnectionState.Open && ex.Number != 911 && ex.Number != 208)
+                {
+                    throw;
+                }
+
                 Msg.KritickaChyba("Nepodařilo se přihlásit k vybranému serveru. Ujistěte se, že používáte správné uživatelské jméno a heslo a že máte dostatečná oprávnění k vytvoření a aktualizaci databáze!");
             }
             catch (System.Exception ex)
@@ -887,6 +895,11 @@ namespace Obecne.GUI.Tridy
                     throw;
                 }
 
+            }
+            finally
+            {
+                command.Dispose();
+                conn.Dispose();
             }
 
             return verzeDB;
