@@ -91,6 +91,7 @@ namespace Obecne.GUI.Tridy
                         if (odebratPrimarnostPriNesouhlasu)
                         {
                             schranka.Primarni = false;
+                            return true;
                         }
                     }
 
