@@ -169,7 +169,7 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // Setting the list to null rather than clearing it marks the session as cancelled.
-            // OnPenDataTimeCountSequence checks for null before appending pen-up samples.
+            // OnPenDataTimeCountSequence checks for null before appending samples.
             _penTimeData = null;
             Close();
         }
@@ -218,14 +218,14 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
                     penBlue.StartCap = penBlue.EndCap = LineCap.Round;
                     penBlue.LineJoin = LineJoin.Round;
 
-                    // A segment is drawn when either end has the pen down. The pen-up sample
+                    // A segment is drawn when its start has the pen down. The pen-up sample
                     // appended after a stroke therefore ends that stroke, and the gap to the next
                     // pen-down sample is not drawn.
                     for (int i = 1; i < _penTimeData.Count; i++)
                     {
                         Point pt1 = TabletToScreen(_penTimeData[i - 1]);
                         Point pt2 = TabletToScreen(_penTimeData[i]);
-                        if (_penTimeData[i - 1].sw > 0 || _penTimeData[i].sw > 0)
+                        if (_penTimeData[i - 1].sw > 0)
                         {
                             g.DrawLine(penBlue, pt1, pt2);
                         }
@@ -384,7 +384,7 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
                     }
                 }
                 
-                if (_isDown == -1)
+                if (_isDown == -1 && _penTimeData != null)
                 {
                     _penTimeData.Add(penTimeData);
                 }
@@ -458,8 +458,8 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
         private void Close()
         {
             // Closing the progress form releases the ShowDialog call in Podepsat.
-            this._progress.Close();
-            this._progress.Dispose();
+            this._progress?.Close();
+            this._progress?.Dispose();
             this._progress = null;
         }
 
@@ -953,9 +953,11 @@ Pokud chcete tablet zakoupit, kontaktujte uživatelskou podporu na tel: {Base.Tr
 
             foreach (string subkey in original.GetSubKeyNames())
             {
-                RegistryKey orig = original.OpenSubKey(subkey);
-                RegistryKey copy = kopie.CreateSubKey(subkey);
-                KopirovatKlic(orig, copy);
+                using (RegistryKey orig = original.OpenSubKey(subkey))
+                using (RegistryKey copy = kopie.CreateSubKey(subkey))
+                {
+                    KopirovatKlic(orig, copy);
+                }
             }
         }
 
