@@ -195,6 +195,30 @@ static class Import {
             Assert.Equal(new[] { "000001", "000002" }, radky.Select(r => r.Substring(0, 6)));
         }
 
+        // Uložení bankovního profilu, v jehož složce exportu má uživatel soubor "tmp": ověření zápisu do složky soubor nechá.
+        [Fact]
+        public void UlozeniProfiluNechaVeSlozceExportuSouborTmp()
+        {
+            ZakladSpisu.Pripravit();
+            string slozka = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            File.WriteAllText(Path.Combine(slozka, "tmp"), "data uživatele");
+            var profil = EBankovniProfil.Vytvorit("Profil " + Path.GetFileName(slozka), slozka, EFormatBankovnihoExportu.TypFormatuBankovnihoExportu.ABO, true, null, 50, null, null, null);
+
+            DialogResult vysledek = DialogResult.None;
+            var dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var f = new fBankovniProfil(profil))
+                {
+                    f.Show();
+                    Prvek<SimpleButton>(f, "btnUlozit").PerformClick();
+                    vysledek = f.DialogResult;
+                }
+            });
+
+            Assert.True(vysledek == DialogResult.OK, string.Join(" ;; ", dialogy));
+            Assert.Equal("data uživatele", File.ReadAllText(Path.Combine(slozka, "tmp")));
+        }
+
         // Import z banky ve formátu ABO s prázdným kódem banky příchozího účtu: po hlášení "Musíte zadat kód banky pro příchozí
         // účet." zůstane okno použitelné a s napsaným kódem Načíst celý adresář výpis načte.
         [Fact]

@@ -65,12 +65,12 @@ namespace Obecne.GUI.Tridy
         /// </summary>
         public static bool MuzeZapisovat(string cesta)
         {
-            var soubor = Path.Combine(cesta, JMENO_SOUBORU);
+            var soubor = Path.Combine(cesta, JMENO_SOUBORU + Guid.NewGuid().ToString("N"));
             try
             {
                 // DeleteOnClose removes the test file when closing, so nothing is left and delete
                 // rights are not tested separately.
-                using (File.Create(soubor, 1, FileOptions.DeleteOnClose))
+                using (new FileStream(soubor, FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose))
                 {
                 }
                 return true;
@@ -86,11 +86,11 @@ namespace Obecne.GUI.Tridy
         /// </summary>
         public static bool MuzeMazat(string cesta)
         {
-            var soubor = Path.Combine(cesta, JMENO_SOUBORU);
+            var soubor = Path.Combine(cesta, JMENO_SOUBORU + Guid.NewGuid().ToString("N"));
             try
             {
-                // A file with the same name already in the folder is overwritten and then deleted.
-                using (File.Create(soubor))
+                // The test file gets a unique name and is created only if absent, so existing files stay untouched.
+                using (new FileStream(soubor, FileMode.CreateNew))
                 {
                 }
                 File.Delete(soubor);
