@@ -191,6 +191,29 @@ namespace Obecne.GUI.Tests
             }
         }
 
+        // Pobočky uživatele, kterého mezitím jiný správce smazal: okno ohlásí, že uživatele nenačetlo, a zavře se.
+        [Fact]
+        public void PobockySmazanehoUzivateleOhlasiChybuAZavrouSe()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            Sdilene.Design = false;
+            try
+            {
+                DialogResult vysledek = DialogResult.None;
+                Assert.Equal(new[] { "fChyboveHlaseni" }, Zavrit(() =>
+                {
+                    using (var formular = new fPrirazenePobocky(new EUzivatel { IdUzivatel = int.MaxValue }))
+                        vysledek = formular.ShowDialog();
+                }));
+                Assert.Equal(DialogResult.Cancel, vysledek);
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+
         // Chybové hlášení zapíše událost přihlášeného uživatele s textem a zásobníkem výjimky; události
         // uživatelů ji ukážou podle uživatele, popisu a dne.
         [Fact]

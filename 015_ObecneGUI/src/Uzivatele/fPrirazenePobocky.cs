@@ -111,7 +111,7 @@ namespace Obecne.GUI.Uzivatele
 						);
 					// The form is closed because saving without a loaded user and snapshot has
 					// nothing to compare against.
-					base.Close();
+					this.ZavritFormular();
 				}
 				// --- Konec kontroly načtení uživatele
 			}
@@ -120,7 +120,7 @@ namespace Obecne.GUI.Uzivatele
 			{
 				Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FormulareUzivatelePrirazeniPobockNacteniPracovnika, "Nastala databázová chyba při načítání poboček přiřazených uživateli. Nelze pokračovat."
 					, ex, null, "ID UZIVATELE:{0}".F(this.uzivatel.IdUzivatel));
-				base.Close();
+				this.ZavritFormular();
 			}
 
 			// --- Pokud to lze, obnovení umístění v tabulce
@@ -129,6 +129,13 @@ namespace Obecne.GUI.Uzivatele
 			// list can have fewer rows.
 			if (this.grvPrirazenePobocky.IsDataRow(umisteniZamerStyl)) { this.grvPrirazenePobocky.FocusedRowHandle = umisteniZamerStyl; }
 			// --- konec obnovení umístění v tabulce
+		}
+
+		/// <summary> Zavře formulář; pokud ještě nebyl zobrazen, zavře jej až po zobrazení. </summary>
+		private void ZavritFormular()
+		{
+			if (this.IsHandleCreated) { base.Close(); }
+			else { this.Shown += (s, e) => base.Close(); }
 		}
 
 		/// <summary> Uložení údajů a skrytí. Pokud to nejde, hledat chybu v databázi. </summary>
@@ -183,6 +190,7 @@ namespace Obecne.GUI.Uzivatele
 					db.RollbackTransaction();
 					Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FormulareUzivatelePrirazeniPobockUlozeni, "Nastala databázová chyba při ukládání změn v přiřazení poboček uživateli."
 						, ex, null, "ID UZIVATELE:{0}".F(this.uzivatel.IdUzivatel), null);
+					return;
 				}
 			}}
 			catch (Exception ex)
@@ -191,6 +199,7 @@ namespace Obecne.GUI.Uzivatele
 				// or starting the transaction.
 				Formulare.fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.FormulareUzivatelePrirazeniPobockUlozeni, "Při ukládání změn v přiřazení poboček uživateli selhalo databázové připojení."
 					, ex, null, "ID UZIVATELE:{0}".F(this.uzivatel.IdUzivatel));
+				return;
 			}
 			// --- konec kontroly připojení 
 
