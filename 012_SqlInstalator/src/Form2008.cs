@@ -334,6 +334,13 @@ namespace SqlInstalator {
 		}
 
 		private void WorkerRunWorkerCompleted( object sender, RunWorkerCompletedEventArgs e ) {
+			// A database error after the login (reading the version) ends the sign-in with its message.
+			if ( e.Error != null ) {
+				Obecne.GUI.Formulare.Msg.KritickaChyba( "Nepodařilo se zjistit aktuální verzi databáze.\n\n" + e.Error.Message );
+				this.ZmenitStav( true );
+				this.DalsiButton.Enabled = false;
+				return;
+			}
 			// The login result is cast to int. The delete button appears only when that value is
 			// 0; every other Stav leaves it as Prihlasit set it.
 			int result = (int) e.Result;
@@ -471,6 +478,10 @@ namespace SqlInstalator {
 					}
 					catch ( Exception ex ) {
 						Obecne.EUdalost.ZapsatDoWindowsUdalostiBezDB( Obecne.EUdalostTyp.UzivatelskaAkce, "Nepodařilo se smazat databázi.", ex, null, System.Diagnostics.EventLogEntryType.Error );
+						Obecne.GUI.Formulare.Msg.KritickaChyba( "Nepodařilo se smazat databázi. Ověřte, že máte k databázi přístup!" );
+						// The database is still there: signing in again shows it, and the delete button stays.
+						this.Prihlasit();
+						return;
 					}
 				}
 				// Signs in again so the labels and buttons reflect that the database is now

@@ -1,11 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using DevExpress.XtraEditors;
+using Insolvence.Testy;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Obecne.Base.DopisOnline;
 using Obecne.Base.Entity;
 using Obecne.GUI.Entity;
+using Obecne.GUI.ObecneOdeslani;
+using Obecne.GUI.ObecneOdeslani.DopisOnline;
+using Obecne.GUI.Tridy;
 using Xunit;
 
 namespace Obecne.GUI.Tests
@@ -61,6 +67,43 @@ namespace Obecne.GUI.Tests
 
             var chyba = Assert.Throws<LoginNotFoundException>(() => DOManager.Odeslat(dopis, new EDONastaveni { Jmeno = "kancelar", Heslo = "jine" }));
             Assert.Contains("kancelar", chyba.Message);
+        }
+
+        /// <summary>Otevře editor dopisu bez souborů, provede akci a vrátí dopis.</summary>
+        private static Dopis VEditoruDopisu(Dopis dopis, Action<fDopisEdit> akce)
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                using (var formular = new fDopisEdit(dopis, new List<Priloha>(), 1))
+                {
+                    formular.Show();
+                    akce(formular);
+                }
+                return dopis;
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+
+        // Služba uložená u dopisu zůstane zvolená i po otevření editoru; vymazaný typ tisku editor snese.
+        [Fact]
+        public void EditorDopisuPonechaUlozenouSluzbuASneseVymazanyTypTisku()
+        {
+            var sluzba = STypVyplatneho.ZPUSOBY_ODESLANI.Single(z => z.TypVyplatneho == 3);
+            var dopis = VEditoruDopisu(new Dopis { ZpusobOdeslani = sluzba, typtisku = ETypTisku.Oboustranny },
+                f => ((LookUpEdit)f.Controls.Find("lueTypTisku", true).Single()).EditValue = null);
+            Assert.Equal(sluzba, dopis.ZpusobOdeslani);
+        }
+
+        // Šipka dolů v editoru dopisu bez souborů nic neudělá.
+        [Fact]
+        public void SipkaDoluBezSouboruNicNeudela()
+        {
+            VEditoruDopisu(new Dopis(), f => ((SimpleButton)f.Controls.Find("btnDolu", true).Single()).PerformClick());
         }
     }
 }

@@ -191,6 +191,29 @@ namespace Obecne.GUI.Tests
             }
         }
 
+        // Pobočky uživatele, kterého mezitím jiný správce smazal: okno ohlásí, že uživatele nenačetlo, a zavře se.
+        [Fact]
+        public void PobockySmazanehoUzivateleOhlasiChybuAZavrouSe()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            Sdilene.Design = false;
+            try
+            {
+                DialogResult vysledek = DialogResult.None;
+                Assert.Equal(new[] { "fChyboveHlaseni" }, Zavrit(() =>
+                {
+                    using (var formular = new fPrirazenePobocky(new EUzivatel { IdUzivatel = int.MaxValue }))
+                        vysledek = formular.ShowDialog();
+                }));
+                Assert.Equal(DialogResult.Cancel, vysledek);
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+
         // Chybové hlášení zapíše událost přihlášeného uživatele s textem a zásobníkem výjimky; události
         // uživatelů ji ukážou podle uživatele, popisu a dne.
         [Fact]
@@ -209,6 +232,21 @@ namespace Obecne.GUI.Tests
             Assert.Contains("Spis nelze otevřít.", udalost.TextVyjimky);
             Assert.Contains(nameof(ChyboveHlaseniSeZapiseMeziUdalostiPrihlasenehoUzivatele), udalost.StackTrace);
             Assert.Empty(EUdalostView.NacistDleUzivatele(Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, popis, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(-1)));
+            // bez zadaných dnů (prázdná pole Od a Do)
+            Assert.Equal(udalost.Id, EUdalostView.NacistDleUzivatele(Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, popis, null, null).Single().Id);
+        }
+
+        // Tabulka oprávnění se starší výchozí hodnotou pro správce: start programu ji srovná s definicí a správce právo má.
+        [Fact]
+        public void StartSrovnaVychoziPravoSpravce()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            TestovaciDatabaze.Prihlasit(TestovaciDatabaze.Spravce, TestovaciDatabaze.HesloSpravce);
+            OpravneniExec.Moduly = new[] { typeof(Opravneni.Uzivatele), typeof(Opravneni.Nastaveni), typeof(Opravneni.Obecne) };
+            OpravneniExec.InicializacePriSpusteni();
+            Database.DB.ExecuteNonQueryStatic("UPDATE tbl_opravneni SET vychozi_povoleni_admin = 0 WHERE id = @id", new Database.DBParametry { { "@id", Opravneni.Uzivatele.Opravneni.Zmenit.IdOpravneni } });
+            OpravneniExec.InicializacePriSpusteni();
+            Assert.True(EUzivatel.MaOpravneni(Opravneni.Uzivatele.Opravneni.Zmenit, zobrazitFormular: false));
         }
     }
 }
