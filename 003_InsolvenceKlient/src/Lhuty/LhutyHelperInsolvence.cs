@@ -1,6 +1,7 @@
 using System;
 using Insolvence.Klient.Entity;
 using Obecne.GUI.Entity;
+using Obecne.GUI.Lhuty;
 
 namespace Insolvence.Klient.Lhuty
 {
@@ -15,9 +16,6 @@ namespace Insolvence.Klient.Lhuty
         /// <returns>Text s nahrazenými značkami</returns>
         public static string NahraditZnackyUpominky(string text, ELhutaBase lhuta, EPobockaBase pobocka, bool predmet)
         {
-            // Values go into the HTML body entity-encoded, into the subject as they are.
-            string Hodnota(string hodnota) => predmet ? hodnota : System.Net.WebUtility.HtmlEncode(hodnota);
-
             // The contains checks only skip the case load when no name or file mark appears; the
             // replacements below match on the full bracketed form.
             if (text.Contains("osoba_jmeno") || text.Contains("spisova_znacka"))
@@ -30,9 +28,9 @@ namespace Insolvence.Klient.Lhuty
                 // HTML-escaped &lt;&lt;mark&gt;&gt; form, so a subject line and a body need
                 // different flags.
                 if (text.Contains("osoba_jmeno"))
-                    text = text.Replace(predmet ? "<<osoba_jmeno>>" : "&lt;&lt;osoba_jmeno&gt;&gt;", Hodnota(spis?.Dluznik.CeleJmeno));
+                    text = text.Replace(predmet ? "<<osoba_jmeno>>" : "&lt;&lt;osoba_jmeno&gt;&gt;", LhutyHelper.HodnotaZnacky(spis?.Dluznik.CeleJmeno, predmet));
                 if (text.Contains("spisova_znacka"))
-                    text = text.Replace(predmet ? "<<spisova_znacka>>" : "&lt;&lt;spisova_znacka&gt;&gt;", Hodnota(spis?.SpisovaZnacka));
+                    text = text.Replace(predmet ? "<<spisova_znacka>>" : "&lt;&lt;spisova_znacka&gt;&gt;", LhutyHelper.HodnotaZnacky(spis?.SpisovaZnacka, predmet));
             }
 
             // Any "spravce_" text triggers all four replacements; a missing trustee or missing
@@ -43,10 +41,10 @@ namespace Insolvence.Klient.Lhuty
                 // trustee marks appear.
                 var spravce = lhuta.IdRizeni.HasValue ? ESpis.Nacist(lhuta.IdRizeni.Value)?.Spravce : null;
 
-                text = text.Replace(predmet ? "<<spravce_nazev>>" : "&lt;&lt;spravce_nazev&gt;&gt;", Hodnota(spravce?.Nazev));
-                text = text.Replace(predmet ? "<<spravce_adresa>>" : "&lt;&lt;spravce_adresa&gt;&gt;", Hodnota(spravce?.TrvalaAdresa?.CelaAdresa));
-                text = text.Replace(predmet ? "<<spravce_telefon>>" : "&lt;&lt;spravce_telefon&gt;&gt;", Hodnota(spravce?.PrimarniTelefon?.TelCislo));
-                text = text.Replace(predmet ? "<<spravce_email>>" : "&lt;&lt;spravce_email&gt;&gt;", Hodnota(spravce?.PrimarniEmail?.EmailAdresa));
+                text = text.Replace(predmet ? "<<spravce_nazev>>" : "&lt;&lt;spravce_nazev&gt;&gt;", LhutyHelper.HodnotaZnacky(spravce?.Nazev, predmet));
+                text = text.Replace(predmet ? "<<spravce_adresa>>" : "&lt;&lt;spravce_adresa&gt;&gt;", LhutyHelper.HodnotaZnacky(spravce?.TrvalaAdresa?.CelaAdresa, predmet));
+                text = text.Replace(predmet ? "<<spravce_telefon>>" : "&lt;&lt;spravce_telefon&gt;&gt;", LhutyHelper.HodnotaZnacky(spravce?.PrimarniTelefon?.TelCislo, predmet));
+                text = text.Replace(predmet ? "<<spravce_email>>" : "&lt;&lt;spravce_email&gt;&gt;", LhutyHelper.HodnotaZnacky(spravce?.PrimarniEmail?.EmailAdresa, predmet));
             }
 
             return text;

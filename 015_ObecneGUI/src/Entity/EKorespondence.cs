@@ -874,6 +874,7 @@ namespace Obecne.GUI.Entity
                 // Stays null when the property exists but holds no value; that case is replaced by
                 // an empty string below.
                 object vlastnost = null;
+                PropertyInfo vlastnostInfo;
                 try
                 {
                     string vlastnostNazev = match.Groups[1].ToString();
@@ -883,16 +884,15 @@ namespace Obecne.GUI.Entity
                     // only the property declared on the runtime type itself is taken.
                     if (entita.GetType().GetProperties().Count(p => p.Name == vlastnostNazev) == 1)
                     {
-                        vlastnost = entita.GetType().GetProperty(vlastnostNazev)
-                                          .GetValue(entita, null);
+                        vlastnostInfo = entita.GetType().GetProperty(vlastnostNazev);
                     }
                     else
                     {
                         // V případě, že se nejedná o spisovou datovou entitu, ale existuje více technických značek s takovým klíčem dle parametru v konfiguraci.
                         // Template: Korespondence_Externi_Sablona_XXX...; nebo Korespondence_Interni_Sablona_XXX.... Kde XXX => KorespondencePrevodZnacekNaPlnyNazev.
-                        vlastnost = entita.GetType().GetProperty(vlastnostNazev, BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance)
-                                          .GetValue(entita, null);
+                        vlastnostInfo = entita.GetType().GetProperty(vlastnostNazev, BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance);
                     }
+                    vlastnost = vlastnostInfo.GetValue(entita, null);
                 }
                 catch (Exception ex)
                 {
@@ -920,9 +920,7 @@ namespace Obecne.GUI.Entity
                 else
                 {
                     // Pokud značka existuje jako atribut povolujici psát technickou značku, povol psát do dokumentu rtf style.
-                    PropertyInfo vlastnostInfo = entita.GetType().GetProperties().Count(p => p.Name == znacka) == 1
-                        ? entita.GetType().GetProperty(znacka)
-                        : entita.GetType().GetProperty(znacka, BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance);
+                    // Bez další úrovně je značka sama názvem vlastnosti, takže platí vlastnost nalezená výše.
                     jeRtfText = Attribute.IsDefined(vlastnostInfo, typeof(JeRtfText));
 
                     // Pokud je hodnota datetime kontroluj zda jej nelze formátovat.

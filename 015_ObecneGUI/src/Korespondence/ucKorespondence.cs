@@ -379,6 +379,14 @@ namespace Obecne.GUI.Korespondence
             return true;
         }
 
+        /// <summary>
+        /// Vybrané řádky korespondence; skupinové a jiné nedatové řádky výběru se vynechají.
+        /// </summary>
+        private List<KorespondenceView> VybraneKorespondence()
+        {
+            return grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
+        }
+
         private void btnSmazat_Click(object sender, EventArgs e)
         {
             if (Sdilene.PrihlasenyUzivatel.Role == Obecne.Base.Entity.ERole.Host)
@@ -387,7 +395,7 @@ namespace Obecne.GUI.Korespondence
             if (grvKorespondence.SelectedRowsCount == 0)
                 return;
 
-            var korespondence = grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
+            var korespondence = VybraneKorespondence();
 
             // A single selection gets a plain yes/no question; several get a warning dialog below.
             // Rows with an id below 1 are skipped during deletion.
@@ -440,7 +448,7 @@ namespace Obecne.GUI.Korespondence
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                var korespondence = grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
+                var korespondence = VybraneKorespondence();
 
                 // Regenerating overwrites existing text, so a bulk run asks first. A single letter
                 // is regenerated without asking and then opened in the editor.
@@ -712,7 +720,7 @@ namespace Obecne.GUI.Korespondence
             if (grvKorespondence.GetSelectedRows().Count() == 0)
                 return;
 
-            var korespondence = grvKorespondence.GetSelectedRows().Where(r => grvKorespondence.IsDataRow(r)).Select(r => (KorespondenceView)grvKorespondence.GetRow(r)).ToList();
+            var korespondence = VybraneKorespondence();
 
             try
             {

@@ -139,6 +139,11 @@ namespace Obecne.GUI.Lhuty
         }
 
         /// <summary>
+        /// Hodnota značky upomínky: do předmětu tak, jak je, do HTML obsahu zakódovaná jako HTML entity.
+        /// </summary>
+        public static string HodnotaZnacky(string hodnota, bool predmet) => predmet ? hodnota : System.Net.WebUtility.HtmlEncode(hodnota);
+
+        /// <summary>
         /// Metoda nahradí značky upomínky obsahem lhůty a pobočky
         /// </summary>
         /// <param name="text">Text se značkami upomínky</param>
@@ -151,14 +156,14 @@ namespace Obecne.GUI.Lhuty
             // The HTML body stores markers entity-encoded, e.g. <<lhuta_popis>> becomes
             // &lt;&lt;lhuta_popis&gt;&gt;, so the plain form would never match there. A null value
             // removes the marker.
-            text = text.Replace(predmet ? "<<lhuta_typ>>" : "&lt;&lt;lhuta_typ&gt;&gt;", predmet ? lhuta.VzorLhuty?.Nazev : System.Net.WebUtility.HtmlEncode(lhuta.VzorLhuty?.Nazev));
-            text = text.Replace(predmet ? "<<lhuta_popis>>" : "&lt;&lt;lhuta_popis&gt;&gt;", predmet ? lhuta.Popis : System.Net.WebUtility.HtmlEncode(lhuta.Popis));
+            text = text.Replace(predmet ? "<<lhuta_typ>>" : "&lt;&lt;lhuta_typ&gt;&gt;", HodnotaZnacky(lhuta.VzorLhuty?.Nazev, predmet));
+            text = text.Replace(predmet ? "<<lhuta_popis>>" : "&lt;&lt;lhuta_popis&gt;&gt;", HodnotaZnacky(lhuta.Popis, predmet));
             text = text.Replace(predmet ? "<<termin_od_datum>>" : "&lt;&lt;termin_od_datum&gt;&gt;", lhuta.Od?.ToShortDateString());
             // 24-hour time, e.g. 14:05.
             text = text.Replace(predmet ? "<<termin_od_cas>>" : "&lt;&lt;termin_od_cas&gt;&gt;", lhuta.Od?.ToString("HH:mm"));
             text = text.Replace(predmet ? "<<termin_do_datum>>" : "&lt;&lt;termin_do_datum&gt;&gt;", lhuta.SplnitDo?.ToShortDateString());
             text = text.Replace(predmet ? "<<termin_do_cas>>" : "&lt;&lt;termin_do_cas&gt;&gt;", lhuta.SplnitDo?.ToString("HH:mm"));
-            text = text.Replace(predmet ? "<<pobocka_nazev>>" : "&lt;&lt;pobocka_nazev&gt;&gt;", predmet ? pobocka?.Nazev : System.Net.WebUtility.HtmlEncode(pobocka?.Nazev));
+            text = text.Replace(predmet ? "<<pobocka_nazev>>" : "&lt;&lt;pobocka_nazev&gt;&gt;", HodnotaZnacky(pobocka?.Nazev, predmet));
             // The configured hook runs after the built-in markers and may replace further ones.
             text = Obecne.GUI.Tridy.Nastaveni.NahraditZnackyUpominky.Invoke(text, lhuta, pobocka, predmet);
 

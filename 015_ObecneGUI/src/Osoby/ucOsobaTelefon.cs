@@ -173,9 +173,11 @@ namespace Obecne.GUI.Osoby
         {
             btnUpravit.Enabled = btnSmazat.Enabled = btnPridat.Enabled = povolit;
 
-            grvBase.DoubleClick -= grvBase_DoubleClick;
             if (povolit)
+            {
+                grvBase.DoubleClick -= grvBase_DoubleClick;
                 grvBase.DoubleClick += grvBase_DoubleClick;
+            }
             else
                 grvBase.DoubleClick -= grvBase_DoubleClick;
         }
