@@ -419,7 +419,7 @@ namespace DevExpress.XtraEditors
                     if (el.Image != null) g.DrawImage(el.Image, Place(inner, el.ImageOptions.ImageAlignment, FitImage(el.Image.Size, inner.Size, el.ImageOptions.ImageScaleMode), el.ImageOptions.ImageLocation));
                     if (el.Text.Length == 0) continue;
                     var color = ea.Options.UseForeColor ? ea.ForeColor : fore;
-                    TextRenderer.DrawText(g, ShownText(el), ElementFont(item, el), TextBounds(item, el), color, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+                    TextRenderer.DrawText(g, ShownText(el), ElementFont(item, el), TextBounds(item, el), color, TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPadding);
                 }
             }
         }
@@ -440,12 +440,13 @@ namespace DevExpress.XtraEditors
         static string ShownText(TileItemElement el) => System.Text.RegularExpressions.Regex.Replace(el.Text, "</?[a-zA-Z]+(=[^>]*)?>", "");
 
         /// <summary>Where the element's text goes in the tile: wrapped to the tile (or to the element's MaxWidth),
-        /// put at its alignment and moved by its TextLocation.</summary>
+        /// put at its alignment and moved by its TextLocation; measured as painted, without GDI's side padding
+        /// (which widened short numbers into the labels beside them).</summary>
         internal Rectangle TextBounds(TileItem item, TileItemElement el)
         {
             var inner = InnerBounds(item);
             int width = el.MaxWidth > 0 ? Math.Min(el.MaxWidth, inner.Width) : inner.Width;
-            var size = TextRenderer.MeasureText(ShownText(el), ElementFont(item, el), new Size(width, inner.Height), TextFormatFlags.WordBreak);
+            var size = TextRenderer.MeasureText(ShownText(el), ElementFont(item, el), new Size(width, inner.Height), TextFormatFlags.WordBreak | TextFormatFlags.NoPadding);
             return Place(inner, el.TextAlignment == TileItemContentAlignment.Default ? DefaultTextAlignment : el.TextAlignment, new Size(Math.Min(size.Width, width), Math.Min(size.Height, inner.Height)), el.TextLocation);
         }
 
