@@ -25,7 +25,7 @@ namespace Insolvence.Testy
 
         public static string Pripojeni(string databaze) => $"Data Source={Server};User Id={Login};Password={Heslo};Initial Catalog={databaze};MultipleActiveResultSets=True";
 
-        /// <summary>Dávka instalátoru (012_SqlInstalator/src/Sql/createInsolvence.sql, kopírovaná k testům).</summary>
+        /// <summary>Dávka instalátoru (SqlInstalator/src/Sql/createInsolvence.sql, kopírovaná k testům).</summary>
         public static string Davka => File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "createInsolvence.sql"));
 
         /// <summary>
