@@ -135,7 +135,7 @@ namespace SqlServer.Stroj
                 if (ins.OutputClause != null || ins.OutputIntoClause != null)
                 {
                     vysledek.Vystup = new List<Sloupec>();
-                    vraceni.Add(Vraceni((OutputClause)ins.OutputClause ?? new OutputClause { }, pg, sloupceTabulky, vysledek.Vystup));
+                    vraceni.Add(Vraceni(ins.OutputClause ?? new OutputClause { }, pg, sloupceTabulky, vysledek.Vystup));
                     if (ins.OutputIntoClause != null)
                     {
                         vysledek.Vystup.Clear();

@@ -19,7 +19,7 @@ namespace SqlServer.Stroj
             {
                 Nazev = ((ProcedureStatementBodyBase)prikaz is CreateProcedureStatement c ? c.ProcedureReference.Name : prikaz is AlterProcedureStatement a ? a.ProcedureReference.Name : ((CreateOrAlterProcedureStatement)prikaz).ProcedureReference.Name).BaseIdentifier.Value,
                 Parametry = prikaz.Parameters.ToList(),
-                Prikazy = prikaz.StatementList?.Statements ?? (IList<TSqlStatement>)new List<TSqlStatement>(),
+                Prikazy = prikaz.StatementList?.Statements ?? new List<TSqlStatement>(),
             };
         }
     }
