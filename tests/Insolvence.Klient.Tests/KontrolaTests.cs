@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using Obecne.Base.Entity;
 using Obecne.GUI;
 using Obecne.GUI.View;
@@ -43,7 +42,7 @@ namespace Insolvence.Klient.Tests
                         var radky = ZakladSpisu.Nacteno<OsobaBRAMEROView>(seznam);
                         var rozdil = radky.Single(r => r.OsobaBRAMERO.IdOsobaBramero == idRozdilu);
                         Assert.Equal("Stará firma " + pripona, rozdil.Osoba.Nazev);
-                        var mrizka = (GridView)seznam.BaseView;
+                        var mrizka = seznam.BaseView;
                         mrizka.SelectRow(radky.IndexOf(rozdil));
                         ((SimpleButton)seznam.Controls.Find("ddbAktualizoavt", true).Single()).PerformClick();
                         DateTime konec = DateTime.Now.AddSeconds(30);

@@ -20,7 +20,7 @@ namespace Katastr.Base.Tests
             const string wsse = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
             var index = zprava.Headers.FindHeader("Security", wsse);
             Assert.True(index >= 0);
-            Assert.True(((MessageHeaderInfo)zprava.Headers[index]).MustUnderstand);
+            Assert.True(zprava.Headers[index].MustUnderstand);
             var hlavicka = XElement.Parse(zprava.Headers.GetReaderAtHeader(index).ReadOuterXml());
             var token = hlavicka.Elements().Single(e => e.Name.LocalName == "UsernameToken");
             Assert.Equal("uzivatel", token.Elements().Single(e => e.Name.LocalName == "Username").Value);

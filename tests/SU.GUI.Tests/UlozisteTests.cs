@@ -62,8 +62,8 @@ namespace SU.GUI.Tests
         [Fact]
         public void CestaBezSouboruNeboNazvuSeOdmitne()
         {
-            Assert.Throws<ArgumentNullException>(() => Uloziste.SestavCestuKSouboru((ESouborBase)null, _slozka));
-            Assert.Throws<ArgumentNullException>(() => Uloziste.SestavCestuKSouboru((string)null, EKonfiguraceBase.EModul.SouboroveUloziste, _slozka));
+            Assert.Throws<ArgumentNullException>(() => Uloziste.SestavCestuKSouboru(null, _slozka));
+            Assert.Throws<ArgumentNullException>(() => Uloziste.SestavCestuKSouboru(null, EKonfiguraceBase.EModul.SouboroveUloziste, _slozka));
         }
     }
 }
