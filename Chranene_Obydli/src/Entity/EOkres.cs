@@ -106,7 +106,7 @@ namespace Chranene_Obydli.Entity
         [Description("Zlín")] Zlin,
         [Description("Znojmo")] Znojmo,
 
-        // Klíče druhé verze tabulek cen bytů a domů (SKoeficientyCenyBytu.Ciselnik.cs, SKoeficientyCenyDomu.2.cs), ne okresy:
+        // Klíče druhé verze tabulek cen bytů a domů (SKoeficientyCenyBytu.Ciselnik.cs, SKoeficientyCenyDomu.Ciselnik.cs), ne okresy:
         // nabídka okresů (EnumHelper.GetEnumsWithDescription) je vynechá.
         [Browsable(false)] o_2015_19,
         [Browsable(false)] o_2020,

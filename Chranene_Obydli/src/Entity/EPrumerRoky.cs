@@ -18,7 +18,7 @@ namespace Chranene_Obydli.Entity
         Tri,
         Ctyri,
 
-        // Klíče druhé verze tabulek cen bytů a domů (SKoeficientyCenyBytu.Ciselnik.cs, SKoeficientyCenyDomu.2.cs).
+        // Klíče druhé verze tabulek cen bytů a domů (SKoeficientyCenyBytu.Ciselnik.cs, SKoeficientyCenyDomu.Ciselnik.cs).
         do_15,
         do_30,
         do_50,

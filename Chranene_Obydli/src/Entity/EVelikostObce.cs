@@ -12,7 +12,7 @@ namespace Chranene_Obydli.Entity
         [Description("10 000 - 49 999 obyvatel")] Od10000Do49999,
         [Description("50 000 a více obyvatel")] Nad50000,
 
-        // Klíče druhé verze tabulek cen bytů a domů (SKoeficientyCenyBytu.Ciselnik.cs, SKoeficientyCenyDomu.2.cs).
+        // Klíče druhé verze tabulek cen bytů a domů (SKoeficientyCenyBytu.Ciselnik.cs, SKoeficientyCenyDomu.Ciselnik.cs).
         VO_do_999,
         VO_1000_9999,
         VO_10000_99999,
