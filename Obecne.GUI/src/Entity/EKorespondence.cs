@@ -662,15 +662,15 @@ namespace Obecne.GUI.Entity
                     {"@Vyresena", vyresena}
                 };
 
-                object obj;
+                object idRizeni;
                 if (db == null)
                     using (DB dbcl = new DB(true))
-                        obj = dbcl.ExecuteScalar(sql, parametry);
+                        idRizeni = dbcl.ExecuteScalar(sql, parametry);
                 else
-                    obj = db.ExecuteScalar(sql, parametry);
+                    idRizeni = db.ExecuteScalar(sql, parametry);
 
                 if (raiseEvent)
-                    RaiseKorespondenceZmenena(null, new KorespondenceZmenenaEventArgs(idKorespondence, TypZmeny.Uprava, (int?)obj));
+                    RaiseKorespondenceZmenena(null, new KorespondenceZmenenaEventArgs(idKorespondence, TypZmeny.Uprava, (int?)idRizeni));
             }
             catch (Exception ex)
             {

@@ -281,7 +281,7 @@ public class FormBase : XtraForm
 
 		public override bool OnMouseMove(MouseEventArgs e)
 		{
-			bool flag = base.OnMouseMove(e);
+			bool zpracovano = base.OnMouseMove(e);
 
 			FormCaptionButton button = Buttons.GetButton(e, this);
 			bool mouseNadTlacitkemNastaveni = button is { Kind: FormCaptionButtonKind.Help } && formular.EnableAIChat;
@@ -291,13 +291,13 @@ public class FormBase : XtraForm
 				ToolTipController.DefaultController.ShowHint("Zobrazení AI chatu | F1", Control.MousePosition);
 
 				tooltipZobrazen = true;
-				return flag;
+				return zpracovano;
 			}
 
 			if (!mouseNadTlacitkemNastaveni)
 				SkrytTooltip();
 
-			return flag;
+			return zpracovano;
 		}
 
 		public override bool OnMouseDown(MouseEventArgs e)

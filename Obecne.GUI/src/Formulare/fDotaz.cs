@@ -241,10 +241,10 @@ namespace Obecne.GUI.Formulare
             SqlDataReader dr = Database.DB.ExecuteReaderStatic(string.Format("SELECT name FROM sys.tables {0} ORDER BY name", where), dbp);
             dtTemp.Load(dr);
 
-            foreach (DataRow dr1 in dtTemp.Rows)
+            foreach (DataRow radek in dtTemp.Rows)
             {
                 // The name column of sys.tables is never null, so the cast does not see DBNull.
-                lst.Add((string)dr1["name"]);
+                lst.Add((string)radek["name"]);
             }
             return lst;
         }

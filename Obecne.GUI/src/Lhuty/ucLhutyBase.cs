@@ -261,9 +261,9 @@ public class ucLhutyBase : ucGridBase
             return;
         }
 
-        ELhutaBase row2 = (ELhutaBase)grvLhuty.GetRow(e.RowHandle);
+        ELhutaBase lhuta = (ELhutaBase)grvLhuty.GetRow(e.RowHandle);
         // A highlight of null or zero means the case has no highlight colour.
-        if (row2 == null || row2.Spis?.Zvyrazneni == null || row2.Spis.Zvyrazneni == 0)
+        if (lhuta == null || lhuta.Spis?.Zvyrazneni == null || lhuta.Spis.Zvyrazneni == 0)
         {
             return;
         }
@@ -271,13 +271,13 @@ public class ucLhutyBase : ucGridBase
         try
         {
             // The stored value is an ARGB integer.
-            e.Appearance.BackColor = Color.FromArgb(row2.Spis.Zvyrazneni.Value);
+            e.Appearance.BackColor = Color.FromArgb(lhuta.Spis.Zvyrazneni.Value);
             e.Appearance.ForeColor = e.Appearance.BackColor.VhodnaBarvaFontu();
             e.Appearance.Options.UseBackColor = true;
         }
         catch (Exception ex)
         {
-            fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.CHYBA_OBARVENI_ZAZNAMU, "Nastala chyba při obarvování záznamu.", ex, row2.IdRizeni);
+            fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.CHYBA_OBARVENI_ZAZNAMU, "Nastala chyba při obarvování záznamu.", ex, lhuta.IdRizeni);
         }
     }
 
@@ -357,24 +357,24 @@ public class ucLhutyBase : ucGridBase
         // Takes the ten characters after the ">= #" marker as the lower date: the year is at 0-3,
         // the month at 5-6 and the day at 8-9. The text must be in year-month-day form with
         // separators for these offsets to hold.
-        int num = grvLhuty.ActiveFilterString.IndexOf(">= #");
-        string value = grvLhuty.ActiveFilterString.Substring(num + 4, 10);
-        DateTime date = new DateTime(int.Parse(value.Substring(0, 4)), int.Parse(value.Substring(5, 2)), int.Parse(value.Substring(8, 2)));
+        int pozice = grvLhuty.ActiveFilterString.IndexOf(">= #");
+        string textData = grvLhuty.ActiveFilterString.Substring(pozice + 4, 10);
+        DateTime datumOd = new DateTime(int.Parse(textData.Substring(0, 4)), int.Parse(textData.Substring(5, 2)), int.Parse(textData.Substring(8, 2)));
         // The upper date is read from the "<= #" marker in the same way.
-        num = grvLhuty.ActiveFilterString.IndexOf("<= #");
-        value = grvLhuty.ActiveFilterString.Substring(num + 4, 10);
-        DateTime date2 = new DateTime(int.Parse(value.Substring(0, 4)), int.Parse(value.Substring(5, 2)), int.Parse(value.Substring(8, 2)));
+        pozice = grvLhuty.ActiveFilterString.IndexOf("<= #");
+        textData = grvLhuty.ActiveFilterString.Substring(pozice + 4, 10);
+        DateTime datumDo = new DateTime(int.Parse(textData.Substring(0, 4)), int.Parse(textData.Substring(5, 2)), int.Parse(textData.Substring(8, 2)));
         // Widens the load range until it covers the date chosen in the overview. Each later item
         // of cmbZobrazitOd reaches further back, so stepping the index forward only ever widens
         // the range.
-        while (date < ZobrazitDatumHelper.ZobrazitOdDatumu(cmbZobrazitOd))
+        while (datumOd < ZobrazitDatumHelper.ZobrazitOdDatumu(cmbZobrazitOd))
         {
             cmbZobrazitOd.SelectedIndex++;
         }
 
         // Same widening for the end of the range. Later items of cmbZobrazitDo reach further
         // forward, and the last one has no limit.
-        while (date2 > ZobrazitDatumHelper.ZobrazitDoDatumu(cmbZobrazitDo))
+        while (datumDo > ZobrazitDatumHelper.ZobrazitDoDatumu(cmbZobrazitDo))
         {
             cmbZobrazitDo.SelectedIndex++;
         }
@@ -412,15 +412,15 @@ public class ucLhutyBase : ucGridBase
         {
             // Due today: the end date falls in the half-open range from midnight today up to, but
             // not including, midnight tomorrow. This includes deadlines due later today.
-            CriteriaOperator[] operands = new CriteriaOperator[2]
+            CriteriaOperator[] rozsahDnes = new CriteriaOperator[2]
             {
                 new BinaryOperator(new OperandProperty(colDo.FieldName), new OperandValue(DateTime.Today), BinaryOperatorType.GreaterOrEqual),
                 new BinaryOperator(new OperandProperty(colDo.FieldName), new OperandValue(DateTime.Today.AddDays(1.0)), BinaryOperatorType.Less)
             };
-            BinaryOperator value = new BinaryOperator(new OperandProperty(colSplneno.FieldName), new OperandValue(false), BinaryOperatorType.Equal);
-            CriteriaOperator filterCriteria = new GroupOperator(GroupOperatorType.And, operands);
-            grvLhuty.Columns[colDo.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", filterCriteria, "");
-            grvLhuty.Columns[colSplneno.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", value, "");
+            BinaryOperator nesplneno = new BinaryOperator(new OperandProperty(colSplneno.FieldName), new OperandValue(false), BinaryOperatorType.Equal);
+            CriteriaOperator filtrDnes = new GroupOperator(GroupOperatorType.And, rozsahDnes);
+            grvLhuty.Columns[colDo.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", filtrDnes, "");
+            grvLhuty.Columns[colSplneno.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", nesplneno, "");
             return;
         }
 
@@ -428,28 +428,28 @@ public class ucLhutyBase : ucGridBase
         {
             // Due within a week: the start date lies between today and today plus eight days, both
             // ends included, and the deadline is not done.
-            CriteriaOperator[] operands2 = new CriteriaOperator[2]
+            CriteriaOperator[] rozsahTyden = new CriteriaOperator[2]
             {
                 new BinaryOperator(new OperandProperty(colOd.FieldName), new OperandValue(DateTime.Today.AddDays(8.0)), BinaryOperatorType.LessOrEqual),
                 new BinaryOperator(new OperandProperty(colOd.FieldName), new OperandValue(DateTime.Today), BinaryOperatorType.GreaterOrEqual)
             };
-            CriteriaOperator value2 = new BinaryOperator(new OperandProperty(colSplneno.FieldName), new OperandValue(false), BinaryOperatorType.Equal);
-            CriteriaOperator filterCriteria2 = new GroupOperator(GroupOperatorType.And, operands2);
-            grvLhuty.Columns[colOd.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", filterCriteria2, "");
-            grvLhuty.Columns[colSplneno.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", value2, "");
+            CriteriaOperator nesplneno = new BinaryOperator(new OperandProperty(colSplneno.FieldName), new OperandValue(false), BinaryOperatorType.Equal);
+            CriteriaOperator filtrTyden = new GroupOperator(GroupOperatorType.And, rozsahTyden);
+            grvLhuty.Columns[colOd.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", filtrTyden, "");
+            grvLhuty.Columns[colSplneno.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", nesplneno, "");
         }
     }
 
     private void NastavitFiltrPromeskane()
     {
         // Overdue: the start date is before midnight today and the deadline is not done.
-        CriteriaOperator[] array = new CriteriaOperator[2]
+        CriteriaOperator[] podminky = new CriteriaOperator[2]
         {
             new BinaryOperator(new OperandProperty(colOd.FieldName), new OperandValue(DateTime.Today), BinaryOperatorType.Less),
             new BinaryOperator(new OperandProperty(colSplneno.FieldName), new OperandValue(false), BinaryOperatorType.Equal)
         };
-        grvLhuty.Columns[colOd.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", array[0], "");
-        grvLhuty.Columns[colSplneno.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", array[1], "");
+        grvLhuty.Columns[colOd.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", podminky[0], "");
+        grvLhuty.Columns[colSplneno.FieldName].FilterInfo = new ColumnFilterInfo(ColumnFilterType.Custom, "", podminky[1], "");
     }
 
     private void btnZavrit_Click(object sender, EventArgs e)

@@ -105,14 +105,14 @@ namespace Obecne.GUI.MCP
 
 		private void AktualizovatOdpocet()
 		{
-			TimeSpan timeSpan = _terminOdpocetUtc - DateTime.UtcNow;
+			TimeSpan zbyvajiciCas = _terminOdpocetUtc - DateTime.UtcNow;
 			// Rounds up so the label never shows 0 s while time remains; e.g. 2.1 s left shows "3
 			// s". Clamped at 0 once the deadline has passed.
-			int num = Math.Max(0, (int)Math.Ceiling(timeSpan.TotalSeconds));
-			lblOdpocet.Text = $"Bez odpovědi bude zápis za {num} s zamítnut.";
+			int zbyvaSekund = Math.Max(0, (int)Math.Ceiling(zbyvajiciCas.TotalSeconds));
+			lblOdpocet.Text = $"Bez odpovědi bude zápis za {zbyvaSekund} s zamítnut.";
 			// Checked after the label update, so a request already past its deadline is rejected
 			// during construction.
-			if (timeSpan <= TimeSpan.Zero)
+			if (zbyvajiciCas <= TimeSpan.Zero)
 			{
 				Dokoncit(McpRozhodnutiZapisu.Zamitnuto);
 			}
