@@ -92,7 +92,7 @@ namespace Obecne.GUI.Korespondence
             try
             {
                 ucDOSluzba1.NastavitBinding(_skupinaAdresat);
-                this.bsOsoby.DataSource = (object)CacheOsob.NacistVseBezSystemove;
+                this.bsOsoby.DataSource = CacheOsob.NacistVseBezSystemove;
                 ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueZpusobOdeslani.Properties).DataSource = EnumHelper.GetEnumsWithDescription<EKorespondenceSkupinaAdresatBase.EZpusobKomunikace>();
                 this.NacistCombaNastavitDefault();
                 // This flag is set only after the first fill. While loading, contact ids already
@@ -353,12 +353,12 @@ namespace Obecne.GUI.Korespondence
             {
                 case EKorespondenceSkupinaAdresatBase.EZpusobKomunikace.DatovaZpravaKoncept:
                 case EKorespondenceSkupinaAdresatBase.EZpusobKomunikace.DatovaZpravaRovnouOdeslat:
-                    this.dxValidationProvider1.SetValidationRule(this.lueDS, (ValidationRuleBase)new ConditionValidationRule()
+                    this.dxValidationProvider1.SetValidationRule(this.lueDS, new ConditionValidationRule()
                     {
                         ConditionOperator = ConditionOperator.IsNotBlank,
                         ErrorText = "Povinná položka"
                     });
-                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, (ValidationRuleBase)new ConditionValidationRule()
+                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, new ConditionValidationRule()
                     {
                         ConditionOperator = ConditionOperator.IsNotBlank,
                         ErrorText = "Povinná položka"
@@ -366,42 +366,42 @@ namespace Obecne.GUI.Korespondence
                     // Validation rules stay on a control until they are replaced. Each mode
                     // therefore clears the rules of the editors it hides, so a hidden field can
                     // never block Validate.
-                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, (ValidationRuleBase)null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, null);
                     break;
 
                 case EKorespondenceSkupinaAdresatBase.EZpusobKomunikace.DopisOnline:
-                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, (ValidationRuleBase)new ConditionValidationRule()
+                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, new ConditionValidationRule()
                     {
                         ConditionOperator = ConditionOperator.IsNotBlank,
                         ErrorText = "Povinná položka"
                     });
-                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.lueDS, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, (ValidationRuleBase)null);
+                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, null);
+                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueDS, null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, null);
                     break;
 
                 case EKorespondenceSkupinaAdresatBase.EZpusobKomunikace.Email:
-                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, (ValidationRuleBase)new ConditionValidationRule()
+                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, new ConditionValidationRule()
                     {
                         ConditionOperator = ConditionOperator.IsNotBlank,
                         ErrorText = "Povinná položka"
                     });
-                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, (ValidationRuleBase)new ConditionValidationRule()
+                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, new ConditionValidationRule()
                     {
                         ConditionOperator = ConditionOperator.IsNotBlank,
                         ErrorText = "Povinná položka"
                     });
-                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.lueDS, (ValidationRuleBase)null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueDS, null);
                     break;
 
                 default:
-                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, (ValidationRuleBase)null);
-                    this.dxValidationProvider1.SetValidationRule(this.lueDS, (ValidationRuleBase)null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueEmail, null);
+                    this.dxValidationProvider1.SetValidationRule(this.txtPredmet, null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueAdresa, null);
+                    this.dxValidationProvider1.SetValidationRule(this.lueDS, null);
                     break;
             }
         }
@@ -519,10 +519,10 @@ namespace Obecne.GUI.Korespondence
             this.lueZpusobOdeslani.TabIndex = 19;
             conditionValidationRule1.ConditionOperator = ConditionOperator.IsNotBlank;
             conditionValidationRule1.ErrorText = "Povinná položka";
-            this.dxValidationProvider1.SetValidationRule((Control)this.lueZpusobOdeslani, (ValidationRuleBase)conditionValidationRule1);
+            this.dxValidationProvider1.SetValidationRule(this.lueZpusobOdeslani, conditionValidationRule1);
             this.lueZpusobOdeslani.EditValueChanged += new EventHandler(this.lueZpusobOdeslani_EditValueChanged);
             this.lueOsoba.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lueOsoba.DataBindings.Add(new Binding("EditValue", (object)this.bsSkupinaAdresat, "IdOsoba", true));
+            this.lueOsoba.DataBindings.Add(new Binding("EditValue", this.bsSkupinaAdresat, "IdOsoba", true));
             this.lueOsoba.Location = new Point(57, 32);
             this.lueOsoba.Name = "lueOsoba";
             ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)this.lueOsoba.Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -530,7 +530,7 @@ namespace Obecne.GUI.Korespondence
             {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             });
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueOsoba.Properties).DataSource = (object)bsOsoby;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueOsoba.Properties).DataSource = bsOsoby;
             ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueOsoba.Properties).DisplayMember = "CeleJmeno";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.lueOsoba.Properties).NullText = "- nevybráno -";
             ((DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEditBase)this.lueOsoba.Properties).PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView)this.gridLookUpEdit1View;
@@ -539,7 +539,7 @@ namespace Obecne.GUI.Korespondence
             this.lueOsoba.TabIndex = 16;
             conditionValidationRule2.ConditionOperator = ConditionOperator.IsNotBlank;
             conditionValidationRule2.ErrorText = "Povinná položka";
-            this.dxValidationProvider1.SetValidationRule((Control)this.lueOsoba, (ValidationRuleBase)conditionValidationRule2);
+            this.dxValidationProvider1.SetValidationRule(this.lueOsoba, conditionValidationRule2);
             this.lueOsoba.Visible = false;
             this.lueOsoba.EditValueChanged += new EventHandler(this.lueOsoba_EditValueChanged);
             this.gridLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[3]
@@ -575,21 +575,21 @@ namespace Obecne.GUI.Korespondence
             this.colIco.VisibleIndex = 2;
             this.colIco.Width = 70;
             this.txtEmailText.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.txtEmailText.DataBindings.Add(new Binding("EditValue", (object)this.bsSkupinaAdresat, "TextEmailu", true));
+            this.txtEmailText.DataBindings.Add(new Binding("EditValue", this.bsSkupinaAdresat, "TextEmailu", true));
             this.txtEmailText.Location = new Point(6, 157);
             this.txtEmailText.Name = "txtEmailText";
             this.txtEmailText.Size = new Size(571, 195);
             this.txtEmailText.TabIndex = 23;
             this.txtEmailText.Visible = false;
             this.txtPredmet.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.txtPredmet.DataBindings.Add(new Binding("EditValue", (object)this.bsSkupinaAdresat, "Predmet", true));
+            this.txtPredmet.DataBindings.Add(new Binding("EditValue", this.bsSkupinaAdresat, "Predmet", true));
             this.txtPredmet.Location = new Point(57, 112);
             this.txtPredmet.Name = "txtPredmet";
             this.txtPredmet.Size = new Size(520, 20);
             this.txtPredmet.TabIndex = 22;
             this.txtPredmet.Visible = false;
             this.lueAdresa.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lueAdresa.DataBindings.Add(new Binding("EditValue", (object)this.bsSkupinaAdresat, "IdOsobaAdresa", true));
+            this.lueAdresa.DataBindings.Add(new Binding("EditValue", this.bsSkupinaAdresat, "IdOsobaAdresa", true));
             this.lueAdresa.Location = new Point(57, 58);
             this.lueAdresa.Name = "lueAdresa";
             ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)this.lueAdresa.Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -597,7 +597,7 @@ namespace Obecne.GUI.Korespondence
             {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             });
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueAdresa.Properties).DataSource = (object)this.bsAdresa;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueAdresa.Properties).DataSource = this.bsAdresa;
             ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueAdresa.Properties).DisplayMember = "CelaAdresa";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.lueAdresa.Properties).NullText = "- nevybráno -";
             ((DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEditBase)this.lueAdresa.Properties).PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView)this.gridLookUpEdit2View;
@@ -696,7 +696,7 @@ namespace Obecne.GUI.Korespondence
             this.lblOsoba.Text = "Adresát";
             this.lblOsoba.Visible = false;
             this.lueDS.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lueDS.DataBindings.Add(new Binding("EditValue", (object)this.bsSkupinaAdresat, "IdOsobaSchranka", true));
+            this.lueDS.DataBindings.Add(new Binding("EditValue", this.bsSkupinaAdresat, "IdOsobaSchranka", true));
             this.lueDS.Location = new Point(57, 58);
             this.lueDS.Name = "lueDS";
             ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)this.lueDS.Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -704,7 +704,7 @@ namespace Obecne.GUI.Korespondence
             {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             });
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueDS.Properties).DataSource = (object)this.bsSchranka;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueDS.Properties).DataSource = this.bsSchranka;
             ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueDS.Properties).DisplayMember = "DatovaSchranka";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.lueDS.Properties).NullText = "- nevybráno -";
             ((DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEditBase)this.lueDS.Properties).PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView)this.gridView1;
@@ -761,7 +761,7 @@ namespace Obecne.GUI.Korespondence
             this.colPoznamka1.VisibleIndex = 3;
             this.colPoznamka1.Width = 164;
             this.lueEmail.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lueEmail.DataBindings.Add(new Binding("EditValue", (object)this.bsSkupinaAdresat, "IdosobaEmail", true));
+            this.lueEmail.DataBindings.Add(new Binding("EditValue", this.bsSkupinaAdresat, "IdosobaEmail", true));
             this.lueEmail.Location = new Point(57, 58);
             this.lueEmail.Name = "lueEmail";
             ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)this.lueEmail.Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -769,7 +769,7 @@ namespace Obecne.GUI.Korespondence
             {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
             });
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueEmail.Properties).DataSource = (object)this.bsEmail;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueEmail.Properties).DataSource = this.bsEmail;
             ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.lueEmail.Properties).DisplayMember = "EmailAdresa";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.lueEmail.Properties).NullText = "- nevybráno -";
             ((DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEditBase)this.lueEmail.Properties).PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView)this.gridView2;
@@ -809,21 +809,21 @@ namespace Obecne.GUI.Korespondence
             this.colPoznamka.VisibleIndex = 2;
             this.colPoznamka.Width = 164;
             this.panelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl1.Controls.Add((Control)this.ucDOSluzba1);
-            this.panelControl1.Controls.Add((Control)this.lblEmailText);
-            this.panelControl1.Controls.Add((Control)this.txtEmailText);
-            this.panelControl1.Controls.Add((Control)this.lueEmail);
-            this.panelControl1.Controls.Add((Control)this.txtPredmet);
-            this.panelControl1.Controls.Add((Control)this.lueDS);
-            this.panelControl1.Controls.Add((Control)this.lueZpusobOdeslani);
-            this.panelControl1.Controls.Add((Control)this.lblOsoba);
-            this.panelControl1.Controls.Add((Control)this.lueAdresa);
-            this.panelControl1.Controls.Add((Control)this.lblAdresa);
-            this.panelControl1.Controls.Add((Control)this.lueOsoba);
-            this.panelControl1.Controls.Add((Control)this.lblEmail);
-            this.panelControl1.Controls.Add((Control)this.lblDS);
-            this.panelControl1.Controls.Add((Control)this.lblPredmet);
-            this.panelControl1.Controls.Add((Control)this.lblZpusobOdeslani);
+            this.panelControl1.Controls.Add(this.ucDOSluzba1);
+            this.panelControl1.Controls.Add(this.lblEmailText);
+            this.panelControl1.Controls.Add(this.txtEmailText);
+            this.panelControl1.Controls.Add(this.lueEmail);
+            this.panelControl1.Controls.Add(this.txtPredmet);
+            this.panelControl1.Controls.Add(this.lueDS);
+            this.panelControl1.Controls.Add(this.lueZpusobOdeslani);
+            this.panelControl1.Controls.Add(this.lblOsoba);
+            this.panelControl1.Controls.Add(this.lueAdresa);
+            this.panelControl1.Controls.Add(this.lblAdresa);
+            this.panelControl1.Controls.Add(this.lueOsoba);
+            this.panelControl1.Controls.Add(this.lblEmail);
+            this.panelControl1.Controls.Add(this.lblDS);
+            this.panelControl1.Controls.Add(this.lblPredmet);
+            this.panelControl1.Controls.Add(this.lblZpusobOdeslani);
             this.panelControl1.Dock = DockStyle.Fill;
             this.panelControl1.Location = new Point(0, 0);
             this.panelControl1.Margin = new Padding(0);
@@ -841,7 +841,7 @@ namespace Obecne.GUI.Korespondence
             this.bsOsoby.DataSource = typeof(EOsoba);
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add((Control)this.panelControl1);
+            this.Controls.Add(this.panelControl1);
             this.Name = nameof(ucKorespondenceSkupinaAdresatBase);
             this.Size = new Size(583, 329);
             this.Load += new EventHandler(this.ucSkupinaAdresatBase_Load);

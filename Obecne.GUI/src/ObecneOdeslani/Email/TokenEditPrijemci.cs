@@ -10,7 +10,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 	{
 		protected override TokenEditPopupForm CreatePopupForm()
 		{
-			return new CustomTokenEditPopupForm((TokenEdit)(object)this);
+			return new CustomTokenEditPopupForm(this);
 		}
 	}
 	public class CustomTokenEditPopupForm : TokenEditPopupForm

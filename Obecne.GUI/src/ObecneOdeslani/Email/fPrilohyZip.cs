@@ -34,7 +34,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 		{
 			get
 			{
-				return ((Control)(object)txtHeslo).Text;
+				return txtHeslo.Text;
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 		{
 			get
 			{
-				return ((Control)(object)txtNazev).Text;
+				return txtNazev.Text;
 			}
 		}
 
@@ -50,7 +50,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 		{
 			InitializeComponent();
 			_idSpis = idSpis;
-			((Control)(object)txtNazev).Text = nazev;
+			txtNazev.Text = nazev;
 		}
 
 		private void fPrilohyZip_Load(object sender, EventArgs e)
@@ -59,46 +59,46 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 			// gap remains.
 			if (!Sdilene.Design && LicenseManager.UsageMode != LicenseUsageMode.Designtime && Sdilene.Produkt == SkupinaProduktu.EPIS)
 			{
-				((Control)(object)btnDatumNarozeni).Visible = false;
-				((Form)this).Height -= ((Control)(object)btnDatumNarozeni).Height;
+				btnDatumNarozeni.Visible = false;
+				Height -= btnDatumNarozeni.Height;
 			}
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			if (string.IsNullOrEmpty(((Control)(object)txtNazev).Text))
+			if (string.IsNullOrEmpty(txtNazev.Text))
 			{
 				Msg.Informace("Zadejte název souboru.");
-				((Control)(object)txtNazev).Focus();
+				txtNazev.Focus();
 				return;
 			}
-			if (!((BaseCheckEdit)(object)chkSifrovat).Checked)
+			if (!chkSifrovat.Checked)
 			{
-				((Form)this).DialogResult = DialogResult.No;
+				DialogResult = DialogResult.No;
 				return;
 			}
-			if (string.IsNullOrWhiteSpace(((Control)(object)txtHeslo).Text))
+			if (string.IsNullOrWhiteSpace(txtHeslo.Text))
 			{
 				Msg.Informace("Zadejte prosím heslo pro šifrování.");
-				((Control)(object)txtHeslo).Focus();
+				txtHeslo.Focus();
 				return;
 			}
 			// Length counts the raw text, spaces included. Blank or whitespace-only input was
 			// already rejected above.
-			if (((Control)(object)txtHeslo).Text.Length < 5)
+			if (txtHeslo.Text.Length < 5)
 			{
 				Msg.Informace("Zadejte heslo o délce alespoň 5 znaků.");
-				((Control)(object)txtHeslo).Focus();
+				txtHeslo.Focus();
 				return;
 			}
-			((Form)this).DialogResult = DialogResult.Yes;
+			DialogResult = DialogResult.Yes;
 		}
 
 		private void chkSifrovat_CheckedChanged(object sender, EventArgs e)
 		{
-			((Control)(object)txtHeslo).Enabled = ((BaseCheckEdit)(object)chkSifrovat).Checked;
-			((BaseEdit)(object)txtHeslo).Text = null;
-			((Control)(object)btnDatumNarozeni).Enabled = ((BaseCheckEdit)(object)chkSifrovat).Checked;
+			txtHeslo.Enabled = chkSifrovat.Checked;
+			txtHeslo.Text = null;
+			btnDatumNarozeni.Enabled = chkSifrovat.Checked;
 		}
 
 		private void txtHeslo_ButtonPressed(object sender, ButtonPressedEventArgs e)
@@ -119,7 +119,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 				// was.
 				if (eOsoba != null && eOsoba.DatumNarozeni.HasValue)
 				{
-					((Control)(object)txtHeslo).Text = eOsoba.DatumNarozeni.Value.ToString("ddMMyyyy");
+					txtHeslo.Text = eOsoba.DatumNarozeni.Value.ToString("ddMMyyyy");
 				}
 			}
 		}

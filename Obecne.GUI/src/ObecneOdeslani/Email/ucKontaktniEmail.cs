@@ -77,24 +77,24 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 				if (Sdilene.PrihlasenyUzivatel.Role != ERole.Admin)
 				{
 					Msg.Informace("Nastavení kontaktního e-mailu může provést pouze uživatel v roli Admin.");
-					((Control)(object)this).Enabled = false;
+					this.Enabled = false;
 				}
 				else
 				{
-					((Control)(object)this).Enabled = true;
+					this.Enabled = true;
 				}
-				dxValidationProvider1.SetValidationRule((Control)(object)txtEmail, (ValidationRuleBase)new EmailValidationRule(true, true));
+				dxValidationProvider1.SetValidationRule(txtEmail, new EmailValidationRule(true, true));
 				try
 				{
 					_puvodniHodnota = EInfo.NacistKontaktniEmail();
-					((BaseEdit)(object)txtEmail).EditValue = _puvodniHodnota;
+					txtEmail.EditValue = _puvodniHodnota;
 				}
 				catch (Exception e2)
 				{
 					// After a failed load the control stays disabled, so Ulozit saves nothing and
 					// reports success.
 					fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.GuiVyjimka, "Nepodařilo se načíst kontaktní e-mail.", e2);
-					((Control)(object)this).Enabled = false;
+					this.Enabled = false;
 				}
 				if (Sdilene.Produkt == SkupinaProduktu.CNK || Sdilene.Produkt == SkupinaProduktu.Cestoznalci)
 				{
@@ -108,7 +108,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 		{
 			// A disabled control (non-admin or failed load) counts as success without writing
 			// anything.
-			if (!((Control)(object)this).Enabled)
+			if (!this.Enabled)
 			{
 				return true;
 			}
@@ -118,7 +118,7 @@ namespace Obecne.GUI.ObecneOdeslani.Email
 			}
 			try
 			{
-				string text = (string)((BaseEdit)(object)txtEmail).EditValue;
+				string text = (string)txtEmail.EditValue;
 				// Storing and raising the event happen only when the text differs from the value
 				// read at load.
 				if (_puvodniHodnota != text)
