@@ -121,8 +121,7 @@ namespace Obecne.GUI.Entity
             parameters.Add("@id", idOdeslani);
 
             // Returns null when no row has this id.
-            EOdeslani result = DB.ExecuteAndParseReader(SQL, rowParser, parameters, CommandType.Text, CommandBehavior.CloseConnection).FirstOrDefault();
-            return result;
+            return DB.ExecuteAndParseReader(SQL, rowParser, parameters, CommandType.Text, CommandBehavior.CloseConnection).FirstOrDefault();
         }
 
         public static List<EOdeslani> NacistVse()
@@ -130,8 +129,7 @@ namespace Obecne.GUI.Entity
             string SQL = "SELECT o.id_odeslani, id_udalost, id_soubor_zdroj, id_korespondence_zdroj, id_datova_zprava_zdroj, id_datova_zprava_cil, id_dopis_cil, email_cil, zpusob_odeslani, systemove, poznamka, datum_odeslani FROM tbl_odeslani o";
             Func<SqlDataReader, EOdeslani> rowParser = ParseRow;
 
-            List<EOdeslani> result = DB.ExecuteAndParseReader(SQL, rowParser, null, CommandType.Text, System.Data.CommandBehavior.CloseConnection);
-            return result;
+            return DB.ExecuteAndParseReader(SQL, rowParser, null, CommandType.Text, System.Data.CommandBehavior.CloseConnection);
         }
 
         public static List<EOdeslani> NacistDleCile(EOdeslaniTypCil cil, long idCile)
@@ -145,8 +143,7 @@ namespace Obecne.GUI.Entity
             parameters.Add("@cil", cil);
             parameters.Add("@idCile", idCile);
 
-            List<EOdeslani> result = DB.ExecuteAndParseReader(SQL, rowParser, parameters, CommandType.Text, CommandBehavior.CloseConnection);
-            return result;
+            return DB.ExecuteAndParseReader(SQL, rowParser, parameters, CommandType.Text, CommandBehavior.CloseConnection);
         }
 
         /// <summary>

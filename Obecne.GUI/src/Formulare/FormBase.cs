@@ -111,8 +111,7 @@ public class FormBase : XtraForm
       Rectangle rectangle = (FormPainter as PainterZahlaviSAIChat)?.TlacitkoAIChat?.Bounds ?? Rectangle.Empty;
       if (rectangle.IsEmpty)
         return Rectangle.Empty;
-      Rectangle rectangle2 = Bounds;
-      rectangle.Offset(rectangle2.Location);
+      rectangle.Offset(Bounds.Location);
       return rectangle;
     }
   }
