@@ -290,7 +290,7 @@ namespace ISIR.IRIS
                     Msg.Varovani((jeToSpoludluznik ? "Spoludlužník" : "Dlužník") + " '" + isirDluznik.Jmeno + " " + isirDluznik.Nazev + "' nemá v rejstříku ISIR vyplněno IČO, RČ ani datum narození! Doplňte tyto hodnoty ručně.");
                 }
                 else
-                {   //IRIS-70 - Při vytváření dlužníka se nenp zjišťuje, zda takový dlužník už existuje, a když ano tak dojde ke vytvoření duplicitního dávájí, což pak vede k tomu, že specialista nemá možnost takový spis rozpoznat a spáruje ho dvakrát k jeho zpracování
+                {   //Při vytváření dlužníka se nenp zjišťuje, zda takový dlužník už existuje, a když ano tak dojde ke vytvoření duplicitního dávájí, což pak vede k tomu, že specialista nemá možnost takový spis rozpoznat a spáruje ho dvakrát k jeho zpracování
                     //Proto zjišťujeme, jestli ten dlužník už ve spise je. Pokud existuje, spáruje se s ním, pokud se nenajde, vytvoří se nový
                     try
                     {
