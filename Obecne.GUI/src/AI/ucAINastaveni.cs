@@ -120,7 +120,7 @@ namespace Obecne.GUI.AI
             AktualizovatEnabledRezimu();
         }
 
-        //3679 nepovolit zaporne hodnoty
+        //nepovolit zaporne hodnoty
         private void calc_EditValueChanging(object sender, ChangingEventArgs e)
         {
             // Only negative numbers are refused. Null and text that does not parse as decimal pass
@@ -178,7 +178,7 @@ namespace Obecne.GUI.AI
                 Environment.NewLine + "Přibližně 100 kreditů stojí 1 Kč, v závislosti na aktuálním kurzu české koruny," + Environment.NewLine + "použitém AI modelu a aktuálním ceníku společnosti Microsoft." + Environment.NewLine +
                 Environment.NewLine + "Data odeslaná AI jsou zpracována výhradně na servrech v rámci EU.";
 
-            //3573 do konce roku zdarma 10k Kreditu pro vyzkouseni
+            //do konce roku zdarma 10k Kreditu pro vyzkouseni
             if (Sdilene.Produkt == SkupinaProduktu.IRIS)
             {
                 text += Environment.NewLine + Environment.NewLine + "Do konce roku 2026 je v rámci licence zdarma 10 000 kreditů měsíčně" + Environment.NewLine + "na vyzkoušení AI funkcí. Vyšší spotřeba je účtována standardně dle spotřeby.";
