@@ -429,14 +429,14 @@ namespace SU.GUI.Entity
 				@"SELECT id_stitek, id_soubor 
                 FROM tbl_uloziste_soubor_stitek";
 
-			using (System.Data.SqlClient.SqlDataReader dr2 = Database.DB.ExecuteReaderStatic(q, null))
+			using (System.Data.SqlClient.SqlDataReader dr = Database.DB.ExecuteReaderStatic(q, null))
 			{
-				if (dr2.HasRows)
+				if (dr.HasRows)
 				{
-					while (dr2.Read())
+					while (dr.Read())
 					{
-						int idStitek = (int)dr2["id_stitek"];
-						long idSoubor = (long)dr2["id_soubor"];
+						int idStitek = (int)dr["id_stitek"];
+						long idSoubor = (long)dr["id_soubor"];
 
 						// The link table is read in full. Links to files that are not in the
 						// dictionary are skipped, for example files filtered out by the
@@ -487,14 +487,14 @@ namespace SU.GUI.Entity
 
 			Database.DBParametry p = new Database.DBParametry() { { "@IdRizeni", idRizeni }, { "@Smazan", nacistZKose } };
 
-			using (System.Data.SqlClient.SqlDataReader dr2 = dbcl == null ? Database.DB.ExecuteReaderStatic(q, p) : dbcl.ExecuteReader(q, p))
+			using (System.Data.SqlClient.SqlDataReader dr = dbcl == null ? Database.DB.ExecuteReaderStatic(q, p) : dbcl.ExecuteReader(q, p))
 			{
-				if (dr2.HasRows)
+				if (dr.HasRows)
 				{
-					while (dr2.Read())
+					while (dr.Read())
 					{
-						int idStitek = (int)dr2["id_stitek"];
-						long idSoubor = (long)dr2["id_soubor"];
+						int idStitek = (int)dr["id_stitek"];
+						long idSoubor = (long)dr["id_soubor"];
 
 						if (soubory.ContainsKey(idSoubor))
 						{

@@ -1208,9 +1208,9 @@ namespace SU.GUI.Tridy
 					NacistPodleModulu(soubor.Modul).Smazat(soubor, dbcl);
 				}
 				catch (FileNotFoundException) { }
-				catch (Exception ex1)
+				catch (Exception chybaMazani)
 				{
-					vyjimka = ex1;
+					vyjimka = chybaMazani;
 				}
 
 				EUdalost.ZapsatProblem(Obecne.EUdalostTyp.SouborSePrekopirovat_Chyba, $"Nepodařilo se přesunout soubor '{soubor.Nazev}' z Azure.", soubor.IdSpis, $"ID SOUBORU: {soubor.IdSoubor}", ex: vyjimka ?? ex);
