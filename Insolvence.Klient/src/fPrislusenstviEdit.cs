@@ -91,8 +91,8 @@ namespace Insolvence.Klient
                 catch (Exception ex)
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.AktualizacePohledavkaPrislusenstviNepovedlaSe,
-                        "Nepodařilo se uložit příslušenství pohledávky.", (Exception) ex, new int?(this._idSpis),
-                        string.Format("ID PRISLUSENSTVI:{0}", (object)this._prislusenstvi.Id), (Form) null);
+                        "Nepodařilo se uložit příslušenství pohledávky.", ex, new int?(this._idSpis),
+                        string.Format("ID PRISLUSENSTVI:{0}", this._prislusenstvi.Id), null);
                     // On failure the dialog stays open, so the user's edits are kept for another
                     // attempt.
                     return;
@@ -107,8 +107,8 @@ namespace Insolvence.Klient
                 catch (Exception ex)
                 {
                     fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.VytvoreniPohledavkaPrislusenstviNepovedlaSe,
-                        "Nepodařilo se vytvořit příslušenství pohledávky.", (Exception) ex, new int?(this._idSpis),
-                        string.Format("ID POHLEDAVKA:{0}", (object)this._prislusenstvi.IdPohledavka), (Form) null);
+                        "Nepodařilo se vytvořit příslušenství pohledávky.", ex, new int?(this._idSpis),
+                        string.Format("ID POHLEDAVKA:{0}", this._prislusenstvi.IdPohledavka), null);
                     return;
                 }
             }
@@ -131,14 +131,14 @@ namespace Insolvence.Klient
             else
             {
                 // Only whole days are counted, so any time of day in the two dates is dropped.
-                Pocet_dni.EditValue = (object)(date - dateTime).Days;
+                Pocet_dni.EditValue = (date - dateTime).Days;
                 if (Sazba.EditValue == null)
                     return;
                 // Sazba holds the annual rate as a fraction (its mask shows it as a percent), so
                 // dividing by 365 gives the daily fraction. For example, 0.10 a year gives
                 // 0.000274 a day, and over 30 days the period rate is 30 × 0.10 / 365 = 0.008219.
-                Sazba_denni.EditValue = (object)(Sazba.Value / 365M);
-                sazba_obdobi.EditValue = (object)(Pocet_dni.Value * Sazba.Value / 365M);
+                Sazba_denni.EditValue = Sazba.Value / 365M;
+                sazba_obdobi.EditValue = Pocet_dni.Value * Sazba.Value / 365M;
                 if (Jistina.EditValue == null)
                     return;
                 // The interest is daily rate × days × principal. For example, 0.10 / 365 × 30 ×

@@ -21,7 +21,7 @@ namespace Insolvence.Klient
 	public class frmPravidlaRozpoznavani : FormBase
 	{
 		private static frmPravidlaRozpoznavani m_instance;
-		internal int? IdRizeni = (int?)null;
+		internal int? IdRizeni = null;
 
 		internal DevExpress.XtraGrid.GridControl grdPravidla;
 		internal DevExpress.XtraGrid.Views.Grid.GridView grvPravidla;

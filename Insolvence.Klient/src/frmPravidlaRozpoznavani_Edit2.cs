@@ -263,7 +263,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
       ETypPrichoziPlatby.TypPrichoziPlatby.PrevodZDepozituOdmeny
     });
     this.cmbDluznici.Properties.DataSource = ESpis.NacistVsechnyDluzniky();
-    this.bsPravidlo.DataSource = (object) this.pravidlo;
+    this.bsPravidlo.DataSource = this.pravidlo;
     this.panels = new List<PanelControl>();
     this.panels.Add(this.Panel_1);
     this.panels.Add(this.Panel_2);
@@ -294,7 +294,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
     this.NastavFormatInfo_Checkboxy(this.pravidlo.format_info, this.pravidlo);
     if (this.nove_pravidlo != null)
     {
-      this.cmbTypPlatby.EditValue = (object) null;
+      this.cmbTypPlatby.EditValue = null;
       // For a proposed rule, only the first three rows stay as derived: incoming account, counter
       // account and VS. KS and all later rows start unchecked.
       for (int index = 3; index <= this.panels.Count<PanelControl>() - 1; ++index)
@@ -325,10 +325,10 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
     this._nacitani = false;
     // The same handler is called directly for rows 0, 1, 2 and 4 to apply the colours for their
     // initial state.
-    this.CheckEdit_pouzit1_CheckedChanged((object) this.CheckEdit_pouzit1, (EventArgs) null);
-    this.CheckEdit_pouzit1_CheckedChanged((object) this.CheckEdit_pouzit2, (EventArgs) null);
-    this.CheckEdit_pouzit1_CheckedChanged((object) this.CheckEdit_pouzit3, (EventArgs) null);
-    this.CheckEdit_pouzit1_CheckedChanged((object) this.CheckEdit_pouzit5, (EventArgs) null);
+    this.CheckEdit_pouzit1_CheckedChanged(this.CheckEdit_pouzit1, null);
+    this.CheckEdit_pouzit1_CheckedChanged(this.CheckEdit_pouzit2, null);
+    this.CheckEdit_pouzit1_CheckedChanged(this.CheckEdit_pouzit3, null);
+    this.CheckEdit_pouzit1_CheckedChanged(this.CheckEdit_pouzit5, null);
     ZmenaSpisu();
   }
 
@@ -537,7 +537,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
       povinneUdaje = false;
     }
     else
-      this.lueVeritel.ErrorText = (string) null;
+      this.lueVeritel.ErrorText = null;
     return povinneUdaje;
   }
 
@@ -550,25 +550,25 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
     ERozpoznavaciPravidlaPlateb pravidlo)
   {
     this.arrKolize = new List<ERozpoznavaciPravidlaPlateb>();
-    IEnumerable<ERozpoznavaciPravidlaPlateb> rozpoznavaciPravidlaPlateb = ManazerBankovnichOperaci.GetCachePravidel(false).Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.id != pravidlo.id));
+    IEnumerable<ERozpoznavaciPravidlaPlateb> rozpoznavaciPravidlaPlateb = ManazerBankovnichOperaci.GetCachePravidel(false).Where<ERozpoznavaciPravidlaPlateb>(p => p.id != pravidlo.id);
     if (!pravidlo.klient_cislo_uctu.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.klient_cislo_uctu.IsEqual(pravidlo.klient_cislo_uctu) & p.klient_kod_banky.IsEqual(pravidlo.klient_kod_banky) & p.klient_predcisli.IsEqual(pravidlo.klient_predcisli)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.klient_cislo_uctu.IsEqual(pravidlo.klient_cislo_uctu) & p.klient_kod_banky.IsEqual(pravidlo.klient_kod_banky) & p.klient_predcisli.IsEqual(pravidlo.klient_predcisli));
     if (!pravidlo.cislo_uctu.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.cislo_uctu.IsEqual(pravidlo.cislo_uctu) & p.kod_banky.IsEqual(pravidlo.kod_banky) & p.predcisli.IsEqual(pravidlo.predcisli)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.cislo_uctu.IsEqual(pravidlo.cislo_uctu) & p.kod_banky.IsEqual(pravidlo.kod_banky) & p.predcisli.IsEqual(pravidlo.predcisli));
     if (!pravidlo.vs.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.vs.IsEqual(pravidlo.vs)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.vs.IsEqual(pravidlo.vs));
     if (!pravidlo.ks.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.ks.IsEqual(pravidlo.ks)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.ks.IsEqual(pravidlo.ks));
     if (!pravidlo.ss.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.ss.IsEqual(pravidlo.ss)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.ss.IsEqual(pravidlo.ss));
     if (!pravidlo.doplnujici_udaj.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.doplnujici_udaj.IsEqual(pravidlo.doplnujici_udaj)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.doplnujici_udaj.IsEqual(pravidlo.doplnujici_udaj));
     if (!pravidlo.zprava_pro_prijemce.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.zprava_pro_prijemce.IsEqual(pravidlo.zprava_pro_prijemce)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.zprava_pro_prijemce.IsEqual(pravidlo.zprava_pro_prijemce));
     if (!pravidlo.zprava_pro_prikazce.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.zprava_pro_prikazce.IsEqual(pravidlo.zprava_pro_prikazce)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.zprava_pro_prikazce.IsEqual(pravidlo.zprava_pro_prikazce));
     if (!pravidlo.castka.IsNullOrWhitespace())
-      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (p => p.castka.IsEqual(pravidlo.castka)));
+      rozpoznavaciPravidlaPlateb = rozpoznavaciPravidlaPlateb.Where<ERozpoznavaciPravidlaPlateb>(p => p.castka.IsEqual(pravidlo.castka));
     if (rozpoznavaciPravidlaPlateb.Count<ERozpoznavaciPravidlaPlateb>() > 0)
       this.arrKolize = rozpoznavaciPravidlaPlateb.ToList<ERozpoznavaciPravidlaPlateb>();
     return this.arrKolize;
@@ -588,13 +588,13 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
     {
       // Reattaches the case object from the cache by id_rizeni. The result is null when the id is
       // null or not cached.
-      ERizeniBase rizeniBase = ManazerBankovnichOperaci.GetCacheRizeni(false).FirstOrDefault<ERizeniBase>((Func<ERizeniBase, bool>)(r =>
+      ERizeniBase rizeniBase = ManazerBankovnichOperaci.GetCacheRizeni(false).FirstOrDefault<ERizeniBase>(r =>
       {
         int id = r.id;
         int? idRizeni = this.pravidlo.id_rizeni;
         int valueOrDefault = idRizeni.GetValueOrDefault();
         return id == valueOrDefault & idRizeni.HasValue;
-      }));
+      });
       this.pravidlo.Rizeni = rizeniBase;
       if (this.pravidlo.id_typ_pravidla.GetValueOrDefault() != ETypPravidla.Ignorovat)
       {
@@ -668,9 +668,9 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
           {
             // Answering Yes shows the colliding rules in the grid and keeps the dialog open.
             // Answering No proceeds to save.
-            if (Msg.DotazAnoNe(string.Format("Pravidlo může způsobit kolizi s následujícími {0} pravidly! Chcete zobrazit možná kolidující pravidla?", (object) this.arrKolize.Count), "Možná kolize pravidel") == DialogResult.Yes)
+            if (Msg.DotazAnoNe(string.Format("Pravidlo může způsobit kolizi s následujícími {0} pravidly! Chcete zobrazit možná kolidující pravidla?", this.arrKolize.Count), "Možná kolize pravidel") == DialogResult.Yes)
             {
-              this.grdPravidla.DataSource = (object) this.arrKolize;
+              this.grdPravidla.DataSource = this.arrKolize;
               this.grdPravidla.Enabled = true;
               this.DialogResult = DialogResult.None;
               return;
@@ -678,7 +678,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
           }
           else
           {
-            this.grdPravidla.DataSource = (object) null;
+            this.grdPravidla.DataSource = null;
             this.grdPravidla.Enabled = false;
           }
           if (this.pravidlo.id == -1)
@@ -785,7 +785,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
     int id_rizeni = this.cmbDluznici.EditValue == DBNull.Value || this.cmbDluznici.EditValue == null ? 0 : Convert.ToInt32(this.cmbDluznici.EditValue);
     if (id_rizeni > 0)
     {
-      ERizeniBase rizeniBase = ManazerBankovnichOperaci.GetCacheRizeni(false).Where<ERizeniBase>((Func<ERizeniBase, bool>) (r => r.id == id_rizeni)).FirstOrDefault<ERizeniBase>();
+      ERizeniBase rizeniBase = ManazerBankovnichOperaci.GetCacheRizeni(false).Where<ERizeniBase>(r => r.id == id_rizeni).FirstOrDefault<ERizeniBase>();
       this.vybrane_rizeni = rizeniBase;
       if (rizeniBase != null)
       {
@@ -800,7 +800,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
         if (string.IsNullOrWhiteSpace(this.CtrlCisloUctu.cele_cislo_uctu))
         {
           this.labelStavCisla.Text = "Nenastaveno";
-          string cisloProFirmy = this.operace == null ? (string) null : IRIS_Funkce.FormatovatCisloUctu(this.operace.Predcisli, this.operace.CisloUctu, this.operace.KodBanky);
+          string cisloProFirmy = this.operace == null ? null : IRIS_Funkce.FormatovatCisloUctu(this.operace.Predcisli, this.operace.CisloUctu, this.operace.KodBanky);
           if (string.IsNullOrWhiteSpace(cisloProFirmy))
             this.lblCisloUctuZOperace.Text = "Není k dispozici";
           else
@@ -811,7 +811,7 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
       }
     }
     this.cmbDluznici.ErrorText = "";
-    this.lueVeritel.Properties.DataSource = (object) null;
+    this.lueVeritel.Properties.DataSource = null;
     this.NacistPodily();
   }
 
@@ -819,13 +819,13 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
   /// A duplicate means the same id is not present and every listed field is equal. The test uses a
   /// freshly reloaded cache.
   /// </summary>
-  public static bool ExistujePravidlo(ERozpoznavaciPravidlaPlateb pravidlo) => ManazerBankovnichOperaci.GetCachePravidel(true).Where<ERozpoznavaciPravidlaPlateb>((Func<ERozpoznavaciPravidlaPlateb, bool>) (pr => pr.id != pravidlo.id && pr.klient_cislo_uctu.IsEqual(pravidlo.klient_cislo_uctu) && pr.klient_kod_banky.IsEqual(pravidlo.klient_kod_banky) && pr.klient_predcisli.IsEqual(pravidlo.klient_predcisli) && pr.cislo_uctu.IsEqual(pravidlo.cislo_uctu) && pr.kod_banky.IsEqual(pravidlo.kod_banky) && pr.predcisli.IsEqual(pravidlo.predcisli) && pr.vs.IsEqual(pravidlo.vs) && pr.ks.IsEqual(pravidlo.ks) && pr.ss.IsEqual(pravidlo.ss) && pr.castka.IsEqual(pravidlo.castka) && pr.doplnujici_udaj.IsEqual(pravidlo.doplnujici_udaj) && pr.zprava_pro_prijemce.IsEqual(pravidlo.zprava_pro_prijemce) && pr.zprava_pro_prikazce.IsEqual(pravidlo.zprava_pro_prikazce))).Any<ERozpoznavaciPravidlaPlateb>();
+  public static bool ExistujePravidlo(ERozpoznavaciPravidlaPlateb pravidlo) => ManazerBankovnichOperaci.GetCachePravidel(true).Where<ERozpoznavaciPravidlaPlateb>(pr => pr.id != pravidlo.id && pr.klient_cislo_uctu.IsEqual(pravidlo.klient_cislo_uctu) && pr.klient_kod_banky.IsEqual(pravidlo.klient_kod_banky) && pr.klient_predcisli.IsEqual(pravidlo.klient_predcisli) && pr.cislo_uctu.IsEqual(pravidlo.cislo_uctu) && pr.kod_banky.IsEqual(pravidlo.kod_banky) && pr.predcisli.IsEqual(pravidlo.predcisli) && pr.vs.IsEqual(pravidlo.vs) && pr.ks.IsEqual(pravidlo.ks) && pr.ss.IsEqual(pravidlo.ss) && pr.castka.IsEqual(pravidlo.castka) && pr.doplnujici_udaj.IsEqual(pravidlo.doplnujici_udaj) && pr.zprava_pro_prijemce.IsEqual(pravidlo.zprava_pro_prijemce) && pr.zprava_pro_prikazce.IsEqual(pravidlo.zprava_pro_prikazce)).Any<ERozpoznavaciPravidlaPlateb>();
 
   /// <summary>
   /// Each payment-type button stores the type id in its Tag. For example, Tag "1" on btnPlat
   /// selects that type.
   /// </summary>
-  private void btnPlat_Click(object sender, EventArgs e) => this.cmbTypPlatby.EditValue = (object) (ETypPrichoziPlatby.TypPrichoziPlatby) Convert.ToInt32(((Control) sender).Tag);
+  private void btnPlat_Click(object sender, EventArgs e) => this.cmbTypPlatby.EditValue = (ETypPrichoziPlatby.TypPrichoziPlatby) Convert.ToInt32(((Control) sender).Tag);
 
   private void cmbTypPlatby_EditValueChanged(object sender, EventArgs e)
   {
