@@ -554,7 +554,7 @@ namespace Insolvence.Klient.PdfExport.ZPPO2019
 				hodnota_posudek = majetek.CenaOdhadni ?? 0,
 				hodnota_predpis = majetek.HodnotaObydliDlePredpisu ?? 0,
 				stanovisko_spravce = majetek.StanoviskoVydatKeSpenezeni == null ? 0 :
-				majetek.StanoviskoVydatKeSpenezeni.Value ? (EStanoviskoSpravce)1 : (EStanoviskoSpravce)2,
+				majetek.StanoviskoVydatKeSpenezeni.Value ? EStanoviskoSpravce.Vydat : EStanoviskoSpravce.Nevydat,
 				stanovisko_spravce_oduvodneni = majetek.OduvodneniVydani
 			};
 
