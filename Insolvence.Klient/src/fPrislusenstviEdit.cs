@@ -120,18 +120,18 @@ namespace Insolvence.Klient
         {
             if (datum_od.EditValue == null || datum_od.EditValue == DBNull.Value || (datum_do.EditValue == null || datum_do.EditValue == DBNull.Value))
                 return;
-            DateTime dateTime = (DateTime)datum_od.EditValue;
-            DateTime date = (DateTime)datum_do.EditValue;
+            DateTime datumOd = (DateTime)datum_od.EditValue;
+            DateTime datumDo = (DateTime)datum_do.EditValue;
             // When the dates are reversed, only a message is shown. The day count, rates and
             // interest keep their previous values.
-            if (dateTime > date)
+            if (datumOd > datumDo)
             {
                 Msg.Stopka("Datum do musí být pozdější, než datum splatnosti!");
             }
             else
             {
                 // Only whole days are counted, so any time of day in the two dates is dropped.
-                Pocet_dni.EditValue = (date - dateTime).Days;
+                Pocet_dni.EditValue = (datumDo - datumOd).Days;
                 if (Sazba.EditValue == null)
                     return;
                 // Sazba holds the annual rate as a fraction (its mask shows it as a percent), so
@@ -147,19 +147,19 @@ namespace Insolvence.Klient
                 EPohledavkaPrislusenstvi pohledavkaPrislusenstvi = _prislusenstvi;
                 decimal? castka = _prislusenstvi.Castka;
                 decimal? kvypocet = _prislusenstvi.KVypocet;
-                decimal? nullable1;
+                decimal? rozdil;
                 // The difference is the filed amount minus the computed interest. If either side
                 // is null, the difference is left null rather than treated as zero.
                 if (!(castka.HasValue & kvypocet.HasValue))
                 {
-                    nullable1 = new decimal?();
+                    rozdil = new decimal?();
                 }
                 else
                 {
-                    nullable1 = new decimal?(castka.GetValueOrDefault() - kvypocet.GetValueOrDefault());
+                    rozdil = new decimal?(castka.GetValueOrDefault() - kvypocet.GetValueOrDefault());
                 }
 
-                pohledavkaPrislusenstvi.KRozdil = nullable1;
+                pohledavkaPrislusenstvi.KRozdil = rozdil;
             }
         }
 

@@ -43,63 +43,63 @@ namespace Insolvence.Klient
                 if(Convert.ToBoolean(prikaz.ExecuteScalar()) == true)
                 {
                     prikaz.CommandText = "SELECT c_maj_odhad FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    object obj = prikaz.ExecuteScalar();
-                    if(obj != DBNull.Value)
+                    object hodnota = prikaz.ExecuteScalar();
+                    if(hodnota != DBNull.Value)
                     {
-                        txtMajetekOdhadni.EditValue = Convert.ToDecimal(obj);
+                        txtMajetekOdhadni.EditValue = Convert.ToDecimal(hodnota);
                     }
 
                     prikaz.CommandText = "SELECT c_maj_zpenez FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    obj = prikaz.ExecuteScalar();
-                    if (obj != DBNull.Value)
+                    hodnota = prikaz.ExecuteScalar();
+                    if (hodnota != DBNull.Value)
                     {
-                        txtMajetekZpenezeny.EditValue = Convert.ToDecimal(obj);
+                        txtMajetekZpenezeny.EditValue = Convert.ToDecimal(hodnota);
                     }
 
                     prikaz.CommandText = "SELECT c_extra FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    obj = prikaz.ExecuteScalar();
-                    if (obj != DBNull.Value)
+                    hodnota = prikaz.ExecuteScalar();
+                    if (hodnota != DBNull.Value)
                     {
-                        txtExtraCastka.EditValue = Convert.ToDecimal(obj);
+                        txtExtraCastka.EditValue = Convert.ToDecimal(hodnota);
                     }
 
                     prikaz.CommandText = "SELECT c_celk_vyse FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    obj = prikaz.ExecuteScalar();
-                    if (obj != DBNull.Value)
+                    hodnota = prikaz.ExecuteScalar();
+                    if (hodnota != DBNull.Value)
                     {
-                        txtCelkovaVyseNaroku.EditValue = Convert.ToDecimal(obj);
+                        txtCelkovaVyseNaroku.EditValue = Convert.ToDecimal(hodnota);
                     }
 
                     prikaz.CommandText = "SELECT c_proc_usp FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    obj = prikaz.ExecuteScalar();
-                    if (obj != DBNull.Value)
+                    hodnota = prikaz.ExecuteScalar();
+                    if (hodnota != DBNull.Value)
                     {
-                        txtProcUspokojeni.EditValue = Convert.ToDecimal(obj);
+                        txtProcUspokojeni.EditValue = Convert.ToDecimal(hodnota);
                     }
 
 
 
                     prikaz.CommandText = "SELECT castka_castecny FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    obj = prikaz.ExecuteScalar();
-                    if (obj != DBNull.Value)
+                    hodnota = prikaz.ExecuteScalar();
+                    if (hodnota != DBNull.Value)
                     {
-                        txtCastkaKrozvrhu.EditValue = Convert.ToDecimal(obj);
+                        txtCastkaKrozvrhu.EditValue = Convert.ToDecimal(hodnota);
                     }
 
                     prikaz.CommandText = "SELECT odmena_spravce_castecny FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    obj = prikaz.ExecuteScalar();
-                    if (obj != DBNull.Value)
+                    hodnota = prikaz.ExecuteScalar();
+                    if (hodnota != DBNull.Value)
                     {
-                        txtOdmenaSpravce.EditValue = Convert.ToDecimal(obj);
+                        txtOdmenaSpravce.EditValue = Convert.ToDecimal(hodnota);
                     }
 
                     // Read last on purpose: setting the amount and the fee above fires the
                     // recalculation, and this stored value then overrides the recalculated one.
                     prikaz.CommandText = "SELECT k_rozpocteni_castecny FROM tbl_rozvrh_info WHERE id_rizeni = @id_rizeni";
-                    obj = prikaz.ExecuteScalar();
-                    if (obj != DBNull.Value)
+                    hodnota = prikaz.ExecuteScalar();
+                    if (hodnota != DBNull.Value)
                     {
-                        txtCastkaKRozpocteni.EditValue = Convert.ToDecimal(obj);
+                        txtCastkaKRozpocteni.EditValue = Convert.ToDecimal(hodnota);
                     }
                 }
                 else

@@ -387,16 +387,16 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
   /// </summary>
   private void UlozMetodyHledani_do_pravidla()
   {
-    int num = 0;
+    int metodyHledani = 0;
     if (this.cbOperator_VS.SelectedIndex == 1)
-      num |= 4;
+      metodyHledani |= 4;
     if (this.cbOperator_DoplnujiciUdaj.SelectedIndex == 1)
-      num |= 64;
+      metodyHledani |= 64;
     if (this.cbOperator_ZpravaProPrijemce.SelectedIndex == 1)
-      num |= 128;
+      metodyHledani |= 128;
     if (this.cbOperator_ZpravaProPrikazce.SelectedIndex == 1)
-      num |= 256;
-    this.pravidlo.metody_hledani = num;
+      metodyHledani |= 256;
+    this.pravidlo.metody_hledani = metodyHledani;
   }
 
   /// <summary>
@@ -408,11 +408,11 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
     int index;
     for (index = 0; index <= this.panels.Count<PanelControl>() - 1; ++index)
     {
-      int num = Convert.ToInt32(Math.Pow(2.0, (double) index));
-      bool flag = (iFormatInfo & num) == num;
-      if (string.IsNullOrWhiteSpace(pravidlo.cislo_uctu) && index == 1 && flag || string.IsNullOrWhiteSpace(pravidlo.vs) && index == 2 && flag)
+      int bitRadku = Convert.ToInt32(Math.Pow(2.0, (double) index));
+      bool zaskrtnout = (iFormatInfo & bitRadku) == bitRadku;
+      if (string.IsNullOrWhiteSpace(pravidlo.cislo_uctu) && index == 1 && zaskrtnout || string.IsNullOrWhiteSpace(pravidlo.vs) && index == 2 && zaskrtnout)
         continue;
-      this.checkboxes[index].Checked = flag;
+      this.checkboxes[index].Checked = zaskrtnout;
     }
   }
 
@@ -519,13 +519,13 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
       else
         this.cmbTypPlatby.ErrorText = "";
     }
-    int num = 0;
+    int pocetZaskrtnutych = 0;
     foreach (CheckEdit checkbox in this.checkboxes)
     {
       if (checkbox.Checked)
-        ++num;
+        ++pocetZaskrtnutych;
     }
-    if (num == 0 && !this.ZaraditBezPravidla)
+    if (pocetZaskrtnutych == 0 && !this.ZaraditBezPravidla)
       povinneUdaje = false;
     // Every rule needs at least one checked row, apart from classifying without a rule. Saving
     // without both counter account and VS needs explicit confirmation.
@@ -1026,8 +1026,8 @@ public partial class frmPravidlaRozpoznavani_Edit2 : FormBase
         RepositoryItemLookUpEdit repositoryItemLookUpEdit = this.lueVeritel.Properties;
         Database.DBParametry dbParametry = new Database.DBParametry();
         dbParametry.Add("@id_oddluzeni", this.oddluzeni.id);
-        object obj = DB.ExecuteDataTableStatic("ASPV_VERITELE_ODDLUZENI", dbParametry, CommandType.StoredProcedure, true);
-        repositoryItemLookUpEdit.DataSource = obj;
+        object veritele = DB.ExecuteDataTableStatic("ASPV_VERITELE_ODDLUZENI", dbParametry, CommandType.StoredProcedure, true);
+        repositoryItemLookUpEdit.DataSource = veritele;
       }
     }
   }

@@ -178,11 +178,11 @@ namespace Insolvence.Klient
         {
             if (e.Column.Name == colS05Procento.Name)
             {
-                object obj1 = grvStatistika5.GetRowCellValue(e.RowHandle1, "procento");
-                object obj2 = grvStatistika5.GetRowCellValue(e.RowHandle2, "procento");
+                object procento1 = grvStatistika5.GetRowCellValue(e.RowHandle1, "procento");
+                object procento2 = grvStatistika5.GetRowCellValue(e.RowHandle2, "procento");
                 // Two adjacent cells merge only when both percentages are DBNull. Equal non-null
                 // values, such as two rows at 0, stay separate, so each row keeps its own figure.
-                if (obj1 == System.DBNull.Value && obj2 == System.DBNull.Value)
+                if (procento1 == System.DBNull.Value && procento2 == System.DBNull.Value)
                 {
                     e.Merge = true;
                 }

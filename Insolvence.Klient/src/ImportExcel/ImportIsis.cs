@@ -148,12 +148,12 @@ namespace Insolvence.Klient.ImportExcel
 					}
 
 					// spisová značka
-					object obj = PrvniList.Cells[Radky.SpisovaZnacka, 2].Value;
-					if (obj != null)
+					object hodnota = PrvniList.Cells[Radky.SpisovaZnacka, 2].Value;
+					if (hodnota != null)
 					{
 						// A case number cell with two numbers separated by ", " holds the debtor
 						// and the co-debtor; otherwise the whole text is the debtor's number.
-						Match m = Regex.Match(obj.ToString().Trim(), @"^(.*), (.*)$", RegexOptions.IgnoreCase);
+						Match m = Regex.Match(hodnota.ToString().Trim(), @"^(.*), (.*)$", RegexOptions.IgnoreCase);
 
 						if (m.Success && m.Groups.Count == 3)
 						{
@@ -162,7 +162,7 @@ namespace Insolvence.Klient.ImportExcel
 						}
 						else
 						{
-							spis.SpisovaZnacka = IRIS_Funkce.FormatovatSpisovouZnacku(obj.ToString().Trim(), true, false);
+							spis.SpisovaZnacka = IRIS_Funkce.FormatovatSpisovouZnacku(hodnota.ToString().Trim(), true, false);
 						}
 					}
 					else
@@ -172,29 +172,29 @@ namespace Insolvence.Klient.ImportExcel
 					}
 
 					// odměna IS
-					obj = PrvniList.Cells[Radky.OdmenaSpravce, PosledniSloupec].Value;
-					if (obj != null)
+					hodnota = PrvniList.Cells[Radky.OdmenaSpravce, PosledniSloupec].Value;
+					if (hodnota != null)
 					{
-						spis.OdmenaSpravce = Convert.ToDecimal(obj);
+						spis.OdmenaSpravce = Convert.ToDecimal(hodnota);
 					}
 
 					// záloha na odměnu
 
 					if (Radky.ZalohaNaOdmenu != null)
 					{
-						obj = PrvniList.Cells[(int)Radky.ZalohaNaOdmenu, SumSloupec].Value;
+						hodnota = PrvniList.Cells[(int)Radky.ZalohaNaOdmenu, SumSloupec].Value;
 						// Zero totals are not stored, leaving the property at its default.
-						if (obj != null && Convert.ToDecimal(obj) != 0)
+						if (hodnota != null && Convert.ToDecimal(hodnota) != 0)
 						{
-							spis.ZalohaNaOdmenu = Convert.ToDecimal(obj);
+							spis.ZalohaNaOdmenu = Convert.ToDecimal(hodnota);
 						}
 					}
 
 					// odměna
-					obj = PrvniList.Cells[Radky.OdmenaSpravce, SumSloupec].Value;
-					if (obj != null)
+					hodnota = PrvniList.Cells[Radky.OdmenaSpravce, SumSloupec].Value;
+					if (hodnota != null)
 					{
-						spis.OdmenaSpravceOdPocatku = Convert.ToDecimal(obj);
+						spis.OdmenaSpravceOdPocatku = Convert.ToDecimal(hodnota);
 					}
 
 					// dlužník
@@ -262,11 +262,11 @@ namespace Insolvence.Klient.ImportExcel
 			{
 				DluznikImport dluznik = new DluznikImport();
 
-				object obj = PrvniList.Cells[Radky.Dluznik, 2].Value;
-				if (obj != null)
+				object hodnota = PrvniList.Cells[Radky.Dluznik, 2].Value;
+				if (hodnota != null)
 				{
 					//Česká republika - Ministerstvo financí, Dlužník; Česká republika, Spoludlužník;
-					Match m = Regex.Match(obj.ToString().Trim(), @"^(.*, Česká republika) - (.*)$", RegexOptions.IgnoreCase);
+					Match m = Regex.Match(hodnota.ToString().Trim(), @"^(.*, Česká republika) - (.*)$", RegexOptions.IgnoreCase);
 					if (m.Success && m.Groups.Count == 3)
 					{
 						dluznik.Nazev = m.Groups[1].Value;
@@ -274,74 +274,74 @@ namespace Insolvence.Klient.ImportExcel
 					}
 					else
 					{
-						dluznik.Nazev = obj.ToString().Trim();
+						dluznik.Nazev = hodnota.ToString().Trim();
 					}
 				}
-				obj = PrvniList.Cells[Radky.Prijem, PosledniSloupec].Value;
-				if (obj != null)
+				hodnota = PrvniList.Cells[Radky.Prijem, PosledniSloupec].Value;
+				if (hodnota != null)
 				{
-					dluznik.Prijem = Convert.ToDecimal(obj);
+					dluznik.Prijem = Convert.ToDecimal(hodnota);
 				}
-				obj = PrvniList.Cells[Radky.VyzivovanychOsob, PosledniSloupec].Value;
-				if (obj != null)
+				hodnota = PrvniList.Cells[Radky.VyzivovanychOsob, PosledniSloupec].Value;
+				if (hodnota != null)
 				{
-					dluznik.PocetVyzivovanychOsob = Convert.ToInt32(obj);
+					dluznik.PocetVyzivovanychOsob = Convert.ToInt32(hodnota);
 				}
-				obj = PrvniList.Cells[Radky.Nepostizitelne, PosledniSloupec].Value;
-				if (obj != null)
+				hodnota = PrvniList.Cells[Radky.Nepostizitelne, PosledniSloupec].Value;
+				if (hodnota != null)
 				{
-					dluznik.NepostizitelnaCast = Convert.ToDecimal(obj);
+					dluznik.NepostizitelnaCast = Convert.ToDecimal(hodnota);
 				}
-				obj = PrvniList.Cells[Radky.Postizitelne, SumSloupec].Value;
-				if (obj != null && Convert.ToDecimal(obj) != 0)
+				hodnota = PrvniList.Cells[Radky.Postizitelne, SumSloupec].Value;
+				if (hodnota != null && Convert.ToDecimal(hodnota) != 0)
 				{
-					dluznik.Postizitelne = Convert.ToDecimal(obj);
+					dluznik.Postizitelne = Convert.ToDecimal(hodnota);
 				}
-				obj = PrvniList.Cells[Radky.MimoradnyPrijem, SumSloupec].Value;
-				if (obj != null && Convert.ToDecimal(obj) != 0)
+				hodnota = PrvniList.Cells[Radky.MimoradnyPrijem, SumSloupec].Value;
+				if (hodnota != null && Convert.ToDecimal(hodnota) != 0)
 				{
-					dluznik.MimoradnyPrijem = Convert.ToDecimal(obj);
+					dluznik.MimoradnyPrijem = Convert.ToDecimal(hodnota);
 				}
-				obj = PrvniList.Cells[Radky.DarovaciSmlouvy, SumSloupec].Value;
-				if (obj != null && Convert.ToDecimal(obj) != 0)
+				hodnota = PrvniList.Cells[Radky.DarovaciSmlouvy, SumSloupec].Value;
+				if (hodnota != null && Convert.ToDecimal(hodnota) != 0)
 				{
-					dluznik.DarovaciSmlouvy = Convert.ToDecimal(obj);
+					dluznik.DarovaciSmlouvy = Convert.ToDecimal(hodnota);
 				}
 				if (Radky.Vyzivne != null)
 				{
-					obj = PrvniList.Cells[(int)Radky.Vyzivne, PosledniSloupec].Value;
-					if (obj != null && Convert.ToDecimal(obj) > 0)
+					hodnota = PrvniList.Cells[(int)Radky.Vyzivne, PosledniSloupec].Value;
+					if (hodnota != null && Convert.ToDecimal(hodnota) > 0)
 					{
 						// aktuální výživné pokud není v seznamu
 						// je potřeba zachovat i dosavadní historii
 						if (!oddluzeni?.Vyzivne.Any() == true)
 						{
-							oddluzeni.Vyzivne.Add(new VyzivneImport() { Castka = Convert.ToDecimal(obj) });
+							oddluzeni.Vyzivne.Add(new VyzivneImport() { Castka = Convert.ToDecimal(hodnota) });
 						}
 					}
-					obj = PrvniList.Cells[(int)Radky.Vyzivne, SumSloupec].Value;
-					if (obj != null && Convert.ToDecimal(obj) != 0)
+					hodnota = PrvniList.Cells[(int)Radky.Vyzivne, SumSloupec].Value;
+					if (hodnota != null && Convert.ToDecimal(hodnota) != 0)
 					{
-						dluznik.VyzivneOdPocatku = Convert.ToDecimal(obj);
+						dluznik.VyzivneOdPocatku = Convert.ToDecimal(hodnota);
 					}
 				}
 				if (Radky.ZapodstatoveVydaje != null)
 				{
-					obj = PrvniList.Cells[(int)Radky.ZapodstatoveVydaje, PosledniSloupec].Value;
-					if (obj != null)
+					hodnota = PrvniList.Cells[(int)Radky.ZapodstatoveVydaje, PosledniSloupec].Value;
+					if (hodnota != null)
 					{
-						dluznik.ZapodstatoveVydaje = Convert.ToDecimal(obj);
+						dluznik.ZapodstatoveVydaje = Convert.ToDecimal(hodnota);
 					}
-					obj = PrvniList.Cells[(int)Radky.ZapodstatoveVydaje, SumSloupec].Value;
-					if (obj != null)
+					hodnota = PrvniList.Cells[(int)Radky.ZapodstatoveVydaje, SumSloupec].Value;
+					if (hodnota != null)
 					{
-						dluznik.ZapodstatoveVydajeSum = Convert.ToDecimal(obj);
+						dluznik.ZapodstatoveVydajeSum = Convert.ToDecimal(hodnota);
 					}
 				}
-				obj = PrvniList.Cells[Radky.KRozdeleni, PosledniSloupec].Value;
-				if (obj != null)
+				hodnota = PrvniList.Cells[Radky.KRozdeleni, PosledniSloupec].Value;
+				if (hodnota != null)
 				{
-					dluznik.KRozdeleni = Convert.ToDecimal(obj);
+					dluznik.KRozdeleni = Convert.ToDecimal(hodnota);
 				}
 
 				return dluznik;
@@ -360,12 +360,12 @@ namespace Insolvence.Klient.ImportExcel
 				// An empty bank account object is set when none exists yet, even when the cell is empty or unparsable.
 				if (veritel.BankovniSpojeni == null) { veritel.BankovniSpojeni = new BankovniSpojeniImport(); }
 
-				object obj = PrvniList.Cells[index, 18].Value;
-				if (obj == null) { return; }
+				object hodnota = PrvniList.Cells[index, 18].Value;
+				if (hodnota == null) { return; }
 
 				// Commas and line breaks are removed first; prefix, VS, KS and SS are optional
 				// groups, and an empty group is stored as null.
-				Match m = Regex.Match(obj.ToString().Replace(",", "").Replace("\r", "").Replace("\n", "").Trim(), @"((\d{1,6})-)?(\d{2,10})\/(\d{4}) \(.*\)( VS:(\d{1,10}))?( KS:(\d{1,4}))?( SS:(\d{1,10}))?");
+				Match m = Regex.Match(hodnota.ToString().Replace(",", "").Replace("\r", "").Replace("\n", "").Trim(), @"((\d{1,6})-)?(\d{2,10})\/(\d{4}) \(.*\)( VS:(\d{1,10}))?( KS:(\d{1,4}))?( SS:(\d{1,10}))?");
 
 				if (m.Success)
 				{
@@ -390,16 +390,16 @@ namespace Insolvence.Klient.ImportExcel
 				// pořadí a název věřitele
 				int poradi = 0;
 				string nazev = string.Empty;
-				object obj = PrvniList.Cells[i, 1].Value;
-				if (obj != null)
+				object hodnota = PrvniList.Cells[i, 1].Value;
+				if (hodnota != null)
 				{
 					try // 4 - 12 - DIALOG BANK AS
 					{
 						// Expects "index - order - name"; the split is limited to 3 parts so
 						// hyphens inside the name stay, e.g. "4 - 12 - DIALOG BANK AS" gives order
 						// 12 and name "DIALOG BANK AS".
-						nazev = obj.ToString().Trim().Split(new char[] { '-' }, 3, StringSplitOptions.RemoveEmptyEntries)[2].Trim();
-						poradi = Convert.ToInt32(obj.ToString().Trim().Split(new char[] { '-' }, 3, StringSplitOptions.RemoveEmptyEntries)[1].Trim());
+						nazev = hodnota.ToString().Trim().Split(new char[] { '-' }, 3, StringSplitOptions.RemoveEmptyEntries)[2].Trim();
+						poradi = Convert.ToInt32(hodnota.ToString().Trim().Split(new char[] { '-' }, 3, StringSplitOptions.RemoveEmptyEntries)[1].Trim());
 					}
 					catch
 					{
@@ -420,10 +420,10 @@ namespace Insolvence.Klient.ImportExcel
 				}
 
 				bool depozit = false;
-				obj = PrvniList.Cells[i, 2].Value;
-				if (obj != null)
+				hodnota = PrvniList.Cells[i, 2].Value;
+				if (hodnota != null)
 				{
-					if (obj.ToString().Trim().ToLowerInvariant() == "ne")
+					if (hodnota.ToString().Trim().ToLowerInvariant() == "ne")
 					{
 						depozit = false;
 					}
@@ -437,10 +437,10 @@ namespace Insolvence.Klient.ImportExcel
 					Msg.Varovani(string.Format("Nepodařilo se zjistit, zda má věřitel {0} depozit.", v.Nazev));
 				}
 
-				obj = PrvniList.Cells[i, 3].Value;
-				if (obj != null)
+				hodnota = PrvniList.Cells[i, 3].Value;
+				if (hodnota != null)
 				{
-					decimal naklad = Convert.ToDecimal(obj);
+					decimal naklad = Convert.ToDecimal(hodnota);
 					v.NarokCelkem += naklad;
 					if (depozit)
 					{
@@ -456,12 +456,12 @@ namespace Insolvence.Klient.ImportExcel
 					Msg.Varovani(string.Format("Nepodařilo se načíst informace o pohledávce věřitele {0}.", v.Nazev));
 				}
 
-				obj = PrvniList.Cells[i, 4].Value; // A 37.47 WP, a.s. 0.10%
-				if (obj != null)
+				hodnota = PrvniList.Cells[i, 4].Value; // A 37.47 WP, a.s. 0.10%
+				if (hodnota != null)
 				{
 					// The percent sign is removed and the comma turned into a dot, parsed with the
 					// invariant culture; "0,10%" and "0.10%" become 0.10.
-					decimal podil = decimal.Parse(obj.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture);
+					decimal podil = decimal.Parse(hodnota.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture);
 					// The deposit share is the share of the creditor's deposit rows divided by the
 					// creditor's total share, recomputed on every row, e.g. 0.10 then a deposit
 					// 0.30 gives 0.30 / 0.40 = 0.75.
@@ -471,10 +471,10 @@ namespace Insolvence.Klient.ImportExcel
 				{
 					Msg.Varovani(string.Format("Nepodařilo se načíst informace o podílu věřitele {0}.", v.Nazev));
 				}
-				obj = PrvniList.Cells[i, 17].Value;
-				if (obj != null)
+				hodnota = PrvniList.Cells[i, 17].Value;
+				if (hodnota != null)
 				{
-					decimal splaceno = Convert.ToDecimal(obj);
+					decimal splaceno = Convert.ToDecimal(hodnota);
 
 					// A deposit row with no deposit share or claim yet is taken as paid at the
 					// start and unpaid, not as a deposit repayment.
@@ -512,23 +512,23 @@ namespace Insolvence.Klient.ImportExcel
 		{
 			try
 			{
-				object obj = PrvniList.Cells[Radky.ZacatekRok, PosledniSloupec].Value;
-				object obj2 = PrvniList.Cells[Radky.ZacatekMesic, PosledniSloupec].Value;
-				if (obj != null && obj2 != null)
+				object hodnota = PrvniList.Cells[Radky.ZacatekRok, PosledniSloupec].Value;
+				object hodnotaMesic = PrvniList.Cells[Radky.ZacatekMesic, PosledniSloupec].Value;
+				if (hodnota != null && hodnotaMesic != null)
 				{
 					// The year and month in the sheet mark the last recorded month, so relief
 					// starts on the first day of the following month.
-					Spis.PocatekOddluzeni = new DateTime(Convert.ToInt32(obj), Convert.ToInt32(obj2), 1).AddMonths(1);
+					Spis.PocatekOddluzeni = new DateTime(Convert.ToInt32(hodnota), Convert.ToInt32(hodnotaMesic), 1).AddMonths(1);
 				}
 
 				for (int i2 = 20, rows = PrvniList.Dimension.End.Row + 1; i2 <= rows; i2++)
 				{
-					obj = PrvniList.Cells[i2, 1].Value;
-					if (obj != null && obj.ToString().Trim() == "Měsíc oddlužení")
+					hodnota = PrvniList.Cells[i2, 1].Value;
+					if (hodnota != null && hodnota.ToString().Trim() == "Měsíc oddlužení")
 					{
-						obj = PrvniList.Cells[i2, PosledniSloupec].Value;
+						hodnota = PrvniList.Cells[i2, PosledniSloupec].Value;
 
-						if (obj == null)
+						if (hodnota == null)
 						{
 							break;
 						}
@@ -536,7 +536,7 @@ namespace Insolvence.Klient.ImportExcel
 						// Drops the last character of the cell, such as a trailing dot, before
 						// reading the month number; the next month is the first one to continue
 						// in.
-						int lastMonth = Convert.ToInt32(obj.ToString().Trim().Remove(obj.ToString().Trim().Length - 1));
+						int lastMonth = Convert.ToInt32(hodnota.ToString().Trim().Remove(hodnota.ToString().Trim().Length - 1));
 
 						Spis.PoradiPrvnihoMesice = lastMonth + 1;
 

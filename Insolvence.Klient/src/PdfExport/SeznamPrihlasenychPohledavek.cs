@@ -759,7 +759,7 @@ namespace Insolvence.Klient.PdfExport
                 + " INNER JOIN tbl_prihlaska pr ON pr.id_rizeni = ptd.id_rizeni AND ptd.poradi_prihlasky = pr.poradi_prihlasky"
                 + " WHERE id_prihlaska=@IdPrihlaska AND ptd.poradi_prihlasky = @PoradiPrihlasky";
 
-            object obj = DB.ExecuteScalarStatic(dalsiOkolnosti, new DBParametry()
+            object ulozeneOkolnosti = DB.ExecuteScalarStatic(dalsiOkolnosti, new DBParametry()
             {
                 {"@IdPrihlaska", pohledavka.IdPrihlaska},
                 { "@PoradiPrihlasky", pohledavka.Prihlaska.PoradiPrihlasky }
@@ -768,9 +768,9 @@ namespace Insolvence.Klient.PdfExport
             string komentar = string.Empty;
             // If no print detail row exists, or its value is empty in the database, the comment
             // starts empty.
-            if (obj != null && obj != DBNull.Value)
+            if (ulozeneOkolnosti != null && ulozeneOkolnosti != DBNull.Value)
             {
-                komentar = Convert.ToString(obj);
+                komentar = Convert.ToString(ulozeneOkolnosti);
             }
 
             foreach (var poprenyVeritel in popreniJinymiVeriteli.Where(p => p.IdPohledavky == pohledavka.IdPohledavka).Where(p => p.PopiraPoradi || p.PopiraPravost || p.PopiraVysi).ToList())

@@ -1435,12 +1435,12 @@ namespace Insolvence.Klient.Prihlasky
         private void grvPohledavky_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             miNapsatDZVeriteli.Visible = true;
-            object obj = grvPohledavky.GetFocusedRowCellValue(colIdVeritele);
-            if (obj != null && obj != DBNull.Value)
+            object idVeritele = grvPohledavky.GetFocusedRowCellValue(colIdVeritele);
+            if (idVeritele != null && idVeritele != DBNull.Value)
             {
                 // The creditor is loaded from the database every time the menu opens, so the item
                 // reflects the current data box.
-                miNapsatDZVeriteli.Enabled = (EVeritel.Nacist((int)obj).PrimarniSchranka != null);
+                miNapsatDZVeriteli.Enabled = (EVeritel.Nacist((int)idVeritele).PrimarniSchranka != null);
             }
             else
             {
