@@ -41,7 +41,7 @@ namespace Insolvence.Klient.View
                     {
                         if (prednostniPlatby.Platba.TypPlatby.Id == ETypPravidelnePlatby.ETypPrednostniPlatby.OdmenaZaPrihlasky)
                         {
-                            prednostniPlatby.BlokovatProRozpocet = true; // Pro splátkový kalendař je potřeba odmenu poslat, viz Novela 2024 a oskar #4091751
+                            prednostniPlatby.BlokovatProRozpocet = true; // Pro splátkový kalendař je potřeba odmenu poslat, viz Novela 2024
                         }
                     }
 
