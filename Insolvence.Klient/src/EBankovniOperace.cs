@@ -246,8 +246,7 @@ namespace Insolvence.Klient
         {
             string query = "SELECT " + NAZVY_SLOUPCU + " FROM [tbl_bankovni_operace]";
             Func<SqlDataReader, EBankovniOperace> parseRow = ParseRow;
-            var items = DB.ExecuteAndParseReaderStatic(query, parseRow);
-            return items;
+            return DB.ExecuteAndParseReaderStatic(query, parseRow);
         }
 
         /// <summary>
@@ -272,8 +271,7 @@ namespace Insolvence.Klient
             @params.Add("@KS", spojeni.KS.NullOrValue());
             @params.Add("@SS", spojeni.SS.NullOrValue());
 
-            var items = DB.ExecuteAndParseReaderStatic(query, parseRow, @params);
-            return items;
+            return DB.ExecuteAndParseReaderStatic(query, parseRow, @params);
         }
 
         /// <summary>

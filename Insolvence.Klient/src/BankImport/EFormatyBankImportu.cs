@@ -157,8 +157,7 @@ namespace Insolvence.Klient.BankImport
                              orderByString;
 
             var metoda = new Func<System.Data.SqlClient.SqlDataReader, EFormatyBankImportu>(ParseRow);
-            var finalniList = DB.ExecuteAndParseReaderStatic(select, metoda, parametry);
-            return finalniList;
+            return DB.ExecuteAndParseReaderStatic(select, metoda, parametry);
         }
 
         internal static List<EFormatyBankImportu> NacistVse()
@@ -167,8 +166,7 @@ namespace Insolvence.Klient.BankImport
 
 
             var metoda = new Func<System.Data.SqlClient.SqlDataReader, EFormatyBankImportu>(ParseRow);
-            var finalniList = DB.ExecuteAndParseReaderStatic(select, metoda);
-            return finalniList;
+            return DB.ExecuteAndParseReaderStatic(select, metoda);
         }
 
         internal static EFormatyBankImportu Nacist(int id)
@@ -192,8 +190,7 @@ namespace Insolvence.Klient.BankImport
         {
             return await Task.Factory.StartNew(() =>
             {
-                var radek = NacistRozsirene(whereParams, includes, orderBy);
-                return radek;
+                return NacistRozsirene(whereParams, includes, orderBy);
             });
         }
 
@@ -203,8 +200,7 @@ namespace Insolvence.Klient.BankImport
         {
             return await Task.Factory.StartNew(() =>
             {
-                var radek = NacistVse();
-                return radek;
+                return NacistVse();
             });
         }
 
@@ -212,8 +208,7 @@ namespace Insolvence.Klient.BankImport
         {
             return await Task.Factory.StartNew(() =>
             {
-                var radek = Nacist(id);
-                return radek;
+                return Nacist(id);
             });
         }
 

@@ -236,8 +236,7 @@ namespace Insolvence.Klient.BankImport
             // Columns always come from NAZVY_SLOUPCU, because ParseRow reads every column by name
             // and fails if one is missing from the SELECT.
             string query = string.Format("SELECT {0} FROM atbl_platebni_prikazy {1} {2}", EPlatebniPrikaz.NAZVY_SLOUPCU, whereQuery, orderQuery);
-            var pokus = DB.ExecuteAndParseReaderStatic(query, ParseRow, @params);
-            return pokus;
+            return DB.ExecuteAndParseReaderStatic(query, ParseRow, @params);
         }
         
         internal static List<EPlatebniPrikaz> NacistVse()

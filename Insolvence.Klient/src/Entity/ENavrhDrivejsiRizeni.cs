@@ -164,8 +164,7 @@ namespace Insolvence.Klient.Entity
             Func<SqlDataReader, ENavrhDrivejsiRizeni> typ = ParseRow;
             DBParametry parametry = new DBParametry();
             parametry.Add("@idNavrh", idNavrh);
-            var vysledek = DB.ExecuteAndParseReaderStatic(query, typ, parametry);
-            return vysledek;
+            return DB.ExecuteAndParseReaderStatic(query, typ, parametry);
         }
 
         public static ENavrhDrivejsiRizeni Nacist(int id)

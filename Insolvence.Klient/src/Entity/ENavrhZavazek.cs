@@ -127,8 +127,7 @@ namespace Insolvence.Klient.Entity
             DBParametry parametry = new DBParametry();
             parametry.Add("@idNavrh", idNavrh);
             parametry.Add("@zahranicni", zahranicni);
-            var vysledek = DB.ExecuteAndParseReaderStatic(query, typ, parametry);
-            return vysledek;
+            return DB.ExecuteAndParseReaderStatic(query, typ, parametry);
         }
 
         public static ENavrhZavazek Vytvorit(int idNavrh, int idVeritel, string duvodVzniku, DateTime? datumSplatnosti, decimal? vyseZavazku, bool zahranicni)

@@ -515,8 +515,7 @@ namespace Insolvence.Klient.PdfExport
 
         private static Celkem VyplnitCelkem(IEnumerable<EPohledavka> pohledavky, ETypPohledavek typ)
         {
-            Celkem cel = new Celkem();
-            return cel;
+            return new Celkem();
         }
 
         /// <summary>

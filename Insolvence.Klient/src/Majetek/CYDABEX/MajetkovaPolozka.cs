@@ -1136,8 +1136,7 @@ namespace Insolvence.Klient.Majetek.CYDABEX
 
             // Only the basic fields are sent when an item is created; attributes, visibility and
             // the draft flag travel in UlozitPolozku.
-            var vysledek = sluzba.VytvoritPolozku(idSpisu, Nazev, ZobrazovatOd, ZobrazovatDo, Cena, IdKategorie, IdKraj, Popis, JednoradkovyPopis);
-            return vysledek;
+            return sluzba.VytvoritPolozku(idSpisu, Nazev, ZobrazovatOd, ZobrazovatDo, Cena, IdKategorie, IdKraj, Popis, JednoradkovyPopis);
         }
 
         /// <summary>
