@@ -1106,8 +1106,8 @@ namespace Insolvence.Klient
 
                 if (prichoziPlatba.VyplatyDepozitu != null)
                 {
-                    EVyplatyDepozitu temp3 = oddluzeniPuvodni.VyplatyDepozitu.FirstOrDefault((EVyplatyDepozitu v) => v.IdOddluzeni == prichoziPlatba.IdOddluzeni && v.IdMesice == prichoziPlatba.VyplatyDepozitu.IdMesice && v.Castka == prichoziPlatba.VyplatyDepozitu.Castka && v.DruhOperace == prichoziPlatba.VyplatyDepozitu.DruhOperace);
-                    prichoziPlatba.IdVyplatyDepozitu = temp3.Id;
+                    EVyplatyDepozitu vyplataDepozitu = oddluzeniPuvodni.VyplatyDepozitu.FirstOrDefault((EVyplatyDepozitu v) => v.IdOddluzeni == prichoziPlatba.IdOddluzeni && v.IdMesice == prichoziPlatba.VyplatyDepozitu.IdMesice && v.Castka == prichoziPlatba.VyplatyDepozitu.Castka && v.DruhOperace == prichoziPlatba.VyplatyDepozitu.DruhOperace);
+                    prichoziPlatba.IdVyplatyDepozitu = vyplataDepozitu.Id;
                 }
 
                 prichoziPlatba.Id = prichoziPlatba.Vytvorit(dbcl).Id;

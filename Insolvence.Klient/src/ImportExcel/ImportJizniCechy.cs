@@ -58,7 +58,7 @@ namespace Insolvence.Klient.ImportExcel
                     // Reset on every import because the static field keeps the value from the
                     // previous file.
                     PosledniSloupec = 18;
-                    object temp0 = null;
+                    object predchoziRadek10 = null;
                     // Picks the column holding the current figures. The scan covers columns 7 to
                     // 18 and stops at the first column where row 10 is filled and row 17 is 0. If
                     // the column before it had row 10 filled, that earlier column is used.
@@ -66,12 +66,12 @@ namespace Insolvence.Klient.ImportExcel
                     // result is 9. If no column qualifies, it stays 18.
                     for (int i = 7; i <= 18; i++)
                     {
-                        object temp2 = PrvniList.Cells[10, i].Value;
-                        object temp3 = PrvniList.Cells[17, i].Value;
-                        if (temp2 != null &&
-                            temp3 != null && Convert.ToInt32(temp3) == 0)
+                        object radek10 = PrvniList.Cells[10, i].Value;
+                        object radek17 = PrvniList.Cells[17, i].Value;
+                        if (radek10 != null &&
+                            radek17 != null && Convert.ToInt32(radek17) == 0)
                         {
-                            if (temp0 != null)
+                            if (predchoziRadek10 != null)
                             {
                                 PosledniSloupec = i - 1;
                                 break;
@@ -79,7 +79,7 @@ namespace Insolvence.Klient.ImportExcel
                             PosledniSloupec = i;
                             break;
                         }
-                        temp0 = temp2;
+                        predchoziRadek10 = radek10;
                     }
 
                     object temp = PrvniList.Cells[5, 2].Value;
@@ -116,8 +116,8 @@ namespace Insolvence.Klient.ImportExcel
                     // begin on the next row.
                     for (int i = 5, j = PrvniList.Dimension.End.Row + 1; i <= j; i++)
                     {
-                        object temp4 = PrvniList.Cells[i, 2].Value;
-                        if (temp4 != null && temp4.ToString().Trim().ToLowerInvariant() == "věřitel")
+                        object hodnota = PrvniList.Cells[i, 2].Value;
+                        if (hodnota != null && hodnota.ToString().Trim().ToLowerInvariant() == "věřitel")
                         {
                             veritelA = i + 1;
                             break;
@@ -132,9 +132,9 @@ namespace Insolvence.Klient.ImportExcel
 
                     for (int i = veritelA, j = PrvniList.Dimension.End.Row + 1; i <= j; i++)
                     {
-                        object temp3 = PrvniList.Cells[i, 2].Value;
+                        object hodnota = PrvniList.Cells[i, 2].Value;
                         // Creditor rows end at an empty cell or a "celkem" row in column 2.
-                        if (temp3 == null || temp3.ToString().Trim().ToLowerInvariant() == "celkem") { break; }
+                        if (hodnota == null || hodnota.ToString().Trim().ToLowerInvariant() == "celkem") { break; }
 
                         VeritelImport v = NactiVeritele(i);
                         if (v != null)
@@ -211,13 +211,13 @@ namespace Insolvence.Klient.ImportExcel
             {
                 veritel.BankovniSpojeni = new BankovniSpojeniImport();
 
-                object temp2 = PrvniList.Cells[index, 22].Value;
-                if (temp2 != null)
+                object ucet = PrvniList.Cells[index, 22].Value;
+                if (ucet != null)
                 {
                     // Accepts an optional prefix, a hyphen, a number, a slash and a four-digit
                     // bank code. Example: "19-123/0100" gives prefix 19, account 123 and code
                     // 0100. Text that does not match leaves an empty account object.
-                    Match bankaMatch = Regex.Match(temp2.ToString().Trim(), @"((\d*)-)?(\d*)/(\d{4})");
+                    Match bankaMatch = Regex.Match(ucet.ToString().Trim(), @"((\d*)-)?(\d*)/(\d{4})");
                     if (bankaMatch.Success && bankaMatch.Groups.Count == 5)
                     {
                         veritel.BankovniSpojeni.Predcisli = bankaMatch.Groups[2].Value;
@@ -226,10 +226,10 @@ namespace Insolvence.Klient.ImportExcel
                     }
                 }
 
-                object temp3 = PrvniList.Cells[index, 23].Value;
-                if (temp3 != null)
+                object vs = PrvniList.Cells[index, 23].Value;
+                if (vs != null)
                 {
-                    veritel.BankovniSpojeni.VS = temp3.ToString().Trim();
+                    veritel.BankovniSpojeni.VS = vs.ToString().Trim();
                 }
             }
             catch (Exception)
@@ -265,17 +265,17 @@ namespace Insolvence.Klient.ImportExcel
                     Spis.Veritele.Add(v);
                 }
 
-                object temp2 = PrvniList.Cells[i, 2].Value;
-                if (temp2 != null)
+                object nazev = PrvniList.Cells[i, 2].Value;
+                if (nazev != null)
                 {
-                    v.Nazev = temp2.ToString().Trim();
+                    v.Nazev = nazev.ToString().Trim();
                 }
 
                 bool depozit = false;
-                object temp5 = PrvniList.Cells[i, 24].Value;
-                if (temp5 != null)
+                object hodnotaDepozit = PrvniList.Cells[i, 24].Value;
+                if (hodnotaDepozit != null)
                 {
-                    if (temp5.ToString().Trim().ToLowerInvariant() == "ano")
+                    if (hodnotaDepozit.ToString().Trim().ToLowerInvariant() == "ano")
                     {
                         depozit = true;
                     }
@@ -285,12 +285,12 @@ namespace Insolvence.Klient.ImportExcel
                     }
                 }
 
-                object temp3 = PrvniList.Cells[i, 5].Value;
-                if (temp3 != null)
+                object hodnota = PrvniList.Cells[i, 5].Value;
+                if (hodnota != null)
                 {
                     // The total always grows, but the deposit and payout amounts are replaced, so
                     // each keeps only the last matching row.
-                    decimal narok = Convert.ToDecimal(temp3);
+                    decimal narok = Convert.ToDecimal(hodnota);
                     v.NarokCelkem += narok;
                     if (depozit)
                     {
@@ -306,12 +306,12 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Varovani(String.Format("Nepodařilo se načíst informace o pohledávce věřitele {0}.", v.Nazev));
                 }
 
-                temp3 = PrvniList.Cells[i, 6].Value;
-                if (temp3 != null)
+                hodnota = PrvniList.Cells[i, 6].Value;
+                if (hodnota != null)
                 {
                     // The "%" is removed and ',' becomes '.' before parsing with the invariant
                     // culture. Example: "12,5 %" becomes 0.125.
-                    decimal podil = decimal.Parse(temp3.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture) / 100;
+                    decimal podil = decimal.Parse(hodnota.ToString().Replace(Convert.ToString('%'), "").Replace(',', '.').Trim(), System.Globalization.CultureInfo.InvariantCulture) / 100;
                     if (depozit)
                     {
                         // The deposit share is the fraction of the running total share. This must
@@ -330,10 +330,10 @@ namespace Insolvence.Klient.ImportExcel
                     Msg.Varovani(String.Format("Nepodařilo se načíst informace o podílu věřitele {0}.", v.Nazev));
                 }
 
-                temp3 = PrvniList.Cells[i, 21].Value;
-                if (temp3 != null)
+                hodnota = PrvniList.Cells[i, 21].Value;
+                if (hodnota != null)
                 {
-                    decimal splaceno = Convert.ToDecimal(temp3);
+                    decimal splaceno = Convert.ToDecimal(hodnota);
                     if (depozit)
                     {
                         v.SplacenoDepozit = splaceno;
@@ -366,12 +366,12 @@ namespace Insolvence.Klient.ImportExcel
                 // The year comes from cell H7 and the month from row 9 of the chosen column. The
                 // period starts on the first day of the following month. Example: month 11 gives
                 // the first of December of that year.
-                object temp0 = PrvniList.Cells[7, 8].Value;
-                object temp2 = PrvniList.Cells[9, PosledniSloupec].Value;
-                if (temp0 != null && temp2 != null)
+                object hodnotaRok = PrvniList.Cells[7, 8].Value;
+                object mesic = PrvniList.Cells[9, PosledniSloupec].Value;
+                if (hodnotaRok != null && mesic != null)
                 {
-                    DateTime datum = DateTime.Parse(Convert.ToString(temp0));
-                    datum = new DateTime(datum.Year, Convert.ToInt32(temp2), 1);
+                    DateTime datum = DateTime.Parse(Convert.ToString(hodnotaRok));
+                    datum = new DateTime(datum.Year, Convert.ToInt32(mesic), 1);
                     Spis.PocatekOddluzeni = datum.AddMonths(1);
                 }
 
