@@ -250,14 +250,14 @@ namespace Insolvence.Klient
                 // the first two columns and leaves ZpravaProPrikazce plain.
                 if ((row.metody_hledani & 64) == 64)
                 {
-                    e.DisplayText = string.Format("[{0}]", (object)e.CellValue);
+                    e.DisplayText = string.Format("[{0}]", e.CellValue);
                 }
             }
             else if (e.Column.FieldName == "zprava_pro_prijemce")
             {
                 if ((row.metody_hledani & 128) == 128)
                 {
-                    e.DisplayText = string.Format("[{0}]", (object)e.CellValue);
+                    e.DisplayText = string.Format("[{0}]", e.CellValue);
                 }
             }
             else
@@ -265,7 +265,7 @@ namespace Insolvence.Klient
                 // Every other column keeps its default display text.
                 if (!(e.Column.FieldName == "zprava_pro_prikazce") || (row.metody_hledani & 256) != 256)
                     return;
-                e.DisplayText = string.Format("[{0}]", (object)e.CellValue);
+                e.DisplayText = string.Format("[{0}]", e.CellValue);
             }
         }
 

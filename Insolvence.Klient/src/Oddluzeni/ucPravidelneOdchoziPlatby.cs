@@ -33,7 +33,7 @@ public partial class ucPravidelneOdchoziPlatby : Obecne.GUI.Grid.ucGridBase
 
     private void btnUpravPravidOdchoziPlatby_Click(object sender, EventArgs e)
     {
-        using (var f = new faPravidelnePlatby((ESpis)(object)Spis, _detailRizeni.IdOddluzeni))
+        using (var f = new faPravidelnePlatby((ESpis)Spis, _detailRizeni.IdOddluzeni))
             if (f != null && !f.IsDisposed)
                 f.ShowDialog();
         // Reload after the dialog closes so edits made in it show in the grid.

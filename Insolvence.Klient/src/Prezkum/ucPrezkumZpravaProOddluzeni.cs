@@ -434,7 +434,7 @@ namespace Insolvence.Klient.Prezkum
       Zmeneno = true;
       // The event args are cast to ChangingEventArgs to read the proposed value; an empty or
       // DBNull choice leaves the controls untouched.
-      var value = ((ChangingEventArgs)(object)e).NewValue;
+      var value = ((ChangingEventArgs)e).NewValue;
       if (value == null || value == DBNull.Value)
         return;
 
