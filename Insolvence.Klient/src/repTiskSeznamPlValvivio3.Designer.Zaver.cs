@@ -8,8 +8,8 @@ namespace Insolvence.Klient
         [global::System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponentPart5()
         {
-            DevExpress.XtraReports.UI.XRSummary m = new DevExpress.XtraReports.UI.XRSummary();
-            DevExpress.XtraReports.UI.XRSummary n = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary souhrnPrezkumNepopira = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary souhrnPrezkumBezPrava = new DevExpress.XtraReports.UI.XRSummary();
             this.XrLabel12.BorderColor = System.Drawing.Color.Black;
             this.XrLabel12.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.XrLabel12.BorderWidth = 2F;
@@ -29,9 +29,9 @@ namespace Insolvence.Klient
             this.XrLabel12.StylePriority.UseFont = false;
             this.XrLabel12.StylePriority.UseForeColor = false;
             this.XrLabel12.StylePriority.UseTextAlignment = false;
-            m.FormatString = "{0:c2}";
-            m.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
-            this.XrLabel12.Summary = m;
+            souhrnPrezkumNepopira.FormatString = "{0:c2}";
+            souhrnPrezkumNepopira.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            this.XrLabel12.Summary = souhrnPrezkumNepopira;
             this.XrLabel12.Text = "XrLabel12";
             this.XrLabel12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.XrLabel33.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
@@ -45,10 +45,10 @@ namespace Insolvence.Klient
             this.XrLabel33.StyleName = "DataField";
             this.XrLabel33.StylePriority.UseFont = false;
             this.XrLabel33.StylePriority.UseTextAlignment = false;
-            n.FormatString = "{0:c2}";
-            n.IgnoreNullValues = true;
-            n.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
-            this.XrLabel33.Summary = n;
+            souhrnPrezkumBezPrava.FormatString = "{0:c2}";
+            souhrnPrezkumBezPrava.IgnoreNullValues = true;
+            souhrnPrezkumBezPrava.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            this.XrLabel33.Summary = souhrnPrezkumBezPrava;
             this.XrLabel33.Text = "XrLabel33";
             this.XrLabel33.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.XrLabel19.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
