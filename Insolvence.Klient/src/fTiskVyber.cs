@@ -537,7 +537,7 @@ namespace Insolvence.Klient
                                 saveFile;
                             SestavaAkce(reps3, nahled, tisknout, PDF);
                             break;
-                        //#1816 - Mestsky soud v Brne
+                        //Mestsky soud v Brne
                         case EStylSpisu.VzorValvivio:
                             repTiskSeznamPlValvivio repplb = new repTiskSeznamPlValvivio(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             repplb.DataSource = (dsTisk)NactiData();
@@ -572,7 +572,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repplb3, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Mestsky soud v Praze
+                        //Mestsky soud v Praze
                         case EStylSpisu.VzorPrahaMS2:
                             repTiskSeznamMSPH3 repmsph = new repTiskSeznamMSPH3(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             repmsph.DataSource = (dsTisk)NactiData();
@@ -584,7 +584,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repmsph, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Krajsky soud Ostrava - nahrávám
+                        //Krajsky soud Ostrava - nahrávám
                         case EStylSpisu.VzorOstrava2:
                             repTiskSeznamKSOS2_upraveny repksos2 = new repTiskSeznamKSOS2_upraveny(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             repksos2.DataSource = (dsTisk)NactiData();
@@ -596,7 +596,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repksos2, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Plzen - tabulkovy
+                        //Plzen - tabulkovy
                         case EStylSpisu.VzorPlzen:
                             // The third argument selects the plain (false) or adjusted (true)
                             // Plzeň list, since both lists share one report class.
@@ -607,7 +607,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repplzen, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Celostránkový 2014
+                        //Celostránkový 2014
                         case EStylSpisu.Celostrankovy2014:
                             // This layout has its own table adapter instead of NactiData. It needs
                             // m_filtr.id_rizeni and therefore fails without a proceeding. It also
@@ -624,7 +624,7 @@ namespace Insolvence.Klient
                             }
                             SestavaAkce(repsp, nahled, tisknout, PDF);
                             break;
-                        //#1816 - Valvivio4
+                        //Valvivio4
                         case EStylSpisu.VzorValvivio4:
                             repTiskSeznamPlValvivio4 repplb4 = new repTiskSeznamPlValvivio4(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             repplb4.DataSource = (dsTisk)NactiData();
@@ -658,7 +658,7 @@ namespace Insolvence.Klient
                             SestavaAkce(rep, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Mestsky soud v Praze - nahrávám
+                        //Mestsky soud v Praze - nahrávám
                         case EStylSpisu.VzorPraha:
                             repTiskSeznamMSPH_upraveny reps = new repTiskSeznamMSPH_upraveny(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             reps.DataSource = (dsTisk)NactiData();
@@ -691,7 +691,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repss, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - tabulkova upravena detailni
+                        //tabulkova upravena detailni
                         case EStylSpisu.TabulkaDetailni:
                             repTiskSeznamTabDetail_upraveny reps1 = new repTiskSeznamTabDetail_upraveny(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             reps1.DataSource = (dsTisk)NactiData();
@@ -780,7 +780,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repplb3, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Mestsky soud v Praze - nahrávám
+                        //Mestsky soud v Praze - nahrávám
                         case EStylSpisu.VzorPrahaMS2:
                             repTiskSeznamMSPH3_upraveny repmsph = new repTiskSeznamMSPH3_upraveny(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             repmsph.DataSource = (dsTisk)NactiData();
@@ -792,7 +792,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repmsph, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Krajsky soud Ostrava - nahrávám
+                        //Krajsky soud Ostrava - nahrávám
                         case EStylSpisu.VzorOstrava2:
                             repTiskSeznamKSOS2_upraveny repksos2 = new repTiskSeznamKSOS2_upraveny(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked);
                             repksos2.DataSource = (dsTisk)NactiData();
@@ -804,7 +804,7 @@ namespace Insolvence.Klient
                             SestavaAkce(repksos2, nahled, tisknout, PDF);
                             break;
 
-                        //#1816 - Plzen - tabulkovy - upraveny
+                        //Plzen - tabulkovy - upraveny
                         case EStylSpisu.VzorPlzen:
                             repTiskSeznamPlzen repplzen = new repTiskSeznamPlzen(chkTisknoutPodpis.Checked, chkTisknoutJmenoSoudce.Checked,true);
                             repplzen.DataSource = (dsTisk)NactiData();
