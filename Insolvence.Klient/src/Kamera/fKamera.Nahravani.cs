@@ -652,7 +652,7 @@ namespace Insolvence.Klient.Kamera
               $"Uložení nahrávky do Souborového úložiště však bylo odloženo na později.", "Nahrát do Souborového úložiště") == DialogResult.Yes)
             {
               // Throws if the third part is not a number; the general catch below then reports it.
-              var idl = int.Parse(parts[2]);
+              var idKontrolnihoSouctu = int.Parse(parts[2]);
               long idSoubor;
               // ReadWrite sharing lets the upload open a file that is still open elsewhere, for
               // example in a player.
@@ -660,7 +660,7 @@ namespace Insolvence.Klient.Kamera
               {
                 idSoubor = Uloziste.VideoPrezkum.VytvoritAsync("nahrávka se ukládá do Souborového úložiště.", fs, $"{nazevPodani}{soubor.Extension}",
                   DateTime.Now, new List<EStitekSystemovy> { stitek },
-                  idRizeni: _idSpis, idProvazanehoObjektu: idl, typProvazanehoObjektu: ETypProvazanehoObjektuIRIS.KontrolniSoucet);
+                  idRizeni: _idSpis, idProvazanehoObjektu: idKontrolnihoSouctu, typProvazanehoObjektu: ETypProvazanehoObjektuIRIS.KontrolniSoucet);
               }
               // Moving the file out of the working folder stops it being offered again on the next
               // start.
