@@ -25,11 +25,11 @@ namespace Insolvence.Klient.Prezkum
 
             // Convert.ToInt32 accepts the boxed value whatever its numeric type; a value outside
             // the enum falls through every branch below and only resets validation.
-            EVyseUrceni noveCiselko = (EVyseUrceni)Convert.ToInt32(noveCislo);
+            EVyseUrceni volba = (EVyseUrceni)Convert.ToInt32(noveCislo);
 
             // Each choice clears the model value of the field it disables, so a hidden amount or
             // text never stays in the report.
-            if (noveCiselko == EVyseUrceni.Nevyplneno)
+            if (volba == EVyseUrceni.Nevyplneno)
             {
                 zprava.SplatkuStanovitVeVysiSpoludluznik = null;
                 ceSplatkuStanovitVeVysiSpoludluznik.Enabled = false;
@@ -40,7 +40,7 @@ namespace Insolvence.Klient.Prezkum
                 lblZpusobUrceniSpoludluznik.Enabled = false;
                 uctxtZpusobUrceniSpoludluznik.Enabled = false;
             }
-            else if (noveCiselko == EVyseUrceni.SplatkuStanovitVeVysi)
+            else if (volba == EVyseUrceni.SplatkuStanovitVeVysi)
             {
                 ceSplatkuStanovitVeVysiSpoludluznik.Enabled = true;
 
@@ -50,7 +50,7 @@ namespace Insolvence.Klient.Prezkum
                 lblZpusobUrceniSpoludluznik.Enabled = false;
                 uctxtZpusobUrceniSpoludluznik.Enabled = false;
             }
-            else if (noveCiselko == EVyseUrceni.SplatkuStanovitJinymZpusobem)
+            else if (volba == EVyseUrceni.SplatkuStanovitJinymZpusobem)
             {
                 zprava.SplatkuStanovitVeVysiSpoludluznik = null;
                 ceSplatkuStanovitVeVysiSpoludluznik.Enabled = false;
@@ -63,7 +63,7 @@ namespace Insolvence.Klient.Prezkum
 
             // Validation follows the co-debtor group box: when that box is disabled no repayment
             // field is required, whatever option is chosen.
-            NastavitPodminenouValidaciSplatek(noveCiselko, gcJinaVyseObsahSpoludluznik.Enabled, true);
+            NastavitPodminenouValidaciSplatek(volba, gcJinaVyseObsahSpoludluznik.Enabled, true);
         }
 
         /// <summary>
