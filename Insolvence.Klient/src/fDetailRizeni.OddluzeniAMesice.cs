@@ -279,8 +279,8 @@ namespace Insolvence.Klient
 
             // The month offered as the default first month comes from the date the case was sent
             // to court, or from today if it has not been sent yet.
-            DateTime Porovnat = ((ESpis)Spis).PoslanoSoudu.HasValue ? ((ESpis)Spis).PoslanoSoudu.Value : DateTime.Now;
-            EMesic Mesic = EMesic.Nacist(Porovnat.Month, Porovnat.Year);
+            DateTime vychoziDatum = ((ESpis)Spis).PoslanoSoudu.HasValue ? ((ESpis)Spis).PoslanoSoudu.Value : DateTime.Now;
+            EMesic Mesic = EMesic.Nacist(vychoziDatum.Month, vychoziDatum.Year);
 
             using (faZalozitOddluzeni f2 = new faZalozitOddluzeni(Mesic.Id))
             {
@@ -295,14 +295,14 @@ namespace Insolvence.Klient
                             DB.BeginTransaction();
                             try
                             {
-                                ZalozitOddluzeni LudaneOddluzeni = new ZalozitOddluzeni((ESpis)Spis, f2.IdPrvnihoMesice, DB);
-                                LudaneOddluzeni.Vytvorit();
+                                ZalozitOddluzeni zalozeniOddluzeni = new ZalozitOddluzeni((ESpis)Spis, f2.IdPrvnihoMesice, DB);
+                                zalozeniOddluzeni.Vytvorit();
                                 DB.CommitTransaction();
                             }
-                            catch (Exception ExLudaneOddluzeni)
+                            catch (Exception exZalozeniOddluzeni)
                             {
                                 DB.RollbackTransaction();
-                                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, "Nepodařilo se založit oddlužení.", ExLudaneOddluzeni, IdRizeni);
+                                fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.Chyba, "Nepodařilo se založit oddlužení.", exZalozeniOddluzeni, IdRizeni);
                                 return;
                             }
 
