@@ -602,10 +602,10 @@ namespace Insolvence.Klient
             }
             // The claim id is read from the focused grid row. A value of 0 or less skips the
             // dialog but still reloads the grid.
-            int idp = Convert.ToInt32(grvZajistenePohledavky.GetFocusedRowCellValue("id_pohledavky"));
-            if (idp > 0)
+            int idPohledavky = Convert.ToInt32(grvZajistenePohledavky.GetFocusedRowCellValue("id_pohledavky"));
+            if (idPohledavky > 0)
             {
-                using (fZajisteniMajetkem f = new fZajisteniMajetkem(EPohledavkaZajisteni.Nacist(_majetek.IdMajetek.Value, idp), _majetek.IdRizeni, false))
+                using (fZajisteniMajetkem f = new fZajisteniMajetkem(EPohledavkaZajisteni.Nacist(_majetek.IdMajetek.Value, idPohledavky), _majetek.IdRizeni, false))
                 {
                     if ((f != null) && !f.IsDisposed)
                     {
