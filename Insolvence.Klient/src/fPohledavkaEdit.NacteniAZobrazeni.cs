@@ -438,10 +438,10 @@ namespace Insolvence.Klient
         {
             // The connection is disposed when the using block ends. Clear comes before Fill so
             // that rows from an earlier load do not stay in the table.
-            using (var cd = Database.DB.GetConnection())
+            using (var pripojeni = Database.DB.GetConnection())
             {
                 var ta = new Prihlasky.dsPopreniJinymVeritelemTableAdapters.SPV_POPRENI_JINYM_VERITELEMTableAdapter();
-                ta.Connection = cd;
+                ta.Connection = pripojeni;
                 this.DsPopreniJinymVeritelem1.Clear();
                 ta.Fill(this.DsPopreniJinymVeritelem1.SPV_POPRENI_JINYM_VERITELEM, this.Pohledavka.IdPohledavka, null);
             }
