@@ -142,15 +142,15 @@ namespace Insolvence.Klient
 
                         EBankovniUcet bankovniUcet = EBankovniUcet.Nacist(_bankovniSpojeni.IdBankovniUcet.Value);
 
-                        string p = bankovniUcet.Predcisli;
-                        string c = bankovniUcet.CisloUctu;
-                        string k = bankovniUcet.KodBanky;
+                        string predcisli = bankovniUcet.Predcisli;
+                        string cisloUctu = bankovniUcet.CisloUctu;
+                        string kodBanky = bankovniUcet.KodBanky;
                         string iban = bankovniUcet.IBAN;
 
                         // The same account details are reused if the new creditor already owns an
                         // account with them. Otherwise a new account record is created for that
                         // person, so the account's owner always matches the link's owner.
-                        EBankovniUcet bankovniUcetPodleUctu = EBankovniUcet.NacistPodleUctu(predcisli: p, cisloUctu: c, kodBanky: k, IBAN: iban, idOsoba: _bankovniSpojeni.IdOsoba.Value);
+                        EBankovniUcet bankovniUcetPodleUctu = EBankovniUcet.NacistPodleUctu(predcisli: predcisli, cisloUctu: cisloUctu, kodBanky: kodBanky, IBAN: iban, idOsoba: _bankovniSpojeni.IdOsoba.Value);
                         if (bankovniUcetPodleUctu == null)
                         {
                             _bankovniSpojeni.IdBankovniUcet = EBankovniUcet.Vytvorit(predcisli: bankovniUcet.Predcisli,
@@ -493,14 +493,14 @@ namespace Insolvence.Klient
             // question is not asked twice.
             if (!_pohledavka.NeprezkoumavaSe) //pokud se pohledávka již neprezkoumává
             {
-                DateTime? hodnota1 = (DateTime?)(deDatumDoruceni.EditValue == DBNull.Value ? (DateTime?)null : deDatumDoruceni.EditValue);
-                DateTime? hodnota2 = (DateTime?)(deDatumDoruceni.OldEditValue == DBNull.Value ? (DateTime?)null : deDatumDoruceni.OldEditValue);
+                DateTime? novaHodnota = (DateTime?)(deDatumDoruceni.EditValue == DBNull.Value ? (DateTime?)null : deDatumDoruceni.EditValue);
+                DateTime? puvodniHodnota = (DateTime?)(deDatumDoruceni.OldEditValue == DBNull.Value ? (DateTime?)null : deDatumDoruceni.OldEditValue);
 
-                bool zmenaUdaje = hodnota1 != hodnota2;
+                bool zmenaUdaje = novaHodnota != puvodniHodnota;
 
                 // The deadline lookup only runs when the date actually changed and is not empty.
                 // Leaving the field without editing it never asks the question.
-                bool jePoLhute = zmenaUdaje && hodnota1 != null && EPohledavka.JePoTerminuPodaniPrihlasek(_prihlaska.IdRizeni, hodnota1.Value);
+                bool jePoLhute = zmenaUdaje && novaHodnota != null && EPohledavka.JePoTerminuPodaniPrihlasek(_prihlaska.IdRizeni, novaHodnota.Value);
 
                 if (zmenaUdaje && jePoLhute)
                 {
