@@ -183,7 +183,7 @@ namespace Insolvence.Klient
 		private void CelkemVyse_EditValueChanged(object sender, System.EventArgs e)
 		{
 			Zmeneno = true;
-			((Binding)((Control)sender).DataBindings[0]).WriteValue();
+			((Control)sender).DataBindings[0].WriteValue();
 			_zopoNastaveni.CelkovaOdmenaBezDphVyse = IRIS_Funkce.HodnotaNeboNula(calcOdmenaPrezkumVyse.EditValue) + IRIS_Funkce.HodnotaNeboNula(calcOdmenaMeziobdobiVyse.EditValue)
 				+ IRIS_Funkce.HodnotaNeboNula(calcOdmenaPredSchvalenimVyse.EditValue) + IRIS_Funkce.HodnotaNeboNula(calcOdmenaZpenezeniVyse.EditValue)
 				+ IRIS_Funkce.HodnotaNeboNula(calcOdmenaZpenezeniKRozdeleniVyse.EditValue);
@@ -194,7 +194,7 @@ namespace Insolvence.Klient
 		private void CelkemNeuhrazeno_EditValueChanged(object sender, System.EventArgs e)
 		{
 			Zmeneno = true;
-			((Binding)((Control)sender).DataBindings[0]).WriteValue();
+			((Control)sender).DataBindings[0].WriteValue();
 			_zopoNastaveni.CelkovaOdmenaBezDphNeuhrazeno = IRIS_Funkce.HodnotaNeboNula(calcOdmenaPrezkumNeuhrazeno.EditValue) + IRIS_Funkce.HodnotaNeboNula(calcOdmenaMeziobdobiNeuhrazeno.EditValue)
 				+ IRIS_Funkce.HodnotaNeboNula(calcOdmenaPredSchvalenimNeuhrazeno.EditValue) + IRIS_Funkce.HodnotaNeboNula(calcOdmenaZpenezeniNeuhrazeno.EditValue)
 				+ IRIS_Funkce.HodnotaNeboNula(calcOdmenaZpenezeniKRozdeleniNeuhrazeno.EditValue);
@@ -205,7 +205,7 @@ namespace Insolvence.Klient
 		private void CelkemZbyva_EditValueChanged(object sender, System.EventArgs e)
 		{
 			Zmeneno = true;
-			((Binding)((Control)sender).DataBindings[0]).WriteValue();
+			((Control)sender).DataBindings[0].WriteValue();
 			_zopoNastaveni.CelkovaOdmenaBezDphZbyva = IRIS_Funkce.HodnotaNeboNula(calcOdmenaPrezkumZbyva.EditValue) + IRIS_Funkce.HodnotaNeboNula(calcOdmenaMeziobdobiZbyva.EditValue)
 				+ IRIS_Funkce.HodnotaNeboNula(calcOdmenaPredSchvalenimZbyva.EditValue) + IRIS_Funkce.HodnotaNeboNula(calcOdmenaZpenezeniZbyva.EditValue)
 				+ IRIS_Funkce.HodnotaNeboNula(calcOdmenaZpenezeniKRozdeleniZbyva.EditValue);
@@ -280,28 +280,28 @@ namespace Insolvence.Klient
 		private void calcHotoveVydajeNeuhrazeno_EditValueChanged(object sender, System.EventArgs e)
 		{
 			Zmeneno = true;
-			((Binding)((Control)sender).DataBindings[0]).WriteValue();
+			((Control)sender).DataBindings[0].WriteValue();
 			NastavitDuvodNeuhrazeni();
 		}
 
 		private void calcHotoveVydajeZbyva_EditValueChanged(object sender, System.EventArgs e)
 		{
 			Zmeneno = true;
-			((Binding)((Control)sender).DataBindings[0]).WriteValue();
+			((Control)sender).DataBindings[0].WriteValue();
 			NastavitDuvodNeuhrazeni();
 		}
 
 		private void calcCelkovaOdmenaSDphNeuhrazeno_EditValueChanged(object sender, System.EventArgs e)
 		{
 			Zmeneno = true;
-			((Binding)((Control)sender).DataBindings[0]).WriteValue();
+			((Control)sender).DataBindings[0].WriteValue();
 			NastavitDuvodNeuhrazeni();
 		}
 
 		private void calcCelkovaOdmenaSDphZbyva_EditValueChanged(object sender, System.EventArgs e)
 		{
 			Zmeneno = true;
-			((Binding)((Control)sender).DataBindings[0]).WriteValue();
+			((Control)sender).DataBindings[0].WriteValue();
 			NastavitDuvodNeuhrazeni();
 		}
 
