@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using DS.Base.Entity;
 using DS.GUI.Entity;
+using DS.GUI.Forms;
+using Obecne.GUI.Grid;
 using Insolvence.Testy;
 using Xunit;
 
@@ -46,6 +50,28 @@ namespace DS.GUI.Tests
             ESchranka ulozena = ESchranka.Nacist("spr7knk");
             Assert.Equal("ks7r2m", ulozena.PlnyLogin.Jmeno);
             Assert.Equal(new[] { "MessageBoxForm" }, Zavrit(() => Assert.False(schranka.UlozitVytvorit(true))));
+        }
+
+        // Výběr schránek ke stažení obsahu: po "Aktualizovat seznam" platí zaškrtnutí v obnoveném seznamu, volající
+        // z něj čte vybrané schránky (nezaškrtnutá schránka se nestáhne).
+        [Fact]
+        public void VyberSchranekPoAktualizaciSeznamuVraciJenZaskrtnute()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Database.DB.ExecuteNonQueryStatic(@"INSERT INTO tbl_ds_schranka (idds, nazev, login_plny_jmeno, login_plny_heslo, login_plny_typ_prihlaseni, login_plny_stav, aktivni, rezim_komunikace)
+                VALUES ('vyb1aaa', N'Výběr 1', 'v1', '', 0, 0, 1, 2), ('vyb2bbb', N'Výběr 2', 'v2', '', 0, 0, 1, 2)");
+            var schranky = ESchranka.NacistVse().Where(s => s.IdDS.StartsWith("vyb")).ToList();
+            schranky.ForEach(s => s.StahnoutNyni = true);
+            object Pole(fVybratSeznam okno, string nazev) => typeof(fVybratSeznam).GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+
+            using (var okno = new fVybratSeznam(schranky))
+            {
+                ((ContextoveMenu)Pole(okno, "ucMenu")).Aktualizovat();
+                var grv = (GridView)Pole(okno, "grvVybratSeznam");
+                grv.SetRowCellValue(grv.LocateByValue("IdDS", "vyb1aaa"), "StahnoutNyni", true);
+            }
+
+            Assert.Equal(new[] { "vyb1aaa" }, schranky.Where(s => s.StahnoutNyni).Select(s => s.IdDS));
         }
     }
 }

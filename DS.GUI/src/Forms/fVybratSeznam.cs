@@ -38,9 +38,13 @@ namespace DS.GUI.Forms
         private void ucMenu_AktualizovatSeznam()
         {
             // Refresh re-queries every mailbox and keeps only active ones whose full login is
-            // not blocked and that do not use full sign-in; this replaces the constructor's
-            // list, so ticked StahnoutNyni choices are lost.
-            grdVybratSeznam.DataSource = ESchranka.NacistVse<ESchranka>().Where(s => s.Aktivni && s.PlnyLogin.Stav == ELogin.EStav.Aktivni && !s.PouzitUplnePrihlaseni());
+            // not blocked and that do not use full sign-in; the constructor's list is refilled
+            // in place, as the caller reads the ticked boxes from it, so ticked StahnoutNyni
+            // choices are lost.
+            var seznam = (List<ESchranka>)grdVybratSeznam.DataSource;
+            seznam.Clear();
+            seznam.AddRange(ESchranka.NacistVse<ESchranka>().Where(s => s.Aktivni && s.PlnyLogin.Stav == ELogin.EStav.Aktivni && !s.PouzitUplnePrihlaseni()));
+            grdVybratSeznam.RefreshDataSource();
         }
 
         private void fVybratSeznam_FormClosing(object sender, FormClosingEventArgs e)
