@@ -78,6 +78,37 @@ namespace Obecne.GUI.Tests
             }
         }
 
+        // Telefon, který databáze nepřijme (program ztratil databázi): chyba se ukáže a dialog zůstane otevřený, aby uživatel
+        // mohl uložit znovu nebo zrušit; neskončí jako uložený.
+        [Fact]
+        public void NeulozenyTelefonNechaDialogOtevreny()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                using (var formular = new fTelefonEdit(new EOsobaTelefon { IdOsoba = 1, TelCislo = "+420 222 333 444" }))
+                using (var casovac = new Timer { Interval = 100 })
+                {
+                    formular.Show();
+                    var hlaseni = new List<string>();
+                    casovac.Tick += (s, e) => Application.OpenForms.OfType<Formulare.fChyboveHlaseni>().ToList().ForEach(f => { hlaseni.Add(f.Text); f.Close(); });
+                    casovac.Start();
+                    Database.DB.SQLdatabaze = "Neexistuje";
+                    Database.DB.ResetConnectionString();
+                    Najit<SimpleButton>(formular, b => b.Name == "btnUlozit").PerformClick();
+                    Assert.Single(hlaseni);
+                    Assert.Equal(DialogResult.None, formular.DialogResult);
+                }
+            }
+            finally
+            {
+                Database.DB.SQLdatabaze = Databaze.Nazev;
+                Database.DB.ResetConnectionString();
+                Sdilene.Design = true;
+            }
+        }
+
         // Editor instituce otevřený jako dialog nad oknem seznamu, jak ho otevírá program: IČO s chybným kontrolním součtem
         // rejstřík odmítne; když se ukáže hlášení, okno čekání na rejstřík je pryč (zůstalé test zavře jako Storno uživatele).
         [Fact]

@@ -104,6 +104,7 @@ namespace Obecne.GUI.Osoby
                     {
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.TelefonVytvoreni, "Nepodařilo se vytvořit telefon.", ex,
                             dalsiData: $"ID OSOBA:{osobaTelefon.IdOsoba}");
+                        return;
                     }
                 }
                 else
@@ -118,6 +119,7 @@ namespace Obecne.GUI.Osoby
                     {
                         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.TelefonUprava, "Nepodařilo se upravit telefon.", ex,
                             dalsiData: $"ID OSOBA TELEFON:{osobaTelefon.IdOsobaTelefon}");
+                        return;
                     }
                 }
 
