@@ -191,6 +191,54 @@ namespace Obecne.GUI.Tests
             }
         }
 
+        private class Okno : Formulare.FormBase { }
+
+        // Správce smaže pobočku bez spisů a uživatelů a dotaz potvrdí: seznam poboček ji už neukáže. Cache osob, ze které seznam
+        // čte, se obnovuje po změně osoby, jak ji program připojí při startu (MainModule); načtení z vlákna na pozadí
+        // program předá hlavnímu oknu.
+        [Fact]
+        public void SmazanaPobockaZmiziZeSeznamuPobocek()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            EOsoba.OsobaZmenena += Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
+            try
+            {
+                var pobocka = new EPobockaBase { Nazev = "Pobočka ke smazání " + Environment.TickCount };
+                pobocka.Vytvorit();
+                using (var okno = new Okno())
+                using (var seznam = new ucPobocky())
+                using (var casovac = new Timer { Interval = 100 })
+                {
+                    Sdilene.UvodniOkno = okno;
+                    okno.Controls.Add(seznam);
+                    okno.Show();
+                    var mrizka = Najit<DevExpress.XtraGrid.GridControl>(seznam, "grdPobocky");
+                    var radky = (DevExpress.XtraGrid.Views.Grid.GridView)mrizka.MainView;
+                    Func<int> radek = () => Enumerable.Range(0, radky.DataRowCount).Select(radky.GetRowHandle)
+                        .Where(r => ((EPobockaBase)radky.GetRow(r)).IdPobocka == pobocka.IdPobocka).DefaultIfEmpty(-1).First();
+                    Func<bool, bool> pockat = ukazuje =>
+                    {
+                        for (DateTime konec = DateTime.Now.AddSeconds(5); DateTime.Now < konec && (radek() >= 0) != ukazuje; System.Threading.Thread.Sleep(10))
+                            Application.DoEvents();
+                        return radek() >= 0;
+                    };
+                    Assert.True(pockat(true));
+                    radky.FocusedRowHandle = radek();
+                    casovac.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => { f.DialogResult = DialogResult.Yes; f.Close(); });
+                    casovac.Start();
+                    Najit<SimpleButton>(seznam, "btnSmazat").PerformClick();
+                    Assert.False(pockat(false));
+                }
+            }
+            finally
+            {
+                EOsoba.OsobaZmenena -= Obecne.Base.Tridy.CacheOsob.AktualizovatCache;
+                Sdilene.UvodniOkno = null;
+                Sdilene.Design = true;
+            }
+        }
+
         // Pobočky uživatele, kterého mezitím jiný správce smazal: okno ohlásí, že uživatele nenačetlo, a zavře se.
         [Fact]
         public void PobockySmazanehoUzivateleOhlasiChybuAZavrouSe()

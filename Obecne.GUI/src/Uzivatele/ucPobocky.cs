@@ -80,8 +80,8 @@ namespace Obecne.GUI.Uzivatele
 
 		private void PobockaZmenena(object sender, EOsoba.OsobaZmenenaEventArgs e)
 		{
-			// Only new records and data edits reload the grid. Any other change type is ignored.
-			if (e.TypZmeny == EOsoba.ETypZmeny.Nova || e.TypZmeny == EOsoba.ETypZmeny.UpravaSoukromeUdaje || e.TypZmeny == EOsoba.ETypZmeny.UpravaVerejneUdaje)
+			// Only new records, data edits and deletions reload the grid. Any other change type is ignored.
+			if (e.TypZmeny == EOsoba.ETypZmeny.Nova || e.TypZmeny == EOsoba.ETypZmeny.UpravaSoukromeUdaje || e.TypZmeny == EOsoba.ETypZmeny.UpravaVerejneUdaje || e.TypZmeny == EOsoba.ETypZmeny.Smazana)
 			{
 				NacistData(true);
 			}
