@@ -99,6 +99,36 @@ namespace Obecne.GUI.Tests
             Assert.Equal(sluzba, dopis.ZpusobOdeslani);
         }
 
+        // Ruční záznam o odeslání souboru e-mailem přepne uživatel na Dopis online a uloží: vznikne dopis a záznam na něj ukazuje.
+        [Fact]
+        public void ZaznamPrepnutyNaDopisOnlineUkazujeNaNovyDopis()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                long idSouboru = Environment.TickCount;
+                EOdeslani.ZaznamenatOdeslani(EUdalost.ZapsatInformaci(EUdalostTyp.VytvoreniZaznamuOOdeslani, "Přidán záznam o odeslání.").Id,
+                    EOdeslaniBase.EOdeslaniTypZdroj.Soubor, idSouboru, "jan@novak.cz", systemove: false);
+                var radek = View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Soubor, idSouboru).Single();
+                using (var formular = new fOdeslaniEdit(EOdeslani.Nacist(radek.IdOdeslani.Value), radek, null))
+                {
+                    formular.Show();
+                    ((LookUpEdit)formular.Controls.Find("lueZpusobOdeslani", true).Single()).EditValue = EOdeslaniBase.EOdeslaniTypCil.DopisOnline;
+                    ((TextEdit)formular.Controls.Find("txtMesto", true).Single()).EditValue = "Praha";
+                    formular.ValidateChildren();
+                    ((SimpleButton)formular.Controls.Find("btnUlozit", true).Single()).PerformClick();
+                }
+                int? idDopisu = EOdeslani.Nacist(radek.IdOdeslani.Value).IdDODopisCil;
+                Assert.NotNull(idDopisu);
+                Assert.Equal("Praha", EDODopis.Nacist(idDopisu.Value).Mesto);
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+
         // Šipka dolů v editoru dopisu bez souborů nic neudělá.
         [Fact]
         public void SipkaDoluBezSouboruNicNeudela()

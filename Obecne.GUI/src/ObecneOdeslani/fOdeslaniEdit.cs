@@ -230,10 +230,9 @@ namespace Obecne.GUI.ObecneOdeslani
                     {
                         if (_odeslani.ZpusobOdeslani == EOdeslaniTypCil.DopisOnline || _odeslani.ZpusobOdeslani == EOdeslaniTypCil.Epodatelna)
                         {
-                            // An existing record reuses its letter id. UlozitVytvorit either
-                            // updates the letter or creates it when the record had none.
-                            _odeslani.IdDODopisCil = _dopis.IdDopis;
-                            _dopis.UlozitVytvorit(db);
+                            // UlozitVytvorit either updates the record's letter or creates it when
+                            // the record had none, and the record takes the id of the one it returns.
+                            _odeslani.IdDODopisCil = _dopis.UlozitVytvorit(db).IdDopis;
                             _odeslani.Ulozit(db);
                         }
                         else if (_odeslani.ZpusobOdeslani != EOdeslaniTypCil.DopisOnline && _odeslani.ZpusobOdeslani != EOdeslaniTypCil.Epodatelna && EDODopis.ExistujeDopisProOdeslani(_odeslani.IdOdeslani.Value))
