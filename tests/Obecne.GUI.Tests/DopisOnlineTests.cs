@@ -129,6 +129,18 @@ namespace Obecne.GUI.Tests
             }
         }
 
+        // Odeslání dopisu načtená podle dopisu jsou jen ta jeho, ne všechna odeslání v databázi.
+        [Fact]
+        public void OdeslaniDopisuJsouJenTohoDopisu()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var dopisy = new[] { "Praha", "Brno" }.Select(mesto => new EDODopis { Mesto = mesto }.Vytvorit()).ToList();
+            foreach (EDODopis dopis in dopisy)
+                EOdeslani.ZaznamenatOdeslani(EUdalost.ZapsatInformaci(EUdalostTyp.DODopisOdeslan, "Dopis odeslán.").Id, null, null, dopis);
+            var odeslani = View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Dopis, dopisy[0].IdDopis.Value);
+            Assert.Equal(dopisy[0].IdDopis, odeslani.Single().IdDopisCil);
+        }
+
         // Šipka dolů v editoru dopisu bez souborů nic neudělá.
         [Fact]
         public void SipkaDoluBezSouboruNicNeudela()

@@ -226,7 +226,8 @@ namespace Obecne.GUI.View
 
         /// <summary>
         /// Only the id matching the source type is passed; the others stay null and their WHERE
-        /// clauses match everything. For Dopis all three are null, so every send row is returned.
+        /// clauses match everything. A letter has no source column, so for Dopis the id is matched
+        /// against the record's letter (id_dopis_cil).
         /// </summary>
         public static List<OdeslaniUdalostView> Nacist(EOdeslaniTypZdroj zdrojOdeslani, long idObjektu)
         {
@@ -235,6 +236,7 @@ namespace Obecne.GUI.View
             // checked context or wrap otherwise.
             int? idKorespondenceZdroje = EOdeslaniTypZdroj.KorespondenceElektornicka == zdrojOdeslani ? (int)idObjektu : (int?)null;
             int? idZpravyZdroje = EOdeslaniTypZdroj.DatovaZpravaElektronicka == zdrojOdeslani ? (int)idObjektu : (int?)null;
+            int? idDopisu = EOdeslaniTypZdroj.Dopis == zdrojOdeslani ? (int)idObjektu : (int?)null;
 
             string SQL = "SELECT " + SLOUPCE + @"
                                                FROM tbl_odeslani o
@@ -247,14 +249,16 @@ namespace Obecne.GUI.View
                                                LEFT OUTER JOIN tbl_do_nastaveni do ON do.id_nastaveni = d.id_do_nastaveni
                                                WHERE(id_korespondence_zdroj = @idKorespondence OR @idKorespondence IS NULL) AND
                                                     (id_soubor_zdroj = @idSoubor OR @idSoubor IS NULL) AND 
-                                                    (id_datova_zprava_zdroj = @idDZ OR @idDZ IS NULL)";
+                                                    (id_datova_zprava_zdroj = @idDZ OR @idDZ IS NULL) AND
+                                                    (id_dopis_cil = @idDopis OR @idDopis IS NULL)";
 
             Func<SqlDataReader, OdeslaniUdalostView> parse = ParseRow;
             DBParametry parametry = new DBParametry
                                     {
                                         {"@idDZ", idZpravyZdroje },
                                         {"@idKorespondence", idKorespondenceZdroje },
-                                        {"@idSoubor", idSouboruZdroje }
+                                        {"@idSoubor", idSouboruZdroje },
+                                        {"@idDopis", idDopisu }
                                     };
             return DB.ExecuteAndParseReader(SQL, parse, parametry, CommandType.Text);
         }
