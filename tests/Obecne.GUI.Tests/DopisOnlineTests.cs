@@ -99,6 +99,48 @@ namespace Obecne.GUI.Tests
             Assert.Equal(sluzba, dopis.ZpusobOdeslani);
         }
 
+        // Ruční záznam o odeslání souboru e-mailem přepne uživatel na Dopis online a uloží: vznikne dopis a záznam na něj ukazuje.
+        [Fact]
+        public void ZaznamPrepnutyNaDopisOnlineUkazujeNaNovyDopis()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            Sdilene.Design = false;
+            try
+            {
+                long idSouboru = Environment.TickCount;
+                EOdeslani.ZaznamenatOdeslani(EUdalost.ZapsatInformaci(EUdalostTyp.VytvoreniZaznamuOOdeslani, "Přidán záznam o odeslání.").Id,
+                    EOdeslaniBase.EOdeslaniTypZdroj.Soubor, idSouboru, "jan@novak.cz", systemove: false);
+                var radek = View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Soubor, idSouboru).Single();
+                using (var formular = new fOdeslaniEdit(EOdeslani.Nacist(radek.IdOdeslani.Value), radek, null))
+                {
+                    formular.Show();
+                    ((LookUpEdit)formular.Controls.Find("lueZpusobOdeslani", true).Single()).EditValue = EOdeslaniBase.EOdeslaniTypCil.DopisOnline;
+                    ((TextEdit)formular.Controls.Find("txtMesto", true).Single()).EditValue = "Praha";
+                    formular.ValidateChildren();
+                    ((SimpleButton)formular.Controls.Find("btnUlozit", true).Single()).PerformClick();
+                }
+                int? idDopisu = EOdeslani.Nacist(radek.IdOdeslani.Value).IdDODopisCil;
+                Assert.NotNull(idDopisu);
+                Assert.Equal("Praha", EDODopis.Nacist(idDopisu.Value).Mesto);
+            }
+            finally
+            {
+                Sdilene.Design = true;
+            }
+        }
+
+        // Odeslání dopisu načtená podle dopisu jsou jen ta jeho, ne všechna odeslání v databázi.
+        [Fact]
+        public void OdeslaniDopisuJsouJenTohoDopisu()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var dopisy = new[] { "Praha", "Brno" }.Select(mesto => new EDODopis { Mesto = mesto }.Vytvorit()).ToList();
+            foreach (EDODopis dopis in dopisy)
+                EOdeslani.ZaznamenatOdeslani(EUdalost.ZapsatInformaci(EUdalostTyp.DODopisOdeslan, "Dopis odeslán.").Id, null, null, dopis);
+            var odeslani = View.OdeslaniUdalostView.Nacist(EOdeslaniBase.EOdeslaniTypZdroj.Dopis, dopisy[0].IdDopis.Value);
+            Assert.Equal(dopisy[0].IdDopis, odeslani.Single().IdDopisCil);
+        }
+
         // Šipka dolů v editoru dopisu bez souborů nic neudělá.
         [Fact]
         public void SipkaDoluBezSouboruNicNeudela()
