@@ -792,8 +792,8 @@ namespace Obecne.GUI.Tridy
                     connSID.Open();
                     using (Database.DB db = new Database.DB(connSID, true))
                     {
-                        db.ExecuteNonQuery(@"EXECUTE sp_setapprole N'aplikacni_role', N'APP_ROLE_PASSWORD';
-                             EXECUTE SP_ZACATEK_AKTUALIZACE;");
+                        db.ExecuteNonQuery(@"EXECUTE sp_setapprole N'aplikacni_role', @heslo;
+                             EXECUTE SP_ZACATEK_AKTUALIZACE;", new Database.DBParametry().Add("@heslo", Sdilene.Konfigurace.VychoziDB.AplikacniRoleHeslo));
                     }
                 }
             }
@@ -828,7 +828,7 @@ namespace Obecne.GUI.Tridy
                 connSID.Open();
                 using (Database.DB db = new Database.DB(connSID, true))
                 {
-                    db.ExecuteNonQuery(@"EXECUTE sp_setapprole N'aplikacni_role', N'APP_ROLE_PASSWORD';");
+                    db.ExecuteNonQuery(@"EXECUTE sp_setapprole N'aplikacni_role', @heslo;", new Database.DBParametry().Add("@heslo", Sdilene.Konfigurace.VychoziDB.AplikacniRoleHeslo));
                     db.ExecuteNonQuery(@"EXECUTE SP_KONEC_AKTUALIZACE @verze;", new Database.DBParametry().Add("@verze", verzeDB.ToString()));
                 }
             }

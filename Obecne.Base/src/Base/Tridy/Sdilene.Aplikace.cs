@@ -90,6 +90,7 @@ namespace Obecne.Base.Tridy
                 public static string Nazev => Hodnota("VychoziDB:Nazev");
                 public static string LoginJmeno => Hodnota("VychoziDB:LoginJmeno");
                 public static string LoginHeslo => Hodnota("VychoziDB:LoginHeslo");
+                public static string AplikacniRoleHeslo => Hodnota("VychoziDB:AplikacniRoleHeslo");
             }
 
             public static class VychoziEmail
