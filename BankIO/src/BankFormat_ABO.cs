@@ -234,6 +234,9 @@ namespace BankIO
                 {
                     //data source
                     if (!DataFromReader(sr)) ReaderError++;
+                    // An aborted read stops the import here and keeps the "Aborted" status set in
+                    // DataFromReader; the remaining files are not read.
+                    if (AbortReading) return;
                 }
                 if (ReaderError == 0) Status = "Import OK";
                 else Status = String.Format("Import s {0} chybami!", ReaderError);

@@ -374,6 +374,10 @@ namespace BankIO
                     bool ok = DataFromReader(tr);
                     if (!ok)
                         chybnych++;
+                    // An aborted read stops the import here and keeps the "Aborted" status set in
+                    // DataFromReader; the remaining files are not read.
+                    if (AbortReading)
+                        return;
                 }
 
                 if (chybnych == 0)

@@ -228,6 +228,34 @@ namespace BankIO.Tests
             Assert.Equal(chyb, f.lstChyby.Count);
         }
 
+        // Formats whose reading is stopped at the first row, as a header check stops it.
+        private class PreruseneABO : BankFormat_ABO
+        {
+            public PreruseneABO(DataClasses_bankIODataContext c) : base(c) { }
+            protected override tbl_bankovni_operace ReadFileRow(string line) { AbortReading = true; return base.ReadFileRow(line); }
+        }
+
+        private class PreruseneGemini : BankFormat_Gemini
+        {
+            public PreruseneGemini(DataClasses_bankIODataContext c) : base(c) { }
+            protected override tbl_bankovni_operace ReadFileRow(string line) { AbortReading = true; return base.ReadFileRow(line); }
+        }
+
+        private class PreruseneMT940 : BankFormat_MultiCash_MT940
+        {
+            public PreruseneMT940(DataClasses_bankIODataContext c) : base(c) { }
+            protected override tbl_bankovni_operace ReadFileRow(string line) { AbortReading = true; return base.ReadFileRow(line); }
+        }
+
+        [Theory]
+        [InlineData(typeof(PreruseneABO), "vypis.gpc", Cp1250)]
+        [InlineData(typeof(PreruseneGemini), "vypis.ace", Utf8)]
+        [InlineData(typeof(PreruseneMT940), "vypis.sta", Utf8)]
+        public void PrerusenyImportNekonciJakoUspesny(Type format, string soubor, int kodovaStranka)
+        {
+            Assert.Equal("Import ERR: Aborted", Nacti(format, soubor, kodovaStranka).Status);
+        }
+
         private class Extraktor : BankFormat
         {
             public Extraktor() : base(null) { }
