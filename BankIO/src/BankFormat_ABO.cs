@@ -39,9 +39,9 @@ namespace BankIO
                 // Both "\r\n" and bare "\n" endings split the file into lines.
                 string[] strLines = (tr.ReadToEnd()).Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
-                // The last element is skipped on the assumption that the file ends with a line
-                // break; without one, the final record is lost.
-                for (int line = 0; line <= (strLines.Length - 2); ++line) // zaporny kvuli prazdnemu radku na konci
+                // The last element is read too, so a final record without a line break after it is
+                // kept; after a final line break it is empty, reads as row type 0 and is skipped.
+                for (int line = 0; line <= (strLines.Length - 1); ++line)
                 {
                     Radek = strLines[line];
 

@@ -57,6 +57,24 @@ namespace BankIO.Tests
         }
 
         [Fact]
+        public void ABO_PosledniZaznamBezKonceRadkuSeNeztrati()
+        {
+            // The same statement, its last line without a line break after it.
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".gpc");
+            File.WriteAllText(soubor, File.ReadAllText(Cesta("vypis.gpc"), Encoding.GetEncoding(Cp1250)).TrimEnd('\r', '\n'), Encoding.GetEncoding(Cp1250));
+            try
+            {
+                var f = Nacti(typeof(BankFormat_ABO), soubor, Cp1250);
+                Assert.Equal("Import OK", f.Status);
+                Assert.Equal(new[] { 1250m, -500m }, f.lstOperace.Select(o => o.castka));
+            }
+            finally
+            {
+                File.Delete(soubor);
+            }
+        }
+
+        [Fact]
         public void BEST_KMO_KB()
         {
             // The third record has debit/credit code 2 and gives no operation.
