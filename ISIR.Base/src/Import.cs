@@ -99,8 +99,8 @@ namespace ISIR.Base
 				_progress.Close();
 			}
 
-			// Only these exact exception types get a dialog. Any other type still reaches the
-			// ImportovatXlsxAsyncCompleted handlers through Chyba.
+			// A file-format error gets its own message and any other error the general one; both
+			// still reach the ImportovatXlsxAsyncCompleted handlers through Chyba.
 			if (((ImportovatCompletedEventArgs) e.Result).Chyba != null &&
 			    ((ImportovatCompletedEventArgs) e.Result).Chyba.GetType() == typeof (FileFormatException))
 			{
@@ -108,8 +108,7 @@ namespace ISIR.Base
 					"Vybraný soubor není v požadovaném formátu.",
 					((ImportovatCompletedEventArgs) e.Result).Chyba);
 			}
-			else if (((ImportovatCompletedEventArgs) e.Result).Chyba != null &&
-			         ((ImportovatCompletedEventArgs) e.Result).Chyba.GetType() == typeof (Exception))
+			else if (((ImportovatCompletedEventArgs) e.Result).Chyba != null)
 			{
 				fChyboveHlaseni.ZobrazitDialog(Obecne.EUdalostTyp.Error,
 					"Během importu došlo k chybě. Zkontrolujte prosím, že vybraný soubor je ve správném formátu a není otevřený v jiné aplikaci.",
