@@ -57,6 +57,24 @@ namespace BankIO.Tests
         }
 
         [Fact]
+        public void ABO_PosledniZaznamBezKonceRadkuSeNeztrati()
+        {
+            // The same statement, its last line without a line break after it.
+            string soubor = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".gpc");
+            File.WriteAllText(soubor, File.ReadAllText(Cesta("vypis.gpc"), Encoding.GetEncoding(Cp1250)).TrimEnd('\r', '\n'), Encoding.GetEncoding(Cp1250));
+            try
+            {
+                var f = Nacti(typeof(BankFormat_ABO), soubor, Cp1250);
+                Assert.Equal("Import OK", f.Status);
+                Assert.Equal(new[] { 1250m, -500m }, f.lstOperace.Select(o => o.castka));
+            }
+            finally
+            {
+                File.Delete(soubor);
+            }
+        }
+
+        [Fact]
         public void BEST_KMO_KB()
         {
             // The third record has debit/credit code 2 and gives no operation.
@@ -226,6 +244,34 @@ namespace BankIO.Tests
             Assert.NotEqual("Import OK", f.Status);
             Assert.Equal(operaci, f.lstOperace.Count);
             Assert.Equal(chyb, f.lstChyby.Count);
+        }
+
+        // Formats whose reading is stopped at the first row, as a header check stops it.
+        private class PreruseneABO : BankFormat_ABO
+        {
+            public PreruseneABO(DataClasses_bankIODataContext c) : base(c) { }
+            protected override tbl_bankovni_operace ReadFileRow(string line) { AbortReading = true; return base.ReadFileRow(line); }
+        }
+
+        private class PreruseneGemini : BankFormat_Gemini
+        {
+            public PreruseneGemini(DataClasses_bankIODataContext c) : base(c) { }
+            protected override tbl_bankovni_operace ReadFileRow(string line) { AbortReading = true; return base.ReadFileRow(line); }
+        }
+
+        private class PreruseneMT940 : BankFormat_MultiCash_MT940
+        {
+            public PreruseneMT940(DataClasses_bankIODataContext c) : base(c) { }
+            protected override tbl_bankovni_operace ReadFileRow(string line) { AbortReading = true; return base.ReadFileRow(line); }
+        }
+
+        [Theory]
+        [InlineData(typeof(PreruseneABO), "vypis.gpc", Cp1250)]
+        [InlineData(typeof(PreruseneGemini), "vypis.ace", Utf8)]
+        [InlineData(typeof(PreruseneMT940), "vypis.sta", Utf8)]
+        public void PrerusenyImportNekonciJakoUspesny(Type format, string soubor, int kodovaStranka)
+        {
+            Assert.Equal("Import ERR: Aborted", Nacti(format, soubor, kodovaStranka).Status);
         }
 
         private class Extraktor : BankFormat
