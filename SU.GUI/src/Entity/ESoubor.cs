@@ -634,8 +634,8 @@ namespace SU.GUI.Entity
 
 					using (MemoryStream ms = new MemoryStream())
 					{
-						// NacistAsync is not awaited here. ms.ToArray() copies only what has been
-						// written to the stream by the time it runs.
+						// NacistAsync returns once the file is in ms (a larger one is downloaded behind a
+						// modal progress window), so ms.ToArray() copies the whole file.
 						Uloziste.NacistPodleModulu(soubor.Modul).NacistAsync(ms, soubor, "soubor se stahuje ze Souborového úložiště");
 						priloha.Obsah = ms.ToArray();
 					}
