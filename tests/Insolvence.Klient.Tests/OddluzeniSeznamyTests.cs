@@ -79,6 +79,19 @@ namespace Insolvence.Klient.Tests
             }
         }
 
+        // Manažer oddlužení načtený znovu (Aktualizovat) vrátí spojení, na kterém četl: počet spojení se serverem neroste.
+        [Fact]
+        public void ManazerOddluzeniPoNacteniVratiSpojeni()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            int Spojeni() => Convert.ToInt32(Database.DB.ExecuteScalarStatic("SELECT COUNT(*) FROM sys.dm_exec_sessions"));
+            ManazerOddluzeniView.Nacist(null, false, null);
+            int pred = Spojeni();
+            for (int i = 0; i < 5; i++)
+                ManazerOddluzeniView.Nacist(null, false, null);
+            Assert.Equal(pred, Spojeni());
+        }
+
         // Splátkový automat, hromadné uzavření měsíců: oddlužení s rozpočteným měsícem uzavře, spis s nevyřešeným
         // problémovým podílem a oddlužení se speciálním obdobím bez konce nechá v měsíci a ohlásí proč.
         [Fact]

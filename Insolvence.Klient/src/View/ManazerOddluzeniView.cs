@@ -145,8 +145,9 @@ namespace Insolvence.Klient.View
             parameters.Add("@bez_referenta", jenBezReferenta);
             parameters.Add("@jen_referent", idreferenta);
 
-            // The reader is read to the end here and not disposed in this method.
-            SqlDataReader reader = Database.DB.ExecuteReaderStatic(sql, parametry: parameters);
+            // The reader is read to the end here and disposed when the method returns, which
+            // closes its connection.
+            using SqlDataReader reader = Database.DB.ExecuteReaderStatic(sql, parametry: parameters);
 
             // Deadlines come from the same user and clerk filter, so they should match the listed
             // cases; ParseRow still matches each one to its case by id.
