@@ -198,11 +198,11 @@ namespace Insolvence.Klient
         /// </summary>
         private void DopocistUdaje()
         {
-            if (parametryVeritele.CelkovaCastka > 0)
+            if (oddluzeni.CelkovaVyse > 0)
             {
-                // Exact share rounded to 12 places. A zero total share forces 0, and a zero total
-                // claim shows 1.
-                this.txtNarokPresnyPodil.EditValue = Math.Round(this.txtCastka.Value / parametryVeritele.CelkovaCastka, 12);
+                // Exact share: the creditor's claim divided by the total of all claims, rounded to
+                // 12 places. A zero total share forces 0, and a zero total of all claims shows 1.
+                this.txtNarokPresnyPodil.EditValue = Math.Round(this.txtCastka.Value / oddluzeni.CelkovaVyse, 12);
                 if (this.txtProcentaPodilu.Value == decimal.Zero)
                 {
                     this.txtNarokPresnyPodil.EditValue = decimal.Zero;

@@ -274,6 +274,29 @@ namespace Insolvence.Klient.Tests
             Assert.Null(EOddluzeniFull.NacistPodleRizeni(spis.IdSpis.Value));
         }
 
+        // Úprava věřitelského podílu (faVeritelskePodilyEdit) ukáže přesný podíl věřitele jako jeho nárok k nárokům všech
+        // věřitelů: 60 000 ze 100 000 je 60 %.
+        [Fact]
+        public void UpravaPodiluUkazePresnyPodilZNarokuVsechVeritelu()
+        {
+            ZakladSpisu.Pripravit();
+            int idMesice = EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id;
+            var (spis, oddluzeni) = ZalozitOddluzeni(idMesice, "KSBR 40 INS 1012/2026", 60000, 40000);
+            oddluzeni = SpustitSplatkovyKalendar(oddluzeni);
+            decimal presnyPodil = 0;
+            ZakladSpisu.Dialogy(() =>
+            {
+                var podil = EMesicniParametryVeritele.NacistPodleCislaPodilu(oddluzeni.Id, oddluzeni.IdAktualniMesic, 1);
+                using (var f = new faVeritelskePodilyEdit(oddluzeni, "Alfa Finance s.r.o.", ERizeniVeritel.Nacist(oddluzeni.Id, 1), spis.Dluznik, podil))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    presnyPodil = f.txtNarokPresnyPodil.Value;
+                }
+            });
+            Assert.Equal(0.6m, presnyPodil);
+        }
+
         // Okno rozpočtu (Aktuální měsíc → Rozpočet) nabídne v seznamu "Vyberte platby k rozpočtení" obě příchozí platby
         // měsíce zaškrtnuté; uživatel jednu odškrtne a Provést rozpočte jen tu zaškrtnutou.
         [Fact]
