@@ -95,7 +95,7 @@ namespace Insolvence.Klient {
                     // Only the listed person types get an editor. Any other type leaves fm null,
                     // and ShowDialog below would then throw.
                     switch (osoba.TypOsoba) {
-                        case EOsoba.ETypOsoba.Pobocka: fm = new fPobockaEdit(); break;
+                        case EOsoba.ETypOsoba.Pobocka: fm = new fPobockaEdit(osoba as EPobockaBase); break;
                         case EOsoba.ETypOsoba.Instituce: fm = new fInstituceEdit(osoba as EInstituce); break;
                         case EOsoba.ETypOsoba.Soud: fm = new fSoudEdit(osoba as ESoud); break;
                         case EOsoba.ETypOsoba.Veritel: fm = new fVeritelEdit(osoba as EVeritel, true, true); break;

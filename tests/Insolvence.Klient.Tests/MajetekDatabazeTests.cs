@@ -188,6 +188,28 @@ namespace Insolvence.Klient.Tests
             Assert.Equal((32000m, 8000m, 40000m), (veriteli, odmena, uspokojeni.Sum(n => n.CastkaSDPH)));
         }
 
+        // Prodejce majetku pobočka: tlačítko úpravy u prodejce otevře formulář vybrané pobočky, ne prázdnou novou.
+        [Fact]
+        public void UpravaProdejceOtevrePobockuKteraJeVybrana()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            var pobocka = new EPobocka { Nazev = "Pobočka Olomouc" };
+            pobocka.Vytvorit();
+            var majetek = new EMajetek { IdRizeni = spis.IdSpis.Value, Poradi = EMajetek.NacistNovyPoradi(spis.IdSpis.Value) };
+            Assert.True(UlozitMajetek(majetek, "Byt 2+1", 2, f => Prvek<BaseEdit>(f, "cmbProdejce").EditValue = pobocka.IdOsoba));
+            List<string> dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                using (var f = new fMajetekEdit(EMajetek.Nacist(majetek.IdMajetek.Value)))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    var prodejce = Prvek<LookUpEdit>(f, "cmbProdejce");
+                    prodejce.PerformClick(prodejce.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph));
+                }
+            });
+            Assert.Contains(dialogy, d => d.StartsWith("fPobockaEdit") && d.Contains("Pobočka Olomouc"));
+        }
+
         // Kalkulačka chráněného obydlí z karty Obydlí dlužníka formuláře majetku (rok úpadku z lhůty rozhodnutí o úpadku):
         // vyplnit vyplní formulář kalkulačky a zavře ho; hodnota zapsaná do položky se uloží s ní. Vrátí texty dialogů.
         static List<string> KalkulackaObydli(int idMajetek, Func<fChraneneObydli, DialogResult> vyplnit, bool ulozit)
