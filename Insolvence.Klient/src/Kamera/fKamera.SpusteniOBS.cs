@@ -34,9 +34,11 @@ namespace Insolvence.Klient.Kamera
 				if (!_nahraniOkna && _kamery?.Count == 0) return;
 				if (!_obsPripraveno) return;
 
-				if (!KontrolaOpravneniSlozky(Directory.GetParent(ObsNastaveni.CESTA_OBS)) || !KontrolaOpravneniSlozky(new DirectoryInfo(ObsNastaveni.CESTA_OBS)))
+				// Uživatelé zapisují jen do složky config (nastavení, scény, profily, WebSocket); programy OBS jen čtou a spouštějí.
+				var slozkaNastaveni = new DirectoryInfo(Path.Combine(ObsNastaveni.CESTA_OBS, "config"));
+				if (!KontrolaOpravneniSlozky(slozkaNastaveni))
 				{
-					if (KontrolaVlastnikSlozky(Directory.GetParent(ObsNastaveni.CESTA_OBS)) && KontrolaVlastnikSlozky(new DirectoryInfo(ObsNastaveni.CESTA_OBS)))
+					if (KontrolaVlastnikSlozky(slozkaNastaveni))
 					{
 						// pokračovat, máme práva na čtení a zápis
 					}
@@ -51,8 +53,8 @@ namespace Insolvence.Klient.Kamera
 							using var process = Process.Start(new ProcessStartInfo
 							{
 								FileName = "icacls",
-								Arguments = $"\"{Directory.GetParent(ObsNastaveni.CESTA_OBS).FullName}\" /grant *S-1-5-32-545:(OI)(CI)(F) /t",
-								// S-1-5-32-545 je SID pro skupinu Users, OI = Object Inherit, CI = Container Inherit, F = Full control, t = rekurzivně do objektů i kontejnerů
+								Arguments = $"\"{slozkaNastaveni.FullName}\" /grant *S-1-5-32-545:(OI)(CI)(M) /t",
+								// S-1-5-32-545 je SID pro skupinu Users, OI = Object Inherit, CI = Container Inherit, M = Modify (čtení, zápis, mazání, bez změny oprávnění), t = rekurzivně do objektů i kontejnerů
 								Verb = "runas", // požádá o elevaci
 								UseShellExecute = true,
 								CreateNoWindow = true,
@@ -159,7 +161,7 @@ namespace Insolvence.Klient.Kamera
 				// Přidání pravidla přístupu, pokud neexistuje
 				var accessRule = new FileSystemAccessRule(
 					usersSid,
-					FileSystemRights.FullControl,
+					FileSystemRights.Modify,
 					InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
 					PropagationFlags.None,
 					AccessControlType.Allow);
@@ -193,15 +195,15 @@ namespace Insolvence.Klient.Kamera
 				var opravneni = slozka.GetAccessControl(AccessControlSections.Access);
 				var pravidla = opravneni.GetAccessRules(true, true, typeof(SecurityIdentifier));
 				var usersSid = new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null); // S-1-5-32-545
-				var jeUdelenaPlnaKontrola = false;
+				var jeUdelenaZmena = false;
 
 				foreach (FileSystemAccessRule pravidlo in pravidla)
 				{
 					if (!pravidlo.IdentityReference.Equals(usersSid)) continue;
-					if (pravidlo.AccessControlType == AccessControlType.Deny && pravidlo.FileSystemRights.HasFlag(FileSystemRights.FullControl)) return false;
-					else if (pravidlo.AccessControlType == AccessControlType.Allow && pravidlo.FileSystemRights.HasFlag(FileSystemRights.FullControl)) jeUdelenaPlnaKontrola = true;
+					if (pravidlo.AccessControlType == AccessControlType.Deny && pravidlo.FileSystemRights.HasFlag(FileSystemRights.Modify)) return false;
+					else if (pravidlo.AccessControlType == AccessControlType.Allow && pravidlo.FileSystemRights.HasFlag(FileSystemRights.Modify)) jeUdelenaZmena = true;
 				}
-				return jeUdelenaPlnaKontrola;
+				return jeUdelenaZmena;
 			}
 			catch (Exception e)
 			{

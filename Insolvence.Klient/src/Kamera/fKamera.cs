@@ -533,7 +533,7 @@ namespace Insolvence.Klient.Kamera
                         DirectorySecurity ds = new DirectoryInfo(cesta).Parent.GetAccessControl(AccessControlSections.Access);
                         FileSystemAccessRule rule = new FileSystemAccessRule(
                             new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null), // korektní NTAccount o každé kultuře
-                            FileSystemRights.FullControl,
+                            FileSystemRights.ReadAndExecute, // programy OBS uživatelé jen spouštějí; zápis do složky config povolí InicializovatOBS
                             InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                             PropagationFlags.None,
                             AccessControlType.Allow);
