@@ -394,6 +394,18 @@ static class Import {
             Assert.True(frmPravidlaRozpoznavani_Edit2.ExistujePravidlo(Pravidlo("NAJEM")));
         }
 
+        // Řízení pro rozpoznávání plateb (ERizeniBase) načtená podle klíče zapsaného bez zavináče, jak jej popisuje
+        // parametr podmínky: vrátí jen řízení s daným id, ne všechna řízení v evidenci.
+        [Fact]
+        public void RizeniSeNactouPodleKliceBezZavinaceJenSDanymId()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            ZakladSpisu.Zalozit();
+
+            ERizeniBase rizeni = Assert.Single(ERizeniBase.NacistRozsirene(new Database.DBParametry { { "id", spis.IdSpis.Value } }));
+            Assert.Equal(spis.IdSpis.Value, rizeni.id);
+        }
+
         // Nedokončené importy: u poslední nezpracované platby dávky uživatel klepne na tlačítko "Vytvoř pravidlo", které buňka
         // Nové pravidlo ukazuje jako první ze tří (i v řádku, ve kterém ještě nestojí), a vytvoří pravidlo s dlužníkem
         // (zařadit do příjmů spisu); platba se zařadí a mřížka nezpracovaných ukáže zbylé dvě platby.

@@ -192,9 +192,9 @@ namespace Insolvence.Klient.BankImport
             var parametry = new DBParametry();
 
             // Each entry adds one condition, joined with AND. The column name is the key without
-            // "@", and the parameter name is the key as given. For example, the key "@id_soudu"
-            // with value 5 gives " id_soudu  = @id_soudu". A null value gives "IS NULL" instead,
-            // but the parameter is still added.
+            // "@", and the parameter is referred to with "@" in front of it. For example, the key
+            // "id_soudu" or "@id_soudu" with value 5 gives " id_soudu  = @id_soudu". A null value
+            // gives "IS NULL" instead, but the parameter is still added.
             if (whereParams != null)
             {
                 var and = "";
@@ -204,7 +204,7 @@ namespace Insolvence.Klient.BankImport
                 foreach (var item in whereParams)
                 {
                     where += and + " " + item.Key.Replace("@", "") + "  " +
-                             (item.Value.Item1 == null ? "IS NULL" : "= " + item.Key);
+                             (item.Value.Item1 == null ? "IS NULL" : "= @" + item.Key.Replace("@", ""));
 
                     // The first condition gets no leading AND; every later one does.
                     and = " AND ";
