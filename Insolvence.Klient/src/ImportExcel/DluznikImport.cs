@@ -78,7 +78,7 @@ namespace Insolvence.Klient.ImportExcel
         private decimal m_ZapodstatoveVydajeSum;
         /// <summary>
         /// The property is nullable but its backing field is not, so the getter always returns a
-        /// value and never null.
+        /// value and never null; null is stored as 0, the value it has before it is set.
         /// </summary>
         public decimal? ZapodstatoveVydajeSum
         {
@@ -94,7 +94,7 @@ namespace Insolvence.Klient.ImportExcel
                 }
                 else
                 {
-                    m_ZapodstatoveVydajeSum = (decimal)value;
+                    m_ZapodstatoveVydajeSum = 0;
                 }
             }
         }
