@@ -686,8 +686,9 @@ namespace Insolvence.Klient.ImportExcel
         private static void VyhledatVeritelePodleNazvu(VeritelImport veritel)
         {
             // A name match is either exact, or the imported name contains both the stored Nazev
-            // and Jmeno. The first hit in load order wins.
-            var result = EVeritel.NacistVse().FirstOrDefault(v => v.Nazev == veritel.Nazev || (veritel.Nazev.Contains(v.Nazev) && veritel.Nazev.Contains(v.Jmeno)));
+            // and Jmeno (a company has no Jmeno, so its Nazev is enough; a creditor the file has
+            // not named yet matches nothing). The first hit in load order wins.
+            var result = EVeritel.NacistVse().FirstOrDefault(v => v.Nazev == veritel.Nazev || (veritel.Nazev != null && veritel.Nazev.Contains(v.Nazev) && veritel.Nazev.Contains(v.Jmeno ?? "")));
 
             if (result != null)
             {
@@ -1044,9 +1045,10 @@ namespace Insolvence.Klient.ImportExcel
 
         private void btnImportovat_Click(object sender, EventArgs e)
         {
-            // Batch mode imports every case silently. Cases missing from the new-case list are
-            // collected in _hlaseni instead of shown one by one.
-            if (Spisy != null)
+            // Batch mode (the many-case variant) imports every case silently. Cases missing from
+            // the new-case list are collected in _hlaseni instead of shown one by one. Other
+            // variants may hold creditor accounts in Spisy and import the one loaded case.
+            if (Spisy != null && (string)cmbVarianta.EditValue == Tallarex)
             {
                 foreach (var spis in Spisy)
                 {
