@@ -31,10 +31,14 @@ namespace Insolvence.Klient.PdfExport
 				throw new GenerovaniPdfException("Před vygenerováním Zprávy o splnění oddlužení prosím vyplňte a uložte datum podpisu na tomto formuláři.");
 			}
 
-			// The date of the monthly collective-notice deadline decides whether the case falls
-			// under the 2024 amendment. If there is no such deadline, lhuta is null here, and the
-			// call lhuta.Od.Value below fails even though the amendment check accepts null.
+			// The date of the insolvency petition filing deadline decides whether the case falls
+			// under the 2024 amendment and is the date the proceedings began, so without it the
+			// report stops and tells the user where to fill it in.
 			var lhuta = ELhutaBase.NacistPodleSpisuATypu( idSpis, (int) ELhutaBase.ETypLhuty.PodaniInsolvencnihoNavrhu).FirstOrDefault() ;
+			if (lhuta?.Od == null)
+			{
+				throw new GenerovaniPdfException("Před vygenerováním Zprávy o splnění oddlužení prosím vyplňte a uložte datum podání insolvenčního návrhu ve vlastnostech spisu.");
+			}
 			// Every branch below that depends on the amendment reads this flag, so it must be set
 			// before the report parts are filled in.
 			predNovelou2024 = !IRIS_Funkce.JeNovela2024( lhuta?.Od );
