@@ -711,7 +711,7 @@ namespace Insolvence.Klient
                         switch (osoba.TypOsoba)
                         {
                             case EOsoba.ETypOsoba.Pobocka:
-                                fce = new fPobockaEdit();
+                                fce = new fPobockaEdit(osoba as Obecne.GUI.Entity.EPobockaBase);
                                 break;
                             case EOsoba.ETypOsoba.Instituce:
                                 fce = new Obecne.GUI.Osoby.fInstituceEdit(osoba as EInstituce);
