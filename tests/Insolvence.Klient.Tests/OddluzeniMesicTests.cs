@@ -297,6 +297,18 @@ namespace Insolvence.Klient.Tests
             Assert.Equal(0.6m, presnyPodil);
         }
 
+        // Zpráva o splnění oddlužení ve spisu bez data podání insolvenčního návrhu: uložené údaje zprávy se načtou
+        // a generování skončí hlášením, kde datum doplnit, ne pádem.
+        [Fact]
+        public void ZpravaOSplneniBezDataPodaniNavrhuOhlasiCoDoplnit()
+        {
+            ZakladSpisu.Pripravit();
+            var (spis, oddluzeni) = ZalozitOddluzeni(EMesic.Nacist(DateTime.Today.Month, DateTime.Today.Year).Id, "KSBR 40 INS 1013/2026", 60000, 40000);
+            new EZoso { IdOddluzeni = oddluzeni.Id, DatumPodpisu = DateTime.Today }.Vytvorit();
+            var chyba = Assert.Throws<PdfExport.GenerovaniPdfException>(() => PdfExport.ZpravaOSplneniOddluzeni.Generovat(spis.IdSpis.Value));
+            Assert.Contains("datum podání insolvenčního návrhu", chyba.Message);
+        }
+
         // Okno rozpočtu (Aktuální měsíc → Rozpočet) nabídne v seznamu "Vyberte platby k rozpočtení" obě příchozí platby
         // měsíce zaškrtnuté; uživatel jednu odškrtne a Provést rozpočte jen tu zaškrtnutou.
         [Fact]

@@ -452,7 +452,7 @@ CREATE TABLE [dbo].[atbl_zopo_nastaveni] (
 CREATE TABLE [dbo].[atbl_zoso] (
 	[id_zoso] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[id_oddluzeni] int NULL,
-	[oddluzeni_splneno] nvarchar(255) NULL,
+	[oddluzeni_splneno] tinyint NULL,
 	[predpokladana_vyse_uspokojeni_nezajistenych] decimal(18,2) NULL,
 	[predpokladana_mira_uspokojeni_nezajistenych] decimal(18,2) NULL,
 	[vyse_uspokojeni_nezajistenych] decimal(18,2) NULL,
