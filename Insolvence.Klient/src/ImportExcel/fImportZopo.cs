@@ -52,8 +52,9 @@ namespace Insolvence.Klient.ImportExcel
         {
             get
             {
-                // Cached month id of the start of debt relief, cleared in VymazatFormular. After
-                // an SqlException it stays null and is looked up again on the next read.
+                // Cached month id of the start of debt relief, cleared at the start of each case's
+                // import and in VymazatFormular. After an SqlException it stays null and is looked
+                // up again on the next read.
                 if (!_IdMesicePocatku.HasValue)
                 {
                     try
@@ -82,7 +83,8 @@ namespace Insolvence.Klient.ImportExcel
                 try
                 {
                     // Loaded once per proceeding from the first account of the trustee's person.
-                    // The cache is cleared in VymazatFormular.
+                    // The cache is cleared at the start of each case's import and in
+                    // VymazatFormular.
                     if (_BankovniSpojeniSpravce == null && IdRizeni.HasValue)
                     {
                         var bankovniSpojeni = EBankovniUcet.NacistVseProOsobu(ESpravce.Nacist(ESpis.Nacist(IdRizeni.Value).IdSpravce).IdOsoba.Value).FirstOrDefault();
@@ -532,6 +534,7 @@ namespace Insolvence.Klient.ImportExcel
                 else
                 {
                     txtNepostizitelnaCast.EditValue = Spis.Dluznik.NepostizitelnaCast;
+                    chkNepostizitelnaCast.Checked = true;
                 }
 
                 if (Spis.Dluznik.Prijem == 0)
@@ -1016,9 +1019,8 @@ namespace Insolvence.Klient.ImportExcel
                         return;
                     }
 
-                    // Split(separator)[1] needs a comma in the debtor's name. Without one an
-                    // IndexOutOfRangeException is thrown.
-                    dluznik = dluznici.Find(d => d.NazevDluznika == Spis.Dluznik.Nazev.Split(separator)[1].Split(' ')[0]);
+                    // A name without a comma has no part after it, so this match is skipped.
+                    dluznik = Spis.Dluznik.Nazev.Contains(separator) ? dluznici.Find(d => d.NazevDluznika == Spis.Dluznik.Nazev.Split(separator)[1].Split(' ')[0]) : null;
 
                     if (dluznik != null)
                     {
@@ -1105,6 +1107,12 @@ namespace Insolvence.Klient.ImportExcel
         /// </summary>
         private void ImportSpisu(bool silent)
         {
+            // The start month, the reward and the trustee's account belong to one case, so each
+            // case (batch mode imports several in a row) looks them up again.
+            _IdMesicePocatku = null;
+            _OdmenaSpravce = 0;
+            _BankovniSpojeniSpravce = null;
+
             try
             {
                 // The proceeding must exist before anything else, because every later step reads
@@ -1488,7 +1496,9 @@ namespace Insolvence.Klient.ImportExcel
                 IdOddluzeni = oddluzeni.Id,
                 IdMesice = oddluzeni.IdAktualniMesic,
                 PocetVyzivovanychOsob = dluznik.PocetVyzivovanychOsob,
-                CistyPrijem = dluznik.Prijem.Value,
+                // The many-case variant's files carry no income, so an unknown income is stored
+                // as 0.
+                CistyPrijem = dluznik.Prijem ?? 0,
                 Vyzivne = Spis.Oddluzeni.Vyzivne.Sum(v => v.Castka),
                 ZapodstatoveVydaje = (chkZapodstatove.Checked) ? dluznik.ZapodstatoveVydaje : 0,
             };
