@@ -6,8 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DS.Base.Entity;
 using DS.GUI.Entity;
+using DS.GUI.Controls;
 using DS.GUI.Forms;
 using Obecne.GUI.Grid;
+using Obecne.GUI.Opravneni;
 using Insolvence.Testy;
 using Xunit;
 
@@ -72,6 +74,47 @@ namespace DS.GUI.Tests
             }
 
             Assert.Equal(new[] { "vyb1aaa" }, schranky.Where(s => s.StahnoutNyni).Select(s => s.IdDS));
+        }
+
+        private class Okno : Obecne.GUI.Formulare.FormBase { }
+
+        // Uživatel bez práva zobrazit koncepty otevře panel konceptů (program mu ukáže dialog chybějícího
+        // oprávnění) a obnoví koncept z koše: panel dál nic neukazuje a změnu konceptu nezpracovává.
+        [Fact]
+        public void PanelKonceptuBezPravaZobrazitNesleduje()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            OpravneniExec.Moduly = new[] { typeof(DatoveSchranky) };
+            Obecne.GUI.Tridy.Sdilene.Design = false;
+            var okno = new Okno();
+            try
+            {
+                OpravneniExec.InicializacePriSpusteni();
+                UzivatelOpravneni.Vytvorit((int)Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.IdUzivatel, DatoveSchranky.Zprava.ZobrazitKoncepty.IdOpravneni, false);
+                OpravneniExec.NacistOpravneniProPrihlasenehoUzivatele();
+                Obecne.GUI.Tridy.Sdilene.UvodniOkno = okno;
+                Obecne.GUI.Tridy.Nastaveni.LoadZalozky = (grid, zalozka) => { };
+                var panel = new ucDSKoncepty();
+                okno.Controls.Add(panel);
+                Assert.Equal(new[] { "fNeniOpravneni" }, Zavrit(() => okno.Show()));
+
+                // Koncept v koši, který uživatel obnoví (jako v koši datových zpráv).
+                Database.DB.ExecuteNonQueryStatic("INSERT INTO tbl_ds_zprava (idds_odesilatel, stav_odchozi, predmet, smazana, odeslano_emailem) VALUES ('spr7knk', 0, N'Koncept', 1, 0)");
+                long posledni = Convert.ToInt64(Database.DB.ExecuteScalarStatic("SELECT COALESCE(MAX(id), 0) FROM tbl_udalost"));
+                EZprava.Nacist(Convert.ToInt32(Database.DB.ExecuteScalarStatic("SELECT MAX(id) FROM tbl_ds_zprava"))).ObnovitZKose();
+
+                var mrizka = (GridView)panel.Controls.Find("grdDatoveZpravy", true).Cast<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                Assert.Equal(0, mrizka.RowCount);
+                Assert.Null(Database.DB.ExecuteScalarStatic("SELECT popis FROM tbl_udalost WHERE id > @id", new Database.DBParametry { { "@id", posledni } }));
+            }
+            finally
+            {
+                okno.Dispose();
+                Obecne.GUI.Tridy.Sdilene.UvodniOkno = null;
+                Obecne.GUI.Tridy.Sdilene.Design = true;
+                Database.DB.ExecuteNonQueryStatic("DELETE FROM tbl_uzivatel_opravneni");
+                OpravneniExec.NacistOpravneniProPrihlasenehoUzivatele();
+            }
         }
     }
 }

@@ -326,9 +326,14 @@ namespace DS.GUI.Controls
 
         private void PridatEventHandlery()
         {
-            EZpravaBase.ZpravaZmenena += ZpravaZmenena;
-            ESchranka.SchrankaZmenena += SchrankaZmenena;
-            ucZpravyGrid1.grvDatoveZpravy.FocusedRowChanged += grvDatoveZpravy_FocusedRowChanged;
+            // Without the right to view drafts NacistData loaded nothing, so the grid does not
+            // follow message or mailbox changes either.
+            if (EUzivatel.MaOpravneni(Zprava.ZobrazitKoncepty, zobrazitFormular: false))
+            {
+                EZpravaBase.ZpravaZmenena += ZpravaZmenena;
+                ESchranka.SchrankaZmenena += SchrankaZmenena;
+                ucZpravyGrid1.grvDatoveZpravy.FocusedRowChanged += grvDatoveZpravy_FocusedRowChanged;
+            }
 
             // Without a case, the tab set is loaded through the shared settings callback. With a
             // case, the call is deferred with BeginInvoke, and the cast expects the fourth
