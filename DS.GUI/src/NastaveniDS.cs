@@ -81,9 +81,10 @@ namespace DS.GUI
                             }
                             catch (Exception ex)
                             {
-                                // If loading fails, the error is shown and sc stays null, yet the
-                                // edit form is still opened with it.
+                                // If loading fails, the error is shown and the edit form is not
+                                // opened, as it cannot be built without the box.
                                 fChyboveHlaseni.ZobrazitDialog((Obecne.EUdalostTyp)DS.Base.Enum.EUdalostTypEnum.OvereniDS, "Nepodařilo se načíst datovou schránku z databáze.", ex);
+                                return;
                             }
                             using (fSchrankaEdit schEdit = new fSchrankaEdit(sc))
                             {
