@@ -535,10 +535,12 @@ namespace Insolvence.Klient
 
                 // The stop flag is checked before each file is read, so a file that is already
                 // being read is finished. Returning here leaves the operations read so far in
-                // m_vsechnyBo, and recognition is never run on them.
+                // m_vsechnyBo, and recognition is never run on them. The form disabled by the
+                // progress is enabled again.
                 if (m_formVysledek.prerusit)
                 {
                     Msg.Stopka("Načítání souborů bylo přerušeno");
+                    HideProgress();
                     return;
                 }
 

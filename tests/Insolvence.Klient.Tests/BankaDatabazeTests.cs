@@ -258,6 +258,50 @@ static class Import {
             Assert.True(nactene?.Any(o => o.VS?.TrimStart('0') == vs) == true, string.Join(" ;; ", dialogy));
         }
 
+        // Načíst celý adresář se dvěma výpisy, v okně souhrnu uživatel klepne na Přerušit: po hlášení o přerušení je okno
+        // importu zase použitelné.
+        [Fact]
+        public void PreruseniNacitaniAdresareNechaOknoPouzitelne()
+        {
+            ZakladSpisu.Pripravit();
+            string slozka = Vypis("cs_export.csv", "654321", null);
+            File.Copy(Path.Combine(slozka, "cs_export.csv"), Path.Combine(slozka, "cs_export2.csv"));
+            bool povoleno = false;
+            var dialogy = Cesky(() =>
+            {
+                var f = new frmBankovniOperace_Nacist();
+                using (var prerusit = new System.Windows.Forms.Timer { Interval = 1 })
+                {
+                    prerusit.Tick += (s, e) =>
+                    {
+                        foreach (frmSouhrnVysledku souhrn in Application.OpenForms.OfType<frmSouhrnVysledku>().Where(o => o.btnPrerusit.Visible && o.btnPrerusit.Enabled).ToList())
+                            souhrn.btnPrerusit.PerformClick();
+                    };
+                    try
+                    {
+                        f.Show();
+                        Application.DoEvents();
+                        Prvek<CheckEdit>(f, "chkArchivovat").Checked = false;
+                        Prvek<BaseEdit>(f, "cmbeImportFormat").EditValue = (int)Format.SporitelnaExport;
+                        Prvek<TextEdit>(f, "txtAdresarImportu").Text = slozka;
+                        prerusit.Start();
+                        Prvek<SimpleButton>(f, "btnNacistAdresar").PerformClick();
+                        prerusit.Stop();
+                        povoleno = f.Enabled;
+                    }
+                    finally
+                    {
+                        foreach (Form souhrn in Application.OpenForms.OfType<frmSouhrnVysledku>().ToList())
+                            souhrn.Close();
+                        f.Close();
+                        Dobehnout();
+                    }
+                }
+            });
+            Assert.Contains(dialogy, d => d.Contains("Načítání souborů bylo přerušeno"));
+            Assert.True(povoleno, string.Join(" ;; ", dialogy));
+        }
+
         [Theory]
         [InlineData(Format.ABO, "vypis.gpc", null)]
         [InlineData(Format.SporitelnaHistorie, "cs_historie.csv", null)]
