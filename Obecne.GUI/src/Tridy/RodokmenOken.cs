@@ -44,7 +44,8 @@ namespace Obecne.GUI.Tridy
         {
             foreach (Form form in new ArrayList(Application.OpenForms))
             {
-                if (Zname.Add(form))
+                // Pod Mono se v kopii seznamu při startu objevilo prázdné místo; Rodice.Add s ním končil ArgumentNullException.
+                if (form != null && Zname.Add(form))
                 {
                     if (_posledniAktivni != null && _posledniAktivni != form && !_posledniAktivni.IsDisposed)
                     {
