@@ -188,6 +188,52 @@ namespace Insolvence.Klient.Tests
             Assert.Equal((32000m, 8000m, 40000m), (veriteli, odmena, uspokojeni.Sum(n => n.CastkaSDPH)));
         }
 
+        // Zpeněžení, jehož uložení selže (text "Zpeněženo dle" delší než sloupec): Zablokovat ani Vydat výtěžek nepokračují
+        // s neuloženými údaji a Uložit formulář nezavře; selže-li až zápis vydání výtěžku v transakci, zpeněžení zůstane nevydané.
+        [Fact]
+        public void NeulozeneZpenezeniSeNezavreANezmeniStav()
+        {
+            ESpis spis = ZakladSpisu.Zalozit();
+            // právo vydat výtěžek (bez přidělení ho nemá nikdo), jak ho uživateli přidělí formulář oprávnění
+            Obecne.GUI.Opravneni.OpravneniExec.InicializacePriSpusteni();
+            int idUzivatel = Obecne.GUI.Tridy.Sdilene.PrihlasenyUzivatel.IdUzivatel.Value, idVydat = Opravneni.Zpenezeni.FormularZpenezeni.VydatVytezek.IdOpravneni;
+            if (Obecne.GUI.Opravneni.UzivatelOpravneni.Nacist(idUzivatel, idVydat).Id == 0)
+                Obecne.GUI.Opravneni.UzivatelOpravneni.Vytvorit(idUzivatel, idVydat, true);
+            Obecne.GUI.Opravneni.OpravneniExec.NacistOpravneniProPrihlasenehoUzivatele();
+            int id = EZpenezeni.Vytvorit(spis.IdSpis.Value, 1, null, "Prodej", null, EZpenezeni.EZpusobZpenezeni.CastecnyRozvrh, null, false, null, "2024", EZpenezeni.EStav.ZpenzeniVPriprave).IdZpenezeni.Value;
+            string dlouhy = new string('x', 300);
+            var stavy = new List<(bool, EZpenezeni.EStav)>();
+            List<string> dialogy = ZakladSpisu.Dialogy(() =>
+            {
+                EZpenezeni zpenezeni = EZpenezeni.Nacist(id);
+                var f = new fZpenezeniEdit(zpenezeni);
+                f.Show();
+                Application.DoEvents();
+                void Stisknout(string tlacitko)
+                {
+                    Prvek<SimpleButton>(f, tlacitko).PerformClick();
+                    Application.DoEvents();
+                    stavy.Add((!f.IsDisposed && f.Visible, zpenezeni.Stav));
+                }
+                Prvek<BaseEdit>(f, "txtZpenezenoDle").EditValue = dlouhy;
+                Stisknout("btnZablokovat");
+                Stisknout("btnVydatVytezek");
+                // uložení před vydáním projde; posluchač změny pak text prodlouží, takže selže až zápis vydání v transakci
+                Prvek<BaseEdit>(f, "txtZpenezenoDle").EditValue = "usnesení";
+                EZpenezeni.ZpenezeniZmenenoEventHandler prodlouzit = (s, e) => zpenezeni.ZpenezenoDle = dlouhy;
+                EZpenezeni.ZpenezeniZmeneno += prodlouzit;
+                try { Stisknout("btnVydatVytezek"); }
+                finally { EZpenezeni.ZpenezeniZmeneno -= prodlouzit; }
+                Prvek<BaseEdit>(f, "txtZpenezenoDle").EditValue = dlouhy;
+                Stisknout("btnUlozit");
+                if (!f.IsDisposed)
+                    f.Close();
+            }, (dialog, text) => text.Contains("Opravdu chcete vydat") ? DialogResult.Yes : (DialogResult?)null);
+            Assert.Equal(Enumerable.Repeat((true, EZpenezeni.EStav.ZpenzeniVPriprave), 4), stavy);
+            Assert.Equal(EZpenezeni.EStav.ZpenzeniVPriprave, EZpenezeni.Nacist(id).Stav);
+            Assert.Contains(dialogy, d => d.StartsWith("fChyboveHlaseni"));
+        }
+
         // Prodejce majetku pobočka: tlačítko úpravy u prodejce otevře formulář vybrané pobočky, ne prázdnou novou.
         [Fact]
         public void UpravaProdejceOtevrePobockuKteraJeVybrana()

@@ -209,11 +209,19 @@ namespace Insolvence.Klient.Majetek
 
     private void btnUlozit_Click(object sender, EventArgs e)
     {
-      UlozitData();
+      // After a failed save the form stays open, so the user's edits are not lost.
+      if (!UlozitData())
+      {
+        return;
+      }
       Close();
     }
 
-    private void UlozitData()
+    /// <summary>
+    /// Saves the sale and returns whether it reached the database. On a failure the error is
+    /// shown and callers stop, so they never go on with unsaved data.
+    /// </summary>
+    private bool UlozitData()
     {
       try
       {
@@ -225,7 +233,7 @@ namespace Insolvence.Klient.Majetek
         // event, so they fire only for data that really reached the database.
         fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.ZpenezeniUpraveno, "Nastala databázová chyba přiukládání zpeněžení.", ex, Zpenezeni.IdSpis);
         DialogResult = DialogResult.None;
-        return;
+        return false;
       }
       // Logs old and new VS and manual-fee values only when they differ. Currency values use c2,
       // so 1500 is written with two decimals in the current culture.
@@ -239,6 +247,7 @@ namespace Insolvence.Klient.Majetek
       // Notifies other open views of the case that this sale changed. IdZpenezeni must have a
       // value here, since the entity has just been saved.
       EZpenezeni.RaiseZpenezeniZmeneno(this, new ZpenezeniZmenenoEventArgs(Zpenezeni.IdSpis, Zpenezeni.IdZpenezeni.Value));
+      return true;
     }
 
     private void btnStorno_Click(object sender, EventArgs e)
@@ -248,7 +257,10 @@ namespace Insolvence.Klient.Majetek
 
     private void btnNavrhVydaniVytezkuZpenezeni_Click(object sender, EventArgs e)
     {
-      UlozitData();
+      if (!UlozitData())
+      {
+        return;
+      }
 
       // Reuse the results already loaded in the result tab. Only when that tab has none are they
       // computed here, and the print is cancelled if that fails.
@@ -298,7 +310,10 @@ namespace Insolvence.Klient.Majetek
 
       // Save first, so the recalculation and the asset list below read the current VS, manual fee
       // and method from the database rather than the old stored values.
-      UlozitData();
+      if (!UlozitData())
+      {
+        return;
+      }
 
       List<EMajetek> majetky = EMajetek.NacistVsePodleZpenezeni(Zpenezeni.IdZpenezeni.Value);
       // Income is split across assets only when there are at least two. A single asset takes the
@@ -452,7 +467,10 @@ namespace Insolvence.Klient.Majetek
         return;
       }
 
-      UlozitData();
+      if (!UlozitData())
+      {
+        return;
+      }
 
       bool existujePrebytek = ENaklad.ExistujePrebytekVeZpenezeni(Zpenezeni.IdZpenezeni.Value);
       EZpenezeni zpenezeniProPrebytek = null;
@@ -484,6 +502,7 @@ namespace Insolvence.Klient.Majetek
 
       int pocetVydanychPlatebnichPrikazu = 0;
       decimal vyseVydanychPlatebnichPrikazu = 0;
+      EStav puvodniStav = Zpenezeni.Stav;
       try
       {
         // Asset states, payment orders, the optional surplus transfer and the new sale state are
@@ -522,6 +541,9 @@ namespace Insolvence.Klient.Majetek
           }
           catch (Exception ex)
           {
+            // The rollback undoes the stored state, so the state in memory goes back too;
+            // otherwise the sale would look released and a later save would store that.
+            Zpenezeni.Stav = puvodniStav;
             db.RollbackTransaction();
             fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.VydaniVytezkuZpenezeni, $"Nastala databázová chyba při přepočítávání zpeněžení.", ex, Zpenezeni.IdSpis);
             return;
@@ -585,8 +607,14 @@ namespace Insolvence.Klient.Majetek
       }
 
       // Toggle between locked and in progress, then save immediately so the new state is stored.
+      // If the save fails, the previous state is put back and nothing is logged or announced.
+      EStav puvodniStav = Zpenezeni.Stav;
       Zpenezeni.Stav = Zpenezeni.Stav == EStav.ZpenzeniZablokovano ? EStav.ZpenzeniVPriprave : EStav.ZpenzeniZablokovano;
-      UlozitData();
+      if (!UlozitData())
+      {
+        Zpenezeni.Stav = puvodniStav;
+        return;
+      }
 
       EUdalost.ZapsatInformaci(EUdalostTyp.ZpenezeniZablokovanoNeboOdblokovano, $"Zpeněžení s pořadím '{Zpenezeni.Poradi}' bylo {(Zpenezeni.Stav == EStav.ZpenzeniZablokovano ? "zablokováno" : "odblokováno")}.", Zpenezeni.IdSpis);
 
