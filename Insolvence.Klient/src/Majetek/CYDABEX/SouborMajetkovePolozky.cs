@@ -278,15 +278,24 @@ namespace Insolvence.Klient.Majetek.CYDABEX
 
         public static SouborMajetkovePolozky VytvoritDoDBaCYDABEX(MajetkovaPolozka majetkovaPolozka, string fileName, bool silent = false)
         {
+            // A silent call shows no progress dialog to wait on, so it does the work on the
+            // caller's thread, as the photo's combined create does, and returns the file it
+            // uploaded rather than whatever an earlier call left in _backgroundWorkerResult.
+            if (silent)
+            {
+                DoWorkEventArgs args = new DoWorkEventArgs(new DoWorkEventArgsVytvorit(majetkovaPolozka, fileName, silent));
+                _worker_DoWorkVytvorit(null, args);
+                return (SouborMajetkovePolozky)args.Result;
+            }
+
             // The worker, the progress form and the result are static fields, so only one such
             // transfer at a time is coordinated through them.
             _worker = new BackgroundWorker();
             _worker.DoWork += _worker_DoWorkVytvorit;
             _worker.RunWorkerCompleted += _worker_RunWorkerCompletedVytvorit;
             _worker.RunWorkerAsync(new DoWorkEventArgsVytvorit(majetkovaPolozka, fileName, silent));
-            // The call blocks on the modal dialog only when it is not silent. When it is silent,
-            // the method returns at once with whatever the completion handler last stored in
-            // _backgroundWorkerResult.
+            // The call blocks on the modal dialog until the completion handler has stored the
+            // result and closed the dialog.
             if (!silent && _worker.IsBusy)
             {
                 _progress = new ProgressForm(_worker, "soubor je odesílán na portál CYDABEX.", false);
