@@ -40,6 +40,33 @@ namespace Obecne.GUI.Tests
             Assert.Equal(43, ECisloJednaci.Nacist(rada.IdCisloJednaci).PoradoveCislo);
         }
 
+        // Nastavení řady korespondence se nenačte (řada bez příznaku primární řady): číslo se nepřidělí
+        // a řada, ze které se přidělovalo předtím, se nezvýší.
+        [Fact]
+        public void NenacteneNastaveniNeprideliCisloZPredchoziRady()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            var rada = new ECisloJednaci { Pouzivat = true, Hodnota1 = Hodnota.PoradoveCislo, PoradoveCislo = 41 };
+            rada.Vytvorit();
+            object idKorespondence = DB.ExecuteScalarStatic("INSERT INTO tbl_cislo_jednaci (pro_korespondenci, pouzivat, poradove_cislo, pouzivat_primarni) VALUES (1, 1, 7, NULL); SELECT SCOPE_IDENTITY()");
+            try
+            {
+                using (var db = new DB(true))
+                using (var casovac = new Timer { Interval = 100 })
+                {
+                    Assert.Equal("42", CisloJednaciHelperBase.PridelitCisloJednaci(db, rada.IdCisloJednaci));
+                    casovac.Tick += (s, e) => Application.OpenForms.OfType<Formulare.fChyboveHlaseni>().ToList().ForEach(f => f.Close());
+                    casovac.Start();
+                    Assert.Null(CisloJednaciHelperBase.PridelitCisloJednaci(db, null, true));
+                }
+                Assert.Equal(42, ECisloJednaci.Nacist(rada.IdCisloJednaci).PoradoveCislo);
+            }
+            finally
+            {
+                DB.ExecuteNonQueryStatic("DELETE FROM tbl_cislo_jednaci WHERE id_cislo_jednaci = @id", new DBParametry { { "@id", idKorespondence } });
+            }
+        }
+
         [Fact]
         public void SmazaniPoradovehoCislaVNastaveniNespadne()
         {

@@ -47,6 +47,8 @@ namespace Obecne.GUI.CisloJednaci
             catch (Exception ex)
             {
                 fChyboveHlaseni.ZobrazitDialog(EUdalostTyp.NacteniNastaveniCJ, "Nepodařilo se načíst nastavení čísla jednacího.", ex, idRizeni: null, $"ID CISLO JEDNACI: {_cisloJednaci?.IdCisloJednaci}");
+                // Settings loaded earlier must not stand in for the ones that failed to load.
+                _cisloJednaci = null;
                 return null;
             }
         }
@@ -80,8 +82,7 @@ namespace Obecne.GUI.CisloJednaci
 
         public static string PridelitCisloJednaci(DB context, int? idCisloJednaci = null, bool proKorespondenci = false)
         {
-            // The result is read back through the static field, which keeps its previous value if
-            // loading fails.
+            // The result is read back through the static field, which is cleared if loading fails.
             NacistNastaveni(idCisloJednaci, proKorespondenci);
             if (_cisloJednaci == null || !_cisloJednaci.Pouzivat)
             {
