@@ -141,6 +141,46 @@ namespace Obecne.GUI.Tests
             Assert.Equal(dopisy[0].IdDopis, odeslani.Single().IdDopisCil);
         }
 
+        private class Okno : Formulare.FormBase { }
+
+        // Součet cen v seznamu odeslaných dopisů: dopisy jedné zásilky (stejný kód) i dvě odeslání jednoho dopisu
+        // se počítají jednou, každý dopis bez kódu zásilky zvlášť.
+        [Fact]
+        public void SoucetCenOdeslanychDopisuPocitaKazdyDopisBezKoduZvlast()
+        {
+            TestovaciDatabaze.Pripravit(Databaze.Nazev);
+            int idRizeni = Convert.ToInt32(Database.DB.ExecuteScalarStatic("INSERT INTO tbl_dluznik (id_osoba) VALUES (1); INSERT INTO tbl_rizeni (id_dluznika, spisova_znacka) VALUES (SCOPE_IDENTITY(), 'KSPH 1 INS 1/2024'); SELECT SCOPE_IDENTITY()"));
+            foreach (var (kod, cena, odeslani) in new[] { ("Z1", 50m, 1), ("Z1", 50m, 1), (null, 30m, 2), (null, 20m, 1) })
+            {
+                EDODopis dopis = new EDODopis { IdSpis = idRizeni, KodZasilky = kod, Cena = cena }.Vytvorit();
+                for (int i = 0; i < odeslani; i++)
+                    EOdeslani.ZaznamenatOdeslani(EUdalost.ZapsatInformaci(EUdalostTyp.DODopisOdeslan, "Dopis odeslán.").Id, null, null, dopis);
+            }
+            Sdilene.Design = false;
+            Nastaveni.LoadZalozky = (seznam, zalozka) => { };
+            using (var okno = new Okno())
+            using (var seznam = new ucOdeslaneDopisy())
+            {
+                Sdilene.UvodniOkno = okno;
+                try
+                {
+                    okno.Controls.Add(seznam);
+                    okno.Show();
+                    var mrizka = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)seznam.Controls.Find("grdDopisy", true).Single()).MainView;
+                    for (DateTime konec = DateTime.Now.AddSeconds(10); mrizka.DataRowCount < 5 && DateTime.Now < konec; System.Threading.Thread.Sleep(10))
+                        System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(5, mrizka.DataRowCount);
+                    Assert.Equal(100m, Convert.ToDecimal(mrizka.Columns["Cena"].SummaryItem.SummaryValue));
+                }
+                finally
+                {
+                    Sdilene.UvodniOkno = null;
+                    Nastaveni.LoadZalozky = null;
+                    Sdilene.Design = true;
+                }
+            }
+        }
+
         // Šipka dolů v editoru dopisu bez souborů nic neudělá.
         [Fact]
         public void SipkaDoluBezSouboruNicNeudela()

@@ -224,10 +224,10 @@ namespace Obecne.GUI.ObecneOdeslani.DopisOnline
             List<OdeslaniDopisOnlineView> odfiltrovaneOdeslani = GridHelper.OdfiltrovaneRadkyGridu<OdeslaniDopisOnlineView>((GridView)sender);
             // Sums one price per shipment code, taken from the first row of each group, so letters
             // merged into one shipment are not counted twice. Example: three rows with code A at
-            // 50 and one row with code B at 30 give 80, not 180. Rows whose code is null fall into
-            // one shared group and add only one price between them. Only rows that pass the grid
-            // filter are counted.
-            e.TotalValue = odfiltrovaneOdeslani.GroupBy(r => r.KodZasilky).Sum(gr => gr.First().Cena);
+            // 50 and one row with code B at 30 give 80, not 180. A letter without a code is a
+            // shipment of its own, grouped by its letter id so that its several sent objects still
+            // count once. Only rows that pass the grid filter are counted.
+            e.TotalValue = odfiltrovaneOdeslani.GroupBy(r => string.IsNullOrWhiteSpace(r.KodZasilky) ? (object)r.IdDopis : r.KodZasilky).Sum(gr => gr.First().Cena);
         }
 
         private void ucMenu_AktualizovatSeznam()
