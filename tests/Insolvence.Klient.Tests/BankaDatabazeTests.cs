@@ -258,14 +258,16 @@ static class Import {
             Assert.True(nactene?.Any(o => o.VS?.TrimStart('0') == vs) == true, string.Join(" ;; ", dialogy));
         }
 
-        // Načíst celý adresář se dvěma výpisy, v okně souhrnu uživatel klepne na Přerušit: po hlášení o přerušení je okno
+        // Načíst celý adresář s mnoha výpisy, v okně souhrnu uživatel klepne na Přerušit: po hlášení o přerušení je okno
         // importu zase použitelné.
         [Fact]
         public void PreruseniNacitaniAdresareNechaOknoPouzitelne()
         {
             ZakladSpisu.Pripravit();
             string slozka = Vypis("cs_export.csv", "654321", null);
-            File.Copy(Path.Combine(slozka, "cs_export.csv"), Path.Combine(slozka, "cs_export2.csv"));
+            // Výpisů je tolik, aby Přerušit přišlo ještě při načítání souborů, ne až při rozpoznávání.
+            for (int i = 2; i <= 40; i++)
+                File.Copy(Path.Combine(slozka, "cs_export.csv"), Path.Combine(slozka, $"cs_export{i}.csv"));
             bool povoleno = false;
             var dialogy = Cesky(() =>
             {
